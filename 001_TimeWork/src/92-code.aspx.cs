@@ -1,0 +1,120 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Data;
+using System.Web.Services;
+using System.Data.SqlClient;
+
+namespace TimeWork
+{
+    public class page_employment_new : System.Web.UI.Page
+    {
+        public static int new_code = 90000;
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            opt.link_onclick("page_load('" + AppRelativeVirtualPath + "');");
+        }
+        #region webmethod
+        [WebMethod(EnableSession = true)]
+        public static string[] load(int code)
+        {
+            if (code == -90000)
+            {
+                page_employment_new.new_code = page_employment_new.new_code - 9999;
+                code = page_employment_new.new_code;
+            }
+            DataTable dt = db.db_select(db.database_conn()
+                , "select * from tbl_salary_external_job_title_without_basecode where cod=" + code);
+            string[] res = new string[10];
+
+            res[1] = code.ToString();
+            res[0] = opt.datatable_tojson(dt, "cod");
+            return res;
+        }
+        [WebMethod(EnableSession = true)]
+        public static string save(int code, string data)
+        {
+            string code_parent = "";
+            string code_item = "";
+            wfnc.array_struct[] dt1 = Json.JsonDeserialize<wfnc.array_struct[]>
+                (data);
+            string str = "";
+            MSSQL con;
+
+            for (int i = 0; i < dt1.Length; i++)
+            {
+                string value = dt1[i].str2;
+                switch (dt1[i].str1)
+                {
+                    case "cname":
+                        code_parent = value;
+                        if (value.Trim() == "")
+                            return "ورود عنوان الزامی میباشد";
+                        break;
+                    case "cconf":
+                        if (value.Trim() == "")
+                            return "ورود تنظیمات الزامی میباشد";
+                        code_item = value;
+                        break;
+                    case "cnumber":
+                        if (!opt.is_number(value) || value == "-")
+                            return "ورود کد شغل ی عددی تنها بکار میرود";
+                        value = opt.val_int(value).ToString();
+                        break;
+                    case "cnum1":
+                    case "cnum2":
+                    case "cnum3":
+                    case "cnum4":
+                        if (!opt.is_number(value))
+                            return "ورود مقدار عددی الزامی میباشد";
+                        break;
+                    case "cint":
+                        if (!opt.is_int(value, false))
+                            return "ورود عدد صحیح الزامی میباشد";
+                        value = opt.val_int(value).ToString();
+                        break;
+                    case "ccheck1":
+                    case "ccheck2":
+                        if (value == "1" || value == "true")
+                            value = "1";
+                        else
+                            value = "0";
+                        break;
+                    case "cdate":
+                        if (!opt.is_date(value, false))
+                            return "تاریخ وارد شده معتبر نمیباشد";
+                        break;
+                }
+                str = str + "~" + dt1[i].str1 + "=" + value + "#";
+            }
+            str = str.Replace('\'', '"');
+            con = db.database_conn();
+            if (db.db_exists(con, "select cod from tbl_salary_external_job_title_without_basecode where name='"
+                + sql_text(code_parent) + "' and cod<>" + code))
+                return "عنوان وارد شده تکراری میباشد";
+
+            if (code == -90000)
+                code = Convert.ToInt32(db.db_scalar(con, "insert into tbl_salary_external_job_title_without_basecode(name) values('"
+                    + sql_text(code_parent) + "') select scope_identity()", "cod", false));
+
+            db.db_execute(con, "update tbl_salary_external_job_title_without_basecode set conf='" + str + "' where cod=" + code, false);
+
+            if (code_item == "active")
+            {
+                db.db_execute(con, "update tbl_salary_external_job_title_without_basecode set active=0 where cod<>" + code + " and active=1", false);
+            }
+
+            return "0";
+
+        }
+
+        #endregion
+
+        private static string sql_text(string value)
+        {
+            return value.Replace("'", "''");
+        }
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Data;
+using System.Web.Services;
+using System.Data.SqlClient;
+
+
+namespace TimeWork
+{
+    public class page_section_new : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            opt.link_onclick("page_load('" + AppRelativeVirtualPath + "');");
+        }
+        #region webmethod
+        [WebMethod(EnableSession = true)]
+        public static string[] load(int code)
+        {
+            string[] res = new string[4];
+            string elements;
+            res[1] = user_define.load_create_elements(sqlite_db_struct.type.section, true, "section"
+                , options.name_org, page_security.user_access(user.access_kind.view), "cod", out elements);
+            res[0] = user_define.load_nature();
+            res[3] = db.select_json("select * from tbl_section_nature");
+            if (code != -1)
+            {
+                res[2] = db.select_json("select * from tbl_section where cod=" + code);
+            }
+            return res;
+        }
+        [WebMethod(EnableSession = true)]
+        public static string[] save(int code, string data)
+        {
+            string code_parent = "";
+            string parent = "";
+            wfnc.array_struct[] dt1 = Json.JsonDeserialize<wfnc.array_struct[]>
+                (data);
+            string str = "";
+            string msg;
+            MSSQL con;
+            string path;
+
+            for (int i = 0; i < dt1.Length; i++)
+            {
+                string value = dt1[i].str2;
+                switch (dt1[i].str1)
+                {
+                    case "cname":
+                        code_parent = value;
+                        if (value.Trim() == "")
+                            return new string[] { "ورود عنوان الزامی میباشد", "" };
+                        break;
+                    case "cparent":
+                        parent = value;
+                        int parent_code;
+                        if (parent == "" || parent == "undefined")
+                            parent = "0";
+                        else if (!int.TryParse(parent, out parent_code))
+                            return new string[] { "بخش بالاتر معتبر نمیباشد", "" };
+                        break;
+                    case "centee":
+                        Convert.ToInt32(value);
+                        break;
+                    case "cconf":
+                        if (value == "null" || value == "" || value == "undefined")
+                            value = "0";
+                        break;
+
+                }
+                str = str + "~" + dt1[i].str1 + "=" + value + "#";
+            }
+
+            con = db.database_conn();
+            if (parent == "0")
+                path = ",";
+            else
+                path = db.db_select(con, "select path from tbl_section where cod=" + parent).Rows[0][0].ToString() + parent + ",";
+
+            if (path.Contains("," + code + ",") || code.ToString() == parent)
+                return new string[] { "بخش نمیتواند زیرمجموعه خودش باشد", "" };
+
+            if (db.db_exists(con, "select cod from tbl_section where parent=" + parent + " and name='"
+                + sql_text(code_parent) + "' and cod<>" + code))
+                return new string[] { "عنوان وارد شده تکراری میباشد", "" };
+
+            str = str + "~cpath=" + path + "#";
+            str = str.Replace('\'', '"');
+
+            if (code == -1)
+            {
+                code = Convert.ToInt32(db.db_scalar(con, "insert into tbl_section(name) values('"
+                    + sql_text(code_parent) + "') select scope_identity()", "cod", false));
+                string user_code = page_security.get_user_code();
+                page_security.add_access(user.access_kind.section, code.ToString());
+                if (user_code != "0")
+                {
+                    DataTable dt = db.db_select(con, "select access from tbl_user where cod=" + user_code);
+                    if (dt.Rows.Count > 0)
+                    {
+                        db.db_execute(con, "update tbl_user set access='" + sql_text(dt.Rows[0][0].ToString())
+                            + "," + code + "' where cod=" + user_code, false);
+                    }
+                }
+                msg = "بخش جدید با موفقیت ثبت شد";
+            }
+            else if (db.db_select(con, "select parent from tbl_section where cod=" + code).Rows[0][0].ToString() == parent)
+                msg = "ویرایش با موفقیت انجام شد";
+            else
+                msg = "بخش با موفقیت جابجا شد";
+
+            db.db_execute(con, "update tbl_section set conf='" + str + "' where cod=" + code, false);
+            user_define.clear_cache("section", code.ToString());
+            return new string[] { "0", msg, code.ToString() };
+
+
+        }
+
+        #endregion
+
+        private static string sql_text(string value)
+        {
+            return value.Replace("'", "''");
+        }
+    }
+}

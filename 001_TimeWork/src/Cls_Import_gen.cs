@@ -1,0 +1,6 @@
+namespace TimeWork
+{
+    partial class cls_import
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using CommonLayer;
+using PCLayer;
+using System.Windows.Forms;
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using DBLayerChasht2;
+using ComCtrl;
+using BiometricLayer;
+using System.Web.Services;
+using Newtonsoft.Json;
+using System.Web.Script.Serialization;
+
+namespace TimeWork
+{
+    public class DeviceConnectionForm : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+
+    }
+}

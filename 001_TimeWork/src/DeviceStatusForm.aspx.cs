@@ -1,0 +1,16 @@
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json.Linq;
+using ComCtrl;
+
+namespace TimeWork
+{
+    public class DeviceStatusForm : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Web.Services;
+using System.Data;
+
+namespace TimeWork
+{
+    public partial class DraftList : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            login.checkLogin(this, "");
+        }
+        [WebMethod(EnableSession = true)]
+        public static string[] load()
+        {
+            string[] _result = new string[5];
+            DataTable dt_out = two_column.CreateColumnTable();
+            dt_out.Rows.Add(new object[] { "caption", "text", "عنوان", "true" });
+            dt_out.Rows.Add(new object[] { "operation", "button", "عمليات", "true" });
+
+            _result[0] = two_column.Append(dt_out, "table");
+
+            DataTable dt_out7 = new MSSQL().select("select draft_code,caption,deleteAccess,editAccess from drafts where delete_code is null and draft_code not in(select draft_code from drafts_columns where (select is_null from sys_columns where column_id=system_column_code) =0)");
+
+            two_column.Append(ref _result[1], dt_out7, "table");
+            return _result;
+        }
+
+        [WebMethod(EnableSession = true)]
+        public static string delete(int code)
+        {
+            MSSQL _sql = new MSSQL();
+            int ret1 = _sql.execute("update drafts set delete_code=-1 where draft_code=" + code.ToString(), false);
+            int ret2 = _sql.execute("update drafts_columns set delete_code=-1 where draft_code=" + code.ToString(), false);
+            return "true";
+        }
+
+        [WebMethod(EnableSession = true)]
+        public static string copy(int code, string name)
+        {
+            MSSQL _sql = new MSSQL();
+            String _new_data_code;
+            if (!HelperMethod.CopyBaseTable(_sql, "drafts", "draft_code", "caption", name, code.ToString(), out _new_data_code))
+            {
+                return "get_data_error" + _new_data_code;
+            }
+            Dictionary<string, string> dic_copy_field;
+            HelperMethod.CopyTableManagement(_sql, "drafts_columns", "select", "draft_code", code.ToString(), _new_data_code, out dic_copy_field);
+
+            return "true";
+        }
+    }
+}

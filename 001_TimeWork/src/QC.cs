@@ -1,0 +1,12 @@
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Windows.Forms;
+using System.Web.SessionState;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Drawing.Imaging;

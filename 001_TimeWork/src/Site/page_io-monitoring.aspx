@@ -1,0 +1,7 @@
+<%@ Page Title="مانیتورینگ building control" Language="C#" MasterPageFile="~/Site.master" AutoEventWireup="true" CodeBehind="page_io-monitoring.aspx.cs" Inherits="ZalleRex.page_io_monitoring" %>
+
+<asp:Content ID="BodyContent" runat="server" ContentPlaceHolderID="MainContent">
+    <h2>مانیتورینگ building control</h2>
+    <div id="boxes" dir="rtl">
+    </div>
+</asp:Content>

@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlClient; // for db connection
+using static wfnc;
+
+namespace TimeWork
+{
+    public class ImageEditingForm : System.Web.UI.Page
+    {
+        public ImageEditingForm()
+        {
+        }
+        protected void Page_Load(object sender, System.EventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,119 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.Script.Serialization;
+
+namespace ZalleRex
+{
+    public class page_poll_pattern : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            fnc.check_access("f1078(" + fnc.page_key(this) + ")");
+        }
+        private static string sql_text(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
+        }
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string load()
+        {
+            System.Data.DataTable tbl_info = fnc._grid_columns();
+            tbl_info.Rows.Add(new object[] { "text_1", "key_1", "option_1", "" });
+            tbl_info.Rows.Add(new object[] { "text_2", "key_2", "option_1", "" });
+            tbl_info.Rows.Add(new object[] { "text_3", "key_3", "option_2", "" });
+            tbl_info.Rows.Add(new object[] { "text_4", "key_4", "option_3", "" });
+            //---
+            string data = fnc.DataTableToJSON(tbl_info, "columns");
+            fnc.grid_rows(ref data, "SELECT code, nameT, nameF, nameS, pattern FROM e43020");
+            return data;
+        }
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string loading()
+        {
+            return fnc.Loadig("در حال بارگزاری...");
+        }
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string search(string request_item)
+        {
+            string search = "";
+            string[] requests = request_item.Split('|');
+            foreach (string request in requests)
+            {
+                search += " AND (nameS LIKE N'%" + sql_text(request) + "%')";
+            }
+            System.Data.DataTable tbl_info = fnc._grid_columns();
+            tbl_info.Rows.Add(new object[] { "text_1", "key_1", "option_1", "" });
+            tbl_info.Rows.Add(new object[] { "text_2", "key_2", "option_1", "" });
+            tbl_info.Rows.Add(new object[] { "text_3", "key_3", "option_2", "" });
+            tbl_info.Rows.Add(new object[] { "text_4", "key_4", "option_3", "" });
+            //---
+            string data = fnc.DataTableToJSON(tbl_info, "columns");
+            fnc.grid_rows(ref data, "SELECT code, nameT, nameF, nameS, pattern FROM e43020 WHERE (" + search.Substring(5) + ")");
+            return data;
+        }
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string new_poll(string request_items)
+        {
+            MSSQL inbox = fnc.inbox();
+            string[] request = request_items.Split('|');
+            if (fnc.IsEmpty(request[0]))
+            {
+                request[0] = "نامشخص";
+            }
+            string nameT = fnc._len20(fnc.to_S(
+                inbox.insert_int_count("Ff3021", new System.Collections.Hashtable() { 
+                { "nameT",fnc._handle(request[0])},
+                { "nameF",fnc._handle(request[1])},
+                { "nameS",fnc._handle(request[2])},
+                { "pattern",fnc._handle(request[3])}})));
+            int output = inbox.execute_non_query("UPDATE e43020 SET nameT = '" + nameT + "' WHERE code = '" + nameT + "'");
+            return fnc._comp_success;
+        }
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string data_load(string code)
+        {
+            System.Data.DataTable tbl_info = fnc.inbox().query_table("SELECT * FROM e43020 WHERE code = '" + sql_text(code) + "'");
+            string[] output = new string[9];
+            output[0] = tbl_info.Rows[0].ItemArray[1]?.ToString();
+            output[1] = "|";
+            output[2] = tbl_info.Rows[0].ItemArray[2]?.ToString();
+            output[3] = "|";
+            output[4] = tbl_info.Rows[0].ItemArray[3]?.ToString();
+            output[5] = "|";
+            output[6] = tbl_info.Rows[0].ItemArray[4]?.ToString();
+            output[7] = "|";
+            output[8] = tbl_info.Rows[0].ItemArray[5]?.ToString();
+            return string.Concat(output);
+        }
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string edit_poll(string cmd, string code)
+        {
+            string[] request = cmd.Split('|');
+            if (fnc.IsEmpty(request[0]))
+            {
+                request[0] = "نامشخص";
+            }
+            MSSQL inbox = fnc.inbox();
+            int output = inbox.execute_non_query("UPDATE e43020 SET nameF = '" + sql_text(request[0]) +
+                "', nameS = '" + sql_text(request[1]) + "', pattern = '" + sql_text(request[2]) + "',desciption = '" + sql_text(request[3]) +
+                "' WHERE " + sql_text(code));
+            return fnc._decode(fnc._comp_complete) + fnc.VectorTOSTR(request);
+        }
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string delete_poll(string code)
+        {
+            string edit_notcomp = "";
+            if (!fnc.inbox_ok(code, out edit_notcomp))
+            {
+                return edit_notcomp;
+            }
+            MSSQL inbox = fnc.inbox();
+            int delete_program = inbox.execute_non_query("DELETE e43020 WHERE " + sql_text(code));
+            int delete_master = inbox.execute_non_query("DELETE e43030 WHERE " + sql_text(code));
+            return fnc._comp_success;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Net.Sockets;
+using System.Data.OleDb;
+
+using System.Web.Services;
+using System.Web.Script.Serialization;
+using FastReport;
+using FastReport.Utils;
+
+namespace ZalleRex
+{
+    public partial class page_request_other : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            enter_page("page_request_other|" + req_server_data(this) + "|");
+        }
+    }
+}

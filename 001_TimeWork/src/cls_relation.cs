@@ -1,0 +1,209 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace TimeWork
+{
+    public class cls_relation
+    {
+
+        public static bool first_ = false; 
+
+        private static string sql_text(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
+        }
+
+        private static string sql_name(string value)
+        {
+            return "[" + (value ?? "").Replace("]", "]]") + "]";
+        }
+
+        public static void add(string master_table, string field_master, string slave_table, string field_slave,string msg = "", string like="", string like_char = ",") 
+        {           
+            
+            MSSQL ms  = new MSSQL();
+            
+            
+            if(!first_)
+            {
+                try
+                {
+                    DataTable dt = ms.select("select top 1 created_at,master_field,slave_field from relation");
+                
+                }
+                catch
+                {
+                    int result = ms.execute("CREATE TABLE [relation]("+
+                    "[created_at] [datetime2](7) NULL,"+
+                "[master_table] [varchar](200) NULL,"+
+	            "[master_field] [varchar](200) NULL,"+
+                "[slave_table] [varchar](200) NULL,"+
+                "[slave_field] [varchar](200) NULL,"+
+                "[msg] [nchar](500) NULL,"+
+                "[like] [nvarchar](500) NULL,"+
+                "[like_char] [char](10) NULL"+
+                ") ON [PRIMARY] ");
+                    DataTable dt = ms.select("select top 1 created_at,master_field,slave_field from relation");
+                }
+            }
+          
+            if (ms.select("select created_at from relation where master_table='"+sql_text(master_table)+ "' and master_field='" + sql_text(field_master) + "' and slave_table = '" + sql_text(slave_table) + "' and slave_field = '" + sql_text(field_slave) + "' ").Rows.Count == 0)
+             {
+                
+                    ms.execute("insert into relation  (master_table,master_field,slave_table,slave_field,msg,[like],like_char) values ('"+sql_text(master_table)+"','" + sql_text(field_master) + "','" + sql_text(slave_table) + "','" + sql_text(field_slave) + "','" + sql_text(msg) + "','" + sql_text(like) + "','" + sql_text(like_char) + "')" );
+             }
+             else
+            {
+                    DataTable dt_control = ms.select("update relation set msg='" + sql_text(msg) + "' , [like] ='" + sql_text(like) + "' , like_char = '" + sql_text(like_char) + "' where master_table='" + sql_text(master_table) + "' and master_field ='" + sql_text(field_master) + "' and slave_table ='"+sql_text(slave_table)+"' and slave_field='"+sql_text(field_slave)+"' ");
+
+                
+            }            
+            
+        }
+
+        public static void remove(string master_table, string field_master, string slave_table, string field_slave)
+        {
+
+            MSSQL ms = new MSSQL();
+
+            int ff = ms.execute("delete from relation where master_table='" + sql_text(master_table) + "' and master_field ='" + sql_text(field_master) + "' and slave_table ='" + sql_text(slave_table) + "' and slave_field='" + sql_text(field_slave) + "' ");
+
+            
+
+
+        }
+        
+        public static string check_by_delete(string table,string code, string key = "code")
+        {
+            string check="";
+            
+           if(cls_comp.select_john(table, cls_bit.text(code),out check,key))
+            {
+
+                MSSQL ms = new MSSQL();
+
+                int ff = ms.execute(" delete from cmp1 where cmp='"+sql_text(table) +"' and tcode='"+sql_text(key) +"' and code='"+sql_text(code) +"' ");
+
+                return "100";
+            }
+            else
+            {
+                return check;
+            }
+            
+            
+        }
+
+        public static bool check_for_delete(string table,string code,out string message, string key = "code")
+        {
+            if (cls_bit.empty(code))
+            {
+                message = "مقداری برای کلید ارزیابی تنظیم نشده است ";
+                return true;
+            }
+        
+            message = "";
+            MSSQL ms = new MSSQL();
+
+            if(ms.select("SELECT name FROM  sys.tables  where name ='"+ sql_text(table) +"'  ").Rows.Count > 0)
+            {
+                if(ms.select("select name from "+sql_name(table)+" where " + sql_name(key) +" = '"+sql_text(cls_bit.text(code))+"'").Rows.Count>0)
+                {
+                    message  = "رکورد مورد نظر در جدول ثبت شده است لطفا ابتدا این رکورد را پاک و سپس نسبت به حذف اقدام کنید" ;
+                    return true;
+                    
+                }
+            }
+
+          DataTable dt =  ms.select("select slave_field,slave_table,msg,[like],like_char from relation where master_table = '" + sql_text(table) + "' ");
+
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                string col_key = cls_bit.text(dt.Rows[i]["slave_field"]);
+                string tabl =cls_bit.text( dt.Rows[i]["slave_table"]);
+                message = cls_bit.text(dt.Rows[i]["msg"]);
+                string like = cls_bit.text(dt.Rows[i]["like"]);
+                string like_char = cls_bit.text(dt.Rows[i]["like_char"]);
+
+                DataTable t2 ;
+
+                try
+                {
+                    if(cls_bit.empty(like,"code"))
+                    {
+                        t2 = ms.select("select " + col_key + " from " + tabl + " where " + col_key + " like '%" + sql_text(like_char) + sql_text(code) + sql_text(like_char) + "%' ");
+                    }
+                    else
+                    {
+                        t2 = ms.select("select " + col_key + " from " + tabl + " where " + col_key + " = '" + sql_text(code) + "' ");
+                    }
+
+
+                }
+                catch
+                {
+                    continue;
+                }
+
+               
+                if(t2.Rows.Count > 0)
+                {
+                    if(cls_bit.empty(message,""))
+                    {
+                        message = "در یکی از بخش ها از رکورد مورد نظر استفاده شده است";
+                    }
+                    dt.Dispose();
+                    t2.Dispose();
+
+                    return true;
+                }
+                else
+                {
+                    continue;
+                }
+                
+                
+            }
+
+            dt.Dispose();
+
+
+            return false;
+        }
+        public static bool check_report_columns_exist(string code,out string msg)
+        {
+            if (cls_bit.empty(code))
+            {
+                msg = "مقداری برای کلید ارزیابی تنظیم نشده است ";
+                return true;
+            }
+
+            msg = "";
+            MSSQL ms = new MSSQL();
+           DataTable dt =  ms.select("select title,name from rull_field where report_code = '" + sql_text(code) + "' and len(link)>3");
+            if(dt.Rows.Count>0)
+            {
+                msg = "ستون های " + cls_bit.text(dt.Rows[0]["title"]) +" در بخش معرفی ستون ها استفاده شده است ";
+                return true;
+            }
+            dt = ms.select("select title,name from rull_field_digit where report_code = '" + sql_text(code) + "' and len(link)>3");
+            if(dt.Rows.Count>0)
+            {
+                msg = "ستون های " + cls_bit.text(dt.Rows[0]["title"]) + " در بخش معرفی ستون ها استفاده شده است ";
+                return true;
+            }
+            dt = ms.select("select title,name from rull_field_dynamic where report_code = '" + sql_text(code) + "' and len(link)>3");
+            if(dt.Rows.Count>0)
+            {
+                msg = "ستون های " + cls_bit.text(dt.Rows[0]["title"]) +" در بخش معرفی ستون ها استفاده شده است ";
+                return true;
+            }
+
+            return false;
+        }
+
+    }
+}

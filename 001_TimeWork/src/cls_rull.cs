@@ -1,0 +1,129 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace TimeWork
+{
+    public class cls_rull
+    {    
+
+        private static string sql_text(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
+        }
+
+        public static string  Add_rull_field_dynamic(string name,string title,int type_id)
+        {
+
+
+            MSSQL ms = new MSSQL();
+            string cd = "";
+
+            DataTable dt = ms.select("select top 1 code from rull_field_dynamic where name = '" + sql_text(name) + "' ");
+            if(dt.Rows.Count>0)
+            {
+                cd = cls_bit.text(dt.Rows[0]["code"]);
+            }
+            
+            string prefix = "";
+           
+            string name_aff= cls_bit.left(name,1);
+            if (name_aff=="E")
+                {
+                prefix = "null";
+                }
+        else if (name_aff == "N")
+            {
+                prefix = "is_null";
+            }
+
+            if (cls_bit.empty(cd,""))
+            {
+                dt = ms.select("select top 1 code from rull_field_dynamic where report_code = '" + prefix + "' order by code desc");
+                if (dt.Rows.Count == 0 || cls_bit.empty(cls_bit.text(dt.Rows[0]["code"]),""))
+                {
+                    if (name_aff == "E")
+                    {
+                        cd = "ex_00001";
+                    }
+                    else if (name_aff == "N")
+                    {
+                        cd = "in_00001";
+                    }
+                }
+                else
+                {
+                    int ee = cls_bit.code(cls_bit.text(dt.Rows[0]["code"])) + 1;
+                    cd = cls_bit.text(ee);
+                }
+                
+            }
+                if (name_aff == "E")
+                {
+                }
+                else if (name_aff == "N")
+                {
+                    name = "int_" + cd;
+                } 
+                
+             
+        
+            
+
+            Add_rull_field(cls_bit.code(cd), type_id, 0,0, 0, 0, 0, 0, 0, name , title );
+            
+            if (name_aff == "E")
+            {
+                int ss = ms.execute("update rull_field_dynamic set null_ = 2 where code = 'ex_" + sql_text(cd) + "' ");
+            }
+            else if(name_aff == "N")
+            {
+                int ss = ms.execute("update rull_field_dynamic set null_ = 2 where code = 'in_" + sql_text(cd) + "' ");
+            }
+
+            
+
+            
+            return cd;
+
+
+
+
+        }
+
+        public static void Add_rull_field(int code, int field_type_id , int day_calc,int day_rep , int month_calc, int month_rep , int time_value, int null_, int read_only, string name, string title)
+        {
+                      
+            MSSQL ms = new MSSQL();
+            if (ms.select("select code from rull_field where code=" + cls_bit.text(code) + " ").Rows.Count == 0)
+            {
+                int ss = ms.execute("insert into rull_field (code) values (" + cls_bit.text(code) + ")");
+            }
+
+            int c = ms.execute("update rull_field set name='" + sql_text(name) + "' , title='" + sql_text(title) + "' , field_type_id ='" + cls_bit.text(field_type_id) + "' , day_calc = '" + cls_bit.text(day_calc) + "',day_rep = " + cls_bit.text(day_rep) + " " +
+                ",month_calc = '" + cls_bit.text(month_calc) + "',month_rep = " + cls_bit.text(month_rep) + ",time_value = '" + cls_bit.text(time_value) + "' , read_only = '" + cls_bit.text(read_only) + "' where code = '" + cls_bit.text(code) + "' ");
+            
+            
+        }
+        public static void set_rull_col(string code,int day,int month)
+        {
+            MSSQL ms = new MSSQL();
+            int st = ms.execute("update rull_field set day_rep = '" + cls_bit.text(day) + "' , month_rep='" + cls_bit.text(month) + "'  where code = '" + sql_text(code) + "' ");
+        }
+        public static bool check_rull_field_dynamic_exist(string code , out string msg)
+        {
+            
+            msg = "";
+            DataTable dt =  new MSSQL().select("select title,name from rull_field_dynamic where report_code = '" + sql_text(code) + "' and len(link)>3");
+            if(dt.Rows.Count > 0)
+            {
+                msg = "ستون  " + cls_bit.text(dt.Rows[0]["title"]) +" در رول های تعریف شده استفاده شده است ";
+                return true;
+            }
+            return false;
+        }
+
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Data;
+using System.Web.UI;
+using System.Web.Services;
+
+namespace TimeWork
+{
+    public class page_efficient_course_property_edit : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            Helpers.Check_Access("page='" + Helpers.Page_Route(this) + "'");
+        }
+
+        private static string Sql_Text(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
+        }
+
+        [WebMethod(EnableSession = true)]
+        public static string[] initial(string course_id, string fk_code)
+        {
+            string programming_id = fk_code;
+            char[] spliter = { '@' };
+            string[] programming = Functions.Get_MyPrograming(programming_id, spliter);
+            string[] resault = new string[2];
+            MSSQL msSQL = new MSSQL();
+            DataTable dt = msSQL.Run("SELECT name FROM person WHERE code='" + Sql_Text(programming[0]) + "'");
+            resault[0] = Databese.Replace_Null(dt.Rows[0]["name"]);
+            dt = msSQL.Run("SELECT topic FROM lesson_online WHERE code='" + Sql_Text(programming[1]) + "'");
+            resault[1] = Databese.Replace_Null(dt.Rows[0]["topic"]);
+            dt = msSQL.Run("SELECT * FROM course_property WHERE fk_course_id='" + Sql_Text(Databese.Replace_Null(course_id)) + "' AND fk_code<>'" + Sql_Text(programming[0]) + "' AND fk_lesson='" + Sql_Text(programming[1]) + "'");
+            DataTable property_info;
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                string property_type = Databese.Replace_Null(dt.Rows[i]["type"]);
+                char type_char = property_type[0];
+                string temp1 = type_char.ToString();
+                string temp2 = Functions.String_Cut(property_type, 0, 2);
+                string property_table = "";
+                if (temp1 != null)
+                {
+                    int iswhat = Functions.IsWhat(temp1);
+                    if (iswhat == 0)
+                    {
+                        type_char = temp1[0];
+                        switch (type_char)
+                        {
+                            case '0':
+                                dt.Rows[i]["object"] = "drive";
+                                dt.Rows[i]["name"] = "افزودن فایل جدید";
+                                continue;
+                            case '1':
+                                dt.Rows[i]["object"] = "notes";
+                                property_table = "lesson_online";
+                                break;
+                            case '2':
+                                dt.Rows[i]["object"] = "folder";
+                                property_table = "course";
+                                break;
+                            case '3':
+                                dt.Rows[i]["object"] = "text";
+                                property_table = "text";
+                                break;
+                            case '4':
+                                property_table = "file";
+                                dt.Rows[i]["object"] = "drive";
+                                break;
+                            case '5':
+                                dt.Rows[i]["object"] = "pic";
+                                property_table = "picture";
+                                break;
+                            case '6':
+                                dt.Rows[i]["object"] = "link";
+                                property_table = "link";
+                                break;
+                            case '7':
+                                dt.Rows[i]["object"] = "printer";
+                                property_table = "print";
+                                break;
+                            default:
+                                break;
+                        }
+                    }
+                }
+                if (temp1 == "1")
+                {
+                    property_info = msSQL.Run("SELECT TOP 1 topic FROM " + property_table + " WHERE code='" + Sql_Text(temp2) + "' ORDER BY code");
+                }
+                else if (temp1 == "2")
+                {
+                    property_info = msSQL.Run("SELECT topic FROM " + property_table + " WHERE code='" + Sql_Text(temp2) + "'");
+                }
+                else
+                {
+                    property_info = msSQL.Run("SELECT name AS topic FROM " + property_table + " WHERE fk_code='" + Sql_Text(temp2) + "'");
+                }
+                if (property_info != null)
+                {
+                    if (property_info.Rows.Count != 0)
+                    {
+                        dt.Rows[i]["name"] = Databese.Replace_Null(property_info.Rows[0]["topic"]);
+                    }
+                }
+            }
+            resault[1] = Functions.String_Array_To_Text_List(dt, @":;");
+            return resault;
+        }
+
+        [WebMethod(EnableSession = true)]
+        public static string save(int code, string value)
+        {
+            MSSQL msSQL = new MSSQL();
+            int r = msSQL.Run("UPDATE course_property SET object='" + Sql_Text(value) + "' WHERE code=" + code.ToString(), true);
+            return "<code>Completed</code><done></done>";
+        }
+
+        [WebMethod(EnableSession = true)]
+        public static string delete(int code)
+        {
+            MSSQL msSQL = new MSSQL();
+            int r = msSQL.Run("DELETE FROM course_property WHERE code=" + code.ToString(), true);
+            return "<code>Completed</code><done></done>";
+        }
+    }
+}

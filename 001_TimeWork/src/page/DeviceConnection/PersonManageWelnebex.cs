@@ -1,0 +1,22 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+using zkemkeeper;
+using f = TimeWork.functions;
+using w = TimeWork.web_config;
+using sql = TimeWork.MSSQL;
+
+namespace TimeWork.page.DeviceConnection
+{
+    public partial class PersonManageWelnebex : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

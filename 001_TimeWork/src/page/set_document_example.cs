@@ -1,0 +1,87 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+using f = TimeWork.functions;
+using w = TimeWork.web_config;
+using sql = TimeWork.MSSQL;
+using TimeWork;
+
+namespace TimeWork.page
+{
+    public partial class set_document_example : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            w.null_page_index(false);
+        }
+
+        private static string escape_sql(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
+        }
+        
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string load()
+        {
+            return f.get_arr_str("SELECT id_sub_cat_doc as id,name_sub_cat_doc as name FROM [cat_docs] where id_cat_doc='" + sd.id_categories_document_example + "' and archived_cat_docs='0' order by 'order' asc;");
+        }
+        
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string insertdata(string new_item, string message)
+        {
+            sql M = new sql();
+            bool s = M.conn;
+
+            if (M.q_d("SELECT id_sub_cat_doc FROM [cat_docs] where name_sub_cat_doc='" + escape_sql(new_item) + "' and id_cat_doc='" + sd.id_categories_document_example + "';").Rows.Count > 0)
+            {
+                return "already";
+            }
+            int result = M.q("INSERT INTO [cat_docs] (id_cat_doc,name_sub_cat_doc,note_sub_cat_doc) VALUES(" + w.fa(sd.id_categories_document_example) + "," + w.fa(new_item) + "," + w.fa(message) + ")", w.ins);
+
+            sql.close(M);
+            return w.ok;
+        }
+
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string editdata(string code, string new_item, string message)
+        {
+            sql M = new sql();
+            bool s = M.conn;
+
+            M.q("UPDATE [cat_docs] SET name_sub_cat_doc=" + w.fa(new_item) + ",note_sub_cat_doc=" + w.fa(message) + "  WHERE id_sub_cat_doc=" + w.fa(code) + "", w.upd);
+
+            sql.close(M);
+            return w.ok;
+        }
+
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static void deletedata(string code)
+        {
+            sql M = new sql();
+            bool s = M.conn;
+
+            int result = M.q("DELETE FROM [cat_docs] WHERE id_sub_cat_doc=" + w.fa(code) + "", w.dlt);
+            sql.close(M);
+        }
+
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string[] get_data(string code)
+        {
+            string[] vs = new string[2];
+            sql M = new sql();
+            bool s = M.conn;
+            DataTable rs = M.q_d("SELECT name_sub_cat_doc,note_sub_cat_doc FROM cat_docs WHERE id_sub_cat_doc='" + escape_sql(code) + "'");
+            sql.close(M);
+
+            vs[0] = w.con(rs.Rows[0].ItemArray[0]);
+            vs[1] = w.con(rs.Rows[0].ItemArray[1]);
+            return vs;
+        }
+    }
+}

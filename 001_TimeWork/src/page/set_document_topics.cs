@@ -1,0 +1,98 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+using f = TimeWork.functions;
+using w = TimeWork.web_config;
+using sql = TimeWork.MSSQL;
+
+namespace TimeWork.page
+{
+    public partial class set_document_topics : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            w.null_page_index(false);
+        }
+
+        private static string escape_sql(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
+        }
+        
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string load()
+        {
+            return f.get_arr_str("SELECT id as id,label as name FROM [documents_title_cat] where c2='0' order by 'order' asc;");
+        }
+
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string load_slc()
+        {
+            string d;            
+            string er=f.get_html_select("SELECT id as id,label as name FROM [documents_title_cat] where c2='0';", false, true, "", "", "",out d);
+            return er;
+        }
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string[] load_slc_edit(string code)
+        {
+            string[] dt = new string[3];
+            sql M = new sql();
+            bool s = M.conn;
+
+            DataTable rs=M.q_d("SELECT parent_id,color FROM [documents_title_cat] where id='"+escape_sql(code)+"';");
+
+            string d;
+            dt[0] = f.get_html_select("SELECT id,label FROM [documents_title_cat] where c2='0';", false, true, "", "", "", out d);
+            dt[1] = w.con(M.value(M.get(rs), 0));
+            dt[2] = w.con(M.value(M.get(rs), 1));
+            sql.close(M);
+            return dt;
+        }
+
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string insertdata(string new_item, string parent_id, string color)
+        {
+            sql M = new sql();
+            bool s = M.conn;
+
+            int result = M.q("INSERT INTO [documents_title_cat] (label,parent_id,color) VALUES(" + w.fa(new_item) + "," + w.fa(parent_id) + "," + w.fa(color) + ")", w.ins);
+            sql.close(M);
+            return w.ok;
+        }
+
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string editdata(string code, string new_item, string parent_id, string color)
+        {
+            sql M = new sql();
+            bool s = M.conn;
+
+            M.q("UPDATE [documents_title_cat] SET label=" + w.fa(new_item) + ",parent_id=" + w.fa(parent_id) + ",color=" + w.fa(color) + " WHERE id=" + w.fa(code) + "", w.upd);
+
+            sql.close(M);
+            return w.ok;
+        }
+
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string deletedata(string code)
+        {
+            sql M = new sql();
+            bool s = M.conn;
+
+            if (M.q_d("SELECT title_doc FROM [id_doc] WHERE ids_pol_ky='" + escape_sql(code) + "'").Rows.Count > 0)
+            {
+                return "already";
+            }
+
+            int result = M.q("DELETE FROM [documents_title_cat] WHERE id=" + w.fa(code) + "", w.dlt);
+
+            sql.close(M);
+            return w.ok;
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace TimeWork
+{
+    public partial class page_add_time : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (Session["newer"] == null)
+            {
+                Response.Redirect("login.aspx?src=time_month");
+            }
+        }
+
+
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string save(int prow, 
+            string date
+            ,string time1
+            ,string time2
+            ,string next_day
+            )
+
+        {
+
+
+            string perror;
+            bool c = ExtTheme.check_user_access(prow + "", "", date, out perror);
+
+            if (!c) return perror;
+   
+
+
+            string lastprow = Configuration.number_filter(new MSSQL().myselect(" select tag_prow from tbl_person where prow=" + prow).Rows[0][0]);
+
+            if (!Configuration.checkdate(date))
+                return DIC.error_date;
+
+            if (!Configuration.check_time(time1))
+                return DIC.error_time;
+
+                if (time2 != "")
+                {
+                    if (!Configuration.check_time(time2))
+                        return DIC.error_time;
+
+                    if (next_day == "1")
+                    {
+                        MSSQL.insert_instant_history(lastprow, Page_Builder.next_date(date), time2, "manual", "-1");
+                    }
+                    else
+                    {
+                        MSSQL.insert_instant_history(lastprow, date, time2, "manual", "-1");
+
+                    }
+                }
+
+                MSSQL.insert_instant_history(lastprow, date, time1, "manual", "-1");
+
+            
+                return "1";
+
+        }
+
+
+   
+
+
+
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace TimeWork
+{
+    public partial class page_edit_time : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (Session["newer"] == null)
+            {
+                Response.Redirect("login.aspx?src=time_month");
+            }
+        }
+
+
+
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string[] load(string hrow)
+        {
+
+
+            MSSQL myssql = new MSSQL();
+
+            System.Data.DataTable dt1 = myssql.myselect(" select hdate,htime " +
+            " from tbl_history where hrow='"+ (hrow ?? "").Replace("'", "''") + "' "
+            );
+
+
+            string[] myselect = new string[10];
+
+            if (dt1.Rows.Count == 0)
+            {
+                myselect[4] = DIC.name;
+
+            }
+            else
+            {
+                myselect[3] = "1";
+                myselect[4] = Configuration.number_filter(dt1.Rows[0]["hdate"]);
+                myselect[5] = Configuration.number_filter(dt1.Rows[0]["htime"]);
+
+            }
+
+            return myselect;
+
+
+
+        }
+
+
+
+
+
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string save(string hrow,int prow, string date, string time)
+        {
+
+            string perror;
+            bool c = ExtTheme.check_user_access(prow + "", "", date, out perror);
+            if (!c) return perror;
+
+
+
+            MSSQL myssql = new MSSQL();
+
+
+
+            string lastprow = Configuration.number_filter(myssql.myselect(" select tag_prow from tbl_person where prow=" + prow).Rows[0][0]);
+
+
+            if (hrow == "" || hrow == "-1")
+            {
+
+                if (!Configuration.checkdate(date))
+                    return DIC.error_date;
+
+
+                if (!Configuration.check_time(time))
+                    return DIC.error_time;
+
+
+                MSSQL.insert_instant_history(lastprow, date, time, "manual", "-1");
+            }
+            else
+            {
+
+
+                System.Data.DataTable dt = myssql.myselect(" select hdate,htime " +
+                " from tbl_history where hrow='" + (hrow ?? "").Replace("'", "''") + "' and prow='" + lastprow + "'");
+
+                if (dt.Rows.Count == 0)
+                    return DIC.error_history;
+
+
+                MSSQL.update_history(hrow, date, time, "-1");
+
+            }
+
+            return "1";
+
+        }
+
+
+
+
+    }
+}

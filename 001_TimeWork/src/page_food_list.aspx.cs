@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Data;
+using System.Net.Sockets;
+using Kavenegar;
+using System.Net.Http;
+using System.Web.Services;
+using System.Web.Script.Serialization;
+
+namespace TimeWork
+{
+    public class page_food_list : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (Session["lang"] == null || Session["lang"].ToString() == "" || general.lang_check(Session["lang"].ToString()) == false) Session["lang"] = "FA";
+        }
+
+        [WebMethod(EnableSession = true)]
+        public static string loading()
+        {
+            MSSQL CMD = new MSSQL();
+            DataTable param = CMD.ExecuteReader("select * from food_list order by code");
+            DataTable d = general.batch();
+            DataRowCollection rws = d.Rows;
+            DataRow row0 = rws.Add(new object[] { "name", "name", "NVARCHAR", "[dbo].[food_list]" });
+            DataRow row1 = rws.Add(new object[] { "kind", "kind", "int", "[dbo].[food_list]" });
+            DataRow row2 = rws.Add(new object[] { "cost", "cost", "int", "[dbo].[food_list]", "default_value" });
+            DataRow row3 = rws.Add(new object[] { "status", "status", "int", "[dbo].[food_list]", "default_value" });
+            return general.json(param, d);
+        }
+        [WebMethod(EnableSession = true)]
+        public static string load_food(int code)
+        {
+            return general.json(new MSSQL().ExecuteReader("select * from food_list where isnull(code,-1)=" + code.ToString()), "کد خدمت");
+        }
+        [WebMethod(EnableSession = true)]
+        public static string delete(int code)
+        {
+            string Result = ""; if (!general.exec_data("food_list", code.ToString(), out Result, "code")) return Result;
+            MSSQL CMD = new MSSQL();
+            int Result1 = CMD.ExecuteNonQuery("delete food_reserves where food_code=" + code.ToString(), false);
+            int Result2 = CMD.ExecuteNonQuery("delete food_reserve where food_code=" + code.ToString(), false);
+            return general.def;
+        }
+        [WebMethod(EnableSession = true)]
+        public static string copy(int code, string name)
+        {
+            MSSQL CMD = new MSSQL();
+            string myID;
+            if (!general.exec_data(CMD, "food_list", "code", "name", name, code.ToString(), out myID)) return ("کد خدمت جدید تعریف نشده است");
+            int Result = CMD.ExecuteNonQuery("exec dbo.copy_food " + myID + "," + code.ToString(), false);
+            return general.def;
+        }
+    }
+}

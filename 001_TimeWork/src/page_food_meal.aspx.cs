@@ -1,0 +1,107 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Data;
+using System.Xml.XPath;
+using System.Data.Sql;
+using System.Data.OleDb;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Globalization;
+
+namespace TimeWork
+{
+    public class page_food_meal : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            func.js_val( "if(" + func.get_session( this ) + ")\r\n{\r\n" );
+        }
+
+        //------------------------------------------------
+        //  load                                 
+        //------------------------------------------------
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string[] load()
+        {
+            string[] result = new string[ 2 ];
+            result[ 0 ] = func.table2string( cls_food_meal.dt_food_meal, "food_meal" );
+            return result;
+        }
+        //------------------------------------------------
+        //  save                                 
+        //------------------------------------------------
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string save(string data)
+        {
+            wfnc.array_struct[] arr_ws =
+                wfnc.update_string_to_array_struct( data );
+            MSSQL mssql = new MSSQL();
+            int effect = mssql.exec_non_query( "exec [sp_get_user_helper] ", false );
+            for ( int i = 0; i < arr_ws.Length; i++ )
+            {
+                string name = arr_ws[ i ].str1;
+                string value = arr_ws[ i ].str2;
+                if ( name.Contains( "old_value" ) )
+                {
+                    string[] keys = name.Split('_');
+                    string type = keys[2];
+                    if ( type != "food" )
+                    {
+                        if ( type == "foodmeal" )
+                        {
+                            if ( !func.is_number( value, false ) )
+                            {
+                                DataRow[] dr = select_food_meal( keys[3] );
+                                string[] info = {
+                                                    "اصلاح کد غذا روزانه" , dr[0]["food_meal_name"].ToString() , "نام"
+                                                    , value, "!"
+                                                };
+                                return string.Concat( info );
+                            }
+                        }
+                        else if ( !func.is_number( value ) )
+                        {
+                            DataRow[] dr = select_food_meal( keys[3] );
+                            string[] info = {
+                                                "اصلاح کد غذا روزانه" , dr[0]["food_meal_name"].ToString() , "نام"
+                                                , value, "!"
+                                            };
+                            return string.Concat( info );
+                        }
+                    }
+                    string[] arr_cmd = { "exec [sp_update_plan_request] '", sql_text( keys[3] ), "',N'", sql_text( value ), "','", sql_text( keys[2] ), "'" };
+                    int effect1 = mssql.exec_non_query( string.Concat( arr_cmd ), false );
+                }
+                else if ( name.Contains( "#" ) )
+                {
+                    string[] keys = name.Split('_');
+                    if ( value == "1" )
+                    {
+                        string[] arr_cmd = { "exec sp_food_update '", sql_text( keys[3] ), "',N'", sql_text( keys[2] ), "'" };
+                        int effect_food_code = mssql.exec_non_query( string.Concat( arr_cmd ), false );
+                    }
+                }
+            }
+            cls_food_meal.refresh();
+            bool save_on_sql_server = cls_food.refresh();
+            return "ok();";
+
+        }
+
+        static string sql_text(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
+        }
+
+        static DataRow[] select_food_meal(string id)
+        {
+            long id_value;
+            if ( !long.TryParse( id, NumberStyles.Integer, CultureInfo.InvariantCulture, out id_value ) )
+                return new DataRow[ 0 ];
+            return cls_food_meal.dt_food_meal.Select( "id = " + id_value.ToString( CultureInfo.InvariantCulture ) );
+        }
+    }
+}

@@ -1,0 +1,158 @@
+using System;
+using System.Linq;
+using System.Data;
+using System.Web.Services;
+
+namespace TimeWork
+{
+    public class page_items : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            UF.check_permission("" + UF.PageName(this) + "");
+        }
+
+        [WebMethod(EnableSession = true)]//بازخوانی فرم و ست کردن مقادیر پس پیشفرض
+        public static string load()
+        {
+            string hasError = "";
+            UF.ResumeForm_Data(ref hasError, "", "select val1,val2,val3,top 25 record_id FROM tb_lock WHERE off=0 and (onoff_id=0 OR onoff_id is NULL) order by record_id asc");
+            return hasError;
+        }
+
+        [WebMethod(EnableSession = true)]//بارگذاری اطلاعات آیتم
+        public static string load_item(int code)
+        {
+            string hasError = "";
+            UF.ResumeForm_Data(ref hasError, "tb_item", "SELECT * from tb_item WHERE off=0 and code = " + code + " order by sort");
+            return hasError;
+        }
+        [WebMethod(EnableSession = true)]//اصلاح آیتم
+        public static string edit_item(int code, int item_group_id, string name, string value)
+        {
+            if (code == 0)
+            {
+                return "موردی انتخاب نشده است";
+            }
+            MSSQL mssql = MSSQL.Instance();
+            if (name == "اینترنت رایگان")
+            {
+                DataTable dataTable = mssql.NumberedRow("SELECT * FROM tb_item WHERE value = '" + sql_text(value) + "' and item_group_id = " + item_group_id + " and code <> " + code);
+                if (dataTable.Rows.Count > 0)
+                {
+                    CRUD.HandleLeftUsers(dataTable);
+                    return "چنین نامی وجود داشته است";
+                }
+                CRUD.HandleLeftUsers(dataTable);
+            }
+            else if (name == "تردد بیومتریک: نمایش در سیستم")
+            {
+                value = (value == "0" ? "تردد بیومتریک: محل انتساب Markazi" : "0");
+            }
+            int count = mssql.Void("UPDATE tb_item SET name = '" + sql_text(name) + "', value = '" + sql_text(value) + "' WHERE code = " + code, false);
+            return mssql.ACK();
+        }
+        [WebMethod(EnableSession = true)]//ثبت آیتم جدید
+        public static string save_item(int item_group_id, string name)
+        {
+            MSSQL mssql = MSSQL.Instance();
+            DataTable dataTable = mssql.NumberedRow("SELECT * FROM tb_item WHERE name = '" + sql_text(name) + "' and item_group_id = " + item_group_id);
+            if (dataTable.Rows.Count > 0)
+            {
+                return "چنین نامی وجود داشته است";
+            }
+            string str = "0";
+            dataTable = mssql.NumberedRow("SELECT sort FROM tb_item_group WHERE code = " + item_group_id);
+            if (dataTable.Rows.Count > 0)
+            {
+                str = string.Concat(dataTable.Rows[0][0]);
+            }
+            if (str == "")
+            {
+                str = "0";
+            }
+            int count = mssql.Void("INSERT INTO tb_item (item_group_id,name,sort) VALUES (" + item_group_id + ",'" + sql_text(name) + "','" + str + "')", false);
+            return mssql.ACK();
+        }
+        [WebMethod(EnableSession = true)]
+        public static string save_group(string name)
+        {
+            MSSQL mssql = MSSQL.Instance();
+            if (mssql.NumberedRow("SELECT * FROM tb_document_group WHERE name = '" + sql_text(name) + "'").Rows.Count > 0)
+            {
+                return "چنین نامی وجود داشته است";
+            }
+            int code = mssql.Void("INSERT INTO tb_document_group (name) VALUES ('" + sql_text(name) + "')", false);
+            return mssql.ACK();
+        }
+        [WebMethod(EnableSession = true)]
+        public static string new_group(string name)
+        {
+            MSSQL mssql = MSSQL.Instance();
+            if (mssql.NumberedRow("SELECT * FROM tb_item_group WHERE name = '" + sql_text(name) + "'").Rows.Count != 0)
+            {
+                return "چنین نامی وجود داشته است";
+            }
+            int code = mssql.Void("INSERT INTO tb_item_group (name) VALUES ('" + sql_text(name) + "')", false);
+            return mssql.ACK();
+        }
+        [WebMethod(EnableSession = true)]
+        public static string edit_group(int code, string name)
+        {
+            MSSQL mssql = MSSQL.Instance();
+            if (mssql.NumberedRow("SELECT * FROM tb_item_group WHERE name = '" + sql_text(name) + "' and code <> " + code).Rows.Count != 0)
+            {
+                return "چنین نامی وجود داشته است";
+            }
+            int code1 = mssql.Void("UPDATE tb_item_group SET name = '" + sql_text(name) + "' WHERE code = " + code, false);
+            return mssql.ACK();
+        }
+        [WebMethod(EnableSession = true)]
+        public static string delete_group(int code)
+        {
+            if (code == 0)
+            {
+                return "نمی توان این گروه را حذف کرد";
+            }
+            return CRUD.Delete("tb_content_unit", code.ToString(), "code");
+        }
+        [WebMethod(EnableSession = true)]
+        public static string delete_item(string code)
+        {
+            if (code == "0" || code == "اینترنت رایگان")
+            {
+                return "نمی توان این آیتم را حذف کرد";
+            }
+            return CRUD.Delete("tb_item", code, "code");
+        }
+        [WebMethod(EnableSession = true)]//تغییر ترتیب آیتم ها
+        public static string[] change_sort(string code)
+        {
+            string[] net_array = new string[2];
+            net_array[0] = "";
+            net_array[1] = "";
+            string[] strArrays = net_array;
+            MSSQL mssql = MSSQL.Instance();
+            string str = code;
+            char[] chrArray = new char[] { ';' };
+            string[] strArrays1 = str.Split(chrArray);
+            for (int i = 0; i < strArrays1.Length; i++)
+            {
+                int item_code;
+                if (strArrays1[i] != "" && int.TryParse(strArrays1[i], out item_code))
+                {
+                    MSSQL mSSQL = mssql;
+                    int num = i + 1;
+                    int count = mSSQL.Void(string.Concat("UPDATE tb_document_unit SET sort = ", num.ToString(), " WHERE code = ", item_code.ToString()), false);
+                }
+            }
+            net_array[0] = mssql.ACK();
+            return net_array;
+        }
+
+        private static string sql_text(string text)
+        {
+            return text == null ? null : text.Replace("'", "''");
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Data.SqlClient;
+using System.Web.Services;
+
+namespace TimeWork
+{
+    public class page_message_view : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            user.check_login("page:" + this.Title + ";");
+        }
+        [WebMethod(EnableSession = true)]
+        public static string[] loading()
+        {
+            string[] return_string = new string[2];
+            string value_to = user.human_resource_code;
+            MSSQL m = new MSSQL();
+            DataTable dt = m.select_multi(
+                "select * from " +
+                "(select * from r_general_message where value_to='" + value_to + "' " +
+                "union " +
+                "select * from r_general_message where value_by='" + value_to + "') temp where date_to>='" + utility.get_date() + "'");
+
+            if (w_options.w_general_message != "")
+            {
+                dt.Rows.InsertAt(dt.NewRow(), 0);
+                dt.Rows[0][0] = 0;
+                dt.Rows[0][1] = "system";
+                dt.Rows[0][2] = w_options.w_general_message.Replace("\r\n", "<br/>").Replace("\n", "<br/>");
+                dt.Rows[0][3] = utility.get_time();
+                dt.Rows[0][4] = value_to;
+                dt.Rows[0][5] = "";
+                dt.Rows[0][6] = "0";
+            }
+
+            return_string[0] = dt.Rows.Count.ToString();
+            return_string[1] = report_sql.convert_to_json(dt, "list");
+            return return_string;
+        }
+
+        [WebMethod(EnableSession = true)]
+        public static string close(string message_id)
+        {
+            MSSQL m = new MSSQL();
+            string safe_message_id = (message_id ?? "").Replace("'", "''");
+            int rec = m.select_one_int("select message_id from r_message_record where " +
+            "codeh='" + user.human_resource_code + "' and message_id='" + safe_message_id + "' and action_type=6 and time>'" + utility.get_days_from_now_shamsi(-1) + "'", 8);
+            if (rec == 0)
+            {
+                m.insert_with_access(utility.page_url(),
+                    "r_message_record", "message_id", "message_id,action_type,note,num", "'" + safe_message_id + "','6','بستن','4'");
+            }
+
+            return "ok";
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TimeWork
+{
+    public partial class page_personnel_location_add
+    {
+        protected TimeWork.user_control.wuc_personnel_select wuc_personnel_select;
+    }
+}

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using System.Data;
+using System.Web.Services;
+
+using Microsoft.Win32;
+
+namespace TimeWork
+{
+    public partial class page_view_generate : System.Web.UI.Page
+    {
+
+      
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack) fn.PageLoadInit(this);
+
+        }
+
+        [WebMethod(EnableSession = true)]
+        public static string[] load(string code )
+        {
+            string[] empty = new string[10];
+
+            if (code == "-1") return empty;
+
+            MSSQL mssql = new MSSQL();
+
+            DataTable dd = mssql.DBS_Dataset("SELECT  "
+            + "  [data_template] "
+            + " ,[data_style] "
+            + " ,[data_script] "
+          + " ,[cmd] "
+            + " FROM  " + fn.AppCodeName + "_data WHERE data_code='" + (code ?? "").Replace("'", "''") + "' ORDER BY [data_id] DESC");
+
+                empty[2] = dd.Rows[0]["data_template"].ToString();
+             string style = dd.Rows[0]["data_style"].ToString();
+
+            dd = mssql.DBS_Dataset("SELECT *   FROM  " + fn.AppCodeName + "_data_style WHERE ds_code='" + style.Replace("'", "''") + "'");
+            empty[3] = dd.Rows[0][0].ToString();
+            empty[4] = empty[3].Remove(0, empty[3].IndexOf(style) + style.Length);
+
+
+            return empty;
+        }
+
+
+
+        [WebMethod(EnableSession = true)]
+        public static string[] run(string cmd)
+        {
+            string[] rt = new string[10];
+            rt[0] = "";
+            rt[1] = "";
+            rt[2] = "";
+            rt[3] = "";
+            rt[4] = "";
+            string[] arr = rt;
+
+            if (cmd == "") { arr[1] = "1"; arr[2] = "خطای 601: رشته درخواست خالی می باشد"; return arr; }
+
+            try
+            {
+                cmd = cmd.Trim().ToUpper();
+                if (cmd.IndexOf("SELECT ") != 0) cmd = "SELECT " + cmd.Substring(cmd.IndexOf("SELECT ") + "SELECT ".Length);
+                cmd = cmd.Replace("'", "''");
+
+                arr[5] = "0";
+                arr[7] = fn.DBS_ASPTOJSON(cmd);
+
+            }
+            catch (Exception e) { arr[1] = "1"; arr[3] = fn.DBS_ASP_Error(e); }
+
+            return arr;
+        }
+
+
+
+        [WebMethod(EnableSession = true)]
+        public static string[] save(string code,  string name, string cmd )
+        {
+            string[] rt = new string[10];
+            rt[0] = "";
+            rt[1] = "";
+            rt[2] = "";
+            rt[3] = "";
+            rt[4] = "";
+            string[] arr = rt;
+            
+            if ( cmd == "") { arr[1] = "1"; arr[2] = "خطای 601: رشته درخواست خالی می باشد"; return arr; }
+            cmd = cmd.Replace("'", "''");
+            string sqlCode = (code ?? "").Replace("'", "''");
+            MSSQL mssql = new MSSQL();
+
+            MSSQL _mssql = mssql;
+            if (_mssql.DBS_Value(_mssql.DBS_Dataset("SELECT COUNT(*) FROM  " + fn.AppCodeName + "_data WHERE    data_code<>'" + sqlCode + "' AND data_name='" + (name ?? "").Replace("'", "''") + "'   ")) != "0")
+            {
+                 arr[1] = "1"; arr[2] = "خطای 601: نام وارد شده تکراری می باشد"; return arr; 
+            }
+
+            if (code == "")
+            {
+                code = mssql.DBS_Value(mssql.DBS_Dataset("SELECT max([data_code])+1 AS [code] FROM  " + fn.AppCodeName + "_data  "), true);
+
+                int f = mssql.DBS_Command("engine_" + fn.AppCodeName + "_data_insert", "@data_template="+code+ "&@data_name=" + name + "&@data_script=0");
+
+                try
+                {
+                     int k = mssql.DBS_Command("UPDATE  " + fn.AppCodeName + "_data  SET cmd='" + cmd+ "' WHERE data_code='" + code + "'");
+                    arr[5] = "0";
+                }
+                catch (Exception e) {
+                    int k = mssql.DBS_Command("DELETE FROM  " + fn.AppCodeName + "_data WHERE data_code='" + code + "'");
+                    arr[1] = "1"; 
+                    arr[2] = "خطا در برنامه نویسی : " + fn.DBS_ASP_Error(e); 
+                }
+            }
+            else
+            {
+                
+                    int f = mssql.DBS_Command("engine_" + fn.AppCodeName + "_data_update", "@data_code="+code+ "&@data_name=" + name );
+
+                try
+                {
+                    int K = mssql.DBS_Command("UPDATE  " + fn.AppCodeName + "_data  SET cmd='" + cmd + "' WHERE data_code='" + sqlCode + "'");
+
+                    arr[5] = "0";
+                }
+                catch (Exception e) {
+                    arr[1] = "1"; 
+                    arr[2] = "خطا در برنامه نویسی : " + fn.DBS_ASP_Error(e); 
+                }
+            }
+
+
+            return arr;
+        }
+
+
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Web.UI;
+
+namespace TimeWork
+{
+    public class page_workflow_sms : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+            functions.CheckAccess(functions.GetFullURL(), this);
+        }
+
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string[] get_personel_info(string prow)
+        {
+            return functions.get_personel_info(prow);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TimeWork
+{
+    public partial class page_report_generate
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}

@@ -1,0 +1,12 @@
+namespace TimeWork.user_control
+{
+    using System;
+    using System.Web.UI;
+
+    public partial class wuc_personnel_select : UserControl
+    {
+        protected void Page_Load(object sender, EventArgs e)
+    {
+}
+    }
+}

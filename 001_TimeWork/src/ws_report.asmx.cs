@@ -1,0 +1,301 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.Script.Services;
+using System.Web.Services;
+
+namespace TimeWork
+{
+    [WebService(Namespace = "http://tempuri.org/")]
+    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
+    [System.ComponentModel.ToolboxItem(false)]
+    [System.Web.Script.Services.ScriptService]
+    public class ws_report : System.Web.Services.WebService
+    {
+        public ws_report()
+        {
+        }
+        [WebMethod(EnableSession = true)]
+        public string rep_messanger(string prow, string package_id)
+        {
+            DataTable result = new DataTable();
+
+            if (int.TryParse(package_id, out int id) == false)
+            {
+                result.Columns.Add("message");
+                result.Rows.Add("package id is not valid (" + package_id + ")");
+                return json_functions.json_DataTable_to_string(result);
+            }
+            MSSQL db = optimum_factory.get_db();
+            DataTable dt_this_package_id = db.dt_opt("" + package_id);
+            if (dt_this_package_id.AsEnumerable().Count() == 0)
+            {
+                result.Columns.Add("message");
+                result.Rows.Add("package not found (" + package_id + ")");
+                return json_functions.json_DataTable_to_string(result);
+            }
+
+            string chart_type = dt_this_package_id.Rows[0]["type"].ToString();
+            string chart_package = dt_this_package_id.Rows[0]["data"].ToString();
+            string chart_package_description = dt_this_package_id.Rows[0]["description"].ToString();
+            try
+            {
+                if (chart_type == "chart")
+                {
+                    report_moment m = new report_moment();
+                    m.Constractor();
+                    result = m.get_data(prow, date_functions.get_sdate(), date_functions.get_edate(), "", false);
+                }
+                else
+                {
+                    result.Columns.Add("message");
+                    result.Rows.Add("package type is not valid (" + package_id + ")");
+                    return json_functions.json_DataTable_to_string(result);
+                }
+            }
+            catch (Exception ex)
+            {
+                result.Columns.Add("message");
+                result.Rows.Add("package data could not be read (" + package_id + ")" + ex.Message);
+
+                return json_functions.json_DataTable_to_string(result);
+            }
+            try
+            {
+                if (chart_package_description != "")
+                {
+                    if (chart_package != "")
+                    {
+                        chart_package = chart_package.Replace("&lt;", "<").Replace(" ", "").Replace("&gt;", ">");
+                        string filter = "";
+
+                        while (chart_package.Contains("#"))
+                        {
+                            int n1 = chart_package.IndexOf("#");
+                            int n2 = n1 + chart_package.Remove(0, n1 + 1).IndexOf("#");
+
+                            filter = filter + chart_package.Substring(0, n1) + "[" + chart_package.Substring(n1 + 1, n2 - n1) + "]";
+                            chart_package = chart_package.Remove(0, n2 + 2);
+                            if (!chart_package.Contains("#"))
+                            {
+                                filter = filter + chart_package;
+                            }
+                        }
+
+                        wfnc.array_struct[] parameters = wfnc.get_array_struct(chart_package_description);
+                        for (int index = 0; index < parameters.Length; index++)
+                        {
+                            filter = filter.Replace("@" + parameters[index].str1 + "@", parameters[index].str2);
+                        }
+                        result = result.Select(filter).CopyToDataTable();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                result.Columns.Add("message");
+                result.Rows.Add("package filter is not valid (" + package_id + ")" + ex.Message);
+                return json_functions.json_DataTable_to_string(result);
+            }
+
+            return json_functions.json_DataTable_to_string(result);
+
+        }
+        [WebMethod(EnableSession = true)]
+        public object rep_attendance_multi(string pid, string sdate, string edate, string report_id, string key, string type)
+        {
+            string user_ = report_id;
+            char[] pinarray = new char[1];
+            pinarray[0] = ',';
+            string[] cash_id_array = user_.Split(pinarray);
+            string[] result_string = new string[cash_id_array.Count()];
+            DataTable[] result_json = new DataTable[cash_id_array.Count()];
+            if (report_functions.ToolType(type) == "json")
+            {
+                result_json = new DataTable[cash_id_array.Count()];
+            }
+            for (int index = 0; index < cash_id_array.Count(); index++)
+            {
+                if (get_report_(pid, sdate, edate, cash_id_array[index], key, out DataTable dt_report, out string message_report) == true)
+                {
+
+                    if (report_functions.ToolType(type) == "json")
+                    {
+                        result_json[index] = dt_report;
+                    }
+                    else if (report_functions.ToolType(type) == "characteristic")
+                    {
+                        result_string[index] = json_functions.json_DataTable_to_string(dt_report);
+                    }
+                    else if (report_functions.ToolType(type) == "table")
+                    {
+                        result_string[index] = json_functions.json_table(dt_report, "table");
+                    }
+                    else
+                    {
+                        result_string[index] = "request type " + type + " is unknown";
+                    }
+                }
+                else
+                {
+                    result_string[index] = message_report;
+                }
+            }
+            if (report_functions.ToolType(type) == "json")
+            {
+                return result_json;
+            }
+            else
+            {
+                return result_string;
+
+            }
+        }
+        [WebMethod(EnableSession = true)]
+        public object rep_attendance(string pid, string sdate, string edate, string report_id, string key, string type)
+        {
+            if (get_report_(pid, sdate, edate, report_id, key, out DataTable dt_report, out string message_report) == true)
+            {
+                if (report_functions.ToolType(type) == "json")
+                {
+                    return dt_report;
+                }
+                else if (report_functions.ToolType(type) == "characteristic")
+                {
+                    return json_functions.json_DataTable_to_string(dt_report);
+                }
+                else if (report_functions.ToolType(type) == "table")
+                {
+                    return json_functions.json_table(dt_report, "table");
+                }
+                else
+                {
+                    return "request type " + type + " is unknown";
+                }
+
+            }
+            else
+            {
+                return message_report;
+            }
+        }
+        public bool get_report_(string pid, string sdate, string edate, string report_id, string key, out DataTable dt_report, out string message)
+        {
+            dt_report = new DataTable();
+            message = "";
+            if (!String.Equals(key, w_options.report_key))
+            {
+                message = standartjs.ec_request_key;
+                return false;
+            }
+            string sort;
+            if (date_functions.get_sort(sdate, edate, out sort) == false)
+            {
+                message = standartjs.ec_request_Sdate_long;
+                return false;
+            }
+
+            HttpContext.Current.Response.AppendHeader("X-Report", "attendance");
+
+            if (pid == "")
+            {
+                message = standartjs.ec_request_user;
+                return false;
+            }
+            pid = "(" + pid + ")";
+            MSSQL db = optimum_factory.get_db();
+            DataTable dt_user = db.dt_opt("" + pid);
+            string pidStr = "";
+            for (int i = 0; i < dt_user.Rows.Count; i++)
+            {
+                pidStr = pidStr + "," + dt_user.Rows[i][0].ToString();
+            }
+            if (pidStr == "")
+            {
+                message = "no person found";
+                return false;
+            }
+            pidStr = pidStr.Remove(0, 1);
+            report_ report_service = new report_();
+            report_service.array_roftegary();
+            report_service.Report(pidStr, sdate, edate, null, false, false, false);
+            dt_report.Columns.Add("shenaseh");
+            bool bol = optimum_factory.open_db(db);
+            DataTable dt_report_list = db.dt_opt("" + report_id);
+
+            if (dt_report_list.Rows.Count == 0)
+            {
+                message = standartjs.ec_request_report;
+                return false;
+            }
+            DataTable dt_header = new DataTable();
+            optimum_factory.close_db(db);
+            DataTable dt_source = new DataTable();
+            string report_type = dt_report_list.Rows[0]["report_type"].ToString();
+            if (report_type == "month")
+            {
+                dt_header = db.dt_opt("");
+                dt_source = report_service.dt_mah.Copy();
+            }
+            else if (report_type == "day")
+            {
+                dt_header = db.dt_opt("");
+                dt_source = report_service.dt_roz.Copy();
+            }
+            else
+            {
+                message = standartjs.ec_request_report;
+                return false;
+            }
+
+            string cash_id = dt_report_list.Rows[0]["cashid"].ToString();
+            char[] pinarray = new char[1];
+            pinarray[0] = ',';
+            string[] cash_id_array = cash_id.Split(pinarray);
+            foreach (string item in cash_id_array)
+            {
+                if (item == "")
+                {
+                    continue;
+                }
+                DataRow[] dr_c_h = dt_header.Select("id = " + item);
+                if (dr_c_h.Length > 0)
+                {
+                    string field_name = dr_c_h[0]["field_name"].ToString();
+                    dt_report.Columns.Add(field_name);
+                }
+            }
+
+            for (int i = 0; i < dt_source.Rows.Count; i++)
+            {
+                dt_report.Rows.Add();
+                dt_report.Rows[i][0] = dt_source.Rows[i]["shenaseh"].ToString();
+                foreach (string item in cash_id_array)
+                {
+                    if (item == "")
+                    {
+                        continue;
+                    }
+                    DataRow[] dr_c_h = dt_header.Select("id = " + item);
+                    if (dr_c_h.Length > 0)
+                    {
+                        string field_name = dr_c_h[0]["field_name"].ToString();
+                        if (dt_source.Columns.Contains(field_name))
+                        {
+                            dt_report.Rows[i][field_name] = dt_source.Rows[i][field_name].ToString();
+                        }
+                        else
+                        {
+                            dt_report.Rows[i][field_name] = "-";
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+    }
+}

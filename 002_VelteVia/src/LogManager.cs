@@ -1,0 +1,6 @@
+namespace VelteVia
+{
+    internal class LogManager
+    {
+    }
+}
