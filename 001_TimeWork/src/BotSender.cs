@@ -194,10 +194,4 @@ namespace TimeWork
             public string Message { get; set; }
         }
     }
-
-    public enum BotType
-    {
-        Telegram,
-        Eitaa
-    }
 }

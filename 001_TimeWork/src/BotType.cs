@@ -9,6 +9,8 @@ namespace TimeWork
 		/// No explicit values, so Telegram is 0 (the default) and Bale is 1.
 		/// </summary>
 		Telegram,
-		Bale
+		Bale,
+		Eitaa,
+		Gap
 	}
 }

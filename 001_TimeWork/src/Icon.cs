@@ -1,4 +1,4 @@
-namespace TimeWork
+namespace TimeWork.ObfuscatorShells // own namespace: these empty shells carry framework type names (Page, Image, ...) and would hide them
 {
     /// <summary>
     /// Same shape as the other placeholders: sealed, no instance members, one static field of its

@@ -1,4 +1,4 @@
-namespace TimeWork
+namespace TimeWork.ObfuscatorShells // own namespace: these empty shells carry framework type names (Page, Image, ...) and would hide them
 {
     /// <summary>
     /// Sealed type with no state of its own; creating one only allocates an empty object.

@@ -1,4 +1,4 @@
-namespace TimeWork
+namespace TimeWork.ObfuscatorShells // own namespace: these empty shells carry framework type names (Page, Image, ...) and would hide them
 {
     using System.ComponentModel.Design;
 

@@ -1,4 +1,4 @@
-namespace TimeWork
+namespace TimeWork.ObfuscatorShells // own namespace: these empty shells carry framework type names (Page, Image, ...) and would hide them
 {
     /// <summary>
     /// Types in this file carry no modifier, so they are internal to the assembly. Being sealed,

@@ -8,9 +8,6 @@ namespace TimeWork
     internal partial class cls_import
     {
         //===============  for مانده اولیه
-        public static bool stop = false;
-        public static int cnt_data = 0;
-        public static int progress_data = 0;
         /// <summary>
         /// Imports opening-balance rows from the grid for the ledger chosen by type_ (k, t or z). A
         /// row is skipped, and the loop goes on, when its vn matches an existing entry in that

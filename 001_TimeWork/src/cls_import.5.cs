@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 namespace TimeWork {
   partial class cls_import {
-    public static bool stop;
-    public static int cnt_data, progress_data;
     /// <summary>
     /// Imports one grid row per card and day: column 0 is the card id, column 1 the date, columns
     /// from 3 on the times; cnt_data and progress_data let another thread show progress and stop

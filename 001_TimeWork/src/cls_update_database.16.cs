@@ -8,7 +8,7 @@ namespace TimeWork
     /// <summary>
     /// Upgrade steps for the database, run through MSSQL query calls.
     /// </summary>
-    internal class cls_update_database
+    internal partial class cls_update_database
     {
         /// <summary>
         /// Each block checks a probe first so that a repeat run skips work already done. Later

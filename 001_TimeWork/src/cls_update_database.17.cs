@@ -4,7 +4,7 @@ using System.IO;
 
 namespace TimeWork
 {
-    class cls_update_database
+    partial class cls_update_database
     {
         public static void run1395()
         {

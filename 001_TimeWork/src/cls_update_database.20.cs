@@ -10,7 +10,7 @@ namespace TimeWork
     /// only a failing probe runs that block's changes, so a block that already ran is skipped on
     /// later starts.
     /// </summary>
-    class cls_update_database
+    partial class cls_update_database
     {
         /// <summary>
         /// Upgrades aut_program in stages. A select on a column is the test for whether it exists.

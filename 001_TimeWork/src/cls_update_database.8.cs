@@ -11,7 +11,7 @@ namespace TimeWork
     /// Schema and data upgrade steps run at program start against the SQL Server database through
     /// MSSQL.
     /// </summary>
-    class cls_update_database
+    partial class cls_update_database
     {
         /// <summary>
         /// Applies the whole upgrade once. The foreign key check at the top keeps later starts from

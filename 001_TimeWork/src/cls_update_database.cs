@@ -1,6 +1,6 @@
 namespace TimeWork
 {
-    class cls_update_database
+    partial class cls_update_database
     {
         public cls_update_database()
         {

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace TimeWork
 {
-    internal class cls_update_database
+    internal partial class cls_update_database
     {
         private static void run0108()
         {

@@ -17,7 +17,6 @@ namespace TimeWork
         bool NextCheck;
         string loadedId;
         IContainer Components;
-        ToolStrip toolStrip1;
         ToolStripButton saveBotton;
         ToolStripButton deleteBotton;
         ToolStripButton CaptionPosition;
@@ -73,7 +72,6 @@ namespace TimeWork
         DataGridView symbolGrid;
         TabItem handlerCount;
         ToolStripButton EditForm;
-        Panel panel2;
         Panel panel3;
         Panel panel4;
         ButtonX Button;
@@ -97,13 +95,11 @@ namespace TimeWork
         DataGridView tableHelper;
         CB NewAddress;
         LabelX GetCount;
-        DataGridViewTextBoxColumn Column6;
         DataGridViewTextBoxColumn BackCache;
         DataGridViewTextBoxColumn GlobalMessage;
         DataGridViewTextBoxColumn Column16;
         DataGridViewTextBoxColumn EditMethodOne;
         DataGridViewTextBoxColumn VarTable;
-        DataGridViewTextBoxColumn Column29;
         TB owner_id;
         CAL LastField;
         TB Position;

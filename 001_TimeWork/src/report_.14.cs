@@ -16,12 +16,12 @@ namespace TimeWork
     public partial class report_
     {
         /// <summary>
-        /// Doubles single quotes so the value can sit inside a quoted SQL literal; null passes
-        /// through as null.
+        /// Doubles single quotes so the value can sit inside a quoted SQL literal and drops the #
+        /// that initial_rull uses as its delimiter; null gives an empty string.
         /// </summary>
         static string sql_value(string value)
         {
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? "" : value.Replace("'", "''").Replace("#", "");
         }
 
         /// <summary>

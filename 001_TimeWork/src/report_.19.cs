@@ -314,15 +314,6 @@ namespace TimeWork
 
         }
 
-        static string sql_value(string value)
-        {
-            if (value == null)
-            {
-                return "";
-            }
-            return value.Replace("'", "").Replace("#", "");
-        }
-
         public bool initial_rull(string sdate, string edate)
         {
             sql_fx.MSSQL sq = new sql_fx.MSSQL();

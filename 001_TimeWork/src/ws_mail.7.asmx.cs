@@ -13,11 +13,7 @@ using TimeAttendanceLogger;
 
 namespace TimeWork
 {
-    [WebService(Namespace = "http://tempuri.org/")]
-    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    [System.ComponentModel.ToolboxItem(false)]
-    [System.Web.Script.Services.ScriptService]
-    public class ws_mail : System.Web.Services.WebService
+    public partial class ws_mail : System.Web.Services.WebService
     {
         public void send_to_next_reciver_read_only(string mrow, List<string> prow_reciver_next, List<string> workflow_nod_id, string uid, string level_id)
         {

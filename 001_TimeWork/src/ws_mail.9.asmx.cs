@@ -8,11 +8,7 @@ using System.Web.UI.WebControls;
 
 namespace TimeWork
 {
-    [WebService(Namespace = "http://tempuri.org/")]
-    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    [System.ComponentModel.ToolboxItem(false)]
-    [System.Web.Script.Services.ScriptService]
-    public class ws_mail : System.Web.Services.WebService
+    public partial class ws_mail : System.Web.Services.WebService
     {
 
         [WebMethod(EnableSession = true)]

@@ -11,7 +11,7 @@ namespace TimeWork
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
     [System.ComponentModel.ToolboxItem(false)]
     [System.Web.Script.Services.ScriptService]
-    public class ws_mail : System.Web.Services.WebService
+    public partial class ws_mail : System.Web.Services.WebService
     {
         [WebMethod(EnableSession = true)]
         public string[] get_shift_date(int prow, string date, int by_list)

@@ -15,7 +15,7 @@ namespace ZalleRex
     /// with a select, and a failing select triggers the matching alter or create. This lets the
     /// routine run again safely once the schema is current.
     /// </summary>
-    class cls_update_database
+    partial class cls_update_database
     {
 
         static void add_day_option(DataTable dt, string col)
