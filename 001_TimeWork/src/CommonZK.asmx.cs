@@ -426,7 +426,7 @@ namespace TimeWork
                         if (context.ZK.ok)
                         {
                             string safeEndDate = (endDate ?? string.Empty).Replace("'", "''");
-                            var _count = new MSSQL().ExecuteNonQuery(string.Format(StringTable.Get(1778896), safeEndDate, sessionData.DeviceCode), false);
+                            var _count = new MSSQL().DoCommand(string.Format(StringTable.Get(1778896), safeEndDate, sessionData.DeviceCode), false);
                             sessionData.StatusMessage = "log_complete";
                         }
                         else
@@ -516,7 +516,7 @@ namespace TimeWork
 
             string sql = "SELECT w12 FROM device WHERE id=" + sessionData.DeviceCode;
 
-            var dt = new MSSQL().Data_table(sql);
+            var dt = new MSSQL().Select(sql);
 
             string msg = string.Empty;
             if (dt.Rows.Count == 1)
@@ -907,7 +907,7 @@ namespace TimeWork
             }
             finally
             {
-                sql.Close();
+                sql.Disconnect();
             }
         }
         /// <summary>
@@ -1015,7 +1015,7 @@ namespace TimeWork
 
                 ApplyUserUpdates(updates, sessionData.UserCache);
 
-                var dt = new MSSQL().Data_table(sql);
+                var dt = new MSSQL().Select(sql);
                 try
                 {
                     if (dt.Rows.Count > 0)
@@ -1187,7 +1187,7 @@ namespace TimeWork
             string max_prow = string.Empty;
             string sql_p = StringTable.Get(1157552);
 
-            var dt = new MSSQL().Data_table(sql_p);
+            var dt = new MSSQL().Select(sql_p);
             try
             {
                 max_prow = MSSQL.FirstValue(dt, StringTable.Get(1044871));
@@ -1532,7 +1532,7 @@ namespace TimeWork
                 }
 
 
-                int rows = sql.ExecuteNonQuery(_enroll_, false);
+                int rows = sql.DoCommand(_enroll_, false);
                 return ToJson(rows > 0, rows > 0 ? StringTable.Get(1031312) : StringTable.Get(1161017));
 
 
@@ -1678,7 +1678,7 @@ namespace TimeWork
         private DeviceConnectionData GetConnectionData(int deviceCode)
         {
             string sql = string.Format(StringTable.Get(1161395), deviceCode);
-            var dt = new MSSQL().Data_table(sql);
+            var dt = new MSSQL().Select(sql);
             try
             {
                 if (dt.Rows.Count == 1)
@@ -1786,7 +1786,7 @@ namespace TimeWork
             prowList = new Dictionary<long, int>();
 
             string sql = StringTable.Get(1161778) + string.Join(StringTable.Get(18244), (pids)) + StringTable.Get(36912);
-            var dt = new MSSQL().Data_table(sql);
+            var dt = new MSSQL().Select(sql);
             try
             {
                 foreach (DataRow row in dt.Rows)
@@ -1859,17 +1859,17 @@ namespace TimeWork
 
             // افزایش وضعیت
             string prowUpdate = string.Format(StringTable.Get(1161969), string.Join(StringTable.Get(18244), (rowIds)), 0);
-            sql.ExecuteNonQuery(prowUpdate, false);
+            sql.DoCommand(prowUpdate, false);
 
             string batchSql = StringTable.Get(1162115) + string.Join(StringTable.Get(18244), (queries));
-            sql.ExecuteNonQuery(batchSql, false);
+            sql.DoCommand(batchSql, false);
         }
 
         private int[] GetDeviceCodes()
         {
             string sql = string.Format(StringTable.Get(1162613), 0);
 
-            var dt = new MSSQL().Data_table(sql);
+            var dt = new MSSQL().Select(sql);
             try
             {
                 return dt.Rows.Cast<DataRow>()
@@ -1947,7 +1947,7 @@ namespace TimeWork
 
             string sql_w = StringTable.Get(1163248) + string.Join(StringTable.Get(1164004), wz);
 
-            dt = sql.Data_table(sql_w);
+            dt = sql.Select(sql_w);
             foreach (DataRow row in dt.Rows)
             {
                 row[StringTable.Get(1162838)] = string.Format(StringTable.Get(1164015), row[StringTable.Get(3007)], row[StringTable.Get(6135)]);

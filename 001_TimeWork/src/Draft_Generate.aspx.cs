@@ -29,8 +29,8 @@ namespace TimeWork
             {
                 _result[1] = "";
                 _result[2] = "false";
-                DataTable dtTable = classSql.select("select * from drafts where draft_code=" + code.ToString());
-                DataTable dt_sys_columns = classSql.select("select isnull(column_name,'**کد شخص**')as column_name,caption,column_id,system_column_type,format,arabize from sys_columns co left outer join drafts_columns dc on co.column_id=dc.system_column_code  where dc.draft_code=" + code.ToString() + " order by column_id");
+                DataTable dtTable = classSql.Select("select * from drafts where draft_code=" + code.ToString());
+                DataTable dt_sys_columns = classSql.Select("select isnull(column_name,'**کد شخص**')as column_name,caption,column_id,system_column_type,format,arabize from sys_columns co left outer join drafts_columns dc on co.column_id=dc.system_column_code  where dc.draft_code=" + code.ToString() + " order by column_id");
                 if (dtTable.Rows.Count > 0)
                 {
                     String detail = dtTable.Rows[0]["detail"].ToStringEmpty();
@@ -124,7 +124,7 @@ namespace TimeWork
                     else
                     {
                         MSSQL classSql = new MSSQL();
-                        DataTable dt = classSql.select("select * from drafts where draft_code='" + SqlText(view_id) + "'");
+                        DataTable dt = classSql.Select("select * from drafts where draft_code='" + SqlText(view_id) + "'");
                         result[0] = two_column.Append("com1.title='" + dt.Rows[0]["caption"].ToStringEmpty() + "/';");
                     }
                 }
@@ -175,29 +175,29 @@ namespace TimeWork
 
             string _draft_code = code.ToString();
             MSSQL classSql = new MSSQL();
-            if (classSql.select("select * from drafts where caption=N'" + SqlText(caption) + "' and delete_code is null and draft_code<>" + _draft_code).Rows.Count > 0)
+            if (classSql.Select("select * from drafts where caption=N'" + SqlText(caption) + "' and delete_code is null and draft_code<>" + _draft_code).Rows.Count > 0)
             {
                 return "duplicate";
             }
             if (code == 0)
             {
-                _draft_code = classSql.readMax("select max(draft_code) from drafts where delete_code is null", "draft_code", false);
+                _draft_code = classSql.ExecuteScalar("select max(draft_code) from drafts where delete_code is null", "draft_code", false);
             }
-            classSql.execute("update drafts set"
+            classSql.DoCommand("update drafts set"
                    + " caption=N'" + SqlText(caption)
                    + "',message=N'" + SqlText(message)
                    + "',detail=N'" + SqlText(detail)
                    + "',table_id='" + SqlText(view_id)
                    + "',detail_color=N'" + SqlText(_detail_color)
                    + "' where draft_code=" + _draft_code, false);
-            classSql.execute("delete from drafts_columns where draft_code=" + _draft_code, false);
+            classSql.DoCommand("delete from drafts_columns where draft_code=" + _draft_code, false);
             if (filter != "")
             {
                 wfnc.array_struct[] ret = filter.SetMultiDimensionalQuery();
                 for (int i = 0; i < ret.Length; i++)
                 {
                     int str6_value = ret[i].str6.Int();
-                    classSql.execute("insert into drafts_columns values("
+                    classSql.DoCommand("insert into drafts_columns values("
                         + _draft_code
                         + ",N'" + SqlText(ret[i].str1)
                         + "',N'" + SqlText(ret[i].str2)

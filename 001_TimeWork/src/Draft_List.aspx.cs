@@ -23,7 +23,7 @@ namespace TimeWork
 
             _result[0] = two_column.Append(dt_out, "table");
 
-            DataTable dt_out7 = new MSSQL().select("select draft_code,caption,deleteAccess,editAccess from drafts where delete_code is null and draft_code not in(select draft_code from drafts_columns where (select is_null from sys_columns where column_id=system_column_code) =0)");
+            DataTable dt_out7 = new MSSQL().Select("select draft_code,caption,deleteAccess,editAccess from drafts where delete_code is null and draft_code not in(select draft_code from drafts_columns where (select is_null from sys_columns where column_id=system_column_code) =0)");
 
             two_column.Append(ref _result[1], dt_out7, "table");
             return _result;
@@ -33,8 +33,8 @@ namespace TimeWork
         public static string delete(int code)
         {
             MSSQL _sql = new MSSQL();
-            int ret1 = _sql.execute("update drafts set delete_code=-1 where draft_code=" + code.ToString(), false);
-            int ret2 = _sql.execute("update drafts_columns set delete_code=-1 where draft_code=" + code.ToString(), false);
+            int ret1 = _sql.DoCommand("update drafts set delete_code=-1 where draft_code=" + code.ToString(), false);
+            int ret2 = _sql.DoCommand("update drafts_columns set delete_code=-1 where draft_code=" + code.ToString(), false);
             return "true";
         }
 

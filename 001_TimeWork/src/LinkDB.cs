@@ -32,7 +32,7 @@ namespace TimeWork
                 sms_type = prowList.Count > i ? prowList[i] : 0;
                 query = Resources.DB_SaveSms;
                 query = string.Format(query, smsIDs[i], sms_type, EscapeSql(mobileNumbers[i]), EscapeSql(message), uid, isQuickSms, smsPackageID, date, time, EscapeSql(serviceName), EscapeSql(smsNumber));
-                count += db.Execute(query);
+                count += db.DoCommand(query);
             }
             DBHelper.RunTransaction(db);
             return count > 0;
@@ -74,7 +74,7 @@ namespace TimeWork
                 sms_type = prowList.Count > i ? prowList[i] : 0;
                 query = Resources.DB_SaveMultipleSms;
                 query = string.Format(query, smsIDs[i], sms_type, EscapeSql(mobileNumbers[i]), EscapeSql(messages[i]), uid, isQuickSms, smsPackageID, date, time, EscapeSql(serviceName), EscapeSql(smsNumber), packageLogID);
-                count += db.Execute(query);
+                count += db.DoCommand(query);
             }
             DBHelper.RunTransaction(db);
             return count > 0;
@@ -111,7 +111,7 @@ namespace TimeWork
                 }
                 query = queryBuilder.ToString();
                 query = string.Concat(Resources.DB_SaveSentMessages, query);
-                count += db.Execute(query);
+                count += db.DoCommand(query);
             }
             DBHelper.RunTransaction(db);
             return count > 0;
@@ -126,9 +126,9 @@ namespace TimeWork
             foreach (var item in smsIDs)
             {
                 query = string.Format(Resources.DB_UpdateSms, item.Key, item.Value);
-                count += db.Execute(query);
+                count += db.DoCommand(query);
             }
-            int res = db.Execute(Resources.DB_UpdateRepository);
+            int res = db.DoCommand(Resources.DB_UpdateRepository);
             DBHelper.RunTransaction(db);
             return count > 0;
         }
@@ -157,7 +157,7 @@ namespace TimeWork
         public static void EnsureColumnExists(string tableName, string columnName, string columnType)
         {
             MSSQL db = DBHelper.GetDatabase();
-            DataTable dtColumns = db.GetData(Resources.DB_GetDatabaseDetail + tableName);
+            DataTable dtColumns = db.Select(Resources.DB_GetDatabaseDetail + tableName);
             try
             {
                 if (!Utility.IsColumnInDataTable(dtColumns.Columns, columnName))
@@ -172,7 +172,7 @@ namespace TimeWork
                         columnType,
                         " NULL"
                     };
-                    int res = db.Execute(string.Concat(columnClause));
+                    int res = db.DoCommand(string.Concat(columnClause));
                 }
             }
             finally
@@ -214,7 +214,7 @@ namespace TimeWork
             if (fieldName.IsNullOrEmpty())
                 return dtResult;
             MSSQL db = DBHelper.GetDatabase();
-            DataTable columnNameDT = db.GetData(Resources.DB_GetTableColumnNames);
+            DataTable columnNameDT = db.Select(Resources.DB_GetTableColumnNames);
             if (columnNameDT == null || columnNameDT.Columns == null || !Utility.IsColumnInDataTable(columnNameDT.Columns, fieldName))
                 return dtResult;
             string[] query =
@@ -226,7 +226,7 @@ namespace TimeWork
                 Resources.DB_GetPersonnelByField_fieldName_1
             };
             string sqlQuery = string.Concat(query);
-            dtResult = db.GetData(sqlQuery);
+            dtResult = db.Select(sqlQuery);
             return dtResult;
         }
 
@@ -236,7 +236,7 @@ namespace TimeWork
             if (fieldName.IsNullOrEmpty() || filter.IsNullOrEmpty())
                 return dr;
             MSSQL db = DBHelper.GetDatabase();
-            DataTable columnNameDT = db.GetData(Resources.DB_GetTableColumnNames);
+            DataTable columnNameDT = db.Select(Resources.DB_GetTableColumnNames);
             if (columnNameDT == null || columnNameDT.Columns == null || !Utility.IsColumnInDataTable(columnNameDT.Columns, fieldName))
                 return dr;
             string[] query =
@@ -248,7 +248,7 @@ namespace TimeWork
                 Resources.DB_Open
             };
             string sqlQuery = string.Concat(query);
-            columnNameDT = db.GetData(sqlQuery);
+            columnNameDT = db.Select(sqlQuery);
             if (columnNameDT != null && columnNameDT.Rows != null && columnNameDT.Rows.Count == 1)
                 return columnNameDT.Rows[0];
             return dr;
@@ -261,10 +261,10 @@ namespace TimeWork
         public static void EnsureDatabaseSchema()
         {
             MSSQL db = DBHelper.GetDatabase();
-            int res = db.Execute(Resources.DB_GolbalValue_DontShowMessage_sms_log_function + Resources.DB_GolbalValue_DontShowMessage_sms_log_function_1);
+            int res = db.DoCommand(Resources.DB_GolbalValue_DontShowMessage_sms_log_function + Resources.DB_GolbalValue_DontShowMessage_sms_log_function_1);
             string query = Resources.DB_GolbalValue_DontShowMessage_sms_log_function_5;
-            res = db.Execute(query);
-            res = db.Execute(Resources.DB_GolbalValue_DontShowMessage_sms_log_function_16);
+            res = db.DoCommand(query);
+            res = db.DoCommand(Resources.DB_GolbalValue_DontShowMessage_sms_log_function_16);
         }
 
         public static void LogMessengerServiceError(int messenger_kind_id, string errMsg)
@@ -276,7 +276,7 @@ namespace TimeWork
             bool r = Utility.GetDateAndTime(out date, out time);
             MSSQL db = DBHelper.GetDatabase();
             string sql = string.Format(Resources.DB_log_mesenger_service, errMsg.Replace("'", "''"), date, time, messenger_kind_id);
-            int res = db.Execute(sql);
+            int res = db.DoCommand(sql);
         }
 
         public static int SaveTalvevoQuickMessage(List<int> prowList, string message)
@@ -303,7 +303,7 @@ namespace TimeWork
                 }
                 query = queryBuilder.ToString();
                 query = string.Concat(Resources.DB_SaveTalvevoMessageQuery, query);
-                count += db.Execute(query);
+                count += db.DoCommand(query);
             }
             DBHelper.RunTransaction(db);
             return count;
@@ -336,7 +336,7 @@ namespace TimeWork
                 }
                 query = queryBuilder.ToString();
                 query = string.Concat(Resources.DB_SaveTalvevoMessageQuery, query);
-                count += db.Execute(query);
+                count += db.DoCommand(query);
             }
             DBHelper.RunTransaction(db);
             return count;

@@ -66,7 +66,7 @@ namespace TimeWork
                 // the two text columns.
                 if (db.ExecuteScalar("select count(*) from sysobjects where type= 'u' and name= '_options'").ToString() == "0")
                 {
-                    int aa = db.ExecuteNonQuery("create table _options(options_id int not null identity(1,1) primary key,options_id_text varchar(150),options_value varchar(150))", false);
+                    int aa = db.DoCommand("create table _options(options_id int not null identity(1,1) primary key,options_id_text varchar(150),options_value varchar(150))", false);
                 }
                 // This count reads sysobjects, where options_id_text is not a column, so the two
                 // default path rows depend on how the server handles that query.
@@ -74,8 +74,8 @@ namespace TimeWork
                 {
                     // Quotes in the path are doubled so that the literal stays inside the SQL
                     // string.
-                    int aa = db.ExecuteNonQuery("insert into _options values('sql_connection_string','" + path.Replace("'", "''") + "@connection.text" + "')", false);
-                    int aa1 = db.ExecuteNonQuery("insert into _options values('sql_connection_string2','" + path.Replace("'", "''") + "@connection2.text" + "')", false);
+                    int aa = db.DoCommand("insert into _options values('sql_connection_string','" + path.Replace("'", "''") + "@connection.text" + "')", false);
+                    int aa1 = db.DoCommand("insert into _options values('sql_connection_string2','" + path.Replace("'", "''") + "@connection2.text" + "')", false);
                 }
 
 
@@ -211,8 +211,8 @@ namespace TimeWork
 
                 {
                     
-                    int aa = db2.ExecuteNonQuery(qq, false);
-                    int aa2 = db2.ExecuteNonQuery("alter trigger [dbo].[tr_date_red] on [dbo].[_birthday] with encryption AS   declare @desc nvarchar(500);  declare @desc2 nvarchar(1000) ;declare @date nvarchar(10); declare @kk int; DECLARE @COUNTT INT =0; declare @msg nvarchar(max)='';declare table_varr cursor fully_keyset for select *,'jj' from _options_fld; open table_varr;  FETCH NEXT FROM table_varr INTO @desc,@date,@desc2; WHILE @@FETCH_STATUS = 0 BEGIN IF  EXISTS(SELECT top(1)* from '+ @desc  + ' ) BEGIN set @msg='+' تاريخ '+@date+' : ' + @desc2+char(10)+char(13) +' (' + " + "convert(nvarchar(20), (select top(1) * from  ' + @desc + ' ))) ;  end end ; print @msg;+char(10)+char(13);  CLOSE  table_varr  DEALLOCATE table_varr'", true);
+                    int aa = db2.DoCommand(qq, false);
+                    int aa2 = db2.DoCommand("alter trigger [dbo].[tr_date_red] on [dbo].[_birthday] with encryption AS   declare @desc nvarchar(500);  declare @desc2 nvarchar(1000) ;declare @date nvarchar(10); declare @kk int; DECLARE @COUNTT INT =0; declare @msg nvarchar(max)='';declare table_varr cursor fully_keyset for select *,'jj' from _options_fld; open table_varr;  FETCH NEXT FROM table_varr INTO @desc,@date,@desc2; WHILE @@FETCH_STATUS = 0 BEGIN IF  EXISTS(SELECT top(1)* from '+ @desc  + ' ) BEGIN set @msg='+' تاريخ '+@date+' : ' + @desc2+char(10)+char(13) +' (' + " + "convert(nvarchar(20), (select top(1) * from  ' + @desc + ' ))) ;  end end ; print @msg;+char(10)+char(13);  CLOSE  table_varr  DEALLOCATE table_varr'", true);
 
                     dgfunctions.add_init_perf_file();
                 }

@@ -154,7 +154,7 @@ namespace TimeWork
             MSSQL database = new MSSQL();
 
             string st = "select [InsightScreenPackages].*,[InsightScreenPackageWin].WinID,[InsightScreenPackageFiles].FileName,[InsightScreenPackageFiles].UpdateTimestamp,[InsightScreenPackageWin].String,[InsightScreenPackageWin].StringRemember from [InsightScreenPackages] left join [InsightScreenPackageWin] on [InsightScreenPackages].PackageID=[InsightScreenPackageWin].PackageID left join [InsightScreenPackageFiles] on [InsightScreenPackages].PackageID=[InsightScreenPackageFiles].PackageID order by id";
-            DataTable dtSrc = database.get_dt_noParameter(st);
+            DataTable dtSrc = database.Select(st);
 
             DataTable dtshort = GridViewToDataTable.ColumnTable();
             dtshort.Rows.Add(new object[] { "status", "", "60", "true", "center" });
@@ -221,7 +221,7 @@ namespace TimeWork
                     try
                     {
                         localDatabase.tranOpen();
-                        DataTable dt = localDatabase.get_dt_noParameter(sql);
+                        DataTable dt = localDatabase.Select(sql);
                         if (dt.Rows.Count == 1)
                         {
                             if (Convert.ToInt32(dt.Rows[0][0]) == 1)
@@ -229,7 +229,7 @@ namespace TimeWork
                                 SendToService(id);
                             }
                             sql = string.Format(SQL.L_INSIGHT_SCREEN_DELETE_PACKAGE, id);
-                            if (localDatabase.executeSQLCommand(sql,false) == 1)
+                            if (localDatabase.DoCommand(sql,false) == 1)
                             {
                                 return utility.LocalInterfaceLang.Default();
                             }
@@ -251,7 +251,7 @@ namespace TimeWork
             MSSQL localDatabase = new MSSQL();
             if (utility.DataValidation.CopyValidation(localDatabase, "id", "1", "name", name, code.ToString(), out msg))
             {
-                localDatabase.executeSQLCommand(string.Format(SQL.L_INSIGHT_SCREEN_INSERT_PACKAGE, msg), false);
+                localDatabase.DoCommand(string.Format(SQL.L_INSIGHT_SCREEN_INSERT_PACKAGE, msg), false);
                 return utility.LocalInterfaceLang.Default();
             }
             return msg;
@@ -294,7 +294,7 @@ namespace TimeWork
         public static string ShowMessengerErrors()
         {
             string text = "";
-            DataTable dt = new MSSQL().get_dt_noParameter(SQL.L_INSIGHT_SCREEN_LIST_ERROR);
+            DataTable dt = new MSSQL().Select(SQL.L_INSIGHT_SCREEN_LIST_ERROR);
 
             if (dt.Rows.Count == 0)
             {

@@ -39,27 +39,27 @@ namespace TimeWork
         public static string delete_access(string code, string prow)
         {
             MSSQL objMSSQL = new MSSQL();
-            objMSSQL.exe(string.Concat(new string[] { "538", sql_text(code), "547", sql_text(prow), "23" }));
+            objMSSQL.DoCommand(string.Concat(new string[] { "538", sql_text(code), "547", sql_text(prow), "23" }));
             return "557";
         }
         [WebMethod]
         public static string add_access(string code, string prow)
         {
             MSSQL objMSSQL = new MSSQL();
-            objMSSQL.exe(567 + sql_text(prow) + 23);
-            objMSSQL.exe(string.Concat(new string[] { "583", sql_text(code), "592", sql_text(code), "598", sql_text(prow), "23" }));
-            objMSSQL.exe(343 + sql_text(prow) + 23);
+            objMSSQL.DoCommand(567 + sql_text(prow) + 23);
+            objMSSQL.DoCommand(string.Concat(new string[] { "583", sql_text(code), "592", sql_text(code), "598", sql_text(prow), "23" }));
+            objMSSQL.DoCommand(343 + sql_text(prow) + 23);
             return "557";
         }
         [WebMethod]
         public static string delete(string code)
         {
             MSSQL objMSSQL = new MSSQL();
-            if (objMSSQL.GetDataTable(430 + sql_text(code) + 391).Rows.Count > 0)
+            if (objMSSQL.Select(430 + sql_text(code) + 391).Rows.Count > 0)
             {
                 return "623";
             }
-            objMSSQL.exe(648 + sql_text(code));
+            objMSSQL.DoCommand(648 + sql_text(code));
             return "557";
         }
         [WebMethod]
@@ -74,7 +74,7 @@ namespace TimeWork
             {
                 if (code != "0")
                 {
-                    dt = objMSSQL.GetDataTable("access_level=" + sql_text(code));
+                    dt = objMSSQL.Select("access_level=" + sql_text(code));
                     result[1] = dt.Rows[0][8].ToString();
                     result[2] = dt.Rows[0][9].ToString();
                     personel_table = dt.Rows[0][10].ToString();
@@ -85,8 +85,8 @@ namespace TimeWork
                 case 0:
                     {
                         string html = "";
-                        dt = objMSSQL.GetDataTable("684");
-                        DataTable owners = objMSSQL.GetDataTable("768");
+                        dt = objMSSQL.Select("684");
+                        DataTable owners = objMSSQL.Select("768");
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             html = html + 825 + dt.Rows[i][3].ToString() + 833;
@@ -105,7 +105,7 @@ namespace TimeWork
                         break;
                     }
                 case 1:
-                    dt = objMSSQL.GetDataTable(907 + sys_adv.not_objects + 913);
+                    dt = objMSSQL.Select(907 + sys_adv.not_objects + 913);
                     result[3] = 916 + sys_adv.minor_point(dt, "924", "", personel_table) + 354;
                     dt.Dispose();
                     break;
@@ -150,11 +150,11 @@ namespace TimeWork
             MSSQL objMSSQL = new MSSQL();
             if (code == "948")
             {
-                objMSSQL.exe(950 + sql_text(name) + 954 + sql_text(object_str) + 954 + sql_text(detail) + 958 + kind.ToString() + 23);
+                objMSSQL.DoCommand(950 + sql_text(name) + 954 + sql_text(object_str) + 954 + sql_text(detail) + 958 + kind.ToString() + 23);
             }
             else
             {
-                objMSSQL.exe(966 + sql_text(name) + 976 + sql_text(object_str) + 979 + sql_text(detail) + 987 + sql_text(code));
+                objMSSQL.DoCommand(966 + sql_text(name) + 976 + sql_text(object_str) + 979 + sql_text(detail) + 987 + sql_text(code));
             }
             return "557";
         }
@@ -165,7 +165,7 @@ namespace TimeWork
             string id;
             if (obj.add("access_level", "code", "title", name, code.ToString(), out id))
             {
-                obj.exe(988 + id);
+                obj.DoCommand(988 + id);
                 return "557";
             }
             return 994 + id;
@@ -179,7 +179,7 @@ namespace TimeWork
             string[] tmp = code.Split(new char[] { ',' });
             for (var i = 0; i < tmp.Length; i++)
                 if (tmp[i] != "")
-                    obj.exe("1000" + (i + 1) + "1010" + sql_text(tmp[i]));
+                    obj.DoCommand("1000" + (i + 1) + "1010" + sql_text(tmp[i]));
             result[0] = "557";
 
             return result;

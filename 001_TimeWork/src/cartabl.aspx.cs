@@ -73,7 +73,7 @@ namespace TimeWork
             result[1] = "";
             result[2] = "";
 
-            DataTable dt = new MSSQL().getdatatable(" select * from tbl_mail_out where mail_id=" + id_list(mrow));
+            DataTable dt = new MSSQL().Select(" select * from tbl_mail_out where mail_id=" + id_list(mrow));
 
             if (dt.Rows.Count > 0)
             {
@@ -164,7 +164,7 @@ namespace TimeWork
                     sdate = Date.GetToday();
                 if (edate == "")
                     edate = Date.GetToday();
-                dt = oMssql.getdatatable(
+                dt = oMssql.Select(
     " select '1100-01-01' as date_id,tbl_mail_kind.temp_id,tbl_mail_kind.title,tbl_requests.mail_body as show_body,"
     + " tbl_requests.request_id,person_firstname+' '+person_lastname+' ('+case when person_status_id=1 then '" + Constant.non_rasmi + "' else '" + Constant.rasmi + "' end +')' as person,"
     + "tbl_persons_download.person_firstname+' '+tbl_persons_download.person_lastname+' ('+person_post_name+')' as person_from ,"
@@ -183,7 +183,7 @@ namespace TimeWork
             }
             else
             {
-                dt = oMssql.getdatatable(" select * from view_requests where request_id=" + id_list(mrow) + " ");
+                dt = oMssql.Select(" select * from view_requests where request_id=" + id_list(mrow) + " ");
             }
 
             dt.DefaultView.Sort = "request_id";

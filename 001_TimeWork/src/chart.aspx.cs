@@ -51,7 +51,7 @@ namespace TimeWork
                 string sql_code = request_code.Replace("'", "''");
                 string sql_sdate = sdate.Replace("'", "''");
                 string sql_edate = edate.Replace("'", "''");
-                dt = m_mssql.send_cmd("SELECT *,(SELECT SUM(Convert(float,[request_hour])) FROM [user_req_js] WHERE ([root] = [user_req_fnc_lv2].[root] AND [request_fnc] = '" + sql_code + "')) AS\"total\" FROM [user_req_fnc_lv2] WHERE (([request_fnc] LIKE '" + sql_code + "') AND (sdate >= '" + sql_sdate + "')) AND ((edate >= '" + sql_edate + "') AND (apply_status = '3')) ORDER BY mtime DESC");
+                dt = m_mssql.Select("SELECT *,(SELECT SUM(Convert(float,[request_hour])) FROM [user_req_js] WHERE ([root] = [user_req_fnc_lv2].[root] AND [request_fnc] = '" + sql_code + "')) AS\"total\" FROM [user_req_fnc_lv2] WHERE (([request_fnc] LIKE '" + sql_code + "') AND (sdate >= '" + sql_sdate + "')) AND ((edate >= '" + sql_edate + "') AND (apply_status = '3')) ORDER BY mtime DESC");
             }
             
             //放置資料可選資料
@@ -60,7 +60,7 @@ namespace TimeWork
             {
                 str_root = str_root + "'" + dt.Rows[i]["root"].ToString().Replace("'", "''") + "',";
             }
-            DataTable top_fnc_dt = m_mssql.send_cmd("SELECT *,(CASE [request_fnc] WHEN '彈休' THEN '2' WHEN '加班補休' THEN '1' WHEN '公假' THEN '3' ELSE '4' END) AS rowid FROM [request_fnc] WHERE ([root] = '') ORDER BY rowid");
+            DataTable top_fnc_dt = m_mssql.Select("SELECT *,(CASE [request_fnc] WHEN '彈休' THEN '2' WHEN '加班補休' THEN '1' WHEN '公假' THEN '3' ELSE '4' END) AS rowid FROM [request_fnc] WHERE ([root] = '') ORDER BY rowid");
             for(int i = 0; i < top_fnc_dt.Rows.Count; i++)
             {
                 string request_top = top_fnc_dt.Rows[i]["request_fnc"].ToString(); //大分類時數(假單)
@@ -70,7 +70,7 @@ namespace TimeWork
 
             if (str_root != "")
             {
-                DataTable user_dt = m_mssql.send_cmd("SELECT *,(request_class+request_name) AS cname FROM [user] WHERE id IN (" + str_root.Mid(0, str_root.Length - 1) + ") ORDER BY request_class,request_hour");
+                DataTable user_dt = m_mssql.Select("SELECT *,(request_class+request_name) AS cname FROM [user] WHERE id IN (" + str_root.Mid(0, str_root.Length - 1) + ") ORDER BY request_class,request_hour");
                 for (int i = 0; i < user_dt.Rows.Count; i++)
                 {
                     string user_id = user_dt.Rows[i]["id"].ToString();
@@ -81,7 +81,7 @@ namespace TimeWork
 
             //放置上部門
             string section_title = "";
-            DataTable section_dt = m_mssql.send_cmd("SELECT *,(class_1+class_2+class_3) AS cname,(SELECT count(*) FROM [mail] WHERE at_class like class_id) AS read_cnt FROM [mail_class_sec] WHERE (root = '" + Convert.ToString(request_id) + "') ORDER BY class_1,class_2,class_3");
+            DataTable section_dt = m_mssql.Select("SELECT *,(class_1+class_2+class_3) AS cname,(SELECT count(*) FROM [mail] WHERE at_class like class_id) AS read_cnt FROM [mail_class_sec] WHERE (root = '" + Convert.ToString(request_id) + "') ORDER BY class_1,class_2,class_3");
             for (int i = 0; i < section_dt.Rows.Count; i++)
             {
                 string class_id = section_dt.Rows[i]["class_id"].ToString();

@@ -11,14 +11,14 @@ namespace TimeWork
         {
             stop = false;
             MSSQL con = new MSSQL();
-            bool err = con.Open();
+            bool err = con.Connect();
 
-            DataTable dd = con.execute_table(CString.str_000078);
-            DataTable ds0 = con.execute_table(CString.str_000506);
-            DataTable ds1 = con.execute_table(CString.str_000509);
-            DataTable ds2 = con.execute_table(CString.str_000023);
-            DataTable ds3 = con.execute_table(CString.str_000510);
-            DataTable ds4 = con.execute_table(CString.str_000102);
+            DataTable dd = con.Select(CString.str_000078);
+            DataTable ds0 = con.Select(CString.str_000506);
+            DataTable ds1 = con.Select(CString.str_000509);
+            DataTable ds2 = con.Select(CString.str_000023);
+            DataTable ds3 = con.Select(CString.str_000510);
+            DataTable ds4 = con.Select(CString.str_000102);
 
             int i_1 = -1;
             int i_2 = -1;
@@ -54,11 +54,11 @@ namespace TimeWork
                     {
                         if (!((dgv.SelectedCells[i].Value != null) && (dgv.SelectedCells[i].Value.ToString() == CString.str_000080)))
                         {
-                            con.Close();
+                            con.Disconnect();
 
                             MSSQL acc = new MSSQL();
 
-                            acc.Open();
+                            acc.Connect();
 
                             string select = "";
 
@@ -100,7 +100,7 @@ namespace TimeWork
                                 }
                             }
 
-                            DataTable ds_1 = acc.execute_table(select);
+                            DataTable ds_1 = acc.Select(select);
 
                             if (ds_1.Rows.Count == 0)
                             {
@@ -116,9 +116,9 @@ namespace TimeWork
                                         code_ + CString.str_000102 +
                                         CString.str_000103 + code_ + CString.str_000104;
 
-                                    Int32 rowsReturn1 = con.ExecuteNonQuery(insertQuery1, false);
+                                    Int32 rowsReturn1 = con.DoCommand(insertQuery1, false);
 
-                                    DataTable x_ = con.execute_table(CString.str_000879 + code_ + CString.str_000105);
+                                    DataTable x_ = con.Select(CString.str_000879 + code_ + CString.str_000105);
 
 
                                     code_ = x_.Rows[0][CString.str_000001].ToString();
@@ -129,7 +129,7 @@ namespace TimeWork
                                     CString.str_000109 + code_
                                     + CString.str_000110;
 
-                                    Int32 rowsReturn = con.ExecuteNonQuery(insertQuery, false);
+                                    Int32 rowsReturn = con.DoCommand(insertQuery, false);
 
 
 
@@ -143,7 +143,7 @@ namespace TimeWork
                             else
                             {
                                 select = CString.str_000112 + current_row + CString.str_000082;
-                                DataTable status_dataset = acc.execute_table(select);
+                                DataTable status_dataset = acc.Select(select);
 
                                 code_ = ds_1.Rows[0][CString.str_000001].ToString();
 
@@ -160,7 +160,7 @@ namespace TimeWork
 
             }
 
-            con.Close();
+            con.Disconnect();
 
             bool add = false;
 

@@ -144,17 +144,17 @@ namespace TimeWork
             MSSQL sql = new MSSQL();
             if (code <= 0)
             {
-                code = Convert.ToInt32(sql.Exe(UI.FUN(1064217) + HardCode.user() + UI.FUN(1402) + HardCode.date() + UI.FUN(1402) + HardCode.time() + UI.FUN(1064391), UI.FUN(215337), false));
+                code = Convert.ToInt32(sql.DoCommand(UI.FUN(1064217) + HardCode.user() + UI.FUN(1402) + HardCode.date() + UI.FUN(1402) + HardCode.time() + UI.FUN(1064391), UI.FUN(215337), false));
             }
             else
             {
-                int ret = sql.Exe(UI.FUN(1064406) + code, false);
+                int ret = sql.DoCommand(UI.FUN(1064406) + code, false);
             }
-            int ret2 = sql.Exe(UI.FUN(1064493) + inserts + UI.FUN(775683) + code, false);
+            int ret2 = sql.DoCommand(UI.FUN(1064493) + inserts + UI.FUN(775683) + code, false);
             string[] places = personnel.Split(',');
             for (int k = 0; k < places.Length; k++)
             {
-                int ret3 = sql.Exe(UI.FUN(1064526) + code + UI.FUN(1064641) + places[k].Replace("'", "''") + UI.FUN(1064652), false);
+                int ret3 = sql.DoCommand(UI.FUN(1064526) + code + UI.FUN(1064641) + places[k].Replace("'", "''") + UI.FUN(1064652), false);
             }
             refresh();
             return UI.FUN(49174);
@@ -162,13 +162,13 @@ namespace TimeWork
         public static void refresh()
         {
             MSSQL sql = new MSSQL();
-            dt_meet_monitoring = sql.GetDataTable(UI.FUN(1064663) + HardCode.today() + UI.FUN(1065297) + HardCode.today() + UI.FUN(1065334));
-            dt_meet_personnel = sql.GetDataTable(UI.FUN(1065409) + HardCode.date() + UI.FUN(1067237) + HardCode.date() + UI.FUN(1067296));
+            dt_meet_monitoring = sql.Select(UI.FUN(1064663) + HardCode.today() + UI.FUN(1065297) + HardCode.today() + UI.FUN(1065334));
+            dt_meet_personnel = sql.Select(UI.FUN(1065409) + HardCode.date() + UI.FUN(1067237) + HardCode.date() + UI.FUN(1067296));
         }
         public static string enter(int row, string data)
         {
             MSSQL sql = new MSSQL();
-            DataTable dt = sql.GetDataTable(UI.FUN(1067357) + row);
+            DataTable dt = sql.Select(UI.FUN(1067357) + row);
             if (dt.Rows[0][UI.FUN(9097)].ToString() != HardCode.today())
             {
                 return UI.FUN(1067428) + dt.Rows[0][UI.FUN(9097)].ToString() + UI.FUN(1067487);
@@ -181,7 +181,7 @@ namespace TimeWork
                 if (!(ary[i].str1 == "t_meetPlace__rowId" & par == ""))
                     inserts = inserts + "`" + ary[i].str1 + "`:&#part;" + par + "&#part;,";
             }
-            int ret = sql.Exe(UI.FUN(1067572) + HardCode.user() + UI.FUN(1067661) + HardCode.date() + UI.FUN(1067686) + HardCode.time() + "&#part;,"
+            int ret = sql.DoCommand(UI.FUN(1067572) + HardCode.user() + UI.FUN(1067661) + HardCode.date() + UI.FUN(1067686) + HardCode.time() + "&#part;,"
                 + inserts + UI.FUN(1067711) + row, false);
             refresh();
             return UI.FUN(49174);
@@ -196,9 +196,9 @@ namespace TimeWork
                 string par = ary[i].str2;
                 inserts = inserts + "`" + ary[i].str1 + "`:&#part;" + par + "&#part;,";
             }
-            int ret1 = sql.Exe(UI.FUN(1067736) + ack + UI.FUN(1067801) + HardCode.date() + UI.FUN(1067826) + HardCode.time() + "&#part;,"
+            int ret1 = sql.DoCommand(UI.FUN(1067736) + ack + UI.FUN(1067801) + HardCode.date() + UI.FUN(1067826) + HardCode.time() + "&#part;,"
                 + inserts + UI.FUN(1067711) + row, false);
-            int ret2 = sql.Exe(UI.FUN(1067853) + meet_id, false);
+            int ret2 = sql.DoCommand(UI.FUN(1067853) + meet_id, false);
             refresh();
             return UI.FUN(49174);
         }
@@ -212,7 +212,7 @@ namespace TimeWork
                 string par = ary[i].str2;
                 inserts = inserts + "`" + ary[i].str1 + "`:&#part;" + par + "&#part;,";
             }
-            int ret = sql.Exe(UI.FUN(1067942) + HardCode.user() + UI.FUN(1068033) + HardCode.date() + UI.FUN(1068060) + HardCode.time() + "&#part;,"
+            int ret = sql.DoCommand(UI.FUN(1067942) + HardCode.user() + UI.FUN(1068033) + HardCode.date() + UI.FUN(1068060) + HardCode.time() + "&#part;,"
                 + inserts + UI.FUN(1067711) + row, false);
             refresh();
             return UI.FUN(49174);

@@ -145,7 +145,7 @@ namespace TimeWork
                 {
                     // With replace set, only the first duplicate found is deleted.
                     if (replace)
-                    { int aaa = db.ExecuteNonQuery("delete from _overtime where row_id=" + dt.Rows[0]["row_id"], false); }
+                    { int aaa = db.DoCommand("delete from _overtime where row_id=" + dt.Rows[0]["row_id"], false); }
                     else
                     {
                         err2 = "1";
@@ -164,7 +164,7 @@ namespace TimeWork
                     
                     // The values follow the table's column order, and tz is always 0 in the first
                     // column.
-                    int aaa = db.ExecuteNonQuery("insert into _overtime values(" +
+                    int aaa = db.DoCommand("insert into _overtime values(" +
                                                            "" + tz + "," +
                                                            date + "," +
                                                            "'" + sql_text(aa[z]) + "'," +
@@ -186,7 +186,7 @@ namespace TimeWork
                     
                     // An edit always rewrites the row given by row, whichever person from prow is
                     // being processed.
-                    int aaa = db.ExecuteNonQuery("update _overtime set " +
+                    int aaa = db.DoCommand("update _overtime set " +
                                           "date_shmsi=" + date + "," +
                                           "lenght='" + sql_text(lenght) + "'," +
                                           "stime='" + sql_text(stime) + "'," +

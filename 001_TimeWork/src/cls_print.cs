@@ -84,7 +84,7 @@ namespace TimeWork
             try
             {
                 // اول چک می کنیم  ببینیم تنظیمات اختصاصی وجود دارد یا خیر
-                DataTable dt = new MSSQL().GetData("SELECT * from Report_Setting where Name=N'" + (name ?? "").Replace("'", "''") + "'");
+                DataTable dt = new MSSQL().Select("SELECT * from Report_Setting where Name=N'" + (name ?? "").Replace("'", "''") + "'");
                 if (dt.Rows.Count > 0)
                 {
                     Freport.ReportResourceString = Convert.ToString(dt.Rows[0]["Resource"]);
@@ -252,11 +252,11 @@ namespace TimeWork
             }
 
             MSSQL db = new MSSQL();
-            db.Open();
-            DataTable dt_fields = db.GetData(ContextSerializer.FreeOptions(1101512));
-            DataTable dt_groups = db.GetData(ContextSerializer.FreeOptions(1101714));
-            DataTable dt_codes = db.GetData(ContextSerializer.FreeOptions(1101769));
-            db.Close();
+            db.Connect();
+            DataTable dt_fields = db.Select(ContextSerializer.FreeOptions(1101512));
+            DataTable dt_groups = db.Select(ContextSerializer.FreeOptions(1101714));
+            DataTable dt_codes = db.Select(ContextSerializer.FreeOptions(1101769));
+            db.Disconnect();
 
             load_report(ContextSerializer.FreeOptions(1101911));
             initial_font();
@@ -278,8 +278,8 @@ namespace TimeWork
             ((TextObject)Freport.FindObject(ContextSerializer.FreeOptions(1102039))).Font = font;
 
             DataTable dt_summary = new DataTable(ContextSerializer.FreeOptions(1102046));
-            DataTable dt_items = db.GetData(ContextSerializer.FreeOptions(1102059));
-            string codes = db.GetData(ContextSerializer.FreeOptions(1102116) + options.day_report.ToString()).Rows[0][ContextSerializer.FreeOptions(444965)].ToString();
+            DataTable dt_items = db.Select(ContextSerializer.FreeOptions(1102059));
+            string codes = db.Select(ContextSerializer.FreeOptions(1102116) + options.day_report.ToString()).Rows[0][ContextSerializer.FreeOptions(444965)].ToString();
             string[] item_codes = codes.Split(new char[] { (char)QueueContext.FreeOptions(83768) });
             DataTable dt_titles = new DataTable();
             dt_summary.Columns.Add(ContextSerializer.FreeOptions(8728));
@@ -602,7 +602,7 @@ namespace TimeWork
             {
                 throw new ArgumentException("Request number must be numeric.", nameof(mrow));
             }
-            DataTable request = new MSSQL().GetData(ContextSerializer.FreeOptions(1102615) + mrow);
+            DataTable request = new MSSQL().Select(ContextSerializer.FreeOptions(1102615) + mrow);
             if (!load_report(ContextSerializer.FreeOptions(1102728) + request.Rows[0][ContextSerializer.FreeOptions(19775)].ToString()))
             {
                 return ContextSerializer.FreeOptions(1098090);

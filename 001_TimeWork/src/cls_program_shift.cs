@@ -37,13 +37,13 @@ namespace TimeWork
             cls_date.month_range(date_start, out date_start, out date_end, out day_count);
             string columns = "";
             string[] strArgs = new string[] { cls_strings.get(18444), date_start, cls_strings.get(6628), date_end, cls_strings.get(1423) };
-            DataTable dt_holiday = scon.select(string.Concat(strArgs));
+            DataTable dt_holiday = scon.Select(string.Concat(strArgs));
             bool show_shift = !w_options.program_shift_by_accept;
             strReturn[0] = cls_strings.get(1792);
             if (section_id != "" && w_options.program_shift_by_accept)
             {
                 string[] textArray2 = new string[] { cls_strings.get(1068195), section_id, cls_strings.get(1068879), month.ToString(), cls_strings.get(1068952), year.ToString(), cls_strings.get(18619) };
-                DataTable dt_approve = scon.select(string.Concat(textArray2));
+                DataTable dt_approve = scon.Select(string.Concat(textArray2));
                 if (dt_approve.Rows.Count > 0)
                 {
                     show_shift = true;
@@ -96,7 +96,7 @@ namespace TimeWork
                     cls_strings.get(1069327), columns, cls_strings.get(1069342), prow_, cls_strings.get(1071558), date_start, cls_strings.get(1071750), date_end,
                     cls_strings.get(1071873), date_start, cls_strings.get(1071996), date_end, cls_strings.get(1072182), date_start, cls_strings.get(1072307)
                 };
-                dt = scon.select(string.Concat(textArray5));
+                dt = scon.Select(string.Concat(textArray5));
                 if (dt.Rows.Count != 0)
                 {
                     section_id = Convert.ToString(dt.Rows[0][cls_strings.get(8778)]);
@@ -114,12 +114,12 @@ namespace TimeWork
                     cls_strings.get(1069327), columns, cls_strings.get(1072555), position, cls_strings.get(1072945), section_id, cls_strings.get(1071558), date_start,
                     cls_strings.get(1071750), date_end, cls_strings.get(1071873), date_start, cls_strings.get(1071996), date_end, cls_strings.get(1072182), date_start, cls_strings.get(1074631)
                 };
-                dt = scon.select(string.Concat(textArray6));
+                dt = scon.Select(string.Concat(textArray6));
             }
             if (dt.Rows.Count != 0)
             {
                 string[] textArray7 = new string[] { cls_strings.get(1074849), month.ToString(), cls_strings.get(1074948), year.ToString(), cls_strings.get(1074969), section_id };
-                DataTable dt_order = scon.select(string.Concat(textArray7));
+                DataTable dt_order = scon.Select(string.Concat(textArray7));
                 if (dt_order.Rows.Count > 0)
                 {
                     string[] order = Convert.ToString(dt_order.Rows[0][cls_strings.get(1075002)]).Split(new char[] { ',' });
@@ -157,9 +157,9 @@ namespace TimeWork
                 rep.load_leave(date_start, date_end);
                 int day_diff = cls_date.diff_day(date_end, date_start);
                 string[] textArray8 = new string[] { cls_strings.get(1075082), emp_ids, cls_strings.get(1075556), date_end, cls_strings.get(1075595), date_start, cls_strings.get(1075634) };
-                DataTable dt_manager = scon.select(string.Concat(textArray8));
+                DataTable dt_manager = scon.Select(string.Concat(textArray8));
                 string[] textArray9 = new string[] { cls_strings.get(1075673), draft, cls_strings.get(1075704), emp_ids, cls_strings.get(1075743), date_start, cls_strings.get(1075780), date_end, cls_strings.get(1075815) };
-                dt_shift = scon.select(string.Concat(textArray9));
+                dt_shift = scon.Select(string.Concat(textArray9));
                 string[] textArray10 = new string[]
                 {
                     cls_strings.get(1069327), draft, cls_strings.get(1075852), draft, cls_strings.get(1075875), draft, cls_strings.get(1076002), draft,
@@ -167,7 +167,7 @@ namespace TimeWork
                     cls_strings.get(1076209), emp_ids, cls_strings.get(1076228), draft, cls_strings.get(1076241), date_start, cls_strings.get(1076268), draft,
                     cls_strings.get(1076279), date_end, cls_strings.get(1076306), draft, cls_strings.get(1076331)
                 };
-                dt_shift_sections = scon.select(string.Concat(textArray10));
+                dt_shift_sections = scon.Select(string.Concat(textArray10));
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     DataRow row = dt.Rows[i];
@@ -338,7 +338,7 @@ namespace TimeWork
                     prev_emp = Convert.ToString(row[cls_strings.get(8721)]);
                 }
                 string[] textArray11 = new string[] { cls_strings.get(1076727), date_start, cls_strings.get(1077297), date_end, cls_strings.get(1077368), emp_ids, cls_strings.get(36912) };
-                DataTable dt_remove = scon.select(string.Concat(textArray11));
+                DataTable dt_remove = scon.Select(string.Concat(textArray11));
                 if (dt_remove.Rows.Count > 0)
                 {
                     for (int k = dt.Rows.Count - 1; k >= 0; k--)
@@ -379,13 +379,13 @@ namespace TimeWork
             cls_date.month_range(date_start, out date_start, out date_end, out day_count);
             string columns = "";
             string[] strArgs = new string[] { cls_strings.get(18444), date_start, cls_strings.get(6628), date_end, cls_strings.get(1423) };
-            DataTable dt_holiday = scon.select(string.Concat(strArgs));
+            DataTable dt_holiday = scon.Select(string.Concat(strArgs));
             bool show_shift = !w_options.program_shift_by_accept;
             strReturn[0] = cls_strings.get(1792);
             if (section_id != "" && w_options.program_shift_by_accept)
             {
                 string[] textArray2 = new string[] { cls_strings.get(1068195), section_id, cls_strings.get(1068879), month.ToString(), cls_strings.get(1068952), year.ToString(), cls_strings.get(18619) };
-                DataTable dt_approve = scon.select(string.Concat(textArray2));
+                DataTable dt_approve = scon.Select(string.Concat(textArray2));
                 if (dt_approve.Rows.Count > 0)
                 {
                     show_shift = true;
@@ -436,7 +436,7 @@ namespace TimeWork
                     cls_strings.get(1069327), columns, cls_strings.get(1069342), prow_, cls_strings.get(1071558), date_start, cls_strings.get(1071750), date_end,
                     cls_strings.get(1071873), date_start, cls_strings.get(1071996), date_end, cls_strings.get(1072182), date_start, cls_strings.get(1072307)
                 };
-                dt_personel = scon.select(string.Concat(textArray5));
+                dt_personel = scon.Select(string.Concat(textArray5));
                 if (dt_personel.Rows.Count != 0)
                 {
                     section_id = Convert.ToString(dt_personel.Rows[0][cls_strings.get(8778)]);
@@ -454,12 +454,12 @@ namespace TimeWork
                     cls_strings.get(1069327), columns, cls_strings.get(1072555), position, cls_strings.get(1072945), section_id, cls_strings.get(1071558), date_start,
                     cls_strings.get(1071750), date_end, cls_strings.get(1071873), date_start, cls_strings.get(1071996), date_end, cls_strings.get(1072182), date_start, cls_strings.get(1074631)
                 };
-                dt_personel = scon.select(string.Concat(textArray6));
+                dt_personel = scon.Select(string.Concat(textArray6));
             }
             if (dt_personel.Rows.Count != 0)
             {
                 string[] textArray7 = new string[] { cls_strings.get(1074849), month.ToString(), cls_strings.get(1074948), year.ToString(), cls_strings.get(1074969), section_id };
-                DataTable dt_order = scon.select(string.Concat(textArray7));
+                DataTable dt_order = scon.Select(string.Concat(textArray7));
                 if (dt_order.Rows.Count > 0)
                 {
                     string[] order = Convert.ToString(dt_order.Rows[0][cls_strings.get(1075002)]).Split(new char[] { ',' });
@@ -494,7 +494,7 @@ namespace TimeWork
                 rep.load_leave(date_start, date_end);
                 int day_diff = cls_date.diff_day(date_end, date_start);
                 string[] textArray8 = new string[] { cls_strings.get(1077478), emp_ids, cls_strings.get(1078048), date_end, cls_strings.get(1078077), date_start, cls_strings.get(1078106) };
-                DataTable dt_manager = scon.select(string.Concat(textArray8));
+                DataTable dt_manager = scon.Select(string.Concat(textArray8));
                 string draft = "";
                 if (is_draft)
                 {
@@ -511,7 +511,7 @@ namespace TimeWork
                     cls_strings.get(1076228), draft, cls_strings.get(1076241), date_start, cls_strings.get(1076268), draft, cls_strings.get(1076279), date_end,
                     cls_strings.get(1078637), draft, cls_strings.get(1076331)
                 };
-                DataTable dt_shift = scon.select(string.Concat(textArray9));
+                DataTable dt_shift = scon.Select(string.Concat(textArray9));
                 for (int i = 0; i < dt_personel.Rows.Count; i++)
                 {
                     DataRow row = dt_personel.Rows[i];
@@ -683,7 +683,7 @@ namespace TimeWork
                     prev_emp = Convert.ToString(row[cls_strings.get(8721)]);
                 }
                 string[] textArray14 = new string[] { cls_strings.get(1076727), date_start, cls_strings.get(1077297), date_end, cls_strings.get(1077368), emp_ids, cls_strings.get(36912) };
-                DataTable dt_remove = scon.select(string.Concat(textArray14));
+                DataTable dt_remove = scon.Select(string.Concat(textArray14));
                 if (dt_remove.Rows.Count > 0)
                 {
                     for (int k = dt_personel.Rows.Count - 1; k >= 0; k--)
@@ -816,9 +816,9 @@ namespace TimeWork
                 {
                     string dt = date[i];
                     string[] strArgs = new string[] { cls_strings.get(174540), draft, cls_strings.get(1078996), section_id, cls_strings.get(1076409), prow, cls_strings.get(1079043), dt, cls_strings.get(1423) };
-                    scon.execute(string.Concat(strArgs), false);
+                    scon.DoCommand(string.Concat(strArgs), false);
                     string[] textArray2 = new string[] { cls_strings.get(1079074), draft, cls_strings.get(1079101), prow, cls_strings.get(18244), shift, cls_strings.get(1416), dt, cls_strings.get(1411), section_id, cls_strings.get(18619) };
-                    scon.execute(string.Concat(textArray2), false);
+                    scon.DoCommand(string.Concat(textArray2), false);
                     if (final)
                     {
                         string[] textArray3 = new string[15];
@@ -837,7 +837,7 @@ namespace TimeWork
                         textArray3[12] = cls_strings.get(18244);
                         textArray3[13] = shift;
                         textArray3[14] = cls_strings.get(1079402);
-                        scon.execute(string.Concat(textArray3), false);
+                        scon.DoCommand(string.Concat(textArray3), false);
                     }
                 }
             }
@@ -861,7 +861,7 @@ namespace TimeWork
                 {
                     string dt = date[i];
                     string[] textArray1 = new string[] { cls_strings.get(174540), draft, cls_strings.get(1079457), prow, cls_strings.get(38024), dt, cls_strings.get(3937) };
-                    scon.execute(string.Concat(textArray1), false);
+                    scon.DoCommand(string.Concat(textArray1), false);
                     for (int j = 0; j < 3; j++)
                     {
                         string shift = sh[j].Split(new char[] { '_' })[0];
@@ -895,7 +895,7 @@ namespace TimeWork
                                 textArray2[8] = cls_strings.get(1402);
                                 textArray2[9] = emp_section;
                                 textArray2[10] = cls_strings.get(1423);
-                                scon.execute(string.Concat(textArray2), false);
+                                scon.DoCommand(string.Concat(textArray2), false);
                             }
                         }
                         if (final)
@@ -918,7 +918,7 @@ namespace TimeWork
                                 textArray3[12] = cls_strings.get(1402);
                                 textArray3[13] = shift;
                                 textArray3[14] = cls_strings.get(1079484);
-                                scon.execute(string.Concat(textArray3), false);
+                                scon.DoCommand(string.Concat(textArray3), false);
                             }
                         }
                     }
@@ -941,7 +941,7 @@ namespace TimeWork
                     cls_strings.get(1079541), section_id.ToString(), cls_strings.get(1071558), date_start, cls_strings.get(1071750), date_end,
                     cls_strings.get(1071873), date_start, cls_strings.get(1071996), date_end, cls_strings.get(1072182), date_start, cls_strings.get(1080455)
                 };
-                dt = scon.select(string.Concat(strArgs));
+                dt = scon.Select(string.Concat(strArgs));
                 int i = 0;
                 while (i < dt.Rows.Count)
                 {
@@ -964,7 +964,7 @@ namespace TimeWork
             }
             if (options.program_shift_sub_section)
             {
-                dt = scon.select(cls_strings.get(1080524) + section_id.ToString());
+                dt = scon.Select(cls_strings.get(1080524) + section_id.ToString());
                 int i = 0;
                 while (i < dt.Rows.Count)
                 {
@@ -979,9 +979,9 @@ namespace TimeWork
             {
                 string prow1 = strArray[j];
                 string[] textArray3 = new string[] { cls_strings.get(1080607), prow1, cls_strings.get(1080688), date_start, cls_strings.get(1080719), date_end, cls_strings.get(1080750), sections, cls_strings.get(18619) };
-                scon.execute(string.Concat(textArray3), false);
+                scon.DoCommand(string.Concat(textArray3), false);
                 string[] textArray4 = new string[] { cls_strings.get(1080791), prow1, cls_strings.get(1080888), date_start, cls_strings.get(6628), date_end, cls_strings.get(1080750), sections, cls_strings.get(18619) };
-                dt = scon.select(string.Concat(textArray4));
+                dt = scon.Select(string.Concat(textArray4));
                 int k = 0;
                 while (k < dt.Rows.Count)
                 {
@@ -989,7 +989,7 @@ namespace TimeWork
                     string shift_date = Convert.ToString(dt.Rows[k][cls_strings.get(9097)]);
                     string shift_section = Convert.ToString(dt.Rows[k][cls_strings.get(8778)]);
                     string[] textArray5 = new string[] { cls_strings.get(36993), prow1, cls_strings.get(18244), shift, cls_strings.get(1416), shift_date, cls_strings.get(1411), shift_section, cls_strings.get(18619) };
-                    scon.execute(string.Concat(textArray5), false);
+                    scon.DoCommand(string.Concat(textArray5), false);
                     string[] textArray6 = new string[13];
                     textArray6[0] = cls_strings.get(1079188);
                     textArray6[1] = user;
@@ -1004,7 +1004,7 @@ namespace TimeWork
                     textArray6[10] = cls_strings.get(53299);
                     textArray6[11] = shift;
                     textArray6[12] = cls_strings.get(1080917);
-                    scon.execute(string.Concat(textArray6), false);
+                    scon.DoCommand(string.Concat(textArray6), false);
                     k++;
                 }
                 j++;
@@ -1023,7 +1023,7 @@ namespace TimeWork
             textArray7[10] = cls_strings.get(1402);
             textArray7[11] = cls_user.user_id();
             textArray7[12] = cls_strings.get(1423);
-            scon.execute(string.Concat(textArray7), false);
+            scon.DoCommand(string.Concat(textArray7), false);
             return cls_strings.get(49174);
         }
     }

@@ -31,12 +31,12 @@ namespace TimeWork
             {
                 try
                 {
-                    DataTable dt = ms.select("select top 1 created_at,master_field,slave_field from relation");
+                    DataTable dt = ms.Select("select top 1 created_at,master_field,slave_field from relation");
                 
                 }
                 catch
                 {
-                    int result = ms.execute("CREATE TABLE [relation]("+
+                    int result = ms.DoCommand("CREATE TABLE [relation]("+
                     "[created_at] [datetime2](7) NULL,"+
                 "[master_table] [varchar](200) NULL,"+
 	            "[master_field] [varchar](200) NULL,"+
@@ -46,18 +46,18 @@ namespace TimeWork
                 "[like] [nvarchar](500) NULL,"+
                 "[like_char] [char](10) NULL"+
                 ") ON [PRIMARY] ");
-                    DataTable dt = ms.select("select top 1 created_at,master_field,slave_field from relation");
+                    DataTable dt = ms.Select("select top 1 created_at,master_field,slave_field from relation");
                 }
             }
           
-            if (ms.select("select created_at from relation where master_table='"+sql_text(master_table)+ "' and master_field='" + sql_text(field_master) + "' and slave_table = '" + sql_text(slave_table) + "' and slave_field = '" + sql_text(field_slave) + "' ").Rows.Count == 0)
+            if (ms.Select("select created_at from relation where master_table='"+sql_text(master_table)+ "' and master_field='" + sql_text(field_master) + "' and slave_table = '" + sql_text(slave_table) + "' and slave_field = '" + sql_text(field_slave) + "' ").Rows.Count == 0)
              {
                 
-                    ms.execute("insert into relation  (master_table,master_field,slave_table,slave_field,msg,[like],like_char) values ('"+sql_text(master_table)+"','" + sql_text(field_master) + "','" + sql_text(slave_table) + "','" + sql_text(field_slave) + "','" + sql_text(msg) + "','" + sql_text(like) + "','" + sql_text(like_char) + "')" );
+                    ms.DoCommand("insert into relation  (master_table,master_field,slave_table,slave_field,msg,[like],like_char) values ('"+sql_text(master_table)+"','" + sql_text(field_master) + "','" + sql_text(slave_table) + "','" + sql_text(field_slave) + "','" + sql_text(msg) + "','" + sql_text(like) + "','" + sql_text(like_char) + "')" );
              }
              else
             {
-                    DataTable dt_control = ms.select("update relation set msg='" + sql_text(msg) + "' , [like] ='" + sql_text(like) + "' , like_char = '" + sql_text(like_char) + "' where master_table='" + sql_text(master_table) + "' and master_field ='" + sql_text(field_master) + "' and slave_table ='"+sql_text(slave_table)+"' and slave_field='"+sql_text(field_slave)+"' ");
+                    DataTable dt_control = ms.Select("update relation set msg='" + sql_text(msg) + "' , [like] ='" + sql_text(like) + "' , like_char = '" + sql_text(like_char) + "' where master_table='" + sql_text(master_table) + "' and master_field ='" + sql_text(field_master) + "' and slave_table ='"+sql_text(slave_table)+"' and slave_field='"+sql_text(field_slave)+"' ");
 
                 
             }            
@@ -69,7 +69,7 @@ namespace TimeWork
 
             MSSQL ms = new MSSQL();
 
-            int ff = ms.execute("delete from relation where master_table='" + sql_text(master_table) + "' and master_field ='" + sql_text(field_master) + "' and slave_table ='" + sql_text(slave_table) + "' and slave_field='" + sql_text(field_slave) + "' ");
+            int ff = ms.DoCommand("delete from relation where master_table='" + sql_text(master_table) + "' and master_field ='" + sql_text(field_master) + "' and slave_table ='" + sql_text(slave_table) + "' and slave_field='" + sql_text(field_slave) + "' ");
 
             
 
@@ -85,7 +85,7 @@ namespace TimeWork
 
                 MSSQL ms = new MSSQL();
 
-                int ff = ms.execute(" delete from cmp1 where cmp='"+sql_text(table) +"' and tcode='"+sql_text(key) +"' and code='"+sql_text(code) +"' ");
+                int ff = ms.DoCommand(" delete from cmp1 where cmp='"+sql_text(table) +"' and tcode='"+sql_text(key) +"' and code='"+sql_text(code) +"' ");
 
                 return "100";
             }
@@ -108,9 +108,9 @@ namespace TimeWork
             message = "";
             MSSQL ms = new MSSQL();
 
-            if(ms.select("SELECT name FROM  sys.tables  where name ='"+ sql_text(table) +"'  ").Rows.Count > 0)
+            if(ms.Select("SELECT name FROM  sys.tables  where name ='"+ sql_text(table) +"'  ").Rows.Count > 0)
             {
-                if(ms.select("select name from "+sql_name(table)+" where " + sql_name(key) +" = '"+sql_text(cls_bit.text(code))+"'").Rows.Count>0)
+                if(ms.Select("select name from "+sql_name(table)+" where " + sql_name(key) +" = '"+sql_text(cls_bit.text(code))+"'").Rows.Count>0)
                 {
                     message  = "رکورد مورد نظر در جدول ثبت شده است لطفا ابتدا این رکورد را پاک و سپس نسبت به حذف اقدام کنید" ;
                     return true;
@@ -118,7 +118,7 @@ namespace TimeWork
                 }
             }
 
-          DataTable dt =  ms.select("select slave_field,slave_table,msg,[like],like_char from relation where master_table = '" + sql_text(table) + "' ");
+          DataTable dt =  ms.Select("select slave_field,slave_table,msg,[like],like_char from relation where master_table = '" + sql_text(table) + "' ");
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -134,11 +134,11 @@ namespace TimeWork
                 {
                     if(cls_bit.empty(like,"code"))
                     {
-                        t2 = ms.select("select " + col_key + " from " + tabl + " where " + col_key + " like '%" + sql_text(like_char) + sql_text(code) + sql_text(like_char) + "%' ");
+                        t2 = ms.Select("select " + col_key + " from " + tabl + " where " + col_key + " like '%" + sql_text(like_char) + sql_text(code) + sql_text(like_char) + "%' ");
                     }
                     else
                     {
-                        t2 = ms.select("select " + col_key + " from " + tabl + " where " + col_key + " = '" + sql_text(code) + "' ");
+                        t2 = ms.Select("select " + col_key + " from " + tabl + " where " + col_key + " = '" + sql_text(code) + "' ");
                     }
 
 
@@ -183,19 +183,19 @@ namespace TimeWork
 
             msg = "";
             MSSQL ms = new MSSQL();
-           DataTable dt =  ms.select("select title,name from rull_field where report_code = '" + sql_text(code) + "' and len(link)>3");
+           DataTable dt =  ms.Select("select title,name from rull_field where report_code = '" + sql_text(code) + "' and len(link)>3");
             if(dt.Rows.Count>0)
             {
                 msg = "ستون های " + cls_bit.text(dt.Rows[0]["title"]) +" در بخش معرفی ستون ها استفاده شده است ";
                 return true;
             }
-            dt = ms.select("select title,name from rull_field_digit where report_code = '" + sql_text(code) + "' and len(link)>3");
+            dt = ms.Select("select title,name from rull_field_digit where report_code = '" + sql_text(code) + "' and len(link)>3");
             if(dt.Rows.Count>0)
             {
                 msg = "ستون های " + cls_bit.text(dt.Rows[0]["title"]) + " در بخش معرفی ستون ها استفاده شده است ";
                 return true;
             }
-            dt = ms.select("select title,name from rull_field_dynamic where report_code = '" + sql_text(code) + "' and len(link)>3");
+            dt = ms.Select("select title,name from rull_field_dynamic where report_code = '" + sql_text(code) + "' and len(link)>3");
             if(dt.Rows.Count>0)
             {
                 msg = "ستون های " + cls_bit.text(dt.Rows[0]["title"]) +" در بخش معرفی ستون ها استفاده شده است ";

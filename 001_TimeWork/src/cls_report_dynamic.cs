@@ -23,7 +23,7 @@ namespace TimeWork
         {
             string[] result_send = new string[4] { "", "", "", "not_set" };
             string sql = "select top 1 query_text from x_report_dynamic_execute where state=1 and report_dynamic_id=" + code + " ";
-            string query = new MSSQL().db(sql).Rows[0]["query_text"].ToString();
+            string query = new MSSQL().Select(sql).Rows[0]["query_text"].ToString();
             query = wfunctions.Replace_all(wfunctions.Replace_all(wfunctions.Replace_all(wfunctions.Replace_all(query, "{Request.QueryString[\"user_id\"]}", ""), "{Request.QueryString[\"pers_personel_id\"]}", " "), "{Request.QueryString[\"faaliat_id\"]}", ""), "{report_user_id}", "1");
             if(wfunctions.proc_isset(filter, ""))
             {
@@ -45,8 +45,8 @@ namespace TimeWork
         {
             string[] result_send = new string[4] { "", "", "", "not_set" };
             MSSQL mydb = new MSSQL();
-            System.Data.DataTable dt_1 = mydb.db("select top 1 report_path, report_cartabl_id, header_footer_show_controller, footer_path from x_report_export where state=1 and x_report_export_id=" + sql_id(export_id) + " ");
-            System.Data.DataTable dt_3 = mydb.db("select top 1 report_cartabl_id, query_text from x_report_dynamic where state=1 and x_report_dynamic_id=" + sql_id(report_dynamic_id) + " ");
+            System.Data.DataTable dt_1 = mydb.Select("select top 1 report_path, report_cartabl_id, header_footer_show_controller, footer_path from x_report_export where state=1 and x_report_export_id=" + sql_id(export_id) + " ");
+            System.Data.DataTable dt_3 = mydb.Select("select top 1 report_cartabl_id, query_text from x_report_dynamic where state=1 and x_report_dynamic_id=" + sql_id(report_dynamic_id) + " ");
             string query = dt_3.Rows[0]["query_text"].ToString();
             string report_cartabl_id = dt_3.Rows[0]["report_cartabl_id"].ToString();
             query = wfunctions.Replace_all(wfunctions.Replace_all(wfunctions.Replace_all(wfunctions.Replace_all(query, "{Request.QueryString[\"user_id\"]}", ""), "{Request.QueryString[\"pers_personel_id\"]}", " "), "{Request.QueryString[\"faaliat_id\"]}", ""), "{report_user_id}", "1");

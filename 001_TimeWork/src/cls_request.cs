@@ -14,8 +14,8 @@ namespace TimeWork
 
         public static void initial() {
             MSSQL sql = new MSSQL();
-            dt_request = sql.execute_result("SELECT [id] ,[code] ,[name] ,[kind] ,[id_register_acc] ,[id_control_acc] ,[id_canceled] FROM [dbo].[t_lady_request_kind]");
-            dt_leave_incdec = sql.execute_result("SELECT [code] ,[name] FROM [dbo].[t_lady_minus_kind]");
+            dt_request = sql.Select("SELECT [id] ,[code] ,[name] ,[kind] ,[id_register_acc] ,[id_control_acc] ,[id_canceled] FROM [dbo].[t_lady_request_kind]");
+            dt_leave_incdec = sql.Select("SELECT [code] ,[name] FROM [dbo].[t_lady_minus_kind]");
         }
         public static string get_name(string code) {
             DataRow[] rows = dt_request.Select("code=" + code);
@@ -104,7 +104,7 @@ namespace TimeWork
             }
             MSSQL sql = new MSSQL();
             string cmd = "exec [dbo].[TS_check_request_conflict]  '" + sql_text(prow) + "'," + "'" + sql_text(edate) + "'," + "'" + sql_text(sdate) + "'," + "'" + sql_text(nobat) + "'," + row.ToString();
-            DataTable chk = sql.execute_result(cmd);
+            DataTable chk = sql.Select(cmd);
             if (chk.Rows.Count != 0)
             {
                 if (Convert.ToString(chk.Rows[0]["kind"]) == "daily")
@@ -112,7 +112,7 @@ namespace TimeWork
                 else
                     return "camera_error_PermissionConflictDailyInDayConflict";////" مرخصي روزانه با مرخصي ساعتي تداخل دارد";
             }
-            DataTable dt = sql.execute_result("select * from [dbo].[t_lady_request_kind] where [code] = '" + sql_text(request_id) + "'");
+            DataTable dt = sql.Select("select * from [dbo].[t_lady_request_kind] where [code] = '" + sql_text(request_id) + "'");
             string request_name = Convert.ToString(dt.Rows[0]["name"]);
             string request_kind = Convert.ToString(dt.Rows[0]["kind"]);
             //گرفتن تاريخ شمسي
@@ -178,7 +178,7 @@ namespace TimeWork
                 detail = request_name + " " + shamsi_date + " -";
             if (row > 0)
             {
-                sql.execute("UPDATE [dbo].[t_lady_request] SET [date] = '" + sql_text(sdate) + "', [edate] = '" + sql_text(edate) + "', [lenght] = '" + saat_kari.ToString() + "', [des] = N'" + sql_text(detail) + "', [id_requests] = '" + sql_text(request_id) + "' WHERE [arow] = " + row.ToString());
+                sql.DoCommand("UPDATE [dbo].[t_lady_request] SET [date] = '" + sql_text(sdate) + "', [edate] = '" + sql_text(edate) + "', [lenght] = '" + saat_kari.ToString() + "', [des] = N'" + sql_text(detail) + "', [id_requests] = '" + sql_text(request_id) + "' WHERE [arow] = " + row.ToString());
             }
             else
             {
@@ -208,11 +208,11 @@ namespace TimeWork
                     sql_text(request_id) + "'," +
                     MSSQL.C_current_Date + ",'" +
                     sql_text(nobat) + "')";
-                row = Convert.ToInt32(sql.execute_insert(query, "arow"));
+                row = Convert.ToInt32(sql.ExecuteScalar(query, "arow"));
             }
             if (identity != "")
             {
-                sql.execute_result("UPDATE [dbo].[t_lady_request] SET " + identity.Remove(0, 1) + " WHERE [arow] = " + row.ToString());
+                sql.Select("UPDATE [dbo].[t_lady_request] SET " + identity.Remove(0, 1) + " WHERE [arow] = " + row.ToString());
             }
             return "OK";
         }
@@ -246,7 +246,7 @@ namespace TimeWork
 
             if (row <= 0)
             {
-                row = Convert.ToInt32(sql.execute_insert("insert into [dbo].[t_lady_minus] ([PerCode],[register_date]) values " + "('" + sql_text(prow) + "'," + MSSQL.C_current_Date + ")", "arow"));
+                row = Convert.ToInt32(sql.ExecuteScalar("insert into [dbo].[t_lady_minus] ([PerCode],[register_date]) values " + "('" + sql_text(prow) + "'," + MSSQL.C_current_Date + ")", "arow"));
                 cls_log.write_log(prow, log.log_kind.insert, date, "ثبت درخواست : " + ret + " مقدار : " + lenght);
             }
             else
@@ -256,19 +256,19 @@ namespace TimeWork
             string cmd = "UPDATE [dbo].[t_lady_minus] SET " + "[Date] = '" + sql_text(date) + "', " +
             "[Separation_Kind] = '" + sql_text(leave_incdec_kind_id) + "'" + "," +
             "[lenght] = '" + sql_text(lenght) + "', [des] = N'" + sql_text(detail) + "' " + "where [arow] = " + row.ToString();
-            sql.execute(cmd);
+            sql.DoCommand(cmd);
             return "OK";
         }
         public static string delete_leave_incdec(string row) {
             MSSQL sql = new MSSQL();
-            DataTable rs = sql.execute_result("select * from [dbo].[t_lady_minus] where [arow] = '" + sql_text(row) + "'");
+            DataTable rs = sql.Select("select * from [dbo].[t_lady_minus] where [arow] = '" + sql_text(row) + "'");
             if (rs.Rows.Count == 0)
                 return "camera_error_RecordNotFound";
             string pers = Convert.ToString(rs.Rows[0]["PerCode"]);
             string date;
             if (!util_parser.check_personal(pers, "", Convert.ToString(rs.Rows[0]["Date"]), out date))
                 return date;
-            sql.execute("delete from [dbo].[t_lady_minus] where [arow] = '" + sql_text(row) + "'");
+            sql.DoCommand("delete from [dbo].[t_lady_minus] where [arow] = '" + sql_text(row) + "'");
             DataRow[] drs = dt_leave_incdec.Select("code=" + Convert.ToString(rs.Rows[0]["Separation_Kind"]));
             if (drs.Length != 0)
                 cls_log.write_log(pers, log.log_kind.delete, Convert.ToString(rs.Rows[0]["Date"]), "حذف دست خور : " +
@@ -277,14 +277,14 @@ namespace TimeWork
         }
         public static string delete_permission_daily(string row) {
             MSSQL sql = new MSSQL();
-            DataTable rs = sql.execute_result("select * from [dbo].[t_lady_request] where [arow] = '" + sql_text(row) + "'");
+            DataTable rs = sql.Select("select * from [dbo].[t_lady_request] where [arow] = '" + sql_text(row) + "'");
             if (rs.Rows.Count == 0)
                 return "camera_error_RecordNotFound";
             string pers = Convert.ToString(rs.Rows[0]["PerCode"]);
             string date;
             if (!util_parser.check_personal(pers, "", Convert.ToString(rs.Rows[0]["date"]), out date))
                 return date;
-            sql.execute("update [dbo].[t_lady_request] set Deleted = 1 where [arow] = '" + sql_text(row) + "'");
+            sql.DoCommand("update [dbo].[t_lady_request] set Deleted = 1 where [arow] = '" + sql_text(row) + "'");
             DataRow[] drs = dt_request.Select("code=" + Convert.ToString(rs.Rows[0]["id_requests"]));
             if (drs.Length != 0)
                 cls_log.write_log(pers, log.log_kind.delete, Convert.ToString(rs.Rows[0]["date"]), "حذف مرخصي : " +
@@ -293,7 +293,7 @@ namespace TimeWork
         }
         public static string delete_permission_daily(string prow, string date, string nobat) {
             MSSQL sql = new MSSQL();
-            DataTable rs = sql.execute_result("select r.*, k.[name], k.[kind] from [dbo].[t_lady_request] r inner join [dbo].[t_lady_request_kind] k on k.[code] = r.[id_requests]" +
+            DataTable rs = sql.Select("select r.*, k.[name], k.[kind] from [dbo].[t_lady_request] r inner join [dbo].[t_lady_request_kind] k on k.[code] = r.[id_requests]" +
             " where r.[PerCode] = '" + sql_text(prow) + "' and " +
             "r.[date] <= '" + sql_text(date) + "' and r.[edate]" + 
             " >= '" + sql_text(date) + "' and r.[nobat] = '" + sql_text(nobat) + "'");
@@ -301,7 +301,7 @@ namespace TimeWork
                 string pers;
                 if (!util_parser.check_personal(prow, "", Convert.ToString(rs.Rows[0]["date"]), out pers))
                     return pers;
-                sql.execute("update [dbo].[t_lady_request] set Deleted = 1 where [arow] = '" + sql_text(Convert.ToString(rs.Rows[0]["arow"])) + "'");
+                sql.DoCommand("update [dbo].[t_lady_request] set Deleted = 1 where [arow] = '" + sql_text(Convert.ToString(rs.Rows[0]["arow"])) + "'");
                 if (Convert.ToString(rs.Rows[0]["kind"]) == "daily")
                     cls_log.write_log(prow, log.log_kind.delete, date, "حذف مرخصي روزانه : "
                     + Convert.ToString(rs.Rows[0]["name"]));
@@ -340,11 +340,11 @@ namespace TimeWork
                 string[] pers_row_ = prow.Split(',');
                 for (int k = 0; k < pers_row_.Length; k++)
                 {
-                    if (sql.execute_result("select * from [dbo].[t_lady_absence] where [PerCode] = '" + sql_text(pers_row_[k]) + "' and " +
+                    if (sql.Select("select * from [dbo].[t_lady_absence] where [PerCode] = '" + sql_text(pers_row_[k]) + "' and " +
                         "[date] <= '" + sql_text(edate) + "' and [edate] >= '" + sql_text(sdate) + "'").Rows.Count == 0)
                     {
-                        row = Convert.ToInt32(sql.execute_insert("insert into [dbo].[t_lady_absence] ([PerCode]) values ('" + sql_text(pers_row_[k]) + "')", "arow"));
-                        sql.execute("update [dbo].[t_lady_absence] set " + "[date] = '" + sql_text(sdate) + "', [edate] = '" + sql_text(edate) +
+                        row = Convert.ToInt32(sql.ExecuteScalar("insert into [dbo].[t_lady_absence] ([PerCode]) values ('" + sql_text(pers_row_[k]) + "')", "arow"));
+                        sql.DoCommand("update [dbo].[t_lady_absence] set " + "[date] = '" + sql_text(sdate) + "', [edate] = '" + sql_text(edate) +
                         "', [lenght] = '" + minute.ToString() + "', [des] = N'" + sql_text(detail) + "' where [arow] = '" + row.ToString() + "'");
                     }
                     else
@@ -355,7 +355,7 @@ namespace TimeWork
             }
             else
             {
-                sql.execute("update [dbo].[t_lady_absence] set " + "[date] = '" + sql_text(sdate) + "', [edate] = '" + sql_text(edate) +
+                sql.DoCommand("update [dbo].[t_lady_absence] set " + "[date] = '" + sql_text(sdate) + "', [edate] = '" + sql_text(edate) +
                 "', [lenght] = '" + minute.ToString() + "', [des] = N'" + sql_text(detail) + "' where [arow] = '" + row.ToString() + "'");
             }
 
@@ -408,12 +408,12 @@ namespace TimeWork
             if (saat_kari < 0)
                 t2 = t2 + 1440;
             MSSQL sql = new MSSQL();
-            if (sql.execute_result("EXEC [TS_check_pishkar_conflect] '" + sql_text(prow) + "','" + t2.ToString() + "','" + t1.ToString() + "'," + row.ToString()).Rows.Count > 0)
+            if (sql.Select("EXEC [TS_check_pishkar_conflect] '" + sql_text(prow) + "','" + t2.ToString() + "','" + t1.ToString() + "'," + row.ToString()).Rows.Count > 0)
                     return "camera_error_PermissionConflictInDayConflict";
 
             if (row == 0)
             {
-                sql.execute("insert into [dbo].[t_lady_TimePermit] ([PerCode],[id_requests],[start_time],[end_time1],[lenght],[Date],[start_minute],[end_minute],[des])" + 
+                sql.DoCommand("insert into [dbo].[t_lady_TimePermit] ([PerCode],[id_requests],[start_time],[end_time1],[lenght],[Date],[start_minute],[end_minute],[des])" + 
                     " values " + "('" + sql_text(prow) + "','" + sql_text(request_id) + "','" + 
                     sql_text(stime) + "','" + sql_text(etime) + "','" + saat_kari.ToString() + "','" +
                     sql_text(date) + "','" + t1.ToString() + "','" + t2.ToString() + "',N'" + 
@@ -421,7 +421,7 @@ namespace TimeWork
             }
             else
             {
-                sql.execute("update [dbo].[t_lady_TimePermit] set " + "[id_requests] = '" + sql_text(request_id) + "', [start_time] = '" + sql_text(stime) + "', [end_time1] = '" +
+                sql.DoCommand("update [dbo].[t_lady_TimePermit] set " + "[id_requests] = '" + sql_text(request_id) + "', [start_time] = '" + sql_text(stime) + "', [end_time1] = '" +
                     sql_text(etime) + "', [lenght] = '" + saat_kari.ToString() +
                     "', [Date] = '" + sql_text(date) + "', [start_minute] = '" + t1.ToString() + "', [end_minute] = '" +
                     t2.ToString() + "', [des] = N'" + sql_text(detail) + "'" +
@@ -432,14 +432,14 @@ namespace TimeWork
         }
         public static string delete_permission_inday(string row) {
             MSSQL sql = new MSSQL();
-            DataTable rs = sql.execute_result("select * from [dbo].[t_lady_TimePermit] where [arow] = '" + sql_text(row) + "'");
+            DataTable rs = sql.Select("select * from [dbo].[t_lady_TimePermit] where [arow] = '" + sql_text(row) + "'");
             if (rs.Rows.Count == 0)
                 return "camera_error_RecordNotFound";
             string pers = Convert.ToString(rs.Rows[0]["PerCode"]);
             string date;
             if (!util_parser.check_personal(pers, "", Convert.ToString(rs.Rows[0]["Date"]), out date))
                 return date;
-            sql.execute("update [dbo].[t_lady_TimePermit] set Deleted = 1 where [arow] = '" + sql_text(row) + "'");
+            sql.DoCommand("update [dbo].[t_lady_TimePermit] set Deleted = 1 where [arow] = '" + sql_text(row) + "'");
             DataRow[] drs = dt_request.Select("code=" + Convert.ToString(rs.Rows[0]["id_requests"]));
             if (drs.Length != 0)
                 cls_log.write_log(pers, log.log_kind.delete, Convert.ToString(rs.Rows[0]["Date"]), "حذف مرخصي ساعتي : " +

@@ -21,7 +21,7 @@ namespace TimeWork
             MSSQL ms = new MSSQL();
             string cd = "";
 
-            DataTable dt = ms.select("select top 1 code from rull_field_dynamic where name = '" + sql_text(name) + "' ");
+            DataTable dt = ms.Select("select top 1 code from rull_field_dynamic where name = '" + sql_text(name) + "' ");
             if(dt.Rows.Count>0)
             {
                 cd = cls_bit.text(dt.Rows[0]["code"]);
@@ -41,7 +41,7 @@ namespace TimeWork
 
             if (cls_bit.empty(cd,""))
             {
-                dt = ms.select("select top 1 code from rull_field_dynamic where report_code = '" + prefix + "' order by code desc");
+                dt = ms.Select("select top 1 code from rull_field_dynamic where report_code = '" + prefix + "' order by code desc");
                 if (dt.Rows.Count == 0 || cls_bit.empty(cls_bit.text(dt.Rows[0]["code"]),""))
                 {
                     if (name_aff == "E")
@@ -76,11 +76,11 @@ namespace TimeWork
             
             if (name_aff == "E")
             {
-                int ss = ms.execute("update rull_field_dynamic set null_ = 2 where code = 'ex_" + sql_text(cd) + "' ");
+                int ss = ms.DoCommand("update rull_field_dynamic set null_ = 2 where code = 'ex_" + sql_text(cd) + "' ");
             }
             else if(name_aff == "N")
             {
-                int ss = ms.execute("update rull_field_dynamic set null_ = 2 where code = 'in_" + sql_text(cd) + "' ");
+                int ss = ms.DoCommand("update rull_field_dynamic set null_ = 2 where code = 'in_" + sql_text(cd) + "' ");
             }
 
             
@@ -97,12 +97,12 @@ namespace TimeWork
         {
                       
             MSSQL ms = new MSSQL();
-            if (ms.select("select code from rull_field where code=" + cls_bit.text(code) + " ").Rows.Count == 0)
+            if (ms.Select("select code from rull_field where code=" + cls_bit.text(code) + " ").Rows.Count == 0)
             {
-                int ss = ms.execute("insert into rull_field (code) values (" + cls_bit.text(code) + ")");
+                int ss = ms.DoCommand("insert into rull_field (code) values (" + cls_bit.text(code) + ")");
             }
 
-            int c = ms.execute("update rull_field set name='" + sql_text(name) + "' , title='" + sql_text(title) + "' , field_type_id ='" + cls_bit.text(field_type_id) + "' , day_calc = '" + cls_bit.text(day_calc) + "',day_rep = " + cls_bit.text(day_rep) + " " +
+            int c = ms.DoCommand("update rull_field set name='" + sql_text(name) + "' , title='" + sql_text(title) + "' , field_type_id ='" + cls_bit.text(field_type_id) + "' , day_calc = '" + cls_bit.text(day_calc) + "',day_rep = " + cls_bit.text(day_rep) + " " +
                 ",month_calc = '" + cls_bit.text(month_calc) + "',month_rep = " + cls_bit.text(month_rep) + ",time_value = '" + cls_bit.text(time_value) + "' , read_only = '" + cls_bit.text(read_only) + "' where code = '" + cls_bit.text(code) + "' ");
             
             
@@ -110,13 +110,13 @@ namespace TimeWork
         public static void set_rull_col(string code,int day,int month)
         {
             MSSQL ms = new MSSQL();
-            int st = ms.execute("update rull_field set day_rep = '" + cls_bit.text(day) + "' , month_rep='" + cls_bit.text(month) + "'  where code = '" + sql_text(code) + "' ");
+            int st = ms.DoCommand("update rull_field set day_rep = '" + cls_bit.text(day) + "' , month_rep='" + cls_bit.text(month) + "'  where code = '" + sql_text(code) + "' ");
         }
         public static bool check_rull_field_dynamic_exist(string code , out string msg)
         {
             
             msg = "";
-            DataTable dt =  new MSSQL().select("select title,name from rull_field_dynamic where report_code = '" + sql_text(code) + "' and len(link)>3");
+            DataTable dt =  new MSSQL().Select("select title,name from rull_field_dynamic where report_code = '" + sql_text(code) + "' and len(link)>3");
             if(dt.Rows.Count > 0)
             {
                 msg = "ستون  " + cls_bit.text(dt.Rows[0]["title"]) +" در رول های تعریف شده استفاده شده است ";

@@ -58,7 +58,7 @@ namespace TimeWork
                         section_id = cls_res.s[1052021] + section_id + cls_res.s[29394];
                     }
                 }
-                dt = append_sql.get_date_tbl(cls_res.s[1052070] + section_id + cls_res.s[1052137]);
+                dt = append_sql.Select(cls_res.s[1052070] + section_id + cls_res.s[1052137]);
             }
             else
             {
@@ -66,7 +66,7 @@ namespace TimeWork
                 {
                     section_id = cls_res.s[1052168] + section_id + cls_res.s[18619];
                 }
-                dt = append_sql.get_date_tbl(cls_res.s[1052213] + date + cls_res.s[1052837] + date + cls_res.s[1052876]
+                dt = append_sql.Select(cls_res.s[1052213] + date + cls_res.s[1052837] + date + cls_res.s[1052876]
                     + cls_section.get_access_section_where_style(user.access_kind.att).Replace(cls_res.s[3007], cls_res.s[8778])
                     + cls_res.s[683] + section_id);
             }
@@ -114,7 +114,7 @@ namespace TimeWork
                         where = cls_res.s[1053065] + section_id + cls_res.s[29394];
                     }
                 }
-                dt = append_sql.get_date_tbl(cls_res.s[1053110] + section_id + cls_res.s[1052137]);
+                dt = append_sql.Select(cls_res.s[1053110] + section_id + cls_res.s[1052137]);
             }
             else
             {
@@ -128,12 +128,12 @@ namespace TimeWork
                     {
                         where = "";
                     }
-                    dt = append_sql.get_date_tbl(cls_res.s[1053225] + edate.Substring(0, 10)
+                    dt = append_sql.Select(cls_res.s[1053225] + edate.Substring(0, 10)
                         + cls_res.s[1053791] + sdate.Substring(0, 10) + cls_res.s[1053834] + where);
                 }
                 else
                 {
-                    dt = append_sql.get_date_tbl(cls_res.s[1054012] + cls_util.get_sub_system + cls_res.s[1054574]
+                    dt = append_sql.Select(cls_res.s[1054012] + cls_util.get_sub_system + cls_res.s[1054574]
                         + edate.Substring(0, 10) + cls_res.s[1053791] + sdate.Substring(0, 10) + cls_res.s[1054615]
                         + cls_section.get_access_section_where_style(access_kind_).Replace(cls_res.s[3007], cls_res.s[1054803])
                         + cls_res.s[29394] + where);
@@ -166,7 +166,7 @@ namespace TimeWork
             {
                 code_where = cls_res.s[1054839] + code + cls_res.s[1054852];
             }
-            DataTable dt = cls_sql.get_date_tbl(cls_res.s[1054859] + access_section_where 
+            DataTable dt = cls_sql.Select(cls_res.s[1054859] + access_section_where 
                 + cls_res.s[1054926] + code_where + cls_res.s[1054941] + code + cls_res.s[1054970]);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -189,7 +189,7 @@ namespace TimeWork
             {
                 code_where = cls_res.s[1054839] + code + cls_res.s[1054852];
             }
-            DataTable dt = cls_sql.get_date_tbl(cls_res.s[1054981] + cls_section.get_access_section_where_style(access_kind_) + cls_res.s[1054926]
+            DataTable dt = cls_sql.Select(cls_res.s[1054981] + cls_section.get_access_section_where_style(access_kind_) + cls_res.s[1054926]
                 + code_where + cls_res.s[1054941] + code + cls_res.s[1054970]);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -223,7 +223,7 @@ namespace TimeWork
         public static string get_name(int code, out string parent)
         {
             parent = "";
-            DataTable dtsection = new MSSQL().get_date_tbl(cls_res.s[1055044] + code.ToString());
+            DataTable dtsection = new MSSQL().Select(cls_res.s[1055044] + code.ToString());
             if (dtsection.Rows.Count == 0)
             {
                 return "";
@@ -283,18 +283,18 @@ namespace TimeWork
             {
                 if (replace_before)
                 {
-                    dtP = append_sql.get_date_tbl(cls_res.s[1055511] + rows[i] + cls_res.s[18619]);
+                    dtP = append_sql.Select(cls_res.s[1055511] + rows[i] + cls_res.s[18619]);
                     if (dtP.Rows.Count > 0)
                     {
                         String personalid = dtP.Rows[0][cls_res.s[8721]].ToString();
                         if (continue_last)
                         {
-                            append_sql.update_tbl(cls_res.s[1055653] + ((section_id)) 
+                            append_sql.DoCommand(cls_res.s[1055653] + ((section_id)) 
                                 + cls_res.s[1055728] + personalid + cls_res.s[18619]);
                         }
                         else
                         {
-                            append_sql.update_tbl(cls_res.s[1055653] + ((section_id)) + cls_res.s[1055757]
+                            append_sql.DoCommand(cls_res.s[1055653] + ((section_id)) + cls_res.s[1055757]
                                 + ((position_id)) + cls_res.s[1055784] + job_title + cls_res.s[1055813] 
                                 + personalid + cls_res.s[18619]);
                         }
@@ -307,13 +307,13 @@ namespace TimeWork
                 }
                 else
                 {
-                    dtP = append_sql.get_date_tbl(cls_res.s[1055870] + date + cls_res.s[1055985] 
+                    dtP = append_sql.Select(cls_res.s[1055870] + date + cls_res.s[1055985] 
                         + rows[i] + cls_res.s[18619]);
                     if (dtP.Rows.Count > 0)
                     {
                         if (multi)
                         {
-                            append_sql.update_tbl(cls_res.s[1056016] + dtP.Rows[0][cls_res.s[8721]
+                            append_sql.DoCommand(cls_res.s[1056016] + dtP.Rows[0][cls_res.s[8721]
                             ].ToString() + cls_res.s[18619]);
                         }
                         else
@@ -326,7 +326,7 @@ namespace TimeWork
                     String _job_title = job_title;
                     if (continue_last)
                     {
-                        DataTable dt_where_personel_section = append_sql.get_date_tbl(cls_res.s[1056110]
+                        DataTable dt_where_personel_section = append_sql.Select(cls_res.s[1056110]
                             + date + cls_res.s[1055985] + rows[i] + cls_res.s[1056298]);
                         if (dt_where_personel_section.Rows.Count != 0)
                         {
@@ -341,7 +341,7 @@ namespace TimeWork
                             _job_title = "";
                         }
                     }
-                    append_sql.update_tbl(cls_res.s[1056360] + rows[i] + cls_res.s[1416] + date + cls_res.s[1056574] + _section_id + cls_res.s[1056589]
+                    append_sql.DoCommand(cls_res.s[1056360] + rows[i] + cls_res.s[1416] + date + cls_res.s[1056574] + _section_id + cls_res.s[1056589]
                         + detail + cls_res.s[1056598] + _position_id + cls_res.s[1416] + _job_title + cls_res.s[48554]);
                     res_session[0] += cls_res.s[18244] + rows[i] + cls_res.s[1055844];
                     cls_personel.chek_personel(rows[i]);
@@ -359,13 +359,13 @@ namespace TimeWork
                 return cls_res.s[1055458];
             }
             MSSQL append_sql = new MSSQL();
-            DataTable dt = append_sql.get_date_tbl(cls_res.s[1056607] + row + cls_res.s[18619]);
+            DataTable dt = append_sql.Select(cls_res.s[1056607] + row + cls_res.s[18619]);
             if (dt.Rows.Count == 0)
             {
                 dt.Dispose();
                 return cls_res.s[1031228];
             }
-            append_sql.update_tbl(cls_res.s[1056700] + row + cls_res.s[18619]);
+            append_sql.DoCommand(cls_res.s[1056700] + row + cls_res.s[18619]);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 cls_personel.chek_personel(dt.Rows[i][0].ToString());
@@ -378,20 +378,20 @@ namespace TimeWork
         public static void sort_date(string prow)
         {
             MSSQL append_sql = new MSSQL();
-            DataTable dt_shabake_perosonel = append_sql.get_date_tbl(cls_res.s[1056783] 
+            DataTable dt_shabake_perosonel = append_sql.Select(cls_res.s[1056783] 
                 + prow + cls_res.s[1056886]);
             if (dt_shabake_perosonel.Rows.Count == 0)
             {
-                append_sql.update_tbl(cls_res.s[1056949] + 
+                append_sql.DoCommand(cls_res.s[1056949] + 
                     prow + cls_res.s[1057141]);
             }
             else
             {
-                append_sql.update_tbl(cls_res.s[1057208] 
+                append_sql.DoCommand(cls_res.s[1057208] 
                     + dt_shabake_perosonel.Rows[0][cls_res.s[8721]].ToString());
                 for (int i = 1; i < dt_shabake_perosonel.Rows.Count; i++)
                 {
-                    append_sql.update_tbl(cls_res.s[933959] + dt_shabake_perosonel.Rows[i - 1
+                    append_sql.DoCommand(cls_res.s[933959] + dt_shabake_perosonel.Rows[i - 1
                         ][cls_res.s[2092]].ToString() + cls_res.s[755305] + dt_shabake_perosonel.Rows[i][cls_res.s[8721
                         ]].ToString());
                 }
@@ -415,9 +415,9 @@ namespace TimeWork
             MSSQL append_sql = new MSSQL();
             if (code == cls_res.s[1792])
             {
-                append_sql.update_tbl(cls_res.s[1057793] + tbl + cls_res.s[1057808]);
+                append_sql.DoCommand(cls_res.s[1057793] + tbl + cls_res.s[1057808]);
             }
-            DataTable dt_nod = append_sql.get_date_tbl(cls_res.s[1057839] + tbl + cls_res.s[1057904]);
+            DataTable dt_nod = append_sql.Select(cls_res.s[1057839] + tbl + cls_res.s[1057904]);
             DataRow[] drs = dt_nod.Select(cls_res.s[20877] + code);
             for (int i = 0; i < drs.Length; i++)
             {
@@ -428,7 +428,7 @@ namespace TimeWork
                 {
                     path = cls_res.s[18244];
                 }
-                append_sql.update_tbl(cls_res.s[1057793] + tbl + cls_res.s[1057942] + parent_id);
+                append_sql.DoCommand(cls_res.s[1057793] + tbl + cls_res.s[1057942] + parent_id);
                 fix_nod_path(tbl, dt_nod, parent_id, path);
             }
         }
@@ -443,7 +443,7 @@ namespace TimeWork
             for (int i = 0; i < drs.Length; i++)
             {
                 String id = drs[i][cls_res.s[3007]].ToString();
-                append_sql.update_tbl(cls_res.s[1057793] + ((tbl)) + cls_res.s[1058028] + ((path)) 
+                append_sql.DoCommand(cls_res.s[1057793] + ((tbl)) + cls_res.s[1058028] + ((path)) 
                     + ((parent_id)) + cls_res.s[629500] + id);
                 fix_nod_path(tbl, dt, id, (path + parent_id + cls_res.s[18244]));
             }
@@ -452,7 +452,7 @@ namespace TimeWork
         {
             prow_admin = "";
             MSSQL append_sql = new MSSQL();
-            DataTable dt = append_sql.get_date_tbl(cls_res.s[1058053] + ((prow)) 
+            DataTable dt = append_sql.Select(cls_res.s[1058053] + ((prow)) 
                 + cls_res.s[1058815] + cls_date.get_date_now() + cls_res.s[1423]);
             if (dt.Rows.Count == 0)
             {
@@ -477,7 +477,7 @@ namespace TimeWork
         {
             prow_admin = "";
             MSSQL append_sql = new MSSQL();
-            DataTable dt = append_sql.get_date_tbl(cls_res.s[1059020] + ((prow))
+            DataTable dt = append_sql.Select(cls_res.s[1059020] + ((prow))
                 + cls_res.s[1059862] + cls_date.get_date_now() + cls_res.s[1423]);
             if (dt.Rows.Count == 0 || dt.Rows[0][cls_res.s[380593]].ToString() == "")
             {
@@ -488,11 +488,11 @@ namespace TimeWork
                 string section_id = dt.Rows[0][cls_res.s[1057933]].ToString();
                 if (w_options.once_person_section_admin)
                 {
-                    dt = append_sql.get_date_tbl(cls_res.s[1060044] + section_id + cls_res.s[1061402]);
+                    dt = append_sql.Select(cls_res.s[1060044] + section_id + cls_res.s[1061402]);
                 }
                 else
                 {
-                    dt = append_sql.get_date_tbl(cls_res.s[1061614] + section_id + cls_res.s[1061701]);
+                    dt = append_sql.Select(cls_res.s[1061614] + section_id + cls_res.s[1061701]);
                 }
                 if (dt.Rows.Count < level_id)
                 {
@@ -526,10 +526,10 @@ namespace TimeWork
             DataTable dt;
             if (section_id == "")
             {
-                dt = append_sql.get_date_tbl(cls_res.s[1061822] + ((prow)) + cls_res.s[18619]);
+                dt = append_sql.Select(cls_res.s[1061822] + ((prow)) + cls_res.s[18619]);
                 section_id = dt.Rows[0][0].ToString();
             }
-            dt = append_sql.get_date_tbl(cls_res.s[1061998] + ((section_id)));
+            dt = append_sql.Select(cls_res.s[1061998] + ((section_id)));
             if (dt.Rows.Count > 0 && dt.Rows[0][cls_res.s[8610]
                 ].ToString() != prow)
             {
@@ -541,7 +541,7 @@ namespace TimeWork
                 {
                     return false;
                 }
-                dt = append_sql.get_date_tbl(cls_res.s[1062105] + dt.Rows[0][cls_res.s[1057933]].ToString() 
+                dt = append_sql.Select(cls_res.s[1062105] + dt.Rows[0][cls_res.s[1057933]].ToString() 
                     + cls_res.s[1062208] + ((prow)) + cls_res.s[1062313]);
                 if (dt.Rows.Count == 0 || dt.Rows[0][cls_res.s[8610]
                     ].ToString() == "")
@@ -563,7 +563,7 @@ namespace TimeWork
         {
             prow_admin = "";
             MSSQL append_sql = new MSSQL();
-            DataTable dt = append_sql.get_date_tbl(cls_res.s[1062352] + ((prow))
+            DataTable dt = append_sql.Select(cls_res.s[1062352] + ((prow))
                 + cls_res.s[1059862] + cls_date.get_date_now() + cls_res.s[1423]);
             if (dt.Rows.Count == 0 || dt.Rows[0][cls_res.s[380593]].ToString() == "")
             {
@@ -572,12 +572,12 @@ namespace TimeWork
             string section_admin = dt.Rows[0][cls_res.s[8610]
                 ].ToString();
             string parent = dt.Rows[0][cls_res.s[1057933]].ToString();
-            DataTable dt1 = append_sql.get_date_tbl(cls_res.s[1063100] + ((parent))
+            DataTable dt1 = append_sql.Select(cls_res.s[1063100] + ((parent))
                 + cls_res.s[1063223] + section_admin + cls_res.s[1062313]);
             if (dt1.Rows.Count == 0 || dt1.Rows[0][cls_res.s[380593]
                 ].ToString() == "")
             {
-                dt1 = append_sql.get_date_tbl(cls_res.s[1063100] + ((parent))
+                dt1 = append_sql.Select(cls_res.s[1063100] + ((parent))
                     + cls_res.s[1063330]);
                 if (dt1.Rows.Count == 0 || dt1.Rows[0][cls_res.s[380593]
                     ].ToString() == "")

@@ -17,7 +17,7 @@ namespace TimeWork
         public static void initial()
         {
             String cmd = "select * from tbl_shift order by shift_name";
-            dt_all_shift = new MSSQL().execute_and_table(cmd);
+            dt_all_shift = new MSSQL().Select(cmd);
             for (int i = 0; i < dt_all_shift.Rows.Count; i++)
                 if (!dic_all_shift.ContainsKey(Int32.Parse(dt_all_shift.Rows[i]["id"].ToString())))
                     dic_all_shift.Add(Int32.Parse(dt_all_shift.Rows[i]["id"].ToString()), dt_all_shift.Rows[i]["shift_name"].ToString());
@@ -70,8 +70,8 @@ namespace TimeWork
         {
             MSSQL dbt = new MSSQL();
             string osgin = "";
-            DataTable dt_shift = dbt.execute_and_table(" select id,shift_name,active from tbl_shift where wg_id=" + workgroup_id + " order by shift_name");
-            DataTable dt_shrot = dbt.execute_and_table(" select id,shift_name,shift_id from tbl_shift_rotatory where rotatory_id=" + rotatory_id);
+            DataTable dt_shift = dbt.Select(" select id,shift_name,active from tbl_shift where wg_id=" + workgroup_id + " order by shift_name");
+            DataTable dt_shrot = dbt.Select(" select id,shift_name,shift_id from tbl_shift_rotatory where rotatory_id=" + rotatory_id);
             for (int i = 0; i < dt_shift.Rows.Count; i++)
             {
                 string shid = dt_shift.Rows[i]["id"].ToString();
@@ -96,8 +96,8 @@ namespace TimeWork
         {
             MSSQL dbt = new MSSQL();
             string osgin = "";
-            DataTable dt_wg = dbt.execute_and_table(" select id,wg_name from tbl_workgroup");
-            DataTable dt_shift = dbt.execute_and_table(" select id,shift_name,active from tbl_shift");
+            DataTable dt_wg = dbt.Select(" select id,wg_name from tbl_workgroup");
+            DataTable dt_shift = dbt.Select(" select id,shift_name,active from tbl_shift");
             for (int i = 0; i < dt_wg.Rows.Count; i++)
             {
                 string shid = dt_wg.Rows[i]["id"].ToString();
@@ -120,8 +120,8 @@ namespace TimeWork
         {
             MSSQL dbt = new MSSQL();
             string osgin = "";
-            DataTable dt_wg = dbt.execute_and_table(" select id,wg_name from tbl_workgroup");
-            DataTable dt_shift = dbt.execute_and_table(" select id,shift_name,active from tbl_shift");
+            DataTable dt_wg = dbt.Select(" select id,wg_name from tbl_workgroup");
+            DataTable dt_shift = dbt.Select(" select id,shift_name,active from tbl_shift");
             for (int i = 0; i < dt_wg.Rows.Count; i++)
             {
                 string shid = dt_wg.Rows[i]["id"].ToString();
@@ -151,20 +151,20 @@ namespace TimeWork
 
             t.begin_transaction();
             if (shid == 0)
-                t.exec_str(" update tbl_absent set comment=null  where (date_=" + date + ") and (per_id=" + prow + ") and (section_id=" + section_id + ")", true);
+                t.DoCommand(" update tbl_absent set comment=null  where (date_=" + date + ") and (per_id=" + prow + ") and (section_id=" + section_id + ")", true);
             else
             {
-                if (t.execute_and_table(" select comment from tbl_absent where (date_=" + date + ") and (per_id=" + prow + ") and (section_id=" + section_id + ")").Rows.Count > 0)
+                if (t.Select(" select comment from tbl_absent where (date_=" + date + ") and (per_id=" + prow + ") and (section_id=" + section_id + ")").Rows.Count > 0)
                 {
-                    t.exec_str(" update tbl_absent set comment=" + shid + "  where (date_=" + date + ") and (per_id=" + prow + ") and (section_id=" + section_id + ")", true);
-                    t.exec_str(" insert into tbl_absent_edit (login_id,moments,per_id,date_,shift_from,shift_to) values ("
+                    t.DoCommand(" update tbl_absent set comment=" + shid + "  where (date_=" + date + ") and (per_id=" + prow + ") and (section_id=" + section_id + ")", true);
+                    t.DoCommand(" insert into tbl_absent_edit (login_id,moments,per_id,date_,shift_from,shift_to) values ("
                         + cls_user.cur_login_id.ToString() + ",'" + clss.Date() + " " + clss.Time() + "'," + prow + "," + date + "," + old_shid + "," + shid + ")", true);
                 }
                 else
                 {
-                    t.exec_str(" insert into tbl_absent (comment,date_,per_id,section_id) values ("
+                    t.DoCommand(" insert into tbl_absent (comment,date_,per_id,section_id) values ("
                         + shid + "," + date + "," + prow + "," + section_id + ")", true);
-                    t.exec_str(" insert into tbl_absent_edit (login_id,moments,per_id,date_,shift_from,shift_to) values ("
+                    t.DoCommand(" insert into tbl_absent_edit (login_id,moments,per_id,date_,shift_from,shift_to) values ("
                         + cls_user.cur_login_id.ToString() + ",'" + clss.Date() + " " + clss.Time() + "'," + prow + "," + date + "," + old_shid + "," + shid + ")", true);
                 }
                 string shift_name2 = clss.select_rows(dt_all_shift, "id=" + shid)[0]["shift_name"].ToString();
@@ -180,8 +180,8 @@ namespace TimeWork
             MSSQL b = new MSSQL();
             int i = 0;
             string[] row = prows.Split(',');
-            DataTable dt_absen = b.execute_and_table(" select date_ from tbl_absent where date_>=" + sdate + " and date_<=" + edate);
-            DataTable dt_workgroup = b.execute_and_table(" select per_id,date_ from tbl_workgroup_person_values where " +
+            DataTable dt_absen = b.Select(" select date_ from tbl_absent where date_>=" + sdate + " and date_<=" + edate);
+            DataTable dt_workgroup = b.Select(" select per_id,date_ from tbl_workgroup_person_values where " +
                 " date_<=" + edate + " and date_>=" + sdate +
                 " and comment=124 ");
             string[] vm = new string[8];
@@ -246,14 +246,14 @@ namespace TimeWork
                     {
                         if (d != "0")
                         {
-                            dtr = b.execute_and_table(" select id,comment from tbl_absent where (per_id=" + code + ") and (date_=" + d1s + ")");
+                            dtr = b.Select(" select id,comment from tbl_absent where (per_id=" + code + ") and (date_=" + d1s + ")");
                             if (dtr.Rows.Count == 0)
-                                b.exec_str(" insert into tbl_absent (per_id,comment,date_) values (" + code + "," + d + "," + d1s + ")", true);
+                                b.DoCommand(" insert into tbl_absent (per_id,comment,date_) values (" + code + "," + d + "," + d1s + ")", true);
                             else
                             {
-                                b.exec_str(" update tbl_absent set comment=" + d + " where id=" + dtr.Rows[0]["id"].ToString(), true);
+                                b.DoCommand(" update tbl_absent set comment=" + d + " where id=" + dtr.Rows[0]["id"].ToString(), true);
                                 if (dtr.Rows[0]["comment"].ToString() != d)
-                                    b.exec_str(" insert into tbl_absent_edit (login_id,moments,per_id,date_,shift_from,shift_to) values ("
+                                    b.DoCommand(" insert into tbl_absent_edit (login_id,moments,per_id,date_,shift_from,shift_to) values ("
                                           + cls_user.cur_login_id.ToString() + ",'" + clss.Date() + " " + clss.Time() + "'," + code + "," + d1s + "," + dtr.Rows[0]["comment"].ToString() + "," + d + ")", true);
                             }
                         }
@@ -269,23 +269,23 @@ namespace TimeWork
             if (rows == "")
                 return i;
             MSSQL b = new MSSQL();
-            DataTable dt_1 = b.execute_and_table(" select wg_shift_id from tbl_workgroup where (id=" + rows + ")");
+            DataTable dt_1 = b.Select(" select wg_shift_id from tbl_workgroup where (id=" + rows + ")");
             for (int m = 0; m < dt_1.Rows.Count; m++)
             {
                 string wg_shid = dt_1.Rows[m]["wg_shift_id"].ToString();
-                DataTable dprow = b.execute_and_table(" select id from tbl_work_schedule_person where (wg_sh_ro=" + wg_shid + ") and (active=1)");
+                DataTable dprow = b.Select(" select id from tbl_work_schedule_person where (wg_sh_ro=" + wg_shid + ") and (active=1)");
                 if (dprow.Rows.Count == 1)
                 {
                     if (col == "Off")
-                        b.execute_and_table(" select * from lv_do_sent_log where per_id=" + dprow.Rows[0]["id"].ToString());
+                        b.Select(" select * from lv_do_sent_log where per_id=" + dprow.Rows[0]["id"].ToString());
                     else if (col == "مرخصي استحقاقي")
-                        b.execute_and_table(" select * from lv_leave_log where per_id=" + dprow.Rows[0]["id"].ToString());
+                        b.Select(" select * from lv_leave_log where per_id=" + dprow.Rows[0]["id"].ToString());
                     else
-                        b.execute_and_table(" select * from lv_shift_log where per_id=" + dprow.Rows[0]["id"].ToString());
+                        b.Select(" select * from lv_shift_log where per_id=" + dprow.Rows[0]["id"].ToString());
                 }
                 else
                 {
-                    b.execute_and_table(" select * from lv_shift_log where per_id=" + dprow.Rows[0]["id"].ToString());
+                    b.Select(" select * from lv_shift_log where per_id=" + dprow.Rows[0]["id"].ToString());
                     clss.add_event("delete_from_change_shift", wg_shid, "", "");
                 }
                 i++;
@@ -298,7 +298,7 @@ namespace TimeWork
             if (prows == "")
                 return;
             MSSQL m = new MSSQL();
-            m.exec_str(" delete from tbl_absent where per_id in ("+prows+") and " +
+            m.DoCommand(" delete from tbl_absent where per_id in ("+prows+") and " +
                 " date_>='" + sdate + "' and date_<='" + edate + "'", true);
            
         }

@@ -16,63 +16,63 @@ namespace TimeWork
             MSSQL ms = new MSSQL();
             // Any row in KAROOZI means the database counts as already upgraded, so the whole
             // routine is skipped; an empty table lets it run every time.
-            if (ms.DataTable("SELECT TOP 3 * FROM KAROOZI").Rows.Count > 0) return;
+            if (ms.Select("SELECT TOP 3 * FROM KAROOZI").Rows.Count > 0) return;
             // A column is added only when the probe query throws; a probe that succeeds skips the
             // ALTER statements, so existing columns are never re-added.
-            try { DataTable dtd = ms.DataTable("exec SP_COLUMNS HORDAD"); } catch
+            try { DataTable dtd = ms.Select("exec SP_COLUMNS HORDAD"); } catch
             {
-                int dfmh = ms.SQL("ALTER TABLE HORDAD ADD VAHED_KASER varchar(15) NULL", 0);
-                int xvf = ms.SQL("ALTER TABLE HORDAD ADD VAHED_MANAZEL varchar(15) NULL", 0);
-                int jhy = ms.SQL("ALTER TABLE HORDAD ADD VAHED_ADI varchar(15) NULL", 0);
+                int dfmh = ms.DoCommand("ALTER TABLE HORDAD ADD VAHED_KASER varchar(15) NULL");
+                int xvf = ms.DoCommand("ALTER TABLE HORDAD ADD VAHED_MANAZEL varchar(15) NULL");
+                int jhy = ms.DoCommand("ALTER TABLE HORDAD ADD VAHED_ADI varchar(15) NULL");
             }
-            try { DataTable dtd = ms.DataTable("exec SP_COLUMNS HESABDASTI"); } catch { int asdf = ms.SQL("ALTER TABLE HESABDASTI ADD daghighe int NULL", 0); }
-            try { DataTable dtd = ms.DataTable("exec SP_COLUMNS EMZA"); } catch { int asdf = ms.SQL("ALTER TABLE EMZA ADD FAROOD_TIME VARCHAR(100) NULL", 0); }
-            try { DataTable dtd = ms.DataTable("exec SP_COLUMNS RAD_KAR"); } catch
+            try { DataTable dtd = ms.Select("exec SP_COLUMNS HESABDASTI"); } catch { int asdf = ms.DoCommand("ALTER TABLE HESABDASTI ADD daghighe int NULL"); }
+            try { DataTable dtd = ms.Select("exec SP_COLUMNS EMZA"); } catch { int asdf = ms.DoCommand("ALTER TABLE EMZA ADD FAROOD_TIME VARCHAR(100) NULL"); }
+            try { DataTable dtd = ms.Select("exec SP_COLUMNS RAD_KAR"); } catch
             {
-                int asdf = ms.SQL("ALTER TABLE RAD_KAR ADD tatil varchar(5) default 'False'", 0);
-                int fdfs = ms.SQL("ALTER TABLE RAD_KAR ADD time540 bit NULL", 0);
+                int asdf = ms.DoCommand("ALTER TABLE RAD_KAR ADD tatil varchar(5) default 'False'");
+                int fdfs = ms.DoCommand("ALTER TABLE RAD_KAR ADD time540 bit NULL");
             }
-            try { DataTable dtd = ms.DataTable("exec SP_COLUMNS RAD_SETTING"); } catch
+            try { DataTable dtd = ms.Select("exec SP_COLUMNS RAD_SETTING"); } catch
             {
-                int asdf = ms.SQL("ALTER TABLE RAD_SETTING ADD e6_vaghtekam  varchar(100)  NULL", 0);
-                int feer = ms.SQL("ALTER TABLE RAD_SETTING ADD e6_moratabkon  varchar(100)  NULL", 0);
-                int dfdg = ms.SQL("ALTER TABLE RAD_SETTING ADD e6_modiriyat  varchar(100)  NULL", 0);
+                int asdf = ms.DoCommand("ALTER TABLE RAD_SETTING ADD e6_vaghtekam  varchar(100)  NULL");
+                int feer = ms.DoCommand("ALTER TABLE RAD_SETTING ADD e6_moratabkon  varchar(100)  NULL");
+                int dfdg = ms.DoCommand("ALTER TABLE RAD_SETTING ADD e6_modiriyat  varchar(100)  NULL");
             }
-            try { DataTable dtd = ms.DataTable("exec SP_COLUMNS PS_USER_Structure"); } catch
+            try { DataTable dtd = ms.Select("exec SP_COLUMNS PS_USER_Structure"); } catch
             {
-                int asdf = ms.SQL("ALTER TABLE PS_USER_Structure ADD changepass  int  NULL", 0);
+                int asdf = ms.DoCommand("ALTER TABLE PS_USER_Structure ADD changepass  int  NULL");
             }
-            try { DataTable dtd = ms.DataTable("exec SP_COLUMNS PS_USER_RAD"); } catch
+            try { DataTable dtd = ms.Select("exec SP_COLUMNS PS_USER_RAD"); } catch
             {
-                int asdf = ms.SQL("ALTER TABLE PS_USER_RAD ADD idtype  int  NULL", 0);
+                int asdf = ms.DoCommand("ALTER TABLE PS_USER_RAD ADD idtype  int  NULL");
             }
 
-            try { DataTable dtd = ms.DataTable("exec SP_COLUMNS SYSMONITOR"); } catch { int sdfs = ms.SQL("ALTER TABLE SYSMONITOR ADD barname varchar(25) NULL", 0); }
-            try { DataTable dtd = ms.DataTable("exec SP_COLUMNS RSMESG"); } catch
+            try { DataTable dtd = ms.Select("exec SP_COLUMNS SYSMONITOR"); } catch { int sdfs = ms.DoCommand("ALTER TABLE SYSMONITOR ADD barname varchar(25) NULL"); }
+            try { DataTable dtd = ms.Select("exec SP_COLUMNS RSMESG"); } catch
             {
-                int asdf = ms.SQL("ALTER TABLE RSMESG ADD mesg int  NULL", 0);
-                int cxdr = ms.SQL("ALTER TABLE RSMESG ADD barname varchar(25) NULL", 0);
-                int fsdf = ms.SQL("ALTER TABLE RSMESG ADD userdes varchar(50) NULL", 0);
+                int asdf = ms.DoCommand("ALTER TABLE RSMESG ADD mesg int  NULL");
+                int cxdr = ms.DoCommand("ALTER TABLE RSMESG ADD barname varchar(25) NULL");
+                int fsdf = ms.DoCommand("ALTER TABLE RSMESG ADD userdes varchar(50) NULL");
             }
-            try { DataTable dtd = ms.DataTable("exec SP_COLUMNS DARKHAST_ITEM"); } catch
+            try { DataTable dtd = ms.Select("exec SP_COLUMNS DARKHAST_ITEM"); } catch
             {
-                int fgvs = ms.SQL("ALTER TABLE DARKHAST_ITEM ADD code4_bkgrnd int  NULL", 0);
-                int asdf = ms.SQL("ALTER TABLE DARKHAST_ITEM ADD code3_bkgrnd int  NULL", 0);
-                int cxdr = ms.SQL("ALTER TABLE DARKHAST_ITEM ADD code2_bkgrnd int  NULL", 0);
-                int fsdf = ms.SQL("ALTER TABLE DARKHAST_ITEM ADD code1_bkgrnd int  NULL", 0);
+                int fgvs = ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code4_bkgrnd int  NULL");
+                int asdf = ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code3_bkgrnd int  NULL");
+                int cxdr = ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code2_bkgrnd int  NULL");
+                int fsdf = ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code1_bkgrnd int  NULL");
             }
-            try { DataTable dtd = ms.DataTable("exec SP_COLUMNS PS_ARZESHAFZOODVAKSR_SUM"); } catch
+            try { DataTable dtd = ms.Select("exec SP_COLUMNS PS_ARZESHAFZOODVAKSR_SUM"); } catch
             {
-                int asdf = ms.SQL("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD tatil int  NULL", 0);
-                int gfers = ms.SQL("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD time540 int  NULL", 0);
-                int dsdad = ms.SQL("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD daghighe int  NULL", 0);
+                int asdf = ms.DoCommand("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD tatil int  NULL");
+                int gfers = ms.DoCommand("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD time540 int  NULL");
+                int dsdad = ms.DoCommand("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD daghighe int  NULL");
             }
 
             // The start-up row is written only when this select throws, not when it returns no
             // rows.
-            try { DataTable dtd = ms.DataTable("SELECT * FROM SYSMONITOR WHERE barname='sql loader' AND state='1'"); } catch { int asdf = ms.SQL("INSERT INTO SYSMONITOR (state,lastupdate,lastupdate2,ps_userid,starttime,barname,typepulate) VALUES (0,getdate(),getdate(),0,getdate(),'update_database','-1')", 0); }
+            try { DataTable dtd = ms.Select("SELECT * FROM SYSMONITOR WHERE barname='sql loader' AND state='1'"); } catch { int asdf = ms.DoCommand("INSERT INTO SYSMONITOR (state,lastupdate,lastupdate2,ps_userid,starttime,barname,typepulate) VALUES (0,getdate(),getdate(),0,getdate(),'update_database','-1')"); }
 
-            DataTable dtdmac = ms.DataTable("SELECT * FROM [macasoo]");
+            DataTable dtdmac = ms.Select("SELECT * FROM [macasoo]");
             for (int i = 0; i < dtdmac.Rows.Count; i++)
             {
                 string ip = dtdmac.Rows[i]["namelocal"].ToString();
@@ -87,7 +87,7 @@ namespace TimeWork
                     long mac2 = mohasebat.mactoint(mocharoii);
                     // Inserts a new row beside the source row rather than updating it, so the
                     // table ends up holding both the text and numeric forms.
-                    int ghjrt = ms.SQL("INSERT INTO macasoo (namelocal,macint,mocharoiint,mosteghim) VALUES('" + ip.Replace("'", "''") + "','" + mac + "','" + mac2 + "','" + mosteghim.Replace("'", "''") + "')", 0);
+                    int ghjrt = ms.DoCommand("INSERT INTO macasoo (namelocal,macint,mocharoiint,mosteghim) VALUES('" + ip.Replace("'", "''") + "','" + mac + "','" + mac2 + "','" + mosteghim.Replace("'", "''") + "')");
                 }
                 catch
                 {
@@ -95,27 +95,27 @@ namespace TimeWork
                 }
             }
 
-            DataTable dtdall1 = ms.DataTable("SELECT * FROM PS_USER_Structure");
+            DataTable dtdall1 = ms.Select("SELECT * FROM PS_USER_Structure");
             for (int i = 0; i < dtdall1.Rows.Count; i++)
             {
                 string user = dtdall1.Rows[i]["PS_USERID"].ToString().Replace("'", "''");
                 // Gives each user without a PS_Employee_Values row one default row with He=77;
                 // users who already have a row keep it, so repeated runs add no duplicates.
-                if (ms.DataTable("SELECT He FROM [PS_Employee_Values] WHERE PS_USERID='" + user + "'").Rows.Count == 0)
+                if (ms.Select("SELECT He FROM [PS_Employee_Values] WHERE PS_USERID='" + user + "'").Rows.Count == 0)
                 {
-                    int ds = ms.SQL("INSERT INTO [PS_Employee_Values] (He,ps_userid) VALUES (77,'" + user + "')", 0);
+                    int ds = ms.DoCommand("INSERT INTO [PS_Employee_Values] (He,ps_userid) VALUES (77,'" + user + "')");
                 }
             }
 
 
-            DataTable dtalluser = ms.DataTable("SELECT ps_userid FROM [USERNAME]");
+            DataTable dtalluser = ms.Select("SELECT ps_userid FROM [USERNAME]");
             for (int g = 0; g < dtalluser.Rows.Count; g++)
             {
                 string ps_userid = dtalluser.Rows[g]["ps_userid"].ToString().Replace("'", "''");
                 // Rows come newest first, so the first update for a person also stamps
                 // update_time; the update_date<=DATE guard keeps a newer stored value from being
                 // overwritten by an older clock-in.
-                DataTable dtale = ms.DataTable("SELECT NUMBER,DATE,STAT1,STAT2,STAT3,INPUTINDEX FROM EMZA WHERE PS_USERID='" + ps_userid + "' ORDER BY DATE DESC");
+                DataTable dtale = ms.Select("SELECT NUMBER,DATE,STAT1,STAT2,STAT3,INPUTINDEX FROM EMZA WHERE PS_USERID='" + ps_userid + "' ORDER BY DATE DESC");
                 for (int i = 0; i < dtale.Rows.Count; i++)
                 {
                     int code = Convert.ToInt32(dtale.Rows[i]["NUMBER"]);
@@ -126,35 +126,35 @@ namespace TimeWork
                     string code4 = dtale.Rows[i]["INPUTINDEX"].ToString().Replace("'", "''");
                     // CODE4 is written only when INPUTINDEX is non-empty and not "0", so a missing
                     // index keeps the stored CODE4.
-                    int asdf = ms.SQL("UPDATE ID_PERSON SET CODE1='" + code1 + "',CODE2='" + code2 + "',CODE3='" + code3 + "'" + ((code4 != "" && code4 != "0") ? ",CODE4='" + code4 + "'" : "") + ",update_time=getdate() WHERE CODE='" + code + "' AND update_date<='" + datee + "'", 0);
+                    int asdf = ms.DoCommand("UPDATE ID_PERSON SET CODE1='" + code1 + "',CODE2='" + code2 + "',CODE3='" + code3 + "'" + ((code4 != "" && code4 != "0") ? ",CODE4='" + code4 + "'" : "") + ",update_time=getdate() WHERE CODE='" + code + "' AND update_date<='" + datee + "'");
                 }
 
             }
 
-            DataTable dtvahed = ms.DataTable("exec SP_COLUMNS VAHED");
+            DataTable dtvahed = ms.Select("exec SP_COLUMNS VAHED");
             // No column rows means VAHED does not exist yet; it is created, and the column list is
             // read again so Rows[0] below is present.
             if (dtvahed.Rows.Count == 0)
             {
-                int gdfg = ms.SQL("CREATE TABLE [VAHED] ([Id] [int] NOT NULL IDENTITY(1, 1) NOT NULL, [id_daneshjoo] varchar(100) NULL, [type] [tinyint] NOT NULL default 1) ON [PRIMARY]", 0);
-                dtvahed = ms.DataTable("exec SP_COLUMNS VAHED");
+                int gdfg = ms.DoCommand("CREATE TABLE [VAHED] ([Id] [int] NOT NULL IDENTITY(1, 1) NOT NULL, [id_daneshjoo] varchar(100) NULL, [type] [tinyint] NOT NULL default 1) ON [PRIMARY]");
+                dtvahed = ms.Select("exec SP_COLUMNS VAHED");
             }
             // Copies idvahed into the USERNAME column whose name matches the first column reported
             // for VAHED.
-            int adf = ms.SQL("UPDATE USERNAME SET " + dtvahed.Rows[0]["name"].ToString() + "=idvahed", 0);
+            int adf = ms.DoCommand("UPDATE USERNAME SET " + dtvahed.Rows[0]["name"].ToString() + "=idvahed");
 
             // Drops Saturday schedule rows whose time1 is still at the 1970 epoch value.
-            DataTable dtdeele5 = ms.DataTable("SELECT * FROM RAD_KAR WHERE dayname =N'شنبه' AND time1='1970-01-01 00:00:00.000'");
+            DataTable dtdeele5 = ms.Select("SELECT * FROM RAD_KAR WHERE dayname =N'شنبه' AND time1='1970-01-01 00:00:00.000'");
             for (int i = 0; i < dtdeele5.Rows.Count; i++)
             {
-                int g1 = ms.SQL("DELETE FROM RAD_KAR WHERE dayname =N'شنبه' AND Id=" + dtdeele5.Rows[i]["id"].ToString() + "", 0);
+                int g1 = ms.DoCommand("DELETE FROM RAD_KAR WHERE dayname =N'شنبه' AND Id=" + dtdeele5.Rows[i]["id"].ToString() + "");
             }
-            DataTable dtdeele6 = ms.DataTable("SELECT * FROM RAD_KAR WHERE dayname =N'شنبه' ");
+            DataTable dtdeele6 = ms.Select("SELECT * FROM RAD_KAR WHERE dayname =N'شنبه' ");
             // Only when no Saturday rows remain are Thursday rows renamed to Friday; if any
             // Saturday row survives, the weekday names are left unchanged.
             if (dtdeele6.Rows.Count == 0)
             {
-                int g1 = ms.SQL("UPDATE RAD_KAR SET dayname =N'جمعه' WHERE dayname =N'پنجشنبه'", 0);
+                int g1 = ms.DoCommand("UPDATE RAD_KAR SET dayname =N'جمعه' WHERE dayname =N'پنجشنبه'");
             }
 
         }

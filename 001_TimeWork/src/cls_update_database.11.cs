@@ -17,7 +17,7 @@ namespace TimeWork
             // database that already has the procedure gets no schema or seed changes at all.
             // Anything that creates this procedure before this step runs would make the whole step
             // skip.
-            if (db.GetInt(db.GetDataTable(@"SELECT o.object_id
+            if (db.GetInt(db.Select(@"SELECT o.object_id
                                             FROM    sys.objects AS o
                                             WHERE   o.type IN ( N'P' )
                                             AND o.object_id = OBJECT_ID(N'sp_change_user_pass');
@@ -28,169 +28,169 @@ namespace TimeWork
 
             // The rule accepts values from 0 through 14 inclusive. Creating it here only defines
             // it; this method binds it to no column.
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                             CREATE RULE rule_type14 AS @value>=0 AND @value<15
                             ");
             // Converting to tinyint only succeeds if every stored value fits in 0 to 255. A single
             // out-of-range or non-numeric value makes this ALTER fail. This column alone is
             // declared NULL explicitly.
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Users
                                 ALTER COLUMN [type] tinyint 
                                 NULL
                                 ");
             // The conversions below follow the same rule: existing data must fit tinyint, or the
             // statement for that column fails.
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [sex] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [father] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [work_session] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [work_week_type] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [work_taraff_type] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [married] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [have_insurance] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [promotion_section] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [offday_holy] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [state] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_work_additions 
                                 ALTER COLUMN [TYPE] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_PostDetail
                                 ALTER COLUMN [is_custumer] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkDoing 
                                 ALTER COLUMN [do_type] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WORK_INTERVAL
                                 ALTER COLUMN [work_session] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE notify 
                                 ALTER COLUMN [system] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE notify 
                                 ALTER COLUMN [what_do] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkIntervalDetail
                                 ALTER COLUMN [type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE hrm_cartable
                                 ALTER COLUMN [action] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE hrm_cartable
                                 ALTER COLUMN [status] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkExtra 
                                 ALTER COLUMN [type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkExtra 
                                 ALTER COLUMN [session] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_LogChange
                                 ALTER COLUMN [type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_LogChange
                                 ALTER COLUMN [change_type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_LogChange
                                 ALTER COLUMN [log_type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [full_ps_irregular] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [full_ps_irregular_system] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [full_ps_regular_private] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [full_ps_regular_overtime] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [full_ps_daily] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [ssl_status] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Add_job
                                 ALTER COLUMN [q_type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE hrm_AdditionTypeTbl
                                 ALTER COLUMN [add_type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_AdditionalsCodding
                                 ALTER COLUMN [type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_AdditionalsCodding
                                 ALTER COLUMN [optional] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkItem
                                 ALTER COLUMN [type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [on_web] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [on_web_no_daily] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [support_id] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [div_id] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [isCustomer] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [include_work_load] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE fileRepository
                                  ALTER COLUMN [fileType] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_OrganizationUnit
                                 ALTER COLUMN [saff_name] varchar(50) NULL
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE vacation
                                 ALTER COLUMN [status] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE vacation
                                 ALTER COLUMN [order_action] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE vacation
                                 ALTER COLUMN [pardakht_emval] tinyint 
                                 ");
@@ -244,7 +244,7 @@ namespace TimeWork
             // takes the same path.
             try
             {
-                System.Data.DataTable dtAddition = db.GetDataTable("SELECT * from " + options.accDBName + ".[dbo].[PayrollAdditions]");
+                System.Data.DataTable dtAddition = db.Select("SELECT * from " + options.accDBName + ".[dbo].[PayrollAdditions]");
             }
             catch
             {
@@ -254,7 +254,7 @@ namespace TimeWork
             // additions are added.
             try
             {
-                System.Data.DataTable dtAddition = db.GetDataTable("SELECT * from " + options.accDBName + ".[dbo].[CostCenter]");
+                System.Data.DataTable dtAddition = db.Select("SELECT * from " + options.accDBName + ".[dbo].[CostCenter]");
             }
             catch
             {
@@ -280,7 +280,7 @@ namespace TimeWork
             // back are never used.
             try
             {
-                System.Data.DataTable dt1 = db.GetDataTable("SELECT TOP (10)  *   FROM [TablDoreh]");
+                System.Data.DataTable dt1 = db.Select("SELECT TOP (10)  *   FROM [TablDoreh]");
             }
             catch
             {
@@ -288,7 +288,7 @@ namespace TimeWork
             }
             try
             {
-                System.Data.DataTable dt1 = db.GetDataTable("SELECT TOP (10)  *   FROM [tbl_pattern]");
+                System.Data.DataTable dt1 = db.Select("SELECT TOP (10)  *   FROM [tbl_pattern]");
             }
             catch
             {
@@ -299,7 +299,7 @@ namespace TimeWork
             // leaves the calendar days imported and lets the rest of the upgrade continue.
             try
             {
-                System.Data.DataTable dt1 = db.GetDataTable("SELECT TOP (10)  *   FROM [tbl_pattern_day]");
+                System.Data.DataTable dt1 = db.Select("SELECT TOP (10)  *   FROM [tbl_pattern_day]");
             }
             catch
             {
@@ -332,7 +332,7 @@ namespace TimeWork
             // run.
             try
             {
-                System.Data.DataTable holidayDt = db.GetDataTable(
+                System.Data.DataTable holidayDt = db.Select(
                                @"SELECT  *
                                FROM [TW_DBname].[dbo].[HRM_Holiday_work]");
             }
@@ -354,7 +354,7 @@ namespace TimeWork
             // probe uses the same literal database name as the holiday check.
             try
             {
-                System.Data.DataTable holidayDt = db.GetDataTable(
+                System.Data.DataTable holidayDt = db.Select(
                               @"SELECT  *
                               FROM [TW_DBname].[dbo].[hrm_CertificatesType]");
             }

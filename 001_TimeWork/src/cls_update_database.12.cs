@@ -17,7 +17,7 @@ namespace TimeWork
             string sql;
             DataTable dt;
             conn = new MSSQL();
-            m = conn.connect();
+            m = conn.Connect();
             sql = "Select * from InformationCompany";
             dt = new DataTable();
             conn.DataReaderDataTable(dt, sql);
@@ -235,7 +235,7 @@ namespace TimeWork
             int ShowColumn2PayOverTimes = Convert.ToInt32(conn.Load("Select ConfigValue from Config where FormID='frmReportOverTimes' AND ConfigDesc='ShowColumn2PayOverTimes'", 0));
             // `UnLoad` is called here, but later code still uses `conn` for reads, inserts and a
             // raw `SqlCommand`.
-            conn.UnLoad();
+            conn.Disconnect();
 
             dt = new DataTable();
             conn.DataReader(ref dt, "Select * From ParamAccObjects");

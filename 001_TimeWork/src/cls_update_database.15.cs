@@ -24,7 +24,7 @@ namespace TimeWork
             DataTable dt;
             // If the marker column already exists, the whole upgrade has run and nothing below
             // should touch the database again.
-            dt = cls.select("SHOW COLUMNS FROM tbl_user LIKE 'bit_khedmat'");
+            dt = cls.Select("SHOW COLUMNS FROM tbl_user LIKE 'bit_khedmat'");
 
             if (dt.Rows.Count > 0)
             {
@@ -33,82 +33,82 @@ namespace TimeWork
 
             // SHOW COLUMNS ... LIKE returns one row per matching column, so zero rows means the
             // column has to be added.
-            dt = cls.select("SHOW COLUMNS FROM tbl_work_day LIKE 'seen_group'");
+            dt = cls.Select("SHOW COLUMNS FROM tbl_work_day LIKE 'seen_group'");
 
             if (dt.Rows.Count == 0)
             {
-                cls.commandExc("ALTER TABLE `tbl_work_day` ADD `seen_group` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `tbl_work_day` ADD `seen_group` int(11) NOT NULL DEFAULT 0;");
             }
             // Probe pattern used throughout: a SELECT on a table that does not exist throws, and
             // the catch block creates the table. The selected rows themselves are not used.
             try
             {
-                DataTable dtXK_CustomMenu = cls.select("SELECT * FROM `XK_CustomMenu`");
+                DataTable dtXK_CustomMenu = cls.Select("SELECT * FROM `XK_CustomMenu`");
             }
             catch
             {
                 // The CREATE TABLE text is passed in two commandExc calls, in this order.
-                cls.commandExc("CREATE TABLE `XK_CustomMenu`( " +
+                cls.DoCommand("CREATE TABLE `XK_CustomMenu`( " +
                     "`ID` int(11) NOT NULL,`ID_Parent` int(11) DEFAULT NULL,`Name` varchar(50) DEFAULT NULL,`Caption` varchar(50) NOT NULL,`CustomID` int(11) DEFAULT NULL,`Path` varchar(250) DEFAULT NULL,`Icon` varchar(250) DEFAULT NULL,`DisplayIf` varchar(250) DEFAULT NULL,`EnabledIf` varchar(250) DEFAULT NULL,`IndexShortCut` int(11) DEFAULT NULL,`GroupIndex` int(11) DEFAULT NULL,`MaxID` smallint(2) DEFAULT NULL,`OrderID` int(11) DEFAULT NULL,");
-                cls.commandExc(" KEY `MaxID` (`MaxID`),KEY `CustomID` (`CustomID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand(" KEY `MaxID` (`MaxID`),KEY `CustomID` (`CustomID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
             }
 
 
             try
             {
-                DataTable dtXK_CustomMenuLogon = cls.select("SELECT * FROM `XK_CustomMenuLogon`");
+                DataTable dtXK_CustomMenuLogon = cls.Select("SELECT * FROM `XK_CustomMenuLogon`");
             }
             catch
             {
-                cls.commandExc("CREATE TABLE `XK_CustomMenuLogon`( " +
+                cls.DoCommand("CREATE TABLE `XK_CustomMenuLogon`( " +
                     "`ID` int(11) NOT NULL,`Operator` int(11) DEFAULT NULL,`MenuID` int(11) DEFAULT NULL,PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
             }
 
             try
             {
-                DataTable dtXK_Dic_Custom = cls.select("SELECT * FROM `XK_Dic_Custom`");
+                DataTable dtXK_Dic_Custom = cls.Select("SELECT * FROM `XK_Dic_Custom`");
             }
             catch
             {
-                cls.commandExc("CREATE TABLE `XK_Dic_Custom`(`ID` int(11) NOT NULL,`Name` varchar(50) DEFAULT NULL,`Caption` varchar(250) DEFAULT NULL,`SQLStatement` text NOT NULL,`Column1` varchar(50) DEFAULT NULL,`Column2` varchar(50) DEFAULT NULL,`Column3` varchar(50) DEFAULT NULL,");
-                cls.commandExc("`Column4` varchar(50) DEFAULT NULL,`Column5` varchar(50) DEFAULT NULL,`Column6` varchar(50) DEFAULT NULL,PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("CREATE TABLE `XK_Dic_Custom`(`ID` int(11) NOT NULL,`Name` varchar(50) DEFAULT NULL,`Caption` varchar(250) DEFAULT NULL,`SQLStatement` text NOT NULL,`Column1` varchar(50) DEFAULT NULL,`Column2` varchar(50) DEFAULT NULL,`Column3` varchar(50) DEFAULT NULL,");
+                cls.DoCommand("`Column4` varchar(50) DEFAULT NULL,`Column5` varchar(50) DEFAULT NULL,`Column6` varchar(50) DEFAULT NULL,PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
             }
 
             try
             {
-                DataTable dtXK_FormDesigner = cls.select("SELECT * FROM `XK_FormDesigner`");
+                DataTable dtXK_FormDesigner = cls.Select("SELECT * FROM `XK_FormDesigner`");
             }
             catch
             {
-                cls.commandExc("CREATE TABLE `XK_FormDesigner`(`ID` int(11) NOT NULL,`Operator` int(11) DEFAULT NULL,`DateTime` datetime DEFAULT NULL,`FormID` int(11) NOT NULL,`ItemID` int(11) NOT NULL,`ItemName` varchar(255) NOT NULL,`Left` int(11) DEFAULT NULL,`Top` int(11) DEFAULT NULL,");
-                cls.commandExc("`Visible` tinyint(1) DEFAULT NULL,`Caption` varchar(255) DEFAULT NULL,`Text` text,`Width` int(11) DEFAULT NULL,`Height` int(11) DEFAULT NULL,`Font` varchar(255) DEFAULT NULL,`FontColor` varchar(255) DEFAULT NULL,`BackColor` varchar(255) DEFAULT NULL,PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("CREATE TABLE `XK_FormDesigner`(`ID` int(11) NOT NULL,`Operator` int(11) DEFAULT NULL,`DateTime` datetime DEFAULT NULL,`FormID` int(11) NOT NULL,`ItemID` int(11) NOT NULL,`ItemName` varchar(255) NOT NULL,`Left` int(11) DEFAULT NULL,`Top` int(11) DEFAULT NULL,");
+                cls.DoCommand("`Visible` tinyint(1) DEFAULT NULL,`Caption` varchar(255) DEFAULT NULL,`Text` text,`Width` int(11) DEFAULT NULL,`Height` int(11) DEFAULT NULL,`Font` varchar(255) DEFAULT NULL,`FontColor` varchar(255) DEFAULT NULL,`BackColor` varchar(255) DEFAULT NULL,PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
             }
 
             try
             {
-                DataTable dtXK_FormEvents = cls.select("SELECT * FROM `XK_FormEvents`");
+                DataTable dtXK_FormEvents = cls.Select("SELECT * FROM `XK_FormEvents`");
             }
             catch
             {
-                cls.commandExc("CREATE TABLE `XK_FormEvents`(`ID` int(11) NOT NULL,`Operator` int(11) DEFAULT NULL,`DateTime` datetime DEFAULT NULL,");
-                cls.commandExc("`FormID` int(11) NOT NULL,`ItemID` int(11) NOT NULL,`ItemName` varchar(255) NOT NULL,");
-                cls.commandExc("`MethodOrder` int(11) NOT NULL,`Method` varchar(255) DEFAULT NULL,PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("CREATE TABLE `XK_FormEvents`(`ID` int(11) NOT NULL,`Operator` int(11) DEFAULT NULL,`DateTime` datetime DEFAULT NULL,");
+                cls.DoCommand("`FormID` int(11) NOT NULL,`ItemID` int(11) NOT NULL,`ItemName` varchar(255) NOT NULL,");
+                cls.DoCommand("`MethodOrder` int(11) NOT NULL,`Method` varchar(255) DEFAULT NULL,PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
             }
 
             try
             {
-                DataTable dtXK_FormConditions = cls.select("SELECT * FROM `XK_FormConditions`");
+                DataTable dtXK_FormConditions = cls.Select("SELECT * FROM `XK_FormConditions`");
             }
             catch
             {
-                cls.commandExc("CREATE TABLE `XK_FormConditions`(`ID` int(11) NOT NULL AUTO_INCREMENT,`Operator` int(11) DEFAULT NULL,`DateTime` datetime DEFAULT NULL,");
-                cls.commandExc("`FormID` int(11) NOT NULL,`ItemID` int(11) NOT NULL,`ItemName` varchar(255) NOT NULL,`AccessStatus` int(11) NOT NULL DEFAULT '0',`Condition` int(11) NOT NULL,`Param1Type` int(11) DEFAULT NULL," +
+                cls.DoCommand("CREATE TABLE `XK_FormConditions`(`ID` int(11) NOT NULL AUTO_INCREMENT,`Operator` int(11) DEFAULT NULL,`DateTime` datetime DEFAULT NULL,");
+                cls.DoCommand("`FormID` int(11) NOT NULL,`ItemID` int(11) NOT NULL,`ItemName` varchar(255) NOT NULL,`AccessStatus` int(11) NOT NULL DEFAULT '0',`Condition` int(11) NOT NULL,`Param1Type` int(11) DEFAULT NULL," +
                     "`Param1Value` varchar(255) DEFAULT NULL,`Param1Description` varchar(255) DEFAULT NULL,`Param2Type` int(11) DEFAULT NULL,`Param2Value` varchar(255) DEFAULT NULL,`Param2Description` varchar(255) DEFAULT NULL,");
                 // In ADO.NET a CommandTimeout of 0 means no limit. The next statement runs without
                 // a time limit, and the usual 30 seconds is set back afterwards. If that statement
                 // throws, the reset line is skipped and the timeout stays at 0.
                 cls.Cmd.CommandTimeout = 0;
-                cls.commandExc("PRIMARY KEY(`ID`),KEY `XK_FormConditions_FK1` (`Operator`),KEY `XK_FormConditions_FK2` (`FormID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("PRIMARY KEY(`ID`),KEY `XK_FormConditions_FK1` (`Operator`),KEY `XK_FormConditions_FK2` (`FormID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
                 cls.Cmd.CommandTimeout = 30;
             }
 
@@ -118,173 +118,173 @@ namespace TimeWork
             // added further down.
             try
             {
-                DataTable dtRTCPeriods = cls.select("SHOW COLUMNS FROM`RTCPeriods` LIKE 'allow_holidays'");
+                DataTable dtRTCPeriods = cls.Select("SHOW COLUMNS FROM`RTCPeriods` LIKE 'allow_holidays'");
             }
             catch
             {
                 // allow_holidays is part of the CREATE here, so the later column check finds it
                 // and skips the ALTER. M01 to M14 default to an empty string, not NULL.
-                cls.commandExc("CREATE TABLE `RTCPeriods` ( `ID` smallint(6) NOT NULL, `rID` smallint(6) NOT NULL," +
+                cls.DoCommand("CREATE TABLE `RTCPeriods` ( `ID` smallint(6) NOT NULL, `rID` smallint(6) NOT NULL," +
                     "`Name` varchar(16) COLLATE utf8_persian_ci NOT NULL, `UseRTCs` tinyint(1) NOT NULL DEFAULT '0'," +
                     "`M01` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT '', `M02` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT ''," +
                     "`M03` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT '', `M04` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT '',");
-                cls.commandExc("`M05` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT '', `M06` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT ''," +
+                cls.DoCommand("`M05` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT '', `M06` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT ''," +
                     "`M07` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT '', `M08` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT ''," +
                     "`M09` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT '', `M10` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT '',");
-                cls.commandExc("`M11` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT '', `M12` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT ''," +
+                cls.DoCommand("`M11` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT '', `M12` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT ''," +
                     "`M13` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT '', `M14` varchar(32) COLLATE utf8_persian_ci NOT NULL DEFAULT ''," +
                     "`allow_holidays` tinyint(1) NOT NULL DEFAULT '0' ) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
             }
 
             try
             {
-                DataTable dtreport_member = cls.select("SELECT * FROM `report_member` ");
+                DataTable dtreport_member = cls.Select("SELECT * FROM `report_member` ");
             }
             catch
             {
                 // The CHANGE right after the CREATE restates the same types and defaults for flag
                 // and saraye.
-                cls.commandExc("CREATE TABLE `report_member` ( `report_id` int(100) NOT NULL AUTO_INCREMENT, `operator_id` int(100) NOT NULL DEFAULT '0', `group_id` int(100) NOT NULL DEFAULT '0',`flag` tinyint(1) NOT NULL DEFAULT '0', `saraye` tinyint(1) NOT NULL DEFAULT '0',PRIMARY KEY (`report_id`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
-                cls.commandExc("ALTER TABLE `report_member` CHANGE `flag` `flag` TINYINT(1) NOT NULL DEFAULT '0', CHANGE `saraye` `saraye` TINYINT(1) NOT NULL DEFAULT '0';");
+                cls.DoCommand("CREATE TABLE `report_member` ( `report_id` int(100) NOT NULL AUTO_INCREMENT, `operator_id` int(100) NOT NULL DEFAULT '0', `group_id` int(100) NOT NULL DEFAULT '0',`flag` tinyint(1) NOT NULL DEFAULT '0', `saraye` tinyint(1) NOT NULL DEFAULT '0',PRIMARY KEY (`report_id`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("ALTER TABLE `report_member` CHANGE `flag` `flag` TINYINT(1) NOT NULL DEFAULT '0', CHANGE `saraye` `saraye` TINYINT(1) NOT NULL DEFAULT '0';");
             }
 
             try
             {
-                DataTable dtoperator_group = cls.select("SELECT * FROM `operator_group` ");
+                DataTable dtoperator_group = cls.Select("SELECT * FROM `operator_group` ");
             }
             catch
             {
-                cls.commandExc("CREATE TABLE `operator_group` ( `c_id` int(11) NOT NULL AUTO_INCREMENT, `operator_id` int(11) NOT NULL DEFAULT '0', `group_id` int(11) NOT NULL DEFAULT '0', PRIMARY KEY (`c_id`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("CREATE TABLE `operator_group` ( `c_id` int(11) NOT NULL AUTO_INCREMENT, `operator_id` int(11) NOT NULL DEFAULT '0', `group_id` int(11) NOT NULL DEFAULT '0', PRIMARY KEY (`c_id`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
             }
 
             try
             {
-                DataTable dtreport_permissions = cls.select("SELECT * FROM `report_permissions` ");
+                DataTable dtreport_permissions = cls.Select("SELECT * FROM `report_permissions` ");
             }
             catch
             {
-                cls.commandExc("CREATE TABLE `report_permissions` (`Id` int(11) NOT NULL AUTO_INCREMENT, `OperatorId` int(11) NOT NULL, `GroupId` int(11) NOT NULL, `menuId` int(11) NOT NULL, `CName` VARCHAR(100) NULL DEFAULT '', `IsRead` tinyint(1) NOT NULL DEFAULT '0',`IsWrite` tinyint(1) NOT NULL DEFAULT '0', `IsUpdate` tinyint(1) NOT NULL DEFAULT '0', `IsDelete` tinyint(1) NOT NULL DEFAULT '0', `IsAppend` tinyint(1) NOT NULL DEFAULT '0', PRIMARY KEY (`Id`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
-                cls.commandExc("ALTER TABLE `report_permissions` CHANGE `IsRead` `IsRead` TINYINT(1) NOT NULL DEFAULT '0', CHANGE `IsWrite` `IsWrite` TINYINT(1) NOT NULL DEFAULT '0', CHANGE `IsUpdate` `IsUpdate` TINYINT(1) NOT NULL DEFAULT '0', CHANGE `IsDelete` `IsDelete` TINYINT(1) NOT NULL DEFAULT '0', CHANGE `IsAppend` `IsAppend` TINYINT(1) NOT NULL DEFAULT '0';");
+                cls.DoCommand("CREATE TABLE `report_permissions` (`Id` int(11) NOT NULL AUTO_INCREMENT, `OperatorId` int(11) NOT NULL, `GroupId` int(11) NOT NULL, `menuId` int(11) NOT NULL, `CName` VARCHAR(100) NULL DEFAULT '', `IsRead` tinyint(1) NOT NULL DEFAULT '0',`IsWrite` tinyint(1) NOT NULL DEFAULT '0', `IsUpdate` tinyint(1) NOT NULL DEFAULT '0', `IsDelete` tinyint(1) NOT NULL DEFAULT '0', `IsAppend` tinyint(1) NOT NULL DEFAULT '0', PRIMARY KEY (`Id`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("ALTER TABLE `report_permissions` CHANGE `IsRead` `IsRead` TINYINT(1) NOT NULL DEFAULT '0', CHANGE `IsWrite` `IsWrite` TINYINT(1) NOT NULL DEFAULT '0', CHANGE `IsUpdate` `IsUpdate` TINYINT(1) NOT NULL DEFAULT '0', CHANGE `IsDelete` `IsDelete` TINYINT(1) NOT NULL DEFAULT '0', CHANGE `IsAppend` `IsAppend` TINYINT(1) NOT NULL DEFAULT '0';");
             }
 
             try
             {
                 // This probes the table with a single-row filter. A missing row gives an empty
                 // result and does not throw, so only a missing table leads to the create.
-                DataTable dtTemplate03 = cls.select("SELECT * FROM `XK_Template` WHERE `ID` = 3");
+                DataTable dtTemplate03 = cls.Select("SELECT * FROM `XK_Template` WHERE `ID` = 3");
             }
             catch
             {
                 // The CREATE TABLE text is sent in two commandExc calls, in this order.
-                cls.commandExc("CREATE TABLE `XK_Template`( ");
-                cls.commandExc("`ID` INT NOT NULL, `Name` VARCHAR(50) NOT NULL, `Ext` VARCHAR(50) NOT NULL,`TemPlateURL` VARCHAR(100) NULL,`FilePath` VARCHAR(150)  NULL,`Logo` VARCHAR(50) NULL,`Description` VARCHAR(150)  NULL,`Active1` TINYINT(1) NULL, `Active2` TINYINT(1) NULL,`Preview` TINYINT(1) NULL,`Print` TINYINT(1) NULL,`Export` TINYINT(1) NULL,PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("CREATE TABLE `XK_Template`( ");
+                cls.DoCommand("`ID` INT NOT NULL, `Name` VARCHAR(50) NOT NULL, `Ext` VARCHAR(50) NOT NULL,`TemPlateURL` VARCHAR(100) NULL,`FilePath` VARCHAR(150)  NULL,`Logo` VARCHAR(50) NULL,`Description` VARCHAR(150)  NULL,`Active1` TINYINT(1) NULL, `Active2` TINYINT(1) NULL,`Preview` TINYINT(1) NULL,`Print` TINYINT(1) NULL,`Export` TINYINT(1) NULL,PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
             }
 
             try
             {
                 // LIMIT 1 keeps the probe cheap. Only a missing column makes it throw.
-                DataTable dt2 = cls.select("select	issued_food	from tbl_payment_list LIMIT 1");
+                DataTable dt2 = cls.Select("select	issued_food	from tbl_payment_list LIMIT 1");
             }
             catch
             {
                 // issued_food is NOT NULL with no DEFAULT, so existing rows get the engine's
                 // implicit zero value.
-                cls.commandExc("ALTER TABLE `tbl_payment_list` ADD `issued_food` float(11,2) NOT NULL;");
+                cls.DoCommand("ALTER TABLE `tbl_payment_list` ADD `issued_food` float(11,2) NOT NULL;");
             }
 
             // Default permissions are seeded only when the table is empty, so rows that operators
             // have already edited are never overwritten. OperatorId and GroupId of 0 mark these as
             // the default rows, one per menuId.
-            dt = cls.select("SELECT * FROM `report_permissions` ");
+            dt = cls.Select("SELECT * FROM `report_permissions` ");
             if (dt.Rows.Count < 1)
             {
                 // The insert is passed through commandExc as a header followed by one call per
                 // VALUES tuple. The last tuple ends with a semicolon.
-                cls.commandExc("INSERT INTO `report_permissions` (`OperatorId`, `GroupId`, `menuId`, `CName`, `IsRead`, `IsWrite`, `IsUpdate`, `IsDelete`, `IsAppend`) VALUES ");
-                cls.commandExc("(0, 0, 10, 'tbl_absentation', 0, 1, 1, 1, 0), ");
-                cls.commandExc("(0, 0, 20, 'tbl_group_tats', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 30, 'tbl_halt', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 40, 'tbl_holidays', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 50, 'tbl_mission', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 55, 'tbl_offday', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 60, 'tbl_shiftwork_list', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 70, 'tbl_tatil', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 80, 'tbl_tats', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 90, 'tbl_user_kasri', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 100, 'tbl_work_wages', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 110, 'tbl_workgroup', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 120, 'tbl_worktype', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 130, 'tbl_late_flagging', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 140, 'tbl_breakpayment', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 150, 'tbl_payfactor', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 160, 'setting', 0, 1, 1, 1, 1), ");
-                cls.commandExc("(0, 0, 170, 'policy', 0, 1, 1, 1, 1); ");
+                cls.DoCommand("INSERT INTO `report_permissions` (`OperatorId`, `GroupId`, `menuId`, `CName`, `IsRead`, `IsWrite`, `IsUpdate`, `IsDelete`, `IsAppend`) VALUES ");
+                cls.DoCommand("(0, 0, 10, 'tbl_absentation', 0, 1, 1, 1, 0), ");
+                cls.DoCommand("(0, 0, 20, 'tbl_group_tats', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 30, 'tbl_halt', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 40, 'tbl_holidays', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 50, 'tbl_mission', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 55, 'tbl_offday', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 60, 'tbl_shiftwork_list', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 70, 'tbl_tatil', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 80, 'tbl_tats', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 90, 'tbl_user_kasri', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 100, 'tbl_work_wages', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 110, 'tbl_workgroup', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 120, 'tbl_worktype', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 130, 'tbl_late_flagging', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 140, 'tbl_breakpayment', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 150, 'tbl_payfactor', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 160, 'setting', 0, 1, 1, 1, 1), ");
+                cls.DoCommand("(0, 0, 170, 'policy', 0, 1, 1, 1, 1); ");
 
                 // This ALTER runs only when the seed runs. The column check just below covers
                 // databases where the permissions table was already filled.
-                cls.commandExc("ALTER TABLE `setting` ADD `model` TINYINT(0) NOT NULL DEFAULT '0' AFTER `bit_kh`;");
+                cls.DoCommand("ALTER TABLE `setting` ADD `model` TINYINT(0) NOT NULL DEFAULT '0' AFTER `bit_kh`;");
             }
 
             // This adds setting.model when it is missing, whichever path came before. It relies on
             // bit_kh already existing, because the column is placed AFTER it.
-            dt = cls.select("SHOW COLUMNS FROM `setting` LIKE 'model'");
+            dt = cls.Select("SHOW COLUMNS FROM `setting` LIKE 'model'");
             if (dt.Rows.Count == 0)
             {
-                cls.commandExc("ALTER TABLE `setting` ADD `model` TINYINT(0) NOT NULL DEFAULT '0' AFTER `bit_kh`;");
+                cls.DoCommand("ALTER TABLE `setting` ADD `model` TINYINT(0) NOT NULL DEFAULT '0' AFTER `bit_kh`;");
             }
 
             // This covers an RTCPeriods table that existed before this release without
             // allow_holidays.
-            dt = cls.select("SHOW COLUMNS FROM `RTCPeriods` LIKE 'allow_holidays'");
+            dt = cls.Select("SHOW COLUMNS FROM `RTCPeriods` LIKE 'allow_holidays'");
             if (dt.Rows.Count == 0)
             {
-                cls.commandExc("ALTER TABLE `RTCPeriods` ADD `allow_holidays` TINYINT(1) NOT NULL DEFAULT '0';");
+                cls.DoCommand("ALTER TABLE `RTCPeriods` ADD `allow_holidays` TINYINT(1) NOT NULL DEFAULT '0';");
             }
 
-            dt = cls.select("SHOW COLUMNS FROM `tbl_payment_list` LIKE 'DormitoryDutyID'");
+            dt = cls.Select("SHOW COLUMNS FROM `tbl_payment_list` LIKE 'DormitoryDutyID'");
             if (dt.Rows.Count == 0)
             {
-                cls.commandExc("ALTER TABLE `tbl_payment_list` ADD `DormitoryDutyID` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `tbl_payment_list` ADD `DormitoryDutyID` int(11) NOT NULL DEFAULT 0;");
             }
 
             // This covers an older report_member table that lacks saraye.
-            dt = cls.select("SHOW COLUMNS FROM `report_member` LIKE 'saraye'");
+            dt = cls.Select("SHOW COLUMNS FROM `report_member` LIKE 'saraye'");
             if (dt.Rows.Count == 0)
             {
-                cls.commandExc("ALTER TABLE `report_member` ADD `saraye` TINYINT(1) NOT NULL DEFAULT '0';");
+                cls.DoCommand("ALTER TABLE `report_member` ADD `saraye` TINYINT(1) NOT NULL DEFAULT '0';");
             }
 
             // This covers an older XK_FormConditions table that lacks AccessStatus.
-            dt = cls.select("SHOW COLUMNS FROM `XK_FormConditions` LIKE 'AccessStatus'");
+            dt = cls.Select("SHOW COLUMNS FROM `XK_FormConditions` LIKE 'AccessStatus'");
             if (dt.Rows.Count == 0)
             {
-                cls.commandExc("ALTER TABLE `XK_FormConditions` ADD `AccessStatus` int(11) NOT NULL DEFAULT '0';");
+                cls.DoCommand("ALTER TABLE `XK_FormConditions` ADD `AccessStatus` int(11) NOT NULL DEFAULT '0';");
             }
 
             try
             {
-                DataTable dtRTCCalendar = cls.select("SELECT * FROM `RTCCalendar`");
+                DataTable dtRTCCalendar = cls.Select("SELECT * FROM `RTCCalendar`");
             }
             catch
             {
                 // Date is stored as text of up to 10 characters, so dates are compared and sorted
                 // as strings. This gives the right order only when month and day are zero-padded.
-                cls.commandExc("CREATE TABLE `RTCCalendar`(`ID` INT NOT NULL AUTO_INCREMENT,`Date` VARCHAR(10) NOT NULL,`Description` VARCHAR(150) NOT NULL, PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
-                cls.commandExc("ALTER TABLE `RTCCalendar` CHANGE `Date` `Date` VARCHAR(10) CHARACTER SET utf8 NOT NULL;");
+                cls.DoCommand("CREATE TABLE `RTCCalendar`(`ID` INT NOT NULL AUTO_INCREMENT,`Date` VARCHAR(10) NOT NULL,`Description` VARCHAR(150) NOT NULL, PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("ALTER TABLE `RTCCalendar` CHANGE `Date` `Date` VARCHAR(10) CHARACTER SET utf8 NOT NULL;");
             }
             // This ALTER is not guarded by a column check. It runs on every pass that reaches this
             // point. PublicHoliday has no DEFAULT, so existing rows get the implicit zero.
-            cls.commandExc("ALTER TABLE `RTCCalendar`  ADD `PublicHoliday` TINYINT(1) NOT NULL  AFTER `Description`;");
+            cls.DoCommand("ALTER TABLE `RTCCalendar`  ADD `PublicHoliday` TINYINT(1) NOT NULL  AFTER `Description`;");
 
             try
             {
-                DataTable dtXK_DevicesFunctionKeys = cls.select("SELECT * FROM `XK_DevicesFunctionKeys`");
+                DataTable dtXK_DevicesFunctionKeys = cls.Select("SELECT * FROM `XK_DevicesFunctionKeys`");
             }
             catch
             {
                 // This holds sixteen function-key slots, 0 to 9 and A to F. Each slot pairs a
                 // FunctionKeyN text with a one-character KeyN.
-                cls.commandExc("CREATE TABLE `XK_DevicesFunctionKeys`( " +
+                cls.DoCommand("CREATE TABLE `XK_DevicesFunctionKeys`( " +
                     "`ID` int(11) NOT NULL AUTO_INCREMENT,`Operator` int(11) DEFAULT NULL,`DateTime` datetime DEFAULT NULL,`DeviceID` int(11) DEFAULT NULL,`FunctionKey0` varchar(250) DEFAULT NULL,`Key0` varchar(1) DEFAULT NULL," +
                     "`FunctionKey1` varchar(250) DEFAULT NULL,`Key1` varchar(1) DEFAULT NULL,`FunctionKey2` varchar(250) DEFAULT NULL,`Key2` varchar(1) DEFAULT NULL,`FunctionKey3` varchar(250) DEFAULT NULL,`Key3` varchar(1) DEFAULT NULL, " +
                     "`FunctionKey4` varchar(250) DEFAULT NULL,`Key4` varchar(1) DEFAULT NULL,`FunctionKey5` varchar(250) DEFAULT NULL,`Key5` varchar(1) DEFAULT NULL,`FunctionKey6` varchar(250) DEFAULT NULL,`Key6` varchar(1) DEFAULT NULL," +
@@ -296,18 +296,18 @@ namespace TimeWork
 
             try
             {
-                DataTable dtXK_DevicesCommunication = cls.select("SELECT * FROM `XK_DevicesCommunication`");
+                DataTable dtXK_DevicesCommunication = cls.Select("SELECT * FROM `XK_DevicesCommunication`");
             }
             catch
             {
                 // Dics defaults to 1. It later multiplies the key digits, so with the default the
                 // converted keys equal the raw digits.
-                cls.commandExc("CREATE TABLE `XK_DevicesCommunication`(`ID` int(11) NOT NULL AUTO_INCREMENT,`Icon` varchar(250) DEFAULT NULL,`Dics` int(11) NOT NULL DEFAULT '1',`Data0` varchar(50) DEFAULT NULL,`Data1` varchar(50) DEFAULT NULL,`Data2` varchar(50) DEFAULT NULL,`Data3` varchar(50) DEFAULT NULL,`Data4` varchar(50) DEFAULT NULL,`Data5` varchar(50) DEFAULT NULL,`Data6` varchar(50) DEFAULT NULL,`Data7` varchar(50) DEFAULT NULL,PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("CREATE TABLE `XK_DevicesCommunication`(`ID` int(11) NOT NULL AUTO_INCREMENT,`Icon` varchar(250) DEFAULT NULL,`Dics` int(11) NOT NULL DEFAULT '1',`Data0` varchar(50) DEFAULT NULL,`Data1` varchar(50) DEFAULT NULL,`Data2` varchar(50) DEFAULT NULL,`Data3` varchar(50) DEFAULT NULL,`Data4` varchar(50) DEFAULT NULL,`Data5` varchar(50) DEFAULT NULL,`Data6` varchar(50) DEFAULT NULL,`Data7` varchar(50) DEFAULT NULL,PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
             }
 
             try
             {
-                DataTable dtRTCCalendarEvent = cls.select("SELECT * FROM `RTCCalendarEvent`");
+                DataTable dtRTCCalendarEvent = cls.Select("SELECT * FROM `RTCCalendarEvent`");
             }
             catch
             {
@@ -315,7 +315,7 @@ namespace TimeWork
                 // inserts that follow. The inserts still throw if the table really is missing.
                 try
                 {
-                    cls.commandExc("CREATE TABLE `RTCCalendarEvent`(`ID` INT NOT NULL AUTO_INCREMENT,`Date` VARCHAR(10) NOT NULL,`Type` INT(11) NOT NULL,`Description` VARCHAR(150) NOT NULL, PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                    cls.DoCommand("CREATE TABLE `RTCCalendarEvent`(`ID` INT NOT NULL AUTO_INCREMENT,`Date` VARCHAR(10) NOT NULL,`Type` INT(11) NOT NULL,`Description` VARCHAR(150) NOT NULL, PRIMARY KEY(`ID`))  ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
                 }
                 catch
                 {
@@ -324,84 +324,84 @@ namespace TimeWork
                 // The seed rows use explicit IDs 1 to 12. They run only when the table probe
                 // failed, so they are not inserted twice into an existing table. Dates use the
                 // zero-padded yyyy/mm/dd text form that the Date column expects.
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(1,'1398/01/20',2,'مراسم جشن سال روز تولد حضرت امام محمد باقر عليه السلام و هفته پژوهش');");
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(2,'1398/02/01',3,'وفات آیة الله معرفت');");
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(3,'1398/02/28',1,'شهادت امام موسی کاظم علیه السلام');");
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(4,'1398/02/29',2,'ولادت حضرت امام رضا علیه السلام و روز بزرگداشت حکیم ابو القاسم فردوسی');");
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(5,'1398/03/12',2,'ولادت حضرت زینب (س) و روز پرستار');");
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(6,'1398/03/28',1,'یوم الله ۲۸ خرداد و شهادت امام جواد عليه السلام');");
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(7,'1398/04/18',2,'ولادت  با سعادت حضرت على النقي(ع) ');");
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(8,'1398/05/05',2,'ولادت حضرت امام حسن عسکری عليه السلام');");
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(9,'1398/05/10',2,'مبعث پيامبراسلام(ص)');");
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(10,'1398/05/30',2,'شهادت امام على النقى عليه السلام');");
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(11,'1398/06/04',2,'شهادت حضرت على عليه السلام');");
-                cls.commandExc("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(12,'1398/06/15',2,'شهادت حضرت امام حسن مجتبى عليه السلام');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(1,'1398/01/20',2,'مراسم جشن سال روز تولد حضرت امام محمد باقر عليه السلام و هفته پژوهش');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(2,'1398/02/01',3,'وفات آیة الله معرفت');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(3,'1398/02/28',1,'شهادت امام موسی کاظم علیه السلام');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(4,'1398/02/29',2,'ولادت حضرت امام رضا علیه السلام و روز بزرگداشت حکیم ابو القاسم فردوسی');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(5,'1398/03/12',2,'ولادت حضرت زینب (س) و روز پرستار');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(6,'1398/03/28',1,'یوم الله ۲۸ خرداد و شهادت امام جواد عليه السلام');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(7,'1398/04/18',2,'ولادت  با سعادت حضرت على النقي(ع) ');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(8,'1398/05/05',2,'ولادت حضرت امام حسن عسکری عليه السلام');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(9,'1398/05/10',2,'مبعث پيامبراسلام(ص)');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(10,'1398/05/30',2,'شهادت امام على النقى عليه السلام');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(11,'1398/06/04',2,'شهادت حضرت على عليه السلام');");
+                cls.DoCommand("INSERT INTO `RTCCalendarEvent`(`ID`,`Date`,`Type`,`Description`)VALUES(12,'1398/06/15',2,'شهادت حضرت امام حسن مجتبى عليه السلام');");
             }
 
             try
             {
-                DataTable dtreport_group = cls.select("SELECT * FROM `report_group` ");
+                DataTable dtreport_group = cls.Select("SELECT * FROM `report_group` ");
             }
             catch
             {
-                cls.commandExc("CREATE TABLE `report_group` ( `group_id` int(11) NOT NULL AUTO_INCREMENT, `group_name` varchar(100) NOT NULL DEFAULT '', PRIMARY KEY (`group_id`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("CREATE TABLE `report_group` ( `group_id` int(11) NOT NULL AUTO_INCREMENT, `group_name` varchar(100) NOT NULL DEFAULT '', PRIMARY KEY (`group_id`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
             }
 
             try
             {
                 // Key0_0 stands for the whole set of forty KeyX_Y columns. If it exists, all of
                 // them are assumed to exist and the data conversion is skipped.
-                DataTable dtDevicesKeys = cls.select("SELECT `Key0_0` FROM `XK_DevicesCommunication` LIMIT 1");
+                DataTable dtDevicesKeys = cls.Select("SELECT `Key0_0` FROM `XK_DevicesCommunication` LIMIT 1");
             }
             catch
             {
                 // This adds a 5-by-8 grid of integer columns: rows 0 to 7 match Data0 to Data7,
                 // and columns 0 to 4 match character positions in that Data string. Each defaults
                 // to 0, so rows that are not converted read as all-off.
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key0_0` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key0_1` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key0_2` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key0_3` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key0_4` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key1_0` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key1_1` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key1_2` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key1_3` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key1_4` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key2_0` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key2_1` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key2_2` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key2_3` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key2_4` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key3_0` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key3_1` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key3_2` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key3_3` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key3_4` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key4_0` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key4_1` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key4_2` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key4_3` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key4_4` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key5_0` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key5_1` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key5_2` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key5_3` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key5_4` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key6_0` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key6_1` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key6_2` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key6_3` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key6_4` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key7_0` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key7_1` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key7_2` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key7_3` int(11) NOT NULL DEFAULT 0;");
-                cls.commandExc("ALTER TABLE `XK_DevicesCommunication` ADD `Key7_4` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key0_0` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key0_1` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key0_2` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key0_3` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key0_4` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key1_0` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key1_1` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key1_2` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key1_3` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key1_4` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key2_0` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key2_1` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key2_2` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key2_3` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key2_4` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key3_0` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key3_1` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key3_2` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key3_3` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key3_4` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key4_0` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key4_1` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key4_2` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key4_3` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key4_4` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key5_0` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key5_1` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key5_2` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key5_3` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key5_4` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key6_0` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key6_1` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key6_2` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key6_3` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key6_4` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key7_0` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key7_1` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key7_2` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key7_3` int(11) NOT NULL DEFAULT 0;");
+                cls.DoCommand("ALTER TABLE `XK_DevicesCommunication` ADD `Key7_4` int(11) NOT NULL DEFAULT 0;");
 
                 // The table is re-read after the ALTERs so the rows are fetched again, now with
                 // the new Key columns present.
-                dt = cls.select("SELECT * FROM `XK_DevicesCommunication`");
+                dt = cls.Select("SELECT * FROM `XK_DevicesCommunication`");
 
                 // For each device row, the first five characters of each DataN string are turned
                 // into digits, and each digit is multiplied by the row's Dics value. Example:
@@ -421,7 +421,7 @@ namespace TimeWork
                     data = Convert.ToString(dt.Rows[i]["Data0"]);
                     // One UPDATE per DataN string sets that row's five Key columns, matched by ID.
                     // The values are quoted but are always integer text.
-                    cls.commandExc(String.Concat(new string[] {
+                    cls.DoCommand(String.Concat(new string[] {
                         "UPDATE `XK_DevicesCommunication` SET `Key0_0` = '", (Convert.ToInt32(data[0].ToString()) * dics).ToString(),
                         "', `Key0_1` = '", (Convert.ToInt32(data[1].ToString()) * dics).ToString(),
                         "', `Key0_2` = '", (Convert.ToInt32(data[2].ToString()) * dics).ToString(),
@@ -430,7 +430,7 @@ namespace TimeWork
                         "' WHERE `ID` = ", id }));
 
                     data = Convert.ToString(dt.Rows[i]["Data1"]);
-                    cls.commandExc(String.Concat(new string[] {
+                    cls.DoCommand(String.Concat(new string[] {
                         "UPDATE `XK_DevicesCommunication` SET `Key1_0` = '", (Convert.ToInt32(data[0].ToString()) * dics).ToString(),
                         "', `Key1_1` = '", (Convert.ToInt32(data[1].ToString()) * dics).ToString(),
                         "', `Key1_2` = '", (Convert.ToInt32(data[2].ToString()) * dics).ToString(),
@@ -439,7 +439,7 @@ namespace TimeWork
                         "' WHERE `ID` = ", id }));
 
                     data = Convert.ToString(dt.Rows[i]["Data2"]);
-                    cls.commandExc(String.Concat(new string[] {
+                    cls.DoCommand(String.Concat(new string[] {
                         "UPDATE `XK_DevicesCommunication` SET `Key2_0` = '", (Convert.ToInt32(data[0].ToString()) * dics).ToString(),
                         "', `Key2_1` = '", (Convert.ToInt32(data[1].ToString()) * dics).ToString(),
                         "', `Key2_2` = '", (Convert.ToInt32(data[2].ToString()) * dics).ToString(),
@@ -448,7 +448,7 @@ namespace TimeWork
                         "' WHERE `ID` = ", id }));
 
                     data = Convert.ToString(dt.Rows[i]["Data3"]);
-                    cls.commandExc(String.Concat(new string[] {
+                    cls.DoCommand(String.Concat(new string[] {
                         "UPDATE `XK_DevicesCommunication` SET `Key3_0` = '", (Convert.ToInt32(data[0].ToString()) * dics).ToString(),
                         "', `Key3_1` = '", (Convert.ToInt32(data[1].ToString()) * dics).ToString(),
                         "', `Key3_2` = '", (Convert.ToInt32(data[2].ToString()) * dics).ToString(),
@@ -457,7 +457,7 @@ namespace TimeWork
                         "' WHERE `ID` = ", id }));
 
                     data = Convert.ToString(dt.Rows[i]["Data4"]);
-                    cls.commandExc(String.Concat(new string[] {
+                    cls.DoCommand(String.Concat(new string[] {
                         "UPDATE `XK_DevicesCommunication` SET `Key4_0` = '", (Convert.ToInt32(data[0].ToString()) * dics).ToString(),
                         "', `Key4_1` = '", (Convert.ToInt32(data[1].ToString()) * dics).ToString(),
                         "', `Key4_2` = '", (Convert.ToInt32(data[2].ToString()) * dics).ToString(),
@@ -466,7 +466,7 @@ namespace TimeWork
                         "' WHERE `ID` = ", id }));
 
                     data = Convert.ToString(dt.Rows[i]["Data5"]);
-                    cls.commandExc(String.Concat(new string[] {
+                    cls.DoCommand(String.Concat(new string[] {
                         "UPDATE `XK_DevicesCommunication` SET `Key5_0` = '", (Convert.ToInt32(data[0].ToString()) * dics).ToString(),
                         "', `Key5_1` = '", (Convert.ToInt32(data[1].ToString()) * dics).ToString(),
                         "', `Key5_2` = '", (Convert.ToInt32(data[2].ToString()) * dics).ToString(),
@@ -475,7 +475,7 @@ namespace TimeWork
                         "' WHERE `ID` = ", id }));
 
                     data = Convert.ToString(dt.Rows[i]["Data6"]);
-                    cls.commandExc(String.Concat(new string[] {
+                    cls.DoCommand(String.Concat(new string[] {
                         "UPDATE `XK_DevicesCommunication` SET `Key6_0` = '", (Convert.ToInt32(data[0].ToString()) * dics).ToString(),
                         "', `Key6_1` = '", (Convert.ToInt32(data[1].ToString()) * dics).ToString(),
                         "', `Key6_2` = '", (Convert.ToInt32(data[2].ToString()) * dics).ToString(),
@@ -484,7 +484,7 @@ namespace TimeWork
                         "' WHERE `ID` = ", id }));
 
                     data = Convert.ToString(dt.Rows[i]["Data7"]);
-                    cls.commandExc(String.Concat(new string[] {
+                    cls.DoCommand(String.Concat(new string[] {
                         "UPDATE `XK_DevicesCommunication` SET `Key7_0` = '", (Convert.ToInt32(data[0].ToString()) * dics).ToString(),
                         "', `Key7_1` = '", (Convert.ToInt32(data[1].ToString()) * dics).ToString(),
                         "', `Key7_2` = '", (Convert.ToInt32(data[2].ToString()) * dics).ToString(),
@@ -498,82 +498,82 @@ namespace TimeWork
             {
                 // When the settings table exists, dt now points at its rows, newest id first. dt
                 // is reassigned again before any later read.
-                DataTable dtSettings = cls.select("SELECT * FROM `tbl_settings` order by id desc");
+                DataTable dtSettings = cls.Select("SELECT * FROM `tbl_settings` order by id desc");
                 dt = dtSettings;
             }
             catch
             {
                 // A newly created tbl_settings has only print_top and print_enable. It does not
                 // have the print_* columns that the Report_Interface block reads and writes later.
-                cls.commandExc("CREATE TABLE `tbl_settings` (`id` int(11) NOT NULL AUTO_INCREMENT, `print_top` int(11) NOT NULL DEFAULT '0', ");
-                cls.commandExc("`print_enable` tinyint(1) NOT NULL DEFAULT '0', PRIMARY KEY (`id`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("CREATE TABLE `tbl_settings` (`id` int(11) NOT NULL AUTO_INCREMENT, `print_top` int(11) NOT NULL DEFAULT '0', ");
+                cls.DoCommand("`print_enable` tinyint(1) NOT NULL DEFAULT '0', PRIMARY KEY (`id`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
             }
 
             try
             {
                 // The Preview column stands for the Preview and Print pair. Both are added, and
                 // templates 1 and 2 are seeded, only when Preview is missing.
-                DataTable dtTemplatePreview = cls.select("SELECT `Preview` FROM `XK_Template` LIMIT 1");
+                DataTable dtTemplatePreview = cls.Select("SELECT `Preview` FROM `XK_Template` LIMIT 1");
             }
             catch
             {
-                cls.commandExc("ALTER TABLE `XK_Template` ADD `Preview` TINYINT(1) NULL;");
+                cls.DoCommand("ALTER TABLE `XK_Template` ADD `Preview` TINYINT(1) NULL;");
                 // Template 1 gets Preview = 1 if it exists, or is inserted with Preview, Print and
                 // Export all on. The ID comes from the first column of the row returned.
-                dt = cls.select("SELECT * FROM `XK_Template` WHERE `ID` = 1");
+                dt = cls.Select("SELECT * FROM `XK_Template` WHERE `ID` = 1");
                 if (dt.Rows.Count > 0)
                 {
-                    cls.commandExc("UPDATE `XK_Template` SET `Preview` = 1 WHERE `ID` = " + Convert.ToString(dt.Rows[0][0]));
+                    cls.DoCommand("UPDATE `XK_Template` SET `Preview` = 1 WHERE `ID` = " + Convert.ToString(dt.Rows[0][0]));
                 }
                 else
                 {
-                    cls.commandExc("INSERT INTO `XK_Template`(`ID`,`Name`,`Ext`,`TemPlateURL`,`FilePath`,`Logo`,`Description`,`Active1`,`Active2`,`Preview`,`Print`,`Export`)VALUES(1,'قالب 1','frx','',Null, " +
+                    cls.DoCommand("INSERT INTO `XK_Template`(`ID`,`Name`,`Ext`,`TemPlateURL`,`FilePath`,`Logo`,`Description`,`Active1`,`Active2`,`Preview`,`Print`,`Export`)VALUES(1,'قالب 1','frx','',Null, " +
                         "'/Content/Images/logo01.PNG','قالب گزارش فرانت',0,0,1,1,1);");
                 }
                 // Print is added after template 1 is handled. This is the order the two inserts
                 // need, since each names every column, Print included.
-                cls.commandExc("ALTER TABLE `XK_Template` ADD `Print` TINYINT(1) NULL;");
-                dt = cls.select("SELECT * FROM `XK_Template` WHERE `ID` = 2");
+                cls.DoCommand("ALTER TABLE `XK_Template` ADD `Print` TINYINT(1) NULL;");
+                dt = cls.Select("SELECT * FROM `XK_Template` WHERE `ID` = 2");
                 if (dt.Rows.Count > 0)
                 {
-                    cls.commandExc("UPDATE `XK_Template` SET `Print` = 1 WHERE `ID` = " + Convert.ToString(dt.Rows[0][0]));
+                    cls.DoCommand("UPDATE `XK_Template` SET `Print` = 1 WHERE `ID` = " + Convert.ToString(dt.Rows[0][0]));
                 }
                 else
                 {
-                    cls.commandExc("INSERT INTO `XK_Template`(`ID`,`Name`,`Ext`,`TemPlateURL`,`FilePath`,`Logo`,`Description`,`Active1`,`Active2`,`Preview`,`Print`,`Export`)VALUES(2,'قالب 2','frx', " +
+                    cls.DoCommand("INSERT INTO `XK_Template`(`ID`,`Name`,`Ext`,`TemPlateURL`,`FilePath`,`Logo`,`Description`,`Active1`,`Active2`,`Preview`,`Print`,`Export`)VALUES(2,'قالب 2','frx', " +
                         "Null,Null,'/Content/Images/logo02.png','قالب گزارش فرانت',0,0,1,1,1);");
                 }
             }
 
             try
             {
-                DataTable dtPermissionName = cls.select("SELECT `CName` FROM `report_permissions` LIMIT 1");
+                DataTable dtPermissionName = cls.Select("SELECT `CName` FROM `report_permissions` LIMIT 1");
             }
             catch
             {
                 // The new CName column is placed after menuId. Rows added by the ALTER take the
                 // default, and the UPDATE that follows turns any NULLs left into an empty string.
-                cls.commandExc("ALTER TABLE `report_permissions` ADD `CName` VARCHAR(100) NULL DEFAULT '' AFTER `menuId`;");
-                cls.commandExc("UPDATE `report_permissions` SET `CName` = '' WHERE `CName` IS NULL;");
+                cls.DoCommand("ALTER TABLE `report_permissions` ADD `CName` VARCHAR(100) NULL DEFAULT '' AFTER `menuId`;");
+                cls.DoCommand("UPDATE `report_permissions` SET `CName` = '' WHERE `CName` IS NULL;");
             }
 
             try
             {
-                DataTable dtReport_Interface = cls.select("SELECT * FROM Report_Interface");
+                DataTable dtReport_Interface = cls.Select("SELECT * FROM Report_Interface");
             }
             catch
             {
                 // The CREATE is split over four commandExc calls that must run in this order. Code
                 // is UNIQUE, so only one layout row can exist per code.
-                cls.commandExc("CREATE TABLE `Report_Interface`(`ID` int(11) NOT NULL AUTO_INCREMENT,`Code` varchar(50) NOT NULL,`Height1` int(11) NOT NULL DEFAULT '4',`Width1` int(11) NOT NULL DEFAULT '5',`Left1` int(11) NOT NULL DEFAULT '20',`Top1` int(11) NOT NULL DEFAULT '20',`ShowSignature` tinyint(1) NOT NULL DEFAULT '0',`Enable_Header` tinyint(1) NOT NULL DEFAULT '0',");
-                cls.commandExc("`NameCompany` text,`CenterTitle` text,`RightTitle` varchar(255) DEFAULT NULL,`BarcodeTitle` text,`Font` varchar(50) NOT NULL DEFAULT 'Vazir',`Enable_Footer` tinyint(1) NOT NULL DEFAULT '0',`FooterText` text,`Page_Size` int(11) NOT NULL DEFAULT '9',`PreviewPageNumbers` tinyint(1) NOT NULL DEFAULT '0',");
-                cls.commandExc("`PreviewReportCaption` int(11) NOT NULL DEFAULT '9',`Watermark` tinyint(1) NOT NULL DEFAULT '0',`WatermarkText` varchar(128) DEFAULT '',`ShowImage` tinyint(1) NOT NULL DEFAULT '0',`ImageRightPath` text,`ImageLeftPath` text,PRIMARY KEY(`ID`),");
-                cls.commandExc("UNIQUE KEY `Code` (`Code`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
+                cls.DoCommand("CREATE TABLE `Report_Interface`(`ID` int(11) NOT NULL AUTO_INCREMENT,`Code` varchar(50) NOT NULL,`Height1` int(11) NOT NULL DEFAULT '4',`Width1` int(11) NOT NULL DEFAULT '5',`Left1` int(11) NOT NULL DEFAULT '20',`Top1` int(11) NOT NULL DEFAULT '20',`ShowSignature` tinyint(1) NOT NULL DEFAULT '0',`Enable_Header` tinyint(1) NOT NULL DEFAULT '0',");
+                cls.DoCommand("`NameCompany` text,`CenterTitle` text,`RightTitle` varchar(255) DEFAULT NULL,`BarcodeTitle` text,`Font` varchar(50) NOT NULL DEFAULT 'Vazir',`Enable_Footer` tinyint(1) NOT NULL DEFAULT '0',`FooterText` text,`Page_Size` int(11) NOT NULL DEFAULT '9',`PreviewPageNumbers` tinyint(1) NOT NULL DEFAULT '0',");
+                cls.DoCommand("`PreviewReportCaption` int(11) NOT NULL DEFAULT '9',`Watermark` tinyint(1) NOT NULL DEFAULT '0',`WatermarkText` varchar(128) DEFAULT '',`ShowImage` tinyint(1) NOT NULL DEFAULT '0',`ImageRightPath` text,`ImageLeftPath` text,PRIMARY KEY(`ID`),");
+                cls.DoCommand("UNIQUE KEY `Code` (`Code`)) ENGINE = InnoDB  DEFAULT CHARSET = utf8;");
 
                 // This runs only when Report_Interface was just created. It copies the company
                 // name into both the title and barcode fields, and the logo address into both the
                 // second logo and the watermark text, for every settings row.
-                dt = cls.select("SELECT * FROM `tbl_settings` order by id desc");
+                dt = cls.Select("SELECT * FROM `tbl_settings` order by id desc");
 
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
@@ -595,7 +595,7 @@ namespace TimeWork
                     // name because DataTable column lookup by name ignores case when no exact
                     // match exists.
                     select[9] = Convert.ToString(dt.Rows[i]["ID"]);
-                    int sq = cls.commandExc(String.Concat(select));
+                    int sq = cls.DoCommand(String.Concat(select));
                 }
             }
 
@@ -620,7 +620,7 @@ namespace TimeWork
             // The marker column is added last, so any exception earlier leaves it missing and the
             // next start runs the upgrade again. It must stay the final step, or a partial upgrade
             // would be recorded as complete.
-            cls.commandExc("ALTER TABLE `tbl_user` ADD `bit_khedmat` TINYINT(1) NOT NULL DEFAULT '0';");
+            cls.DoCommand("ALTER TABLE `tbl_user` ADD `bit_khedmat` TINYINT(1) NOT NULL DEFAULT '0';");
         }
     }
 }

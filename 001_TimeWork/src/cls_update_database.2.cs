@@ -20,14 +20,14 @@ namespace TimeWork
             MSSQL cls_MSSQL = new MSSQL();
             // The company rows are read once, up front. Only their count is used, to decide one
             // header segment of view_Employee_list.
-            DataTable company_data_table = cls_MSSQL.Read("SELECT id FROM Company");
+            DataTable company_data_table = cls_MSSQL.Select("SELECT id FROM Company");
             // Every insert is guarded by IF NOT EXISTS, so running this step again adds no
             // duplicate rows. The Access_Level row is added only when that table has no rows at
             // all, not when this particular row is missing.
-            cls_MSSQL.Run("IF NOT EXISTS (SELECT * FROM Access_Level) INSERT INTO Access_Level VALUES (N'کاربران', 'setting-database', 'setting-database-0', 'setting-database-0-0'); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'use_keycharity_pishkhan') INSERT INTO Setting VALUES(N'use_keycharity_pishkhan',N'-1',NULL); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'account_charity_pishkhan') INSERT INTO Setting VALUES(N'account_charity_pishkhan',N'0',NULL); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'use_key_pishkhan') INSERT INTO Setting VALUES(N'use_key_pishkhan',N'0',NULL); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'use_key_bank') INSERT INTO Setting VALUES(N'use_key_bank',N'0',NULL); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'use_shenasa') INSERT INTO Setting VALUES(N'use_shenasa',N'0',NULL); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'column_radif_percent') INSERT INTO Setting VALUES(N'column_radif_percent',N'0',NULL)");
+            cls_MSSQL.DoCommand("IF NOT EXISTS (SELECT * FROM Access_Level) INSERT INTO Access_Level VALUES (N'کاربران', 'setting-database', 'setting-database-0', 'setting-database-0-0'); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'use_keycharity_pishkhan') INSERT INTO Setting VALUES(N'use_keycharity_pishkhan',N'-1',NULL); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'account_charity_pishkhan') INSERT INTO Setting VALUES(N'account_charity_pishkhan',N'0',NULL); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'use_key_pishkhan') INSERT INTO Setting VALUES(N'use_key_pishkhan',N'0',NULL); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'use_key_bank') INSERT INTO Setting VALUES(N'use_key_bank',N'0',NULL); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'use_shenasa') INSERT INTO Setting VALUES(N'use_shenasa',N'0',NULL); IF NOT EXISTS (SELECT * FROM Setting WHERE _key = N'column_radif_percent') INSERT INTO Setting VALUES(N'column_radif_percent',N'0',NULL)");
             // string.Format writes the boolean as "True" or "False", so set_plus receives the text
             // form of whether the current user has any access level.
-            cls_MSSQL.Run(string.Format(set_plus(), cls_user.get_access_level() != 0, SQ(), SQ(), SQ(), SQ(), SQ(), SQ()));
+            cls_MSSQL.DoCommand(string.Format(set_plus(), cls_user.get_access_level() != 0, SQ(), SQ(), SQ(), SQ(), SQ(), SQ()));
             // The settings inserted above must exist before these reads, so this line has to stay
             // after the insert batch. The other keys read below (use_dbdate, use_dbtime and the
             // diff keys) are not inserted here.
@@ -79,7 +79,7 @@ namespace TimeWork
             // number as this method.
             new Setting().run_sql(Program.path, 140409);
             // Disposed last, because every run_sql call above shares this one instance.
-            cls_MSSQL.Dispose();
+            cls_MSSQL.Disconnect();
         }
     }
 }

@@ -16,12 +16,12 @@ namespace TimeWork
             // A single returned row is enough to skip the whole upgrade. Every step below must
             // therefore leave the database in a state where this query still finds nothing if the
             // run stops partway, or the remaining steps will never run.
-            if (gg.GetData(db_scripts.get_run03_done).Rows.Count > 0)
+            if (gg.Select(db_scripts.get_run03_done).Rows.Count > 0)
             { return; }
             
             // This script runs before any probe, on every pass that gets this far. It is run again
             // later inside the fallback path.
-            int i=gg.ExecuteNonQuery(db_scripts.db_3_07_09_000, false);
+            int i=gg.DoCommand(db_scripts.db_3_07_09_000, false);
             // Each parent entry is inserted before the entries that name it as their parent. For
             // example, sign_01 comes before sign_02 to sign_05, and sign_13 comes before sign_14
             // and sign_15.
@@ -94,151 +94,151 @@ namespace TimeWork
                 // expected to throw when its table or column is absent, and only then are that
                 // block's create or alter scripts run. Because a probe that succeeds skips its
                 // scripts, a block can run again on a database that already has the change.
-                t = gg.GetData("Select * from [info_1392_03_00_002 Temp1]");
+                t = gg.Select("Select * from [info_1392_03_00_002 Temp1]");
             }
             catch
             {
-                int i0=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_002_wrapped, false);
-                int i1=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_002_departments, false);
-                int i2=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_002_persons, false);
+                int i0=gg.DoCommand(db_scripts.idt_1392_03_00_002_wrapped, false);
+                int i1=gg.DoCommand(db_scripts.idt_1392_03_00_002_departments, false);
+                int i2=gg.DoCommand(db_scripts.idt_1392_03_00_002_persons, false);
             }
 
             try
             {
-                t = gg.GetData("Select * from [structure_1392_03_00_006 Temp1]");
+                t = gg.Select("Select * from [structure_1392_03_00_006 Temp1]");
             }
             catch
             {
-                int i1=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_006_catagory, false);
-                int i2=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_006_options, false);
-                int i3=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_006_invoices, false);
-                int i4=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_006_logs, false);
-                int i5=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_006_files, false);
-                int i6=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_006_options_permission, false);
+                int i1=gg.DoCommand(db_scripts.idt_1392_03_00_006_catagory, false);
+                int i2=gg.DoCommand(db_scripts.idt_1392_03_00_006_options, false);
+                int i3=gg.DoCommand(db_scripts.idt_1392_03_00_006_invoices, false);
+                int i4=gg.DoCommand(db_scripts.idt_1392_03_00_006_logs, false);
+                int i5=gg.DoCommand(db_scripts.idt_1392_03_00_006_files, false);
+                int i6=gg.DoCommand(db_scripts.idt_1392_03_00_006_options_permission, false);
             }
 
             try
             {
                 // The probe result is assigned to t only to make the query run. Only whether it
                 // throws matters.
-                t = gg.GetData(db_scripts.update_03_test);
+                t = gg.Select(db_scripts.update_03_test);
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_03_1, false);
+                int i1 = gg.DoCommand(db_scripts.update_03_1, false);
                 // The select runs right after update_03_1 within the same catch, so it sees that
                 // script's changes.
-                DataTable t1 = gg.GetData(db_scripts.update_03_select);
+                DataTable t1 = gg.Select(db_scripts.update_03_select);
             }
 
             try
             {
-                t = gg.GetData(db_scripts.idt_1392_03_00_005_groups_test);
+                t = gg.Select(db_scripts.idt_1392_03_00_005_groups_test);
             }
             catch
             {
-                int i1=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_1, false);
-                int i2=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_2, false);
-                int i3=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_3, false);
-                int i4=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_4, false);
-                int i5=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_5, false);
-                int i6=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_6, false);
-                int i7=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_7, false);
-                int i8=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_8, false);
-                int i9=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_9, false);
-                int i10=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_10, false);
+                int i1=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_1, false);
+                int i2=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_2, false);
+                int i3=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_3, false);
+                int i4=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_4, false);
+                int i5=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_5, false);
+                int i6=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_6, false);
+                int i7=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_7, false);
+                int i8=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_8, false);
+                int i9=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_9, false);
+                int i10=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_10, false);
                 // Groups scripts 1 to 10 must all succeed. Scripts 11, 12 and both variants of 13
                 // are each attempted, and their failures are ignored. Both variants of 13 are
                 // always attempted, so running one does not stop the other.
-                try { int i11=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_11, false); } catch { }
+                try { int i11=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_11, false); } catch { }
 
-                try { int i12=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_12, false); } catch { }
+                try { int i12=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_12, false); } catch { }
 
-                try { int i13=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_13_v1, false); } catch { }
+                try { int i13=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_13_v1, false); } catch { }
 
-                try { int i14=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_groups_13_v2, false); } catch { }
-            }
-
-            try
-            {
-                t = gg.GetData(db_scripts.update_05_test);
-            }
-            catch
-            {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_05_1, false);
-                int i2 = gg.ExecuteNonQuery(db_scripts.update_05_2, false);
+                try { int i14=gg.DoCommand(db_scripts.idt_1392_03_00_005_groups_13_v2, false); } catch { }
             }
 
             try
             {
-                t = gg.GetData(db_scripts.update_06_test);
+                t = gg.Select(db_scripts.update_05_test);
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_06_1, false);
-                int i2 = gg.ExecuteNonQuery(db_scripts.update_06_2, false);
-                int i3 = gg.ExecuteNonQuery(db_scripts.update_06_3, false);
-                int i4 = gg.ExecuteNonQuery(db_scripts.update_06_4, false);
-                int i5 = gg.ExecuteNonQuery(db_scripts.update_06_5, false);
-                int i6 = gg.ExecuteNonQuery(db_scripts.update_06_6, false);
+                int i1 = gg.DoCommand(db_scripts.update_05_1, false);
+                int i2 = gg.DoCommand(db_scripts.update_05_2, false);
             }
 
             try
             {
-                t = gg.GetData(db_scripts.update_07_test);
+                t = gg.Select(db_scripts.update_06_test);
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_07_1, false);
-                int i2 = gg.ExecuteNonQuery(db_scripts.update_07_2, false);
+                int i1 = gg.DoCommand(db_scripts.update_06_1, false);
+                int i2 = gg.DoCommand(db_scripts.update_06_2, false);
+                int i3 = gg.DoCommand(db_scripts.update_06_3, false);
+                int i4 = gg.DoCommand(db_scripts.update_06_4, false);
+                int i5 = gg.DoCommand(db_scripts.update_06_5, false);
+                int i6 = gg.DoCommand(db_scripts.update_06_6, false);
             }
 
             try
             {
-                t = gg.GetData(db_scripts.update_08_test);
+                t = gg.Select(db_scripts.update_07_test);
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_08_1, false);
-                int i2 = gg.ExecuteNonQuery(db_scripts.update_08_2, false);
+                int i1 = gg.DoCommand(db_scripts.update_07_1, false);
+                int i2 = gg.DoCommand(db_scripts.update_07_2, false);
+            }
+
+            try
+            {
+                t = gg.Select(db_scripts.update_08_test);
+            }
+            catch
+            {
+                int i1 = gg.DoCommand(db_scripts.update_08_1, false);
+                int i2 = gg.DoCommand(db_scripts.update_08_2, false);
             }
 
             try
             {
                 // Selecting top(1) of a single column checks that both the table and the tag_id
                 // column exist without reading the whole table.
-                t = gg.GetData("Select top(1) tag_id from [info_1392_10_30_008_a_tags]");
+                t = gg.Select("Select top(1) tag_id from [info_1392_10_30_008_a_tags]");
             }
             catch
             {
-                int i1=gg.ExecuteNonQuery(db_scripts.idt_1392_10_30_008_tags_part_1, false);
-                int i2=gg.ExecuteNonQuery(db_scripts.idt_1392_10_30_008_tags_part_2, false);
-                int i3=gg.ExecuteNonQuery(db_scripts.idt_1392_10_30_008_tags_part_3, false);
+                int i1=gg.DoCommand(db_scripts.idt_1392_10_30_008_tags_part_1, false);
+                int i2=gg.DoCommand(db_scripts.idt_1392_10_30_008_tags_part_2, false);
+                int i3=gg.DoCommand(db_scripts.idt_1392_10_30_008_tags_part_3, false);
                 // The three main tag scripts must succeed. The four try parts after them are
                 // best-effort and may fail individually.
-                try { int i4=gg.ExecuteNonQuery(db_scripts.idt_1392_10_30_008_tags_try_part_0, false); } catch { }
-                try { int i5=gg.ExecuteNonQuery(db_scripts.idt_1392_10_30_008_tags_try_part_1, false); } catch { }
-                try { int i6=gg.ExecuteNonQuery(db_scripts.idt_1392_10_30_008_tags_try_part_2, false); } catch { }
-                try { int i7=gg.ExecuteNonQuery(db_scripts.idt_1392_10_30_008_tags_try_part_3, false); } catch { }
+                try { int i4=gg.DoCommand(db_scripts.idt_1392_10_30_008_tags_try_part_0, false); } catch { }
+                try { int i5=gg.DoCommand(db_scripts.idt_1392_10_30_008_tags_try_part_1, false); } catch { }
+                try { int i6=gg.DoCommand(db_scripts.idt_1392_10_30_008_tags_try_part_2, false); } catch { }
+                try { int i7=gg.DoCommand(db_scripts.idt_1392_10_30_008_tags_try_part_3, false); } catch { }
             }
 
             try
             {
-                t = gg.GetData(db_scripts.update_10_test);
+                t = gg.Select(db_scripts.update_10_test);
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_10_1, false);
-                gg.ExecuteNonQuery(db_scripts.update_10_2);
+                int i1 = gg.DoCommand(db_scripts.update_10_1, false);
+                gg.DoCommand(db_scripts.update_10_2);
             }
 
             try
             {
-                t = gg.GetData(db_scripts.update_11_test);
+                t = gg.Select(db_scripts.update_11_test);
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_11_1, false);
+                int i1 = gg.DoCommand(db_scripts.update_11_1, false);
             }
 
             // This setting is registered between the tags block and the tax block, so it is added
@@ -250,18 +250,18 @@ namespace TimeWork
                 // This probe checks for the tax_id column. The city rewrite below runs only when
                 // the probe fails, so the rewrite happens once per database rather than on every
                 // pass.
-                t = gg.GetData("Select top(1) tax_id from [idt_1393_09_13_000_a]");
+                t = gg.Select("Select top(1) tax_id from [idt_1393_09_13_000_a]");
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.idt_1393_09_13_000_part_1, false);
-                int i2 = gg.ExecuteNonQuery(db_scripts.idt_1393_09_13_000_part_2, false);
-                int i3 = gg.ExecuteNonQuery(db_scripts.idt_1393_09_13_000_part_3, false);
-                int i4 = gg.ExecuteNonQuery(db_scripts.idt_1393_09_13_000_part_4, false);
+                int i1 = gg.DoCommand(db_scripts.idt_1393_09_13_000_part_1, false);
+                int i2 = gg.DoCommand(db_scripts.idt_1393_09_13_000_part_2, false);
+                int i3 = gg.DoCommand(db_scripts.idt_1393_09_13_000_part_3, false);
+                int i4 = gg.DoCommand(db_scripts.idt_1393_09_13_000_part_4, false);
 
                 // This read happens after parts 1 to 4 have run, so those scripts must not remove
                 // the columns read below: Di_City, Region, City and State.
-                DataTable dt12 = gg.GetData("SELECT * FROM [info_1392_07_13_005 Temp1]");
+                DataTable dt12 = gg.Select("SELECT * FROM [info_1392_07_13_005 Temp1]");
                 // This loop runs once per stored city row, with one UPDATE each. With zero rows,
                 // no update runs and part_5 still executes.
                 for (int r = 0; r < dt12.Rows.Count; r++)
@@ -283,83 +283,83 @@ namespace TimeWork
                                     db_scripts.city_update_part_2 + region.Replace("'", "''") +
                                     db_scripts.city_update_part_3 + city.Replace("'", "''") +
                                     db_scripts.city_update_part_4 + di_city.Replace("'", "''");
-                    int i33=gg.ExecuteNonQuery(sql111, false);
+                    int i33=gg.DoCommand(sql111, false);
                 }
                 // This script runs only after every city row has been rewritten, so it sees the
                 // updated values.
-                int i5 = gg.ExecuteNonQuery(db_scripts.idt_1393_09_13_000_part_5, false);
+                int i5 = gg.DoCommand(db_scripts.idt_1393_09_13_000_part_5, false);
             }
 
             try
             {
-                t = gg.GetData(db_scripts.update_13_test);
+                t = gg.Select(db_scripts.update_13_test);
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_13_1, false);
+                int i1 = gg.DoCommand(db_scripts.update_13_1, false);
             }
 
             try
             {
-                t = gg.GetData(db_scripts.update_14_test);
+                t = gg.Select(db_scripts.update_14_test);
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_14_1, false);
+                int i1 = gg.DoCommand(db_scripts.update_14_1, false);
             }
 
             // This script has no probe and no catch. It runs on every pass, and an exception from
             // it ends the upgrade before any later block.
-            int i100 = gg.ExecuteNonQuery(db_scripts.update_common_1, false);
+            int i100 = gg.DoCommand(db_scripts.update_common_1, false);
 
             try
             {
-                t = gg.GetData(db_scripts.update_15_test);
+                t = gg.Select(db_scripts.update_15_test);
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_15_1, false);
-                int i2 = gg.ExecuteNonQuery(db_scripts.update_15_2, false);
+                int i1 = gg.DoCommand(db_scripts.update_15_1, false);
+                int i2 = gg.DoCommand(db_scripts.update_15_2, false);
             }
 
             try
             {
                 // When this table is missing, the persons data is migrated. When it exists, the
                 // whole migration is skipped, including the update scripts.
-                t = gg.GetData("Select * from [info_1392_03_00_005 Temp1]");
+                t = gg.Select("Select * from [info_1392_03_00_005 Temp1]");
             }
             catch
             {
                 // The persons scripts depend on existing data. When the select returns no rows,
                 // the three-part path runs. Otherwise only the single script runs. The update
                 // scripts after this branch run in both cases.
-                if (gg.GetData(db_scripts.get_select_from_persons).Rows.Count == 0)
+                if (gg.Select(db_scripts.get_select_from_persons).Rows.Count == 0)
                 {
                     // Parts 1 and 3 may fail without stopping the upgrade, but part 2 must
                     // succeed. An exception from part 2 leaves the method and skips everything
                     // below.
-                    try { int i1=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_persons_part_1, false); } catch { }
-                    int i2=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_persons_part_2, false);
-                    try { int i3=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_persons_part_3, false); } catch { }
+                    try { int i1=gg.DoCommand(db_scripts.idt_1392_03_00_005_persons_part_1, false); } catch { }
+                    int i2=gg.DoCommand(db_scripts.idt_1392_03_00_005_persons_part_2, false);
+                    try { int i3=gg.DoCommand(db_scripts.idt_1392_03_00_005_persons_part_3, false); } catch { }
                 }
                 else
                 {
-                    int i4=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_persons_1_part_1, false);
+                    int i4=gg.DoCommand(db_scripts.idt_1392_03_00_005_persons_1_part_1, false);
                 }
 
                 // Update scripts 1 to 11 run in order and must all succeed. The first one that
                 // throws ends run03.
-                int i5=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_update_1, false);
-                int i6=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_update_2, false);
-                int i7=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_update_3, false);
-                int i8=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_update_4, false);
-                int i9=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_update_5, false);
-                int i10=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_update_6, false);
-                int i11=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_update_7, false);
-                int i12=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_update_8, false);
-                int i13=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_update_9, false);
-                int i14=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_update_10, false);
-                int i15=gg.ExecuteNonQuery(db_scripts.idt_1392_03_00_005_update_11, false);
+                int i5=gg.DoCommand(db_scripts.idt_1392_03_00_005_update_1, false);
+                int i6=gg.DoCommand(db_scripts.idt_1392_03_00_005_update_2, false);
+                int i7=gg.DoCommand(db_scripts.idt_1392_03_00_005_update_3, false);
+                int i8=gg.DoCommand(db_scripts.idt_1392_03_00_005_update_4, false);
+                int i9=gg.DoCommand(db_scripts.idt_1392_03_00_005_update_5, false);
+                int i10=gg.DoCommand(db_scripts.idt_1392_03_00_005_update_6, false);
+                int i11=gg.DoCommand(db_scripts.idt_1392_03_00_005_update_7, false);
+                int i12=gg.DoCommand(db_scripts.idt_1392_03_00_005_update_8, false);
+                int i13=gg.DoCommand(db_scripts.idt_1392_03_00_005_update_9, false);
+                int i14=gg.DoCommand(db_scripts.idt_1392_03_00_005_update_10, false);
+                int i15=gg.DoCommand(db_scripts.idt_1392_03_00_005_update_11, false);
             }
 
             // The caption argument here is setting_5, while setting_5 itself is added two lines
@@ -372,46 +372,46 @@ namespace TimeWork
             // every pass that gets past the done check.
             try
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_optional_1, false);
+                int i1 = gg.DoCommand(db_scripts.update_optional_1, false);
             }
             catch { }
 
             try
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_optional_2, false);
+                int i1 = gg.DoCommand(db_scripts.update_optional_2, false);
             }
             catch
             {
                 // The fallback runs only when the first script throws. An exception from the
                 // fallback itself is not caught here, so it leaves run03.
-                int i2 = gg.ExecuteNonQuery(db_scripts.update_optional_2_fallback, false);
+                int i2 = gg.DoCommand(db_scripts.update_optional_2_fallback, false);
             }
 
             try
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_optional_3, false);
+                int i1 = gg.DoCommand(db_scripts.update_optional_3, false);
             }
             catch
             {
                 // Both fallback scripts run in sequence, and the re-run below depends on them. A
                 // throw from either one stops the method before after_update.
-                int i2 = gg.ExecuteNonQuery(db_scripts.update_optional_3_fallback_1, false);
-                int i3 = gg.ExecuteNonQuery(db_scripts.update_optional_3_fallback_2, false);
+                int i2 = gg.DoCommand(db_scripts.update_optional_3_fallback_1, false);
+                int i3 = gg.DoCommand(db_scripts.update_optional_3_fallback_2, false);
                 // This is the same script that ran at the start of the method. It runs again here
                 // only after both fallback scripts, so it sees the objects those scripts create or
                 // alter. Keep it last in this catch.
-                int i4 = gg.ExecuteNonQuery(db_scripts.db_3_07_09_000, false);
+                int i4 = gg.DoCommand(db_scripts.db_3_07_09_000, false);
             }
 
             try
             {
-                t = gg.GetData(db_scripts.update_17_test);
+                t = gg.Select(db_scripts.update_17_test);
             }
             catch
             {
                 // The two settings are added only when the update_17 probe fails, so they are
                 // registered together with the schema change and not on later passes.
-                gg.ExecuteNonQuery(db_scripts.update_17_1);
+                gg.DoCommand(db_scripts.update_17_1);
                 // Setting 6 is added before setting 7, and setting 7 takes setting_6 as its
                 // caption argument.
                 add_setting(db_scripts.setting_6, db_scripts.setting_module, db_scripts.setting_6_caption, db_scripts.setting_6_desc, "", "", db_scripts.setting_permission);
@@ -420,30 +420,30 @@ namespace TimeWork
 
             try
             {
-                t = gg.GetData(db_scripts.update_18_test);
+                t = gg.Select(db_scripts.update_18_test);
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_18_1, false);
-                int i2 = gg.ExecuteNonQuery(db_scripts.update_18_2, false);
-                int i3 = gg.ExecuteNonQuery(db_scripts.update_18_3, false);
-                int i4 = gg.ExecuteNonQuery(db_scripts.update_18_4, false);
-                int i5 = gg.ExecuteNonQuery(db_scripts.update_18_5, false);
+                int i1 = gg.DoCommand(db_scripts.update_18_1, false);
+                int i2 = gg.DoCommand(db_scripts.update_18_2, false);
+                int i3 = gg.DoCommand(db_scripts.update_18_3, false);
+                int i4 = gg.DoCommand(db_scripts.update_18_4, false);
+                int i5 = gg.DoCommand(db_scripts.update_18_5, false);
             }
 
             try
             {
-                t = gg.GetData(db_scripts.update_19_test);
+                t = gg.Select(db_scripts.update_19_test);
             }
             catch
             {
-                int i1 = gg.ExecuteNonQuery(db_scripts.update_19_1, false);
-                int i2 = gg.ExecuteNonQuery(db_scripts.update_19_2, false);
+                int i1 = gg.DoCommand(db_scripts.update_19_1, false);
+                int i2 = gg.DoCommand(db_scripts.update_19_2, false);
             }
 
             // This script also runs unguarded, right before after_update. If it throws,
             // after_update is not reached.
-            int i200 = gg.ExecuteNonQuery(db_scripts.update_common_2, false);
+            int i200 = gg.DoCommand(db_scripts.update_common_2, false);
 
             // after_update is reached only when no uncaught exception occurred above. It is handed
             // the same MSSQL instance that ran the scripts.

@@ -194,7 +194,7 @@ INCLUDE ( 	[PerCo],
                 // table has no rows, when ExecuteQuery returns null, or when the query throws, for
                 // example because the table does not exist. When the probe table holds rows, the
                 // block is skipped entirely.
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from ReportWrapper");
+                DataTable Dt = MA.Select("select top 1 * from ReportWrapper");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
 
@@ -213,7 +213,7 @@ INCLUDE ( 	[PerCo],
             }
             try
             {
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from mv_codes_pre_count_view");
+                DataTable Dt = MA.Select("select top 1 * from mv_codes_pre_count_view");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
 
@@ -226,7 +226,7 @@ INCLUDE ( 	[PerCo],
             }
             try
             {
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from mv_codes_add_order_item");
+                DataTable Dt = MA.Select("select top 1 * from mv_codes_add_order_item");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
 
@@ -239,7 +239,7 @@ INCLUDE ( 	[PerCo],
             }
             try
             {
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from mv_codes_account_rahgiry");
+                DataTable Dt = MA.Select("select top 1 * from mv_codes_account_rahgiry");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
 
@@ -258,7 +258,7 @@ INCLUDE ( 	[PerCo],
 
             try
             {
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from mv_codes_use_holiday");
+                DataTable Dt = MA.Select("select top 1 * from mv_codes_use_holiday");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
 
@@ -273,7 +273,7 @@ INCLUDE ( 	[PerCo],
             {
                 // This probe reads the table it changes. The column is dropped only while the
                 // table is empty. If the query throws, nothing is done.
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from site_codes_product_item");
+                DataTable Dt = MA.Select("select top 1 * from site_codes_product_item");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
 
@@ -287,7 +287,7 @@ INCLUDE ( 	[PerCo],
             {
                 // The site_News probe also decides the drop from site_codes_product_item below, so
                 // both changes depend on site_News alone.
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from site_News");
+                DataTable Dt = MA.Select("select top 1 * from site_News");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
                     MA.add_column("site_News", "emp_header", "nvarchar(150)");
@@ -303,7 +303,7 @@ INCLUDE ( 	[PerCo],
             }
             try
             {
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from site_codes_personnelsepidar");
+                DataTable Dt = MA.Select("select top 1 * from site_codes_personnelsepidar");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
                     MA.Drop_Column("site_codes_personnelsepidar", "IsReadOnly");
@@ -317,7 +317,7 @@ INCLUDE ( 	[PerCo],
             {
                 // The site_Maqalat columns are added here only when site_codes_Languages is empty
                 // or missing.
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from site_codes_Languages");
+                DataTable Dt = MA.Select("select top 1 * from site_codes_Languages");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
 
@@ -334,7 +334,7 @@ INCLUDE ( 	[PerCo],
             }
             try
             {
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from site_codes_Employees");
+                DataTable Dt = MA.Select("select top 1 * from site_codes_Employees");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
                     MA.Drop_Column("site_codes_Employees", "IsReadOnly");
@@ -348,7 +348,7 @@ INCLUDE ( 	[PerCo],
             {
                 // Here, too, the site_CurrentMenu changes depend on the probe of site_maqalat, not
                 // on site_CurrentMenu itself.
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from site_maqalat");
+                DataTable Dt = MA.Select("select top 1 * from site_maqalat");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
                     MA.Drop_Column("site_maqalat", "reserved_col1");
@@ -368,7 +368,7 @@ INCLUDE ( 	[PerCo],
             }
             try
             {
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from mv_codes_backup_report");
+                DataTable Dt = MA.Select("select top 1 * from mv_codes_backup_report");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
                     MA.add_column("mv_codes_backup_report_planed_time", "Asset_Date", "datetime");
@@ -388,7 +388,7 @@ INCLUDE ( 	[PerCo],
             }
             try
             {
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from mv_codes_Backup_issue");
+                DataTable Dt = MA.Select("select top 1 * from mv_codes_Backup_issue");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
                     MA.add_column("CustomerMustBring", "currentUserRollKar_id", "int");
@@ -406,7 +406,7 @@ INCLUDE ( 	[PerCo],
             {
                 // This probe reads the table it alters. Once Customer_level_Users has a row, the
                 // new columns and the foreign key are no longer added by this block.
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from Customer_level_Users");
+                DataTable Dt = MA.Select("select top 1 * from Customer_level_Users");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
                     MA.add_column("Customer_level_Users", "ExCode", "int");
@@ -427,7 +427,7 @@ INCLUDE ( 	[PerCo],
             try
             {
                 // Both tables lose row_id based only on the probe of customer_forms_style_model.
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from customer_forms_style_model");
+                DataTable Dt = MA.Select("select top 1 * from customer_forms_style_model");
                 if ((Dt == null || Dt.Rows.Count == 0))
                 {
                     MA.Drop_Column("customer_forms_style_model", "row_id");
@@ -453,7 +453,7 @@ INCLUDE ( 	[PerCo],
             // through RunCheckForAdd. An empty table does not throw, so it is left as it is.
             try
             {
-                DataTable Dt = MA.ExecuteQuery("select top 1 * from ReportWrapper");
+                DataTable Dt = MA.Select("select top 1 * from ReportWrapper");
             }
             catch
             {

@@ -33,7 +33,7 @@ namespace TimeWork
             {
                 if (int.Parse(row) > 0)
                 {
-                    DataTable tbl = d.exe_RD("select * from tb_exp_condition where row=" + int.Parse(row));
+                    DataTable tbl = d.Select("select * from tb_exp_condition where row=" + int.Parse(row));
 
                     list[1] = objfunc.FieldStr(tbl, "personnel");
 
@@ -348,7 +348,7 @@ namespace TimeWork
             MSSQL d = objDBFunction.createCon();
             if (row >= 0)
             {
-                prow = objfunc.FieldStr(d.exe_RD("select prow from tb_exp_condition where row=" + row + ""), 0);
+                prow = objfunc.FieldStr(d.Select("select prow from tb_exp_condition where row=" + row + ""), 0);
                 if (prow == "")
                 {
                     z[0] = "err";
@@ -468,9 +468,9 @@ namespace TimeWork
                     bool quit = false;
                     DataTable tbl;
                     if (row < 0)
-                        tbl = d.exe_RD("select *  from tb_exp_condition where prow='" + sql_str(t_prow[i]) + "' and type=" + objfunc.ToNum(last_op));
+                        tbl = d.Select("select *  from tb_exp_condition where prow='" + sql_str(t_prow[i]) + "' and type=" + objfunc.ToNum(last_op));
                     else
-                        tbl = d.exe_RD("select *  from tb_exp_condition where prow='" + sql_str(t_prow[i]) + "' and type=" + objfunc.ToNum(last_op) + " and row<>" + row);
+                        tbl = d.Select("select *  from tb_exp_condition where prow='" + sql_str(t_prow[i]) + "' and type=" + objfunc.ToNum(last_op) + " and row<>" + row);
                     for (int j = 0; j < tbl.Rows.Count; j++)
                     {
                         if (objfunc.ToNum(objfunc.FieldStr(tbl.Rows[j], "type")) == objfunc.ToNum(last_op)
@@ -517,7 +517,7 @@ namespace TimeWork
 
                     if (row < 0) //ثبت جدید
                     {
-                        d.exe_RD(new object[] {
+                        d.Select(new object[] {
                         "insert into tb_exp_condition(or_txt1,cond,type,last_fld_par,last_fld_form,last_fld_digit,last_fld_chk,or1,last_par,last_form,last_digit,last_chk,or2,last_and,rassign,prow)",
                         "values" + "('" + sql_str(dis_cond(orr1)) + "','" + sql_str(orr1) + "'," + objfunc.ToNum(last_op) + ",'" + sql_str(fld_par) + "','" + sql_str(fld_form) + "','" + sql_str(fld_digit) + "','" + sql_str(fld_chk) + "','" + sql_str(orr1) + "','" + sql_str(last_par) + "','" + sql_str(last_form) + "','" + sql_str(last_digit) + "','" + sql_str(last_chk) + "','" + sql_str(orr2) + "','" + sql_str(last_and) + "','" + ass.TrimStart('|').Replace("'", "") + "','" + sql_str(t_prow[i]) + "')"
                         });
@@ -525,7 +525,7 @@ namespace TimeWork
                     }
                     else //ویرایش
                     {
-                        d.exe_RD(new object[] {
+                        d.Select(new object[] {
                         "update tb_exp_condition set or_txt1='" + sql_str(dis_cond(orr1)) + "',cond='" + sql_str(orr1) + "',last_fld_par='" + sql_str(fld_par) + "',last_fld_form='" + sql_str(fld_form) + "',last_fld_digit='" + sql_str(fld_digit) + "',last_fld_chk='" + sql_str(fld_chk) + "',or1='" + sql_str(orr1) + "',last_par='" + sql_str(last_par) + "',last_form='" + sql_str(last_form) + "',last_digit='" + sql_str(last_digit) + "',last_chk='" + sql_str(last_chk) + "',or2='" + sql_str(orr2) + "',last_and='" + sql_str(last_and) + "',type=" + objfunc.ToNum(last_op) + "," + string.Format("rassign=N'{0}'", ass.TrimStart('|').Replace("'", "")) + "",
                         "where row=" + row
                         });

@@ -316,7 +316,7 @@ namespace TimeWork
                     rotatorys.Add(joost.id.ToString(), joost);
                 }
             }
-            sql.Dispose();
+            sql.Disconnect();
         }
 
         public void initil_day_option(string prow,string sdate,string edate)

@@ -22,7 +22,7 @@ namespace TimeWork
         public static string[] load()
         {
             string[] y=new string[]{  };
-            if (new MSSQL().openConnection())
+            if (new MSSQL().Connect())
             {
                 y=new string[]{
                     "true",

@@ -57,10 +57,10 @@ namespace TimeWork
             DataColumn emp_id1 = h.Columns.Add("os_pr_row_id_lbl");
             DataColumn emp_id2 = h.Columns.Add("w_node_label");
 
-            DataTable pack = msSQL.ReadRecord("select * from (select *,right(os_obj_row_id,1) as os_obj_row_id1,select_column_lbl_pos(os_obj_label,os_obj_group_id) as priorr from os_object_row) a" + sqlpack);
-            DataTable pguser = msSQL.ReadRecord("select * from pguser");
-            DataTable reqt = msSQL.ReadRecord("select * from os_price where os_pr_obj_id=4" + rrequest_id);
-            DataTable d3 = msSQL.ReadRecord("select * from workflow where 1=1" + wfw_id);
+            DataTable pack = msSQL.Select("select * from (select *,right(os_obj_row_id,1) as os_obj_row_id1,select_column_lbl_pos(os_obj_label,os_obj_group_id) as priorr from os_object_row) a" + sqlpack);
+            DataTable pguser = msSQL.Select("select * from pguser");
+            DataTable reqt = msSQL.Select("select * from os_price where os_pr_obj_id=4" + rrequest_id);
+            DataTable d3 = msSQL.Select("select * from workflow where 1=1" + wfw_id);
 
             for (int i = 0; i < pack.Rows.Count; i++)
             {
@@ -134,7 +134,7 @@ namespace TimeWork
             d.Rows.Add(new object[] { "pay_value_main", "Amount", "130", "center", "hidden" });
 
             MSSQL cs = msSQL;
-            return db.dtable(cs.ReadRecord("select * from SalarySlip where pay_customized_year=" + year + " and pay_customized_month=" + month), d);
+            return db.dtable(cs.Select("select * from SalarySlip where pay_customized_year=" + year + " and pay_customized_month=" + month), d);
         }
     }
 }

@@ -25,11 +25,11 @@ namespace TimeWork
             string[] programming = Functions.Get_MyPrograming(programming_id, spliter);
             string[] resault = new string[2];
             MSSQL msSQL = new MSSQL();
-            DataTable dt = msSQL.Run("SELECT name FROM person WHERE code='" + Sql_Text(programming[0]) + "'");
+            DataTable dt = msSQL.Select("SELECT name FROM person WHERE code='" + Sql_Text(programming[0]) + "'");
             resault[0] = Databese.Replace_Null(dt.Rows[0]["name"]);
-            dt = msSQL.Run("SELECT topic FROM lesson_online WHERE code='" + Sql_Text(programming[1]) + "'");
+            dt = msSQL.Select("SELECT topic FROM lesson_online WHERE code='" + Sql_Text(programming[1]) + "'");
             resault[1] = Databese.Replace_Null(dt.Rows[0]["topic"]);
-            dt = msSQL.Run("SELECT * FROM course_property WHERE fk_course_id='" + Sql_Text(Databese.Replace_Null(course_id)) + "' AND fk_code<>'" + Sql_Text(programming[0]) + "' AND fk_lesson='" + Sql_Text(programming[1]) + "'");
+            dt = msSQL.DoCommand("SELECT * FROM course_property WHERE fk_course_id='" + Sql_Text(Databese.Replace_Null(course_id)) + "' AND fk_code<>'" + Sql_Text(programming[0]) + "' AND fk_lesson='" + Sql_Text(programming[1]) + "'");
             DataTable property_info;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -85,15 +85,15 @@ namespace TimeWork
                 }
                 if (temp1 == "1")
                 {
-                    property_info = msSQL.Run("SELECT TOP 1 topic FROM " + property_table + " WHERE code='" + Sql_Text(temp2) + "' ORDER BY code");
+                    property_info = msSQL.Select("SELECT TOP 1 topic FROM " + property_table + " WHERE code='" + Sql_Text(temp2) + "' ORDER BY code");
                 }
                 else if (temp1 == "2")
                 {
-                    property_info = msSQL.Run("SELECT topic FROM " + property_table + " WHERE code='" + Sql_Text(temp2) + "'");
+                    property_info = msSQL.Select("SELECT topic FROM " + property_table + " WHERE code='" + Sql_Text(temp2) + "'");
                 }
                 else
                 {
-                    property_info = msSQL.Run("SELECT name AS topic FROM " + property_table + " WHERE fk_code='" + Sql_Text(temp2) + "'");
+                    property_info = msSQL.Select("SELECT name AS topic FROM " + property_table + " WHERE fk_code='" + Sql_Text(temp2) + "'");
                 }
                 if (property_info != null)
                 {
@@ -111,7 +111,7 @@ namespace TimeWork
         public static string save(int code, string value)
         {
             MSSQL msSQL = new MSSQL();
-            int r = msSQL.Run("UPDATE course_property SET object='" + Sql_Text(value) + "' WHERE code=" + code.ToString(), true);
+            int r = msSQL.DoCommand("UPDATE course_property SET object='" + Sql_Text(value) + "' WHERE code=" + code.ToString(), true);
             return "<code>Completed</code><done></done>";
         }
 
@@ -119,7 +119,7 @@ namespace TimeWork
         public static string delete(int code)
         {
             MSSQL msSQL = new MSSQL();
-            int r = msSQL.Run("DELETE FROM course_property WHERE code=" + code.ToString(), true);
+            int r = msSQL.DoCommand("DELETE FROM course_property WHERE code=" + code.ToString(), true);
             return "<code>Completed</code><done></done>";
         }
     }

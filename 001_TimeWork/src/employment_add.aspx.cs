@@ -43,16 +43,16 @@ namespace TimeWork
                 if (long.TryParse(prows[i], out station_id) == false)
                     continue;
 
-                dt = ms.get_datatable("SELECT station_id FROM employment WHERE year = 7 and start_date <= '" + date + "' and station_id = " + prows[i] + " AND ISNULL(complete, 0) = 0");
+                dt = ms.Select("SELECT station_id FROM employment WHERE year = 7 and start_date <= '" + date + "' and station_id = " + prows[i] + " AND ISNULL(complete, 0) = 0");
                 if (dt.Rows.Count > 0)
                 {
                     if (replaced.Contains("777") == false)
                         continue;
 
-                    ms.set_table("UPDATE employment SET complete = 1, complete_date = GETDATE() WHERE year = 7 and station_id = " + dt.Rows[0]["station_id"] + " AND ISNULL(complete, 0) = 0");
+                    ms.DoCommand("UPDATE employment SET complete = 1, complete_date = GETDATE() WHERE year = 7 and station_id = " + dt.Rows[0]["station_id"] + " AND ISNULL(complete, 0) = 0");
                 }
 
-                ms.set_table("INSERT INTO employment(year, station_id, start_date, employment_id, edit_date, related_detail) VALUES(7," + prows[i] + ",'" + date + "', " + employment_id + ",GETDATE(),'" + detail + "')");
+                ms.DoCommand("INSERT INTO employment(year, station_id, start_date, employment_id, edit_date, related_detail) VALUES(7," + prows[i] + ",'" + date + "', " + employment_id + ",GETDATE(),'" + detail + "')");
 
                 bool ret = controller.send_sms("09000000000", prows[i], "", "");
             }

@@ -65,7 +65,7 @@ namespace TimeWork
             DataRow dr_replace_name_pok_tab = dc.Add(new object[] { "name_pok_tab", "pok_tab", "100", "center" });
             DataRow dr_replace_name_sh_st = dc.Add(new object[] { "name_sh_st", "post_h", "120", "center" });
             DataRow dr_replace_name_food_meal = dc.Add(new object[] { "name_food_meal", "meal", "100", "center" });
-            DataTable dtCheck = msSqlObj.executeQuery("SELECT fr_h.code_reserve_header, fr_h.food_meal_id, fr_h.reserve_date, p.name_family, p.name_sure, poet.name_pok AS name_pok_tab, bst.name_sh_st, rp.name_food_location, fm.name_food_meal FROM food_reserve_header fr_h LEFT JOIN tb_pm p ON p.row_creator = fr_h.row_creator LEFT JOIN tb_pok_tab poet ON poet.code_pok = p.pok_tab_id LEFT JOIN tb_sh_st bst ON bst.code_sh_st = p.sh_st_id LEFT JOIN food_location rp ON rp.code_food_location = fr_h.food_location_id LEFT JOIN food_meal fm ON fm.code_food_meal = fr_h.food_meal_id WHERE fr_h.row_creator IN (" + prow + ") and fr_h.row_status = 0 " + food_meal_id + food_location_id + " and fr_h.reserve_date <= '" + edate + "' and fr_h.reserve_date >= '" + sdate + "' ORDER BY fr_h.reserve_date");
+            DataTable dtCheck = msSqlObj.Select("SELECT fr_h.code_reserve_header, fr_h.food_meal_id, fr_h.reserve_date, p.name_family, p.name_sure, poet.name_pok AS name_pok_tab, bst.name_sh_st, rp.name_food_location, fm.name_food_meal FROM food_reserve_header fr_h LEFT JOIN tb_pm p ON p.row_creator = fr_h.row_creator LEFT JOIN tb_pok_tab poet ON poet.code_pok = p.pok_tab_id LEFT JOIN tb_sh_st bst ON bst.code_sh_st = p.sh_st_id LEFT JOIN food_location rp ON rp.code_food_location = fr_h.food_location_id LEFT JOIN food_meal fm ON fm.code_food_meal = fr_h.food_meal_id WHERE fr_h.row_creator IN (" + prow + ") and fr_h.row_status = 0 " + food_meal_id + food_location_id + " and fr_h.reserve_date <= '" + edate + "' and fr_h.reserve_date >= '" + sdate + "' ORDER BY fr_h.reserve_date");
 
             for (int i = 0; i < dtCheck.Rows.Count; i++)
             {
@@ -106,11 +106,11 @@ namespace TimeWork
             {
                 string code_reserve_child = dt.Rows[i]["code_reserve_child"].ToString();
                 string food_coupon_id = dt.Rows[i]["food_coupon_id"].ToString();
-                int row_count_food_coupon = msSqlObj.executeNonQuery("UPDATE " + st.db_name + ".food_coupon  SET row_status = 1 WHERE code_coupon=" + only_ids(food_coupon_id));
+                int row_count_food_coupon = msSqlObj.DoCommand("UPDATE " + st.db_name + ".food_coupon  SET row_status = 1 WHERE code_coupon=" + only_ids(food_coupon_id));
             }
 
-            int row_count_child_soft = msSqlObj.executeNonQuery("UPDATE " + st.db_name + ".food_reserve_child  SET row_status = 1 WHERE code_reserve_header = " + code);
-            int row_count_header_soft = msSqlObj.executeNonQuery("UPDATE " + st.db_name + ".food_reserve_header  SET row_status = 1 , row_date_edit = " + st.AddQuote(st.get_today()) + " , row_time_edit = " + st.AddQuote(st.get_time()) + " , row_editor = " + prop.user.id + " WHERE code_reserve_header = " + code);
+            int row_count_child_soft = msSqlObj.DoCommand("UPDATE " + st.db_name + ".food_reserve_child  SET row_status = 1 WHERE code_reserve_header = " + code);
+            int row_count_header_soft = msSqlObj.DoCommand("UPDATE " + st.db_name + ".food_reserve_header  SET row_status = 1 , row_date_edit = " + st.AddQuote(st.get_today()) + " , row_time_edit = " + st.AddQuote(st.get_time()) + " , row_editor = " + prop.user.id + " WHERE code_reserve_header = " + code);
             string returnValue = st.make_message("", 0, "", db.agr_text);
             return returnValue;
         }

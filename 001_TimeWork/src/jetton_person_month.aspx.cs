@@ -82,7 +82,7 @@ namespace TimeWork
             string sql_rpt_tafzily = "select *" + xxxn + " from cafeines_persons p where p.row_id in (select o.person_id from cafeines_orders o where o.date>='" + sdate + "' and o.date<='" + edate + "' " + food_meal_id + ") and p.row_id='" + (prow ?? "").Replace("'", "''") + "'";
 
             
-            DataTable rpt_tafzily = sqlc.runsql_dt(sql_rpt_tafzily);
+            DataTable rpt_tafzily = sqlc.Select(sql_rpt_tafzily);
             int cafeines_total2 = 0;
 
             DataTable rpt_person = new DataTable();

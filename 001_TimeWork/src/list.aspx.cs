@@ -25,7 +25,7 @@ namespace TimeWork
             dt_col.Rows.Add(new object[] { "fld_date", "تاریخ ثبت", "date", "1" });
             dt_col.Rows.Add(new object[] { "fld_desc", "توضیحات", "memo", "1" });
 
-            DataTable dt_result = new MSSQL().load_form("SELECT * FROM tbl_perf_course ORDER BY fld_date DESC;");
+            DataTable dt_result = new MSSQL().Select("SELECT * FROM tbl_perf_course ORDER BY fld_date DESC;");
             string date = pub.to_day();
             for (int i = 0; i < dt_result.Rows.Count; i++)
             {
@@ -47,7 +47,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string change_status(int course_id)
         {
-            DataTable dt_result = new MSSQL().load_form("SELECT * FROM tbl_perf_course WHERE id=" + course_id.ToString());
+            DataTable dt_result = new MSSQL().Select("SELECT * FROM tbl_perf_course WHERE id=" + course_id.ToString());
             string date = pub.to_day();
 
             if (!pub.is_between(dt_result.Rows[0]["fld_date_start"].to_str(), dt_result.Rows[0]["fld_date_finish"].to_str(), date))
@@ -74,9 +74,9 @@ namespace TimeWork
 
             string[] arr = new string[4];
 
-            DataTable dt_result = db.load_form("SELECT * FROM tbl_perf_course WHERE id='" + code.ToString() + "';");
+            DataTable dt_result = db.Select("SELECT * FROM tbl_perf_course WHERE id='" + code.ToString() + "';");
             arr[0] = dt_result.make_json(dt_col);
-            dt_result = db.load_form("SELECT * FROM view_perf_course WHERE id='" + code.ToString() + "';");
+            dt_result = db.Select("SELECT * FROM view_perf_course WHERE id='" + code.ToString() + "';");
             arr[1] = dt_result.Rows[0]["fld_status"].to_str();
 
             if (pub.is_before(pub.to_day(), dt_result.Rows[0]["fld_date_finish"].to_str()))
@@ -118,14 +118,14 @@ namespace TimeWork
         public static string prepare(int course_id)
         {
             MSSQL db = new MSSQL();
-            DataTable dt_result = db.load_form("SELECT * FROM tbl_conf_cal_sch WHERE fld_perf_course=" + course_id.ToString());
+            DataTable dt_result = db.Select("SELECT * FROM tbl_conf_cal_sch WHERE fld_perf_course=" + course_id.ToString());
 
             for (int i = 0; i < dt_result.Rows.Count; i++)
             {
-                int result = db.execute("DELETE FROM tbl_run_perf_course WHERE fld_perf IN (" + dt_result.Rows[i]["id"].to_str() + ");", true);
-                int result1 = db.execute("DELETE FROM tbl_run_perf_exam WHERE fld_perf_exam=" + dt_result.Rows[i]["id"].to_str(), true);
+                int result = db.DoCommand("DELETE FROM tbl_run_perf_course WHERE fld_perf IN (" + dt_result.Rows[i]["id"].to_str() + ");", true);
+                int result1 = db.DoCommand("DELETE FROM tbl_run_perf_exam WHERE fld_perf_exam=" + dt_result.Rows[i]["id"].to_str(), true);
             }
-            int result2 = db.execute("DELETE FROM tbl_run_perf_prof WHERE fld_perf=" + course_id.ToString(), true);
+            int result2 = db.DoCommand("DELETE FROM tbl_run_perf_prof WHERE fld_perf=" + course_id.ToString(), true);
             return "offline";
         }
 
@@ -138,7 +138,7 @@ namespace TimeWork
         {
             MSSQL db = new MSSQL();
 
-            DataTable dt_result = db.load_form("SELECT * FROM tbl_conf_cal_sch WHERE fld_active=1 AND fld_perf_course=" + course_id.ToString());
+            DataTable dt_result = db.Select("SELECT * FROM tbl_conf_cal_sch WHERE fld_active=1 AND fld_perf_course=" + course_id.ToString());
 
             if (dt_result.Rows.Count == 0)
             {
@@ -154,7 +154,7 @@ namespace TimeWork
                 }
             }
 
-            int result = db.execute("UPDATE tbl_perf_course SET fld_distributed=1 WHERE id=" + course_id.ToString(), true);
+            int result = db.DoCommand("UPDATE tbl_perf_course SET fld_distributed=1 WHERE id=" + course_id.ToString(), true);
 
             return "offline";
         }
@@ -165,7 +165,7 @@ namespace TimeWork
             string perf_name = dr_pfnc["fld_name"].to_str();
 
             MSSQL db = new MSSQL();
-            DataTable dt_person = db.load_form("SELECT * FROM tbl_perf_course_person WHERE fld_perf=" + perf_id);
+            DataTable dt_person = db.Select("SELECT * FROM tbl_perf_course_person WHERE fld_perf=" + perf_id);
 
             string exmmd_id = dr_pfnc["fld_exm_md"].to_str();
             string exmmd_version = dr_pfnc["fld_exm_md_version"].to_str();
@@ -177,10 +177,10 @@ namespace TimeWork
             string exm_ids, tbl_exmnm_pk;
             exm_ids = database.get_tableName_exmNum_from_exmMd(exmmd_id, exmmd_version, out tbl_exmnm_pk);
 
-            DataTable dt_exmnm = db.load_form("SELECT * FROM tbl_exm_num WHERE fld_code IN (" + exm_ids + ");");
+            DataTable dt_exmnm = db.Select("SELECT * FROM tbl_exm_num WHERE fld_code IN (" + exm_ids + ");");
 
-            int result9 = db.execute("DELETE FROM tbl_perf_cbi_term WHERE fld_perf IN (" + perf_id + ");", true);
-            int result8 = db.execute("DELETE FROM tbl_run_perf_exam WHERE fld_perf_exam=" + perf_id, true);
+            int result9 = db.DoCommand("DELETE FROM tbl_perf_cbi_term WHERE fld_perf IN (" + perf_id + ");", true);
+            int result8 = db.DoCommand("DELETE FROM tbl_run_perf_exam WHERE fld_perf_exam=" + perf_id, true);
 
             bool isChanges = false;
 
@@ -199,7 +199,7 @@ namespace TimeWork
                         if (exmnum_group != "")
                         {
                             string run_id = "0";
-                            DataTable dt_run = db.load_form("SELECT * FROM tbl_run_perf_course WHERE fld_exm_num='" + exmnum_code.Replace("'", "''")
+                            DataTable dt_run = db.Select("SELECT * FROM tbl_run_perf_course WHERE fld_exm_num='" + exmnum_code.Replace("'", "''")
                                 + "' AND fld_group='" + exmnum_group.Replace("'", "''")
                                 + "' AND fld_perf=" + perf_id);
                             if (dt_run.Rows.Count == 0)
@@ -213,7 +213,7 @@ namespace TimeWork
                                 run_id = dt_run.Rows[0][0].to_str();
                             }
 
-                            int result = db.execute("DELETE FROM tbl_run_perf_exam WHERE fld_run=" + run_id
+                            int result = db.DoCommand("DELETE FROM tbl_run_perf_exam WHERE fld_run=" + run_id
                                 + " AND fld_person=" + person_id
                                 + ";INSERT INTO tbl_run_perf_exam (fld_run,fld_person) VALUES ('" + run_id
                                 + "','" + person_id + "');", true);
@@ -234,7 +234,7 @@ namespace TimeWork
                             if (arr_group[k] != "" && arr_group[k] != "-1" && arr_group[k] != "0")
                             {
                                 string run_id = "0";
-                                DataTable dt_run = db.load_form("SELECT * FROM tbl_run_perf_course WHERE fld_exm_num='" + arr_exm[j].Replace("'", "''")
+                                DataTable dt_run = db.Select("SELECT * FROM tbl_run_perf_course WHERE fld_exm_num='" + arr_exm[j].Replace("'", "''")
                                     + "' AND fld_group='" + arr_group[k].Replace("'", "''")
                                     + "' AND fld_perf=" + perf_id);
                                 if (dt_run.Rows.Count == 0)
@@ -248,7 +248,7 @@ namespace TimeWork
                                     run_id = dt_run.Rows[0][0].to_str();
                                 }
 
-                                int result = db.execute("DELETE FROM tbl_run_perf_exam WHERE fld_run=" + run_id
+                                int result = db.DoCommand("DELETE FROM tbl_run_perf_exam WHERE fld_run=" + run_id
                                     + " AND fld_person=" + person_id
                                     + ";INSERT INTO tbl_run_perf_exam (fld_run,fld_person) VALUES ('" + run_id
                                     + "','" + person_id + "');", true);
@@ -272,7 +272,7 @@ namespace TimeWork
         public static string start(int course_id)
         {
             MSSQL db = new MSSQL();
-            int result = db.execute("UPDATE tbl_perf_course SET fld_started=1 WHERE id=" + course_id.ToString(), true);
+            int result = db.DoCommand("UPDATE tbl_perf_course SET fld_started=1 WHERE id=" + course_id.ToString(), true);
 
             return "offline";
         }
@@ -281,7 +281,7 @@ namespace TimeWork
         public static string stop(int course_id)
         {
             MSSQL db = new MSSQL();
-            int result = db.execute("UPDATE tbl_perf_course SET fld_stoped=1 WHERE id=" + course_id.ToString(), true);
+            int result = db.DoCommand("UPDATE tbl_perf_course SET fld_stoped=1 WHERE id=" + course_id.ToString(), true);
 
             return "offline";
         }
@@ -298,14 +298,14 @@ namespace TimeWork
                 return cond;
 
             MSSQL db = new MSSQL();
-            DataTable dt = db.load_form("SELECT * FROM tbl_conf_cal_sch WHERE fld_perf_course=" + code.ToString());
+            DataTable dt = db.Select("SELECT * FROM tbl_conf_cal_sch WHERE fld_perf_course=" + code.ToString());
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 string decs = file.delete_dir_with_file(int.Parse(dt.Rows[i]["id"].to_str()));
             }
 
-            int result = db.execute("DELETE FROM tbl_perf_course WHERE id=" + code.ToString(), true);
+            int result = db.DoCommand("DELETE FROM tbl_perf_course WHERE id=" + code.ToString(), true);
 
             return "offline";
         }
@@ -322,10 +322,10 @@ namespace TimeWork
                 return cond;
 
             MSSQL db = new MSSQL();
-            int result1 = db.execute("DELETE FROM tbl_conf_cal_wth_sch WHERE fld_schtbl IN (" + code.ToString() + ");", true);
-            int result2 = db.execute("DELETE FROM tbl_conf_cal_hol_sch WHERE fld_schtbl=" + code.ToString(), true);
-            int result3 = db.execute("DELETE FROM tbl_perf_course WHERE fld_conf_sch=" + code.ToString(), true);
-            int result4 = db.execute("DELETE FROM tbl_conf_cal_sch WHERE id=" + code.ToString(), true);
+            int result1 = db.DoCommand("DELETE FROM tbl_conf_cal_wth_sch WHERE fld_schtbl IN (" + code.ToString() + ");", true);
+            int result2 = db.DoCommand("DELETE FROM tbl_conf_cal_hol_sch WHERE fld_schtbl=" + code.ToString(), true);
+            int result3 = db.DoCommand("DELETE FROM tbl_perf_course WHERE fld_conf_sch=" + code.ToString(), true);
+            int result4 = db.DoCommand("DELETE FROM tbl_conf_cal_sch WHERE id=" + code.ToString(), true);
             return "offline";
         }
 
@@ -366,12 +366,12 @@ namespace TimeWork
 
             string new_code = new_id;
 
-            int result = db.execute("DELETE FROM tbl_run_perf_prof WHERE fld_perf=" + new_code, true);
+            int result = db.DoCommand("DELETE FROM tbl_run_perf_prof WHERE fld_perf=" + new_code, true);
 
             Dictionary<string, string> dc_sch;
             db.copy("tbl_conf_cal_sch", "id", "fld_perf_course", code.ToString(), new_code, out dc_sch);
 
-            DataTable dt_eitem = db.load_form("SELECT * FROM tbl_conf_cal_sch WHERE fld_perf_course=" + code.ToString());
+            DataTable dt_eitem = db.Select("SELECT * FROM tbl_conf_cal_sch WHERE fld_perf_course=" + code.ToString());
             for (int i = 0; i < dt_eitem.Rows.Count; i++)
             {
                 string temp = dt_eitem.Rows[i]["id"].to_str();

@@ -56,7 +56,7 @@ namespace TimeWork
             data1[2] = ", id_device = id_device ";
             data1[3] = "WHERE guid= " + guid;
             data1[4] = "COMMIT";
-            int update = msSQL.run_sql(string.Concat(data1), true);
+            int update = msSQL.DoCommand(string.Concat(data1), true);
             string[] result = new string[2];
             result[0] = cls_tran.save;
             result[1] = update == 1 ? "true" : "false";
@@ -129,8 +129,8 @@ namespace TimeWork
             if (dt.Rows.Count > 0)
             {
                 string parent = cls_tran.row_string(dt.Rows[0], "parent");
-                row = msSQL.run_sql("delete from " + cls_device.tb_device_location + " where guid = " + guid + " and parent = " + parent);
-                row = msSQL.run_sql("update " + cls_device.tb_device_location + " set parent = " + parent + " where parent = " + guid);
+                row = msSQL.DoCommand("delete from " + cls_device.tb_device_location + " where guid = " + guid + " and parent = " + parent);
+                row = msSQL.DoCommand("update " + cls_device.tb_device_location + " set parent = " + parent + " where parent = " + guid);
 
             }
             return cls_tran.delete_query;

@@ -55,7 +55,7 @@ namespace TimeWork
         {
             MSSQL msSQL = new MSSQL();
             guid = cls_tran.replace(guid, 1, "");
-            int row = msSQL.run_sql("delete FROM " + cls_flooring.tb_personnel + " WHERE person_guid=" + guid);
+            int row = msSQL.DoCommand("delete FROM " + cls_flooring.tb_personnel + " WHERE person_guid=" + guid);
             return row + "";
         }
     }

@@ -211,7 +211,7 @@ namespace TimeWork {
 
             MSSQL sql = new MSSQL();
 
-            System.Data.DataTable dt = sql.ExecuteSqlDataTable("SELECT * FROM " + sys_adv.not_objects + " WHERE ACT_no = '" + (code ?? "").Replace("'", "''") + "'");
+            System.Data.DataTable dt = sql.Select("SELECT * FROM " + sys_adv.not_objects + " WHERE ACT_no = '" + (code ?? "").Replace("'", "''") + "'");
             info[0] = dt.Rows[0]["ACT_no"].ToString();
             info[1] = dt.Rows[0]["ACT_txt"].ToString();
             info[2] = code;
@@ -233,11 +233,11 @@ namespace TimeWork {
 
             string[] info = new string[12];
 
-            System.Data.DataTable dt = sql.ExecuteSqlDataTable("select * from visitor_info() where user_id = " + sc);
+            System.Data.DataTable dt = sql.Select("select * from visitor_info() where user_id = " + sc);
             string ip = "";
             try {
                 if (dt.Rows[0]["ip"] == DBNull.Value) {
-                    System.Data.DataTable dt__ = sql.ExecuteSqlDataTable("select * from dbo.F_visitor_info_all(null) where user_id = " + sc);
+                    System.Data.DataTable dt__ = sql.Select("select * from dbo.F_visitor_info_all(null) where user_id = " + sc);
                     if (dt__.Rows.Count > 0) {
                         if (dt__.Rows[0]["ip"].ToString() != "") {
                             ip = dt__.Rows[0]["ip"].ToString();
@@ -257,8 +257,8 @@ namespace TimeWork {
             info[0] = "به نرم افزار تایم ورک خوش آمدید " + sc + " - " + options.user_name + " - " + options.org_name + " - " + ip + " - " + options.name_org + " ";
             info[1] = run_activity("");
 
-            System.Data.DataTable dt_act = sql.ExecuteSqlDataTable("SELECT * FROM " + sys_adv.not_objects + " ORDER BY ACT_order");
-            System.Data.DataTable dt_sh = sql.ExecuteSqlDataTable("SELECT activity_id, act_shortcut_txt FROM act_shortcut WHERE user_id = '" + options.user_id + "' ORDER BY activity_id");
+            System.Data.DataTable dt_act = sql.Select("SELECT * FROM " + sys_adv.not_objects + " ORDER BY ACT_order");
+            System.Data.DataTable dt_sh = sql.Select("SELECT activity_id, act_shortcut_txt FROM act_shortcut WHERE user_id = '" + options.user_id + "' ORDER BY activity_id");
 
             if (mode == "menu") {
                 Global.is_menu = true;
@@ -345,15 +345,15 @@ namespace TimeWork {
             string safe_code = (code ?? "").Replace("'", "''");
             string sql_command = "SELECT activity_id FROM act_shortcut WHERE user_id = '" + options.user_id + "' AND activity_id = '" + safe_code + "'";
 
-            System.Data.DataTable dt = sql2.ExecuteSqlDataTable(sql_command);
+            System.Data.DataTable dt = sql2.Select(sql_command);
             if (dt.Rows.Count == 0) {
                 MSSQL sql3 = sql;
 
                 sql_command = "EXEC prc_add_shortcut @user_id = '" + options.user_id + "', @activity_id = '" + safe_code + "';";
 
-                string str = sql3.ExecuteSqlScalar(sql_command, "act_shortcut_txt", false);
+                string str = sql3.ExecuteScalar(sql_command, "act_shortcut_txt", false);
                 string refresh_arg = string.IsNullOrEmpty(str) ? "" : "'" + str.Replace("'", "''") + "'";
-                int res = sql.ExecuteSqlNoneQuery("EXEC prc_refresh_shortcut " + refresh_arg, false);
+                int res = sql.DoCommand("EXEC prc_refresh_shortcut " + refresh_arg, false);
                 info[0] = "1";
                 info[1] = run_activity(str);
             } else {
@@ -368,7 +368,7 @@ namespace TimeWork {
             string sql_command;
             sql_command = "DELETE FROM act_shortcut WHERE user_id = '" + options.user_id + "' AND activity_id = '" + (code ?? "").Replace("'", "''") + "'";
 
-            int res = sql.ExecuteSqlNoneQuery(sql_command, false);
+            int res = sql.DoCommand(sql_command, false);
             return "1";
         }
 
@@ -381,7 +381,7 @@ namespace TimeWork {
             string sql_command;
             sql_command = "SELECT ACT_row_id, ACT_no, ACT_txt, PAGE_row_id, act_type_cd FROM " + sys_adv.not_objects + " WHERE act_active = 1 AND ';' + [dbo].U_F_getShortCutCode('" + options.user_id + "') LIKE '%" + (row ?? "").Replace("'", "''") + "%' ORDER BY ACT_order;";
 
-            DataTable dt = sql.ExecuteSqlDataTable(sql_command);
+            DataTable dt = sql.Select(sql_command);
             string str = "";
             for (int i = 0; i < dt.Rows.Count; i++) {
                 string id = dt.Rows[i]["ACT_row_id"].ToString();

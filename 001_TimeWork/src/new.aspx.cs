@@ -17,7 +17,7 @@ namespace TimeWork
             MSSQL m_mssql = new MSSQL();
             string mailbox = "";
             if(prow != 0) {
-                DataTable emp_dt = m_mssql.send_cmd("SELECT * FROM [user] WHERE (id ='" + Convert.ToString(prow) +"')");
+                DataTable emp_dt = m_mssql.Select("SELECT * FROM [user] WHERE (id ='" + Convert.ToString(prow) +"')");
                 mailbox = "," + emp_dt.Rows[0]["mailbox"].ToString() + ",";
             }
             restr[0] = ""+ mailbox + "";
@@ -29,7 +29,7 @@ namespace TimeWork
         public static string get_replace(int prow)
         {
             MSSQL m_mssql = new MSSQL();
-            if (m_mssql.send_cmd("SELECT * FROM [mail_class_sec] WHERE root = " + prow).Rows.Count > 0) 
+            if (m_mssql.Select("SELECT * FROM [mail_class_sec] WHERE root = " + prow).Rows.Count > 0) 
             {
                 return "1";
             }
@@ -50,10 +50,10 @@ namespace TimeWork
             codes = codes.Replace("'", "''");
             if(replace == 1)
             {
-                int b = m_mssql.runSQL("DELETE FROM [mail_class_sec] WHERE (root = '" + prow + "')");
+                int b = m_mssql.DoCommand("DELETE FROM [mail_class_sec] WHERE (root = '" + prow + "')");
             }
 
-            int chk = m_mssql.runSQL("INSERT INTO [mail_class_sec] (root,class_id) VALUES ('" + prow + "','" + codes + "')");
+            int chk = m_mssql.DoCommand("INSERT INTO [mail_class_sec] (root,class_id) VALUES ('" + prow + "','" + codes + "')");
             return "更改已完成-瀏覽此頁面應看不到公告名單";
         }
     }

@@ -31,7 +31,7 @@ namespace TimeWork
             re[2] = DT.DevMsg(1600724);
             re[3] = DT.DevMsg(1600777) + code;
             MSSQL F = new MSSQL();
-            string where = DT.ReadField(F.SQL_ExRow(DT.DevMsg(1600840) + field_table_id).Rows[0][DT.DevMsg(1600915)]);
+            string where = DT.ReadField(F.Select(DT.DevMsg(1600840) + field_table_id).Rows[0][DT.DevMsg(1600915)]);
             if (field_table_id == 2)
             {
                 re[3] = DT.DevMsg(1600936) + code;
@@ -41,7 +41,7 @@ namespace TimeWork
             {
                 where += "_" + table_sub_id;
             }
-            System.Data.DataTable dt = F.SQL_ExRow(DT.DevMsg(1601027) + where + DT.DevMsg(3937));
+            System.Data.DataTable dt = F.Select(DT.DevMsg(1601027) + where + DT.DevMsg(3937));
             String tab1 = "";
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -167,19 +167,19 @@ namespace TimeWork
             bg_color = sql_text(bg_color);
             int sub_id;
             table_sub_id = int.TryParse(table_sub_id, out sub_id) ? sub_id.ToString() : "";
-            string table_id = DT.ReadField(F.SQL_ExRow(DT.DevMsg(1601456) + field_table_id).Rows[0][0]);
+            string table_id = DT.ReadField(F.Select(DT.DevMsg(1601456) + field_table_id).Rows[0][0]);
             if (field_table_id == 3)
             {
                 table_id = table_id + "_" + table_sub_id;
             }
             //کینترل وجود نام در مجموعه این باید نام فیلد منحصر باشد
-            System.Data.DataTable tableName = F.SQL_ExRow(DT.DevMsg(1601549) + table_sub_id + DT.DevMsg(1601636) + field_table_id + DT.DevMsg(1268609) + name + DT.DevMsg(1324045) + code);
+            System.Data.DataTable tableName = F.Select(DT.DevMsg(1601549) + table_sub_id + DT.DevMsg(1601636) + field_table_id + DT.DevMsg(1268609) + name + DT.DevMsg(1324045) + code);
             if (tableName.Rows.Count > 0)
             {
                 return DT.DevMsg(1601677);//نام فیلد تکراری در این مجموعه وجود دارد
             }
             //کینترل وجود عنوان درمجموعه این باید عنوان فیلد منحصر باشد
-            tableName = F.SQL_ExRow(DT.DevMsg(1601728) + table_sub_id + DT.DevMsg(1601636) + field_table_id + DT.DevMsg(1601817) + title + DT.DevMsg(1324045) + code);
+            tableName = F.Select(DT.DevMsg(1601728) + table_sub_id + DT.DevMsg(1601636) + field_table_id + DT.DevMsg(1601817) + title + DT.DevMsg(1324045) + code);
             if (tableName.Rows.Count > 0)
             {
                 return DT.DevMsg(1601844);//عنوان فیلد تکراری در این مجموعه وجود دارد
@@ -187,7 +187,7 @@ namespace TimeWork
             if (code == 0)
             {
                 string row = DT.DevMsg(3185);
-                System.Data.DataTable row_table = F.SQL_ExRow(DT.DevMsg(1601891) + table_sub_id + DT.DevMsg(1601996) + field_table_id);
+                System.Data.DataTable row_table = F.Select(DT.DevMsg(1601891) + table_sub_id + DT.DevMsg(1601996) + field_table_id);
                 if (row_table.Rows.Count > 0)
                 {
                     if (DT.ReadField(row_table.Rows[0][0]) != "") row = DT.ReadField(row_table.Rows[0][0]);
@@ -200,7 +200,7 @@ namespace TimeWork
                                 DT.DevMsg(18244) + row +
                                 DT.DevMsg(18619), DT.DevMsg(3007)));
                 string group_id_txt="";
-                System.Data.DataTable column_table = F.SQL_ExRow(DT.DevMsg(1602215) + table_id + DT.DevMsg(1602363) + name + DT.DevMsg(3937));
+                System.Data.DataTable column_table = F.Select(DT.DevMsg(1602215) + table_id + DT.DevMsg(1602363) + name + DT.DevMsg(3937));
                 if (column_table.Rows.Count == 0)
                 {
                     switch (field_type_id)
@@ -291,7 +291,7 @@ namespace TimeWork
                     case 2://عدد لیستی
                     case 3:
                     case 4://متن لیستی
-                        System.Data.DataTable tab = F.SQL_ExRow(DT.DevMsg(1602479) + table_id + DT.DevMsg(1602763) + name + DT.DevMsg(1423));
+                        System.Data.DataTable tab = F.Select(DT.DevMsg(1602479) + table_id + DT.DevMsg(1602763) + name + DT.DevMsg(1423));
                         if (tab.Rows.Count > 0)
                         {
                             if (DT.ReadInt(DT.ReadField(tab.Rows[0]["min"])) < DT.ReadInt(lenght))

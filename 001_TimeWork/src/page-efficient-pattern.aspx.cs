@@ -61,7 +61,7 @@ namespace TimeWork
             if (class_member.fun_works_office_member_delete_default(class_member.efficient_pattern, code.ToString(), out myRes, class_efficient_pattern.efficient_pattern_id))
             {
                 MSSQL sql = new MSSQL();
-                int res = sql.fun_sql("" + code, true);
+                int res = sql.DoCommand("" + code, true);
 
                 myRes = "<%lang_edit_ok%>";
             }
@@ -86,7 +86,7 @@ namespace TimeWork
                     int id;
                     if (!int.TryParse(list[a], out id)) continue;
 
-                    int res = sql.fun_sql("update efficient_pattern set order_no=" + (a + 1) + " where efficient_pattern_id=" + id, false);
+                    int res = sql.DoCommand("update efficient_pattern set order_no=" + (a + 1) + " where efficient_pattern_id=" + id, false);
                 }
             }
 

@@ -163,7 +163,7 @@ namespace TimeWork
                     }
                 }
 
-                code = class_base.get_int(sql.fun_sql_value("" + efficient_pattern_type1_code + "" + efficient_pattern_id + "" + efficient_pattern_position + "", class_efficient_pattern.efficient_pattern_id, false));
+                code = class_base.get_int(sql.ExecuteScalar("" + efficient_pattern_type1_code + "" + efficient_pattern_id + "" + efficient_pattern_position + "", class_efficient_pattern.efficient_pattern_id, false));
 
                 string efficient_pattern_dates = "";
                 if (sql.fun_selectSqlData("" + efficient_pattern_type1_code + "").Rows.Count == 0)
@@ -209,8 +209,8 @@ namespace TimeWork
                             }
                     }
 
-                    int res_dates = sql.fun_sql("" + efficient_pattern_type1_code + "" + efficient_pattern_dates + "", false);
-                    int res_dates2 = sql.fun_sql("" + efficient_pattern_type1_code + "" + efficient_pattern_dates + "", false);
+                    int res_dates = sql.DoCommand("" + efficient_pattern_type1_code + "" + efficient_pattern_dates + "", false);
+                    int res_dates2 = sql.DoCommand("" + efficient_pattern_type1_code + "" + efficient_pattern_dates + "", false);
 
                     if (efficient_pattern_type3_indirectly != "")
                     {
@@ -233,8 +233,8 @@ namespace TimeWork
                         {
                             if (class_base.get_int(dt_value.Rows[0][class_efficient_pattern.efficient_pattern_value]) < class_base.get_int(efficient_pattern_value))
                             {
-                                int res_value = sql.fun_sql("" + efficient_pattern_type1_code + "" + efficient_pattern_value + "", false);
-                                int res_value2 = sql.fun_sql("" + efficient_pattern_type1_code + "" + efficient_pattern_value + "", false);
+                                int res_value = sql.DoCommand("" + efficient_pattern_type1_code + "" + efficient_pattern_value + "", false);
+                                int res_value2 = sql.DoCommand("" + efficient_pattern_type1_code + "" + efficient_pattern_value + "", false);
                             }
                         }
                         else
@@ -251,8 +251,8 @@ namespace TimeWork
                 {
                     if (class_base.get_int(dt_value.Rows[0][class_efficient_pattern.efficient_pattern_value]) < class_base.get_int(efficient_pattern_value))
                     {
-                        int res_value = sql.fun_sql("" + efficient_pattern_type1_code + "" + efficient_pattern_value + "", false);
-                        int res_value2 = sql.fun_sql("" + efficient_pattern_type1_code + "" + efficient_pattern_value + "", false);
+                        int res_value = sql.DoCommand("" + efficient_pattern_type1_code + "" + efficient_pattern_value + "", false);
+                        int res_value2 = sql.DoCommand("" + efficient_pattern_type1_code + "" + efficient_pattern_value + "", false);
                     }
                 }
                 else
@@ -261,8 +261,8 @@ namespace TimeWork
                 }
             }
 
-            int res_item = sql.fun_sql("" + item + "" + code, false);
-            int res_type = sql.fun_sql("" + efficient_pattern_type_id + "" + code, false);
+            int res_item = sql.DoCommand("" + item + "" + code, false);
+            int res_type = sql.DoCommand("" + efficient_pattern_type_id + "" + code, false);
 
             return "<%lang_edit_ok%>";
         }

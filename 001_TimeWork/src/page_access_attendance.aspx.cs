@@ -26,7 +26,7 @@ namespace TimeWork
             send_back[0] = "";
             string hour_access_time = "";
             MSSQL cn = new MSSQL();
-            DataTable dt = cn.select_dt("select * from SERVER_ACCESS_REG_GROUP where gruop_code=" + code);
+            DataTable dt = cn.Select("select * from SERVER_ACCESS_REG_GROUP where gruop_code=" + code);
             string att_s = "";
             for (int i = 1; i <= 36; i++)
             {
@@ -45,11 +45,11 @@ namespace TimeWork
 
             send_back[1] = att_s;
             string filter = "FALSE";
-            DataTable dt_dr = cn.select_dt("select * from webPrj_users_detail");
+            DataTable dt_dr = cn.Select("select * from webPrj_users_detail");
             string user_dr = "";
             if (code != 0)
             {
-                dt = cn.select_dt("select * from SERVER_ACCESS_REG_GROUP where gruop_code=" + code);
+                dt = cn.Select("select * from SERVER_ACCESS_REG_GROUP where gruop_code=" + code);
                 hour_access_time = dt.Rows[0]["visit_time"].ToString();
                 string code_doctor = dt.Rows[0]["user_code"].ToString();
                 string[] doctor_code = code_doctor.Split('_');
@@ -129,7 +129,7 @@ namespace TimeWork
             string safe_month = (month ?? "").Replace("'", "''");
 
             MSSQL cn = new MSSQL();
-            DataTable ddt = cn.select_dt("Select * from SERVER_ACCESS_REG_GROUP where remove=0 and gruop_title='" + safe_name + "' and gruop_code<>" + code);
+            DataTable ddt = cn.Select("Select * from SERVER_ACCESS_REG_GROUP where remove=0 and gruop_title='" + safe_name + "' and gruop_code<>" + code);
             if (ddt.Rows.Count > 0)
             {
                 return "!این نام تکراری است";
@@ -137,10 +137,10 @@ namespace TimeWork
 
             if (int.Parse(code.ToString()) == 0)
             {
-                code = cn.insert_new("select max(REG_GRUOP_CODE) from SERVER_ACCESS_REG_GROUP where remove=0 and gruop_title='" + safe_name + "'", true);
+                code = cn.DoCommand("select max(REG_GRUOP_CODE) from SERVER_ACCESS_REG_GROUP where remove=0 and gruop_title='" + safe_name + "'", true);
             }
 
-            int idi = cn.insert_new("update SERVER_ACCESS_REG_GROUP set gruop_title='" + safe_name + "',priority=" + sort + ",day='" + safe_day + "',month='" + safe_month + "' where gruop_code=" + code);
+            int idi = cn.DoCommand("update SERVER_ACCESS_REG_GROUP set gruop_title='" + safe_name + "',priority=" + sort + ",day='" + safe_day + "',month='" + safe_month + "' where gruop_code=" + code);
             return "0";
         }
     }

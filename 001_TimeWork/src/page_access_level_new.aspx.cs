@@ -21,7 +21,7 @@ namespace TimeWork
            DataTable dt = new DataTable();
            if (code != "")
            {
-               dt = op.GetRecord("select * from tbl_access_groups where code='" + (code ?? "").Replace("'", "''") + "'");
+               dt = op.Select("select * from tbl_access_groups where code='" + (code ?? "").Replace("'", "''") + "'");
                return_text[1] = dt.Rows[0]["name"].ToString();
                return_text[2] = dt.Rows[0]["detail"].ToString();
                return_text[3] = dt.Rows[0]["objects"].ToString();
@@ -31,10 +31,10 @@ namespace TimeWork
                access_attendance = dt.Rows[0]["access_attendance"].ToString();
            }
            if(return_text[5] == "" || return_text[5] == null ){ return_text[5] = "0"; }
-           dt = op.GetRecord("select * from tbl_struct_groups where type in (" + sys_adv.not_objects + ")");
+           dt = op.Select("select * from tbl_struct_groups where type in (" + sys_adv.not_objects + ")");
            return_text[6] = "<select class=\"form-control\" multiple>" + view_node(dt, "0", "", not_objects) + "</select>";
-           DataTable dt1 = op.GetRecord("select * from tbl_objects where status = 10 and parent = 0");
-           DataTable dt2 = op.GetRecord("select * from tbl_objects where status = 10");
+           DataTable dt1 = op.Select("select * from tbl_objects where status = 10 and parent = 0");
+           DataTable dt2 = op.Select("select * from tbl_objects where status = 10");
            string n = "";
            string nn = "";
            for (int i=0; i < dt1.Rows.Count; i++ )
@@ -112,9 +112,9 @@ namespace TimeWork
            MSSQL msSQL = new MSSQL();
            if(code == "")
            {
-               code = msSQL.Execute_Any_SQL("insert into tbl_access_groups (name, type) output inserted.code values ('" + name.Replace("'", "''") + "', '0')", "code", false);
+               code = msSQL.ExecuteScalar("insert into tbl_access_groups (name, type) output inserted.code values ('" + name.Replace("'", "''") + "', '0')", "code", false);
            }
-           int h = msSQL.Execute_Trans_SQL("update tbl_access_groups set "
+           int h = msSQL.DoCommand("update tbl_access_groups set "
                + "name = '" + name.Replace("'", "''") + "'"
                + ", objects = '" + (object_str ?? "").Replace("'", "''") + "'"
                + ", shifts = '" + (shift_str ?? "").Replace("'", "''") + "'"

@@ -35,7 +35,7 @@ namespace TimeWork
    
 
 
-            string lastprow = Configuration.number_filter(new MSSQL().myselect(" select tag_prow from tbl_person where prow=" + prow).Rows[0][0]);
+            string lastprow = Configuration.number_filter(new MSSQL().Select(" select tag_prow from tbl_person where prow=" + prow).Rows[0][0]);
 
             if (!Configuration.checkdate(date))
                 return DIC.error_date;

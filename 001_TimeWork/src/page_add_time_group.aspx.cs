@@ -114,8 +114,8 @@ namespace TimeWork
             }
             string[] prows_ = prow.Split(new char[] { ',' });
             MSSQL m = new MSSQL();
-            DataTable dx = m.ExecSQL("select Parvandeh,date_ from time_log where Parvandeh in (" + sql_list(prows_) + ") and date_<='" + sql_text(dt_tr_) + "' and date_>='" + sql_text(dt_) + "'");
-            DataTable d = m.ExecSQL("select Parvandeh,ename from employee_list where Parvandeh in (" + sql_list(prows_) + ")");
+            DataTable dx = m.Select("select Parvandeh,date_ from time_log where Parvandeh in (" + sql_list(prows_) + ") and date_<='" + sql_text(dt_tr_) + "' and date_>='" + sql_text(dt_) + "'");
+            DataTable d = m.Select("select Parvandeh,ename from employee_list where Parvandeh in (" + sql_list(prows_) + ")");
             for (int p = 0; p < prows_.Length; p++)
             {
                 string day_ = dt_;
@@ -179,7 +179,7 @@ namespace TimeWork
                     }
                 }
             }
-            m.Dispose();
+            m.Disconnect();
             return_value_[0] = "1|";
             return return_value_;
         }

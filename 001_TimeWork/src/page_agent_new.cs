@@ -94,7 +94,7 @@ namespace TimeWork
             // with dates overlapping inclusively; the row being edited is excluded so it never
             // clashes with itself. Dates are compared as text, so they must share one sortable
             // format.
-            DataTable Dt = msSQL.selectdata("select * from [agents_requests] where not rows=" + row + " and prow=" + prow + " and rprow=" + rprow + " and request_id in (" + sql_list(ran) + ") and sdate<=N'" + sql_text(edate) + "' and edate>=N'" + sql_text(sdate) + "'");
+            DataTable Dt = msSQL.Select("select * from [agents_requests] where not rows=" + row + " and prow=" + prow + " and rprow=" + rprow + " and request_id in (" + sql_list(ran) + ") and sdate<=N'" + sql_text(edate) + "' and edate>=N'" + sql_text(sdate) + "'");
             DataRowCollection dr = Dt.Rows;
             if (dr.Count == 0)
             {
@@ -103,14 +103,14 @@ namespace TimeWork
                 // leaves the old row gone.
                 if (row != 0)
                 {
-                    int numr2 = msSQL.Fun_deleteRec("delete from [agents_requests] where rows=" + row, false);
+                    int numr2 = msSQL.DoCommand("delete from [agents_requests] where rows=" + row, false);
                 }
 
                 for (int i = 0; i < ran.Length; i++)
                 {
 
                     int numr1 =
-                        msSQL.Fun_insert("insert into [agents_requests] (prow , rprow , request_id  , sdate , edate , detail  ) values ( " + prow + " , " + rprow + " , " + "N'" + sql_text(ran[i]) + "'" + " , " + "N'" + sql_text(sdate) + "'" + " , " + "N'" + sql_text(edate) + "'" + " , " + "N'" + sql_text(detail) + "'" + " ) ", false);
+                        msSQL.DoCommand("insert into [agents_requests] (prow , rprow , request_id  , sdate , edate , detail  ) values ( " + prow + " , " + rprow + " , " + "N'" + sql_text(ran[i]) + "'" + " , " + "N'" + sql_text(sdate) + "'" + " , " + "N'" + sql_text(edate) + "'" + " , " + "N'" + sql_text(detail) + "'" + " ) ", false);
                 }
             }
             else

@@ -88,7 +88,7 @@ namespace TimeWork
         "select * from attendance_view where ((date_from<='" + date_max + "' and date_from>='" + date_min + "') or " +
         "(date_to>='" + date_min + "' and date_to<='" + date_max + "')) and code_section in (" + section_options + ")";
 
-            DataTable dt = c.fill(sql);
+            DataTable dt = c.Select(sql);
 
             DataTable dt_sub_rep = x.dt_sub_rep.Copy();
             dt_sub_rep.Columns.Add("group_code");
@@ -189,7 +189,7 @@ namespace TimeWork
             #region <report kinds>
 
             string options_html = "";
-            DataTable dt_kind = c.fill("select kind, caption, visible from tbl_attendance_report_setting where kind not in (" + sys_adv.not_objects + ") order by id");
+            DataTable dt_kind = c.Select("select kind, caption, visible from tbl_attendance_report_setting where kind not in (" + sys_adv.not_objects + ") order by id");
             string selected = "0";
             int count;
 

@@ -40,9 +40,9 @@ namespace TimeWork
             cal += "<th class='num_day col'>&nbsp;</th>";
             cal += "</tr>";
 
-            db_data = db.exe(" SELECT * FROM users_zoon where year=" + year + " ;");
+            db_data = db.Select(" SELECT * FROM users_zoon where year=" + year + " ;");
 
-            db_event = db.exe("SELECT * FROM event WHERE year='" + year + "' OR year='" + year + "';");
+            db_event = db.Select("SELECT * FROM event WHERE year='" + year + "' OR year='" + year + "';");
 
             terms = db_event.Select("year='" + year + "'", "sdate");
             rows = "";
@@ -169,10 +169,10 @@ namespace TimeWork
                 }
             }
 
-            DataTable db_data = db.exe(@"select * from users_zoon where year=" + year + " order by ztag;");
+            DataTable db_data = db.Select(@"select * from users_zoon where year=" + year + " order by ztag;");
             if (sdate1 != "")
             { 
-                int length1 = db.exe_no_rtn(@" insert into users_zoon(USER_ID, Ztag ,Zcolor,Znote)
+                int length1 = db.DoCommand(@" insert into users_zoon(USER_ID, Ztag ,Zcolor,Znote)
                                            select sowahel_id,to_date2(between,amin),17,'nothink' from   
  (                               
  select distinct   sowahel_id,between(sdate,edate,mod(d1t,sdate)|| '~' ||mod(d2t,sdate) ) as amin from                                      
@@ -187,7 +187,7 @@ namespace TimeWork
                 if (sdate2 != "")
                 { 
 
-                    int length2 = db.exe_no_rtn(@" insert into users_zoon(USER_ID, Ztag ,Zcolor,Znote)
+                    int length2 = db.DoCommand(@" insert into users_zoon(USER_ID, Ztag ,Zcolor,Znote)
                                            select sowahel_id,to_date2(between,amin),17,'nothink'  from   
  (                               
  select distinct   sowahel_id,between(sdate,edate,mod(d1t,sdate)|| '~' ||mod(d2t,sdate) ) as amin from                                      
@@ -203,7 +203,7 @@ namespace TimeWork
                 }
             }
 
-            int length4 = db.exe_no_rtn(@" delete from users_zoon where year=" + year + " and zcolor <> 17;" 
+            int length4 = db.DoCommand(@" delete from users_zoon where year=" + year + " and zcolor <> 17;" 
                 ,is_more_param:true);
 
             string[] arr_zoon = free_day.Split('|');
@@ -211,7 +211,7 @@ namespace TimeWork
             for (int i =0 ; i < arr_zoon.Length -1; i++)
             {
                 string zoon = arr_zoon[i].Replace("'", "''");
-                int length3 = db.exe_no_rtn(@" update users_zoon set zcolor ='" + zoon + "' where ztag = '" + zoon + "' and year=" + year + ";",is_more_param:true);
+                int length3 = db.DoCommand(@" update users_zoon set zcolor ='" + zoon + "' where ztag = '" + zoon + "' and year=" + year + ";",is_more_param:true);
             }
 
             db.end_transtraction();
@@ -227,12 +227,12 @@ namespace TimeWork
             string id = tag[0];
             string vaz = tag[1];
             string color = tag[2];
-            DataTable db_data = db.exe(@"select * from users_zoon where user_id=" + functions.equal(id) + " and year=" + functions.equal(vaz));
-            int length1 = db.exe_no_rtn(@" delete from users_zoon where user_id=" + functions.equal(id) + " and year=" + functions.equal(vaz));
+            DataTable db_data = db.DoCommand(@"select * from users_zoon where user_id=" + functions.equal(id) + " and year=" + functions.equal(vaz));
+            int length1 = db.DoCommand(@" delete from users_zoon where user_id=" + functions.equal(id) + " and year=" + functions.equal(vaz));
                 
             for (int i = 4; i < tag.Length - 1; i += 2)
             {
-               int length2= db.exe_no_rtn(@"insert into users_zoon(user_id,ztag,zcolor)
+               int length2= db.DoCommand(@"insert into users_zoon(user_id,ztag,zcolor)
                                                 values(" + functions.equal(id)
                                                        + "," + functions.equal(tag[i])
                                                        + "," + functions.equal(tag[i + 1]) + "); ");

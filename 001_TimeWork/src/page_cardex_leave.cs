@@ -148,7 +148,7 @@ namespace TimeWork
             int prev_value_int = 0;
             int row_no = 0;
 
-            DataTable dt_prev = sql.execute_table(string.Concat(new string[] {
+            DataTable dt_prev = sql.Select(string.Concat(new string[] {
                 "select [date], [value], [type], [description] from leave_mande_prev where person_id=",
                 fnc.cstr(prow),
                 " and [date]>='",
@@ -179,7 +179,7 @@ namespace TimeWork
 
             if (options.calc_mande_start_date.Contains(fnc.cstr(year)))
             {
-                DataTable dt_start = sql.execute_table(string.Concat(new string[] {
+                DataTable dt_start = sql.Select(string.Concat(new string[] {
                     "select [date], [value], [type], [description] from leave_mande_start where person_id=",
                     fnc.cstr(prow),
                     " and [date]='",

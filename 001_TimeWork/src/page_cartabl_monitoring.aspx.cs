@@ -17,7 +17,7 @@ namespace TimeWork
             dt_header.Rows.Add("row", "#", "50", "1", "center");
             dt_header.Rows.Add("name", "Name", "200", "1");
             dt_header.Rows.Add("count", "Count", "50", "1", "center");
-            DataTable dt_cur = new MSSQL().select_multi("select trim(bank_id) as bank_id,name " +
+            DataTable dt_cur = new MSSQL().Select("select trim(bank_id) as bank_id,name " +
                  "from bank_category where bank_id in(" + access.json_by_kind(user.access_kind.bank) + ") " +
                  "order by name asc ");
             string return_json = report_sql.convert_to_json(dt_header, "list");
@@ -28,7 +28,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load_admin(int prow)
         {
-            DataTable dt = new MSSQL().select_multi("exec get_banks_title @pcur=" + prow.ToString() + ";");
+            DataTable dt = new MSSQL().Select("exec get_banks_title @pcur=" + prow.ToString() + ";");
             if (dt.Rows.Count == 0)
             {
                 return "";
@@ -46,7 +46,7 @@ namespace TimeWork
             dt_header.Rows.Add("description", "Description", "300", "1");
             dt_header.Rows.Add("note", "Note", "250", "1");
             MSSQL m = new MSSQL();
-            DataTable dt = m.select_multi("select code,name from r_personnel where (manager_code='" + user.human_resource_code +
+            DataTable dt = m.Select("select code,name from r_personnel where (manager_code='" + user.human_resource_code +
                 "' or substitute_code='" + user.human_resource_code +
                 "') and unit_level<=" + prow.ToString());
             string content = "";
@@ -54,7 +54,7 @@ namespace TimeWork
             {
                 content = content + "," + dt.Rows[j]["code"].ToString();
             }
-            DataTable dtTemp = m.select_multi("select * from r_request where codeh in('" + user.human_resource_code + "'" + content + ") and state>=0");
+            DataTable dtTemp = m.Select("select * from r_request where codeh in('" + user.human_resource_code + "'" + content + ") and state>=0");
             dtTemp.DefaultView.Sort = "date_from desc";
             dtTemp = dtTemp.DefaultView.ToTable(false);
             report_ report = new report_();

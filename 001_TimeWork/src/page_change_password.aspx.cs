@@ -21,11 +21,11 @@ namespace TimeWork
                 return "FAILED2";
             MSSQL mssql = new MSSQL();
             pass = mssql.String2String8Hex(pass);
-            DataTable dt = mssql.ImportDataTable("SELECT [id] FROM [TimeWork2].[dbo].[userinfo] WHERE User_ID =" + mssql.String2String8Hex(options.Get_userinfo_id() + "") + " AND [pass] = CONVERT(varbinary(40)," + pass + ") AND logindisabled = Convert(varbinary(40),'false')  ");
+            DataTable dt = mssql.Select("SELECT [id] FROM [TimeWork2].[dbo].[userinfo] WHERE User_ID =" + mssql.String2String8Hex(options.Get_userinfo_id() + "") + " AND [pass] = CONVERT(varbinary(40)," + pass + ") AND logindisabled = Convert(varbinary(40),'false')  ");
             if (dt == null || dt.Rows.Count == 0)
                 return "FAILED";
             new_pass = mssql.String2String8Hex(new_pass);
-            int effect = mssql.ExecuteNonQuery("UPDATE [TimeWork2].[dbo].[userinfo] SET pass = CONVERT(varbinary(40)," + new_pass + ")  WHERE id = " + mssql.String2String8Hex(options.Get_userinfo_id() + ""), false);
+            int effect = mssql.DoCommand("UPDATE [TimeWork2].[dbo].[userinfo] SET pass = CONVERT(varbinary(40)," + new_pass + ")  WHERE id = " + mssql.String2String8Hex(options.Get_userinfo_id() + ""), false);
             return "OK";
         }
     }

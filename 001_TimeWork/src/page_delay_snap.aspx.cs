@@ -23,7 +23,7 @@ namespace TimeWork
             if (row == "new")
             {
                 MSSQL m = new MSSQL();
-                DataTable d = m.ExecSQL("get_delay_snap '" + sql_text(prow) + "','" + sql_text(date) + "','" + sql_text(kind_id) + "'");
+                DataTable d = m.Select("get_delay_snap '" + sql_text(prow) + "','" + sql_text(date) + "','" + sql_text(kind_id) + "'");
                 
                 if (d.Rows.Count > 0)
                 {
@@ -71,25 +71,25 @@ namespace TimeWork
                 }
             }
             MSSQL model = new MSSQL();
-            model.open();
+            model.Connect();
             if (row != 0)
             {
-                prow = model.ExecSQL("select prow from delay_snap where id=" + row.ToString()).Rows[0][0].ToString();
-                if(model.ExecSQL("exec delay_snap_check " + row.ToString() + ",'" + sql_text(prow) + "','" + sql_text(kind) + "','" + sql_text(end) + "'").Rows.Count > 0)
+                prow = model.Select("select prow from delay_snap where id=" + row.ToString()).Rows[0][0].ToString();
+                if(model.Select("exec delay_snap_check " + row.ToString() + ",'" + sql_text(prow) + "','" + sql_text(kind) + "','" + sql_text(end) + "'").Rows.Count > 0)
                 {
-                    model.Dispose();
+                    model.Disconnect();
                     return "2|Ìÿëóìàò ãåéð äóðóñò äåéèëäè";
                 }
-                model.ExecSQLNonQuery("exec delay_snap_update '" + sql_text(kind) + "'," + new func.conv().time2int(st).ToString() + ",'" + sql_text(date) + "','" + sql_text(end) + "'," + row.ToString(), false);
+                model.DoCommand("exec delay_snap_update '" + sql_text(kind) + "'," + new func.conv().time2int(st).ToString() + ",'" + sql_text(date) + "','" + sql_text(end) + "'," + row.ToString(), false);
             }
             else
             {
                 if (prow == "")
                 {
-                    model.Dispose();
+                    model.Disconnect();
                     return "2|Ðÿæèì ê³ðñàòèëíàãíè ÿðàòèíãèç";
                 }
-                DataTable dt_ = model.ExecSQL("emp_name_list");
+                DataTable dt_ = model.Select("emp_name_list");
                 string emp_name_ = "1";
                 try
                 {
@@ -98,16 +98,16 @@ namespace TimeWork
                 }
                 catch { }
                 string [] chn = prow.Split(new char[] { ',' });
-                model.ExecSQLNonQuery("exec delay_snap_insert '" + sql_text(prow) + "','" + sql_text(kind) + "','" + sql_text(end) + "'", false);
+                model.DoCommand("exec delay_snap_insert '" + sql_text(prow) + "','" + sql_text(kind) + "','" + sql_text(end) + "'", false);
                 int i = 0;
                 while (i < chn.Length)
                 {
-                    model.ExecSQLNonQuery("exec delay_snap_insert_emp '" + sql_text(chn[i]) + "','" + sql_text(kind) + "'," + new func.conv().time2int(st).ToString() + ",'" + sql_text(date) + "','" + sql_text(end) + "','" + sql_text(emp_name_) + "'", false);
+                    model.DoCommand("exec delay_snap_insert_emp '" + sql_text(chn[i]) + "','" + sql_text(kind) + "'," + new func.conv().time2int(st).ToString() + ",'" + sql_text(date) + "','" + sql_text(end) + "','" + sql_text(emp_name_) + "'", false);
                     i = i + 1;
                 }
-                model.Dispose();
+                model.Disconnect();
             }
-            model.Dispose();
+            model.Disconnect();
             return "1|";
         }
 

@@ -95,7 +95,7 @@ namespace TimeWork
             s[6] = SQL.page_delay_snap_list_search_to;
             s[7] = date2;
             s[8] = SQL.page_delay_snap_list_search_order;
-            DataTable dtData = database.get_dt_noParameter(string.Concat(s));
+            DataTable dtData = database.Select(string.Concat(s));
 
             DataTable dtColumns = GridViewToDataTable.ColumnTable();
             dtColumns.Rows.Add(new object[] { "pcode", "Code", "80", "true" });
@@ -118,7 +118,7 @@ namespace TimeWork
             {
                 return LocalMessage.L_TIMEWORK_MESSAGE_ERROR_NETWORK;
             }
-            new MSSQL().executeSQLCommand(SQL.page_delay_snap_list_delete_snap + code + ")", false);
+            new MSSQL().DoCommand(SQL.page_delay_snap_list_delete_snap + code + ")", false);
             return LocalMessage.L_TIMEWORK_MESSAGE_SUCCESS;
         }
         #endregion

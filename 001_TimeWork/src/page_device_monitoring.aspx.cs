@@ -42,12 +42,12 @@ namespace TimeWork
             DataColumn styleColumn = list.Columns.Add("data_style");
             DataColumn fieldsColumn = list.Columns.Add("fields");
 
-            DataTable devices = mssql.DBS_Dataset("SELECT * FROM " + fn.AppCodeName + "_data ORDER BY [data_name] DESC");
+            DataTable devices = mssql.Select("SELECT * FROM " + fn.AppCodeName + "_data ORDER BY [data_name] DESC");
             int deviceIndex = 0;
             while (deviceIndex < devices.Rows.Count)
             {
                 string fields = "";
-                DataTable fieldSql = mssql.DBS_Dataset("SELECT * FROM " + fn.AppCodeName + "_data_sql WHERE tblfieldsql_tblfield_id=" + devices.Rows[deviceIndex]["data_code"].ToString() + " ORDER BY [id] ASC");
+                DataTable fieldSql = mssql.Select("SELECT * FROM " + fn.AppCodeName + "_data_sql WHERE tblfieldsql_tblfield_id=" + devices.Rows[deviceIndex]["data_code"].ToString() + " ORDER BY [id] ASC");
                 int fieldIndex = 0;
                 while (fieldIndex < fieldSql.Rows.Count)
                 {
@@ -79,7 +79,7 @@ namespace TimeWork
             string gz;
             if (!fn.DBS_DBN_IncludeField(mssql, "data", "data_name", "data_template", name, fn.DBS_PSTR_Numeric(code), out gz)) return fn.DBS_ASP_Error(gz);
 
-            int f = mssql.DBS_Command("engine_" + fn.AppCodeName + "_data_insert", "@data_template=" + gz + "&@data_name=" + gz );
+            int f = mssql.DoCommand("engine_" + fn.AppCodeName + "_data_insert", "@data_template=" + gz + "&@data_name=" + gz );
      
 
             return fn.DBS_ASP_Timestamp();

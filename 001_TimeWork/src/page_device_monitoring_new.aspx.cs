@@ -34,7 +34,7 @@ namespace TimeWork
             DataRow nameRow = grid.Rows.Add(new object[] { "field_name", "نام فیلد", 150, "string" });
             DataRow typeRow = grid.Rows.Add(new object[] { "field_type", "نوع فیلد", 100, "string" });
 
-            DataTable fields = new MSSQL().DBS_Dataset("SELECT *  FROM " + fn.AppCodeName + "_field WHERE indata_defined = '0'");
+            DataTable fields = new MSSQL().Select("SELECT *  FROM " + fn.AppCodeName + "_field WHERE indata_defined = '0'");
             arrr[1] = fn.DBS_ASPTOJSON(fields, grid);
             return arrr;
         }
@@ -81,7 +81,7 @@ namespace TimeWork
                 code = Convert.ToInt32(mssql.DBS_Value("INSERT INTO " + fn.AppCodeName + "_data (data_name) OUTPUT INSERTED.data_template VALUES ('" + news + "')", "data_template", true));
             }
 
-            int f = mssql.DBS_Command("UPDATE " + fn.AppCodeName + "_data SET " + sets + " WHERE data_template=" + code.ToString(), true);
+            int f = mssql.DoCommand("UPDATE " + fn.AppCodeName + "_data SET " + sets + " WHERE data_template=" + code.ToString(), true);
             return "0";
         }
 

@@ -25,7 +25,7 @@ namespace TimeWork
 
             MSSQL myssql = new MSSQL();
 
-            System.Data.DataTable dt1 = myssql.myselect(" select hdate,htime " +
+            System.Data.DataTable dt1 = myssql.Select(" select hdate,htime " +
             " from tbl_history where hrow='"+ (hrow ?? "").Replace("'", "''") + "' "
             );
 
@@ -69,7 +69,7 @@ namespace TimeWork
 
 
 
-            string lastprow = Configuration.number_filter(myssql.myselect(" select tag_prow from tbl_person where prow=" + prow).Rows[0][0]);
+            string lastprow = Configuration.number_filter(myssql.Select(" select tag_prow from tbl_person where prow=" + prow).Rows[0][0]);
 
 
             if (hrow == "" || hrow == "-1")
@@ -89,7 +89,7 @@ namespace TimeWork
             {
 
 
-                System.Data.DataTable dt = myssql.myselect(" select hdate,htime " +
+                System.Data.DataTable dt = myssql.Select(" select hdate,htime " +
                 " from tbl_history where hrow='" + (hrow ?? "").Replace("'", "''") + "' and prow='" + lastprow + "'");
 
                 if (dt.Rows.Count == 0)

@@ -38,7 +38,7 @@ namespace TimeWork
         public static string save(int course_id ,int field_id , int kind_id , string value , string assign)
         {
             MSSQL msSQL = new MSSQL();
-            bool a = msSQL.sql_open();
+            bool a = msSQL.Connect();
 
             long user_create;
             string creator = long.TryParse(value, out user_create) ? user_create.ToString() : "null";
@@ -65,7 +65,7 @@ namespace TimeWork
                 }
             }
             
-            msSQL.sql_close();
+            msSQL.Disconnect();
             return "200";
 
 

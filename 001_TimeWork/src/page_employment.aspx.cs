@@ -21,7 +21,7 @@ namespace TimeWork
         public static string load()
         {
             MSSQL sql = new MSSQL();
-            return sql.fn_convert_datatableToJson(sql.select("select *, '' as save from pro_product where unit = " + wfnc.fn_wf_org_ostan_code() + " order by unit, proc_type", ""), "");
+            return sql.fn_convert_datatableToJson(sql.Select("select *, '' as save from pro_product where unit = " + wfnc.fn_wf_org_ostan_code() + " order by unit, proc_type", ""), "");
         }
 
         [WebMethod(EnableSession = true)]
@@ -220,7 +220,7 @@ namespace TimeWork
             }
 
             MSSQL mssql = new MSSQL();
-            DataTable dt = mssql.select("select * from pro_product where pro_product_code = " + row, "");
+            DataTable dt = mssql.Select("select * from pro_product where pro_product_code = " + row, "");
             if(dt.Rows.Count == 0)
             {
                 dt.Dispose();
@@ -228,7 +228,7 @@ namespace TimeWork
             }
             else
             {
-                bool err = mssql.execute("delete pro_product where pro_product_code = " + row);
+                bool err = mssql.DoCommand("delete pro_product where pro_product_code = " + row);
                 for (int i = 0; i < dt.Rows.Count; ++i)
                 {
                     wfnc.fn_remove(wfnc.a_filepath[2], dt.Rows[i]["request_code"].ToString(), ".pdf");

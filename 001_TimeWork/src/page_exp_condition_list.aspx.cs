@@ -82,7 +82,7 @@ namespace TimeWork
                 return re;
             }
             MSSQL DB = new MSSQL();
-            DataTable dt = DB.Search_In_DB("select *,vaziyat='',shorh_noe='',modat='' from condition where personal_id='" + personal_id + "'" + code_bakhsh + " and begin_tarikh <= '" + to_tarikh + "' and end_tarikh >= '" + from_tarikh + "' ");
+            DataTable dt = DB.Select("select *,vaziyat='',shorh_noe='',modat='' from condition where personal_id='" + personal_id + "'" + code_bakhsh + " and begin_tarikh <= '" + to_tarikh + "' and end_tarikh >= '" + from_tarikh + "' ");
             //------------------------------------------------------
             for (int i = 0; i < dt.Rows.Count; i++)
             {

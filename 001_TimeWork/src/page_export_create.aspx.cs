@@ -37,7 +37,7 @@ namespace TimeWork
         {
             string[] out_ = new string[6];
             
-            System.Data.DataTable dt_row = new MSSQL().ExeSQL("exec [dbo].[export_create_get] " + code);
+            System.Data.DataTable dt_row = new MSSQL().Select("exec [dbo].[export_create_get] " + code);
             out_[1] = CMN.Config(dt_row.Rows[0]["name"]);
             out_[2] = CMN.Config(dt_row.Rows[0]["columns"]);
             if (out_[2].EndsWith(","))
@@ -96,9 +96,9 @@ namespace TimeWork
             DataTable data = CMN.tbl_columns();
             MSSQL mssql = new MSSQL();
             bool connection = mssql.connection;
-            DataTable dt_row = mssql.ExeSQL("exec [dbo].[export_create_get] " + code);
-            DataTable dt_table = mssql.ExeSQL("exec [dbo].[export_create_get_tbl]");
-            mssql.CloseConnection();
+            DataTable dt_row = mssql.Select("exec [dbo].[export_create_get] " + code);
+            DataTable dt_table = mssql.Select("exec [dbo].[export_create_get_tbl]");
+            mssql.Disconnect();
             object[] objArray4 = new object[4];
             objArray4[0] = "width";
             objArray4[1] = "width";
@@ -154,9 +154,9 @@ namespace TimeWork
             DataTable data = CMN.tbl_columns();
             MSSQL mssql = new MSSQL();
             bool connection = mssql.connection;
-            DataTable dt_row = mssql.ExeSQL("exec [dbo].[export_create_get] " + code);
-            DataTable dt_table = mssql.ExeSQL("exec [dbo].[export_create_get_tbl]");
-            mssql.CloseConnection();
+            DataTable dt_row = mssql.Select("exec [dbo].[export_create_get] " + code);
+            DataTable dt_table = mssql.Select("exec [dbo].[export_create_get_tbl]");
+            mssql.Disconnect();
             object[] objArray4 = new object[4];
             objArray4[0] = "width";
             objArray4[1] = "width";

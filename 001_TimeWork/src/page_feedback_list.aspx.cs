@@ -77,7 +77,7 @@ namespace TimeWork
             string reply = Program.replace(new_reply);
 
             MSSQL msSQL = new MSSQL();
-            DataTable dt_code = msSQL.datatable(@"select * from tb_efficient_course where  code=" + Program.ctext(code));
+            DataTable dt_code = msSQL.Select(@"select * from tb_efficient_course where  code=" + Program.ctext(code));
             if (dt_code.Rows.Count == 0)
             {
                 dt_code.Dispose();

@@ -92,7 +92,7 @@ namespace TimeWork
             // give '1402' + '07' = '140207'.
             string sqlQueryOrg = "SELECT * FROM [log_in] WHERE log_in_sal_mah = '" + year.ToString() + month.ToString().PadLeft(2, '0') + "' and " + options.curent();
 
-            System.Data.DataTable db = pre.select(sqlQueryOrg);
+            System.Data.DataTable db = pre.Select(sqlQueryOrg);
 
             if (db.Rows.Count == 0)
             {
@@ -104,7 +104,7 @@ namespace TimeWork
 
             try
             {
-                pub_shensae_org = Convert.ToString(p.select("SELECT * FROM [org]").Rows[0]["org_name"]).Trim();
+                pub_shensae_org = Convert.ToString(p.Select("SELECT * FROM [org]").Rows[0]["org_name"]).Trim();
             }
             catch { }
 

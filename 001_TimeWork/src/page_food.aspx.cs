@@ -34,7 +34,7 @@ namespace TimeWork
             if (code != 0)
             {
                 result[2] = Page_life.get_json("select * from tbl_Food where ID_Food =" + Convert.ToString(code));
-                DataTable dt_material = objSQL.sqlReader("select * from tbl_Food_Material where ID_Food =" + Convert.ToString(code) + " order by ID_Food_Material desc");
+                DataTable dt_material = objSQL.Select("select * from tbl_Food_Material where ID_Food =" + Convert.ToString(code) + " order by ID_Food_Material desc");
                 result[3] = Page_life.foundtable(dt_material, dt_Column);
             }
             else
@@ -75,20 +75,20 @@ namespace TimeWork
             MSSQL objSQL = new MSSQL();//فراخوانی کلاس ارتباط با پایگاه داده
             if (code == 0)
             {
-                code = Convert.ToInt32(objSQL.sqlReturnID("insert into tbl_Food(ID_Food,NameFood,TypeFood,Price,CookPrice,Disable) values((select Max(ID_Food)+1 from tbl_Food),N'" + (name ?? "").Replace("'", "''") + "',N'" + Convert.ToString(food_kind) + "',N'" + Convert.ToString(pr) + "',N'" + Convert.ToString(cook) + "',N'" + disable + "')", "ID_Food"));
+                code = Convert.ToInt32(objSQL.ExecuteScalar("insert into tbl_Food(ID_Food,NameFood,TypeFood,Price,CookPrice,Disable) values((select Max(ID_Food)+1 from tbl_Food),N'" + (name ?? "").Replace("'", "''") + "',N'" + Convert.ToString(food_kind) + "',N'" + Convert.ToString(pr) + "',N'" + Convert.ToString(cook) + "',N'" + disable + "')", "ID_Food"));
             }
             else
             {
-                objSQL.sqlkoll("update tbl_Food set NameFood=N'" + (name ?? "").Replace("'", "''") + "',TypeFood=N'" + Convert.ToString(food_kind) + "',Price=N'" + Convert.ToString(pr) + "',CookPrice=N'" + Convert.ToString(cook) + "',Disable=N'" + disable + "' where ID_Food =" + Convert.ToString(code) + "");
+                objSQL.DoCommand("update tbl_Food set NameFood=N'" + (name ?? "").Replace("'", "''") + "',TypeFood=N'" + Convert.ToString(food_kind) + "',Price=N'" + Convert.ToString(pr) + "',CookPrice=N'" + Convert.ToString(cook) + "',Disable=N'" + disable + "' where ID_Food =" + Convert.ToString(code) + "");
             }
-            objSQL.sqlkoll("delete from tbl_Food_Material where ID_Food =" + Convert.ToString(code) + "");
+            objSQL.DoCommand("delete from tbl_Food_Material where ID_Food =" + Convert.ToString(code) + "");
             string[] food = material.Split('@');//لیست اجتاس
             for (int i = 0; i < food.Length; i++)
             {
                 string[] foo = food[i].Split('_');
                 if (!food[i].Equals(""))
                 {
-                    objSQL.sqlkoll("insert into tbl_Food_Material(ID_Food ,ID_Material ,Quantiy ,Radif) values(N'" + Convert.ToString(code) + "',N'" + foo[0].Replace("'", "''") + "',N'" + foo[1].Replace("'", "''") + "',N'" + Convert.ToString(i) + "')");
+                    objSQL.DoCommand("insert into tbl_Food_Material(ID_Food ,ID_Material ,Quantiy ,Radif) values(N'" + Convert.ToString(code) + "',N'" + foo[0].Replace("'", "''") + "',N'" + foo[1].Replace("'", "''") + "',N'" + Convert.ToString(i) + "')");
                 }
             }
             return "";

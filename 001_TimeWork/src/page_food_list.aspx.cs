@@ -23,7 +23,7 @@ namespace TimeWork
         public static string loading()
         {
             MSSQL CMD = new MSSQL();
-            DataTable param = CMD.ExecuteReader("select * from food_list order by code");
+            DataTable param = CMD.Select("select * from food_list order by code");
             DataTable d = general.batch();
             DataRowCollection rws = d.Rows;
             DataRow row0 = rws.Add(new object[] { "name", "name", "NVARCHAR", "[dbo].[food_list]" });
@@ -35,15 +35,15 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load_food(int code)
         {
-            return general.json(new MSSQL().ExecuteReader("select * from food_list where isnull(code,-1)=" + code.ToString()), "کد خدمت");
+            return general.json(new MSSQL().Select("select * from food_list where isnull(code,-1)=" + code.ToString()), "کد خدمت");
         }
         [WebMethod(EnableSession = true)]
         public static string delete(int code)
         {
             string Result = ""; if (!general.exec_data("food_list", code.ToString(), out Result, "code")) return Result;
             MSSQL CMD = new MSSQL();
-            int Result1 = CMD.ExecuteNonQuery("delete food_reserves where food_code=" + code.ToString(), false);
-            int Result2 = CMD.ExecuteNonQuery("delete food_reserve where food_code=" + code.ToString(), false);
+            int Result1 = CMD.DoCommand("delete food_reserves where food_code=" + code.ToString(), false);
+            int Result2 = CMD.DoCommand("delete food_reserve where food_code=" + code.ToString(), false);
             return general.def;
         }
         [WebMethod(EnableSession = true)]
@@ -52,7 +52,7 @@ namespace TimeWork
             MSSQL CMD = new MSSQL();
             string myID;
             if (!general.exec_data(CMD, "food_list", "code", "name", name, code.ToString(), out myID)) return ("کد خدمت جدید تعریف نشده است");
-            int Result = CMD.ExecuteNonQuery("exec dbo.copy_food " + myID + "," + code.ToString(), false);
+            int Result = CMD.DoCommand("exec dbo.copy_food " + myID + "," + code.ToString(), false);
             return general.def;
         }
     }

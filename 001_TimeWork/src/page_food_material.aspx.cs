@@ -21,7 +21,7 @@ namespace TimeWork
             if (code > 0)
             {
                 MSSQL objSQL = new MSSQL();
-                DataTable objds = objSQL.sqlReader("select * from tbl_Eneasar where ID_Eneasar=" + Convert.ToString(code) + "");
+                DataTable objds = objSQL.Select("select * from tbl_Eneasar where ID_Eneasar=" + Convert.ToString(code) + "");
                 if (objds.Rows.Count > 0)
                 {
                     result1[1] = objds.Rows[0]["NameMaterial"].ToString();
@@ -44,17 +44,17 @@ namespace TimeWork
             if (!Int64.TryParse(price, out pr))
                 price = "0";
             MSSQL objSQL = new MSSQL();
-            if (objSQL.sqlReader("select * from tbl_Material where NameMaterial='" + (name ?? "").Replace("'", "''") + "'  and ID_Material !=" + Convert.ToString(code) + "").Rows.Count > 0)
+            if (objSQL.Select("select * from tbl_Material where NameMaterial='" + (name ?? "").Replace("'", "''") + "'  and ID_Material !=" + Convert.ToString(code) + "").Rows.Count > 0)
             {
                 return "جنس با این نام موجود است!";
             }
             if (code <= 0)
             {
-                objSQL.sqlkoll("insert into tbl_Material(ID_Material,NameMaterial,ID_Measure,Price,Store_code) values((select Max(ID_Material)+1 from tbl_Material),N'" + (name ?? "").Replace("'", "''") + "',N'" + Convert.ToString(measure_id) + "',N'" + price + "',N'" + (store_code ?? "").Replace("'", "''") + "')");
+                objSQL.DoCommand("insert into tbl_Material(ID_Material,NameMaterial,ID_Measure,Price,Store_code) values((select Max(ID_Material)+1 from tbl_Material),N'" + (name ?? "").Replace("'", "''") + "',N'" + Convert.ToString(measure_id) + "',N'" + price + "',N'" + (store_code ?? "").Replace("'", "''") + "')");
             }
             else
             {
-                objSQL.sqlkoll("update tbl_Material set NameMaterial=N'" + (name ?? "").Replace("'", "''") + "',ID_Measure=N'" + Convert.ToString(measure_id) + "',Price=N'" + price + "',Store_code=N'" + (store_code ?? "").Replace("'", "''") + "' where ID_Material=" + Convert.ToString(code) + " ");
+                objSQL.DoCommand("update tbl_Material set NameMaterial=N'" + (name ?? "").Replace("'", "''") + "',ID_Measure=N'" + Convert.ToString(measure_id) + "',Price=N'" + price + "',Store_code=N'" + (store_code ?? "").Replace("'", "''") + "' where ID_Material=" + Convert.ToString(code) + " ");
             }
             return "";
         }

@@ -55,7 +55,7 @@ namespace TimeWork
             sql[4] = "' and a.sdate<'";
             sql[5] = (edate ?? "").Replace("'", "''");
             sql[6] = "' order by a.code";
-            DataTable dt = X.search(string.Concat(sql));
+            DataTable dt = X.Select(string.Concat(sql));
             while (mydate.is_before(day, edate))
             {
                 string st = "";
@@ -187,7 +187,7 @@ namespace TimeWork
                 sql[5] = sdate;
                 sql[6] = "' and code<>";
                 sql[7] = code.ToString();
-                if (X.search(string.Concat(sql)).Rows.Count > 0)
+                if (X.Select(string.Concat(sql)).Rows.Count > 0)
                 {
                     O[0] = "برای این تاریخ در این مجتمع یک وعده غذای دیگر ثبت شده است";
                     return O;
@@ -207,7 +207,7 @@ namespace TimeWork
             {
                 if (force == 0)
                 {
-                    DataTable dt = X.search("select count(*) from cook_material where food_menu=" + code);
+                    DataTable dt = X.Select("select count(*) from cook_material where food_menu=" + code);
                     if (int.Parse(dt.Rows[0][0].ToString()) > 0)
                     {
                         O[0] = "error";
@@ -217,7 +217,7 @@ namespace TimeWork
                     }
                 }
             }
-            int cnt = X.execute("update food_meal set " + fields + " where code=" + code, false);
+            int cnt = X.DoCommand("update food_meal set " + fields + " where code=" + code, false);
 
             O[0] = "ok";
             return O;
@@ -226,7 +226,7 @@ namespace TimeWork
         public static string delete_meal(int code)
         {
             MSSQL X = new MSSQL();
-            DataTable dt = X.search("select count(*) from cook_material where food_menu=" + code);
+            DataTable dt = X.Select("select count(*) from cook_material where food_menu=" + code);
             if (dt.Rows.Count > 0)
             {
                 if (int.Parse(dt.Rows[0][0].ToString()) > 0)
@@ -235,7 +235,7 @@ namespace TimeWork
                         "و در صورت حذف این غذا اطلاعات پاک می شود برای حذف غذا ابتدا موار اولیه غذا را حذف نمایید";
                 }
             }
-            int cnt = X.execute("delete from food_meal where code=" + code, false);
+            int cnt = X.DoCommand("delete from food_meal where code=" + code, false);
             return "ok";
         }
         private static string get_food(DataRow[] dr, int meal_type)

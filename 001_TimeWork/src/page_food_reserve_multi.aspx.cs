@@ -37,13 +37,13 @@ namespace TimeWork
             MSSQL dbc = new MSSQL();
             report_ rep = new report_();
             rep.TableQuery();
-            rep.dt_freeDay = dbc.GetDataTable(err.d160 + MyDate.prev_day(sdate) + err.d161 + edate + err.d162);
+            rep.dt_freeDay = dbc.Select(err.d160 + MyDate.prev_day(sdate) + err.d161 + edate + err.d162);
             if (prow == 0)
             {
                 prow = int.Parse(MyWeb.Sys_user());
             }
-            rep.dt_day_option = dbc.GetDataTable(err.d163 + prow + err.d164 + MyDate.prev_day(sdate) + err.d161 + edate + err.d162);
-            DataTable dt_user = dbc.GetDataTable(err.d165 + prow);
+            rep.dt_day_option = dbc.Select(err.d163 + prow + err.d164 + MyDate.prev_day(sdate) + err.d161 + edate + err.d162);
+            DataTable dt_user = dbc.Select(err.d165 + prow);
             bool no_shift = dt_user.Rows[0][err.d166].ToString() == err.d1;
             int cnt_jetton = int.Parse(dt_user.Rows[0][err.d167].ToString());
             int cnt_day = MyDate.day_count(edate, MyDate.prev_day(sdate));
@@ -75,10 +75,10 @@ namespace TimeWork
             string shift2 = err.d2;
             string shift_kind1 = err.d176;
             string shift_kind2 = err.d176;
-            DataTable dt_food = dbc.GetDataTable(err.d177 + sdate + err.d178 + edate + err.d179);
-            DataTable dt_permission = dbc.GetDataTable(err.d180 + prow + err.d181 + sdate + err.d182 + edate + err.d183);
-            DataTable dt_reserve = dbc.GetDataTable(err.d184 + prow + err.d185 + sdate + err.d186 + edate + err.d183);
-            DataTable dt_jetton_shift = dbc.GetDataTable(err.d187);
+            DataTable dt_food = dbc.Select(err.d177 + sdate + err.d178 + edate + err.d179);
+            DataTable dt_permission = dbc.Select(err.d180 + prow + err.d181 + sdate + err.d182 + edate + err.d183);
+            DataTable dt_reserve = dbc.Select(err.d184 + prow + err.d185 + sdate + err.d186 + edate + err.d183);
+            DataTable dt_jetton_shift = dbc.Select(err.d187);
             string[] res = { "", "", "" };
             int cell = 0;
             cls_shift.load_all_shift();
@@ -388,7 +388,7 @@ namespace TimeWork
                 int cnt = int.Parse(foood[1]);
                 if (cnt != 0)
                 {
-                    dt_food = dbc.GetDataTable(err.d53 + food_meal_id);
+                    dt_food = dbc.Select(err.d53 + food_meal_id);
                     if (dt_food.Rows.Count == 0)
                     {
                         res[0] = err.d54;
@@ -404,7 +404,7 @@ namespace TimeWork
                             return res;
                         }
                     }
-                    dt_food = dbc.GetDataTable(err.d57 + food_meal_id);
+                    dt_food = dbc.Select(err.d57 + food_meal_id);
                     if (int.Parse(dt_food.Rows[0][0].ToString()) < cnt)
                     {
                         res[0] = err.d59;
@@ -422,7 +422,7 @@ namespace TimeWork
             long credit = 0;
             if (options.reserve_credit_control)
             {
-                dt_food = dbc.GetDataTable(err.d63 + prow);
+                dt_food = dbc.Select(err.d63 + prow);
                 long.TryParse(dt_food.Rows[0][0].ToString(), out credit);
                 if (total_jetton > credit + options.reserve_mande_manfi)
                 {
@@ -437,37 +437,37 @@ namespace TimeWork
                 string cnt = sql_text(foood[1]);
                 if (cnt != err.d2)
                 {
-                    dt_food = dbc.GetDataTable(err.d65 + prow + err.d66 + food_meal_id + err.ca5);
+                    dt_food = dbc.Select(err.d65 + prow + err.d66 + food_meal_id + err.ca5);
                     string reserve_id = "";
                     if (dt_food.Rows.Count > 0)
                     {
                         reserve_id = dt_food.Rows[0]["txt_orphan"].ToString();
-                        dbc.runsql_result(err.d68 + MyWeb.Sys_user() + err.d69 + now_time + err.d70 + today + err.d71 + reserve_id, true);
-                        dbc.runsql_result(err.d202 + dt_food.Rows[0]["food_meal_kind_id"].ToString(), true);
-                        dt_food = dbc.GetDataTable(err.d80 + reserve_id);
+                        dbc.DoCommand(err.d68 + MyWeb.Sys_user() + err.d69 + now_time + err.d70 + today + err.d71 + reserve_id, true);
+                        dbc.DoCommand(err.d202 + dt_food.Rows[0]["food_meal_kind_id"].ToString(), true);
+                        dt_food = dbc.Select(err.d80 + reserve_id);
                         long old_jetton = 0;
                         long.TryParse(dt_food.Rows[0][0].ToString(), out old_jetton);
-                        dbc.runsql_result(err.d83 + prow + err.d84 + today + err.d203 + now_time + err.d204 + (-old_jetton).ToString() + err.d85 + reserve_id + err.ca5, true);
+                        dbc.DoCommand(err.d83 + prow + err.d84 + today + err.d203 + now_time + err.d204 + (-old_jetton).ToString() + err.d85 + reserve_id + err.ca5, true);
                     }
-                    reserve_id = dbc.runsql_value(err.d97 + prow + err.ca2 + food_meal_id + err.d98 + date1 + err.d203 + food_meal1 + err.d204 + MyWeb.Sys_user() + err.d98 + today + err.d203 + now_time + err.d99 + cnt + err.d98 + sql_text(detail) + err.d162, "txt_orphan", true);
-                    dbc.runsql_result(err.d75 + cnt + err.d76 + food_meal_id, true);
-                    dt_food = dbc.GetDataTable(err.d106 + food_meal_id);
+                    reserve_id = dbc.ExecuteScalar(err.d97 + prow + err.ca2 + food_meal_id + err.d98 + date1 + err.d203 + food_meal1 + err.d204 + MyWeb.Sys_user() + err.d98 + today + err.d203 + now_time + err.d99 + cnt + err.d98 + sql_text(detail) + err.d162, "txt_orphan", true);
+                    dbc.DoCommand(err.d75 + cnt + err.d76 + food_meal_id, true);
+                    dt_food = dbc.Select(err.d106 + food_meal_id);
                     long jetton = 0;
                     long.TryParse(dt_food.Rows[0][0].ToString(), out jetton);
                     if (jetton != 0)
                     {
                         jetton = -jetton * int.Parse(cnt);
                     }
-                    dbc.runsql_result(err.d83 + prow + err.d84 + today + err.d203 + now_time + err.d204 + jetton.ToString() + err.d86 + reserve_id + err.ca5, true);
+                    dbc.DoCommand(err.d83 + prow + err.d84 + today + err.d203 + now_time + err.d204 + jetton.ToString() + err.d86 + reserve_id + err.ca5, true);
                 }
             }
             dt_food.Dispose();
             res[0] = err.d88;
             report_ rep = new report_();
             rep.TableQuery();
-            rep.dt_freeDay = dbc.GetDataTable(err.d160 + MyDate.prev_day(date1) + err.d161 + date1 + err.d162);
-            rep.dt_day_option = dbc.GetDataTable(err.d163 + prow + err.d164 + MyDate.prev_day(date1) + err.d161 + date1 + err.d162);
-            DataTable dt_user = dbc.GetDataTable(err.d165 + prow);
+            rep.dt_freeDay = dbc.Select(err.d160 + MyDate.prev_day(date1) + err.d161 + date1 + err.d162);
+            rep.dt_day_option = dbc.Select(err.d163 + prow + err.d164 + MyDate.prev_day(date1) + err.d161 + date1 + err.d162);
+            DataTable dt_user = dbc.Select(err.d165 + prow);
             bool no_shift = dt_user.Rows[0][err.d166].ToString() == err.d1;
             int cnt_jetton = int.Parse(dt_user.Rows[0][err.d167].ToString());
             int cnt_day = MyDate.day_count(date1, MyDate.prev_day(date1));
@@ -507,10 +507,10 @@ namespace TimeWork
                 shift_kind1 = err.d176;
                 shift_kind2 = err.d176;
             }
-            dt_food = dbc.GetDataTable(err.d109 + date1 + err.d179);
-            DataTable dt_jetton_shift = dbc.GetDataTable(err.d187);
-            DataTable dt_permission = dbc.GetDataTable(err.d111 + prow + err.d112 + date1 + err.d182 + date1 + err.d183);
-            DataTable dt_reserve = dbc.GetDataTable(err.d184 + prow + err.d185 + date1 + err.d186 + date1 + err.d183);
+            dt_food = dbc.Select(err.d109 + date1 + err.d179);
+            DataTable dt_jetton_shift = dbc.Select(err.d187);
+            DataTable dt_permission = dbc.Select(err.d111 + prow + err.d112 + date1 + err.d182 + date1 + err.d183);
+            DataTable dt_reserve = dbc.Select(err.d184 + prow + err.d185 + date1 + err.d186 + date1 + err.d183);
             bool empty;
             DataRow[] dr_food = dt_food.Select(err.d193 + food_meal1 + err.d194 + date1 + err.d38);
             DataRow[] dr_reserve = dt_reserve.Select(err.d193 + food_meal1 + err.d194 + date1 + err.d38);
@@ -524,7 +524,7 @@ namespace TimeWork
         {
             string[] res = { "", "", "" };
             MSSQL dbc = new MSSQL();
-            DataTable dt_reserve = dbc.GetDataTable(err.d125 + sql_text(row) + err.ca5);
+            DataTable dt_reserve = dbc.Select(err.d125 + sql_text(row) + err.ca5);
             if (dt_reserve.Rows.Count == 0)
             {
                 res[0] = err.d54;
@@ -555,7 +555,7 @@ namespace TimeWork
                     }
                 }
             }
-            if (dbc.GetDataTable(err.d207 + sql_text(row) + err.ca5).Rows.Count > 0)
+            if (dbc.Select(err.d207 + sql_text(row) + err.ca5).Rows.Count > 0)
             {
                 res[0] = err.d208;
                 return res;
@@ -569,22 +569,22 @@ namespace TimeWork
                 date = dt_reserve.Rows[c]["date"].ToString();
                 food_meal_id = dt_reserve.Rows[c][err.d199].ToString();
                 long jetton = 0;
-                dbc.runsql_result(err.d68 + MyWeb.Sys_user() + err.d69 + now_time + err.d70 + today + err.d71 + reserve_id, true);
-                dbc.runsql_result(err.d209 + cnt + err.d210 + food_id, true);
-                DataTable dt_jetton = dbc.GetDataTable(err.d80 + reserve_id);
+                dbc.DoCommand(err.d68 + MyWeb.Sys_user() + err.d69 + now_time + err.d70 + today + err.d71 + reserve_id, true);
+                dbc.DoCommand(err.d209 + cnt + err.d210 + food_id, true);
+                DataTable dt_jetton = dbc.Select(err.d80 + reserve_id);
                 if (dt_jetton.Rows.Count > 0)
                 {
                     long.TryParse(dt_jetton.Rows[0][0].ToString(), out jetton);
                 }
-                dbc.runsql_result(err.d83 + prow + err.d84 + today + err.d203 + now_time + err.d204 + (-jetton).ToString() + err.d85 + reserve_id + err.ca5, true);
+                dbc.DoCommand(err.d83 + prow + err.d84 + today + err.d203 + now_time + err.d204 + (-jetton).ToString() + err.d85 + reserve_id + err.ca5, true);
                 dt_jetton.Dispose();
                 res[0] = err.d88;
             }
             report_ rep = new report_();
             rep.TableQuery();
-            rep.dt_freeDay = dbc.GetDataTable(err.d160 + MyDate.prev_day(date) + err.d161 + date + err.d162);
-            rep.dt_day_option = dbc.GetDataTable(err.d163 + prow + err.d164 + MyDate.prev_day(date) + err.d161 + date + err.d162);
-            DataTable dt_user = dbc.GetDataTable(err.d165 + prow);
+            rep.dt_freeDay = dbc.Select(err.d160 + MyDate.prev_day(date) + err.d161 + date + err.d162);
+            rep.dt_day_option = dbc.Select(err.d163 + prow + err.d164 + MyDate.prev_day(date) + err.d161 + date + err.d162);
+            DataTable dt_user = dbc.Select(err.d165 + prow);
             bool no_shift = dt_user.Rows[0][err.d166].ToString() == err.d1;
             int cnt_jetton = int.Parse(dt_user.Rows[0][err.d167].ToString());
             int cnt_day = MyDate.day_count(date, MyDate.prev_day(date));
@@ -624,10 +624,10 @@ namespace TimeWork
                 shift_kind1 = err.d176;
                 shift_kind2 = err.d176;
             }
-            DataTable dt_food = dbc.GetDataTable(err.d109 + date + err.d179);
-            DataTable dt_reserve2 = dbc.GetDataTable(err.d184 + prow + err.d185 + date + err.d186 + date + err.d183);
-            DataTable dt_jetton_shift = dbc.GetDataTable(err.d187);
-            DataTable dt_permission = dbc.GetDataTable(err.d111 + prow + err.d112 + date + err.d182 + date + err.d183);
+            DataTable dt_food = dbc.Select(err.d109 + date + err.d179);
+            DataTable dt_reserve2 = dbc.Select(err.d184 + prow + err.d185 + date + err.d186 + date + err.d183);
+            DataTable dt_jetton_shift = dbc.Select(err.d187);
+            DataTable dt_permission = dbc.Select(err.d111 + prow + err.d112 + date + err.d182 + date + err.d183);
             res[0] = err.d88;
             bool empty;
             DataRow[] dr_food = dt_food.Select(err.d193 + food_meal_id + err.d194 + date + err.d38);

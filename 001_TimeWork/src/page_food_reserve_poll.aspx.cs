@@ -33,9 +33,9 @@ namespace TimeWork
             if (prow == 0) prow = Convert.ToInt32(general.get_uid());
             string v = "";
             string etitle = "";
-            DataTable d0 = CMD.ExecuteReader("select code,name as title from food_list where status=1 and kind in (select food_code from food_reserves where fdate=dbo.miladi_date('" + edate + "')) and dbo.miladi_date('" + edate + "') is not null order by 1 ");
-            DataTable d1 = CMD.ExecuteReader("select * from food_reserves where fdate>=dbo.miladi_date('" + edate1 + "') and fdate<=dbo.miladi_date('" + edate + "') order by 1 ");
-            DataTable d2 = CMD.ExecuteReader("select [id],food_code,meal_name,count=(food_count-ret_count),isatoms,[lock],[row],pdate=dbo.shamsi_date(fdate) from food_reserve where personnel_code=" + prow.ToString() + " and fdate>=dbo.miladi_date('" + edate1 + "') and is_delete=0 and fdate<=dbo.miladi_date('" + edate + "') order by meal_name desc");
+            DataTable d0 = CMD.Select("select code,name as title from food_list where status=1 and kind in (select food_code from food_reserves where fdate=dbo.miladi_date('" + edate + "')) and dbo.miladi_date('" + edate + "') is not null order by 1 ");
+            DataTable d1 = CMD.Select("select * from food_reserves where fdate>=dbo.miladi_date('" + edate1 + "') and fdate<=dbo.miladi_date('" + edate + "') order by 1 ");
+            DataTable d2 = CMD.Select("select [id],food_code,meal_name,count=(food_count-ret_count),isatoms,[lock],[row],pdate=dbo.shamsi_date(fdate) from food_reserve where personnel_code=" + prow.ToString() + " and fdate>=dbo.miladi_date('" + edate1 + "') and is_delete=0 and fdate<=dbo.miladi_date('" + edate + "') order by meal_name desc");
             report_ n = new report_();
             n.get_off_date(edate1, edate);
             bool[] m = new bool[6];
@@ -113,7 +113,7 @@ namespace TimeWork
         public static string[] get_refresh(int reserve_id)
         {
             string[] v = new string[] { "", "" };
-            DataTable d = new MSSQL().ExecuteReader("select count=(food_count-ret_count-fpoll_check*poll_count),isatoms from food_reserve where id=" + reserve_id.ToString());
+            DataTable d = new MSSQL().Select("select count=(food_count-ret_count-fpoll_check*poll_count),isatoms from food_reserve where id=" + reserve_id.ToString());
             v[0] = "1";
             v[1] = "(" + d.Rows[0]["count"].ToString() + "," + d.Rows[0]["isatoms"].ToString() + ")";
             return v;

@@ -58,7 +58,7 @@ namespace TimeWork
             DataRowCollection drc_dt = dt_title.Rows;
             object[] drc_collection = { "food_name", "header-date", func.get_day_name(date) + " " + date, "", "state_of_food_week" };
             drc_dt.Add(drc_collection);
-            DataTable dt_food = mssql.get_dt("select * from tbl_food_material");
+            DataTable dt_food = mssql.Select("select * from tbl_food_material");
             if (food_meal_id != 0)
             {
                 current_food_meal += " and food_meal = " + food_meal_id;
@@ -66,7 +66,7 @@ namespace TimeWork
 
             string[] arr_cmd_1 = { "select * from tbl_food_day where food_date = '", sql_text(date), "' ", current_food_meal, " and food_state = 1 order by id_normalize" };
             string cmd_1 = string.Concat(arr_cmd_1);
-            DataTable dt_food_day = mssql.get_dt(cmd_1);
+            DataTable dt_food_day = mssql.Select(cmd_1);
             int i;
             for (i = 0; i < dt_food_day.Rows.Count; i++)
             {
@@ -147,7 +147,7 @@ namespace TimeWork
                 return;
             }
             title += "<br>" + dr_food[0]["food_material_name"];
-            DataTable dt_food_daily = new MSSQL().get_dt("select * from tbl_food_material_daily where food_material_id = " + food_id + "  order by food_material_day_id ASC");
+            DataTable dt_food_daily = new MSSQL().Select("select * from tbl_food_material_daily where food_material_id = " + food_id + "  order by food_material_day_id ASC");
             for (int i = 0; i < dt_food_daily.Rows.Count; i++)
             {
                 bool flag = false;
@@ -206,7 +206,7 @@ namespace TimeWork
                 ";exec Sp_ReportExcelInOutputMonthsV3 '", date_text, "',", food_material_list,
                 ";exec Sp_get_RemainderFoodmaterial '", date_text, "',", food_material_list.Replace(" in(", "")
             };
-            DataTable dt = mssql.get_dt(string.Concat(arr_cmd));
+            DataTable dt = mssql.Select(string.Concat(arr_cmd));
 
             double x = 0;
             for (int i = 0; i < dt.Rows.Count; i++)

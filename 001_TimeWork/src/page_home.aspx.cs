@@ -79,7 +79,7 @@ namespace TimeWork
                 MSSQL cmd = new MSSQL();
                 // Loads the user's existing requests that touch the period once, so each detail
                 // row is matched in memory and not by one query per row.
-                DataTable dt_all_mask = cmd.gettable(modmain.encryptid(1682645) + special_mask_id + modmain.encryptid(1683443) + from_date + modmain.encryptid(1683693) + to_date + modmain.encryptid(1683726) + from_date + modmain.encryptid(1683825) + to_date + modmain.encryptid(1683856));
+                DataTable dt_all_mask = cmd.Select(modmain.encryptid(1682645) + special_mask_id + modmain.encryptid(1683443) + from_date + modmain.encryptid(1683693) + to_date + modmain.encryptid(1683726) + from_date + modmain.encryptid(1683825) + to_date + modmain.encryptid(1683856));
                 string sep = modmain.encryptid(1683869);
                 // Each of the four blocks below adds a table only when its total in dt_mah is not
                 // the empty value and the user holds that block's access right.

@@ -28,7 +28,7 @@ namespace TimeWork
             string[] res = new string[8];
             MSSQL sql = new MSSQL();
 
-            DataTable dt = sql.get_dt("1404472" + mrow.ToString());
+            DataTable dt = sql.Select("1404472" + mrow.ToString());
             res[0] = dt.Rows[0]["1405388"].ToString();
             res[1] = dt.Rows[0]["8799"].ToString();
             res[2] = dt.Rows[0]["2092"].ToString();
@@ -86,7 +86,7 @@ namespace TimeWork
             dtt.Rows.Add(new object[] { "8681", "1044294", "1115772", "3185" });
 
             string[] query = { "1405542", mrow.ToString(), "1406020", hard_id, "1406071", WebSite_ID, "1406112", params_ };
-            DataTable dt_list = sql.get_dt(string.Concat(query));
+            DataTable dt_list = sql.Select(string.Concat(query));
             res[6] = response_stream.responseStream(dtt, "1044871");
             response_stream.responseStream(ref res[7], dt_list, "1044871");
             return res;

@@ -37,7 +37,7 @@ namespace TimeWork
             MSSQL mssql = MSSQL.Instance();
             if (name == "اینترنت رایگان")
             {
-                DataTable dataTable = mssql.NumberedRow("SELECT * FROM tb_item WHERE value = '" + sql_text(value) + "' and item_group_id = " + item_group_id + " and code <> " + code);
+                DataTable dataTable = mssql.Select("SELECT * FROM tb_item WHERE value = '" + sql_text(value) + "' and item_group_id = " + item_group_id + " and code <> " + code);
                 if (dataTable.Rows.Count > 0)
                 {
                     CRUD.HandleLeftUsers(dataTable);
@@ -56,13 +56,13 @@ namespace TimeWork
         public static string save_item(int item_group_id, string name)
         {
             MSSQL mssql = MSSQL.Instance();
-            DataTable dataTable = mssql.NumberedRow("SELECT * FROM tb_item WHERE name = '" + sql_text(name) + "' and item_group_id = " + item_group_id);
+            DataTable dataTable = mssql.Select("SELECT * FROM tb_item WHERE name = '" + sql_text(name) + "' and item_group_id = " + item_group_id);
             if (dataTable.Rows.Count > 0)
             {
                 return "چنین نامی وجود داشته است";
             }
             string str = "0";
-            dataTable = mssql.NumberedRow("SELECT sort FROM tb_item_group WHERE code = " + item_group_id);
+            dataTable = mssql.Select("SELECT sort FROM tb_item_group WHERE code = " + item_group_id);
             if (dataTable.Rows.Count > 0)
             {
                 str = string.Concat(dataTable.Rows[0][0]);
@@ -78,7 +78,7 @@ namespace TimeWork
         public static string save_group(string name)
         {
             MSSQL mssql = MSSQL.Instance();
-            if (mssql.NumberedRow("SELECT * FROM tb_document_group WHERE name = '" + sql_text(name) + "'").Rows.Count > 0)
+            if (mssql.Select("SELECT * FROM tb_document_group WHERE name = '" + sql_text(name) + "'").Rows.Count > 0)
             {
                 return "چنین نامی وجود داشته است";
             }
@@ -89,7 +89,7 @@ namespace TimeWork
         public static string new_group(string name)
         {
             MSSQL mssql = MSSQL.Instance();
-            if (mssql.NumberedRow("SELECT * FROM tb_item_group WHERE name = '" + sql_text(name) + "'").Rows.Count != 0)
+            if (mssql.Select("SELECT * FROM tb_item_group WHERE name = '" + sql_text(name) + "'").Rows.Count != 0)
             {
                 return "چنین نامی وجود داشته است";
             }
@@ -100,7 +100,7 @@ namespace TimeWork
         public static string edit_group(int code, string name)
         {
             MSSQL mssql = MSSQL.Instance();
-            if (mssql.NumberedRow("SELECT * FROM tb_item_group WHERE name = '" + sql_text(name) + "' and code <> " + code).Rows.Count != 0)
+            if (mssql.Select("SELECT * FROM tb_item_group WHERE name = '" + sql_text(name) + "' and code <> " + code).Rows.Count != 0)
             {
                 return "چنین نامی وجود داشته است";
             }

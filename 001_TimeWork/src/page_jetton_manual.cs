@@ -118,7 +118,7 @@ namespace TimeWork
                 {
                     return "آیدی کارگر دریافت نشده";
                 }
-                mihman_name = msSQL.sql_select("select name from tbl_date_mihman where id = " + date_mihman_id).Rows[0][0].ToString();
+                mihman_name = msSQL.Select("select name from tbl_date_mihman where id = " + date_mihman_id).Rows[0][0].ToString();
             }
             else if (prow == "")
             {
@@ -198,7 +198,7 @@ namespace TimeWork
                 }
                 else
                 {
-                    DataTable dt = msSQL.sql_select("exec sp_personel_find_mihman '" + ("" + prow).Replace("'", "''") + "'");
+                    DataTable dt = msSQL.Select("exec sp_personel_find_mihman '" + ("" + prow).Replace("'", "''") + "'");
                     for (int row_index = 0; row_index < dt.Rows.Count; row_index += 1)
                     {
                         if (options.jetton_title_section)
@@ -242,7 +242,7 @@ namespace TimeWork
             MSSQL msSQL = new MSSQL();
             if (check_multi)
             {
-                if (msSQL.sql_select("tbl_personel_jetton", new wfnc.sql_columns[3] {
+                if (msSQL.Select("tbl_personel_jetton", new wfnc.sql_columns[3] {
                     new wfnc.sql_columns("prow",System.Data.SqlDbType.NVarChar,255,prow),
                     new wfnc.sql_columns("date",SqlDbType.NChar,10,date),
                     new wfnc.sql_columns("kind",System.Data.SqlDbType.NVarChar,255,kind)

@@ -58,7 +58,7 @@ namespace TimeWork
             MSSQL ms = functions.ret_mssql();
 
             // A token that has payments is never deleted.
-            DataTable Dt = ms.selectdata("select distinct prow from [jetton_paymants] where jetton_row = " + code);
+            DataTable Dt = ms.Select("select distinct prow from [jetton_paymants] where jetton_row = " + code);
             DataRowCollection DRows = Dt.Rows;
 
             if (DRows.Count > 0)
@@ -68,9 +68,9 @@ namespace TimeWork
 
             // The token is deleted before its jetton_ins rows; the two deletes are separate calls,
             // so the second can fail after the first has run.
-            int exec = ms.Fun_deleteRec("delete from [jetton_mihmanan] where rows = " + code, false);
+            int exec = ms.DoCommand("delete from [jetton_mihmanan] where rows = " + code, false);
 
-            int exec2 = ms.Fun_deleteRec("delete from [jetton_ins] where jetton_row = " + code, false);
+            int exec2 = ms.DoCommand("delete from [jetton_ins] where jetton_row = " + code, false);
 
             return "y";
         }

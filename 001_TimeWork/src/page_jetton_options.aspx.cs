@@ -31,7 +31,7 @@ namespace TimeWork
         {
             string[] ret = new string[6];
             MSSQL MS = new MSSQL();
-            DataTable dt = MS.Read("select * from tb_salon_info");
+            DataTable dt = MS.Select("select * from tb_salon_info");
             ret[0] = dt.Compute("max(to_bank)", "").ToString();
             ret[1] = dt.Compute("max(to_cart)", "").ToString();
             ret[2] = dt.Compute("max(to_chk)", "").ToString();
@@ -68,7 +68,7 @@ namespace TimeWork
             s += "</tbody></table>";
             ret[3] = s;
 
-            DataTable dt_lock = MS.Read("select * from tb_food_meal_lock");
+            DataTable dt_lock = MS.Select("select * from tb_food_meal_lock");
             s = "<table>";
             s += "<thead>";
             s += "<tr>";
@@ -214,9 +214,9 @@ namespace TimeWork
             wfnc.array_struct[] ary = wfnc.to_array(data);
 
             MSSQL MS = new MSSQL();
-            DataTable dt_tab = MS.Read("select * from tb_tab where ch_type = 71 order by wid ");
+            DataTable dt_tab = MS.Select("select * from tb_tab where ch_type = 71 order by wid ");
 
-            int new_insert = MS.Do_Tran("INSERT INTO [tb_food_meal] ([no]) VALUES (0)");
+            int new_insert = MS.DoCommand("INSERT INTO [tb_food_meal] ([no]) VALUES (0)");
             for (int i = 0; i < ary.Length; i++)
             {
                 string col = ary[i].str1;
@@ -256,14 +256,14 @@ namespace TimeWork
                         }
                     }
 
-                    int a = MS.Do_Tran("update tb_food_meal set [" + sp[1].Replace("]", "]]") + "] = N'" + sql_text(val) + "' where no = '" + sql_text(sp[2]) + "'");
+                    int a = MS.DoCommand("update tb_food_meal set [" + sp[1].Replace("]", "]]") + "] = N'" + sql_text(val) + "' where no = '" + sql_text(sp[2]) + "'");
                 }
                 else if (col.StartsWith("lock-"))
                 {
                     string[] lock_sp = col.Split('-');
                     if (val == "1")
                     {
-                        int a = MS.Do_Tran("insert into tb_food_meal_lock (col, no) values ('" + sql_text(lock_sp[1]) + "', '" + sql_text(lock_sp[2]) + "')");
+                        int a = MS.DoCommand("insert into tb_food_meal_lock (col, no) values ('" + sql_text(lock_sp[1]) + "', '" + sql_text(lock_sp[2]) + "')");
                     }
                 }
                 else
@@ -304,7 +304,7 @@ namespace TimeWork
                             }
                         }
 
-                        int a = MS.Do_Tran("update tb_tab set val = N'" + sql_text(val) + "' where key_id = '" + sql_text(col) + "'");
+                        int a = MS.DoCommand("update tb_tab set val = N'" + sql_text(val) + "' where key_id = '" + sql_text(col) + "'");
                     }
                 }
             }

@@ -54,11 +54,11 @@ namespace TimeWork
 
             string user_jobs = "";
 
-            DataTable dt = m.select("SELECT         lu.id, lu.p_id, lu.name, lu.description, lu.icon, lu.url, lu.ver, lu.en",
+            DataTable dt = m.Select("SELECT         lu.id, lu.p_id, lu.name, lu.description, lu.icon, lu.url, lu.ver, lu.en",
                     "lib_unit",
                     "where lu.en= N'True' order by lu.name");
 
-            DataTable dj = m.select("SELECT         jobs.id, jobs.name, lu.url,p_id ",
+            DataTable dj = m.Select("SELECT         jobs.id, jobs.name, lu.url,p_id ",
                     "lib_job_title jobs  JOIN  lib_unit lu ON lu.id=jobs.unit_id",
                     "where jobs.en=N'True'  order by jobs.name");
 
@@ -77,7 +77,7 @@ namespace TimeWork
         public static string refresh_cnt()
         {
             DataTable dt;
-            dt = (new MSSQL()).select("select lp.id, lp.p_id, lp.code, lp.cnt_personel cnt, null n_cnt from lib_unit lp where lp.en='True'" + LDB() + " order by lp.code");
+            dt = (new MSSQL()).Select("select lp.id, lp.p_id, lp.code, lp.cnt_personel cnt, null n_cnt from lib_unit lp where lp.en='True'" + LDB() + " order by lp.code");
 
             //پیمایش واحد جاری به همراه واحدهای پایین دست  و تجمیع تعداد نفرات واحد های جاری
             int wb = sum_node(ref dt, "''");
@@ -124,7 +124,7 @@ namespace TimeWork
             string[] result = new string[10];
 
             DataTable dt_jobs;
-            dt_jobs = (new MSSQL()).select("select * from lib_unit where code=" + code + " order by id");
+            dt_jobs = (new MSSQL()).Select("select * from lib_unit where code=" + code + " order by id");
             string name_unit = dataconvertor.GetData(dt_jobs.Rows[0]["name"]);
             string unit_id = dataconvertor.GetData(dt_jobs.Rows[0]["id"]);
             string class_unit = "ctr_save_unit";
@@ -173,7 +173,7 @@ namespace TimeWork
             }
 
             MSSQL m = new MSSQL();
-            DataTable dt = m.select("select jc.code, jc.unit_id unit_code, cons.name, cons.url, cons.gender, cons.postal_code, cons.tell, cons.description" +
+            DataTable dt = m.Select("select jc.code, jc.unit_id unit_code, cons.name, cons.url, cons.gender, cons.postal_code, cons.tell, cons.description" +
                 " from cons_constitution cons join cons_unit_job jc ON cons.id = jc.cons_id" +
                 " where jc.code like '" + code + wh_select_all + "'" + LDB() + " order by cons.name");
 
@@ -235,7 +235,7 @@ namespace TimeWork
 
             MSSQL m = new MSSQL();
             // شرط حذف پرسنل از واحد جاری
-            DataTable dj = (new MSSQL()).select("count(dcons_id) cnt", "cons_relation_jobs ", "where  id=" + code);
+            DataTable dj = (new MSSQL()).Select("count(dcons_id) cnt", "cons_relation_jobs ", "where  id=" + code);
 
             if (dataconvertor.GetInt(dj.Rows[0]["cnt"]) > 0)
             {
@@ -261,7 +261,7 @@ namespace TimeWork
             }
             MSSQL m = new MSSQL();
             // یافتن و جستجو برای واحد اختیار شده
-            DataTable dt = m.select("id id_u,code code_u", "lib_unit", "where code=" + row);
+            DataTable dt = m.Select("id id_u,code code_u", "lib_unit", "where code=" + row);
             string unit_id = dataconvertor.GetData(dt.Rows[0]["id_u"]);
 
             int res = m.update("cons_relation_jobs", "dunit_id=" + unit_id + ", stime=GETDATE()", "where id=" + job_id , "");
@@ -290,7 +290,7 @@ namespace TimeWork
 
             MSSQL m = new MSSQL();
 
-            DataTable dp = m.select("code,dcons_id ",
+            DataTable dp = m.Select("code,dcons_id ",
                     "cons_relation_jobs", "where id=" + row);
 
             int bs = m.update("cons_relation_jobs", "dtime=datediff(minute,stimes,getdate())", "where id=" + row, "");  

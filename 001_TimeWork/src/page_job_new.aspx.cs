@@ -38,7 +38,7 @@ namespace TimeWork
 
             if (parent_id != 0 && parent_id != -1)
             {
-                DataTable dt = d.query("select path from job where id=" + parent_id.ToString());
+                DataTable dt = d.Select("select path from job where id=" + parent_id.ToString());
                 s[4] = dt.Rows[0][0].ToString();
             }
             return s;
@@ -106,7 +106,7 @@ namespace TimeWork
             }
             else
             {
-                type_save = d.query("select path from job where id=" + comm_policy.ToString()).Rows[0][0].ToString()
+                type_save = d.Select("select path from job where id=" + comm_policy.ToString()).Rows[0][0].ToString()
                     + comm_policy.ToString() + ",";
             }
             if (type_save.Contains("," + code.ToString() + ",") || wfnc.isNULL(code.ToString(), comm_policy))
@@ -131,21 +131,21 @@ namespace TimeWork
 
             if (code == 1)
             {
-                code = cls.check_intnull(d.queryScalar("insert into job(name,unit_id) values('" + sql_text(name) + "',"
+                code = cls.check_intnull(d.ExecuteScalar("insert into job(name,unit_id) values('" + sql_text(name) + "',"
                     + unit_id.ToString() + ")", "id", false));
                 string unit = cls.wbsunit();
                 if (unit != "NULL")
                 {
-                    DataTable dt = d.query("select name from unit where id=" + unit);
+                    DataTable dt = d.Select("select name from unit where id=" + unit);
                     if (dt.Rows.Count > 0)
                     {
-                        int x = d.save("update job set unit_name='" + sql_text(dt.Rows[0][0].ToString()) + "' where id="
+                        int x = d.DoCommand("update job set unit_name='" + sql_text(dt.Rows[0][0].ToString()) + "' where id="
                             + code.ToString() + " and unit_id=" + unit, false);
                     }
                 }
                 action = "insert into";
             }
-            else if (wfnc.isNULL(d.query("select parent_id from job where id=" + code.ToString()).Rows[0][0].ToString(), comm_policy))
+            else if (wfnc.isNULL(d.Select("select parent_id from job where id=" + code.ToString()).Rows[0][0].ToString(), comm_policy))
             {
                 action = "edit set";
             }
@@ -153,7 +153,7 @@ namespace TimeWork
             {
                 action = "insert into";
             }
-            int y = d.save("update job set " + str + " where id=" + code.ToString(), false);
+            int y = d.DoCommand("update job set " + str + " where id=" + code.ToString(), false);
             string[] sc = new string[3];
             sc[0] = "save unit";
             sc[1] = action;

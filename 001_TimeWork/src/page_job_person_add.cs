@@ -33,7 +33,7 @@ namespace TimeWork
             if (!rows.Equals(""))
             {
                 //檢查-職稱不能重复
-                DataTable dt_person_log = new MSSQL().GetDataTable("select jp.job_person_row,jp.job_person_title,e.emp_name," +
+                DataTable dt_person_log = new MSSQL().Select("select jp.job_person_row,jp.job_person_title,e.emp_name," +
                     "CONVERT(varchar(30), e.layoff_date, 20)layoff_date,e.birthday from job_person jp " +
                     "left join (select job_person_row,emp_name,layoff_date,birthday from emp_person where job_person_row='" + sql_text(rows) + "' and layoff_date is null) e " +
                     "on jp.job_person_row=e.job_person_row where jp.job_person_row='" + sql_text(rows) + "';");
@@ -90,13 +90,13 @@ namespace TimeWork
             {
                 if (replace_before)
                 {
-                    dt_log = link.GetDataTable("select job_person_code,job_person_level_id,job_person_title,CONVERT(varchar(30), job_person_log_date, 20)job_person_log_date,CONVERT(varchar(30), job_person_log_date, 23) job_person_log_only from job_person_log where layoff_date is null and job_person_row='"+ sql_text(result_row[i]) + "' order by job_person_log_date desc;");
+                    dt_log = link.Select("select job_person_code,job_person_level_id,job_person_title,CONVERT(varchar(30), job_person_log_date, 20)job_person_log_date,CONVERT(varchar(30), job_person_log_date, 23) job_person_log_only from job_person_log where layoff_date is null and job_person_row='"+ sql_text(result_row[i]) + "' order by job_person_log_date desc;");
 
                     if (dt_log.Rows.Count > 0)
                     {
                         //寫入職務參考欄位
                         string text = dt_log.Rows[0]["job_person_code"] + "_" + dt_log.Rows[0]["job_person_title"] + "_" + dt_log.Rows[0]["job_person_log_date"];
-                        link.GetDataTable("update job_person_log set layoff_date=GETDATE() where job_person_log_date='"+ dt_log.Rows[0]["job_person_log_only"] + "' " +
+                        link.Select("update job_person_log set layoff_date=GETDATE() where job_person_log_date='"+ dt_log.Rows[0]["job_person_log_only"] + "' " +
                             "and job_person_row='" + sql_text(result_row[i]) + "' and layoff_date is null;");
 
                         result[2] = page_security.chg_idlist(result[2], "0:0:" + text, 0, 0);
@@ -106,13 +106,13 @@ namespace TimeWork
                 }
                 else
                 {
-                    dt_log = link.GetDataTable("select job_person_code,job_person_title from job_person_log where job_person_log_date='"+ system_tool.format_date(date) + "' and job_person_row='"+sql_text(result_row[i])+"';");
+                    dt_log = link.Select("select job_person_code,job_person_title from job_person_log where job_person_log_date='"+ system_tool.format_date(date) + "' and job_person_row='"+sql_text(result_row[i])+"';");
 
                     if (dt_log.Rows.Count > 0)
                     {
                         if (multi)
                         {
-                            link.OpenTable("update job_person_log set job_person_code='" + job_id + "',job_person_level_id='" + job_level + "',job_person_title='" + work_class.return_tool_data("select isnull(job_person_title,'') from job_person where job_person_code='" + job_id + "' and signoff=0;") + "',job_person_log_date='" + system_tool.format_date(date) + "',job_person_log_detail='" + sql_text(detail) + "' where job_person_log_date='" + system_tool.format_date(date) + "' and job_person_row='" + sql_text(result_row[i]) + "';", null);
+                            link.DoCommand("update job_person_log set job_person_code='" + job_id + "',job_person_level_id='" + job_level + "',job_person_title='" + work_class.return_tool_data("select isnull(job_person_title,'') from job_person where job_person_code='" + job_id + "' and signoff=0;") + "',job_person_log_date='" + system_tool.format_date(date) + "',job_person_log_detail='" + sql_text(detail) + "' where job_person_log_date='" + system_tool.format_date(date) + "' and job_person_row='" + sql_text(result_row[i]) + "';", null);
                         }
                         else
                         {
@@ -121,7 +121,7 @@ namespace TimeWork
                     }
 
                     //修改
-                    link.OpenTable("insert into job_person_log(job_person_row,job_person_code,job_person_level_id,job_person_title,job_person_log_date,job_person_log_detail,signoff,log_user )values(" +
+                    link.DoCommand("insert into job_person_log(job_person_row,job_person_code,job_person_level_id,job_person_title,job_person_log_date,job_person_log_detail,signoff,log_user )values(" +
                         "'" + sql_text(result_row[i]) + "','" + job_id + "','" + job_level + "','" + work_class.return_tool_data("select isnull(job_person_title,'') from job_person where job_person_code='" + job_id + "' and signoff=0;") + "','" + system_tool.format_date(date) + "','" + sql_text(detail) + "',0,'" + page_security.get_account() + "');", null);
 
                     file_utility.write_picture("emp_photo", result_row[i], "");
@@ -133,7 +133,7 @@ namespace TimeWork
             }
 
             link.Commit();
-            link.Close();
+            link.Disconnect();
 
             result[4] = "成功";
             result[0] = page_security.get_idlist(result[2],0);

@@ -79,13 +79,13 @@ namespace TimeWork
             MSSQL link = new MSSQL();
 
             //檢查編輯時間是否重复
-            if (link.GetDataTable("select job_person_log_date from job_person_log where job_person_log_date='" + system_tool.format_date(date) + "' and job_person_row='" + sql_text(row) + "';").Rows.Count > 0)
+            if (link.Select("select job_person_log_date from job_person_log where job_person_log_date='" + system_tool.format_date(date) + "' and job_person_row='" + sql_text(row) + "';").Rows.Count > 0)
             {
                 return "生效日 與目前紀錄重复，請變更生效日！";
             }
 
             //修改
-            if (link.OpenTable("insert into job_person_log(job_person_row,job_person_code,job_person_level_id,job_person_title,job_person_log_date,job_person_log_detail,signoff,log_user ) " +
+            if (link.DoCommand("insert into job_person_log(job_person_row,job_person_code,job_person_level_id,job_person_title,job_person_log_date,job_person_log_detail,signoff,log_user ) " +
                 "values('"+sql_text(row)+ "','" + job_id + "','" + sql_text(job_level_id) + "','" + work_class.return_tool_data("select isnull(job_person_title,'') from job_person where job_person_code='" + job_id + "' and signoff=0;") + "','" + system_tool.format_date(date) + "','" + sql_text(detail) + "',0,'" + page_security.get_account() + "');", null) == -1)
                 return "失敗，請聯絡系統管理單位";
 

@@ -38,8 +38,8 @@ namespace TimeWork
             MSSQL link = new MSSQL();
             string row = "<row id=\"root\">";
 
-            DataTable dt = link.GetDataTable("select job_unit_id,parent_id,job_unit_code,job_unit,job_unit_order from job_unit where signoff=0 order by job_unit_order;");
-            DataTable dt_cnt = link.GetDataTable("select job_unit,count(sn_id) from sn_code where signoff=0 group by job_unit;");
+            DataTable dt = link.Select("select job_unit_id,parent_id,job_unit_code,job_unit,job_unit_order from job_unit where signoff=0 order by job_unit_order;");
+            DataTable dt_cnt = link.Select("select job_unit,count(sn_id) from sn_code where signoff=0 group by job_unit;");
 
             int cnt_sum, cnt_max;
             row += add_node("", dt, dt_cnt, "", out cnt_sum, out cnt_max);
@@ -122,7 +122,7 @@ namespace TimeWork
                         "from sn_code c where c.sn_emp_number<>c.emp_number and c.signoff=0 " +
                         "group by job_unit " +
                         ")c on j.job_unit_code=c.job_unit where j.signoff=0;";
-            DataTable dt = link.GetDataTable(sql);
+            DataTable dt = link.Select(sql);
 
             int sum = sum_node(ref dt, options.auto_job_unit);
             //更新最上層
@@ -173,7 +173,7 @@ namespace TimeWork
         public static string[] node_load(int code,string cnt,string sum_cnt)
         {
             string[] result = new string[5];
-            DataTable dt = new MSSQL().GetDataTable("select job_unit_code as code,job_unit as title,job_unit_id,head_id from job_unit where job_unit_code='" + code + "' and signoff=0");
+            DataTable dt = new MSSQL().Select("select job_unit_code as code,job_unit as title,job_unit_id,head_id from job_unit where job_unit_code='" + code + "' and signoff=0");
 
             string title = dt.Rows[0]["title"].ToString();
             string job_unit_id = dt.Rows[0]["job_unit_id"].ToString();
@@ -209,10 +209,10 @@ namespace TimeWork
             //檢查是否有子單位
             string sql = "select job_unit_id from job_unit where parent_id='" + code + "' and signoff=0";
 
-            if (link.GetDataTable(sql).Rows.Count > 0)
+            if (link.Select(sql).Rows.Count > 0)
                 return "刪除失敗，原因：位子工作單位無法自動刪除！";
 
-            int row_count = link.ExecuteNonQuery("update job_unit set signoff=-1 where job_unit_code='" + code + "';", true);
+            int row_count = link.DoCommand("update job_unit set signoff=-1 where job_unit_code='" + code + "';", true);
             
             return "成功";
         }
@@ -260,7 +260,7 @@ namespace TimeWork
 
                         //更新
                         string strsql = "update organize set parent_id='" + sql_text(parent) + "' ,organ_order=" + i + " where organ_code='" + sql_text(id) + "';";
-                        link.ExecuteNonQuery(strsql, false);
+                        link.DoCommand(strsql, false);
                     }
                 }
 

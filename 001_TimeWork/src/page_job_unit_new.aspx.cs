@@ -76,7 +76,7 @@ namespace TimeWork
             }
             else
             {
-                type_save = d.query("select path from unit where id=" + pers_id.ToString()).Rows[0][0].ToString()
+                type_save = d.Select("select path from unit where id=" + pers_id.ToString()).Rows[0][0].ToString()
                     + pers_id.ToString() + ",";
             }
             if (type_save.Contains("," + code.ToString() + ",") || wfnc.isNULL(code.ToString(), pers_id))
@@ -101,10 +101,10 @@ namespace TimeWork
 
             if (code == 1)
             {
-                code = cls.check_intnull(d.queryScalar("insert into unit(name) values('" + sql_text(name) + "')", "id", false));
+                code = cls.check_intnull(d.ExecuteScalar("insert into unit(name) values('" + sql_text(name) + "')", "id", false));
                 action = "insert into";
             }
-            else if (wfnc.isNULL(d.query("select parent_id from unit where id=" + code.ToString()).Rows[0][0].ToString(), pers_id))
+            else if (wfnc.isNULL(d.Select("select parent_id from unit where id=" + code.ToString()).Rows[0][0].ToString(), pers_id))
             {
                 action = "edit set";
             }
@@ -112,7 +112,7 @@ namespace TimeWork
             {
                 action = "insert into";
             }
-            int y = d.save("update unit set " + str + " where id=" + code.ToString(), false);
+            int y = d.DoCommand("update unit set " + str + " where id=" + code.ToString(), false);
             string[] sc = new string[3];
             sc[0] = "save unit";
             sc[1] = action;

@@ -18,7 +18,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string loading()
         {
-            DataTable food_unit = new MSSQL().search("select * from food_meal_unit");
+            DataTable food_unit = new MSSQL().Select("select * from food_meal_unit");
             DataTable food_category = wfnc.columns_table();
             DataRowCollection rows_food_category = food_category.Rows;
             object[] row = { "name", "نام", "text", "1" };
@@ -37,7 +37,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load_material(int code)
         {
-            return wfnc.datatable_to_json(new MSSQL().search("select * from food_meal_menu where code=" +
+            return wfnc.datatable_to_json(new MSSQL().Select("select * from food_meal_menu where code=" +
                 code), "");
         }
         [WebMethod(EnableSession = true)]
@@ -58,8 +58,8 @@ namespace TimeWork
             if (!wfnc.can_delete_record("food_meal_menu", code.ToString(), out errorOutput, "code"))
                 return errorOutput;
             MSSQL X = new MSSQL();
-            int cnt = X.execute("delete from cook_material where menu_code=" + code, false);
-            cnt = X.execute("delete from food_meal_menu where code=" + code, false);
+            int cnt = X.DoCommand("delete from cook_material where menu_code=" + code, false);
+            cnt = X.DoCommand("delete from food_meal_menu where code=" + code, false);
 
             return "ok";
         }

@@ -30,11 +30,11 @@ namespace TimeWork
             if (code > 0)
             {
                 MSSQL ms = new MSSQL();
-                DataTable dt = ms.recordset_sql_table("select * from meet where id=" + code);
+                DataTable dt = ms.Select("select * from meet where id=" + code);
                 if (dt.Rows.Count > 0)
                 {
                     res[5] = dt.Rows[0]["todo"].ToString();
-                    DataTable dt_temp = ms.recordset_sql_table("select * from meet_detail where meet_id=" + code);
+                    DataTable dt_temp = ms.Select("select * from meet_detail where meet_id=" + code);
                     string temp = "";
                     string[] aa;
                     for (int i = 0; i < dt_temp.Rows.Count; i++)

@@ -21,14 +21,14 @@ namespace TimeWork
         {
             string[] res = new string[3];
             MSSQL ms = new MSSQL();
-            DataTable dt = ms.recordset_sql_table("select * from meet where id="+row.ToString());
+            DataTable dt = ms.Select("select * from meet where id="+row.ToString());
             string[] txt = dt.Rows[0]["todo"].ToString().Split('\n');
             for (int i = 0; i < txt.Length; i++)
             {
                 res[0] = res[0] + "\"" + txt[i] + "\"";
             }
             res[1] = JsonConvert.SerializeObject(dt, Newtonsoft.Json.Formatting.None);
-            dt = ms.recordset_sql_table("select meet_detail.*,users.family+' '+users.name as full_name from meet_detail left join users on meet_detail.guest_id=users.id where meet_detail.meet_id=" + row.ToString() + " order by meet_detail.guest_kind");
+            dt = ms.Select("select meet_detail.*,users.family+' '+users.name as full_name from meet_detail left join users on meet_detail.guest_id=users.id where meet_detail.meet_id=" + row.ToString() + " order by meet_detail.guest_kind");
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 res[0] = res[0] + "|";

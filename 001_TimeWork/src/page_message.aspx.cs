@@ -129,7 +129,7 @@ namespace TimeWork
             else
             {
                 string cmd = "update tbl_message_new set enable=0 where code = " + code;
-                int rose = gdc.IUDQ(cmd);
+                int rose = gdc.DoCommand(cmd);
 
                 return "delete";
             }

@@ -23,7 +23,7 @@ namespace TimeWork
 
             if (code != 0)
             {
-                DataTable dt = new MSSQL().get_table(
+                DataTable dt = new MSSQL().Select(
                     " select title,count,message_kind_id,dbo.shamsi(start_date) as start_date, " +
                     " dbo.shamsi(end_date) as end_date,reciver_code,comment,enable from tbl_message_new where code =" + code.ToString());
 
@@ -74,17 +74,17 @@ namespace TimeWork
             {
                 string creator = user.code();
 
-                mcode = gdc.IUDQ(" insert into tbl_message_new(" +
+                mcode = gdc.DoCommand(" insert into tbl_message_new(" +
                 "[code_for_create],[title],[count],[message_kind_id],[start_date],[end_date],[comment],[reciver_code],[enable],[login_date],[login_time])" +
                 "values(" + creator + ",'" + subject + "'," + count + "," + message_kind_id + ",'" + sdate + "','" + edate + "','" + comment + "','" +
                     recivers + "'," + enable + ",N'" + tools.get_year_month() + "','" + tools.get_time() + "')", "code");
 
             }
             else
-                gdc.IUDQ(" update tbl_message_new set count=" + count + ",title=N'" + subject + "',message_kind_id = " + message_kind_id + ",[start_date]= '" + sdate + "', " +
+                gdc.DoCommand(" update tbl_message_new set count=" + count + ",title=N'" + subject + "',message_kind_id = " + message_kind_id + ",[start_date]= '" + sdate + "', " +
                 " [end_date] = '" + edate + "',comment=N'" + comment + "',reciver_code='" + recivers + "',enable=" + enable + " where code = " + mcode);
 
-            gdc.IUDQ(" exec make_message_one_row_to_many_rows " + mcode);
+            gdc.DoCommand(" exec make_message_one_row_to_many_rows " + mcode);
 
             err = gen.get_staffs(recivers);
 
@@ -92,7 +92,7 @@ namespace TimeWork
             {
                 string[] lst = err.Split(',');
                 for (int i = 0; i < lst.Length; i++)
-                    gdc.IUDQ(" insert into tbl_message_many(code,one_to_many_code) values(" + mcode + "," + lst[i] + ")");
+                    gdc.DoCommand(" insert into tbl_message_many(code,one_to_many_code) values(" + mcode + "," + lst[i] + ")");
             }
 
             return "save";

@@ -18,7 +18,7 @@ namespace TimeWork
             string[] return_string = new string[2];
             string value_to = user.human_resource_code;
             MSSQL m = new MSSQL();
-            DataTable dt = m.select_multi(
+            DataTable dt = m.Select(
                 "select * from " +
                 "(select * from r_general_message where value_to='" + value_to + "' " +
                 "union " +

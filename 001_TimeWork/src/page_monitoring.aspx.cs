@@ -225,7 +225,7 @@ namespace TimeWork
                         )
                         as b" + fltr_s + " order by id_r";
 
-            DataTable dt = _pub.get_dataTable(queryString);
+            DataTable dt = _pub.Select(queryString);
 
             report_ rpt = new report_();
             rpt.load_shift_times("time_in", "time_out");
@@ -353,7 +353,7 @@ namespace TimeWork
                 and login_last_date<='" + (last_row ?? "").Replace("'", "''") + @"'
                 and login_last_date>='" + (first_row ?? "").Replace("'", "''") + @"'
                 order by login_last_date desc";
-            DataTable at1 = _pub.get_dataTable(s);
+            DataTable at1 = _pub.Select(s);
             at1.DefaultView.Sort = "login_last_date desc";
             at1 = at1.DefaultView.ToTable(true);
             string last_code = "";

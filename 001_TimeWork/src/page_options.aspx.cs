@@ -28,7 +28,7 @@ namespace TimeWork
         public static string[] load()
         {
             string[] list = new string[256];
-            DataTable dt = new MSSQL().ExecuteDataTable("SELECT ref1, param1 FROM vazayef");
+            DataTable dt = new MSSQL().Select("SELECT ref1, param1 FROM vazayef");
             list[100] = class_php.ReturnArray(dt, "organization_e", "param1").ToString();
             list[101] = class_php.ReturnArray(dt, "organization_n", "param1").ToString();
             list[104] = class_php.ReturnArray(dt, "organization_tell", "param1").ToString();
@@ -189,7 +189,7 @@ namespace TimeWork
             // گرفتن کانکشن SQlserver
             MSSQL sql = new MSSQL();
             // دریافت تمام تنظیمات
-            DataTable dt = sql.ExecuteDataTable("SELECT * FROM vazayef");
+            DataTable dt = sql.Select("SELECT * FROM vazayef");
 
             // حلقه ذخیره سازی  - Save loop
             for (int i = 0; i < arr.Length; i++)
@@ -252,7 +252,7 @@ namespace TimeWork
 
                 // قالب درج و ذخیره سازی
                 //***************************
-                sql.ExecuteNonQuery(
+                sql.DoCommand(
                     "UPDATE vazayef SET param1=N'" + (param1 ?? "").Replace("'", "''") + "' WHERE ref1='" + (ref1 ?? "").Replace("'", "''") + "'", false);
                 //***************************
             }

@@ -39,7 +39,7 @@ namespace TimeWork
                     "' and date='" + sql_text(date) +
                     "' and overtime_kind_id='" + sql_text(overtime_kind_id) + "'";
 
-                DataTable dt = db.load_rows(command);
+                DataTable dt = db.Select(command);
 
                 if (dt.Rows.Count > 0)
                 {

@@ -117,7 +117,7 @@ namespace TimeWork
                 where = " and vp.id='" + sql_text(personnel_id) + "'";
             }
 
-            DataTable dt_result = db.load_rows("" +
+            DataTable dt_result = db.Select("" +
                              " select * from view_overtime vo" +
                              " inner join view_personnel vp on (vo.personnel_id=vp.id )" +
                              " where 1=1" + where +

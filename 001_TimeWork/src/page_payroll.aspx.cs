@@ -26,7 +26,7 @@ namespace TimeWork
                 res[0] = "لطفا ابتدا اقدام به انتخاب فردی نمایید.";
             else
             {
-                string number = new MSSQL().get_table("select mobile from tbl_staff where code = " + user.code()).Rows[0][0].ToString();
+                string number = new MSSQL().Select("select mobile from tbl_staff where code = " + user.code()).Rows[0][0].ToString();
                 if (number.StartsWith("9"))
                     number = fix.null_zero + number;
                 if (!(number.IndexOf("09") == 0 && fix.length(number) == 11))

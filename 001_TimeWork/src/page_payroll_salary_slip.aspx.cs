@@ -45,14 +45,14 @@ namespace TimeWork
 
             string out1, out2;
             MSSQL conn = Program.get_MSSQL();
-            DataTable dt = conn.GetDataTable("sp_emp_pay_slip_new", new string[] { "_Empcode", Program.get_code_emp(), "_Year", year.ToString(), "_Month", month.ToString() });
+            DataTable dt = conn.Select("sp_emp_pay_slip_new", new string[] { "_Empcode", Program.get_code_emp(), "_Year", year.ToString(), "_Month", month.ToString() });
 
             // The format checks in this block run before the SMS step, so a code is never texted
             // for a slip that cannot be shown.
             string frm = w_options.payroll_salary_slip;
             if (frm == "fish_talvevo")
             {
-                DataTable dt_check = conn.GetDataTable("sp_emp_pay_slip_talvevo", new string[] { "_Empcode", Program.get_code_emp(), "_Year", year.ToString(), "_Month", month.ToString() });
+                DataTable dt_check = conn.Select("sp_emp_pay_slip_talvevo", new string[] { "_Empcode", Program.get_code_emp(), "_Year", year.ToString(), "_Month", month.ToString() });
                 if (dt_check.Rows.Count == 0)
                 {
                     res[0] = "error";
@@ -93,7 +93,7 @@ namespace TimeWork
             {
                 // Assumes the emp table has a row for the current employee. With no row, Rows[0]
                 // throws.
-                string mobile = Program.get_val(conn.GetDataTable("sp_select", new string[] { "_TableName", "emp", "_WhereItems", "code_emp", "_WhereValues", Program.get_code_emp(), "_SelectItems", "mobile" }).Rows[0]["mobile"]);
+                string mobile = Program.get_val(conn.Select("sp_select", new string[] { "_TableName", "emp", "_WhereItems", "code_emp", "_WhereValues", Program.get_code_emp(), "_SelectItems", "mobile" }).Rows[0]["mobile"]);
                 // A stored number such as 9123456789 (10 digits) becomes 09123456789 (11 digits)
                 // before the format check below.
                 if (mobile.StartsWith("9")) mobile = "0" + mobile;
@@ -203,7 +203,7 @@ namespace TimeWork
             string fromid = Program.get_sanacojsc_message_accept_fish_sender();
             MSSQL conn = Program.get_MSSQL();
             string code_emp = Program.get_code_emp();
-            DataTable dt = conn.GetDataTable("sp_emp_pay_slip_date_new", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() });
+            DataTable dt = conn.Select("sp_emp_pay_slip_date_new", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() });
             // No slip-date row yet, so an acceptance row is inserted instead of updated.
             if (dt.Rows.Count == 0)
             {
@@ -234,10 +234,10 @@ namespace TimeWork
             path_pdf = "";
             html_result = "";
 
-            DataTable dt_slip = conn.GetDataTable("sp_emp_pay_slip_new", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString(), "_Status", x });
-            DataTable dt_slip_main = conn.GetDataTable("sp_set_slip_main", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() });
-            DataTable dt_slip_formula = conn.GetDataTable("sp_set_slip_formula", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() });
-            DataTable dt_default_args = conn.GetDataTable("sp_set_slip_default_args", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() });
+            DataTable dt_slip = conn.Select("sp_emp_pay_slip_new", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString(), "_Status", x });
+            DataTable dt_slip_main = conn.Select("sp_set_slip_main", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() });
+            DataTable dt_slip_formula = conn.Select("sp_set_slip_formula", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() });
+            DataTable dt_default_args = conn.Select("sp_set_slip_default_args", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() });
 
             cls_print clsp = new cls_print
             {
@@ -280,7 +280,7 @@ namespace TimeWork
         {
             string[] res = { "", "", "", "", "" };
             MSSQL conn = Program.get_MSSQL();
-            DataTable dtsalary_slip = conn.GetDataTable("sp_emp_pay_slip_new",
+            DataTable dtsalary_slip = conn.Select("sp_emp_pay_slip_new",
                     new string[] { "_Period", year.ToString() + month.ToString().PadLeft(2, '0'), "_UserName", Program.get_user_name() });
             if (dtsalary_slip.Rows.Count == 0)
             {
@@ -291,7 +291,7 @@ namespace TimeWork
             // still built with an empty image source.
             try
             {
-                link = Program.Decrypt(conn.GetDataTable("sp_settings").Rows[0]["UserName"].ToString());
+                link = Program.Decrypt(conn.Select("sp_settings").Rows[0]["UserName"].ToString());
             }
             catch
             {

@@ -21,13 +21,13 @@ namespace TimeWork
             arrStr[4] = "";
 
             MSSQL msSq = new MSSQL();
-            DataTable dt = msSq.select("SELECT * FROM tblpersonal WHERE code='" + code + "'");
+            DataTable dt = msSq.Select("SELECT * FROM tblpersonal WHERE code='" + code + "'");
 
-            DataTable dtPersonel = msSq.select("SELECT tblhoghogh_factor.* FROM tblpersonal_sub_subgroups_rel INNER JOIN tblhoghogh_factor ON tblpersonal_sub_subgroups_rel.id_factor=tblhoghogh_factor.id WHERE tblpersonal_sub_subgroups_rel.code_sub_subgroup IN (SELECT Value FROM  dbo.Split(','," + Environment.NewLine +
+            DataTable dtPersonel = msSq.Select("SELECT tblhoghogh_factor.* FROM tblpersonal_sub_subgroups_rel INNER JOIN tblhoghogh_factor ON tblpersonal_sub_subgroups_rel.id_factor=tblhoghogh_factor.id WHERE tblpersonal_sub_subgroups_rel.code_sub_subgroup IN (SELECT Value FROM  dbo.Split(','," + Environment.NewLine +
              "(SELECT CONCAT(dbo.tblpersonal.code_sub_group,dbo.tblpersonal.code_sub_subgroup,'>>',dbo.tblpersonal.code_subgroup,dbo.tblpersonal.code_sub_subgroup) AS sg FROM dbo.tblpersonal where dbo.tblpersonal.code='" + code + "')))");
 
             //تدوین فاکتورهای گروه حقوقی
-            DataTable dtHoghogh = msSq.select("SELECT tblhoghogh_factor.* FROM tblpersonal_sub_subgroups_rel INNER JOIN tblhoghogh_factor ON tblpersonal_sub_subgroups_rel.id_factor=tblhoghogh_factor.id WHERE tblpersonal_sub_subgroups_rel.code_sub_subgroup IN (SELECT Value FROM  dbo.Split(','," + Environment.NewLine +
+            DataTable dtHoghogh = msSq.Select("SELECT tblhoghogh_factor.* FROM tblpersonal_sub_subgroups_rel INNER JOIN tblhoghogh_factor ON tblpersonal_sub_subgroups_rel.id_factor=tblhoghogh_factor.id WHERE tblpersonal_sub_subgroups_rel.code_sub_subgroup IN (SELECT Value FROM  dbo.Split(','," + Environment.NewLine +
               "(SELECT CONCAT(dbo.tblpersonal.code_sub_group,dbo.tblpersonal.code_sub_subgroup,'>>',dbo.tblpersonal.code_subgroup,dbo.tblpersonal.code_sub_subgroup) AS sg FROM dbo.tblpersonal where dbo.tblpersonal.code_sub_subgroup IS NOT NULL AND dbo.tblpersonal.code_sub_subgroup<>'' AND dbo.tblpersonal.code='" + code + "'))) AND tblhoghogh_factor.title in (N'حقوق ماهانه',N'مزایای ماهانه')");
             string strHeader = "";
 

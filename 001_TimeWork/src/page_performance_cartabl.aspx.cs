@@ -42,7 +42,7 @@ namespace TimeWork
                 query = Texts.Get(1208595) + current_post + Texts.Get(1208662) + current_post + Texts.Get(1423);
             }
 
-            DataTable dt = obj.ExecuteAdapter(
+            DataTable dt = obj.Select(
                 Texts.Get(1208729) + ctlCommon.current_personal_no()
                 + Texts.Get(1209625) + ctlCommon.current_personal_no()
                 + Texts.Get(1210981) + query

@@ -17,7 +17,7 @@ namespace TimeWork
             {
                 MSSQL dbs = new MSSQL();
                 string cmd = "select code,title from performance_course where code='" + code + "'";
-                DataTable dt = dbs.read_datatable(cmd);
+                DataTable dt = dbs.Select(cmd);
                 result[1] = dt.Rows[0]["title"].ToString();
             }
 
@@ -72,7 +72,7 @@ namespace TimeWork
                 else
                 {
                     dbs = new MSSQL();
-                    if (dbs.read_datatable(string.Concat("select code from performance_course where state=0 and title='", filter_organ.Trim().Replace("'", "''"), "' and code<>", code.ToString())).Rows.Count > 0)
+                    if (dbs.Select(string.Concat("select code from performance_course where state=0 and title='", filter_organ.Trim().Replace("'", "''"), "' and code<>", code.ToString())).Rows.Count > 0)
                     {
                         return new string[] { "نام دوره تکراری است", "" };
                     }
@@ -82,7 +82,7 @@ namespace TimeWork
                         {
                             code = Convert.ToInt32(wfnc.max_id(dbs, string.Concat("insert into performance_course(title,state) output inserted.code values('", filter_organ.Replace("'", "''"), "','0')"), "code", false));
                         }
-                        dbs.run(string.Concat("update performance_course set ", cmd_grp, " where code=", code.ToString()), false);
+                        dbs.DoCommand(string.Concat("update performance_course set ", cmd_grp, " where code=", code.ToString()), false);
                         return new string[] { "ok", code.ToString() };
                     }
                 }

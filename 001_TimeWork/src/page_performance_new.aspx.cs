@@ -24,7 +24,7 @@ namespace TimeWork
 
             if (code != -1)
             {
-                DataTable dt = new MSSQL().get_dt(@"select code_teacher , teacher , ta , permission , last_update , state_code from mrz_assign left outer join teacher on teacher.tcode = code_teacher where code_project =" + code.ToString());
+                DataTable dt = new MSSQL().Select(@"select code_teacher , teacher , ta , permission , last_update , state_code from mrz_assign left outer join teacher on teacher.tcode = code_teacher where code_project =" + code.ToString());
                 result[5] = SEPAS.to_json(dt, @"code_teacher");
 
                 bool isright = dt.Rows[0]["code_teacher"].ToString() == @"all";
@@ -66,7 +66,7 @@ namespace TimeWork
 
             MSSQL cnn = new MSSQL();
 
-            DataTable dt = cnn.get_dt(@"select * from mrz_assign where code_project=" + code.ToString() + @" order by code");
+            DataTable dt = cnn.Select(@"select * from mrz_assign where code_project=" + code.ToString() + @" order by code");
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -82,7 +82,7 @@ namespace TimeWork
                 if (Idata[1].str2 != "")
                 {
                     string teacher_list = sql_int_list(Idata[1].str2);
-                    DataTable dt_item = teacher_list == "" ? new DataTable() : cnn.get_dt(@"select name , family from teacher where mrz_teacher_c in (" + teacher_list + @")");
+                    DataTable dt_item = teacher_list == "" ? new DataTable() : cnn.Select(@"select name , family from teacher where mrz_teacher_c in (" + teacher_list + @")");
                     for (int ii = 0; ii < dt_item.Rows.Count; ii++)
                     {
                         if (myValueString != "")
@@ -149,14 +149,14 @@ namespace TimeWork
 
             MSSQL cnn = new MSSQL();
 
-            if (cnn.get_dt(@"select code from mrz_assign where code_teacher='" + sql_text(teacher_c.Trim()) + @"' and course_id=" + course_id.ToString() + @" and code_project<>" + code.ToString()).Rows.Count > 0)
+            if (cnn.Select(@"select code from mrz_assign where code_teacher='" + sql_text(teacher_c.Trim()) + @"' and course_id=" + course_id.ToString() + @" and code_project<>" + code.ToString()).Rows.Count > 0)
                 return new string[2] { @"این مدرس قبلا برای این دوره انتخاب شده است.", "" };
 
             if (code == -1)
-                code = int.Parse(cnn.exe_ret(@"insert into project (course_id , code_teacher) output inserted.code values (" + course_id.ToString() + @",'" + sql_text(teacher_c) + @"')", "code", true));
+                code = int.Parse(cnn.ExecuteScalar(@"insert into project (course_id , code_teacher) output inserted.code values (" + course_id.ToString() + @",'" + sql_text(teacher_c) + @"')", "code", true));
 
-            cnn.exe(@"update project set permission='" + permission_str + @"' where code=" + code.ToString(), true);
-            cnn.exe(@"delete from project_item where project_code=" + code.ToString(), true);
+            cnn.DoCommand(@"update project set permission='" + permission_str + @"' where code=" + code.ToString(), true);
+            cnn.DoCommand(@"delete from project_item where project_code=" + code.ToString(), true);
 
             string[] columns = column.Split(new char[] { '|' });
             for (int m = 0; m < columns.Length; m++)
@@ -165,7 +165,7 @@ namespace TimeWork
                 {
                     string[] n = columns[m].Split(new char[] { ',' });
                     string value = @"width=" + n[2] + @"&visible=" + n[3];
-                    cnn.exe(@"insert into project_item (name , project_code , caption , n , width , visible , type , value) values ('" + sql_text(n[0]) + @"'," + code.ToString() + @",'" + sql_text(n[1]) + @"'," + m.ToString() + @",'" + sql_text(n[2]) + @"','" + sql_text(n[3]) + @"','" + sql_text(n[4]) + @"','" + sql_text(value) + @"')", true);
+                    cnn.DoCommand(@"insert into project_item (name , project_code , caption , n , width , visible , type , value) values ('" + sql_text(n[0]) + @"'," + code.ToString() + @",'" + sql_text(n[1]) + @"'," + m.ToString() + @",'" + sql_text(n[2]) + @"','" + sql_text(n[3]) + @"','" + sql_text(n[4]) + @"','" + sql_text(value) + @"')", true);
                 }
             }
 
@@ -185,8 +185,8 @@ namespace TimeWork
             }
 
             MSSQL cnn = new MSSQL();
-            DataTable dt_pj = cnn.get_dt(@"select code_teacher , teacher , family , name , tel , mrz_ostad_name from project where code=" + code.ToString());
-            DataTable dt_ttt = cnn.get_dt(@"select code , permission from mrz_assign where code_project=" + code.ToString());
+            DataTable dt_pj = cnn.Select(@"select code_teacher , teacher , family , name , tel , mrz_ostad_name from project where code=" + code.ToString());
+            DataTable dt_ttt = cnn.Select(@"select code , permission from mrz_assign where code_project=" + code.ToString());
 
             // پیدا کردن کد مدرس
             string course_id_c = dt_pj.Rows[0]["code_teacher"].ToString();
@@ -207,9 +207,9 @@ namespace TimeWork
                 return result;
             }
 
-            DataTable dt_m = cnn.get_dt(@"select mrz_teacher_c , name , tel , ref_code from teacher where mrz_teacher_c in (" + course_id_f + @")");
-            cnn.exe(@"delete from project_item_user where _ref in (select code from mrz_assign where code_project=" + code.ToString() + @")", true);
-            cnn.exe(@"update project set active=1 where code=" + code.ToString(), true);
+            DataTable dt_m = cnn.Select(@"select mrz_teacher_c , name , tel , ref_code from teacher where mrz_teacher_c in (" + course_id_f + @")");
+            cnn.DoCommand(@"delete from project_item_user where _ref in (select code from mrz_assign where code_project=" + code.ToString() + @")", true);
+            cnn.DoCommand(@"update project set active=1 where code=" + code.ToString(), true);
 
             bool allow_change_project_code = false;
 
@@ -237,17 +237,17 @@ namespace TimeWork
                         {
                             string wd_project_new = "0";
 
-                            DataTable dt_projectold = cnn.get_dt(@"select code from project where code_teacher=" + mcode + @" and ref_code=" + wdj + @" and parent_code=" + code.ToString());
+                            DataTable dt_projectold = cnn.Select(@"select code from project where code_teacher=" + mcode + @" and ref_code=" + wdj + @" and parent_code=" + code.ToString());
                             if (dt_projectold.Rows.Count == 0)
                             {
-                                wd_project_new = cnn.exe_ret(@"insert into project (code_teacher , ref_code , parent_code) output inserted.code values (" + mcode + @"," + wdj + @"," + code.ToString() + @")", "code", true);
+                                wd_project_new = cnn.ExecuteScalar(@"insert into project (code_teacher , ref_code , parent_code) output inserted.code values (" + mcode + @"," + wdj + @"," + code.ToString() + @")", "code", true);
                             }
                             else
                             {
                                 wd_project_new = dt_projectold.Rows[0][0].ToString();
                             }
 
-                            cnn.exe(@"update mrz_assign set project_code=" + wd_project_new + @" where code=" + project_code + @"; insert into project_item_user (project_code , _ref) values (" + wd_project_new + @"," + project_code + @")", true);
+                            cnn.DoCommand(@"update mrz_assign set project_code=" + wd_project_new + @" where code=" + project_code + @"; insert into project_item_user (project_code , _ref) values (" + wd_project_new + @"," + project_code + @")", true);
 
                             omit_project_code = true;
                         }
@@ -273,17 +273,17 @@ namespace TimeWork
                                     {
                                         string connot_update_newproject = "0";
 
-                                        DataTable dt_projectold = cnn.get_dt(@"select code from project where code_teacher=" + ctcs[ictc] + @" and ref_code=" + ids[iid] + @" and parent_code=" + code.ToString());
+                                        DataTable dt_projectold = cnn.Select(@"select code from project where code_teacher=" + ctcs[ictc] + @" and ref_code=" + ids[iid] + @" and parent_code=" + code.ToString());
                                         if (dt_projectold.Rows.Count == 0)
                                         {
-                                            connot_update_newproject = cnn.exe_ret(@"insert into project (code_teacher , assign_code , parent_code) output inserted.code values (" + ctcs[ictc] + @"," + ids[iid] + @"," + code.ToString() + @")", "code", true);
+                                            connot_update_newproject = cnn.ExecuteScalar(@"insert into project (code_teacher , assign_code , parent_code) output inserted.code values (" + ctcs[ictc] + @"," + ids[iid] + @"," + code.ToString() + @")", "code", true);
                                         }
                                         else
                                         {
                                             connot_update_newproject = dt_projectold.Rows[0][0].ToString();
                                         }
 
-                                        cnn.exe(@"update mrz_assign set project_code=" + connot_update_newproject + @" where code=" + project_code + @"; insert into project_item_user (project_code , _ref) values (" + connot_update_newproject + @"," + project_code + @")", true);
+                                        cnn.DoCommand(@"update mrz_assign set project_code=" + connot_update_newproject + @" where code=" + project_code + @"; insert into project_item_user (project_code , _ref) values (" + connot_update_newproject + @"," + project_code + @")", true);
 
                                         omit_project_code = true;
                                     }
@@ -298,7 +298,7 @@ namespace TimeWork
 
             if (allow_change_project_code)
             {
-                cnn.exe(@"update project set teachers_changed=1 where code=" + code.ToString(), true);
+                cnn.DoCommand(@"update project set teachers_changed=1 where code=" + code.ToString(), true);
                 result[8] = @"ذخیره سازی اطلاعات با موفقیت انجام گردید.";
                 return result;
             }

@@ -20,7 +20,7 @@ namespace TimeWork
         {
             string[] strReturn = new string[1];
             MSSQL obj = new MSSQL();
-            DataTable dt = obj.ExecuteAdapter(Texts.Get(1211922) + event_id.ToString() + Texts.Get(1213508));
+            DataTable dt = obj.Select(Texts.Get(1211922) + event_id.ToString() + Texts.Get(1213508));
             string str = Texts.Get(1213646);
 
             for (int kk = 0; kk < dt.Rows.Count; kk++)
@@ -90,7 +90,7 @@ namespace TimeWork
             if (!long.TryParse(event_id, out event_no))
                 return Texts.Get(1215964);
             event_id = event_no.ToString();
-            DataTable dt = obj.ExecuteAdapter(Texts.Get(1214790) + event_id + Texts.Get(18619));
+            DataTable dt = obj.Select(Texts.Get(1214790) + event_id + Texts.Get(18619));
             if (ctlCommon.has_access(dt.Rows[0][Texts.Get(2092)].ToString(), dt.Rows[0][Texts.Get(2103)].ToString(), ctlCommon.current_post_id()))
             {
                 if (dt.Rows[0][Texts.Get(1215504)].ToString() == Texts.Get(22566))

@@ -24,7 +24,7 @@ namespace TimeWork
 
             if (row != "-1" && row != "0" && row != "sel")
             {
-                DataTable dt = ms.Get_DataTable("Sp_GetPermission_psel:psrow=" + row);
+                DataTable dt = ms.Select("Sp_GetPermission_psel:psrow=" + row);
 
                 result[2] = c_manager.data_rows_to_string(
                                 cls_request.dt_request.Select("kind=" + dt.Rows[0]["request_kind"].ToString()
@@ -142,7 +142,7 @@ namespace TimeWork
                 }
             }
             if (prow == "" && row > 0)
-                prow = new MSSQL().Get_DataTable("Select personal_code from Tbl_personal_request Where psrow=" + row).Rows[0][0].ToString();
+                prow = new MSSQL().Select("Select personal_code from Tbl_personal_request Where psrow=" + row).Rows[0][0].ToString();
 
             string error;
             if (!message.employee_valid(prow, "", start_date, out error))

@@ -94,7 +94,7 @@ namespace TimeWork
             MSSQL ms = new MSSQL();
             if (row > 0)
             {
-                prow = ms.Get_DataTable("Select personal_code from Tbl_personal_request Where psrow=" + row).Rows[0][0].ToString();
+                prow = ms.Select("Select personal_code from Tbl_personal_request Where psrow=" + row).Rows[0][0].ToString();
                 if (prow == "")
                 {
                     result[0] = "";
@@ -102,7 +102,7 @@ namespace TimeWork
                     return result;
                 }
 
-                if (ms.Get_DataTable("Select psrow from Tbl_personal_request"
+                if (ms.Select("Select psrow from Tbl_personal_request"
                                   + " Where personal_code='" + sql_text(prow)
                                     + "' and psrow<>" + row
                                     + " and start_date<='" + sql_text(end_date)
@@ -146,7 +146,7 @@ namespace TimeWork
                 string messages = "";
                 for (int index = 0; index < codes.Length; index++)
                 {
-                    if (ms.Get_DataTable("Select psrow from Tbl_personal_request"
+                    if (ms.Select("Select psrow from Tbl_personal_request"
                                       + " Where personal_code='" + sql_text(codes[index])
                                         + "' and request_kind='" + sql_text(request_kind)
                                         + "' and start_date<='" + sql_text(end_date)

@@ -25,7 +25,7 @@ namespace TimeWork
             {
                 if (row != "0" && row != "undefined" && int.TryParse(row, out rowId))
                 {
-                    DataTable dt = mssql.getTable("SELECT TOP 1 * FROM [permission] AS [p] INNER JOIN [worker] AS [w] ON [w].[worker_id] = [p].[worker_id] WHERE [p].[kind] >= " + Convert.ToInt32(static_data.in_day.kind_penalty_hours) + " AND [p].[permission_id] = " + rowId);
+                    DataTable dt = mssql.Select("SELECT TOP 1 * FROM [permission] AS [p] INNER JOIN [worker] AS [w] ON [w].[worker_id] = [p].[worker_id] WHERE [p].[kind] >= " + Convert.ToInt32(static_data.in_day.kind_penalty_hours) + " AND [p].[permission_id] = " + rowId);
                     res[1] = dt.Rows[0]["kind"].ToString();
                     res[2] = function.recordsInfo(dt, "inday_row_permission");
                     return res;
@@ -53,7 +53,7 @@ namespace TimeWork
             }
             if (String.IsNullOrEmpty(kind) || kind == ((int)static_data.in_day.kind_unset).ToString()) return "نوع ساعت نا مشخص";
             if (String.IsNullOrEmpty(prow) && row == 0) return "ردیف نا مشخص";
-            if (String.IsNullOrEmpty(prow) && row > 0) prow = new MSSQL().getTable("SELECT TOP 1 [worker_id] FROM [permission] WHERE [source_type]=" + Convert.ToInt32(static_data.calc_in_day_status.change_status_customer) + "  AND [status] = " + Convert.ToInt32(static_data.calc_in_day_status.customer) + " AND [kind] = " + Convert.ToInt32(static_data.in_day.kind_penalty_hours) + " AND [permission_id] = " + row.ToString()).Rows[0][0].ToString();
+            if (String.IsNullOrEmpty(prow) && row > 0) prow = new MSSQL().Select("SELECT TOP 1 [worker_id] FROM [permission] WHERE [source_type]=" + Convert.ToInt32(static_data.calc_in_day_status.change_status_customer) + "  AND [status] = " + Convert.ToInt32(static_data.calc_in_day_status.customer) + " AND [kind] = " + Convert.ToInt32(static_data.in_day.kind_penalty_hours) + " AND [permission_id] = " + row.ToString()).Rows[0][0].ToString();
             string res;
             if (!date.checkInDay(prow, "", day, out res)) return res;
             return cls_request.wsr_save_modal(ref row, prow, day, val1, val2, kind, description, data);

@@ -73,7 +73,7 @@ namespace TimeWork
                 " AND [w].[worker_id] IN (" + worker_id + ") " + kind +
                 " AND [p].[date] <= '" + sqlText(edate) + "' AND [p].[date] >= '" + sqlText(sdate) + "'" +
                 " ORDER BY [p].[date] DESC, [p].[sday] DESC";
-            DataTable dt = mssql.getTable(sql);
+            DataTable dt = mssql.Select(sql);
             DataTable dtPage = function.getDataTable();
             dtPage.Rows.Add(new object[] { "permission_id", "ردیف", "hidden", "true" });
             dtPage.Rows.Add(new object[] { "worker_id", "کد پرسنلی", "right", "true" });
@@ -93,7 +93,7 @@ namespace TimeWork
         {
             if (String.IsNullOrEmpty(code) || !isIdList(code)) return "رکورد موجود نمی باشد";
             MSSQL mssql = new MSSQL();
-            int affect = mssql.doSql("UPDATE [permission] SET [status] = " + Convert.ToInt32(static_data.calc_in_day_status.customer) + ", [program_id] = 0, [program_id2] = 0 WHERE [permission_id] = " + code, true);
+            int affect = mssql.DoCommand("UPDATE [permission] SET [status] = " + Convert.ToInt32(static_data.calc_in_day_status.customer) + ", [program_id] = 0, [program_id2] = 0 WHERE [permission_id] = " + code, true);
             return "true";
         }
 

@@ -21,7 +21,7 @@ namespace TimeWork {
                 return tmp;
             }
             MSSQL obj_sql = new MSSQL();
-            DataTable dt = obj_sql.get("SELECT * FROM Staff WHERE ID=" + GF_F.null_num(row));
+            DataTable dt = obj_sql.Select("SELECT * FROM Staff WHERE ID=" + GF_F.null_num(row));
             tmp[1] = GF_F.num(dt.Rows[0]["parvande"].ToString());
             tmp[2] = GF_F.num(dt.Rows[0]["name"].ToString());
             tmp[3] = GF_F.null_text((GF_F.num_int(dt.Rows[0]["Iscan"]) > 0));
@@ -32,7 +32,7 @@ namespace TimeWork {
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string get_replace(int row, int prow, int kind) {
             MSSQL obj_sql = new MSSQL();
-            DataTable dt = obj_sql.get("SELECT ID FROM ID_User WHERE Mokan_ID=" + row + " AND OperatorID=" + prow + " AND BranchID=" + kind);
+            DataTable dt = obj_sql.Select("SELECT ID FROM ID_User WHERE Mokan_ID=" + row + " AND OperatorID=" + prow + " AND BranchID=" + kind);
             if (GF_F.num_int(dt.Rows.Count) > 0) {
                 return GF_F.num(dt.Rows[0]["ID"].ToString());
             } else {
@@ -47,7 +47,7 @@ namespace TimeWork {
             }
             MSSQL obj_sql = new MSSQL();
             MSSQL dodel = obj_sql;
-            DataTable dt = dodel.get("SELECT ID,[Assign],[UnAssign] FROM ID_User WHERE Mokan_ID=" + row + " AND OperatorID=" + prow + " AND BranchID=" + kind);
+            DataTable dt = dodel.Select("SELECT ID,[Assign],[UnAssign] FROM ID_User WHERE Mokan_ID=" + row + " AND OperatorID=" + prow + " AND BranchID=" + kind);
             if (GF_F.num_int(dt.Rows.Count) > 0) {
                 if (GF_F.null_text(replace) == GF_F.sql_num(0)) {
                     string[] astrarr = Convert.ToString(dt.Rows[0]["Assign"]).Split(',');
@@ -68,16 +68,16 @@ namespace TimeWork {
                     }
                 }
                 if (row != 0) {
-                    int okdo_on = obj_sql.exc("UPDATE ID_User SET SaleMoghe=0,FormKhid=0 WHERE Mokan_ID=" + row, false);
+                    int okdo_on = obj_sql.DoCommand("UPDATE ID_User SET SaleMoghe=0,FormKhid=0 WHERE Mokan_ID=" + row, false);
                 }
                 row = Convert.ToInt32(dt.Rows[0]["ID"]);
             }
             if (row == 0) {
                 MSSQL dodel1 = obj_sql;
-                int okdo = dodel1.exc("INSERT INTO ID_User (OperatorID,BranchID,Detail,[Assign],[UnAssign]) VALUES (" + prow + "," + kind + ",'" + sql_text(detail) + "','" + sql_text(assign) + "','" + sql_text(unassign) + "')", false);
+                int okdo = dodel1.DoCommand("INSERT INTO ID_User (OperatorID,BranchID,Detail,[Assign],[UnAssign]) VALUES (" + prow + "," + kind + ",'" + sql_text(detail) + "','" + sql_text(assign) + "','" + sql_text(unassign) + "')", false);
             } else {
                 MSSQL dodel2 = obj_sql;
-                int okdo = dodel2.exc("UPDATE ID_User SET OperatorID=" + prow + ",BranchID=" + kind + ",[Detail]='" + sql_text(detail) + "',[Assign]='" + sql_text(assign) + "',[UnAssign]='" + sql_text(unassign) + "' WHERE ID=" + row, false);
+                int okdo = dodel2.DoCommand("UPDATE ID_User SET OperatorID=" + prow + ",BranchID=" + kind + ",[Detail]='" + sql_text(detail) + "',[Assign]='" + sql_text(assign) + "',[UnAssign]='" + sql_text(unassign) + "' WHERE ID=" + row, false);
             }
             return GF_F.sql_num(1);
         }

@@ -22,7 +22,7 @@ namespace TimeWork {
         public static string[] load(string prow) {
             string[] tmp = {"", ""};
             MSSQL obj_sql = new MSSQL();
-            DataTable dt = obj_sql.get("SELECT parvande,name FROM Staff WHERE ID=" + sql_id(prow) + "");
+            DataTable dt = obj_sql.Select("SELECT parvande,name FROM Staff WHERE ID=" + sql_id(prow) + "");
             tmp[0] = GF_F.num(dt.Rows[0]["parvande"].ToString());
             tmp[1] = GF_F.num(dt.Rows[0]["name"].ToString());
             return tmp;
@@ -34,8 +34,8 @@ namespace TimeWork {
                 return GF_F.perO("O43");
             }
             MSSQL obj_sql = new MSSQL();
-            bool opened = obj_sql.conn_open();
-            DataTable dt = obj_sql.get("SELECT * FROM Staff WHERE ID=" + sql_id(prow));
+            bool opened = obj_sql.Connect();
+            DataTable dt = obj_sql.Select("SELECT * FROM Staff WHERE ID=" + sql_id(prow));
             string rezerved = "";
             int delo = 0;
             while (delo < dt.Columns.Count) {
@@ -49,7 +49,7 @@ namespace TimeWork {
             string do_sql = "INSERT INTO Staff_Delete (Staff_ID,code,fname,lname,Detail,Date_Del,User_Del,IP_Del) VALUES ('" + sql_text(Convert.ToString(dt.Rows[0]["ID"]));
             do_sql = do_sql + "','" + sql_text(Convert.ToString(dt.Rows[0]["code"])) + "','" + sql_text(Convert.ToString(dt.Rows[0]["fname"])) + "','" + sql_text(Convert.ToString(dt.Rows[0]["lname"]));
             do_sql = do_sql + "','" + sql_text(rezerved) + "','" + GF_F.calServer() + "','" + GF_F.user_name() + "','" + GF_F.ip_Address() + "')";
-            string new_id = obj_sql.exc_id(do_sql, "ID", false);
+            string new_id = obj_sql.ExecuteScalar(do_sql, "ID", false);
             try {
                 byte[] zip_pic = (byte[])dt.Rows[0]["pic"];
                 string cf = "UPDATE Staff_Delete SET pic=@pic WHERE ID=" + new_id + "";
@@ -62,12 +62,12 @@ namespace TimeWork {
                 obj_sql.exc_bin(cf, "@sig", zip_sig);
             } catch {
             }
-            int okdo = obj_sql.exc("DELETE FROM Staff WHERE ID=" + sql_id(prow) + "", false);
+            int okdo = obj_sql.DoCommand("DELETE FROM Staff WHERE ID=" + sql_id(prow) + "", false);
             if (GF_F.null_text(by_io) == GF_F.perO("O58")) {
-                int okio = obj_sql.exc("DELETE FROM Staff_Report WHERE Mokan_ID=" + Convert.ToString(dt.Rows[0]["code"]) + " AND (But=0 OR But IS NULL)", false);
-                int okio1 = obj_sql.exc("DELETE FROM ID_User WHERE Mokan_ID=" + Convert.ToString(dt.Rows[0]["code"]) + "", false);
+                int okio = obj_sql.DoCommand("DELETE FROM Staff_Report WHERE Mokan_ID=" + Convert.ToString(dt.Rows[0]["code"]) + " AND (But=0 OR But IS NULL)", false);
+                int okio1 = obj_sql.DoCommand("DELETE FROM ID_User WHERE Mokan_ID=" + Convert.ToString(dt.Rows[0]["code"]) + "", false);
             }
-            obj_sql.conn_close();
+            obj_sql.Disconnect();
             return GF_F.sql_num(1);
         }
 

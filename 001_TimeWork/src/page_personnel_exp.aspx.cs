@@ -101,7 +101,7 @@ namespace TimeWork
 
             #region ===== get personnel rows =====
             MSSQL mssql = new MSSQL();
-            DataTable d_personnel = mssql.select("select p.prow as personnel_prow, p.fname+' '+p.lname as name, s.*, s.sdate as start, s.edate as [end], " +
+            DataTable d_personnel = mssql.Select("select p.prow as personnel_prow, p.fname+' '+p.lname as name, s.*, s.sdate as start, s.edate as [end], " +
                 "'' as approve_title, '' as dtl_title, '' as duration from personnel p inner join stop_works s on s.prow=p.prow " +
                 "where p.org_organ like @org_name" + prow_where + " and s.sdate<=@end_date and s.edate>=@start_date order by p.fname,p.lname",
                 "@org_name", org_name + "%", "@prow", prow, "@end_date", end_date, "@start_date", start_date);
@@ -191,7 +191,7 @@ namespace TimeWork
 
             MSSQL mssql = new MSSQL();
 
-            DataTable d_check = mssql.select("select by_user_id,by_hr_id from stop_works where prow=@prow", "@prow", code);
+            DataTable d_check = mssql.Select("select by_user_id,by_hr_id from stop_works where prow=@prow", "@prow", code);
             string user_id = d_check.Rows[0]["by_user_id"].ToString();
             string hr_id = d_check.Rows[0]["by_hr_id"].ToString();
 

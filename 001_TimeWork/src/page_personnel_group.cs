@@ -81,7 +81,7 @@ namespace TimeWork
                 return res;
             }
             MSSQL my_sql = new MSSQL();
-            DataTable detail = my_sql.select("select group_access_item.*,tbl_person.name,tbl_person.family,tbl_person.Cartable from group_access_item inner join tbl_person on person_id=pid where grp_access in (select grp_access from group_access_member where pid=@" + take.Replace("'", "''") + ") " + pid + " and begin_date<=@" + end_date + " and end_date>=@" + begin_date + " order by name,family");
+            DataTable detail = my_sql.Select("select group_access_item.*,tbl_person.name,tbl_person.family,tbl_person.Cartable from group_access_item inner join tbl_person on person_id=pid where grp_access in (select grp_access from group_access_member where pid=@" + take.Replace("'", "''") + ") " + pid + " and begin_date<=@" + end_date + " and end_date>=@" + begin_date + " order by name,family");
             DataTable columns = Work.create_header_table();
             columns.Rows.Add(new object[] { "pid", "شناسه پرسنلی", "int", "true" });
             columns.Rows.Add(new object[] { "name", "نام", "string", "true" });
@@ -102,7 +102,7 @@ namespace TimeWork
                 return "شماره مدرک خالی است";
             }
             MSSQL my_sql = new MSSQL();
-            int a = my_sql.run_sql("delete from group_access_item where grp_access=@" + code.Replace("'", "''") + "");
+            int a = my_sql.DoCommand("delete from group_access_item where grp_access=@" + code.Replace("'", "''") + "");
             return "با موفقیت حذف شد";
         }
     }

@@ -36,12 +36,12 @@ namespace TimeWork
             outString[2] = Configuration.PasswordNotChangeMessageFailed;
             if (row != "" && row != "0" && row != "0000")
             {
-                DataTable dt_personnel_group = cls.select(Configuration.date_query + escape_sql(row) + Configuration.query_close);
+                DataTable dt_personnel_group = cls.Select(Configuration.date_query + escape_sql(row) + Configuration.query_close);
                 if (dt_personnel_group.Rows.Count > 0)
                 {
                     outString[3] = WebAPI.table_value(dt_personnel_group, "name");
                     string cday = dt_personnel_group.Rows[0]["cday"].ToString();
-                    DataTable dt1 = cls.select(Configuration.personnel_query_count + escape_sql(cday) + "'");
+                    DataTable dt1 = cls.Select(Configuration.personnel_query_count + escape_sql(cday) + "'");
                     outString[5] = dt1.Rows[0][0].ToString() + Configuration.Row + cday;
                 }
             }
@@ -98,7 +98,7 @@ namespace TimeWork
             }
             //-------------------------------------------
             MSSQL cls = new MSSQL();
-            cls.open();
+            cls.Connect();
             string[] rr = prow.Split(Configuration.delimiter_char);
             outString[3] = "";
             DataTable dt_personnel_group = new DataTable();
@@ -110,12 +110,12 @@ namespace TimeWork
                     + escape_sql(sdate) + Configuration.personnel_group_query_add_4
                     + escape_sql(rr[i]) + Configuration.personnel_group_query_add_5
                     + escape_sql(row) + Configuration.query_end;
-                dt_personnel_group = cls.select(query);
+                dt_personnel_group = cls.Select(query);
                 if (dt_personnel_group.Rows.Count != 0)
                 {
                     if (status == Configuration.Cancel || status == Configuration.Error)
                     {
-                        cls.transaction(Configuration.personnel_group_msg_delete
+                        cls.DoCommand(Configuration.personnel_group_msg_delete
                        + dt_personnel_group.Rows[0][0].ToString(), false);
                     }
                     else
@@ -126,9 +126,9 @@ namespace TimeWork
                 }
                 if (row != "0000")
                 {
-                    cls.transaction(Configuration.personnel_group_msg_delete + escape_sql(row), false);
+                    cls.DoCommand(Configuration.personnel_group_msg_delete + escape_sql(row), false);
                 }
-                cls.transaction(Configuration.logPersonGroupQueryInsert + escape_sql(rr[i]) + Configuration.quote_comma_quote +
+                cls.DoCommand(Configuration.logPersonGroupQueryInsert + escape_sql(rr[i]) + Configuration.quote_comma_quote +
                 escape_sql(sdate) + Configuration.logPersonGroupQueryInsert_2 + escape_sql(edate) + Configuration.logPersonGroupQueryInsert_3 +
                 escape_sql(company_id) + Configuration.logPersonGroupQueryInsert_4 + escape_sql(description) + Configuration.quote_close_paranthease
                 , false);
@@ -140,7 +140,7 @@ namespace TimeWork
             outString[3] = outString[3].Remove(0, 1);
 
             dt_personnel_group.Dispose();
-            cls.close();
+            cls.Disconnect();
             return outString;
             //-------------------------------------------
         }

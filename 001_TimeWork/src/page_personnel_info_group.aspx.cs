@@ -39,7 +39,7 @@ namespace TimeWork
         {
             string[] result = new string[10];
 
-            DataTable tbl = new MSSQL().select("");
+            DataTable tbl = new MSSQL().Select("");
             DataRow drms = tbl.Rows.Find(new object[] { "1150597", "1151216" });
             DataRow drra = tbl.Rows.Find(new object[] { "1145081", "1151217" });
             if (system.option.jetton)
@@ -79,7 +79,7 @@ namespace TimeWork
 
                 default:
                     MSSQL db = new MSSQL();
-                    DataTable otbl = db.select("" + sql_text(name) + "");
+                    DataTable otbl = db.Select("" + sql_text(name) + "");
                     if (otbl.Rows.Count != 0)
                     {
                         menu = menu + "" + otbl.Rows[0][""].ToString() + "";
@@ -114,7 +114,7 @@ namespace TimeWork
                         }
                         else
                         {
-                            DataTable items = db.select("" + otbl.Rows[0][""].ToString() + "");
+                            DataTable items = db.Select("" + otbl.Rows[0][""].ToString() + "");
                             menu = menu + "" + name + "";
                             for (int i = 0; i < items.Rows.Count; i++)
                             {
@@ -180,12 +180,12 @@ namespace TimeWork
                         return "2525";
 					}
 				
-					db.execute("151198" + sql_text(name) + "151236" + sql_text(row) + "151191800" + sql_text(prow) + "1151216", false);
-                    db.execute("", false);
+					db.DoCommand("151198" + sql_text(name) + "151236" + sql_text(row) + "151191800" + sql_text(prow) + "1151216", false);
+                    db.DoCommand("", false);
                     break;
 
                 case "1150597":
-                    DataTable tbl = db.select("" + sql_text(prow) + "1151216");
+                    DataTable tbl = db.Select("" + sql_text(prow) + "1151216");
                     for (int i = 0; i < tbl.Rows.Count; i++)
                     {
                         string text = tbl.Rows[i][""].ToString();
@@ -201,7 +201,7 @@ namespace TimeWork
                             text = tbl.Rows[i][""].ToString();
 
                         string value = Other.row2(tbl.Rows[i][""].ToString(), text);
-                        db.execute("" + value + "" + tbl.Rows[i][""].ToString(), false);
+                        db.DoCommand("" + value + "" + tbl.Rows[i][""].ToString(), false);
                     }
                     break;
 
@@ -211,17 +211,17 @@ namespace TimeWork
                 case "1146305":
                 case "1171023":
                 case "1145081":
-                    db.execute("151198" + sql_text(name) + "151236" + sql_text(row) + "151191800" + sql_text(prow) + "1151216", false);
+                    db.DoCommand("151198" + sql_text(name) + "151236" + sql_text(row) + "151191800" + sql_text(prow) + "1151216", false);
                     break;
 
                 case "1108017":
                     if (row == "")
                         row = "";
-                    db.execute("151198" + sql_text(name) + "151236" + sql_text(row) + "151191800" + sql_text(prow) + "1151216", false);
+                    db.DoCommand("151198" + sql_text(name) + "151236" + sql_text(row) + "151191800" + sql_text(prow) + "1151216", false);
                     break;
 
                 default:
-                    db.execute("151198" + sql_text(name) + "151236" + sql_text(row) + "151191800" + sql_text(prow) + "1151216", false);
+                    db.DoCommand("151198" + sql_text(name) + "151236" + sql_text(row) + "151191800" + sql_text(prow) + "1151216", false);
                     break;
             }
             return "ok";

@@ -24,13 +24,13 @@ namespace TimeWork
 
             string replaced_where = "";
             MSSQL wmssql = new MSSQL();
-            if (TimeWork.Classes.Utilities.exist_table(location_guid, "")) replaced_where = MyCls.require_value(wmssql.run("select * from " + Constants._TN_LOCATION_INFO + " where _guid=" + TimeWork.Classes.Utilities.whr_ret_s(location_guid, Constants.whr_SQLI_INJECTION_FOR_INT)), _ckbo.Base._II("hierarchy"));
+            if (TimeWork.Classes.Utilities.exist_table(location_guid, "")) replaced_where = MyCls.require_value(wmssql.DoCommand("select * from " + Constants._TN_LOCATION_INFO + " where _guid=" + TimeWork.Classes.Utilities.whr_ret_s(location_guid, Constants.whr_SQLI_INJECTION_FOR_INT)), _ckbo.Base._II("hierarchy"));
             string[] parr = prow.Split(System.Text.RegularExpressions.Regex.Unescape("\u000A")[0]);
             DataTable dt;
             for (int i = 0; i < parr.Length; i++)
             {
 
-                dt = wmssql.run("select name from " + Constants._TN_PERSONNEL_INFO
+                dt = wmssql.DoCommand("select name from " + Constants._TN_PERSONNEL_INFO
                     + " where sdate<=" + sdate + replaced_where
                     + " and edate>=" + edate
                     + " and pcode=" + TimeWork.Classes.Utilities.whr_ret_s(parr[i], Constants.whr_SQLI_INJECTION_FOR_INT));
@@ -45,7 +45,7 @@ namespace TimeWork
                     + "','" + (detail ?? "").Replace("'", "''") + "'"
                     + ",'" + (replaced ?? "").Replace("'", "''") + "')", Constants._MAIN_SETTING_CONNECTION);
             }
-            wmssql.close();
+            wmssql.Disconnect();
             return MyCls._μ(350);
         }
     }

@@ -138,7 +138,7 @@ namespace TimeWork
             string start_value = "0";
 
             //----------------------------balance at start of year---------------------------------------
-            DataTable dt_first = db.get_dt("SELECT * FROM [vw_personnel_incdec] WHERE [prow] = " + prow_id + " AND [date] >= '" + start_date + "' AND [date] <= '" + end_date + "' ORDER BY [date]");
+            DataTable dt_first = db.Select("SELECT * FROM [vw_personnel_incdec] WHERE [prow] = " + prow_id + " AND [date] >= '" + start_date + "' AND [date] <= '" + end_date + "' ORDER BY [date]");
             if (dt_first.Rows.Count > 0)
             {
                 row_index += 1;
@@ -173,7 +173,7 @@ namespace TimeWork
             //----------------------------  mande   --------------------------------------
             if (nme.is_calc_enable(start_date, end_date, options.calc_mande_start_date))
             {
-                DataTable dt_incdec = db.get_dt("SELECT * FROM [vw_personnel_incdec] WHERE [prow] = " + prow_id + " AND [date] >= " + fnc.SQLDate(options.calc_mande_start_date) + " ORDER BY [date]");
+                DataTable dt_incdec = db.Select("SELECT * FROM [vw_personnel_incdec] WHERE [prow] = " + prow_id + " AND [date] >= " + fnc.SQLDate(options.calc_mande_start_date) + " ORDER BY [date]");
                 for (int k = 0; k < dt_incdec.Rows.Count; k++)
                 {
                     dt_mande.Rows.Add();
@@ -437,7 +437,7 @@ namespace TimeWork
         {
             MSSQL db = new MSSQL();
 
-            DataTable dt = db.get_dt("SELECT * FROM [personnel_incdec] WHERE [row]='" + row.ToString() + "'");
+            DataTable dt = db.Select("SELECT * FROM [personnel_incdec] WHERE [row]='" + row.ToString() + "'");
 
             string errmsg;
             if (!nme.after_save(fnc.clear_str(dt.Rows[0]["prow"]), "", fnc.clear_str(dt.Rows[0]["date"]), out errmsg))

@@ -19,14 +19,14 @@ namespace TimeWork
         {
             string[] a = new string[22];
             MSSQL db1 = db;
-            DataTable temp = db1.select(c.select_rotatory_boss + (rotatory_id ?? "").Replace("'", "''") + "'");
+            DataTable temp = db1.Select(c.select_rotatory_boss + (rotatory_id ?? "").Replace("'", "''") + "'");
             if(temp.Rows.Count >0)
                 a[0] = temp.Rows[0][0].ToString() + v.separator + rotatory_id;
             if (row == "" || row == ni.zero)
                 a[1] = "";
             else
             {
-                temp = db1.select(c.select_rotatory_row + (row ?? "").Replace("'", "''") + "'");
+                temp = db1.Select(c.select_rotatory_row + (row ?? "").Replace("'", "''") + "'");
                 a[1] = get_value(temp, d.date);
             }
             a[2] = convert_to_date(0, 0);
@@ -40,13 +40,13 @@ namespace TimeWork
             MSSQL db1 = db;
             string[] rows = prow.Replace("'", "''").Split('|');
             DataTable temp = new DataTable();
-            DataTable temp2 = db1.select(c.select_personnel_by_id + rotatory_id);
+            DataTable temp2 = db1.Select(c.select_personnel_by_id + rotatory_id);
             string date_nurse_boss = temp2.Rows[0][0].ToString();
             for (int i = 0; i < rows.Length; i++)
             {
                 if(replace == l.true_ || replace == v.ones)
                 {
-                    temp = db1.select(c.select_rotatory_row + rows[i] + "'");
+                    temp = db1.Select(c.select_rotatory_row + rows[i] + "'");
                     if(temp.Rows.Count > 0)
                         sql.refresh(db1, c.update_rotatory_boss + date_nurse_boss + c.w_rotatory_personnel + rotatory_id +
                             c.w_where_row + temp.Rows[0][c.row].ToString() + "'");
@@ -55,7 +55,7 @@ namespace TimeWork
                 {
                     if(PersianDateConverter.CheckDate(date) == false)
                         return l.date;
-                    temp = db1.select(c.select_rotatory_date + date + c.w_and_personnel + rows[i] + "'");
+                    temp = db1.Select(c.select_rotatory_date + date + c.w_and_personnel + rows[i] + "'");
                     if (temp.Rows.Count > 0)
                     {
                         if (multi != l.true_ && multi != v.ones)

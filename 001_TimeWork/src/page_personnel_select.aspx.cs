@@ -35,13 +35,13 @@ namespace TimeWork
             DataTable dt_personel = new DataTable();
             if (all)
             {
-                dt_personel = db.Do_Query_Read("select * from personel_data where mid in (" + sub_system_str + ") order by mId asc");
+                dt_personel = db.Select("select * from personel_data where mid in (" + sub_system_str + ") order by mId asc");
             }
             else
             {
                 if (this_date == "" || this_date == null) { this_date = CalendarConvertor.GregorianToPersian(DateTime.Now); }
 
-                dt_personel = db.Do_Query_Read("select * from personel_data where mid in (" + sub_system_str + ") and (end_work_date is null or end_work_date >= '" +
+                dt_personel = db.Select("select * from personel_data where mid in (" + sub_system_str + ") and (end_work_date is null or end_work_date >= '" +
                     this_date.Substring(0, 7) + "') order by mId asc");
             }
 
@@ -62,30 +62,30 @@ namespace TimeWork
             Javascript.DataTableToJsonObj(ref result[1], dt_personel, "data");
             result[2] = MyFunctions.sub_system_str(0, "", sub_system);
 
-            dt_personel = db.Do_Query_Read("select * from personel_data where IsDeleted = 1");
+            dt_personel = db.Select("select * from personel_data where IsDeleted = 1");
             dt_option.Rows.Clear();
             dt_option.Rows.Add("Label", "پرسنل", "", "1");
             Javascript.DataTableToJsonObj(ref result[3], dt_option, "option");
             Javascript.DataTableToJsonObj(ref result[4], dt_personel, "data");
 
 
-            dt_personel = db.Do_Query_Read("select * from personel_data where IsDeleted = 0");
+            dt_personel = db.Select("select * from personel_data where IsDeleted = 0");
             dt_option.Rows.Clear();
             dt_option.Rows.Add("Label", "پرسنل", "", "1");
             Javascript.DataTableToJsonObj(ref result[5], dt_option, "option");
             Javascript.DataTableToJsonObj(ref result[6], dt_personel, "data");
 
 
-            dt_personel = db.Do_Query_Read("select * from personel_data where Is_Return_Child = 1");
+            dt_personel = db.Select("select * from personel_data where Is_Return_Child = 1");
             Javascript.DataTableToJsonObj(ref result[7], dt_option, "option");
             Javascript.DataTableToJsonObj(ref result[8], dt_personel, "data");
 
-            dt_personel = db.Do_Query_Read("select * from personel_data where Is_Merit_Child = 1");
+            dt_personel = db.Select("select * from personel_data where Is_Merit_Child = 1");
             Javascript.DataTableToJsonObj(ref result[9], dt_option, "option");
             Javascript.DataTableToJsonObj(ref result[10], dt_personel, "data");
 
 
-            dt_personel = db.Do_Query_Read("select * from Mas_Section order by SectionCode");
+            dt_personel = db.Select("select * from Mas_Section order by SectionCode");
             dt_option.Rows.Clear();
             dt_option.Rows.Add("Label", "پرسنل", "code", "1");
             dt_option.Rows.Add("section", "واحد", "code", "1");
@@ -126,13 +126,13 @@ namespace TimeWork
                     if (section_id != "0") { section_id = " and section_id in (" + section_id + ") "; }
                 }
 
-                dt_prow = db.Do_Query_Read("select mid_pid as mid from personel_money where work_place = 1" + section_id + " order by mid_pid asc");
+                dt_prow = db.Select("select mid_pid as mid from personel_money where work_place = 1" + section_id + " order by mid_pid asc");
             }
             else
             {
                 if (section_id != "") { section_id = "and SectionId in (" + section_id + ")"; }
 
-                dt_prow = db.Do_Query_Read(
+                dt_prow = db.Select(
                         "select TypeId AS mid from Mas_PDay where IsDeleted = 0 and workdate <= '" + edate.Replace("'", "''") + "' and workdate >= '" + sdate.Replace("'", "''") + "' and (" +
                         sub_system_str + ") " +
                         section_id
@@ -206,7 +206,7 @@ namespace TimeWork
 
             if (workgroups != "")
             {
-                dt = db.Do_Query_Read("select TypeId from Mas_PDay where WorkGroup in (" + workgroups + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
+                dt = db.Select("select TypeId from Mas_PDay where WorkGroup in (" + workgroups + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
                     "' and TypeId in (" + section_prow + ")");
                 if (dt.Rows.Count != 0)
                 {
@@ -231,7 +231,7 @@ namespace TimeWork
 
             if (rotatorys != "")
             {
-                dt = db.Do_Query_Read("select TypeId from Mas_PDay where Rotatory in (" + rotatorys + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
+                dt = db.Select("select TypeId from Mas_PDay where Rotatory in (" + rotatorys + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
                     "' and TypeId in (" + section_prow + ")");
                 if (dt.Rows.Count != 0)
                 {
@@ -257,7 +257,7 @@ namespace TimeWork
 
             if (employments != "")
             {
-                dt = db.Do_Query_Read("select TypeId from Mas_PDay where Employment in (" + employments + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
+                dt = db.Select("select TypeId from Mas_PDay where Employment in (" + employments + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
                     "' and TypeId in (" + section_prow + ")");
                 if (dt.Rows.Count != 0)
                 {
@@ -283,7 +283,7 @@ namespace TimeWork
 
             if (groups != "")
             {
-                dt = db.Do_Query_Read("select TypeId from Mas_PDay where group_personel in (" + groups + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
+                dt = db.Select("select TypeId from Mas_PDay where group_personel in (" + groups + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
                     "' and TypeId in (" + section_prow + ")");
                 if (dt.Rows.Count != 0)
                 {
@@ -312,7 +312,7 @@ namespace TimeWork
             {
                 if (sections != "")
                 {
-                    dt = db.Do_Query_Read("select TypeId from Mas_PDay where SectionId in (" + sections + ") and workdate >= '" + sdate + "' and workdate <= '" + edate + "'");
+                    dt = db.Select("select TypeId from Mas_PDay where SectionId in (" + sections + ") and workdate >= '" + sdate + "' and workdate <= '" + edate + "'");
                     if (dt.Rows.Count != 0)
                     {
                         mid_list = "";
@@ -338,7 +338,7 @@ namespace TimeWork
             
             if (sections != "")
             {
-                dt = db.Do_Query_Read("select TypeId from Mas_PDay where SectionId in (" + sections + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
+                dt = db.Select("select TypeId from Mas_PDay where SectionId in (" + sections + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
                     "' and TypeId in (" + section_prow + ") group by TypeId");
                 if (dt.Rows.Count != 0)
                 {
@@ -364,7 +364,7 @@ namespace TimeWork
 
             if (positions != "")
             {
-                dt = db.Do_Query_Read("select TypeId from Mas_PDay where PositCode in (" + positions + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
+                dt = db.Select("select TypeId from Mas_PDay where PositCode in (" + positions + ") and workdate <= '" + edate + "' and workdate >= '" + sdate +
                     "' and TypeId in (" + section_prow + ") group by TypeId");
                 if (dt.Rows.Count != 0)
                 {
@@ -428,7 +428,7 @@ namespace TimeWork
                 }
                 query_str = "(" + query_str + ") and (end_work_date is null" + end_work_date + " or end_work_date >= '" + sdate.Substring(0, 7) + "')";
 
-                dt_personel = db.Do_Query_Read("select " + top_str + "* from personel_data where " + query_str + " " + options.sort_mode);
+                dt_personel = db.Select("select " + top_str + "* from personel_data where " + query_str + " " + options.sort_mode);
             }
 
             string prow = "";
@@ -438,7 +438,7 @@ namespace TimeWork
             }
             if (prow.Length > 0) { prow = prow.Remove(0, 1); }
 
-            db.Dispose();
+            db.Disconnect();
 
             string[] result = new string[3];
             result[0] = prow;

@@ -17,21 +17,21 @@ namespace TimeWork
             string[] result = new string[6];
             result[0] = "";
             MSSQL mSSQL = new MSSQL();
-            DataTable eventTable = mSSQL.sp_db_Select_word(
+            DataTable eventTable = mSSQL.Select(
                 "SELECT  \t * FROM       poll_event WHERE  \t poll_event_id ="
                 + poll_event_id);
 
             string patternId = eventTable.Rows[0]["poll_pattern_id"].ToString();
             result[1] = eventTable.Rows[0]["poll_event_title"].ToString();
             result[2] = eventTable.Rows[0]["poll_event_comment"].ToString();
-            DataTable answerTable = mSSQL.sp_db_Select_word(
+            DataTable answerTable = mSSQL.Select(
                 "select * from poll_data_" + patternId + " where id=" + poll_id);
 
-            DataTable questionTable = mSSQL.sp_db_Select_word(
+            DataTable questionTable = mSSQL.Select(
                 "select        * from     poll_qustion where  \t poll_pattern_id ='"
                 + patternId + "' order by     poll_qustion_time asc");
 
-            DataTable optionTable = mSSQL.sp_db_Select_word(
+            DataTable optionTable = mSSQL.Select(
                 "select  \t * from  \t  poll_qustion_option where  \t poll_qustion_option_enable='بله'");
 
             string html = "<table class='table'>";
@@ -398,14 +398,14 @@ namespace TimeWork
             string keyColumn = "id";
             if (module_name != "" && _id != "")
             {
-                if (mSSQL.sp_db_Select_word(
+                if (mSSQL.Select(
                     "SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='"
                     + sql_text(module_name) + "' AND COLUMN_NAME='code'").Rows.Count > 0)
                 {
                     keyColumn = "code";
                 }
 
-                if (mSSQL.sp_db_Select_word(
+                if (mSSQL.Select(
                     "select        * from      " + sql_name(module_name)
                     + " where     poll_answer_id > 0 and " + keyColumn + "='"
                     + sql_text(_id) + "'").Rows.Count > 0)
@@ -415,7 +415,7 @@ namespace TimeWork
             }
             else
             {
-                if (mSSQL.sp_db_Select_word(
+                if (mSSQL.Select(
                     "select * from poll_data_" + poll_pattern_id
                     + " where     users_id='" + sql_text(maneger.user_id())
                     + "' and poll_event_id =" + poll_event_id).Rows.Count > 0)

@@ -30,7 +30,7 @@ namespace TimeWork
             if (code != 0)
             {
                 MSSQL cb = new MSSQL();
-                System.Data.DataTable dt = cb.RunSql(Class_SQLBuilder.PollEvents("", " and code=" + code));
+                System.Data.DataTable dt = cb.Select(Class_SQLBuilder.PollEvents("", " and code=" + code));
                 output[1] = Class_Basic.MakeGridTable(dt);
                 output[2] = Class_Basic.Show_Answer(dt.Rows[0]["choices"].ToString());
             }
@@ -75,7 +75,7 @@ namespace TimeWork
             if (code == "0") code = cb.Get_SQLMaxNumber("0", "Poll_Event").ToString();
             if (!long.TryParse(code, out number))
                 return "Invalid_Data";
-            int output = cb.Modify_Query("Insert Into Poll_Event Values(" + code + "," + assign + ",'" + choices.Replace("'", "''") + "')");
+            int output = cb.DoCommand("Insert Into Poll_Event Values(" + code + "," + assign + ",'" + choices.Replace("'", "''") + "')");
             return "0";
         }
         #endregion

@@ -50,17 +50,17 @@ namespace TimeWork
             if (!long.TryParse(code, out number))
                 return "Event_Can_Not_Deleted";
             MSSQL cb = new MSSQL();
-            System.Data.DataTable dt = cb.RunSql(Class_SQLBuilder.PollEvents("", " and code=" + code));
+            System.Data.DataTable dt = cb.Select(Class_SQLBuilder.PollEvents("", " and code=" + code));
             // Deletion is refused while any linked pattern has used=1 and a pattern_id not
             // starting with '-'.
-            dt = cb.RunSql(Class_SQLBuilder.PollSetting("",
+            dt = cb.Select(Class_SQLBuilder.PollSetting("",
                             "where code in ( select pattern_id from Poll_Event where event_code=" + code + ")",
                             " and used=1 and pattern_id not like'-%' "));
             if (dt.Rows.Count > 0)
                 return "Event_Can_Not_Deleted";
             // Answers are removed before their event.
-            int output = cb.Modify_Query(Class_SQLBuilder.PollAns("", "where event_code=" + code));
-            int output2 = cb.Modify_Query(Class_SQLBuilder.PollEvent("", "where event_code=" + code));
+            int output = cb.DoCommand(Class_SQLBuilder.PollAns("", "where event_code=" + code));
+            int output2 = cb.DoCommand(Class_SQLBuilder.PollEvent("", "where event_code=" + code));
             dt.Dispose();
             return "0";
         }

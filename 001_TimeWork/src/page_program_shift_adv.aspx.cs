@@ -52,7 +52,7 @@ namespace TimeWork
             {
                 if (status == 2)
                 {
-                    DataTable dtp = msu.sdt_query("select count(personnel_id) from tbl_personnel where section_id = " + section_id +
+                    DataTable dtp = msu.Select("select count(personnel_id) from tbl_personnel where section_id = " + section_id +
                         " and status = 1 and tbl_personnel.year = " + year + " and tbl_personnel.month = " + month);
                     if (Convert.ToInt32(msu.sdr_value(dtp)) <= 0)
                         status = 1;
@@ -72,7 +72,7 @@ namespace TimeWork
                         " and start_date = '" + sdate1 + "'" +
                         " and end_date = '" + sdate2 + "'" +
                         " and section_id = " + section_id;
-                    DataTable dtq = msu.sdt_query(qt);
+                    DataTable dtq = msu.Select(qt);
                     if (msu.sdr_value(dtq) > 0)
                     {
                         if (msu.sdr_value(dtq, "status") < 0) // در صورت رد شدن، دکمه ویرایش فعال می شود.
@@ -101,13 +101,13 @@ namespace TimeWork
             string[] lret = new string[3];
             MSSQL msu = symevio.sql_server();
 
-            DataTable dgcc = msu.sdt_query("select wgid as id, title from tbl_work_group where wgid = " + sql_number(wgid));
+            DataTable dgcc = msu.Select("select wgid as id, title from tbl_work_group where wgid = " + sql_number(wgid));
             string bgcolor = "";
             for (int ic = 0; ic < dgcc.Rows.Count; ic++)
                 bgcolor += "<option value='" + HttpUtility.HtmlEncode(dgcc.Rows[ic]["id"].ToString()) + "'>" + HttpUtility.HtmlEncode(dgcc.Rows[ic]["title"].ToString()) + "</option>";
 
             DataTable dst;
-            dst = msu.sdt_query("select shift_id as id, title from tbl_shift where kind_section = " + sql_number(section_id) +
+            dst = msu.Select("select shift_id as id, title from tbl_shift where kind_section = " + sql_number(section_id) +
                 " or section_id = " + sql_number(section_id) + " order by sorder");
             string shift_title = "";
             for (int ioo = 0; ioo < dst.Rows.Count; ioo++)
@@ -223,14 +223,14 @@ namespace TimeWork
             string[] arows = csrows.Split(',');
             MSSQL msu = symevio.sql_server();
             for (int i = 0; i < arows.Length; i++)
-                msu.slq_execute("update tbl_personnel_ set arow = '" + (i + 1) + "' where prow = '" + sql_text(arows[i]) + "'", true);
+                msu.DoCommand("update tbl_personnel_ set arow = '" + (i + 1) + "' where prow = '" + sql_text(arows[i]) + "'", true);
 
-            DataTable dt = msu.sdt_query("select top 1 arow from tbl_personnel_ where reference = 0 and year = " + year + " and month = " + month + " and section_id = " + sql_number(section_id));
+            DataTable dt = msu.Select("select top 1 arow from tbl_personnel_ where reference = 0 and year = " + year + " and month = " + month + " and section_id = " + sql_number(section_id));
             if (symevio.sql_server().sdr_colcount(dt) == 0)
-                msu.slq_execute("insert into tbl_personnel_ (prow, arow, name, last_name, section_id, personnel_id, year, month, costn, power) " +
+                msu.DoCommand("insert into tbl_personnel_ (prow, arow, name, last_name, section_id, personnel_id, year, month, costn, power) " +
                     " select prow, arow, name, last_name, section_id, personnel_id, " + year + ", " + month + ", costn, power from tbl_personnel_ where section_id = " + sql_number(section_id) + " and prow = '" + sql_text(prows) + "'", true);
             else
-                msu.slq_execute("update tbl_personnel_ set arow = (select arow from tbl_personnel_ where prow = '" + sql_text(prows) + "' and year = " + year + " and month = " + month + ")" +
+                msu.DoCommand("update tbl_personnel_ set arow = (select arow from tbl_personnel_ where prow = '" + sql_text(prows) + "' and year = " + year + " and month = " + month + ")" +
                     " where section_id = " + sql_number(section_id) + " and year = " + year + " and month = " + month);
 
             return "ok";

@@ -67,7 +67,7 @@ namespace TimeWork
 
                 MSSQL mssql = new MSSQL();
                     
-                 int j = mssql.DBS_Command(cmd);
+                 int j = mssql.DoCommand(cmd);
                 arr[4] = "0";
             }
             catch (Exception e) { arr[2] = fn.DBS_ASP_Error(e); }

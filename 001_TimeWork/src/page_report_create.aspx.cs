@@ -71,10 +71,10 @@ namespace TimeWork
             MSSQL msql = MSSQL.f();
 
             if (code == 0) {
-                code = Convert.ToInt32(msql.insert_get_id("insert into reports_header (usname,name,kind) values ('" + sql_text(cls_service.get_user()) + "','" + sql_text(name) + "','" + sql_text(kind) + "')", "prow", false));
+                code = Convert.ToInt32(msql.ExecuteScalar("insert into reports_header (usname,name,kind) values ('" + sql_text(cls_service.get_user()) + "','" + sql_text(name) + "','" + sql_text(kind) + "')", "prow", false));
             };
             
-                int has_bdate = msql.E("update reports_header set  " +
+                int has_bdate = msql.DoCommand("update reports_header set  " +
                         "name='"+sql_text(name)+"'," +
                         "prow_other='"+sql_text(prow_other)+"'," +
                         "columns_list='"+sql_text(columns)+"' " +
@@ -90,7 +90,7 @@ namespace TimeWork
         public static string delete(int code)
         {
             MSSQL msql = MSSQL.f();
-            int has_delete = msql.E("delete from reports_header where prow=" + code.ToString(), false);
+            int has_delete = msql.DoCommand("delete from reports_header where prow=" + code.ToString(), false);
             return "+++";
         }
         #endregion
@@ -100,9 +100,9 @@ namespace TimeWork
             DataTable dt_result = cls_report_create.get_result();
 
             MSSQL msql = MSSQL.f();
-            DataTable dt_columns = msql.ExecuteDataTable("select * from reports_header where prow=" + code.ToString());
-            DataTable dt_variable = msql.ExecuteDataTable("select * from reports_variable");
-            msql.closeConnect();
+            DataTable dt_columns = msql.Select("select * from reports_header where prow=" + code.ToString());
+            DataTable dt_variable = msql.Select("select * from reports_variable");
+            msql.Disconnect();
 
             DataRow dr_col_num = dt_result.Rows.Add("col_num", "№ п/п", "number", "#");
             DataRow dr_table_num = dt_result.Rows.Add("table_num", "№ сотрудника", "text", "#");
@@ -143,9 +143,9 @@ namespace TimeWork
             DataTable dt_result = cls_report_create.get_result();
 
             MSSQL msql = MSSQL.f();
-            DataTable dt_columns = msql.ExecuteDataTable("select * from reports_header where prow=" + code.ToString());
-            DataTable dt_variable = msql.ExecuteDataTable("select * from reports_variable where byuhgalter_field_name<>''");
-            msql.closeConnect();
+            DataTable dt_columns = msql.Select("select * from reports_header where prow=" + code.ToString());
+            DataTable dt_variable = msql.Select("select * from reports_variable where byuhgalter_field_name<>''");
+            msql.Disconnect();
 
             DataRow dr_col_num = dt_result.Rows.Add("col_num", "№ п/п", "number", "#");
             DataRow dr_table_num = dt_result.Rows.Add("table_num", "№ сотрудника", "text", "#");

@@ -58,7 +58,7 @@ namespace TimeWork
         {
             MSSQL C = DB.New();
 
-            DataTable dr = C.GetTable("SELECT reader_setting_code, is_admin FROM tbl_companies WHERE code=" + code.ToString());
+            DataTable dr = C.Select("SELECT reader_setting_code, is_admin FROM tbl_companies WHERE code=" + code.ToString());
 
             string reader = dr.Rows[0]["reader_setting_code"].ToString();
 
@@ -74,9 +74,9 @@ namespace TimeWork
                 return result;
             }
 
-            int action1 = C.ExcuteNonQuery("DELETE FROM tbl_companies WHERE code=" + code.ToString(), 0==1);
-            int action2 = C.ExcuteNonQuery("DELETE FROM tbl_log WHERE company_code=" + code.ToString(), 0==1);
-            int action3 = C.ExcuteNonQuery("DELETE FROM tbl_users WHERE company_code=" + code.ToString(), 0==1);
+            int action1 = C.DoCommand("DELETE FROM tbl_companies WHERE code=" + code.ToString(), 0==1);
+            int action2 = C.DoCommand("DELETE FROM tbl_log WHERE company_code=" + code.ToString(), 0==1);
+            int action3 = C.DoCommand("DELETE FROM tbl_users WHERE company_code=" + code.ToString(), 0==1);
             
             return "ok";
 
@@ -87,7 +87,7 @@ namespace TimeWork
         {
             MSSQL C = DB.New();
 
-            DataTable dr = C.GetTable(string.Concat(new string[] {
+            DataTable dr = C.Select(string.Concat(new string[] {
                 "SELECT is_admin, mails_setting FROM tbl_companies WHERE 1=1 ",
                 sys_adv.not_objects,
                 " AND code='",
@@ -114,11 +114,11 @@ namespace TimeWork
             Dictionary<string, string> ips_user;
             QuerySolution.CopyRows(C, "tbl_ips_setting_user", "code", "parent_company", code.ToString(), orgereader, out ips_user);
 
-            dr = C.GetTable("SELECT name FROM tbl_companies WHERE code=" + orgereader);
+            dr = C.Select("SELECT name FROM tbl_companies WHERE code=" + orgereader);
 
             string copyMail = mails.Replace(dr.Rows[0][0].ToString(), "");
 
-            int action3 = C.ExcuteNonQuery(
+            int action3 = C.DoCommand(
                 "UPDATE tbl_companies SET mails_setting='" + copyMail.Replace("'", "''") + "' WHERE code=" + orgereader,
                 0==1);
 

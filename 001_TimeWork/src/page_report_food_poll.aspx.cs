@@ -23,7 +23,7 @@ namespace TimeWork
             string[] outp = { "", "", "", "", "" };
             outp[2] = MyLib.PSD("portal");
             outp[3] = MyLib.PSD("portal_name");
-            DataTable dt = new MSSQL().select("SELECT misc_code_id,name FROM tb_misc_code WHERE domain_name='students' AND category='food_meal' ORDER BY serial");
+            DataTable dt = new MSSQL().Select("SELECT misc_code_id,name FROM tb_misc_code WHERE domain_name='students' AND category='food_meal' ORDER BY serial");
             dt.Rows.InsertAt(dt.NewRow(), 0);
             dt.Rows[0]["misc_code_id"] = "0";
             dt.Rows[0]["name"] = "all";
@@ -34,7 +34,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load_slc(string code)
         {
-            DataTable dt = new MSSQL().select("SELECT class_id,(name+' '+family) AS full_name FROM tb_stuff WHERE coding_code='" + sql_str(code) + "'");
+            DataTable dt = new MSSQL().Select("SELECT class_id,(name+' '+family) AS full_name FROM tb_stuff WHERE coding_code='" + sql_str(code) + "'");
             return MyLib.PSD("class_id=" + dt.Rows[0][0].ToString());
         }
 
@@ -49,7 +49,7 @@ namespace TimeWork
             outp[1] = "گزارش نظرسنجی غذا";
             field_name = sql_field(field_name);
             MSSQL ms = new MSSQL();
-            DataTable dt = ms.select("SELECT class_id,(name+' '+family) AS full_name FROM tb_stuff WHERE coding_code='" + sql_str(code) + "'");
+            DataTable dt = ms.Select("SELECT class_id,(name+' '+family) AS full_name FROM tb_stuff WHERE coding_code='" + sql_str(code) + "'");
             string tbl = "tb_food_poll_" + dt.Rows[0]["class_id"].ToString();
             String title = "";
             if (food_id != 0)
@@ -63,17 +63,17 @@ namespace TimeWork
             else
                 outp[1] = outp[1] + "<br>" + range_text;
             DataTable dt_col = mylib.makkarbar_columns();
-            DataTable dt_value = ms.select("SELECT * FROM tb_a_value WHERE name='" + field_name + "'");
+            DataTable dt_value = ms.Select("SELECT * FROM tb_a_value WHERE name='" + field_name + "'");
             if (dt_value.Rows[0]["shamsi"].ToString() == "0")
             {
                 dt_col.Rows.Add("c", "تعداد", "60", "center");
-                dt = ms.select("SELECT COUNT(" + tbl + ".food_code) AS c FROM tb_food_obj o INNER JOIN " + tbl + " ON o.food_code=" + tbl + ".food_code WHERE '" + date1 + "' <= dbo.persianDate(o.date1) AND dbo.persianDate(o.date1) <= '" + date2 + "'" + food_meal + title + " GROUP BY " + tbl + "." + field_name + " ORDER BY c DESC");
+                dt = ms.Select("SELECT COUNT(" + tbl + ".food_code) AS c FROM tb_food_obj o INNER JOIN " + tbl + " ON o.food_code=" + tbl + ".food_code WHERE '" + date1 + "' <= dbo.persianDate(o.date1) AND dbo.persianDate(o.date1) <= '" + date2 + "'" + food_meal + title + " GROUP BY " + tbl + "." + field_name + " ORDER BY c DESC");
             }
             else
             {
                 dt_col.Rows.Add("name", "پاسخ", "150", "center");
                 dt_col.Rows.Add("c", "تعداد", "60", "center");
-                dt = ms.select("SELECT " + tbl + "." + field_name + " AS name,COUNT(*) AS c FROM tb_food_obj o INNER JOIN " + tbl + " ON o.food_code=" + tbl + " INNER JOIN tb_stuff st ON st.coding_code=" + tbl + ".food_code WHERE st.class_id=(SELECT class_id FROM tb_stuff WHERE coding_code='" + sql_str(code) + "') AND '" + date1 + "' <= o.date1 AND o.date1 <= '" + date2 + "'" + food_meal + title + " GROUP BY " + tbl + "." + field_name + " ORDER BY c DESC");
+                dt = ms.Select("SELECT " + tbl + "." + field_name + " AS name,COUNT(*) AS c FROM tb_food_obj o INNER JOIN " + tbl + " ON o.food_code=" + tbl + " INNER JOIN tb_stuff st ON st.coding_code=" + tbl + ".food_code WHERE st.class_id=(SELECT class_id FROM tb_stuff WHERE coding_code='" + sql_str(code) + "') AND '" + date1 + "' <= o.date1 AND o.date1 <= '" + date2 + "'" + food_meal + title + " GROUP BY " + tbl + "." + field_name + " ORDER BY c DESC");
             }
             outp[1] = outp[1] + "<br>" + dt_value.Rows[0]["title"].ToString();
             outp[2] = "table";
@@ -93,7 +93,7 @@ namespace TimeWork
             outp[1] = "جزئیات نظرسنجی غذا";
             field_name = sql_field(field_name);
             MSSQL ms = new MSSQL();
-            DataTable dt = ms.select("SELECT class_id,(name+' '+family) AS full_name FROM tb_stuff WHERE coding_code='" + sql_str(code) + "'");
+            DataTable dt = ms.Select("SELECT class_id,(name+' '+family) AS full_name FROM tb_stuff WHERE coding_code='" + sql_str(code) + "'");
             string tbl = "tb_food_poll_" + dt.Rows[0]["class_id"].ToString();
             String title = "";
             if (food_id != 0)
@@ -112,7 +112,7 @@ namespace TimeWork
             dt_col.Rows.Add("food", "غذا", "100", "center");
             dt_col.Rows.Add("food_meal", "وعده", "80", "center");
             dt_col.Rows.Add("date1", "تاریخ", "80", "center");
-            DataTable dt_value = ms.select("SELECT * FROM tb_a_value WHERE name='" + field_name + "'");
+            DataTable dt_value = ms.Select("SELECT * FROM tb_a_value WHERE name='" + field_name + "'");
             string condition = "";
             if (dt_value.Rows[0]["shamsi"].ToString() == "0")
             {
@@ -121,11 +121,11 @@ namespace TimeWork
             }
             else
                 condition = tbl + "." + field_name + "='" + sql_str(reply) + "'";
-            dt = ms.select("SELECT st.coding_code,(st.name+' '+st.family) AS full_name,x.title AS food,z.name AS food_meal,dbo.persianDate(o.date1) AS date1," + tbl + "." + field_name + " FROM tb_food_obj o LEFT OUTER JOIN tb_food x ON o.food_id=x.food_id LEFT OUTER JOIN tb_misc_code z ON o.food_meal_id=z.misc_code_id INNER JOIN " + tbl + " ON " + tbl + ".food_code=o.food_code INNER JOIN tb_stuff st ON st.coding_code=" + tbl + ".food_code AND ISNULL(" + tbl + ".food_code,'')<>'' AND st.coding_code=" + tbl + ".food_code WHERE st.class_id=(SELECT class_id FROM tb_stuff WHERE coding_code='" + sql_str(code) + "')" + food_meal + title + " AND " + condition + " AND '" + date1 + "' <= dbo.persianDate(o.date1) AND dbo.persianDate(o.date1) <= '" + date2 + "'");
+            dt = ms.Select("SELECT st.coding_code,(st.name+' '+st.family) AS full_name,x.title AS food,z.name AS food_meal,dbo.persianDate(o.date1) AS date1," + tbl + "." + field_name + " FROM tb_food_obj o LEFT OUTER JOIN tb_food x ON o.food_id=x.food_id LEFT OUTER JOIN tb_misc_code z ON o.food_meal_id=z.misc_code_id INNER JOIN " + tbl + " ON " + tbl + ".food_code=o.food_code INNER JOIN tb_stuff st ON st.coding_code=" + tbl + ".food_code AND ISNULL(" + tbl + ".food_code,'')<>'' AND st.coding_code=" + tbl + ".food_code WHERE st.class_id=(SELECT class_id FROM tb_stuff WHERE coding_code='" + sql_str(code) + "')" + food_meal + title + " AND " + condition + " AND '" + date1 + "' <= dbo.persianDate(o.date1) AND dbo.persianDate(o.date1) <= '" + date2 + "'");
             outp[1] = outp[1] + "<br>" + dt_value.Rows[0]["title"].ToString();
             if (dt_value.Rows[0]["shamsi"].ToString() != "0")
             {
-                DataTable dt_reply = ms.select("SELECT name FROM tb_misc_code WHERE misc_code_id='" + sql_str(reply) + "'");
+                DataTable dt_reply = ms.Select("SELECT name FROM tb_misc_code WHERE misc_code_id='" + sql_str(reply) + "'");
                 outp[1] = outp[1] + "<br>" + dt_reply.Rows[0][0].ToString();
             }
             dt.DefaultView.Sort = "full_name";

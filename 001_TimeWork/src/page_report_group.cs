@@ -18,7 +18,7 @@ namespace TimeWork {
             tmp[0] = GF_F.null_text(GF_F.perO("O44") + sys_adv.not_objects);
             if (code != 0) {
                 MSSQL obj_sql = new MSSQL();
-                DataTable dt = obj_sql.get("SELECT * FROM Staff_report WHERE ID=" + GF_F.null_num(code) + "");
+                DataTable dt = obj_sql.Select("SELECT * FROM Staff_report WHERE ID=" + GF_F.null_num(code) + "");
                 tmp[1] = GF_F.num(dt.Rows[0]["Detail"].ToString());
                 tmp[3] = GF_F.null_text(dt.Rows[0]["Amount"].ToString());
             }
@@ -29,12 +29,12 @@ namespace TimeWork {
         public static string save(int code, string group_id, string title) {
             MSSQL obj_sql = new MSSQL();
             MSSQL dodel = obj_sql;
-            DataTable dt = dodel.get("SELECT ID FROM Staff_report WHERE Detail='" + sql_text(title) + "' AND (ID<>" + code + ")");
+            DataTable dt = dodel.Select("SELECT ID FROM Staff_report WHERE Detail='" + sql_text(title) + "' AND (ID<>" + code + ")");
             if (GF_F.num_int(dt.Rows.Count) > 0) {
                 return GF_F.perO("O45");
             }
             if (code == 0) {
-                dt = obj_sql.get("SELECT MAX(Amount) as code FROM Staff_report");
+                dt = obj_sql.Select("SELECT MAX(Amount) as code FROM Staff_report");
                 code = Convert.ToInt32(GF_F.last(Convert.ToString(dt.Rows[0][0])));
                 if (code < 1) {
                     code = 1;

@@ -11,7 +11,7 @@ namespace TimeWork {
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load() {
             MSSQL obj_sql = new MSSQL();
-            DataTable dt = obj_sql.get("SELECT * FROM Staff_report ORDER BY ID");
+            DataTable dt = obj_sql.Select("SELECT * FROM Staff_report ORDER BY ID");
             dt.Rows.Add(new object[] { GF_F.perO("O60"), GF_F.perO("O61"), GF_F.perO("O62"), GF_F.perO("O58") });
             dt.Rows.Add(new object[] { GF_F.perO("O63"), GF_F.perO("O64"), GF_F.perO("O62"), GF_F.perO("O58") });
             string tmp = GF_Page.table_html(dt, GF_F.perO("O17"));

@@ -52,8 +52,8 @@ namespace TimeWork
             DataTable dt_value2 = dt_value.Clone();
             DataRowCollection row2 = dt2.Rows;
 
-            DataTable table_dt_huquq = db.return_dt("select prs_date as date" + in_food_meal_ids + " from heyati_prs_tbl where prs_date>='" + date_time[0] + "' and prs_date<='" + date_time[1] + "' group by prs_date");
-            DataTable table_dt_huquq2 = db.return_dt("select prs_date as date" + in_food_meal_ids + " from saray_other_tbl where prs_date>='" + date_time[0] + "' and prs_date<='" + date_time[1] + "' group by prs_date");
+            DataTable table_dt_huquq = db.Select("select prs_date as date" + in_food_meal_ids + " from heyati_prs_tbl where prs_date>='" + date_time[0] + "' and prs_date<='" + date_time[1] + "' group by prs_date");
+            DataTable table_dt_huquq2 = db.Select("select prs_date as date" + in_food_meal_ids + " from saray_other_tbl where prs_date>='" + date_time[0] + "' and prs_date<='" + date_time[1] + "' group by prs_date");
             string date = date_time[0];
             for (; date != extra_function.pub_cls_convert_date.decrise_date(date_time[1]); date = extra_function.pub_cls_convert_date.decrise_date(date))
             {
@@ -131,21 +131,21 @@ namespace TimeWork
 
             if (kind == 1)
             {
-                huquqi_table = db.return_dt("select personel_id,personnelno,name_family,meal,factor from heyati_prs_tbl where prs_date='" + safe_date + "' and meal=1");
-                saray_other_table = db.return_dt("select personel_id,personnelno,name_family,meal,factor from saray_other_tbl where prs_date='" + safe_date + "' and meal=1");
+                huquqi_table = db.Select("select personel_id,personnelno,name_family,meal,factor from heyati_prs_tbl where prs_date='" + safe_date + "' and meal=1");
+                saray_other_table = db.Select("select personel_id,personnelno,name_family,meal,factor from saray_other_tbl where prs_date='" + safe_date + "' and meal=1");
 
                 row.Add("turn", "توبت 2", "select", "1");
             }
             else
             {
-                huquqi_table = db.return_dt("select personel_id,personnelno,name_family,meal,factor from heyati_prs_tbl where prs_date='" + safe_date + "' and meal=2");
-                saray_other_table = db.return_dt("select personel_id,personnelno,name_family,meal,factor from saray_other_tbl where prs_date='" + safe_date + "' and meal=2");
+                huquqi_table = db.Select("select personel_id,personnelno,name_family,meal,factor from heyati_prs_tbl where prs_date='" + safe_date + "' and meal=2");
+                saray_other_table = db.Select("select personel_id,personnelno,name_family,meal,factor from saray_other_tbl where prs_date='" + safe_date + "' and meal=2");
 
                 row.Add("next_turn", "فردا صبح توبت بعدی", "select", "1");
             }
 
             huquqi_table.Merge(saray_other_table);
-            db.close();
+            db.Disconnect();
             huquqi_table.DefaultView.Sort = "personnelno";
             huquqi_table = huquqi_table.DefaultView.ToTable(true);
 

@@ -60,7 +60,7 @@ namespace TimeWork
                 "6344"
             };
             MSSQL sql = new MSSQL();
-            DataTable dt = sql.get_dt(string.Concat(p_values));
+            DataTable dt = sql.Select(string.Concat(p_values));
 
 
             return response_stream.responseStream(dt, dtt);

@@ -89,7 +89,7 @@ namespace TimeWork
             }
 
 
-            DataTable dt = new MSSQL().get_table(" select code,dbo.shamsi(date_time) as col_1,shift,hoz,in_out,time,pdate " +
+            DataTable dt = new MSSQL().Select(" select code,dbo.shamsi(date_time) as col_1,shift,hoz,in_out,time,pdate " +
                     " from tbl_access_control where code in (" + prow + ")");
 
             report_1 rpt1 = new report_1();

@@ -66,10 +66,10 @@ namespace TimeWork
             else
                 prow = "";
 
-            dt_reserve = MSC.dt("SELECT * FROM _data_report WHERE 1 = 1 " + prow + " AND Date >= '" + DayS + "' AND Date <= '" + DayE + "' ORDER BY Date, departure");
+            dt_reserve = MSC.Select("SELECT * FROM _data_report WHERE 1 = 1 " + prow + " AND Date >= '" + DayS + "' AND Date <= '" + DayE + "' ORDER BY Date, departure");
 
             if (manual_reserve_only == 0)
-                dt_reserve_mh = MSC.dt("SELECT * FROM _data_report_mihman WHERE 1 = 1 " + prow + " " + cnd + " AND Date >= '" + DayS + "' AND Date <= '" + DayE + "' ORDER BY Date, departure");
+                dt_reserve_mh = MSC.Select("SELECT * FROM _data_report_mihman WHERE 1 = 1 " + prow + " " + cnd + " AND Date >= '" + DayS + "' AND Date <= '" + DayE + "' ORDER BY Date, departure");
 
 
             string cd = DayS;
@@ -200,8 +200,8 @@ namespace TimeWork
             if (by_mihman == 1)
                 cnd = " AND mid AND Date = '" + date + "'";
 
-            dt_personel = MSC.dt("SELECT * FROM _data_report_personel WHERE 1 = 1 " + prow + " AND Date = '" + date + "'" + pr + " " + cnd);
-            MSC.freeConnection();
+            dt_personel = MSC.Select("SELECT * FROM _data_report_personel WHERE 1 = 1 " + prow + " AND Date = '" + date + "'" + pr + " " + cnd);
+            MSC.Disconnect();
 
             dt_personel.DefaultView.Sort = "name";
             dt_personel = dt_personel.DefaultView.ToTable(true);

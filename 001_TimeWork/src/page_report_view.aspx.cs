@@ -19,8 +19,8 @@ namespace TimeWork
             MSSQL _m = new MSSQL();
 
 
-            System.Data.DataTable _t = _m.select("select * from report where id = " + code);
-            System.Data.DataTable _t2 = _m.select("select * from report_detail where report = " + code + " order by show_order");
+            System.Data.DataTable _t = _m.Select("select * from report where id = " + code);
+            System.Data.DataTable _t2 = _m.Select("select * from report_detail where report = " + code + " order by show_order");
             string _q = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n";
             for (int j = 0; j < _t2.Rows.Count; j++)
             {
@@ -80,7 +80,7 @@ namespace TimeWork
                                 {
                                     _q += "<item value=\"\" text=\"\"/>\n";
                                 }
-                                System.Data.DataTable _t3 = _m.select(_c.Replace("&#39;", "'"));
+                                System.Data.DataTable _t3 = _m.Select(_c.Replace("&#39;", "'"));
                                 for (int h = 0; h < _t3.Rows.Count; h++)
                                 {
                                     _q += "<item value=\"" + _t3.Rows[h]["id"].ToString() + "\" text=\"" + _t3.Rows[h]["name"].ToString() + "\"/>\n";
@@ -108,7 +108,7 @@ namespace TimeWork
                         _q += "<td " + _s + "><text text=\"" + _l + "\"/><list kind=\"person\">\n";
                         try
                         {
-                            System.Data.DataTable _t4 = _m.select("select pid, fname, lname from personnel where access_kind = '" + user.access_kind.personnel + "' order by lname");
+                            System.Data.DataTable _t4 = _m.Select("select pid, fname, lname from personnel where access_kind = '" + user.access_kind.personnel + "' order by lname");
                             if (_colspan == "")
                             {
                                 _q += "<item value=\"\" text=\"\"/>\n";

@@ -27,7 +27,7 @@ namespace TimeWork
             DataRow dr2 = dt.Select("oc_column = 'unit' and uc_key = 10")[0];
 
             MSSQL sql = new MSSQL();
-            return sql.fn_convert_response(sql.select("select t1.*, t2.urt_name, t3.unit_title, '1' as default_system, '1' as default_urt, '1' as default_unit from request_dsc as t1 left outer join urt_dsc as t2 on t1.urt_code = t2.urt_code left outer join unit_dsc as t3 on t1.unit = t3.unit_code where request_statuse <> 2 order by urt_code, unit_priority", ""), dt);
+            return sql.fn_convert_response(sql.Select("select t1.*, t2.urt_name, t3.unit_title, '1' as default_system, '1' as default_urt, '1' as default_unit from request_dsc as t1 left outer join urt_dsc as t2 on t1.urt_code = t2.urt_code left outer join unit_dsc as t3 on t1.unit = t3.unit_code where request_statuse <> 2 order by urt_code, unit_priority", ""), dt);
         }
 
         [WebMethod(EnableSession = true)]
@@ -43,7 +43,7 @@ namespace TimeWork
             string result;
             if (wfnc.fn_send_request_delete(wfnc.sql_empty, code, out result, ""))
             {
-                DataTable dt_unit = sql.select("select * from pro_product where pro_product_code = " + code + " And unit <> " + wfnc.fn_wf_org_ostan_code(), "");
+                DataTable dt_unit = sql.Select("select * from pro_product where pro_product_code = " + code + " And unit <> " + wfnc.fn_wf_org_ostan_code(), "");
                 if (wfnc.fn_utol1(wfnc.fn_datatabletojson(dt_unit)[2].str1) > 0)
                 {
                     if (!wfnc.fn_deleterequest(wfnc.fn_getJsonValue(wfnc.fn_datatabletojson(dt_unit)[2].str1, "proc_code"), out result))
@@ -52,7 +52,7 @@ namespace TimeWork
                     }
                 }
 
-                dt_unit = sql.select("select * from pro_product where pro_product_code = " + code + " And flag_unit <> '4' and unit = " + wfnc.fn_wf_org_ostan_code(), "");
+                dt_unit = sql.Select("select * from pro_product where pro_product_code = " + code + " And flag_unit <> '4' and unit = " + wfnc.fn_wf_org_ostan_code(), "");
                 if (wfnc.fn_utol1(wfnc.fn_datatabletojson(dt_unit)[2].str1) > 0)
                 {
                     if (!wfnc.fn_deleterequest_ostan(wfnc.fn_getJsonValue(wfnc.fn_datatabletojson(dt_unit)[2].str1, "proc_code"), out result))
@@ -61,10 +61,10 @@ namespace TimeWork
                     }
                 }
 
-                DataTable dt_action = sql.select("select * from wf_action where wf_action_link_code = " + code + " And wf_action_type = 3", "");
-                bool is_del = sql.execute("delete wf_action where wf_action_link_code = " + code + " And wf_action_type = 3", "");
+                DataTable dt_action = sql.Select("select * from wf_action where wf_action_link_code = " + code + " And wf_action_type = 3", "");
+                bool is_del = sql.DoCommand("delete wf_action where wf_action_link_code = " + code + " And wf_action_type = 3", "");
                 int del_r = wfnc.fn_history_delete(generalsetting.wf_code, code);
-                is_del = sql.execute("delete pro_product where pro_product_code = " + code, "");
+                is_del = sql.DoCommand("delete pro_product where pro_product_code = " + code, "");
 
                 return "0";
             }

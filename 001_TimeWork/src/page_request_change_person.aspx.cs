@@ -30,7 +30,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] get_section_admin(int code)
         {
-            DataTable D = new MSSQL().read("SELECT * FROM  person WHERE code='" + code + "'");
+            DataTable D = new MSSQL().Select("SELECT * FROM  person WHERE code='" + code + "'");
             string[] Out = new string[3];
             Out[0] = "";
             Out[2] = page_config.STR_ERROR;
@@ -48,7 +48,7 @@ namespace TimeWork
             if (!G.FormatIsValid(date)) date = page_request.base_date();
             if (date != null) date = date.Replace("'", "''");
             MSSQL ms = new MSSQL();
-            DataTable D2 = ms.read("SELECT * FROM  request_done WHERE person='" + prow + "' AND date1<='" + date + "' AND date2>='" + date + "' AND deleted='0'");
+            DataTable D2 = ms.Select("SELECT * FROM  request_done WHERE person='" + prow + "' AND date1<='" + date + "' AND date2>='" + date + "' AND deleted='0'");
             if (D2.Rows.Count == 0)
             {
                 Out[0] = page_config.STR_ERROR;
@@ -57,7 +57,7 @@ namespace TimeWork
                 return Out;
             }
             Out[2] = G.Concat("", D2.Rows[0]["date1"].ToString());
-            DataTable D = ms.read("SELECT * FROM  request_done WHERE person='" + prow + "' AND date1='" + date + "' AND verify='1'");
+            DataTable D = ms.Select("SELECT * FROM  request_done WHERE person='" + prow + "' AND date1='" + date + "' AND verify='1'");
             if (D.Rows.Count != 0)
             {
                 Out[0] = page_config.STR_ERROR;
@@ -78,9 +78,9 @@ namespace TimeWork
                     D2.Dispose();
                     return Out;
                 }
-                DataTable Dshifts = ms.read("SELECT * FROM  shift WHERE deleted='0'");
-                DataTable Dre = ms.read("SELECT * FROM  request_done WHERE date1='" + date + "' AND deleted='0'");
-                DataTable D3 = ms.read("SELECT * FROM  shifttype WHERE rowx=" + shifttype);
+                DataTable Dshifts = ms.Select("SELECT * FROM  shift WHERE deleted='0'");
+                DataTable Dre = ms.Select("SELECT * FROM  request_done WHERE date1='" + date + "' AND deleted='0'");
+                DataTable D3 = ms.Select("SELECT * FROM  shifttype WHERE rowx=" + shifttype);
                 bool holiday = G.StrEqual(D3.Rows[0]["holiday"].ToString(), "1");
                 string start_date = D3.Rows[0]["start_date"].ToString();
                 int dif = G.ToInt(D3.Rows[0]["days"].ToString());
@@ -157,7 +157,7 @@ namespace TimeWork
             //
             int now = ToolsChastgi.day_of_week(date);
             //
-            DataTable Dre2 = ms.read("SELECT * FROM  request_done WHERE date1='" + date + "' AND deleted='0'");
+            DataTable Dre2 = ms.Select("SELECT * FROM  request_done WHERE date1='" + date + "' AND deleted='0'");
             if (Dre2.Rows.Count > 0 && D2.Rows[0]["holiday"].ToString() == "1" || days_off[now] == '0')
             {
                 Out[0] = page_config.STR_ERROR;

@@ -28,7 +28,7 @@ namespace TimeWork
         {
             string[] Out = new string[6];
             MSSQL ms = new MSSQL();
-            DataTable D = ms.read("SELECT * FROM  person WHERE rowx='" + prow + "' AND deleted='0'");
+            DataTable D = ms.Select("SELECT * FROM  person WHERE rowx='" + prow + "' AND deleted='0'");
             if (D.Rows.Count == 0)
             {
                 Out[0] = page_config.STR_ERROR;
@@ -40,7 +40,7 @@ namespace TimeWork
             Out[2] = D.Rows[0]["id"].ToString();
             Out[3] = D.Rows[0]["shifttype"].ToString();
             //
-            DataTable D2 = ms.read("SELECT TOP 1 * FROM  archive_personnel WHERE personnel='" + prow + "' AND deleted='0'");
+            DataTable D2 = ms.Select("SELECT TOP 1 * FROM  archive_personnel WHERE personnel='" + prow + "' AND deleted='0'");
             if (D2.Rows.Count == 0)
             {
                 Out[4] += "=> عدم موفقیت در دریافت بخش ها";

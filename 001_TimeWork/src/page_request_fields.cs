@@ -61,10 +61,10 @@ namespace TimeWork
 
             // Names are unique only within one group; the item being edited is excluded so keeping
             // its own name passes.
-            Dt = ms.selectdata("select * from request_items where name=N'" + sql_text(name) + "' and item_row=" + item_group_id + " and not rows=" + code);
+            Dt = ms.Select("select * from request_items where name=N'" + sql_text(name) + "' and item_row=" + item_group_id + " and not rows=" + code);
             if (Dt.Rows.Count == 0)
             {
-                int eee4 = ms.Fun_update("update request_items set name=N'" + sql_text(name) + "' where rows=" + code, false);
+                int eee4 = ms.DoCommand("update request_items set name=N'" + sql_text(name) + "' where rows=" + code, false);
                 Dt.Dispose();
                 return "y";
             }
@@ -80,14 +80,14 @@ namespace TimeWork
             MSSQL ms = functions.ret_mssql();
 
             // The same name may exist in another group.
-            DataTable Dt = ms.selectdata("select * from request_items where name=N'" + sql_text(name) + "' and item_row=" + item_group_id);
+            DataTable Dt = ms.Select("select * from request_items where name=N'" + sql_text(name) + "' and item_row=" + item_group_id);
             if (Dt.Rows.Count > 0)
             {
                 return "عنوان فوق قبلا درج شده است";
             }
 
             // New items get no row_no here, so where they sort depends on the column's default.
-            int eee4 = ms.Fun_insert("insert into request_items  (visible , item_row , name)  values (1 , " + item_group_id + " , N'" + sql_text(name) + "' )", false);
+            int eee4 = ms.DoCommand("insert into request_items  (visible , item_row , name)  values (1 , " + item_group_id + " , N'" + sql_text(name) + "' )", false);
             return "y";
         }
 
@@ -97,13 +97,13 @@ namespace TimeWork
             MSSQL ms = functions.ret_mssql();
 
 
-            DataTable Dt = ms.selectdata("select * from request_items_group where name=N'" + sql_text(name) + "'");
+            DataTable Dt = ms.Select("select * from request_items_group where name=N'" + sql_text(name) + "'");
             if (Dt.Rows.Count > 0)
             {
                 return "عنوان فوق قبلا درج شده است";
             }
            
-            int eee5 = ms.Fun_insert("insert into request_items_group  (name)  values (N'" + sql_text(name) + "' )", false);
+            int eee5 = ms.DoCommand("insert into request_items_group  (name)  values (N'" + sql_text(name) + "' )", false);
 
 
             return "y";
@@ -116,10 +116,10 @@ namespace TimeWork
 
             // Group names are unique across all groups; the group itself is excluded from the
             // check.
-            DataTable Dt = ms.selectdata("select * from request_items_group where name = N'" + sql_text(name) + "' and not rows=" + code);
+            DataTable Dt = ms.Select("select * from request_items_group where name = N'" + sql_text(name) + "' and not rows=" + code);
             if (Dt.Rows.Count == 0)
             {
-                int eee6 = ms.Fun_update("update request_items_group set name=N'" + sql_text(name) + "' where rows=" + code, false);
+                int eee6 = ms.DoCommand("update request_items_group set name=N'" + sql_text(name) + "' where rows=" + code, false);
                 return "y";
             }
 
@@ -132,13 +132,13 @@ namespace TimeWork
             MSSQL ms = functions.ret_mssql();
 
             // A group that still has items is kept; delete_item has no matching check.
-            DataTable Dt = ms.selectdata("select TOP 1 rows from request_items where item_row=" + code + " ");
+            DataTable Dt = ms.Select("select TOP 1 rows from request_items where item_row=" + code + " ");
             if (Dt.Rows.Count > 0)
             {
                 return "امکان حذف فوق وجود ندارد";
             }
 
-            int eee7 = ms.Fun_deleteRec("delete from request_items_group where rows=" + code, false);
+            int eee7 = ms.DoCommand("delete from request_items_group where rows=" + code, false);
 
             return "y";
         }
@@ -162,19 +162,19 @@ namespace TimeWork
 
             MSSQL ms = functions.ret_mssql();
 
-            DataTable Dt = ms.selectdata("select * from request_items where rows = " + code);
+            DataTable Dt = ms.Select("select * from request_items where rows = " + code);
             // Throws if code matches no row or row_no is null.
             int no = Convert.ToInt32(Dt.Rows[0]["row_no"].ToString());
             string item_row = Dt.Rows[0]["item_row"].ToString();
 
             no = no + 1;
-            Dt = ms.selectdata("select * from request_items where row_no=" + no + " and item_row=" + item_row);
+            Dt = ms.Select("select * from request_items where row_no=" + no + " and item_row=" + item_row);
 
             if (Dt.Rows.Count > 0)
             {
                 // Neighbour first, then this item, so the two row_no values swap.
-                int a1 = ms.Fun_update("update request_items set row_no = row_no - 1 where rows = " + Dt.Rows[0]["rows"].ToString(), false);
-                int a2 = ms.Fun_update("update request_items set row_no = row_no + 1 where rows = " + code, false);
+                int a1 = ms.DoCommand("update request_items set row_no = row_no - 1 where rows = " + Dt.Rows[0]["rows"].ToString(), false);
+                int a2 = ms.DoCommand("update request_items set row_no = row_no + 1 where rows = " + code, false);
                 result[0] = "y";
             }
 
@@ -188,19 +188,19 @@ namespace TimeWork
 
             MSSQL ms = functions.ret_mssql();
 
-            DataTable Dt = ms.selectdata("select * from request_items where rows = " + code);
+            DataTable Dt = ms.Select("select * from request_items where rows = " + code);
             int no = Convert.ToInt32(Dt.Rows[0]["row_no"].ToString());
             string item_row = Dt.Rows[0]["item_row"].ToString();
 
             no = no - 1;
-            Dt = ms.selectdata("select * from request_items where row_no=" + no + " and item_row=" + item_row);
+            Dt = ms.Select("select * from request_items where row_no=" + no + " and item_row=" + item_row);
 
             if (Dt.Rows.Count > 0)
             {
-                int a1 = ms.Fun_update("update request_items set row_no = row_no + 1 where rows = " + Dt.Rows[0]["rows"].ToString(), false);
+                int a1 = ms.DoCommand("update request_items set row_no = row_no + 1 where rows = " + Dt.Rows[0]["rows"].ToString(), false);
             }
 
-            int a2 = ms.Fun_update("update request_items set row_no = row_no - 1 where rows = " + code, false);
+            int a2 = ms.DoCommand("update request_items set row_no = row_no - 1 where rows = " + code, false);
             result[0] = "y";
 
             return result;

@@ -17,7 +17,7 @@ namespace TimeWork
         public static string loading()
         {
             string Out = "";
-            DataTable D = new MSSQL().read("SELECT * FROM  request ORDER BY priorty DESC");
+            DataTable D = new MSSQL().Select("SELECT * FROM  request ORDER BY priorty DESC");
             //
             DataTable D2 = ToolsRequest.GetList();
             D2.Columns.Add("req");

@@ -22,7 +22,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load(int code)
         {
-            MSSQL mssql = new MSSQL(); return mssql.fn_convert_datatableToJson(mssql.select("select * from request_dsc where request_code = " + code.ToString(), ""), "");
+            MSSQL mssql = new MSSQL(); return mssql.fn_convert_datatableToJson(mssql.Select("select * from request_dsc where request_code = " + code.ToString(), ""), "");
         }
 
         [WebMethod(EnableSession = true)]
@@ -132,7 +132,7 @@ namespace TimeWork
                 query = "select * from request_dsc where request_code <> " + code + " and cst_code = " + wfnc.fn_pack(wfnc.p_cst_code) + " And request_statuse <> 2 ";
             }
 
-            DataTable dt3 = sql.select(query, "");
+            DataTable dt3 = sql.Select(query, "");
             if (dt3.Rows.Count > 0)
             {
                 return "3";
@@ -172,7 +172,7 @@ namespace TimeWork
 
                 try
                 {
-                    if (mssql.execute(query2) == false)
+                    if (mssql.DoCommand(query2) == false)
                         return "4";
                 }
                 catch

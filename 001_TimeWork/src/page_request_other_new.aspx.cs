@@ -23,7 +23,7 @@ namespace TimeWork
 
             MSSQL ms = new MSSQL();
 
-            DataTable dt = ms.dataTable(@"SELECT * from sys_adv.config_cost where code = " + code);
+            DataTable dt = ms.Select(@"SELECT * from sys_adv.config_cost where code = " + code);
 
             var ret = JALDALIX.Json.Stringify(dt);
 
@@ -109,7 +109,7 @@ namespace TimeWork
                 (
 
                     other_title == "null" &&
-                    JALDALIX.DataValidation.IsDBNull(ms.GetFirstValue("SELECT other_title FROM sys_adv.config_cost where code = @p1", code), out _detail)
+                    JALDALIX.DataValidation.IsDBNull(ms.ExecuteScalar("SELECT other_title FROM sys_adv.config_cost where code = @p1", code), out _detail)
 
                 )
 
@@ -119,7 +119,7 @@ namespace TimeWork
             else
             {
 
-                _detail = ms.GetFirstValue("SELECT config_cost + '~' + other_title FROM sys_adv.config_cost where code = @p1", code);
+                _detail = ms.ExecuteScalar("SELECT config_cost + '~' + other_title FROM sys_adv.config_cost where code = @p1", code);
 
                 if(JALDALIX.DataValidation.IsDBNull(_detail, out _detail))
                 {
@@ -168,17 +168,17 @@ VALUES
             if (code == 0)
             {
 
-                code = wfnc.get_first_value(ms.dataTable(detail_table));
+                code = wfnc.get_first_value(ms.Select(detail_table));
 
             }
             else
             {
 
-                code = wfnc.get_first_value(ms.dataTable(@"UPDATE sys_adv.config_cost SET " + d2 + @"WHERE code = @p1 SELECT @p1;", code));
+                code = wfnc.get_first_value(ms.Select(@"UPDATE sys_adv.config_cost SET " + d2 + @"WHERE code = @p1 SELECT @p1;", code));
 
             }
 
-            ms.Close();
+            ms.Disconnect();
 
             return "عملیات با موفقیت انجام شد";
 

@@ -80,7 +80,7 @@ namespace TimeWork
 
             a[0] = "عملیات با موفقیت انجام شد";
 
-            ms.Close();
+            ms.Disconnect();
 
             return a;
         }
@@ -94,7 +94,7 @@ namespace TimeWork
 
             MSSQL ms = new MSSQL();
 
-            DataTable dt = ms.dataTable
+            DataTable dt = ms.Select
             (
                 @"SELECT title from other_information where code = @p1",
                 code
@@ -125,7 +125,7 @@ namespace TimeWork
                 "other_request"
             );
 
-            ms.Close();
+            ms.Disconnect();
 
             return "عملیات با موفقیت انجام شد";
 

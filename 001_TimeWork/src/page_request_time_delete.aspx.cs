@@ -55,7 +55,7 @@ namespace TimeWork
                      "1406350", month,
                     "1406391"
                 };
-            DataTable dtdata = sql.get_dt(string.Concat(pars));
+            DataTable dtdata = sql.Select(string.Concat(pars));
             for (int i=0;i<dtdata.Rows.Count; i++)
             {
                

@@ -48,7 +48,7 @@ namespace TimeWork
         {
             MSSQL cn = new MSSQL();
 
-            int idi = cn.insert_new("update SERVER_REG_EVENTS_ITEM set remove=1 where id=" + code);
+            int idi = cn.DoCommand("update SERVER_REG_EVENTS_ITEM set remove=1 where id=" + code);
             return "0";
         }
         [WebMethod(EnableSession = true)]
@@ -59,13 +59,13 @@ namespace TimeWork
             send_back[1] = "";
 
             MSSQL cn = new MSSQL();
-            DataTable dt2 = cn.select_dt("select * from SERVER_REG_EVENTS_ITEM where id=" + code);
+            DataTable dt2 = cn.Select("select * from SERVER_REG_EVENTS_ITEM where id=" + code);
             string priority = dt2.Rows[0]["priority"].ToString();
-            dt2 = cn.select_dt("select * from SERVER_REG_EVENTS_ITEM where remove=0 and priority>" + priority + " order by priority");
+            dt2 = cn.Select("select * from SERVER_REG_EVENTS_ITEM where remove=0 and priority>" + priority + " order by priority");
             if (dt2.Rows.Count > 0)
             {
-                int idi = cn.insert_new("update SERVER_REG_EVENTS_ITEM set priority=" + dt2.Rows[0]["priority"].ToString() + " where id=" + code);
-                int idi2 = cn.insert_new("update SERVER_REG_EVENTS_ITEM set priority=" + priority + " where id=" + dt2.Rows[0]["id"].ToString());
+                int idi = cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + dt2.Rows[0]["priority"].ToString() + " where id=" + code);
+                int idi2 = cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + priority + " where id=" + dt2.Rows[0]["id"].ToString());
                 send_back[0] = "0";
             }
 
@@ -79,13 +79,13 @@ namespace TimeWork
             send_back[1] = "";
 
             MSSQL cn = new MSSQL();
-            DataTable dt2 = cn.select_dt("select * from SERVER_REG_EVENTS_ITEM where id=" + code);
+            DataTable dt2 = cn.Select("select * from SERVER_REG_EVENTS_ITEM where id=" + code);
             string priority = dt2.Rows[0]["priority"].ToString();
-            dt2 = cn.select_dt("select * from SERVER_REG_EVENTS_ITEM where remove=0 and priority<" + priority + " order by priority desc");
+            dt2 = cn.Select("select * from SERVER_REG_EVENTS_ITEM where remove=0 and priority<" + priority + " order by priority desc");
             if (dt2.Rows.Count > 0)
             {
-                int idi = cn.insert_new("update SERVER_REG_EVENTS_ITEM set priority=" + dt2.Rows[0]["priority"].ToString() + " where id=" + code);
-                int idi2 = cn.insert_new("update SERVER_REG_EVENTS_ITEM set priority=" + priority + " where id=" + dt2.Rows[0]["id"].ToString());
+                int idi = cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + dt2.Rows[0]["priority"].ToString() + " where id=" + code);
+                int idi2 = cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + priority + " where id=" + dt2.Rows[0]["id"].ToString());
                 send_back[0] = "0";
             }
 

@@ -46,10 +46,10 @@ namespace TimeWork
             else
             {
                 // دیتای تمام شیفت ها
-                DataTable dt = ms.fn_get_sql_dt(str_fn.tools_sql_select_all_shift);
+                DataTable dt = ms.Select(str_fn.tools_sql_select_all_shift);
 
                 // دیتای این ابزار
-                DataTable dt_tools = ms.fn_get_sql_dt(str_fn.tools_sql_select_shift_from_tbl_shifttools + code.ToString());
+                DataTable dt_tools = ms.Select(str_fn.tools_sql_select_shift_from_tbl_shifttools + code.ToString());
                 string date_start = dt_tools.Rows[0][cls_tools.tools_date_start].ToString();
                 string[] shift_all = dt_tools.Rows[0][cls_tools.tools_data_all].ToString().Split(cls_tools.chr_double_point);
                 string[] shift_data_0 = dt_tools.Rows[0][cls_tools.tools_data_0].ToString().Split(cls_tools.chr_double_point);
@@ -257,7 +257,7 @@ namespace TimeWork
             }
 
             // بررسی نام تکراری 
-            if (ms.fn_get_sql_dt(str_fn.tools_sql_select_name_from_tbl_shifttools + sql_text(num_str2) + str_fn.tools_sql_and_wgid + wgid.ToString() + q).Rows.Count != 0)
+            if (ms.Select(str_fn.tools_sql_select_name_from_tbl_shifttools + sql_text(num_str2) + str_fn.tools_sql_and_wgid + wgid.ToString() + q).Rows.Count != 0)
             {
                 return "عنوان وارد شده از قبل وجود دارد";
             }
@@ -266,7 +266,7 @@ namespace TimeWork
             {
                 // ثبت نام دسته بندی جدید
                 string sqlinsert = str_fn.tools_sql_insert_into_tbl_shifttools + wgid.ToString() + cls_str.get_str_delimiter() + sql_text(num_str2) + cls_str.get_str_delimiter() + sql_text(funcname) + cls_str.get_str_delimiter() + sql_text(name_shift_week) + str_fn.tools_sql_insert_end;
-                code = convert_str.get_i_text(ms.fn_execute_and_get_data(sqlinsert, cls_tools.tools_code, true));
+                code = convert_str.get_i_text(ms.ExecuteScalar(sqlinsert, cls_tools.tools_code, true));
             }
 
             // همه موارد را در جدول هر شیفت در جدول ثبت میکنیم
@@ -294,7 +294,7 @@ namespace TimeWork
             sql_update[20] = sql_text(data_7);
             sql_update[21] = str_fn.str_update_where_code;
             sql_update[22] = code.ToString();
-            int ret = ms.fn_execute(string.Concat(sql_update), true);
+            int ret = ms.DoCommand(string.Concat(sql_update), true);
 
             return cls_doc.str_save_data;
         }

@@ -21,7 +21,7 @@ namespace TimeWork
             if (code != 0)
             {
                 MSSQL ms = new MSSQL();
-                DataTable dtw = ms.table("select * from TBL_WorkRule where ID_WorkRule=" + code.ToString());
+                DataTable dtw = ms.Select("select * from TBL_WorkRule where ID_WorkRule=" + code.ToString());
                 result[1] = Program.table_to_json(dtw, "data");
 
                 DataTable dt_office = new DataTable();
@@ -31,7 +31,7 @@ namespace TimeWork
                 string[] data_office = dtw.Rows[0]["OfficeRule_Detail"].ToString().Replace(" ", "")
                     .Split(new[] { ',' });
 
-                DataTable dtp = ms.table("select * from tbl_personal where present='1'");
+                DataTable dtp = ms.Select("select * from tbl_personal where present='1'");
                 for (int i = 0; (i < data_office.Length); i = (i + 1))
                 {
                     if (data_office[i] != "")
@@ -109,7 +109,7 @@ namespace TimeWork
             if (rull_item != "")
             {
                 string[] split_rull = rull_item.Split(new[] { ',' });
-                DataTable dtp = ms.table("select * from tbl_personal where present='1'");
+                DataTable dtp = ms.Select("select * from tbl_personal where present='1'");
                 foreach (string i in split_rull)
                 {
                     string[] item = i.Split('#');
@@ -210,11 +210,11 @@ namespace TimeWork
             if (cod == "0")
             {
                 int count = 0;
-                bool parsed = int.TryParse(ms.table("select count(*) from tbl_WorkRule").Rows[0][0].ToString(), out count);
+                bool parsed = int.TryParse(ms.Select("select count(*) from tbl_WorkRule").Rows[0][0].ToString(), out count);
                 cod = ms.insert("insert into tbl_WorkRule(Rule_ID,Ordered) values(" + rull_id.ToString() + "," + (count + 1).ToString() + ")", "ID", true);
             }
 
-            int a = ms.execute("update tbl_WorkRule set Name_WorkRule=N'" + sql_text(name) +
+            int a = ms.DoCommand("update tbl_WorkRule set Name_WorkRule=N'" + sql_text(name) +
                 "',SDate='" + sql_text(sdate) +
                 "',EDate='" + sql_text(edate) +
                 "',Description=N'" + sql_text(detail) +
@@ -427,11 +427,11 @@ namespace TimeWork
         {
             string[] result = new string[10];
             MSSQL ms = new MSSQL();
-            DataTable dtw = ms.table("select * from TBL_WorkRule where ID_WorkRule=" + code.ToString());
+            DataTable dtw = ms.Select("select * from TBL_WorkRule where ID_WorkRule=" + code.ToString());
             result[0] = "<b>" + dtw.Rows[0]["Name_WorkRule"].ToString() + "</b><br/>" + dtw.Rows[0]["Description"].ToString();
 
-            DataTable dtp = ms.table("select * from tbl_personal");
-            DataTable dtf = ms.table("select * from tbl_Pforms");
+            DataTable dtp = ms.Select("select * from tbl_personal");
+            DataTable dtf = ms.Select("select * from tbl_Pforms");
             string ruleDetail = dtw.Rows[0]["Rule_Detail"].ToString();
 
             int start = 0;
@@ -452,7 +452,7 @@ namespace TimeWork
                     break;
                 }
 
-                DataTable dtwc = ms.table("select * from tbl_personal where personal_code=" +
+                DataTable dtwc = ms.Select("select * from tbl_personal where personal_code=" +
                     ruleDetail.Substring(start + 1, ended - start - 1));
                 string class_name = dtwc.Rows[0]["ID"].ToString();
                 string type_class_name = dtwc.Rows[0]["Person_Card"].ToString();

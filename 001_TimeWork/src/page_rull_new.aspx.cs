@@ -164,10 +164,10 @@ namespace TimeWork
                 return "فرمول معتبر نیست";
             MSSQL my_db = new MSSQL();
             if (code == 0)
-                my_db.Execute("insert T64530_Proced (name,rull_step_no,MethodDescription,formula,smarty_formula,flag_active) " +
+                my_db.DoCommand("insert T64530_Proced (name,rull_step_no,MethodDescription,formula,smarty_formula,flag_active) " +
                     "values(N'" + sql_text(name) + "'," + rull_step_id + ",N'" + sql_text(detail) + "',N'" + sql_text(formul) + "',N'" + sql_text(formul_base_messge) + "'," + ((active == "true") ? 1 : 0) + ")");
             else
-                my_db.Execute("update T64530_Proced set name=N'" + sql_text(name) + "',rull_step_no=" + rull_step_id + "" +
+                my_db.DoCommand("update T64530_Proced set name=N'" + sql_text(name) + "',rull_step_no=" + rull_step_id + "" +
                     ",MethodDescription=N'" + sql_text(detail) + "',formula=N'" + sql_text(formul) + "',smarty_formula=N'" + sql_text(formul_base_messge) + "',flag_active=" + ((active == "true") ? 1 : 0) + " where id=" + code + "");
             return "با موفقیت ذخیره شد";
         }

@@ -31,11 +31,11 @@ namespace TimeWork
         public static string delete(int code)
         {
             MSSQL cn = new MSSQL();
-            DataTable dt = cn.select_dt("Select * from SERVER_REG_RULL_LINE where id_rull=" + code);
+            DataTable dt = cn.Select("Select * from SERVER_REG_RULL_LINE where id_rull=" + code);
             if (dt.Rows.Count > 0)
                 return "!ابتدا ایتم های داخل قانون را پاک کنید";
 
-            int idi = cn.insert_new("update SERVER_REG_RULL set remove=1 where id_rull=" + code);
+            int idi = cn.DoCommand("update SERVER_REG_RULL set remove=1 where id_rull=" + code);
             return "0";
         }
 

@@ -48,14 +48,14 @@ namespace TimeWork
             }
             str_out += "<div class='blank-small-tb'></div>";
             string access_section = w_access.access_list(user.access_kind.section);
-            DataTable tb_section = db.select_by_cmd("select * from Section order by sec_name ASC");
+            DataTable tb_section = db.Select("select * from Section order by sec_name ASC");
             DataTable tb_section_node_admin = new DataTable();
             if (w_options.once_person_section_admin)
             {
-                tb_section_node_admin = db.select_by_cmd("select * from Section_Node_Admin order by code ASC");
+                tb_section_node_admin = db.Select("select * from Section_Node_Admin order by code ASC");
             }
 
-            DataTable tb_section_node_cnt = db.select_by_cmd("select * from Section_Node_Cnt where eff_end = '"
+            DataTable tb_section_node_cnt = db.Select("select * from Section_Node_Cnt where eff_end = '"
                 + w_date.end_date() + "' order by code ASC");
             int sum;
             int max;
@@ -204,7 +204,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string refresh_cnt()
         {
-            DataTable dt = new MSSQL().select_by_cmd("select * from Section_Node_Cnt where user_id = "
+            DataTable dt = new MSSQL().Select("select * from Section_Node_Cnt where user_id = "
                 + w_currentuser.user_id + " order by cnt_order ASC");
             int cnt_person = sum_node(ref dt, "1792");
             dt.Select("sec_id = 1792")[0]["cnt_order"] = cnt_person;
@@ -239,7 +239,7 @@ namespace TimeWork
         {
             string[] str = new string[7];
             MSSQL db = new MSSQL();
-            DataTable rs = db.select_by_cmd("select * from " +
+            DataTable rs = db.Select("select * from " +
                 " v_Section where secId = " + code.ToString() + " order by secId");
             string sj1 = w_tools.default_value(rs.Rows[0]["once_person1"]);
             string section_up = w_tools.default_value(rs.Rows[0]["secUp"]);
@@ -319,7 +319,7 @@ namespace TimeWork
             }
 
             MSSQL db = new MSSQL();
-            DataTable rs_main = db.select_by_cmd(@"select eff_start,modir_id,modir,onvan_amoor,
+            DataTable rs_main = db.Select(@"select eff_start,modir_id,modir,onvan_amoor,
             eff_end,job_rate,section_codes from v_personnel_noro  
             where section_code = " + code.ToString() + txt + @" order by eff_start desc");
 
@@ -337,7 +337,7 @@ namespace TimeWork
             }
             MSSQL db = new MSSQL();
 
-            if (db.select_by_cmd("select code from Section where section_id = " + code.ToString()).Rows.Count > 0)
+            if (db.Select("select code from Section where section_id = " + code.ToString()).Rows.Count > 0)
             {
                 return w_const.warning + @"|لطفا ابتدا فرزندان این زیر مجموعه را حذف نمایید.";
             }
@@ -356,7 +356,7 @@ namespace TimeWork
             }
             MSSQL db = new MSSQL();
 
-            DataTable rs = db.select_by_cmd("SELECT * from v_Section where secId = " + row.ToString());
+            DataTable rs = db.Select("SELECT * from v_Section where secId = " + row.ToString());
             string section_is = w_tools.default_value(rs.Rows[0]["mdir_id"]);
             string admin_name = w_tools.default_value(rs.Rows[0]["admin_id"]);
 

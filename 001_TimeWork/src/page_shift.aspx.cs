@@ -843,14 +843,14 @@ namespace TimeWork
                 }
 
                 string query = ms.query_update("shift_data", arr_str(data), "shift = " + code + " AND company_code = " + MySession.company_code);
-                ms.send(query);
+                ms.DoCommand(query);
                 query = ms.query_update("shift_data", arr_str(data1), "shift = " + code + " AND company_code = " + MySession.company_code);
-                ms.send(query);
+                ms.DoCommand(query);
                 query = ms.query_update("shift_data", arr_str(data2), "shift = " + code + " AND company_code = " + MySession.company_code);
-                ms.send(query);
+                ms.DoCommand(query);
             }
 
-            ms.DisConnect();
+            ms.Disconnect();
             return str;
         }
 

@@ -37,14 +37,14 @@ namespace TimeWork
             MSSQL db = new MSSQL();
             if (edit_row == "")
             {
-                if (db.ExQuery("select * from tbl_shift_combine where shift_id='" + Quote(shift_id) + "' and shift_first='" + Quote(shift_id1) + "' and shift_second ='" + Quote(shift_id2) + "' and shift_third ='" + Quote(shift_id3) + "' ").Rows.Count > 0) { return "قبلا ثبت شده است"; }
+                if (db.Select("select * from tbl_shift_combine where shift_id='" + Quote(shift_id) + "' and shift_first='" + Quote(shift_id1) + "' and shift_second ='" + Quote(shift_id2) + "' and shift_third ='" + Quote(shift_id3) + "' ").Rows.Count > 0) { return "قبلا ثبت شده است"; }
 
-                db.ExNonQuery("set dateformat dmy SET NOCOUNT ON INSERT INTO tbl_shift_combine(shift_id,shift_first,shift_second,shift_third,id) VALUES ('" + Quote(shift_id) + "','" + Quote(shift_id1) + "','" + Quote(shift_id2) + "','" + Quote(shift_id3) + "',newid())");
+                db.DoCommand("set dateformat dmy SET NOCOUNT ON INSERT INTO tbl_shift_combine(shift_id,shift_first,shift_second,shift_third,id) VALUES ('" + Quote(shift_id) + "','" + Quote(shift_id1) + "','" + Quote(shift_id2) + "','" + Quote(shift_id3) + "',newid())");
             }
             else
             {
-                if (db.ExQuery(" select * from tbl_shift_combine where id<>'" + Quote(edit_row) + "' and shift_id='" + Quote(shift_id) + "' and shift_first='" + Quote(shift_id1) + "' and shift_second ='" + Quote(shift_id2) + "' and shift_third ='" + Quote(shift_id3) + "'  ").Rows.Count > 0) { return "قبلا ثبت شده است"; }
-                db.ExNonQuery("update  tbl_shift_combine set shift_id = '" + Quote(shift_id) + "', shift_first='" + Quote(shift_id1) + "',shift_second='" + Quote(shift_id2) + "',shift_third='" + Quote(shift_id3) + "' where id='" + Quote(edit_row) + "'");
+                if (db.Select(" select * from tbl_shift_combine where id<>'" + Quote(edit_row) + "' and shift_id='" + Quote(shift_id) + "' and shift_first='" + Quote(shift_id1) + "' and shift_second ='" + Quote(shift_id2) + "' and shift_third ='" + Quote(shift_id3) + "'  ").Rows.Count > 0) { return "قبلا ثبت شده است"; }
+                db.DoCommand("update  tbl_shift_combine set shift_id = '" + Quote(shift_id) + "', shift_first='" + Quote(shift_id1) + "',shift_second='" + Quote(shift_id2) + "',shift_third='" + Quote(shift_id3) + "' where id='" + Quote(edit_row) + "'");
 
             }
 

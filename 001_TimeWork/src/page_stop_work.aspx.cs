@@ -22,7 +22,7 @@ namespace TimeWork
         {
             string[] result = new string[4];
 
-            DataTable d = new MSSQL().select("select * from stop_works where prow=@prow", "@prow", prow);
+            DataTable d = new MSSQL().Select("select * from stop_works where prow=@prow", "@prow", prow);
 
             result[0] = d.Rows[0]["start_date"].ToString();
             result[1] = d.Rows[0]["end_date"].ToString();
@@ -65,7 +65,7 @@ namespace TimeWork
             #endregion
 
             #region overlap
-            if (mssql.select("select sdate from stop_works where prow=@prow and ((sdate<=@start_date and edate>=@start_date) or (sdate<=@start_date and edate>=@end_date) or (sdate>=@start_date and edate<=@end_date) or (sdate<=@end_date and edate>=@end_date))",
+            if (mssql.Select("select sdate from stop_works where prow=@prow and ((sdate<=@start_date and edate>=@start_date) or (sdate<=@start_date and edate>=@end_date) or (sdate>=@start_date and edate<=@end_date) or (sdate<=@end_date and edate>=@end_date))",
                 "@prow", prow, "@start_date", sdate, "@end_date", sdate).Rows.Count > 0)
             {
                 return "عدم موجودیت از و تا با تاریخ های قبلی شما تداخل دارد";
@@ -73,7 +73,7 @@ namespace TimeWork
             #endregion
 
             #region === check approve work_diary in this period ===
-            DataTable d_approved = mssql.select("select max(work_date) from personnel_day_report where prow=@prow", "@prow", prow);
+            DataTable d_approved = mssql.Select("select max(work_date) from personnel_day_report where prow=@prow", "@prow", prow);
             if (!gdmo.date_less(d_approved.Rows[0][0].ToString(), sdate))
             {
                 return "عدم موجودیت در تاریخ های که روزانه کاری تایید شده است مجاز نمی باشد";

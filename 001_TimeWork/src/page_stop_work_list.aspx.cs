@@ -64,7 +64,7 @@ namespace TimeWork
             cmd.Parameters.AddWithValue("fdate", fdate);
             cmd.Parameters.AddWithValue("tdate", tdate);
             cmd.Parameters.AddWithValue("pdebug", "");
-            DataTable dt = MSSQL.execute(cmd);
+            DataTable dt = MSSQL.DoCommand(cmd);
 
             DataTable dtC = new DataTable();
             dtC.TableName = "table";
@@ -96,14 +96,14 @@ namespace TimeWork
             SqlCommand cmd = new SqlCommand();
             cmd.CommandText = "select u.prow,u.staffstatus_right,u.staffstatus_userlevel from garleren_users u where u.terminate=0 and u.prow=@prow";
             cmd.Parameters.AddWithValue("prow", (object)prow ?? DBNull.Value);
-            DataTable dt = MSSQL.execute(cmd);
+            DataTable dt = MSSQL.DoCommand(cmd);
 
             if (ian.validator.validator.isTrue(ian.objectSerializer.json.encode(dt.Rows[0]["staffstatus_right"]).Replace("\"", "")))
             {
                 SqlCommand cmd1 = new SqlCommand();
                 cmd1.CommandText = "select u.prow,u.staffstatus_userlevel from garleren_users u where u.terminate=0 and u.prow=@prow";
                 cmd1.Parameters.AddWithValue("prow", (object)prow ?? DBNull.Value);
-                dt = MSSQL.execute(cmd1);
+                dt = MSSQL.DoCommand(cmd1);
                 if (ian.objectSerializer.json.encode(dt.Rows[0]["staffstatus_userlevel"]).Replace("\"", "") != "")
                 {
 

@@ -42,31 +42,31 @@ namespace TimeWork
             }
             MSSQL m = new MSSQL();
             //Load order by
-            try { DataTable ff = m.ExeSQL("exec " + tbl_name + "_order_by_get"); }
+            try { DataTable ff = m.Select("exec " + tbl_name + "_order_by_get"); }
             catch
             {
                 int ff;
-                ff = m.ExeSQLWithoutBool("exec '" + CMN.default_table_name + "_order_by_add'   '" + tbl_name + "'");
-                ff = m.ExeSQLWithoutBool("exec '" + tbl_name + "_order_by_add'   '" + tbl_name + "'");
+                ff = m.DoCommand("exec '" + CMN.default_table_name + "_order_by_add'   '" + tbl_name + "'");
+                ff = m.DoCommand("exec '" + tbl_name + "_order_by_add'   '" + tbl_name + "'");
             }
 
             //Load title
-            try { DataTable ff = m.ExeSQL("exec " + tbl_name + "_help_get"); }
+            try { DataTable ff = m.Select("exec " + tbl_name + "_help_get"); }
             catch
             {
                 int ff;
-                ff = m.ExeSQLWithoutBool("exec '" + CMN.default_table_name + "_help_add'   '" + tbl_name + "'");
-                ff = m.ExeSQLWithoutBool("exec '" + tbl_name + "_help_add'   '" + tbl_name + "'");
+                ff = m.DoCommand("exec '" + CMN.default_table_name + "_help_add'   '" + tbl_name + "'");
+                ff = m.DoCommand("exec '" + tbl_name + "_help_add'   '" + tbl_name + "'");
             }
 
             //Load detail
-            try { DataTable ff = m.ExeSQL("exec " + tbl_name + "_help_detail_get"); }
+            try { DataTable ff = m.Select("exec " + tbl_name + "_help_detail_get"); }
             catch
             {
                 int ff;
-                ff = m.ExeSQLWithoutBool("exec '" + CMN.default_table_name + "_help_detail_add'   '" + tbl_name +
+                ff = m.DoCommand("exec '" + CMN.default_table_name + "_help_detail_add'   '" + tbl_name +
                                          "'");
-                ff = m.ExeSQLWithoutBool("exec '" + tbl_name + "_help_detail_add'   '" + tbl_name + "'");
+                ff = m.DoCommand("exec '" + tbl_name + "_help_detail_add'   '" + tbl_name + "'");
             }
 
             CMN.Get_JSON_Ref(ref output, "[dbo].[dev_table_get]", "'" + tbl_name + "'");
@@ -97,7 +97,7 @@ namespace TimeWork
                     else
                     {
                         DataTable count =
-                            m.ExeSQL("exec dbo.dev_columns_get '" + tbl_name + "' , '" + CMN.Encod(value));
+                            m.Select("exec dbo.dev_columns_get '" + tbl_name + "' , '" + CMN.Encod(value));
                         if (count.Rows.Count > 0)
                         {
                             myDataTable.Erase(count);
@@ -131,7 +131,7 @@ namespace TimeWork
                 string edit_share = "0";
                 string edit_jalali = "0";
                 DataTable tab =
-                    m.ExeSQL("exec dbo.dev_other_get '" + tbl_name + "_detail_share' , '" + CMN.Encod("name"));
+                    m.Select("exec dbo.dev_other_get '" + tbl_name + "_detail_share' , '" + CMN.Encod("name"));
                 if (tab.Rows.Count > 0)
                 {
                     if (CMN.Config(tab.Rows[0]["value"]) != "")
@@ -140,7 +140,7 @@ namespace TimeWork
                     }
                 }
 
-                if (m.ExeSQL("exec dbo.dev_other_get '" + tbl_name + "_detail_share' , '" + CMN.Encod("jalali") + "'").Rows.Count ==
+                if (m.Select("exec dbo.dev_other_get '" + tbl_name + "_detail_share' , '" + CMN.Encod("jalali") + "'").Rows.Count ==
                     0)
                 {
                     if (tab.Rows.Count > 0)
@@ -155,12 +155,12 @@ namespace TimeWork
                 {
                     edit_jalali = CMN.Config(tab.Rows[0]["value"]);
                 }
-                int actions = m.ExeSQLWithoutBool("exec '" + tbl_name + "_add'  '" + sql_text(name) + "', '" + sql_text(value) + "' , '" +
+                int actions = m.DoCommand("exec '" + tbl_name + "_add'  '" + sql_text(name) + "', '" + sql_text(value) + "' , '" +
                                                   edit_share + "' , '" + edit_jalali + "' , '" + CMN.user() + "' ");
             }
             else
             {
-                int actions = m.ExeSQLWithoutBool("exec '" + tbl_name + "_edit'  " + code + " ,'" + sql_text(name) + "', '" +
+                int actions = m.DoCommand("exec '" + tbl_name + "_edit'  " + code + " ,'" + sql_text(name) + "', '" +
                                                   sql_text(value) + "'");
             }
 
@@ -196,7 +196,7 @@ namespace TimeWork
             {
                 if (ids[id_counter] != "")
                 {
-                    int action = m.ExeSQLWithoutBool("exec '" + tbl_name + "_order_by_edit' '" + (id_counter + 1) +
+                    int action = m.DoCommand("exec '" + tbl_name + "_order_by_edit' '" + (id_counter + 1) +
                                                      "' ,'" + sql_text(ids[id_counter]) + "'");
                 }
             }

@@ -78,7 +78,7 @@ namespace TimeWork
             net_array[1] = "";
             string[] strArrays = net_array;
             MSSQL mssql = MSSQL.Instance();
-            DataTable dataTable = mssql.NumberedRow("SELECT * FROM tb_field WHERE code = " + code);
+            DataTable dataTable = mssql.Select("SELECT * FROM tb_field WHERE code = " + code);
             string str1 = string.Concat(dataTable.Rows[0]["sort"]);
             string str = string.Concat(dataTable.Rows[0]["table_sub_id"]);
             MSSQL mSSQL = mssql;
@@ -88,7 +88,7 @@ namespace TimeWork
             activeX_array[2] = "' and table_sub_id = '";
             activeX_array[3] = str;
             activeX_array[4] = "' order by sort asc";
-            dataTable = mSSQL.NumberedRow(string.Concat(activeX_array));
+            dataTable = mSSQL.Select(string.Concat(activeX_array));
             if (dataTable.Rows.Count > 0)
             {
                 int num = mssql.Void(string.Concat("UPDATE tb_field SET sort = ", str1, " WHERE code = ", string.Concat(dataTable.Rows[0]["code"])), false);
@@ -106,7 +106,7 @@ namespace TimeWork
             net_array[1] = "";
             string[] strArrays = net_array;
             MSSQL mssql = MSSQL.Instance();
-            DataTable dataTable = mssql.NumberedRow("SELECT * FROM tb_field WHERE code = " + code);
+            DataTable dataTable = mssql.Select("SELECT * FROM tb_field WHERE code = " + code);
             string str1 = string.Concat(dataTable.Rows[0]["sort"]);
             MSSQL mSSQL = mssql;
             string[] activeX_array = new string[5];
@@ -115,7 +115,7 @@ namespace TimeWork
             activeX_array[2] = "' and table_sub_id = '";
             activeX_array[3] = string.Concat(dataTable.Rows[0]["table_sub_id"]);
             activeX_array[4] = "' order by sort desc";
-            dataTable = mSSQL.NumberedRow(string.Concat(activeX_array));
+            dataTable = mSSQL.Select(string.Concat(activeX_array));
             if (dataTable.Rows.Count > 0)
             {
                 int num = mssql.Void(string.Concat("UPDATE tb_field SET sort =", str1, " WHERE code  = ", string.Concat(dataTable.Rows[0]["code"])), false);

@@ -85,16 +85,16 @@ namespace TimeWork
             string ConnectionString;
             ConnectionString = MSSQL.CSHIP();
             MSSQL dbo = new MSSQL();
-            bool IsOpened = dbo.Open();
+            bool IsOpened = dbo.Connect();
 
             string safe_name = clean_name(name);
             string safe_data = data == null ? null : data.Replace("'", "''");
 
-            int iInserted = dbo.execute_data(" delete from " + safe_name + " where isnull(deleted,'false') = 'false' " + MSSQL.CSHIP(), true);
+            int iInserted = dbo.DoCommand(" delete from " + safe_name + " where isnull(deleted,'false') = 'false' " + MSSQL.CSHIP(), true);
 
-            iInserted = dbo.execute_data(" INSERT INTO " + MSSQL.CSHIP() + ".dbo." + safe_name + " (data) VALUES ('" + safe_data + "')", true);
+            iInserted = dbo.DoCommand(" INSERT INTO " + MSSQL.CSHIP() + ".dbo." + safe_name + " (data) VALUES ('" + safe_data + "')", true);
 
-            dbo.Close();
+            dbo.Disconnect();
 
             return "ok";
         }

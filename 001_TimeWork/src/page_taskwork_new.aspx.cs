@@ -25,7 +25,7 @@ namespace TimeWork
             if (row == 0)
             {
             
-                DataTable dt_en = new MSSQL().dataTable(@"SELECT pos_config_start from sys_adv.employment_kind where code = " + employment_kind_id);
+                DataTable dt_en = new MSSQL().Select(@"SELECT pos_config_start from sys_adv.employment_kind where code = " + employment_kind_id);
 
                 if
                 (
@@ -116,7 +116,7 @@ select details.pos from sys_adv.details details where details.employment_id = @p
                     if (c < 30 || 90 < c)
                         return "تعداد نفر اشتباه است";
 
-                    DataTable dt = ms.dataTable(@"select 1 from sys_adv.employment_kind where pos_odd = @p1 and code <> @p2;", c, row);
+                    DataTable dt = ms.Select(@"select 1 from sys_adv.employment_kind where pos_odd = @p1 and code <> @p2;", c, row);
 
                     if (dt.Rows.Count > 0)
                         return "به علت اشغال این تعداد توسط یک ردیف بودجه دیگر لطفا از تعداد دیگر استفاده نمایید";
@@ -155,7 +155,7 @@ select details.pos from sys_adv.details details where details.employment_id = @p
             if (row < 0)
             {
 
-                row = ms.GetFirstValue(@"INSERT INTO sys_adv.employment_kind
+                row = ms.ExecuteScalar(@"INSERT INTO sys_adv.employment_kind
 (""employment_kind_id"")
 SELECT code from sys_adv.employments where code = @p1; output INSERTed.code;", false, employment_kind_id).ToInt32();
 

@@ -39,10 +39,10 @@ namespace TimeWork
 
         MSSQL myssql = new MSSQL();
 
-        string pcode = Configuration.number_filter(myssql.myselect(" select prow from tbl_person where prow=" + prow).Rows[0]["prow"]);
+        string pcode = Configuration.number_filter(myssql.Select(" select prow from tbl_person where prow=" + prow).Rows[0]["prow"]);
 
 
-        System.Data.DataTable dt = myssql.myselect(" select hdate,htime,prow,htype,hrow,device,edit_user,edit_date from tbl_history "
+        System.Data.DataTable dt = myssql.Select(" select hdate,htime,prow,htype,hrow,device,edit_user,edit_date from tbl_history "
                                     +" where hdate>='"+begin+"' and hdate<='"+end+"'" 
                                     + " and prow in (" + pcode + ") ");
 
@@ -55,12 +55,12 @@ namespace TimeWork
         dt_columns.Rows.Add(new object[] { "pname", "Person", "number", "1" });
 
 
-        System.Data.DataTable dt_total = myssql.myselect(" select hdate,sum(tottime) tottime from tbl_history "
+        System.Data.DataTable dt_total = myssql.Select(" select hdate,sum(tottime) tottime from tbl_history "
                                     + " where hdate>='" + begin + "' and hdate<='" + end + "'"
                                     + " and hdeleted=0 and prow in (" + pcode + ") group by hdate ");
 
 
-        System.Data.DataTable dt_holiday = myssql.myselect(" select hdate from tbl_holiday where hdate>='" + begin + "' and hdate<='" + end + "' ");
+        System.Data.DataTable dt_holiday = myssql.Select(" select hdate from tbl_holiday where hdate>='" + begin + "' and hdate<='" + end + "' ");
 
 
         string ret = "";
@@ -177,7 +177,7 @@ namespace TimeWork
         string myselect = "";
         MSSQL myssql = new MSSQL();
 
-        System.Data.DataTable dt = myssql.myselect(" select hdate,htime,prow,htype,hrow,device,hdeleted from tbl_history where hdate='" + date.Replace("'", "''") + "' and prow=" + prow + " ");
+        System.Data.DataTable dt = myssql.Select(" select hdate,htime,prow,htype,hrow,device,hdeleted from tbl_history where hdate='" + date.Replace("'", "''") + "' and prow=" + prow + " ");
 
         dt.DefaultView.Sort = "htime";
         dt = dt.DefaultView.ToTable(true);

@@ -42,7 +42,7 @@ namespace TimeWork
             }
             DataTable dmn = global.get_data_menus();
             MSSQL m = new MSSQL();
-            DataTable d = m.ExecSQL("get_emp_latei_normali_nulvaghteveroodi_bedoone_morkhasi_new '" + sql_text(sdate) + "','" + sql_text(edate) + "'");
+            DataTable d = m.Select("get_emp_latei_normali_nulvaghteveroodi_bedoone_morkhasi_new '" + sql_text(sdate) + "','" + sql_text(edate) + "'");
             string return_value_ = global.datatable_to_str2(dmn, "~");
             global.datatable_to_str2(ref return_value_, d, "~");
             return return_value_;

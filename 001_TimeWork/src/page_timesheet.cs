@@ -157,8 +157,8 @@ namespace TimeWork
             string pu_zm = c_data.Split(new char[] { '#' })[2];
             string pt_zm = c_data.Split(new char[] { '#' })[3];
             MSSQL mssql = new MSSQL();
-            DataTable dtmp = mssql.Execute("select * from personeltimework where year_work='" + sql_text(per_year) + "' and puzm='" + sql_text(pu_zm) + "' and ptzm='" + sql_text(pt_zm) + "'");
-            DataTable dt_personel = mssql.Execute("select * from personel");
+            DataTable dtmp = mssql.Select("select * from personeltimework where year_work='" + sql_text(per_year) + "' and puzm='" + sql_text(pu_zm) + "' and ptzm='" + sql_text(pt_zm) + "'");
+            DataTable dt_personel = mssql.Select("select * from personel");
             dtmp.DefaultView.Sort = "date_work asc, time_int asc";
             dtmp = dtmp.DefaultView.ToTable(false);
             string local_row = "";
@@ -226,9 +226,9 @@ namespace TimeWork
         public static string delete(string row)
         {
             MSSQL mssql = new MSSQL();
-            DataTable dtmp = mssql.Execute("select * from personeltimework where id='" + sql_text(row) + "'");
-            int del = mssql.ExecInsert("delete from personeltimework where id='" + sql_text(row) + "'", false);
-            int rst = mssql.ExecInsert("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(row) + "',N'حذف تردد، وضعیت " + sql_text(dtmp.Rows[0]["status"]) + "')", false);
+            DataTable dtmp = mssql.Select("select * from personeltimework where id='" + sql_text(row) + "'");
+            int del = mssql.DoCommand("delete from personeltimework where id='" + sql_text(row) + "'", false);
+            int rst = mssql.DoCommand("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(row) + "',N'حذف تردد، وضعیت " + sql_text(dtmp.Rows[0]["status"]) + "')", false);
             return "اطلاعات به درستی ثبت شد";
         }
 
@@ -295,20 +295,20 @@ namespace TimeWork
             int time_work = fnc.diff_time_int(per_sel, in_);
             if (time_work < Convert.ToInt32(per_day) || time_work > Convert.ToInt32(per_limit))
                 return "روز تایید نشده است";
-            DataTable dtmp = mssql.Execute("select * from personeltimework where comment=N'" + sql_text(comment) + "' and year_work='" + sql_text(per_year) + "' and date_work='" + time_work.ToString() + "'");
+            DataTable dtmp = mssql.Select("select * from personeltimework where comment=N'" + sql_text(comment) + "' and year_work='" + sql_text(per_year) + "' and date_work='" + time_work.ToString() + "'");
             if (dtmp.Rows.Count > 0)
             {
                 if (Convert.ToInt32(dtmp.Rows[0]["status"].ToString()) < 1)
                 {
                     return "تایید نشده است ویرایش این روز شما مجاز به ";
                 }
-                int updst = mssql.ExecInsert("update personeltimework set comment=N'" + sql_text(comment) + "', status='" + sql_text(dtmp.Rows[0]["status"].ToString().Substring(0, 1)) + "' where id='" + sql_text(dtmp.Rows[0]["id"]) + "'", false);
-                int insrow = mssql.ExecInsert("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(dtmp.Rows[0]["id"]) + "',N'ویرایش تردد')", false);
+                int updst = mssql.DoCommand("update personeltimework set comment=N'" + sql_text(comment) + "', status='" + sql_text(dtmp.Rows[0]["status"].ToString().Substring(0, 1)) + "' where id='" + sql_text(dtmp.Rows[0]["id"]) + "'", false);
+                int insrow = mssql.DoCommand("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(dtmp.Rows[0]["id"]) + "',N'ویرایش تردد')", false);
             }
             else
             {
-                string new_id = mssql.ExecInsertGetId("insert into personeltimework (year_work,ptzm,soat_time1,date_work,soat_time2,comment) values ('" + sql_text(per_year) + "','" + sql_text(per_sel) + "','" + sql_text(in_) + "','" + time_work.ToString() + "','" + sql_text(out_) + "',N'" + sql_text(comment) + "')", "id", false);
-                int enz = mssql.ExecInsert("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(new_id) + "',N'ویرایش تردد')", false);
+                string new_id = mssql.ExecuteScalar("insert into personeltimework (year_work,ptzm,soat_time1,date_work,soat_time2,comment) values ('" + sql_text(per_year) + "','" + sql_text(per_sel) + "','" + sql_text(in_) + "','" + time_work.ToString() + "','" + sql_text(out_) + "',N'" + sql_text(comment) + "')", "id", false);
+                int enz = mssql.DoCommand("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(new_id) + "',N'ویرایش تردد')", false);
             }
             return "اطلاعات به درستی ثبت شد";
         }

@@ -24,12 +24,12 @@ namespace TimeWork
             a[0] = to_data_array(temp, d.title);
             get_setting(ref a[1], "", v.access_page);
             MSSQL db1 = db;
-            DataTable access = db1.select(c.select_access_pages);
+            DataTable access = db1.Select(c.select_access_pages);
             for (int i = 0; i < access.Rows.Count; i++)
                 a[2] += v.separator + access.Rows[i][0].ToString();
             if (a[2] != "")
                 a[2] = a[2].Remove(0, 1);
-            DataTable temp_user = db1.select(c.select_user + prow + "'");
+            DataTable temp_user = db1.Select(c.select_user + prow + "'");
             if (temp_user.Rows[0][l.forcible].ToString() == "")
                 temp_user.Rows[0][l.forcible] = v.forcible_default;
             if (temp_user.Rows[0][l.suspended].ToString() == "")
@@ -99,7 +99,7 @@ namespace TimeWork
             }
             string password = "";
             MSSQL db1 = db;
-            DataTable temp = db1.select(c.select_column + value + c.from_users_by_index + prow + "'");
+            DataTable temp = db1.Select(c.select_column + value + c.from_users_by_index + prow + "'");
             if (Int64.TryParse(temp.Rows[0][0].ToString(), out temp2))
             {
                 password = temp.Rows[0][d.id].ToString();

@@ -43,7 +43,7 @@ namespace TimeWork
             dt_kind.Rows.Add("post", "Post", "250", "تائید کارتابل و حضور");
 
             MSSQL ms = new MSSQL();
-            DataTable dt = ms.select("select * from TBLPersonal where code=" + code);
+            DataTable dt = ms.Select("select * from TBLPersonal where code=" + code);
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -58,7 +58,7 @@ namespace TimeWork
                         {
                             skill = "'" + skill.Replace("'", "''") + "'";
                             skill = skill.Replace("null", "1");
-                            fname1 = ms.select("select * from TBLBuro where code=" + skill).Rows[0][0].ToString();
+                            fname1 = ms.Select("select * from TBLBuro where code=" + skill).Rows[0][0].ToString();
                         }
                     }
                 }
@@ -74,7 +74,7 @@ namespace TimeWork
                         {
                             buro = "'" + buro.Replace("'", "''") + "'";
                             buro = buro.Replace("null", "1");
-                            fname2 = ms.select("select * from TBLBuro where code=" + buro).Rows[0][0].ToString();
+                            fname2 = ms.Select("select * from TBLBuro where code=" + buro).Rows[0][0].ToString();
                         }
                     }
                 }
@@ -118,7 +118,7 @@ namespace TimeWork
             dt_kind.Rows.Add("post", "Post", "250", "تائید کارتابل و حضور");
 
             MSSQL ms = new MSSQL();
-            DataTable dt = ms.select("select * from TBLPersonal where code=" + code);
+            DataTable dt = ms.Select("select * from TBLPersonal where code=" + code);
             DataRow[] rows;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -134,7 +134,7 @@ namespace TimeWork
                             for (; skill.Contains("null"); skill = skill.Replace("null", "1"))
                             {
                             }
-                            fname1 = ms.select("select * from TBLBuro where code=" + skill).Rows[0][0].ToString();
+                            fname1 = ms.Select("select * from TBLBuro where code=" + skill).Rows[0][0].ToString();
                         }
                     }
                 }
@@ -146,7 +146,7 @@ namespace TimeWork
                         for (; buro2.Contains("null"); buro2 = buro2.Replace("null", "1"))
                         {
                         }
-                        fname2 = ms.select("select * from TBLBuro where code=" + buro2).Rows[0][0].ToString();
+                        fname2 = ms.Select("select * from TBLBuro where code=" + buro2).Rows[0][0].ToString();
                     }
                 }
                 if (fname1 != "")
@@ -188,14 +188,14 @@ namespace TimeWork
             {
                 return "error_sender_code";
             }
-            DataTable dt = new MSSQL().select("select delete_sender('" + (code ?? "").Replace("'", "''") + "') as [result]");
+            DataTable dt = new MSSQL().Select("select delete_sender('" + (code ?? "").Replace("'", "''") + "') as [result]");
             return "ok";
         }
 
         [WebMethod(EnableSession = true)]
         public static string delete_reciver(int code)
         {
-            DataTable dt = new MSSQL().select("select delete_reciver(" + code + ") as [result]");
+            DataTable dt = new MSSQL().Select("select delete_reciver(" + code + ") as [result]");
             return "ok";
         }
     }

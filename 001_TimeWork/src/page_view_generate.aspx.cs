@@ -33,7 +33,7 @@ namespace TimeWork
 
             MSSQL mssql = new MSSQL();
 
-            DataTable dd = mssql.DBS_Dataset("SELECT  "
+            DataTable dd = mssql.Select("SELECT  "
             + "  [data_template] "
             + " ,[data_style] "
             + " ,[data_script] "
@@ -43,7 +43,7 @@ namespace TimeWork
                 empty[2] = dd.Rows[0]["data_template"].ToString();
              string style = dd.Rows[0]["data_style"].ToString();
 
-            dd = mssql.DBS_Dataset("SELECT *   FROM  " + fn.AppCodeName + "_data_style WHERE ds_code='" + style.Replace("'", "''") + "'");
+            dd = mssql.Select("SELECT *   FROM  " + fn.AppCodeName + "_data_style WHERE ds_code='" + style.Replace("'", "''") + "'");
             empty[3] = dd.Rows[0][0].ToString();
             empty[4] = empty[3].Remove(0, empty[3].IndexOf(style) + style.Length);
 
@@ -100,24 +100,24 @@ namespace TimeWork
             MSSQL mssql = new MSSQL();
 
             MSSQL _mssql = mssql;
-            if (_mssql.DBS_Value(_mssql.DBS_Dataset("SELECT COUNT(*) FROM  " + fn.AppCodeName + "_data WHERE    data_code<>'" + sqlCode + "' AND data_name='" + (name ?? "").Replace("'", "''") + "'   ")) != "0")
+            if (_mssql.DBS_Value(_mssql.Select("SELECT COUNT(*) FROM  " + fn.AppCodeName + "_data WHERE    data_code<>'" + sqlCode + "' AND data_name='" + (name ?? "").Replace("'", "''") + "'   ")) != "0")
             {
                  arr[1] = "1"; arr[2] = "خطای 601: نام وارد شده تکراری می باشد"; return arr; 
             }
 
             if (code == "")
             {
-                code = mssql.DBS_Value(mssql.DBS_Dataset("SELECT max([data_code])+1 AS [code] FROM  " + fn.AppCodeName + "_data  "), true);
+                code = mssql.DBS_Value(mssql.Select("SELECT max([data_code])+1 AS [code] FROM  " + fn.AppCodeName + "_data  "), true);
 
-                int f = mssql.DBS_Command("engine_" + fn.AppCodeName + "_data_insert", "@data_template="+code+ "&@data_name=" + name + "&@data_script=0");
+                int f = mssql.DoCommand("engine_" + fn.AppCodeName + "_data_insert", "@data_template="+code+ "&@data_name=" + name + "&@data_script=0");
 
                 try
                 {
-                     int k = mssql.DBS_Command("UPDATE  " + fn.AppCodeName + "_data  SET cmd='" + cmd+ "' WHERE data_code='" + code + "'");
+                     int k = mssql.DoCommand("UPDATE  " + fn.AppCodeName + "_data  SET cmd='" + cmd+ "' WHERE data_code='" + code + "'");
                     arr[5] = "0";
                 }
                 catch (Exception e) {
-                    int k = mssql.DBS_Command("DELETE FROM  " + fn.AppCodeName + "_data WHERE data_code='" + code + "'");
+                    int k = mssql.DoCommand("DELETE FROM  " + fn.AppCodeName + "_data WHERE data_code='" + code + "'");
                     arr[1] = "1"; 
                     arr[2] = "خطا در برنامه نویسی : " + fn.DBS_ASP_Error(e); 
                 }
@@ -125,11 +125,11 @@ namespace TimeWork
             else
             {
                 
-                    int f = mssql.DBS_Command("engine_" + fn.AppCodeName + "_data_update", "@data_code="+code+ "&@data_name=" + name );
+                    int f = mssql.DoCommand("engine_" + fn.AppCodeName + "_data_update", "@data_code="+code+ "&@data_name=" + name );
 
                 try
                 {
-                    int K = mssql.DBS_Command("UPDATE  " + fn.AppCodeName + "_data  SET cmd='" + cmd + "' WHERE data_code='" + sqlCode + "'");
+                    int K = mssql.DoCommand("UPDATE  " + fn.AppCodeName + "_data  SET cmd='" + cmd + "' WHERE data_code='" + sqlCode + "'");
 
                     arr[5] = "0";
                 }

@@ -66,7 +66,7 @@ namespace TimeWork
 
 
 
-                int recordaffected = dbClass.BaseExecuteSimple("update tbl_workflow set parent_id=id where id=" + out_code, true);
+                int recordaffected = dbClass.DoCommand("update tbl_workflow set parent_id=id where id=" + out_code, true);
 
 
 
@@ -94,18 +94,18 @@ namespace TimeWork
                 if (dbClass.BaseSelect("tbl_request_nods", functions.core_name("tbl_request_nods.wid"), "tbl_request_nods.wid=" + code).Rows.Count > 0)
                 {
 
-                    int recordaffected = dbClass.BaseExecuteSimple("update tbl_workflow set active=0 where tbl_workflow.code=" + code, true);
+                    int recordaffected = dbClass.DoCommand("update tbl_workflow set active=0 where tbl_workflow.code=" + code, true);
                 }
                 else
                 {
 
-                    int recordaffected = dbClass.BaseExecuteSimple("delete from  tbl_workflow where tbl_workflow.code=" + code, true);
+                    int recordaffected = dbClass.DoCommand("delete from  tbl_workflow where tbl_workflow.code=" + code, true);
 
 
-                    int recordaffected_2 = dbClass.BaseExecuteSimple("delete from  tbl_access_list where tbl_access_list.table_name='tbl_workflow' and tbl_access_list.row=" + code, true);
+                    int recordaffected_2 = dbClass.DoCommand("delete from  tbl_access_list where tbl_access_list.table_name='tbl_workflow' and tbl_access_list.row=" + code, true);
 
 
-                    int recordaffected_3 = dbClass.BaseExecuteSimple("delete from  tbl_access_list_nods where table_name='tbl_workflow' and row not in(select id from tbl_access_list)", true);
+                    int recordaffected_3 = dbClass.DoCommand("delete from  tbl_access_list_nods where table_name='tbl_workflow' and row not in(select id from tbl_access_list)", true);
 
                 }
 

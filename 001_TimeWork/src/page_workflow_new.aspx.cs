@@ -24,7 +24,7 @@ namespace TimeWork
             MSSQL dbClass = new MSSQL();
 
 
-            System.Data.DataTable dt_pos = dbClass.SqlSelectPrc("get_position_list");
+            System.Data.DataTable dt_pos = dbClass.Select("get_position_list");
 
             System.Data.DataTable dt = functions.CreateDataTable();
 
@@ -59,7 +59,7 @@ namespace TimeWork
             {
 
 
-                System.Data.DataTable dt_detail = dbClass.SqlSelectPrc("select * from tbl_workflow where code=" + code.ToString());
+                System.Data.DataTable dt_detail = dbClass.Select("select * from tbl_workflow where code=" + code.ToString());
 
                 result[2] = functions.DataTable2Json(dt_detail);
 
@@ -153,15 +153,15 @@ namespace TimeWork
 
             if (code == 0)
             {
-                code = functions.objDb2int(dbClass.dbFunctions("insert into tbl_workflow(active,name) values(1,'" + sql_text(name) + "')", "id", true));
+                code = functions.objDb2int(dbClass.ExecuteScalar("insert into tbl_workflow(active,name) values(1,'" + sql_text(name) + "')", "id", true));
 
             }
             else
             {
-                int recordaffected = dbClass.BaseExecuteSimple("delete from  tbl_workflow_area where tbl_workflow_area.wid=" + code.ToString(), true);
+                int recordaffected = dbClass.DoCommand("delete from  tbl_workflow_area where tbl_workflow_area.wid=" + code.ToString(), true);
 
 
-                int recordaffected_2 = dbClass.BaseExecuteSimple("delete from  tbl_request_nods where tbl_request_nods.wid=" + code.ToString(), true);
+                int recordaffected_2 = dbClass.DoCommand("delete from  tbl_request_nods where tbl_request_nods.wid=" + code.ToString(), true);
 
             }
 
@@ -209,7 +209,7 @@ namespace TimeWork
                 coposp_no = "1";
             }
 
-            int recordaffected_4 = dbClass.BaseExecuteSimple("update tbl_workflow set name='" + sql_text(name)
+            int recordaffected_4 = dbClass.DoCommand("update tbl_workflow set name='" + sql_text(name)
                 + "',detail='" + sql_text(detail)
                 + "',model='" + sql_text(model)
                 + "',request='" + sql_text(request)
@@ -230,7 +230,7 @@ namespace TimeWork
             {
                 nod_id = "1" + code.ToString("0000") + dt_target.Rows[x]["key"].ToString().Replace("-", "").PadLeft(4, '0');
 
-                int recordaffected_5 = dbClass.BaseExecuteSimple("insert into tbl_request_nods(nod_id,wid,category,name) values('" + sql_text(nod_id)
+                int recordaffected_5 = dbClass.DoCommand("insert into tbl_request_nods(nod_id,wid,category,name) values('" + sql_text(nod_id)
                     + "','" + code.ToString()
                     + "','" + sql_text(dt_target.Rows[x]["category"].ToString())
                     + "','" + sql_text(dt_target.Rows[x]["text"].ToString()) + "')", true);
@@ -267,7 +267,7 @@ namespace TimeWork
                         else_link = "0";
                     }
 
-                    int recordaffected_6 = dbClass.BaseExecuteSimple("insert into tbl_workflow_area(wid,from_nod,to_nod,else_link) values(" + code.ToString()
+                    int recordaffected_6 = dbClass.DoCommand("insert into tbl_workflow_area(wid,from_nod,to_nod,else_link) values(" + code.ToString()
                         + ",'" + sql_text(from_nod)
                         + "','" + sql_text(to_nod)
                         + "','" + else_link + "')", true);

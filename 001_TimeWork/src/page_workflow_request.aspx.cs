@@ -30,7 +30,7 @@ namespace TimeWork
             result[2] = "";
 
 
-            System.Data.DataTable dt_pos = new MSSQL().SqlSelectPrc("get_position_list");
+            System.Data.DataTable dt_pos = new MSSQL().Select("get_position_list");
 
             System.Data.DataTable dt = new System.Data.DataTable();
             dt.TableName = "new_request";

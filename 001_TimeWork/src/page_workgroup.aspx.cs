@@ -17,7 +17,7 @@ namespace TimeWork
             if (code > 0)
             {
                 MSSQL ms = new MSSQL();
-                DataTable dt = ms.select(wfnc.SQL_FORM_ACCESS_GET(code));
+                DataTable dt = ms.Select(wfnc.SQL_FORM_ACCESS_GET(code));
 
                 string access = wfnc.GET_VALUE_FROM_FORM_ACCESS(dt.Rows[0], "access");
 
@@ -451,7 +451,7 @@ namespace TimeWork
               
 
             MSSQL ms = new MSSQL();
-            if (ms.select(wfnc.SQL_WORKGROUP_GET("", wfnc.refname_workgroup+","+wfnc.refname_workgroup64, access)).Rows.Count > 0)
+            if (ms.Select(wfnc.SQL_WORKGROUP_GET("", wfnc.refname_workgroup+","+wfnc.refname_workgroup64, access)).Rows.Count > 0)
             {
                 return "کد محصولات ثبت شده موجود است";
             }
@@ -461,7 +461,7 @@ namespace TimeWork
                 code = wfnc.IntToStr(ms.selectScalarInt(wfnc.SQL_WORKGROUP_GET(code, wfnc.refname_workgroup, access)), true);
             }
 
-            int result = ms.execute(wfnc.SQL_FORM_ACCESS_INSERT(code, access,exca_access,read_access,report_access,exca_report_access,holiday_access));
+            int result = ms.DoCommand(wfnc.SQL_FORM_ACCESS_INSERT(code, access,exca_access,read_access,report_access,exca_report_access,holiday_access));
             
             return wfnc.RESULT_SUCCESS;
         }

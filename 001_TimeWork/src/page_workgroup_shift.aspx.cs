@@ -64,7 +64,7 @@ namespace TimeWork
         public static string delete_combine(int code)
         {
             MSSQL MySQL = Public.connection();
-            int shift = MySQL.execute_ref("DELETE FROM Workgroup_Shift_Combine WHERE combine = " + code + ";");
+            int shift = MySQL.DoCommand("DELETE FROM Workgroup_Shift_Combine WHERE combine = " + code + ";");
 
             return "true";
         }
@@ -79,7 +79,7 @@ namespace TimeWork
             string shift_code = (code ?? "").Replace("'", "''");
 
             MSSQL MySQL = Public.connection();
-            DataTable tmp_tbl = MySQL.SQL("" +
+            DataTable tmp_tbl = MySQL.Select("" +
                 "SELECT TOP 1 value FROM Workgroup_Shift_Column WHERE code_column = N'" + shift_code + "'" +
                 "UNION ALL SELECT TOP 1 value FROM Employee_Shift_Column WHERE value = N'" + shift_code + "'" +
                 "UNION ALL SELECT TOP 1 value FROM Employee_Shift_Column WHERE value = N'" + shift_code + "'" +
@@ -186,11 +186,11 @@ namespace TimeWork
             //بروزرسانی رکورد
             MySQL = Public.connection();
             if (code == "0")
-                code = MySQL.execute_value("INSERT INTO Shift (name) OUTPUT INSERTED.code VALUES (N'" + name_value.Replace("'", "''") + "')", "code");
+                code = MySQL.ExecuteScalar("INSERT INTO Shift (name) OUTPUT INSERTED.code VALUES (N'" + name_value.Replace("'", "''") + "')", "code");
 
             long code_number;
             code = long.TryParse(code, out code_number) ? code_number.ToString() : "0";
-            int update = MySQL.execute_ref("UPDATE Shift SET " + columns.Remove(0, 1) + " WHERE code = " + code);
+            int update = MySQL.DoCommand("UPDATE Shift SET " + columns.Remove(0, 1) + " WHERE code = " + code);
 
             return "true" + code;
         }
@@ -198,19 +198,19 @@ namespace TimeWork
         public static string delete(string code)
         {
             MSSQL MySQL = Public.connection();
-            bool access = MySQL.check_connection();
+            bool access = MySQL.Connect();
             string safe_code = (code ?? "").Replace("'", "''");
 
-            if (MySQL.SQL("SELECT TOP 1 code FROM Workgroup_Shift WHERE rotatory = N'" + safe_code + "';").Rows.Count > 0)
+            if (MySQL.Select("SELECT TOP 1 code FROM Workgroup_Shift WHERE rotatory = N'" + safe_code + "';").Rows.Count > 0)
                 return "حوزه در کارگروه‌های زمانی استفاده شده است";
 
-            if (MySQL.SQL("SELECT TOP 1 code FROM Workgroup WHERE rotatory = N'" + safe_code + "';").Rows.Count > 0)
+            if (MySQL.Select("SELECT TOP 1 code FROM Workgroup WHERE rotatory = N'" + safe_code + "';").Rows.Count > 0)
                 return "حوزه در کارگره‌های کاربری استفاده شده است";
 
             long code_number;
             string number_code = long.TryParse(code, out code_number) ? code_number.ToString() : "0";
-            int rotatory_column = MySQL.execute_ref("DELETE FROM Rotatory_Column WHERE code = " + number_code);
-            int rotatory = MySQL.execute_ref("DELETE FROM Rotatory WHERE code = " + number_code);
+            int rotatory_column = MySQL.DoCommand("DELETE FROM Rotatory_Column WHERE code = " + number_code);
+            int rotatory = MySQL.DoCommand("DELETE FROM Rotatory WHERE code = " + number_code);
 
             return "true";
         }
@@ -226,12 +226,12 @@ namespace TimeWork
         public static string copy_shift(int code, string name)
         {
             MSSQL MySQL = Public.connection();
-            string codes = MySQL.SQL("SELECT * FROM Shift_Column WHERE code = " + code).Rows[0][1].ToString();
+            string codes = MySQL.Select("SELECT * FROM Shift_Column WHERE code = " + code).Rows[0][1].ToString();
 
-            DataTable workgroup_shift_tbl = MySQL.SQL("SELECT * FROM Shift WHERE code = " + code);
+            DataTable workgroup_shift_tbl = MySQL.Select("SELECT * FROM Shift WHERE code = " + code);
 
             string safe_name = (name ?? "").Replace("'", "''");
-            if (MySQL.SQL("SELECT TOP 1 * FROM Shift_Column WHERE name = N'" + safe_name + "'").Rows.Count > 0)
+            if (MySQL.Select("SELECT TOP 1 * FROM Shift_Column WHERE name = N'" + safe_name + "'").Rows.Count > 0)
                 return "نام تکراری است";
 
             string tbl = "Shift";
@@ -239,7 +239,7 @@ namespace TimeWork
             string column_name = "name";
             MSSQL m = MySQL;
 
-            DataTable tables = m.SQL("" +
+            DataTable tables = m.Select("" +
                 "SELECT TABLE_NAME " +
                 "FROM information_schema.tables " +
                 "WHERE TABLE_NAME LIKE '%" + tbl + "%' AND TABLE_NAME NOT LIKE'%" + tbl_copy + "%' ");
@@ -253,16 +253,16 @@ namespace TimeWork
             columns = "[" + columns.Replace(",", "],[") + "]";
 
             string insert_query = "INSERT INTO " + tbl + " (" + columns + ") OUTPUT INSERTED.code SELECT " + columns + " FROM " + tbl + "_" + tbl_copy + " WHERE code = " + codes;
-            string new_code = m.execute_value(insert_query, "");
+            string new_code = m.ExecuteScalar(insert_query, "");
             if (new_code == "")
                 return "15" + "|";
 
             if (workgroup_shift_tbl.Rows.Count == 1)
             {
-                int shift = m.execute_ref("INSERT INTO " + tbl + " (" + columns + ", code) SELECT " + new_code + ", " + columns + " FROM " + tbl + " WHERE code = " + code);
+                int shift = m.DoCommand("INSERT INTO " + tbl + " (" + columns + ", code) SELECT " + new_code + ", " + columns + " FROM " + tbl + " WHERE code = " + code);
             }
 
-            int result = m.execute_ref("UPDATE " + tbl + " SET " + column_name + " = N'" + safe_name + "' WHERE code = " + new_code);
+            int result = m.DoCommand("UPDATE " + tbl + " SET " + column_name + " = N'" + safe_name + "' WHERE code = " + new_code);
 
             Public.menu_function_added();
             return "true";

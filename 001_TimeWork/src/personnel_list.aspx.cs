@@ -36,7 +36,7 @@ namespace TimeWork
             string[] result = new string[4];
             string safe_prow = (prow ?? "").Replace("'", "''");
             MSSQL dbc = new MSSQL();
-            DataTable tb = dbc.select("select * from STAFF where ID='" + safe_prow + "'");
+            DataTable tb = dbc.Select("select * from STAFF where ID='" + safe_prow + "'");
             string result_temp, status;
             DataTable contact;
             try
@@ -47,7 +47,7 @@ namespace TimeWork
             {
                 try
                 {
-                    DataTable overtime = dbc.select("select * from OVERTIME where ID='" + safe_prow + "'");
+                    DataTable overtime = dbc.Select("select * from OVERTIME where ID='" + safe_prow + "'");
                     if (overtime.Rows.Count > 0)
                         result[0] = "erad`" + overtime.Rows[0]["DISPLAY_NAME"].ToString().Trim();
                 }
@@ -84,7 +84,7 @@ namespace TimeWork
 
             result_temp = "jitSEX`" + tb.Rows[0]["SEX"].ToString() + "`";
             result_temp = result_temp + "krinMARITAL_STATUS`" + tb.Rows[0]["MARITAL_STATUS"].ToString() + "`";
-            contact = dbc.select("select * from STAFF_CONTACT where ID='" + safe_prow + "'");
+            contact = dbc.Select("select * from STAFF_CONTACT where ID='" + safe_prow + "'");
             if (contact.Rows.Count != 0)
             {
                 result_temp = result_temp + "krinADDRESS`" + contact.Rows[0]["ADDRESS"].ToString() + "`";

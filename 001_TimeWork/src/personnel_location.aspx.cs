@@ -18,7 +18,7 @@ namespace TimeWork
         public static string[] load(string location_guid)
         {
             string[] ret = new string[4];
-            DataTable dt = new MSSQL().run("select pcode,name,(select name from t_locations where guid=[personnel_locations].locations) as locations,content,enable,sdate,edate from personnel_locations where personnel in ('" + (location_guid ?? "").Replace("'", "''") + "')");
+            DataTable dt = new MSSQL().Select("select pcode,name,(select name from t_locations where guid=[personnel_locations].locations) as locations,content,enable,sdate,edate from personnel_locations where personnel in ('" + (location_guid ?? "").Replace("'", "''") + "')");
             DataTable dt_for_sign_personnel = new DataTable();
             MyCls.table_structure(dt_for_sign_personnel, "location_guid");
             DataColumn dc_first = dt_for_sign_personnel.Columns["sign_personnel"];
@@ -51,7 +51,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string getPersonnelSingle(string person_guid, string location_guid)
         {
-            DataTable dt = new MSSQL().run("select _guid, sign_personnel, name, code from v_personnel where personnel='" + (person_guid ?? "").Replace("'", "''") + "'");
+            DataTable dt = new MSSQL().Select("select _guid, sign_personnel, name, code from v_personnel where personnel='" + (person_guid ?? "").Replace("'", "''") + "'");
             DataColumn dc_personnel = dt.Columns["_guid"];
             dt.Rows[0]["_guid"] = location_guid;
             return MyCls._js(dt);

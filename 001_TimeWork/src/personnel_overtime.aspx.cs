@@ -64,7 +64,7 @@ namespace TimeWork
                 return result;
             }
             MSSQL dbc = new MSSQL();
-            DataTable tb = dbc.select("select * from OVERTIME where OFFICE_TYPE='" + sql_text(office_type) + "' and OFFICE='" + sql_text(office) + "' and OFFICE_NUMBER='" + sql_text(office_number) + "'");
+            DataTable tb = dbc.Select("select * from OVERTIME where OFFICE_TYPE='" + sql_text(office_type) + "' and OFFICE='" + sql_text(office) + "' and OFFICE_NUMBER='" + sql_text(office_number) + "'");
             DataTable columns = m_class.column_table();
             columns.Rows.Add(new object[] { "ID", "row", "number", "center" });
             columns.Rows.Add(new object[] { "COUNT_OF_PEOPLE", "count", "text", "center" });
@@ -83,7 +83,7 @@ namespace TimeWork
             if (code == "")
                 return "Unsuccess-Error";
             MSSQL dbc = new MSSQL();
-            DataTable tb = dbc.select("select OFFICE_NUMBER,COUNT_OF_PEOPLE from [OVERTIME] where ID='" + sql_text(code) + "'");
+            DataTable tb = dbc.Select("select OFFICE_NUMBER,COUNT_OF_PEOPLE from [OVERTIME] where ID='" + sql_text(code) + "'");
             string office = m_class.get_value(tb, "OFFICE_NUMBER");
             string count_of_people = m_class.get_value(tb, "COUNT_OF_PEOPLE");
             string error;
@@ -91,7 +91,7 @@ namespace TimeWork
                 return error;
             if (integer.p(count_of_people, out error) == false)
                 return error;
-            if (dbc.run("update OVERTIME_OFFICE set PEOPLE-='" + count_of_people + "' where NUMBER='" + office + "'") != 0)
+            if (dbc.DoCommand("update OVERTIME_OFFICE set PEOPLE-='" + count_of_people + "' where NUMBER='" + office + "'") != 0)
                 return "Unsuccess";
             return "Success";
         }

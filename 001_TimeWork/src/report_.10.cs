@@ -86,7 +86,7 @@ namespace TimeWork
 
             // int_list keeps only entries that parse as whole numbers, so only numeric ids reach
             // the query text.
-            DataTable rowlistf = sql.table(options.option_per_id_all + int_list(prow_list) + " order by " + options.option_main_order); // rowlistf select pid 
+            DataTable rowlistf = sql.Select(options.option_per_id_all + int_list(prow_list) + " order by " + options.option_main_order); // rowlistf select pid 
             bool qa = load_tables(start_date_pre, end_date_next);
             for (r0 = 0; r0 < rowlistf.Rows.Count; r0++)
             {
@@ -306,7 +306,7 @@ namespace TimeWork
             {
                 insert_row_mah(); // Save insert table
             }
-            sql.Dispose();
+            sql.Disconnect();
             // Progress is set to 1000 only at the very end, after saving, so a watcher sees
             // completion only once everything is stored.
             Progress = 1000;

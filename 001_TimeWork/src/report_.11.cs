@@ -16,7 +16,7 @@ string date1, date2, h1, h2;
 bool mailSet=false;
 if (system.option.web==true) {
     
-    dt_mail = sql.dt("SELECT * FROM " + d.tb_pr10[0, 0] + " WHERE " + d.tb_pr10[0, 1] + "='" + esc_sql(prow) + "' AND " + d.tb_pr10[0, 3] + "<='" + esc_sql(date_end) + "' AND " + d.tb_pr10[0, 4] + ">='" + esc_sql(date_start) + "' ORDER BY " + d.tb_pr10[0, 1] + "," + d.tb_pr10[0, 6] + "," + d.tb_pr10[0, 7] + "," + d.tb_pr10[0, 8] + "," + d.tb_pr10[0, 9]);
+    dt_mail = sql.Select("SELECT * FROM " + d.tb_pr10[0, 0] + " WHERE " + d.tb_pr10[0, 1] + "='" + esc_sql(prow) + "' AND " + d.tb_pr10[0, 3] + "<='" + esc_sql(date_end) + "' AND " + d.tb_pr10[0, 4] + ">='" + esc_sql(date_start) + "' ORDER BY " + d.tb_pr10[0, 1] + "," + d.tb_pr10[0, 6] + "," + d.tb_pr10[0, 7] + "," + d.tb_pr10[0, 8] + "," + d.tb_pr10[0, 9]);
 if (dt_mail.Rows.Count==0) {
 
 
@@ -66,8 +66,8 @@ ch=false;
 if ((","+w_options.request_permission_inday_list+",").Contains(","+s_5+",")) {
 // Intervals overlap when existing start <= new end and existing end >= new start, so no second
 // hourly permission is inserted over an existing one for the same person.
-if (sql.dt("SELECT * FROM " + d.tb_pr1[0, 0]+ " WHERE " + d.tb_pr1[0, 1] + "='" + esc_sql(prow) + "' AND " + d.tb_pr1[0, 7] + "<=" + d2 + " AND " + d.tb_pr1[0, 8]+ ">=" + d1).Rows.Count == 0) {
-sql.db_execute("INSERT INTO " + d.tb_pr1[0, 0]+ " ("+d.tb_pr1[0, 1]+","+d.tb_pr1[0, 5]+","+d.tb_pr1[0, 3]+","+d.tb_pr1[0, 4]+","+
+if (sql.Select("SELECT * FROM " + d.tb_pr1[0, 0]+ " WHERE " + d.tb_pr1[0, 1] + "='" + esc_sql(prow) + "' AND " + d.tb_pr1[0, 7] + "<=" + d2 + " AND " + d.tb_pr1[0, 8]+ ">=" + d1).Rows.Count == 0) {
+sql.DoCommand("INSERT INTO " + d.tb_pr1[0, 0]+ " ("+d.tb_pr1[0, 1]+","+d.tb_pr1[0, 5]+","+d.tb_pr1[0, 3]+","+d.tb_pr1[0, 4]+","+
 d.tb_pr1[0, 10]+","+d.tb_pr1[0, 2]+","+d.tb_pr1[0, 7]+","+d.tb_pr1[0, 8]+","+d.tb_pr1[0, 6]+","+d.tb_pr1[0, 9]+")"+ " VALUES('"+esc_sql(prow)+"','"+esc_sql(s_5)+"','"+esc_sql(h1)+"','"+esc_sql(h2)+"',"+(d2-d1)+",'"+esc_sql(date1)+"',"+d1+","+d2+
 ",N'"+esc_sql(s_10)+"','"+esc_sql(s_1)+"')");
 
@@ -82,7 +82,7 @@ DataRow[] dh=dt_history.Select(d.tb_pr3[0, 1]+" ='"+esc_sql(pid)+"' And "+d.tb_p
 if (dh.Length!=0) {
 for(int j1=0; j1 < dh.Length; j1+=1) {
 if (dh[j1][d.tb_pr3[0, 8]].ToString() == "" || dh[j1][d.tb_pr3[0, 8]].ToString() == d.mail_change) {
-sql.db_execute("UPDATE "+ d.tb_pr3[0, 0]+" SET "+d.tb_pr3[0, 8]+"='"+esc_sql(s_5)+"' WHERE "+d.tb_pr3[0, 3]+"='"+esc_sql(dh[j1][d.tb_pr3[0, 3]].ToString())+"'");
+sql.DoCommand("UPDATE "+ d.tb_pr3[0, 0]+" SET "+d.tb_pr3[0, 8]+"='"+esc_sql(s_5)+"' WHERE "+d.tb_pr3[0, 3]+"='"+esc_sql(dh[j1][d.tb_pr3[0, 3]].ToString())+"'");
 
 // The in-memory history row is updated along with the table so later mails in this loop see the
 // entry as already marked, and "M" records that the change came from a mail.
@@ -105,7 +105,7 @@ dh=dt_history.Select(d.tb_pr3[0, 2]+">="+d2
 }
 for(int j1=0; j1 < dh.Length; j1+=1) {
 if (dh[j1][d.tb_pr3[0, 8]].ToString() == "" || dh[j1][d.tb_pr3[0, 8]].ToString() == d.mail_change) {
-sql.db_execute("UPDATE "+ d.tb_pr3[0, 0]+" SET "+d.tb_pr3[0, 8]+"='"+esc_sql(s_5)+"' WHERE "+d.tb_pr3[0, 3]+"='"+esc_sql(dh[j1][d.tb_pr3[0, 3]].ToString())+"'");
+sql.DoCommand("UPDATE "+ d.tb_pr3[0, 0]+" SET "+d.tb_pr3[0, 8]+"='"+esc_sql(s_5)+"' WHERE "+d.tb_pr3[0, 3]+"='"+esc_sql(dh[j1][d.tb_pr3[0, 3]].ToString())+"'");
 
 dh[j1][d.tb_pr3[0, 8]]=s_5;
 dh[j1]["flow"]="M";
@@ -119,7 +119,7 @@ break;
 // it stays pending and is retried on the next run.
 if (ch) {
 mailSet=true;
-sql.db_execute("UPDATE " + d.tb_pr10[0, 0]+ " SET " + "ch='done' WHERE " + d.tb_pr10[0, 0] + "."+d.tb_pr10[0, 2]+"='"+esc_sql(s_1)+"'");
+sql.DoCommand("UPDATE " + d.tb_pr10[0, 0]+ " SET " + "ch='done' WHERE " + d.tb_pr10[0, 0] + "."+d.tb_pr10[0, 2]+"='"+esc_sql(s_1)+"'");
 }
 break;
 }      case "3":
@@ -158,9 +158,9 @@ if (h1 != "") {
     t2_ = d.num_d;
 }
 
-sql.db_execute("INSERT INTO " + d.tb_pr2[0, 0]+ " VALUES('"+esc_sql(prow)+"','"+esc_sql(date1)+"','"+esc_sql(date2)+"',"+mytime.day_diff(date2, date1)+",'"
+sql.DoCommand("INSERT INTO " + d.tb_pr2[0, 0]+ " VALUES('"+esc_sql(prow)+"','"+esc_sql(date1)+"','"+esc_sql(date2)+"',"+mytime.day_diff(date2, date1)+",'"
 +esc_sql(h1)+"','"+esc_sql(h2)+"','"+esc_sql(t1_)+"',N'"+esc_sql(s_10)+"','"+esc_sql(s_5)+"','"+esc_sql(s_1)+"','"+esc_sql(t2_)+"')");
-sql.db_execute("UPDATE " + d.tb_pr10[0, 0]+ " SET " + "ch='done' WHERE " + d.tb_pr10[0, 0] + "."+d.tb_pr10[0, 2]+"='"+esc_sql(s_1)+"'");
+sql.DoCommand("UPDATE " + d.tb_pr10[0, 0]+ " SET " + "ch='done' WHERE " + d.tb_pr10[0, 0] + "."+d.tb_pr10[0, 2]+"='"+esc_sql(s_1)+"'");
 mailSet=true;
 break;
 }case"7":{
@@ -169,13 +169,13 @@ int d2=ok.dtoi(s_8);
 mytime.ptof(d1, out date1, out h1);
 mytime.ptof(d2, out date2, out h2);
 string s_11=dt_mail.Rows[i1][30].ToString();
-if(sql.dt("SELECT * FROM " + d.tb_pr1[0, 0]+ " WHERE " + d.tb_pr1[0, 2]+ "='" + esc_sql(date1)+"' AND " + d.tb_pr1[0, 7]+ "<=" + d2 +" AND " + d.tb_pr1[0, 8]+ ">=" + d1+" AND " + d.tb_pr1[0, 1]+ "='" + esc_sql(prow)+ "'").Rows.Count==0) {
-sql.db_execute("INSERT INTO " + d.tb_pr1[0, 0]+ " ("+d.tb_pr1[0, 1]+","+d.tb_pr1[0, 2]+","+d.tb_pr1[0, 10]+","+
+if(sql.Select("SELECT * FROM " + d.tb_pr1[0, 0]+ " WHERE " + d.tb_pr1[0, 2]+ "='" + esc_sql(date1)+"' AND " + d.tb_pr1[0, 7]+ "<=" + d2 +" AND " + d.tb_pr1[0, 8]+ ">=" + d1+" AND " + d.tb_pr1[0, 1]+ "='" + esc_sql(prow)+ "'").Rows.Count==0) {
+sql.DoCommand("INSERT INTO " + d.tb_pr1[0, 0]+ " ("+d.tb_pr1[0, 1]+","+d.tb_pr1[0, 2]+","+d.tb_pr1[0, 10]+","+
 d.tb_pr1[0, 3]+","+d.tb_pr1[0, 4]+","+d.tb_pr1[0, 6]+","+d.tb_pr1[0, 7]+","+d.tb_pr1[0, 8]+","+
 d.tb_pr1[0, 9]+")"+
 " VALUES('"+esc_sql(prow)+"','"+esc_sql(date1)+"','"+ok.select_text(d2-d1)+"','"+esc_sql(h1)+"','"+esc_sql(h2)+
 "',N'"+esc_sql(s_10)+"',"+d1+","+d2+",'"+esc_sql(s_1)+"')");
-sql.db_execute("UPDATE " + d.tb_pr10[0, 0]+ " SET " + "ch='done' WHERE " + d.tb_pr10[0, 0] + "."+d.tb_pr10[0, 2]+"='"+esc_sql(s_1)+"'");
+sql.DoCommand("UPDATE " + d.tb_pr10[0, 0]+ " SET " + "ch='done' WHERE " + d.tb_pr10[0, 0] + "."+d.tb_pr10[0, 2]+"='"+esc_sql(s_1)+"'");
 
 mailSet=true;
 }
@@ -194,7 +194,7 @@ break;
 // Daily permissions are reloaded only after something changed, so later report steps see the new
 // rows.
 if (mailSet) {
-dt_permission_daily=sql.dt("SELECT * FROM "+d.tb_pr1[0,0]+" WHERE "+d.tb_pr1[0,1]+"='"+esc_sql(prow)+"' AND "+d.tb_pr1[0,2]+"<='"+esc_sql(date_end)+"' AND "+d.tb_pr1[0,2]+">='"+esc_sql(date_start)+"'");
+dt_permission_daily=sql.Select("SELECT * FROM "+d.tb_pr1[0,0]+" WHERE "+d.tb_pr1[0,1]+"='"+esc_sql(prow)+"' AND "+d.tb_pr1[0,2]+"<='"+esc_sql(date_end)+"' AND "+d.tb_pr1[0,2]+">='"+esc_sql(date_start)+"'");
     }
 }
 }

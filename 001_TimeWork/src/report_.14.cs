@@ -68,11 +68,11 @@ namespace TimeWork
         /// </summary>
         public int cnt_leave(string prow, string request, string sdate, string edate)
         {
-            DataTable dt = sql.Execut_S1("SELECT * FROM cnt_leave WHERE id = '" + sql_value(prow) + "' AND sdate <= '" + sql_value(edate) + "' AND edate >= '" + sql_value(sdate) + "' AND request_id = '" + sql_value(request) + "'");
+            DataTable dt = sql.Select("SELECT * FROM cnt_leave WHERE id = '" + sql_value(prow) + "' AND sdate <= '" + sql_value(edate) + "' AND edate >= '" + sql_value(sdate) + "' AND request_id = '" + sql_value(request) + "'");
             if (dt.Rows.Count == 0)
                 return 0;
 
-            DataTable dt_free = sql.Execut_S1("SELECT * FROM free_day_bt_date WHERE date >= '" + sql_value(sdate) + "' AND date <= '" + sql_value(edate) + "'");
+            DataTable dt_free = sql.Select("SELECT * FROM free_day_bt_date WHERE date >= '" + sql_value(sdate) + "' AND date <= '" + sql_value(edate) + "'");
             // The flag is taken from the first matching row only and applies to every row of the
             // request.
             bool calc_holi = dt.Rows[0]["holi_value"].ToString() == "1";
@@ -144,11 +144,11 @@ namespace TimeWork
 
             // ORDER BY name keeps rows of the same name together, so each name is counted once, on
             // its first row.
-            DataTable dt = sql.Execut_S1("SELECT * FROM cnt_leave_year WHERE id = '" + sql_value(prow) + "' AND sdate <= '" + sql_value(edate) + "' AND edate >= '" + sql_value(sdate) + "' AND request_id IN ('" + requests + "') ORDER BY name");
+            DataTable dt = sql.Select("SELECT * FROM cnt_leave_year WHERE id = '" + sql_value(prow) + "' AND sdate <= '" + sql_value(edate) + "' AND edate >= '" + sql_value(sdate) + "' AND request_id IN ('" + requests + "') ORDER BY name");
             if (dt.Rows.Count == 0)
                 return dt_leave;
 
-            DataTable dt_free = sql.Execut_S1("SELECT * FROM free_day_bt_date WHERE date >= '" + sql_value(sdate) + "' AND date <= '" + sql_value(edate) + "'");
+            DataTable dt_free = sql.Select("SELECT * FROM free_day_bt_date WHERE date >= '" + sql_value(sdate) + "' AND date <= '" + sql_value(edate) + "'");
 
 
             string last_kind = "";
@@ -213,7 +213,7 @@ namespace TimeWork
         /// </summary>
         public int cnt_free_day(string sdate, string edate)
         {
-            DataTable dt_free = sql.Execut_S1("SELECT * FROM free_day_bt_date WHERE date >= '" + sql_value(sdate) + "' AND date <= '" + sql_value(edate) + "'");
+            DataTable dt_free = sql.Select("SELECT * FROM free_day_bt_date WHERE date >= '" + sql_value(sdate) + "' AND date <= '" + sql_value(edate) + "'");
 
             int cnt_day = 0;
             while (string.Compare(sdate, edate) <= 0)

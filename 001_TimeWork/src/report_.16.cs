@@ -18,7 +18,7 @@ namespace TimeWork
                 dr_mah["position_name"] = "";
                 return false;
             }
-            DataTable dt = sql.table(
+            DataTable dt = sql.Select(
                     "SELECT * FROM company_structure_table WHERE is_arc=0 and personel_row='" + escape_sql(prow) +
                     "' and date<='" + escape_sql(date_end) +
                     "' and (date2 is null or date2>='" + escape_sql(date_start) +
@@ -95,7 +95,7 @@ namespace TimeWork
         }
         public float get_sakhtikar(int irow, string prow, string date)
         {
-            DataTable dt = sql.table("SELECT darsad FROM moaf1_uc_state('" + escape_sql(prow) + "','" +
+            DataTable dt = sql.Select("SELECT darsad FROM moaf1_uc_state('" + escape_sql(prow) + "','" +
                 escape_sql(date.Replace("/", "").Replace("-", "").Substring(0, 6)) + "')");
             int darsad = 0;
             if (dt.Rows.Count > 0)
@@ -123,7 +123,7 @@ namespace TimeWork
         }
         public int calc_timesheet(string pid, int stv, int etv)
         {
-            DataTable dt = sql.table("SELECT * FROM calc_timesheet('" + escape_sql(pid) + "'," + stv.ToString() + "," + etv.ToString() + ")");
+            DataTable dt = sql.Select("SELECT * FROM calc_timesheet('" + escape_sql(pid) + "'," + stv.ToString() + "," + etv.ToString() + ")");
             // Assumes the function always returns at least one row.
             return Convert.ToInt32(dt.Rows[0][0]);
         }

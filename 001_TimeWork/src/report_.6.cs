@@ -85,7 +85,7 @@ namespace TimeWork
 
             // Loads every employment record overlapping date_start..date_end; an open-ended record
             // has an empty or null date_to.
-            DataTable dt_emp = sql.get_data("" +
+            DataTable dt_emp = sql.Select("" +
                 "select " +
                 "    employment_id, date, date_to " +
                 "from tbl_employment " +
@@ -189,7 +189,7 @@ namespace TimeWork
 
             // Builds its own MSSQL because the method is static and cannot use the instance
             // connection.
-            DataTable dt = sql_.get_data("" +
+            DataTable dt = sql_.Select("" +
                 "select top 1 " +
                 "    k.* " +
                 "from tbl_employment e " +

@@ -661,7 +661,7 @@ dt_mah.Columns.Add("SatisDate_20", typeof(string)).Caption = "تاريخ ثبت 
             }
             // This reloads on every first build. Each name in the table becomes a column on both
             // tables, so names must not clash with each other or with the fixed columns above.
-            dt_rull_field_dynamic = sql.select("SELECT * FROM rull_field_dynamic");
+            dt_rull_field_dynamic = sql.Select("SELECT * FROM rull_field_dynamic");
 
             for (int i = 0; i < dt_rull_field_dynamic.Rows.Count; i++)
             {

@@ -21,7 +21,7 @@ namespace TimeWork
                 // If the table does not exist yet, these calls fail and the catch swallows the
                 // error, so a first run goes straight on to creation.
                 DataTable dk1 = sql.Select("execute sp_columns " + quote_name(name));
-                int re1 = sql.Edit("alter table " + quote_name(name) + " drop column [rec]",false);
+                int re1 = sql.DoCommand("alter table " + quote_name(name) + " drop column [rec]",false);
             }
             catch
             {
@@ -30,7 +30,7 @@ namespace TimeWork
             string table = quote_name(name);
             // A new table starts with only the [rec] identity column; the column loop below adds
             // the rest.
-            int re = sql.Edit("if not exists (select * from sysobjects where name='" + name.Replace("'", "''") + "' and xtype='U') create table " + table + "([rec] int identity)", false);
+            int re = sql.DoCommand("if not exists (select * from sysobjects where name='" + name.Replace("'", "''") + "' and xtype='U') create table " + table + "([rec] int identity)", false);
             for (int i = 0; i < dt.Columns.Count; i++)
             {
                 string col_name = dt.Columns[i].ColumnName;
@@ -68,8 +68,8 @@ namespace TimeWork
                         case "CODE":
                             if (type.ToString() != "System.Int32")
                             {
-                                sql.Edit("alter table " + table + " drop column " + quote_name(col_name), false);
-                                sql.Edit("alter table " + table + " add code  as  convert(varchar(50),LEFT ( SECDB.DB_NUM(EMP_........), 14) +CC +''+ ACC+''+FAM)  ", false);
+                                sql.DoCommand("alter table " + table + " drop column " + quote_name(col_name), false);
+                                sql.DoCommand("alter table " + table + " add code  as  convert(varchar(50),LEFT ( SECDB.DB_NUM(EMP_........), 14) +CC +''+ ACC+''+FAM)  ", false);
                                 continue;
                             }
                             break;
@@ -78,40 +78,40 @@ namespace TimeWork
                         case "RPT_GDATE":
                             if (type.ToString() != "System.DateTime")
                             {
-                                sql.Edit("alter table " + table + " drop column " + quote_name(col_name), false);
-                                sql.Edit("alter table " + table + " add  " + quote_name(col_name) + " as convert(varchar(40),nshamsi)", false);
+                                sql.DoCommand("alter table " + table + " drop column " + quote_name(col_name), false);
+                                sql.DoCommand("alter table " + table + " add  " + quote_name(col_name) + " as convert(varchar(40),nshamsi)", false);
                                 continue;
                             }
                             break;
                         case "ATT_DATE":
                             if (type.ToString() != "System.DateTime")
                             {
-                                sql.Edit("alter table " + table + " drop column " + quote_name(col_name), false);
-                                sql.Edit("alter table " + table + " add  " + quote_name(col_name) + " as convert(varchar(40),nshamsi)", false);
+                                sql.DoCommand("alter table " + table + " drop column " + quote_name(col_name), false);
+                                sql.DoCommand("alter table " + table + " add  " + quote_name(col_name) + " as convert(varchar(40),nshamsi)", false);
                                 continue;
                             }
                             break;
                         case "CODE_ED":
                             if (type.ToString() != "System.Int32")
                             {
-                                sql.Edit("alter table " + table + " drop column " + quote_name(col_name), false);
-                                sql.Edit("alter table " + table + " add code_ed  as  convert(varchar(50),LEFT ( SECDB.DB_NUM(EMP_........), 14) +CC +''+ ACC+''+FAM_ED)  ", false);
+                                sql.DoCommand("alter table " + table + " drop column " + quote_name(col_name), false);
+                                sql.DoCommand("alter table " + table + " add code_ed  as  convert(varchar(50),LEFT ( SECDB.DB_NUM(EMP_........), 14) +CC +''+ ACC+''+FAM_ED)  ", false);
                                 continue;
                             }
                             break;
                         case "CODE2":
                             if (type.ToString() != "System.Int32")
                             {
-                                sql.Edit("alter table " + table + " drop column " + quote_name(col_name), false);
-                                sql.Edit("alter table " + table + " add code2  as  convert(varchar(50),LEFT ( SECDB.DB_NUM(EMP_........), 14) +CC +''+ ACC+''+FAM)  ", false);
+                                sql.DoCommand("alter table " + table + " drop column " + quote_name(col_name), false);
+                                sql.DoCommand("alter table " + table + " add code2  as  convert(varchar(50),LEFT ( SECDB.DB_NUM(EMP_........), 14) +CC +''+ ACC+''+FAM)  ", false);
                                 continue;
                             }
                             break;
                         case "CODE6":
                             if (type.ToString() != "System.Int32")
                             {
-                                sql.Edit("alter table " + table + " drop column " + quote_name(col_name), false);
-                                sql.Edit("alter table " + table + " add code6  as  convert(varchar(50),LEFT ( SECDB.DB_NUM(EMP_........), 14) +CC +''+ ACC+''+FAM)  ", false);
+                                sql.DoCommand("alter table " + table + " drop column " + quote_name(col_name), false);
+                                sql.DoCommand("alter table " + table + " add code6  as  convert(varchar(50),LEFT ( SECDB.DB_NUM(EMP_........), 14) +CC +''+ ACC+''+FAM)  ", false);
                                 continue;
                             }
                             break;
@@ -119,8 +119,8 @@ namespace TimeWork
                         case "TARIX2":
                             if (type.ToString() != "System.DateTime")
                             {
-                                sql.Edit("alter table " + table + " drop column " + quote_name(col_name), false);
-                                sql.Edit("alter table " + table + " add " + quote_name(col_name) + "  as  convert(varchar(20),NSHAMSI)  ", false);
+                                sql.DoCommand("alter table " + table + " drop column " + quote_name(col_name), false);
+                                sql.DoCommand("alter table " + table + " add " + quote_name(col_name) + "  as  convert(varchar(20),NSHAMSI)  ", false);
                                 continue;
                             }
                             break;
@@ -132,11 +132,11 @@ namespace TimeWork
 
                 // The query returns 1 when the column is absent and 2 when it is present. Only an
                 // absent column is added, so a column that already exists keeps its old type.
-                int t = sql.Edit("IF COL_LENGTH('" + name.Replace("'", "''") + "','" + (col_name ?? "").Replace("'", "''") + "') IS  NULL select 1 else select 2", false);
+                int t = sql.DoCommand("IF COL_LENGTH('" + name.Replace("'", "''") + "','" + (col_name ?? "").Replace("'", "''") + "') IS  NULL select 1 else select 2", false);
 
                 if (t == 1)
                 {
-                    t = sql.Edit("alter table " + table + " add " + quote_name(col_name) + " " + COL_TYPE,false);
+                    t = sql.DoCommand("alter table " + table + " add " + quote_name(col_name) + " " + COL_TYPE,false);
                 }
             }
         }

@@ -55,8 +55,8 @@ namespace TimeWork
             MSSQL db = new MSSQL();
             if (code!=sys_level.not_objects)
             {
-                DataTable tb = db.load_table1("SELECT * FROM " + sys_report.tb_view + " WHERE " + sys_report.f_code + " = " + code);
-                DataTable tb_column = db.load_table1("SELECT * FROM " + sys_report.tb_view_column + " WHERE " + sys_report.f_code + " = " + code + " ORDER BY " + sys_report.f_row);
+                DataTable tb = db.Select("SELECT * FROM " + sys_report.tb_view + " WHERE " + sys_report.f_code + " = " + code);
+                DataTable tb_column = db.Select("SELECT * FROM " + sys_report.tb_view_column + " WHERE " + sys_report.f_code + " = " + code + " ORDER BY " + sys_report.f_row);
                 if (tb.Rows[0][sys_report.f_recursion].ToString() == sys_bool.yes)
                 {
                     string tb_name = tb.Rows[0][sys_report.f_name].ToString();
@@ -72,7 +72,7 @@ namespace TimeWork
                     arrRes[sys_report.form] = sys_settings.not_str;
                 }
 
-                DataTable tb_group = db.load_table1("SELECT * FROM " + sys_report.tb_view_group + " WHERE " + sys_report.f_view_str + " = " + code);
+                DataTable tb_group = db.Select("SELECT * FROM " + sys_report.tb_view_group + " WHERE " + sys_report.f_view_str + " = " + code);
                 if (tb_group.Rows.Count > 0)
                 {
                     string group_str = tb_group.Rows[0][sys_report.f_group_id].ToString();
@@ -203,7 +203,7 @@ namespace TimeWork
             }
             string id_group = code.ToString();
             MSSQL db = new MSSQL();
-            if (db.load_table1(sys_report.sql_check_caption + sql_text(caption) + sys_report.sql_check_group + id_group).Rows.Count > 0)
+            if (db.Select(sys_report.sql_check_caption + sql_text(caption) + sys_report.sql_check_group + id_group).Rows.Count > 0)
             {
                 return "isset";
             }
@@ -222,33 +222,33 @@ namespace TimeWork
             if (code == sys_level.not_objects)
             {
                 group_name = menu_site.group_name(group_id, caption, sys_report.group_name_end);
-                id_group = db.insert_id(sys_report_group.sql_insert + sql_text(name) + sys_char.item_sep + sql_text(group_name) + sys_char.insert_end, sys_report.f_id, sys_settings.query_log);
+                id_group = db.ExecuteScalar(sys_report_group.sql_insert + sql_text(name) + sys_char.item_sep + sql_text(group_name) + sys_char.insert_end, sys_report.f_id, sys_settings.query_log);
             }
             else
             {
                 menu_site.edit_group(id_group, group_id, sys_report_group.f_caption, caption);
             }
-            db.execute(sys_report.insert_view + sql_text(name)
+            db.DoCommand(sys_report.insert_view + sql_text(name)
                 + sys_report.insert_caption + sql_text(caption)
                 + sys_report.insert_detail + sql_text(detail)
                 + sys_report.insert_view_name + sql_text(view_name)
                 + sys_report.insert_formul + sql_text(group_new)
                 + sys_char.value_sep + sql_text(data_xml)
                 + sys_report.insert_group + id_group, sys_settings.query_log);
-            db.execute(sys_report.sql_delete_column + id_group, sys_settings.query_log);
+            db.DoCommand(sys_report.sql_delete_column + id_group, sys_settings.query_log);
 
             //-----------------
             wfnc.array_struct[] arrReport = menu_site.json_array(columns);
             for (int i = 0; i < arrReport.Length; i++)
             {
-                db.execute(sys_report.insert_column + id_group
+                db.DoCommand(sys_report.insert_column + id_group
                     + sys_char.item_start + sql_text(arrReport[i].str1)
                     + sys_char.item_sep + sql_text(arrReport[i].str2)
                     + sys_char.item_sep + sql_text(arrReport[i].str3)
                     + sys_char.item_end + i
                     + sys_char.close_char, sys_settings.query_log);
             }
-            db.execute(sys_report.sql_delete_filter + id_group, sys_settings.query_log);
+            db.DoCommand(sys_report.sql_delete_filter + id_group, sys_settings.query_log);
             //-----------------
             if (filter != "")
             {
@@ -257,7 +257,7 @@ namespace TimeWork
                 for (int i = 0; i < arrReportFormul.Length; i++)
                 {
                     int is_check = string.Compare(arrReportFormul[i].str6, sys_bool.true_str);
-                    db.execute(sys_report.insert_filter + id_group
+                    db.DoCommand(sys_report.insert_filter + id_group
                         + sys_char.item_start + sql_text(arrReportFormul[i].str1)
                         + sys_char.item_sep + sql_text(arrReportFormul[i].str2)
                         + sys_char.item_sep + sql_text(arrReportFormul[i].str3)

@@ -31,7 +31,7 @@ namespace TimeWork
         public void initialize()
         {
             MSSQL TempData = new MSSQL();
-            dt_all_shifts = TempData.getRecordSet("SELECT DISTINCT * from tblShiftKind");
+            dt_all_shifts = TempData.Select("SELECT DISTINCT * from tblShiftKind");
         }
         //فراخوانی جزیی
         public DataTable CheckShift(string sprow, string date, string time)
@@ -113,7 +113,7 @@ namespace TimeWork
             MSSQL D = new MSSQL();
             bool is_mysql = D.is_mysql();
             MSSQL d = D;
-            DataTable dt_perseon = d.getRecordSet(
+            DataTable dt_perseon = d.Select(
                             " select tblPerson.*,tblpost.cl_post,tblPersonWorkPlace.cl_work_place " + "\n" +
                             " ,tblPersonWorkPlace.cl_head_unit_code " + "\n" +
                             " from tblPerson  " + "\n" +
@@ -941,7 +941,7 @@ namespace TimeWork
                     dt_result.Rows.Add(er);
                 }
             }
-            D.close();
+            D.Disconnect();
             return dt_result;
         }
         /// <summary>

@@ -148,7 +148,7 @@ namespace TimeWork
             }
             string request_id_list = "0" + request_ids.Replace(";;", ",").TrimEnd(';').Replace(";", ",");
 
-            temp_dt = db.execute_select(@"
+            temp_dt = db.Select(@"
 select r.last_mail_id as id,r.mail as group_key,'r'+r.mail as object_id,dbo.get_cartable(R.mail,@prow) as cartable,r.subject
 from request as r
 where r.id IN
@@ -159,7 +159,7 @@ order by r.mail desc
 ", "", db.KeyValuePair("@prow", prow));
             request_dt.Merge((DataTable)w_init.apply_filter_datatable(temp_dt, "cartable"));
 
-            temp_dt = db.execute_select(@"            
+            temp_dt = db.Select(@"            
 select r.last_mail_id as id,1 as group_key,'r'+cast(r.id as nvarchar) as object_id,dbo.get_cartable(r.last_mail_id,@prow) as cartable,r.subject
 from request as r
 where r.id IN ("
@@ -168,7 +168,7 @@ where r.id IN ("
 order by id desc
 ", "", db.KeyValuePair("@prow", prow));
             request_dt.Merge((DataTable)w_init.apply_filter_datatable(temp_dt, "cartable"));
-            db.close_connect();
+            db.Disconnect();
 
 
             DataView dataview = w_init.get_dataview(request_dt, "object_id != ''");
@@ -201,7 +201,7 @@ order by id desc
                     break;
             }
 
-            DataTable dt2 = db.execute_select(@"
+            DataTable dt2 = db.Select(@"
 select
 --m.id,m.group_id,m.group_key,m.code,m.date,r.date as date_content,r.time as time_content,m.subject,m.content,m.request_id,
 --r.confirm,r.close,r.archive, @' + w_init.string_name_status2('m.status_id') + @' as status, r.creator_id, -m.status_id as sort,
@@ -298,7 +298,7 @@ db.KeyValuePair("__", condition));
 
             if (w_options.allow_delete_all_request == true)
             {
-                int delete = db.execute_command("delete from request where id in (" + safe_ids(row) + ")", true);
+                int delete = db.DoCommand("delete from request where id in (" + safe_ids(row) + ")", true);
                 result[0] = "حذف شد";
                 string[] s = row.Split(',');
                 for (int i = 0; i < s.Length; i++)
@@ -311,7 +311,7 @@ db.KeyValuePair("__", condition));
                 DataTable dt;
                 int delete;
                 string request_ids = "0";
-                dt = db.execute_select("select * from mail where id in (" + safe_ids(row) + ")");
+                dt = db.Select("select * from mail where id in (" + safe_ids(row) + ")");
                 for (int i = 0; i < dt.Rows.Count;i++ )
                 {
                     if ((byte)dt.Rows[i]["area_id"] != 1 && (byte)dt.Rows[i]["status_id"] != 8)
@@ -326,7 +326,7 @@ db.KeyValuePair("__", condition));
                     try
                     {
                         if(request_ids != "0")
-                            delete = db.execute_command("delete from request where id in (" + request_ids + ")",true);
+                            delete = db.DoCommand("delete from request where id in (" + request_ids + ")",true);
                         result[0] = "حذف شد";
                     }
                     catch
@@ -353,7 +353,7 @@ db.KeyValuePair("__", condition));
 
             int delete;
             MSSQL db = new MSSQL();
-            DataTable dt_temp = db.execute_select("select * from mail where id in (" + safe_ids(row) + ")");
+            DataTable dt_temp = db.Select("select * from mail where id in (" + safe_ids(row) + ")");
             if (dt_temp.Rows.Count > 0)
             {
                 string r_ids = "0";
@@ -369,7 +369,7 @@ db.KeyValuePair("__", condition));
                 
                 
                 DataTable dt;
-                dt = db.execute_select("select * from mail where parent_id in (" + r_ids + ")");
+                dt = db.Select("select * from mail where parent_id in (" + r_ids + ")");
                 if (dt.Rows.Count > 0)
                 {
                     string ids_for_user = "0";
@@ -386,13 +386,13 @@ db.KeyValuePair("__", condition));
                         }
                     }
                     
-                    dt = db.execute_select("select id from mail where (reply_id in (" + ids_for_user + ") or parent_id in (" + ids_for_user + "))");
+                    dt = db.Select("select id from mail where (reply_id in (" + ids_for_user + ") or parent_id in (" + ids_for_user + "))");
                     string last_mail_ids = "0";
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        int attachment = db.execute_command("delete from attachment where mail_id=" + dt.Rows[i]["id"], true);
+                        int attachment = db.DoCommand("delete from attachment where mail_id=" + dt.Rows[i]["id"], true);
 
-                        DataTable dt2 = db.execute_select("select * from mail where request_id=(select top 1 request_id from mail where id=" + dt.Rows[i]["id"] + " order by id) and id > " + dt.Rows[i]["id"] + " order by id");
+                        DataTable dt2 = db.Select("select * from mail where request_id=(select top 1 request_id from mail where id=" + dt.Rows[i]["id"] + " order by id) and id > " + dt.Rows[i]["id"] + " order by id");
                         if (dt2.Rows.Count > 0)
                         {
                             last_mail_ids += "," + dt2.Rows[0]["id"];
@@ -401,7 +401,7 @@ db.KeyValuePair("__", condition));
                         {
                             try
                             {
-                                delete = db.execute_command("delete from request where id=(select top 1 request_id from mail where id=" + dt.Rows[i]["id"] + " order by id)", true);
+                                delete = db.DoCommand("delete from request where id=(select top 1 request_id from mail where id=" + dt.Rows[i]["id"] + " order by id)", true);
                             }
                             catch
                             {
@@ -409,8 +409,8 @@ db.KeyValuePair("__", condition));
                             }
                         }
                     }
-                    delete = db.execute_command("update request set last_mail_id=(select top 1 id from mail where request_id=request.id and id not in (" + ids_for_user + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
-                    delete = db.execute_command("delete from mail where id in (" + ids_for_user + ")", true);
+                    delete = db.DoCommand("update request set last_mail_id=(select top 1 id from mail where request_id=request.id and id not in (" + ids_for_user + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("delete from mail where id in (" + ids_for_user + ")", true);
                     result[0] = "حذف شد";
                 }
                 else
@@ -430,8 +430,8 @@ db.KeyValuePair("__", condition));
             {
                 try
                 {
-                    delete = db.execute_command("update request set last_mail_id=(select top 1 id from mail where request_id=request.id and id not in (" + safe_ids(row) + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
-                    delete = db.execute_command("delete from mail where id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("update request set last_mail_id=(select top 1 id from mail where request_id=request.id and id not in (" + safe_ids(row) + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("delete from mail where id in (" + safe_ids(row) + ")", true);
                     result[0] = "حذف شد";
                 }
                 catch
@@ -466,7 +466,7 @@ db.KeyValuePair("__", condition));
             }
 
             MSSQL db = new MSSQL();
-            DataTable dt_temp = db.execute_select("select * from mail where id in (" + safe_ids(row) + ")");
+            DataTable dt_temp = db.Select("select * from mail where id in (" + safe_ids(row) + ")");
             if (dt_temp.Rows.Count > 0)
             {
                 for (int i = 0; i < dt_temp.Rows.Count; i++)
@@ -479,7 +479,7 @@ db.KeyValuePair("__", condition));
 
                 int delete;
                 DataTable dt;
-                dt = db.execute_select("select * from mail where parent_id in (" + safe_ids(row) + ")");
+                dt = db.Select("select * from mail where parent_id in (" + safe_ids(row) + ")");
                 if (dt.Rows.Count > 0)
                 {
                     string ids_for_deletemail = "0";
@@ -495,18 +495,18 @@ db.KeyValuePair("__", condition));
                             ids_for_deletemail += "," + dt.Rows[i]["id"];
                         }
                     }
-                    delete = db.execute_command("update request set last_mail_id=(select top 1 id from mail where request_id=request.id and id not in (" + ids_for_deletemail + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
-                    delete = db.execute_command("delete from mail where id in (" + ids_for_deletemail + ")", true);
+                    delete = db.DoCommand("update request set last_mail_id=(select top 1 id from mail where request_id=request.id and id not in (" + ids_for_deletemail + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("delete from mail where id in (" + ids_for_deletemail + ")", true);
                     DataTable dt_delete_request;                    
                     string ids_for_deleterequest = "0";
                     string ids_for_deleteattachment = "0";
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        dt_delete_request = db.execute_select("select * from mail where parent_id=" + dt.Rows[i]["id"]);
+                        dt_delete_request = db.Select("select * from mail where parent_id=" + dt.Rows[i]["id"]);
 
                         if (dt_delete_request.Rows.Count == 0)
                         {                            
-                         dt_delete_request = db.execute_select("select * from request where last_mail_id not in (select id from mail where request_id=" + dt.Rows[i]["request_id"] + ") and id=" + dt.Rows[i]["request_id"] + "");
+                         dt_delete_request = db.Select("select * from request where last_mail_id not in (select id from mail where request_id=" + dt.Rows[i]["request_id"] + ") and id=" + dt.Rows[i]["request_id"] + "");
 
                             if(dt_delete_request.Rows.Count > 0)
                             {
@@ -520,28 +520,28 @@ db.KeyValuePair("__", condition));
 
                     try
                     {                         
-                        result[3] += db.execute_command("delete from attachment where mail_id in (" + ids_for_deleteattachment + ")", true) + " دست نوشت";
-                        result[3] +="  و   " + db.execute_command("delete from request where id in (" + ids_for_deleterequest + ")", true) + " درخواست   ";
+                        result[3] += db.DoCommand("delete from attachment where mail_id in (" + ids_for_deleteattachment + ")", true) + " دست نوشت";
+                        result[3] +="  و   " + db.DoCommand("delete from request where id in (" + ids_for_deleterequest + ")", true) + " درخواست   ";
                     }
                      catch
                     {
-                        DataTable dt2 = db.execute_select("select id from request where id in ("+ids_for_deleterequest+")");
+                        DataTable dt2 = db.Select("select id from request where id in ("+ids_for_deleterequest+")");
                         for(int i=0;i<dt2.Rows.Count;i++)
                         {
                             try
                             {
-                                result[3] += db.execute_command("delete from attachment where mail_id in (" + ids_for_deleteattachment + ")", true) + " دست نوشت";
-                                result[3] += "  و   " + db.execute_command("delete from request where id =" + dt2.Rows[i]["id"] + "", true) + " درخواست   ";
+                                result[3] += db.DoCommand("delete from attachment where mail_id in (" + ids_for_deleteattachment + ")", true) + " دست نوشت";
+                                result[3] += "  و   " + db.DoCommand("delete from request where id =" + dt2.Rows[i]["id"] + "", true) + " درخواست   ";
                             }
                             catch
                             {
-                                DataTable dt3 = db.execute_select("select id from attachment where mail_id in (" + ids_for_deleteattachment + ")");
+                                DataTable dt3 = db.Select("select id from attachment where mail_id in (" + ids_for_deleteattachment + ")");
 
                                 for (int j = 0; j < dt3.Rows.Count; j++)
                                 {
                                     try
                                     {
-                                        db.execute_command("delete from attachment where mail_id =" + dt3.Rows[j]["id"] + "",true);
+                                        db.DoCommand("delete from attachment where mail_id =" + dt3.Rows[j]["id"] + "",true);
                                     }
                                     catch { result[1] += ";" + w_number.to_free_format(dt3.Rows[j]["id"]); }
 

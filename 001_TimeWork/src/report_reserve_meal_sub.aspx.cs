@@ -19,7 +19,7 @@ namespace TimeWork
         public static string load_personel(string prow, int by_mihman, string date, int food_meal_id)
         {//اینجا باید همه افرادی که مهمان داشتند گزارش را بیاوریم و همین طور افرادی که رزرو داشتند.
             MSSQL db = new MSSQL();
-            bool is_finger_print = db.is_Connect();
+            bool is_finger_print = db.Connect();
             //--------------------------
             DataTable dtl = MyLib.Public.create_dtl();
             dtl.Rows.Add(new object[] { "org_prow", "کد مرکز", "hidden", "" });
@@ -53,7 +53,7 @@ namespace TimeWork
                 + " from TB_reserve_meal inner join TB_I_person on TB_reserve_meal.personel_prow=TB_I_person.prow inner join TB_I_parent on TB_I_parent.prow=TB_I_person.parent_prow"
                 + " where TB_reserve_meal.confirm_reserve_parent_prow=1 and TB_I_person.is_enable=1 and TB_I_person.emp_status=1 and TB_reserve_meal.is_confirm_canteen=1 " + prow
                 + " and TB_reserve_meal.date<='" + date + "' and (TB_reserve_meal.meal_prow=" + food_meal_id.ToString() + ")" + select_class + " " + sql_where_by_mihman);
-            db.Close();
+            db.Disconnect();
             dt.DefaultView.Sort = "org_prow,full_name";
             dt = dt.DefaultView.ToTable(true);
 

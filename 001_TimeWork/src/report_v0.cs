@@ -240,7 +240,7 @@ namespace TimeWork
                         if (options.io_control && ios_control.Equals("1397"))
                         {
 
-                            DataTable xxx = this.sql.select("select * from b_shift where year(pdate)=" + pid_ + " and day_of_week>" + mrd + " and shift<>0 and pid='" + h[w]["pid"].str() + "'");
+                            DataTable xxx = this.sql.Select("select * from b_shift where year(pdate)=" + pid_ + " and day_of_week>" + mrd + " and shift<>0 and pid='" + h[w]["pid"].str() + "'");
 
                             if ((xxx.Rows.Count > 0) && xxx.Rows[0]["shift"].str().Trim().Equals(""))
                             {

@@ -69,7 +69,7 @@ namespace TimeWork
             }
             //--------------
             xml = xml.Remove(sys_mail_setting.list_start, sys_mail_setting.list_length);
-            new MSSQL().execute(sys_mail_setting.sql_save + xml + sys_mail_setting.sql_save_end + code, sys_settings.query_log);
+            new MSSQL().DoCommand(sys_mail_setting.sql_save + xml + sys_mail_setting.sql_save_end + code, sys_settings.query_log);
             menu_site.reload_mail_setting();
             return "true";
         }

@@ -26,7 +26,7 @@ namespace TimeWork
             result[4] = SYS.get_access_groups("");
 
 
-            DataTable dt = new MSSQL().GQD("select cen_id food_meal_id,cen_name from food_meals order by time_start");
+            DataTable dt = new MSSQL().Select("select cen_id food_meal_id,cen_name from food_meals order by time_start");
 
             dt.Rows.InsertAt(dt.NewRow(), 0);
             dt.Rows[0]["food_meal_id"] = "-1";
@@ -69,7 +69,7 @@ namespace TimeWork
 
             MSSQL cnn = new MSSQL();
 
-            DataTable dt = cnn.GQD(
+            DataTable dt = cnn.Select(
                 "select isnull(m.food_id,0) food_id,f.food_name,cen.cen_name food_meal_name,AVG(fs.food_count) food_count,SUM(fs.food_count) food_sum_count,MIN(fs.food_count) food_min_count,MAX(fs.food_count) food_max_count,COUNT(fs.id) row_count" +
                 " from food_map m inner join food_schema fs on m.id=fs.tip_id left join food_list f on m.food_id=f.food_id inner join food_meals cen on cen.cen_id=fm.food_meal_id" +
                 " where fm.tarikh_id between " + sdate + " and " + edate + " " +

@@ -54,13 +54,13 @@ namespace TimeWork
             dt_columns.Rows.Add("food_count", "تعداد غذا", "long", "center");
 
             MSSQL cnn = new MSSQL();
-            cnn.open();
+            cnn.Connect();
 
             DataTable dt_sum = new DataTable();
             for (int i = 0; i < dt_columns.Rows.Count; i++)
                 dt_sum.Columns.Add(dt_columns.Rows[i]["cen_name"].ToString());
 
-            DataTable dt = cnn.GQD(
+            DataTable dt = cnn.Select(
                 "select f.food_name,cen.cen_name food_meal_name,cast(sum(fs.food_count) as nvarchar(20)) food_count,count(fs.id) row_count" +
                 " from food_map m inner join food_schema fs on m.id=fs.tip_id inner join food_list f on m.food_id=f.food_id inner join food_meals cen on cen.cen_id=fm.food_meal_id" +
                 " where fm.tarikh_id between " + sdate + " and " + edate + " " + food_meal_id + " and " + prow +

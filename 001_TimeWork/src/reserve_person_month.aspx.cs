@@ -84,7 +84,7 @@ namespace TimeWork
                 " where o.date>='" + sdate + "' and o.date<='" + edate + "' and o.value=-1" + food_meal_id + ") sc from cafeines_persons where row_id='" + (prow ?? "").Replace("'", "''") + "'";
 
 
-            DataTable rpt_tafzily = sqlc.runsql_dt(sql_rpt_tafzily);
+            DataTable rpt_tafzily = sqlc.Select(sql_rpt_tafzily);
             int cafeines_total2 = 0;
 
             DataTable rpt_person = new DataTable();

@@ -30,7 +30,7 @@ namespace TimeWork
             MSSQL ms = system.create_mssql();
 
             DataTable dt_personnel = new DataTable();
-            dt_personnel = ms.get_datatable("SELECT prow, father_name, section, posti FROM tbl_personnel_all_include_finance WHERE prow = " + prow);
+            dt_personnel = ms.Select("SELECT prow, father_name, section, posti FROM tbl_personnel_all_include_finance WHERE prow = " + prow);
             ret[0] = dt_personnel.Rows[0]["father_name"].ToString();
             ret[1] = dt_personnel.Rows[0]["section"].ToString();
             ret[2] = dt_personnel.Rows[0]["posti"].ToString();
@@ -52,20 +52,20 @@ namespace TimeWork
             detail = (detail ?? "").Replace("'", "''");
 
             MSSQL ms = system.create_mssql();
-            DataTable dt_personnel = ms.get_datatable("SELECT start_date FROM employment WHERE year = 550 AND station_id = " + prow + " AND start_date >= '" + edate + "' AND stop_date <= '" + sdate + "'");
+            DataTable dt_personnel = ms.Select("SELECT start_date FROM employment WHERE year = 550 AND station_id = " + prow + " AND start_date >= '" + edate + "' AND stop_date <= '" + sdate + "'");
             if (dt_personnel.Rows.Count > 0)
             {
 
                 return "0";
             }
 
-            dt_personnel = ms.get_datatable("SELECT start_date, stop_date FROM employment WHERE year = 550 AND station_id = " + prow + " AND start_date <= '" + sdate + "' AND ISNULL(stop_date,'2055/3/3') >= '" + sdate + "'");
+            dt_personnel = ms.Select("SELECT start_date, stop_date FROM employment WHERE year = 550 AND station_id = " + prow + " AND start_date <= '" + sdate + "' AND ISNULL(stop_date,'2055/3/3') >= '" + sdate + "'");
             if (dt_personnel.Rows.Count > 0)
             {
-                ms.set_table("UPDATE employment SET stop_date = '" + sdate + "' WHERE year = 550  AND station_id = " + prow + " AND start_date <= '" + sdate + "' AND stop_date = '" + edate + "'");
+                ms.DoCommand("UPDATE employment SET stop_date = '" + sdate + "' WHERE year = 550  AND station_id = " + prow + " AND start_date <= '" + sdate + "' AND stop_date = '" + edate + "'");
             }
 
-            ms.set_table("INSERT INTO employment(year, station_id, start_date, stop_date, complete, complete_date, related_detail, service_year, service_month) VALUES(550," + prow + ",'" + sdate + "','" + edate + "', 0, GETDATE(),'" + detail + "',0, 0)");
+            ms.DoCommand("INSERT INTO employment(year, station_id, start_date, stop_date, complete, complete_date, related_detail, service_year, service_month) VALUES(550," + prow + ",'" + sdate + "','" + edate + "', 0, GETDATE(),'" + detail + "',0, 0)");
 
             dt_personnel.Dispose();
             return "1";

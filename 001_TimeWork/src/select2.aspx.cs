@@ -32,14 +32,14 @@ namespace TimeWork
             DataTable dt_personnel = new DataTable();
             if (all)
             {
-                dt_personnel = ms.get_datatable("SELECT prow FROM personnel WHERE " + access_filter + " AND is_active = 1");
+                dt_personnel = ms.Select("SELECT prow FROM personnel WHERE " + access_filter + " AND is_active = 1");
             }
             else
             {
                 if (date == "" || date == null)
                     date = system.get_date();
 
-                dt_personnel = ms.get_datatable("SELECT prow FROM personnel WHERE prow in (SELECT number FROM tbl_searches(" + 0 + ", " + 0 + ")) and " + access_filter + " and prow in (SELECT station_id FROM employment WHERE start_date LIKE '" + date.Substring(0, 4) + "%')");
+                dt_personnel = ms.Select("SELECT prow FROM personnel WHERE prow in (SELECT number FROM tbl_searches(" + 0 + ", " + 0 + ")) and " + access_filter + " and prow in (SELECT station_id FROM employment WHERE start_date LIKE '" + date.Substring(0, 4) + "%')");
             }
 
             DataTable dt = new DataTable();
@@ -83,14 +83,14 @@ namespace TimeWork
                         section_id = "and sub_system in (" + section_id + ") ";
                 }
 
-                prow_dt = ms.get_datatable("SELECT DISTINCT prow FROM personnel WHERE prow not in (select station_id from employment where year=7) " + section_id + " AND is_active = 1");
+                prow_dt = ms.Select("SELECT DISTINCT prow FROM personnel WHERE prow not in (select station_id from employment where year=7) " + section_id + " AND is_active = 1");
             }
             else
             {
                 if (section_id != "")
                     section_id = "AND sub_system = " + section_id + " ";
 
-                prow_dt = ms.get_datatable("SELECT prow FROM personnel WHERE is_active = 1 AND prow not in (SELECT employment.station_id FROM employment WHERE year = 7 AND employment.start_date <= '" + date + "' AND ISNULL(employment.stop_date, '2099/07/1') >= '" + date + "' AND employment.employment_id " + system.get_user_access_list(user.access_kind.access_filter_section) + ") " + section_id);
+                prow_dt = ms.Select("SELECT prow FROM personnel WHERE is_active = 1 AND prow not in (SELECT employment.station_id FROM employment WHERE year = 7 AND employment.start_date <= '" + date + "' AND ISNULL(employment.stop_date, '2099/07/1') >= '" + date + "' AND employment.employment_id " + system.get_user_access_list(user.access_kind.access_filter_section) + ") " + section_id);
             }
 
             string prow_string = "";
@@ -139,7 +139,7 @@ namespace TimeWork
 
             if (sections != "")
             {
-                prow_dt = ms.get_datatable("SELECT prow FROM personnel WHERE sub_system in (" + sections + ") AND prow in (SELECT employment.station_id FROM employment WHERE year = 7 AND employment.start_date <= '" + from_date + "' AND ISNULL(employment.stop_date, '2099/07/1') >= '" + to_date + "') AND " + system.get_personnel_access_filter(to_date, "").Replace("prow", "personnel.prow") + " AND is_active = 1");
+                prow_dt = ms.Select("SELECT prow FROM personnel WHERE sub_system in (" + sections + ") AND prow in (SELECT employment.station_id FROM employment WHERE year = 7 AND employment.start_date <= '" + from_date + "' AND ISNULL(employment.stop_date, '2099/07/1') >= '" + to_date + "') AND " + system.get_personnel_access_filter(to_date, "").Replace("prow", "personnel.prow") + " AND is_active = 1");
 
                 if (prow_dt.Rows.Count > 0)
                 {
@@ -165,7 +165,7 @@ namespace TimeWork
             {
                 prow_string = "(" + prow_string + ") AND p1.prow in (SELECT station_id FROM employment WHERE start_date LIKE '" + to_date.Substring(0, 4) + "%')";
 
-                prow_dt2 = ms.get_datatable("SELECT p1.prow, p1.username FROM personnel as p1 WHERE ISNULL(p1.is_active,0) = 1 " + p1 + " AND p1.prow in " + prow_string + " ORDER BY p1.username " + options.sort_mode);
+                prow_dt2 = ms.Select("SELECT p1.prow, p1.username FROM personnel as p1 WHERE ISNULL(p1.is_active,0) = 1 " + p1 + " AND p1.prow in " + prow_string + " ORDER BY p1.username " + options.sort_mode);
             }
 
             string prows1 = "";

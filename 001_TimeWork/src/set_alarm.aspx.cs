@@ -69,10 +69,10 @@ namespace TimeWork {
             string mdt = year + "/" + month + "/01";
             string[] main_args = new string[5] { year, "/", month, "/", fnc.montendn(mdt).ToString() };
             string mdt_end = string.Concat(main_args);
-            mscon.Open();
+            mscon.Connect();
             DataTable tbl1 = fnc.rstbl(mscon, @"SELECT * FROM [Holidays] WHERE [Holidays].[date] LIKE N'" + sqlv(mdt.Substring(0, 7)) + "%'");
             DataTable tbl2 = fnc.rstbl(mscon, @"SELECT * FROM [Reminders] WHERE [Reminders].FirstDate LIKE N'" + sqlv(mdt.Substring(0, 7)) + "/%' AND [Reminders].[user]='" + fnc.getuser() + "' ORDER BY [Reminders].FirstDate");
-            mscon.Close();
+            mscon.Disconnect();
 
             tbl = tbl + @"<table class='tbl'><tr>";
             for(int i2=0;i2<=6;i2+=1){
@@ -151,11 +151,11 @@ namespace TimeWork {
             MSSQL mscon = fnc.getcon();
             string mdt = year + "/" + month + "/01";
             string mdt2 = string.Format("{0}/{1}/{2}", year, month, fnc.montendn(mdt));
-            mscon.Open();
+            mscon.Connect();
             string _fdf = sqlv(mdt.Substring(0, 7));
             DataTable tbl1 = fnc.rstbl(mscon, @"SELECT * FROM [Holidays] WHERE [Holidays].[date] LIKE N'" + _fdf + "%'");
             DataTable tbl2 = fnc.rstbl(mscon, @"SELECT * FROM [Reminders] WHERE [Reminders].FirstDate LIKE N'" + _fdf + "/%' AND [Reminders].[user]='" + fnc.getuser() + "' ORDER BY [Reminders].[time]");
-            mscon.Close();
+            mscon.Disconnect();
             int di = fnc.getdayn(mdt);
             while (mdt != mdt2)
             {

@@ -106,7 +106,7 @@ namespace TimeWork
             dr_key_root11["icon"] = "";
             dt.Rows.Add(dr_key_root11);
 
-            DataTable tmp_dt = m_mssql.send_cmd("SELECT * FROM [request_fnc] ORDER BY request_fnc");
+            DataTable tmp_dt = m_mssql.Select("SELECT * FROM [request_fnc] ORDER BY request_fnc");
             for (int i = 0; i < tmp_dt.Rows.Count; i++)
             {
                 string chk = tmp_dt.Rows[i]["request_fnc"].ToString();

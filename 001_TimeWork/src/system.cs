@@ -376,8 +376,8 @@ namespace TimeWork
             bool check = cn._NN(cn);
             // The date comes from the database server, not the local clock, so changing the
             // workstation clock does not change the result.
-            DateTime d = miladi_date.AddDays(cn.open(sql.show_date(),"_victory").days_radif(),cn.open(sql.show_date(),"_victory").seconds_of_date).Date;
-            cn.disconnect();
+            DateTime d = miladi_date.AddDays(cn.Connect(sql.show_date(),"_victory").days_radif(),cn.Connect(sql.show_date(),"_victory").seconds_of_date).Date;
+            cn.Disconnect();
             byte[] b;
             long e = _Dtcmp.convert_to_int64(ref d);
             string g = _Encode.encode(_Convert.string_(e), key7, key9);
@@ -833,8 +833,8 @@ namespace TimeWork
             bool check = cn._NN(cn);
             if (!check)
                 return Properties.Settings.Default.simple_ != 0;
-            d = miladi_date.AddDays(cn.open(sql.show_date(),"_victory").days_radif(),cn.open(sql.show_date(),"_victory").seconds_of_date).Date;
-            cn.disconnect();
+            d = miladi_date.AddDays(cn.Connect(sql.show_date(),"_victory").days_radif(),cn.Connect(sql.show_date(),"_victory").seconds_of_date).Date;
+            cn.Disconnect();
             byte[] b;
             long e = _Dtcmp.convert_to_int64(ref d);
             string g = _Encode.encode(_Convert.string_(e), key7, key9);

@@ -22,7 +22,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string loading(string d, string rep_id)
         {
-            DataTable dt = new MSSQL().selectQuery("Select * from T3Reports where id = '" + (rep_id ?? "").Replace("'", "''") + "' and deleted = '0' and f_y_id = " + AddinModule.CurrentYear);
+            DataTable dt = new MSSQL().Select("Select * from T3Reports where id = '" + (rep_id ?? "").Replace("'", "''") + "' and deleted = '0' and f_y_id = " + AddinModule.CurrentYear);
 
             string f = "";
 
@@ -64,7 +64,7 @@ namespace TimeWork
         {
             string data = "";
 
-            DataTable dt = new MSSQL().selectQuery("Select * from T3Reports where id = '" + (rep_id ?? "").Replace("'", "''") + "' and deleted = '0' and f_y_id = " + AddinModule.CurrentYear);
+            DataTable dt = new MSSQL().Select("Select * from T3Reports where id = '" + (rep_id ?? "").Replace("'", "''") + "' and deleted = '0' and f_y_id = " + AddinModule.CurrentYear);
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -83,8 +83,8 @@ namespace TimeWork
         public static string save(string d, string rep_id)
         {
             MSSQL db = new MSSQL();
-            db.openConnection();
-            db.executeQuery("Update T3Reports set deleted = '1' where f_y_id = " + AddinModule.CurrentYear, false);
+            db.Connect();
+            db.DoCommand("Update T3Reports set deleted = '1' where f_y_id = " + AddinModule.CurrentYear, false);
 
             string[] c = d.Split('*');
 
@@ -95,9 +95,9 @@ namespace TimeWork
                     + "','" + AddinModule.CurrentYear
                     + "','" + (rep_id ?? "").Replace("'", "''")
                     + "','" + i.ToString() + "')";
-                db.executeQuery(f, false);
+                db.DoCommand(f, false);
             }
-            db.closeConnection();
+            db.Disconnect();
 
             return "true";
         }

@@ -40,7 +40,7 @@ namespace TimeWork
         public static string create_report(string id, string name, string title, string query, string report_dynamic_group_id, string system, string formul)
         {
             MSSQL model = new MSSQL();
-            model.DeleteSql(Environment.ReportColumnSQLVariable + query + Environment.EmptyCellEmptyVariable);
+            model.DoCommand(Environment.ReportColumnSQLVariable + query + Environment.EmptyCellEmptyVariable);
             string[] s = new string[14];
             s[0] = Environment.ReportValueSQLVariable;
             s[1] = name;
@@ -74,7 +74,7 @@ namespace TimeWork
             s[8] = Constant.width_sort_;
             s[9] = sort;
             s[10] = Constant.paranthesis_SPACE;
-            model.DeleteSql(string.Concat(s));
+            model.DoCommand(string.Concat(s));
 
         }
     }

@@ -576,7 +576,7 @@ namespace TimeWork
             if (long.TryParse(pid, out _pid_number) == false)
                 pid = "-1";
             MSSQL _MSSQL = new MSSQL();
-            System.Data.DataTable dt = _MSSQL.loadtb("SELECT not_objects FROM acc_adv where pid=" + pid);
+            System.Data.DataTable dt = _MSSQL.Select("SELECT not_objects FROM acc_adv where pid=" + pid);
             // When the person has no acc_adv row, the method returns true before any object list
             // is read.
             if ((_MSSQL._recordCount == 0))
@@ -593,7 +593,7 @@ namespace TimeWork
                     // Each comma-separated entry of the first row's not_objects is looked up again
                     // as a pname. Only the first matching row of each lookup is appended, and
                     // empty entries from ",," or a trailing comma are skipped.
-                    System.Data.DataTable dt2 = _MSSQL.loadtb("SELECT not_objects FROM acc_adv where pname=" + to_sql_literal(arr_parent_org[i]));
+                    System.Data.DataTable dt2 = _MSSQL.Select("SELECT not_objects FROM acc_adv where pname=" + to_sql_literal(arr_parent_org[i]));
                     if (_MSSQL._recordCount != 0)
                         _not_objects += dt2.Rows[0]["not_objects"].ToString();
                 }
@@ -714,7 +714,7 @@ namespace TimeWork
                         ,	user.prow
                         ,	") and (doc_cns.is_valid=1) and (document.did=doc_cns.did)"
                     };
-            System.Data.DataTable dtgetuserMessag = _MSSQL.loadtb(string.Concat(arr_sql));
+            System.Data.DataTable dtgetuserMessag = _MSSQL.Select(string.Concat(arr_sql));
 
             return "";
 
@@ -734,7 +734,7 @@ namespace TimeWork
                         ,	") and (doc_cns.is_valid=1) and (document.did=doc_cns.did)"
                     };
 
-            DataTable dtgetuserMessag = _MSSQL.loadtb(string.Concat(arr_sql));
+            DataTable dtgetuserMessag = _MSSQL.Select(string.Concat(arr_sql));
             // Returns "1" when there is a pending document or a general message. The general
             // message counts only if it still has text after every "year" and every space is
             // removed, so a message made only of those counts as empty.
@@ -747,7 +747,7 @@ namespace TimeWork
         public static string get_user_access_app()
         {
             MSSQL _MSSQL = new MSSQL();
-            return view_node(_MSSQL.loadtb("select not_objects from acc_adv where pid=" + sys_adv.not_objects), "0");
+            return view_node(_MSSQL.Select("select not_objects from acc_adv where pid=" + sys_adv.not_objects), "0");
         }
 
         // تابع نمایش نودها با دربرگرفتن فرزندان به صورت بازگشتی
@@ -856,7 +856,7 @@ namespace TimeWork
 
             // The opening balance is the latest leave_mande row before the first day of the year.
             // A minus kind is marked with a trailing "-", which later decides subtraction.
-            System.Data.DataTable dt_mande = _MSSQL.loadtb(string.Concat(new string[] {
+            System.Data.DataTable dt_mande = _MSSQL.Select(string.Concat(new string[] {
                 "select * from leave_mande where prow="
                 , prow.ToString()
                 , " and date_m<'"

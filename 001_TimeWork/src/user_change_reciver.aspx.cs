@@ -29,16 +29,16 @@ namespace TimeWork
                 return "فرد جایگزین را مشخص کنید";
             }
             MSSQL msSQL = new MSSQL();
-            if (msSQL.select("select " + personnel.Name + " from " + personnel.tb + " where " + personnel.pid + "=" + HttpContext.Current.Session["sun_user_id"]).Rows[0][personnel.Name].ToString() == "")
+            if (msSQL.Select("select " + personnel.Name + " from " + personnel.tb + " where " + personnel.pid + "=" + HttpContext.Current.Session["sun_user_id"]).Rows[0][personnel.Name].ToString() == "")
             {
                 return "کاربر مجوز ازاد سازی گیرنده را ندارد";
             }
             else
             {
-                int st = msSQL.exe("update " + basic.tb + " set " + basic.reciver + "=" + prow_new + " where " + basic.reciver + "=" + prow);
+                int st = msSQL.DoCommand("update " + basic.tb + " set " + basic.reciver + "=" + prow_new + " where " + basic.reciver + "=" + prow);
 
 
-                DataTable dtB = msSQL.select("select * from " + basic.tb);
+                DataTable dtB = msSQL.Select("select * from " + basic.tb);
                 for (int i = 0; i < dtB.Rows.Count; i++)
                 {
                     string reciver = dtB.Rows[i][basic.reciver].ToString();
@@ -81,7 +81,7 @@ namespace TimeWork
                         }
                     }
 
-                    DataTable dt = msSQL.select("select * from " + personnel.tb);
+                    DataTable dt = msSQL.Select("select * from " + personnel.tb);
                     string[] rec = reciver.Split(',');
                     for (int j = 0; j < rec.Length; j++)
                     {
@@ -101,7 +101,7 @@ namespace TimeWork
                             }
                         }
                     }
-                    int t = msSQL.exe("update " + basic.tb + " set " + basic.reciver + "='" + reciver.Replace("'", "''") + "' , " + basic.tagg + "='" + tag.Replace("'", "''") + "' where " + basic.pid + "=" + dtB.Rows[i][basic.pid].ToString() + "");
+                    int t = msSQL.DoCommand("update " + basic.tb + " set " + basic.reciver + "='" + reciver.Replace("'", "''") + "' , " + basic.tagg + "='" + tag.Replace("'", "''") + "' where " + basic.pid + "=" + dtB.Rows[i][basic.pid].ToString() + "");
                 }
                 return "ok";
             }

@@ -21,8 +21,8 @@ namespace TimeWork
             res[0] = "";res[1] = "";
 
             MSSQL msSQL = new MSSQL();
-            DataTable dt_personnel = msSQL.select("select * from " + personnel.tb);
-            DataTable temp = msSQL.select("select * from " + basic.tb + " where " + basic.pid + "=" + row);
+            DataTable dt_personnel = msSQL.Select("select * from " + personnel.tb);
+            DataTable temp = msSQL.Select("select * from " + basic.tb + " where " + basic.pid + "=" + row);
             if (temp.Rows.Count > 0)
             {
                 res[0] = temp.Rows[0][basic.sender].ToString();

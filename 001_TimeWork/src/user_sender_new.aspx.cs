@@ -22,8 +22,8 @@ namespace TimeWork
             res[0] = "";res[1] = "";
 
             MSSQL msSQL = new MSSQL();
-            DataTable dt_personnel = msSQL.select("select * from " + personnel.tb);
-            DataTable temp = msSQL.select("select * from " + basic.tb + " where " + basic.pid + "=" + row);
+            DataTable dt_personnel = msSQL.Select("select * from " + personnel.tb);
+            DataTable temp = msSQL.Select("select * from " + basic.tb + " where " + basic.pid + "=" + row);
             if (temp.Rows.Count > 0)
             {
                 res[0] = temp.Rows[0][basic.sender].ToString();
@@ -109,12 +109,12 @@ namespace TimeWork
             MSSQL msSQL = new MSSQL();
             if (prow == "")
             {
-                prow = msSQL.select("select " + personnel.emp_code + " from " + personnel.tb + " where " + personnel.pid + "=" + HttpContext.Current.Session["sun_user_id"]).Rows[0][personnel.emp_code].ToString();
+                prow = msSQL.Select("select " + personnel.emp_code + " from " + personnel.tb + " where " + personnel.pid + "=" + HttpContext.Current.Session["sun_user_id"]).Rows[0][personnel.emp_code].ToString();
             }
             int st = 0;
 
 
-            DataTable dt = msSQL.select("select * from " + basic.tb + " where " + basic.pid + "=" + row + " and " + basic.level_id + "=" + level_id + " and " + basic.reciver + "=" + prow_reciver);
+            DataTable dt = msSQL.Select("select * from " + basic.tb + " where " + basic.pid + "=" + row + " and " + basic.level_id + "=" + level_id + " and " + basic.reciver + "=" + prow_reciver);
             string[] rec = prow.Split(',');
             for (int i = 0; i < rec.Length; i++)
             {
@@ -122,7 +122,7 @@ namespace TimeWork
                 DataRow[] dr1 = dt.Select(basic.org_personnel + "='" + sql_text(rec[i]) + "'");
                 if (dr1.Length == 0)
                 {
-                    st = msSQL.exe("insert into " + basic.tb + " (" +
+                    st = msSQL.DoCommand("insert into " + basic.tb + " (" +
                         basic.pid + "," +
                         basic.sender + "," +
                         basic.person + "," +
@@ -191,7 +191,7 @@ namespace TimeWork
                         request_id_read_only = request_id_read_only.Replace(",,", ",");
                     }
 
-                    st = msSQL.exe("update " + basic.tb + " set " + basic.level_id + "=" + level_id + "" +
+                    st = msSQL.DoCommand("update " + basic.tb + " set " + basic.level_id + "=" + level_id + "" +
                         "," + basic.request_id + "='" + sql_text(x) + "'" +
                         "," + basic.request_id_read_only + "='" + sql_text(request_id_read_only) + "'" +
                         " where " + basic.pid + "=" + row + " and " + basic.org_personnel + "='" + sql_text(rec[i]) + "'");
@@ -199,7 +199,7 @@ namespace TimeWork
 
                 if (row != 0)
                 {
-                    st = msSQL.exe("update " + basic.tb + " set " + basic.person + "='y' where " + basic.pid + "=" + row + "");
+                    st = msSQL.DoCommand("update " + basic.tb + " set " + basic.person + "='y' where " + basic.pid + "=" + row + "");
                 }
             }
            

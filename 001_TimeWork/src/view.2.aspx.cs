@@ -17,7 +17,7 @@ namespace TimeWork
         public static string[] load(string code)
         {
             string[] Outputs = new string[2];
-            DataTable dt_pattern = new MSSQL().GetData("SELECT poll_event_pattern_id FROM [tbl_poll_event_pattern] WHERE deleted=0 and poll_event_pattern_code = " + to_number(code));
+            DataTable dt_pattern = new MSSQL().Select("SELECT poll_event_pattern_id FROM [tbl_poll_event_pattern] WHERE deleted=0 and poll_event_pattern_code = " + to_number(code));
             Outputs[0] = dt_pattern.Rows[0]["poll_event_pattern_id"].ToString();
 
             Outputs[1] = dbo.GetJson("SELECT field_name, field_title, field_type FROM [tbl_poll_pattern_field] WHERE deleted=0 and poll_event_pattern_id = " + dt_pattern.Rows[0]["poll_event_pattern_id"].ToString());
@@ -54,7 +54,7 @@ namespace TimeWork
                     }
                     query = " and (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", '" + vect_name + "')) in (" + sql_list(filter) + ")";
                 }
-                dt_attributes = msSQL.GetData("SELECT (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'code')) as code"
+                dt_attributes = msSQL.Select("SELECT (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'code')) as code"
                     + ", (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'text')) as text"
                     + ", [poll_result] as value FROM [tbl_poll_event] where deleted=0 and poll_event_pattern_id = " + poll_pattern_id
                     + " and poll_event_id in (select poll_event_id from [tbl_poll_value] where poll_pattern_id = " + poll_pattern_id
@@ -79,7 +79,7 @@ namespace TimeWork
                     }
                     query = query.Substring(0, query.Length - 5);
                 }
-                dt_attributes = msSQL.GetData("SELECT (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'code')) as code"
+                dt_attributes = msSQL.Select("SELECT (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'code')) as code"
                     + ", (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'text')) as text"
                     + ", (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", '" + vect_name + "')) as value"
                     + " FROM [tbl_poll_event] where deleted=0 and poll_event_pattern_id = " + poll_pattern_id
@@ -96,7 +96,7 @@ namespace TimeWork
                     query = " and (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", '" + vect_name + "')) in (" + sql_list(filter) + ")";
                 }
 
-                dt_attributes = msSQL.GetData("SELECT (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'code')) as code"
+                dt_attributes = msSQL.Select("SELECT (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'code')) as code"
                     + ", (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'text')) as text"
                     + ", (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", '" + vect_name + "')) as value"
                     + " FROM [tbl_poll_event] where deleted=0 and poll_event_pattern_id = " + poll_pattern_id
@@ -104,7 +104,7 @@ namespace TimeWork
             }
             else
             {
-                dt_attributes = msSQL.GetData("SELECT (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'code')) as code"
+                dt_attributes = msSQL.Select("SELECT (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'code')) as code"
                     + ", (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", 'text')) as text"
                     + ", (select dbo.get_poll_value(poll_event_id , " + poll_pattern_id + ", '" + vect_name + "')) as value"
                     + " FROM [tbl_poll_event] where deleted=0 and poll_event_pattern_id = " + poll_pattern_id
@@ -115,8 +115,8 @@ namespace TimeWork
             {
                 if (attr == "lst" || attr == "list")
                 {
-                    DataTable dt_group = msSQL.GetData("SELECT items_group_id FROM [tbl_poll_pattern_field] WHERE deleted=0 and field_name = '" + vect_name + "'");
-                    DataTable dt_items = msSQL.GetData("SELECT id, name FROM [tbl_items] WHERE deleted=0 and items_group_id = " + dt_group.Rows[0][0]);
+                    DataTable dt_group = msSQL.Select("SELECT items_group_id FROM [tbl_poll_pattern_field] WHERE deleted=0 and field_name = '" + vect_name + "'");
+                    DataTable dt_items = msSQL.Select("SELECT id, name FROM [tbl_items] WHERE deleted=0 and items_group_id = " + dt_group.Rows[0][0]);
                     string text = "";
                     Dictionary<int, string> items = new Dictionary<int, string>();
                     string[] values = dt_attributes.Rows[i][2].ToString().Split(',');
@@ -164,10 +164,10 @@ namespace TimeWork
             string poll_args = "poll_event_id , " + to_number(poll_pattern_id);
             event_id = to_number(event_id);
             field_name = sql_text(field_name);
-            DataTable dt_empty = msSQL.GetData("SELECT count(*) as cnt FROM [tbl_poll_vote] WHERE dbo.get_poll_vote_empty(" + poll_args + ", " + event_id + " , '" + field_name + "') = 1");
+            DataTable dt_empty = msSQL.Select("SELECT count(*) as cnt FROM [tbl_poll_vote] WHERE dbo.get_poll_vote_empty(" + poll_args + ", " + event_id + " , '" + field_name + "') = 1");
             DataTable dt_chart = new DataTable();
             string chart = "";
-            dt_chart = msSQL.GetData("SELECT title, count(*) as cnt FROM (SELECT dbo.get_poll_value(" + poll_args
+            dt_chart = msSQL.Select("SELECT title, count(*) as cnt FROM (SELECT dbo.get_poll_value(" + poll_args
                 + ", 'text') as title, dbo.get_poll_value(" + poll_args
                 + ", 'code') as code, dbo.get_poll_value(" + poll_args + ", '" + field_name
                 + "') as answer, dbo.get_poll_value(" + poll_args

@@ -17,8 +17,8 @@ namespace TimeWork
         {
             string result = "";
             MSSQL msSQL = new MSSQL();
-            DataTable course = msSQL.Run("SELECT * FROM course WHERE code=" + course_id.ToString());
-            DataTable dt = msSQL.Run("SELECT * FROM course_property WHERE fk_course_id='" + course_id.ToString() + "' OR fk_link_course='" + course_id.ToString() + "'");
+            DataTable course = msSQL.Select("SELECT * FROM course WHERE code=" + course_id.ToString());
+            DataTable dt = msSQL.Select("SELECT * FROM course_property WHERE fk_course_id='" + course_id.ToString() + "' OR fk_link_course='" + course_id.ToString() + "'");
             result = "<table style='direction:rtl;'>";
             result += "<tr class='header'><th class='topic'></th><th class='time'></th><th class='description'></th><th class='link'></th>";
             if (Helpers.Has_Access("efficient_course_edit"))

@@ -119,7 +119,7 @@ namespace TimeWork
             add_object(ObjMessage.message_request_status(), ObjMessage.message_poor_lock(), "", ObjMessage.message_task_schedule(), ObjMessage.message_group1(), ObjMessage.message_violet(), "", "", ObjMessage.message_line_grid_view(), 30, ObjMessage.message_default_flat(), "", "", "", ObjMessage.message_root(), "", "");
             add_object(ObjMessage.message_phonenumber(), ObjMessage.message_request_menu(), "", ObjMessage.message_request_title2(), "", "", "", "", ObjMessage.message_flat_default(), 40, ObjMessage.message_flat_default(), "", "", "", ObjMessage.message_root(), "", "");
             MSSQL my_action = new MSSQL();
-            DataTable dat_doc_setting = my_action.get_table(ObjMessage.message_select_date_time());
+            DataTable dat_doc_setting = my_action.Select(ObjMessage.message_select_date_time());
             int i;
             for (i = 0; i < dat_doc_setting.Rows.Count; i = i + 1)
             {
@@ -129,7 +129,7 @@ namespace TimeWork
                 string str_admin = w_prog.calc_txt(dat_doc_setting.Rows[i]["grid1_admin"]);
                 if (str_admin == "")
                 {
-                    DataTable dat_last_code = my_action.get_table(ObjMessage.message_calc_difference());
+                    DataTable dat_last_code = my_action.Select(ObjMessage.message_calc_difference());
                     if (dat_last_code.Rows.Count == 0 || w_prog.calc_txt(dat_last_code.Rows[0][0]) == "")
                     {
                         str_code = ObjMessage.message_empty();
@@ -139,7 +139,7 @@ namespace TimeWork
                         int int_next_code = Convert.ToInt32(w_prog.calc_txt(dat_last_code.Rows[0][0])) + 1;
                         str_code = int_next_code.ToString(ObjMessage.message_redConstant());
                     }
-                    int int_set_doc_setting_code = my_action.cmdExec(ObjMessage.message_documentPersonName2() + str_code + ObjMessage.message_calculateStatus() + str_doc_setting_id + ObjMessage.message_hashtag());
+                    int int_set_doc_setting_code = my_action.DoCommand(ObjMessage.message_documentPersonName2() + str_code + ObjMessage.message_calculateStatus() + str_doc_setting_id + ObjMessage.message_hashtag());
                 }
                 else
                 {
@@ -198,10 +198,10 @@ namespace TimeWork
         {
             MSSQL mssql = new MSSQL();
             bool ind = mssql.object_is_ok();
-            if (mssql.get_table(ObjMessage.message_widthSolid() + sql_text(code) + ObjMessage.message_hashtag()).Rows.Count.Equals(0))
+            if (mssql.Select(ObjMessage.message_widthSolid() + sql_text(code) + ObjMessage.message_hashtag()).Rows.Count.Equals(0))
             {
                 string[] insert_object = { ObjMessage.message_divBelowMenu(), sql_text(code), ObjMessage.message_poor_black(), sql_text(parent_id), ObjMessage.message_poor_black(), sql_text(name), ObjMessage.message_poor_black(), sql_text(title), ObjMessage.message_poor_black(), sql_text(page), ObjMessage.message_poor_black(), sql_text(value), ObjMessage.message_poor_black(), sql_text(icon), ObjMessage.message_poor_black(), sql_text(detail), ObjMessage.message_poor_black(), sql_text(type), ObjMessage.message_convert_window(), sort.ToString(), ObjMessage.message_cancel_(), sql_text(kind), ObjMessage.message_poor_black(), sql_text(color), ObjMessage.message_poor_black(), sql_text(bgcolor), ObjMessage.message_poor_black(), sql_text(callback), ObjMessage.message_report(), sql_text(app), ObjMessage.message_report(), sql_text(class_), ObjMessage.message_user_object() };
-                int int_add_current_object = mssql.cmdExec(string.Concat(insert_object));
+                int int_add_current_object = mssql.DoCommand(string.Concat(insert_object));
                 if (add_to_access_group != "")
                 {
                     string str_code = add_to_access_group;
@@ -210,16 +210,16 @@ namespace TimeWork
                     int j;
                     for (j = 0; j < groups_id.Length; j = j + 1)
                     {
-                        int int_add_object_to_access_group = mssql.cmdExec(ObjMessage.message_divAboveMenu() + sql_text(code) + ObjMessage.message_line_script_manager2() + sql_text(groups_id[j]) + ObjMessage.message_calendarlist() + sql_text(code) + ObjMessage.message_dropmenu());
+                        int int_add_object_to_access_group = mssql.DoCommand(ObjMessage.message_divAboveMenu() + sql_text(code) + ObjMessage.message_line_script_manager2() + sql_text(groups_id[j]) + ObjMessage.message_calendarlist() + sql_text(code) + ObjMessage.message_dropmenu());
                     }
                 }
             }
             else
             {
                 string[] update_object = { ObjMessage.message_print_error(), sql_text(parent_id), ObjMessage.message_update_name(), sql_text(name), ObjMessage.message_update_title(), sql_text(title), ObjMessage.message_update_page(), sql_text(page), ObjMessage.message_update_value(), sql_text(value), ObjMessage.message_update_icon(), sql_text(icon), ObjMessage.message_update_detail(), sql_text(detail), ObjMessage.message_update_type(), sql_text(type), ObjMessage.message_update_sort(), sort.ToString(), ObjMessage.message_update_kind(), sql_text(kind), ObjMessage.message_update_color(), sql_text(color), ObjMessage.message_update_bgcolor(), sql_text(bgcolor), ObjMessage.message_update_callback(), sql_text(callback), ObjMessage.message_update_app(), sql_text(app), ObjMessage.message_update_class(), sql_text(class_), ObjMessage.message_key(), sql_text(code), ObjMessage.message_user_object() };
-                int int_update_object = mssql.cmdExec(string.Concat(update_object));
+                int int_update_object = mssql.DoCommand(string.Concat(update_object));
             }
-            mssql.close_my_table();
+            mssql.Disconnect();
         }
 
         public static string generate_new_object(string parent_id, string name, string type)
@@ -229,7 +229,7 @@ namespace TimeWork
             string str_type = ObjMessage.message_default_white();
             MSSQL my_action = new MSSQL();
             string[] co = {ObjMessage.message_error_error_fixed(), sql_text(parent_id), ObjMessage.message_port_va(), sql_text(parent_id), ObjMessage.message_hashtag()};
-            DataTable drs = my_action.get_table(w_prog.ArrayStringToString(co));
+            DataTable drs = my_action.Select(w_prog.ArrayStringToString(co));
             if (drs.Rows.Count.Equals(0) || w_prog.calc_txt(drs.Rows[0][0]) == "")
             {
                 str_link = parent_id + str_link + ObjMessage.message_empty();
@@ -255,14 +255,14 @@ namespace TimeWork
         public static void update_name_object(string code, string parent_id, string table_name, string name)
         {
             MSSQL my_action = new MSSQL();
-            string str_code = w_prog.calc_txt(my_action.get_table(ObjMessage.message_one1() + table_name + w_prog.str_uid() + sql_text(code)).Rows[0][0]);
+            string str_code = w_prog.calc_txt(my_action.Select(ObjMessage.message_one1() + table_name + w_prog.str_uid() + sql_text(code)).Rows[0][0]);
             if (w_prog.check_empty_txt(parent_id) == true)
             {
-                int int_update_name = my_action.cmdExec(ObjMessage.message_lost_database_auto() + sql_text(name) + ObjMessage.message_update_where_code() + str_code + ObjMessage.message_user_object());
+                int int_update_name = my_action.DoCommand(ObjMessage.message_lost_database_auto() + sql_text(name) + ObjMessage.message_update_where_code() + str_code + ObjMessage.message_user_object());
             }
             else
             {
-                int int_update_parent_and_name = my_action.cmdExec(ObjMessage.message_update_flag_edit() + sql_text(parent_id) + ObjMessage.message_model_all() + sql_text(name) + ObjMessage.message_update_where_code() + str_code + ObjMessage.message_user_object());
+                int int_update_parent_and_name = my_action.DoCommand(ObjMessage.message_update_flag_edit() + sql_text(parent_id) + ObjMessage.message_model_all() + sql_text(name) + ObjMessage.message_update_where_code() + str_code + ObjMessage.message_user_object());
             }
         }
 
@@ -271,11 +271,11 @@ namespace TimeWork
             MSSQL my_action = new MSSQL();
             if (check_sub == true)
             {
-                DataTable dat_sub_objects = my_action.get_table(ObjMessage.message_sub_object_count() + sql_text(code) + ObjMessage.message_hashtag());
+                DataTable dat_sub_objects = my_action.Select(ObjMessage.message_sub_object_count() + sql_text(code) + ObjMessage.message_hashtag());
                 if (Convert.ToInt32(w_prog.calc_txt(dat_sub_objects.Rows[0][0])) == 0)
                 {
-                    int int_delete_object = my_action.cmdExec(ObjMessage.message_lost_database() + sql_text(code) + ObjMessage.message_hashtag());
-                    int int_delete_object_access = my_action.cmdExec(ObjMessage.message_exception_account() + sql_text(code) + ObjMessage.message_LoadFromBinaryFile() + sql_text(code) + ObjMessage.message_dropmenu());
+                    int int_delete_object = my_action.DoCommand(ObjMessage.message_lost_database() + sql_text(code) + ObjMessage.message_hashtag());
+                    int int_delete_object_access = my_action.DoCommand(ObjMessage.message_exception_account() + sql_text(code) + ObjMessage.message_LoadFromBinaryFile() + sql_text(code) + ObjMessage.message_dropmenu());
                     return ObjMessage.message_normal_middle();
                 }
                 else
@@ -285,8 +285,8 @@ namespace TimeWork
             }
             else
             {
-                int int_delete_object = my_action.cmdExec(ObjMessage.message_lost_database() + sql_text(code) + ObjMessage.message_hashtag());
-                int int_delete_object_access = my_action.cmdExec(ObjMessage.message_exception_account() + sql_text(code) + ObjMessage.message_LoadFromBinaryFile() + sql_text(code) + ObjMessage.message_dropmenu());
+                int int_delete_object = my_action.DoCommand(ObjMessage.message_lost_database() + sql_text(code) + ObjMessage.message_hashtag());
+                int int_delete_object_access = my_action.DoCommand(ObjMessage.message_exception_account() + sql_text(code) + ObjMessage.message_LoadFromBinaryFile() + sql_text(code) + ObjMessage.message_dropmenu());
                 return ObjMessage.message_normal_middle();
             }
         }

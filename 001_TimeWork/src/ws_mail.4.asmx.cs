@@ -131,7 +131,7 @@ namespace TimeWork
                 // off.
                 if (request_limit_value_max_time < 1440)
                 {
-                    dtp = ms.get_recordset("exec " + HRM.sp_request_view_comps_request_sum_date + " @prow='" + sql_value(prow) + "', @edate='" + sql_value(day_end) + "', @sdate='" + sql_value(day_start) + "', @request_id='" + sql_value(request_id) + "'");
+                    dtp = ms.Select("exec " + HRM.sp_request_view_comps_request_sum_date + " @prow='" + sql_value(prow) + "', @edate='" + sql_value(day_end) + "', @sdate='" + sql_value(day_start) + "', @request_id='" + sql_value(request_id) + "'");
                     // An empty sum means no earlier requests that day. It is set to 0 so cint can
                     // read it.
                     if (data_board.get_optext(dtp.Rows[0][0]).Equals(""))
@@ -177,7 +177,7 @@ namespace TimeWork
                     month_end = common_compute.get_date_txt(ref i_round);
                 }
 
-                DataTable dt_month = ms.get_recordset("exec " + HRM.sp_request_view_comps_request_mul + " @prow='" + sql_value(prow) + "', @edate='" + sql_value(month_end) + "', @sdate='" + sql_value(month_start) + "', @request_id='" + sql_value(request_id) + "'");
+                DataTable dt_month = ms.Select("exec " + HRM.sp_request_view_comps_request_mul + " @prow='" + sql_value(prow) + "', @edate='" + sql_value(month_end) + "', @sdate='" + sql_value(month_start) + "', @request_id='" + sql_value(request_id) + "'");
                 if (data_board.get_optext(dt_month.Rows[0][0]).Equals(""))
                     dt_month.Rows[0][0] = 0;
 
@@ -219,7 +219,7 @@ namespace TimeWork
 
                 // Returns one row per stored request in the year window. Its row count and date
                 // columns drive the remaining checks.
-                DataTable dt_year = ms.get_recordset("exec " + HRM.sp_request_view_comps_request + " @prow='" + sql_value(prow) + "', @edate='" + sql_value(year_end) + "', @sdate='" + sql_value(year_start) + "', @request_id='" + sql_value(request_id) + "'");
+                DataTable dt_year = ms.Select("exec " + HRM.sp_request_view_comps_request + " @prow='" + sql_value(prow) + "', @edate='" + sql_value(year_end) + "', @sdate='" + sql_value(year_start) + "', @request_id='" + sql_value(request_id) + "'");
 
                 day_total = dt_year.Rows.Count;
                 // The number of requests in the year plus the new span must not exceed the day
@@ -266,7 +266,7 @@ namespace TimeWork
             else
             {
                 // With no schedule lookup, the yearly window is the plain ed to em range.
-                DataTable msg_dus_dt = ms.get_recordset("exec " + HRM.sp_request_view_comps_request + " @prow='" + sql_value(prow) + "', @edate='" + sql_value(em) + "', @sdate='" + sql_value(ed) + "', @request_id='" + sql_value(request_id) + "'");
+                DataTable msg_dus_dt = ms.Select("exec " + HRM.sp_request_view_comps_request + " @prow='" + sql_value(prow) + "', @edate='" + sql_value(em) + "', @sdate='" + sql_value(ed) + "', @request_id='" + sql_value(request_id) + "'");
 
                 if ((request_kind_id == request_kind.Morakhasi_Hasti) || (request_kind_id == request_kind.Morakhasi_Ezterari))
                 {
@@ -344,7 +344,7 @@ namespace TimeWork
                     int i_start_holyday = ws_data.cint(date_class.get_day_txt(min_date));
                     MSSQL ms = new MSSQL();
 
-                    DataTable holyday_dt = ms.get_recordset("exec " + HRM.sp_request_view_day_work + " @sdate='" + sql_value(min_date) + "', @edate='" + sql_value(max_date) + "'");
+                    DataTable holyday_dt = ms.Select("exec " + HRM.sp_request_view_day_work + " @sdate='" + sql_value(min_date) + "', @edate='" + sql_value(max_date) + "'");
 
                     while (date_class.maior_equal(min_date, max_date))
                     {

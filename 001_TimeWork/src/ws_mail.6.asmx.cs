@@ -23,13 +23,13 @@ namespace TimeWork
             DataTable dtG = new DataTable();
             if (options.opt_workflow)
             {
-                dtG = msSQL.SelectSql("SELECT * FROM productions_rows WHERE work_flow=1 AND pcode='" + sql_escape(mbrow) + "' AND r_send=0");
+                dtG = msSQL.Select("SELECT * FROM productions_rows WHERE work_flow=1 AND pcode='" + sql_escape(mbrow) + "' AND r_send=0");
             }
             else
             {
-                dtG = msSQL.SelectSql("SELECT * FROM productions_rows WHERE work_flow=0 AND pcode='" + sql_escape(mbrow) + "' AND r_send=0");
+                dtG = msSQL.Select("SELECT * FROM productions_rows WHERE work_flow=0 AND pcode='" + sql_escape(mbrow) + "' AND r_send=0");
             }
-            DataTable drow_reciver_original = msSQL.SelectSql("SELECT * FROM productions_rows WHERE pcode='" + sql_escape(mbrow) + "'");
+            DataTable drow_reciver_original = msSQL.Select("SELECT * FROM productions_rows WHERE pcode='" + sql_escape(mbrow) + "'");
             string person_code = cls_identity.person_code;
             string status = "";
             int n_err = 0;
@@ -71,7 +71,7 @@ namespace TimeWork
                         pn["tank_proj_end"] = tank_proj_end;
                         pn["level_id"] = level_id;
                         pn["count_days"] = count_days;
-                        DataTable dtReciverChild = msSQL.SelectSql("SELECT * FROM workflow_fields WHERE u_id='" + sql_escape(u_id) + "'");
+                        DataTable dtReciverChild = msSQL.Select("SELECT * FROM workflow_fields WHERE u_id='" + sql_escape(u_id) + "'");
                         for (int ch = 0; ch <= dtReciverChild.Rows.Count - 1; ch += 1)
                         {
                             string keyAlis = utility.get_str(dtReciverChild.Rows[ch]["key"]);
@@ -179,23 +179,23 @@ namespace TimeWork
                         }
                     }
 
-                    int up = msSQL.sqlNoneQueryEx("UPDATE productions_rows SET date_accept=N'" + utility.get_date() + "', comment=N'" + sql_escape(comment) + "', accept_by=N'" + sql_escape(person_code) + "', time_accept=N'" + utility.get_time() + "' WHERE row='" + sql_escape(mbrow) + "'", false);
+                    int up = msSQL.DoCommand("UPDATE productions_rows SET date_accept=N'" + utility.get_date() + "', comment=N'" + sql_escape(comment) + "', accept_by=N'" + sql_escape(person_code) + "', time_accept=N'" + utility.get_time() + "' WHERE row='" + sql_escape(mbrow) + "'", false);
                     new_code = "ت";
                     if (level_id == 0)
                     {
-                        int done = msSQL.sqlNoneQueryEx("UPDATE productions_rows SET r_flow=200 WHERE row='" + sql_escape(mbrow) + "' AND reciver='" + sql_escape(reciver) + "'", false);
+                        int done = msSQL.DoCommand("UPDATE productions_rows SET r_flow=200 WHERE row='" + sql_escape(mbrow) + "' AND reciver='" + sql_escape(reciver) + "'", false);
                         status = "0";
                     }
                     else
                     {
-                        int sent = msSQL.sqlNoneQueryEx("UPDATE productions_rows SET r_send=1 WHERE reciver='" + sql_escape(reciver) + "'", false);
+                        int sent = msSQL.DoCommand("UPDATE productions_rows SET r_send=1 WHERE reciver='" + sql_escape(reciver) + "'", false);
                         bool ready = false;
                         if (column_ctrl == "date")
                         {
                             if (string.Equals(ext_status, "صادره") && options.web_mission_report)
                             {
                                 status = "آماده به ارسال";
-                                int flow = msSQL.sqlNoneQueryEx("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(mbrow) + "'", false);
+                                int flow = msSQL.DoCommand("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(mbrow) + "'", false);
                                 ready = true;
                             }
                         }
@@ -211,7 +211,7 @@ namespace TimeWork
                                 {
                                     n_err += 1;
                                     acts = acts + "<br/>" + reciver + ".خطا: " + wf_nod.msg;
-                                    int back = msSQL.sqlNoneQueryEx("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(mbrow) + "'", false);
+                                    int back = msSQL.DoCommand("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(mbrow) + "'", false);
                                     continue;
                                 }
                             }
@@ -229,7 +229,7 @@ namespace TimeWork
                                 {
                                     n_err += 1;
                                     acts = acts + "<br/>" + reciver + ".خطا: " + result;
-                                    int back = msSQL.sqlNoneQueryEx("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(mbrow) + "'", false);
+                                    int back = msSQL.DoCommand("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(mbrow) + "'", false);
                                     continue;
                                 }
 
@@ -246,7 +246,7 @@ namespace TimeWork
 
                             if (wf_nod.store || wf_nod.end)
                             {
-                                int flow = msSQL.sqlNoneQueryEx("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(mbrow) + "'", false);
+                                int flow = msSQL.DoCommand("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(mbrow) + "'", false);
                                 status = "آماده به پرینت";
                             }
                             else
@@ -257,12 +257,12 @@ namespace TimeWork
                         }
                     }
 
-                    int up_status = msSQL.sqlNoneQueryEx("UPDATE productions_rows SET r_status=N'" + sql_escape(status) + "', doc_code=N'" + sql_escape(new_code) + "' WHERE reciver='" + sql_escape(reciver) + "'", false);
+                    int up_status = msSQL.DoCommand("UPDATE productions_rows SET r_status=N'" + sql_escape(status) + "', doc_code=N'" + sql_escape(new_code) + "' WHERE reciver='" + sql_escape(reciver) + "'", false);
                     acts = acts + "<br/>" + reciver + ": " + status;
                 }
             }
 
-            msSQL.close();
+            msSQL.Disconnect();
             ret[0] = n_err.ToString();
             ret[1] = acts.Length >= 5 ? acts.Remove(0, 5) : acts;
             cls_mail.refresh = true;
@@ -290,7 +290,7 @@ namespace TimeWork
             {
                 return;
             }
-            DataTable dt = new MSSQL().SelectSql("SELECT * FROM productions_rows WHERE pcode='" + sql_escape(mrow) + "'");
+            DataTable dt = new MSSQL().Select("SELECT * FROM productions_rows WHERE pcode='" + sql_escape(mrow) + "'");
             cls_sms sms = new cls_sms();
             string prow = utility.get_str(dt.Rows[0]["prow"]);
             string[] parts = new string[6];
@@ -312,7 +312,7 @@ namespace TimeWork
             {
                 return;
             }
-            DataTable dt = new MSSQL().SelectSql("SELECT * FROM productions_rows WHERE pcode='" + sql_escape(mrow) + "'");
+            DataTable dt = new MSSQL().Select("SELECT * FROM productions_rows WHERE pcode='" + sql_escape(mrow) + "'");
             cls_sms sms = new cls_sms();
             string prow = prow_reciver;
             string[] parts = new string[6];
@@ -335,7 +335,7 @@ namespace TimeWork
                 mrow = mrow.Substring(2);
             }
             MSSQL vm = new MSSQL();
-            int count = vm.sqlNoneQueryEx("select count(*)  from production where pcode ='" + sql_escape(mrow) + "'", false);
+            int count = vm.DoCommand("select count(*)  from production where pcode ='" + sql_escape(mrow) + "'", false);
             string pcodes = mrow;
             char[] separators = new char[1];
             separators[0] = ',';
@@ -345,7 +345,7 @@ namespace TimeWork
             while (index < pcode.Length)
             {
                 string sql = "INSERT INTO productions_rows (pcode, date_send, date_receive, sender, time_send, reciver) OUTPUT INSERTED.row SELECT N'" + sql_escape(pcode[index]) + "', N'" + utility.get_date() + "', N'" + utility.get_date() + "', N'" + sql_escape(cls_identity.person_code) + "', N'" + utility.get_time() + "', u_id FROM users WHERE u_id like N'ADM%'";
-                reciver = reciver + "," + vm.SqlExecuteScalar(sql, "0", false);
+                reciver = reciver + "," + vm.ExecuteScalar(sql, "0", false);
                 index = index + 1;
             }
             return reciver;
@@ -368,7 +368,7 @@ namespace TimeWork
 
                 }
                 string sql = "INSERT INTO productions_rows (pcode, reciver, u_id, typist, time_send, level_id, work_flow_node) VALUES (N'" + sql_escape(mrow) + "', N'" + sql_escape(prow_reciver_next[i]) + "', N'" + sql_escape(uid) + "', N'" + sql_escape(cls_identity.person_code) + "', N'" + utility.get_time() + "', N'" + sql_escape(level_id) + "', N'" + sql_escape(workflow_nod_id[i]) + "')";
-                int n = m.sqlNoneQueryEx(sql, false);
+                int n = m.DoCommand(sql, false);
                 i = i + 1;
             }
         }

@@ -24,7 +24,7 @@ namespace TimeWork
             if (w_options.all_user_janeshin == false)
             {
                 string[] slDataKeys = { "", prow+"", sprow, sprow };
-                DataTable dt = msSQL.get_data_value(w_options._GET_USER_WORKFLOW_PROW_CHAR(slDataKeys));
+                DataTable dt = msSQL.Select(w_options._GET_USER_WORKFLOW_PROW_CHAR(slDataKeys));
                 pub_function.get_data_value_fill(pub_function.CHECK_SECURITY(dt), pub_function._SYS_CHAR);
                 dt = pub_function.SELECT_WHERE(pub_function.CHECK_SECURITY(dt), true);
 
@@ -46,7 +46,7 @@ namespace TimeWork
             string where_force = "";
             if (w_options.admin_not_janeshin == true && options.opt_workflow == false)
             {
-                if (pub_function.CountRecord(msSQL.get_data_value(string.Format(options.GET_USER_CHAR, prow))) > 0)
+                if (pub_function.CountRecord(msSQL.Select(string.Format(options.GET_USER_CHAR, prow))) > 0)
                 {
                     // With these settings, a prow that matches a row from GET_USER_CHAR forces the
                     // repeat filter off, whatever the caller passed.
@@ -73,11 +73,11 @@ namespace TimeWork
 
             string[] slDataKeys2 = { where_force, xss, sprow, sprow, sprow, sprow, sprow, sss };
 
-            DataTable dt2 = msSQL.get_data_value(w_options._JANIN_CHAR(slDataKeys2));
+            DataTable dt2 = msSQL.Select(w_options._JANIN_CHAR(slDataKeys2));
             // If the filtered query yields nothing, this falls back to a fixed list, so the combo
             // box is never built from an empty table.
             if (pub_function.CountRecord(dt2) == 0)
-                dt2 = msSQL.get_data_value(options.GET_JANESHIN_FIX_CHAR);
+                dt2 = msSQL.Select(options.GET_JANESHIN_FIX_CHAR);
 
             result[1] = pub_function._GET_COMMBOBOX_STYLE(dt2);
 
@@ -99,7 +99,7 @@ namespace TimeWork
             if (prow != 0)
             {
                 string[] slDataKeys = { "", prow + "", sprow, sprow };
-                DataTable dt = msSQL.get_data_value(w_options._GET_USER_WORKFLOW_PROW_CHAR(slDataKeys));
+                DataTable dt = msSQL.Select(w_options._GET_USER_WORKFLOW_PROW_CHAR(slDataKeys));
                 pub_function.get_data_value_fill(pub_function.CHECK_SECURITY(dt), pub_function._SYS_CHAR);
                 dt = pub_function.SELECT_WHERE(pub_function.CHECK_SECURITY(dt), true);
 
@@ -118,7 +118,7 @@ namespace TimeWork
                 _WHERE_CHAR = pub_function.get_where_char_user((user.access_kind)config.Blocked_User_Must_Join_workflow);
             }
             string[] slDataKeys2 = { _WHERE_CHAR, sprow, sprow, sprow, sprow, sprow };
-            result = pub_function._GET_COMMBOBOX_STYLE(msSQL.get_data_value(w_options._JANIN_CHAR(slDataKeys2)));
+            result = pub_function._GET_COMMBOBOX_STYLE(msSQL.Select(w_options._JANIN_CHAR(slDataKeys2)));
 
             return result;
         }
@@ -134,13 +134,13 @@ namespace TimeWork
             }
 
             MSSQL msSQL = new MSSQL();
-            DataTable dt = msSQL.get_data_value(string.Format(options.Get_GetSection_Rows_Char, section_id));
+            DataTable dt = msSQL.Select(string.Format(options.Get_GetSection_Rows_Char, section_id));
 
             // Takes the first column of the first row, so this throws if the section query returns
             // no rows. The value is prefixed to this section's id, and the trailing comma is what
             // the split loop below relies on.
             string _WHERE_CHAR = Convert.ToString(dt.Rows[0][0]) + section_id + ",";
-            dt = msSQL.get_data_value(options.Get_Section_Users_Start_Char + _WHERE_CHAR + options.Get_Section_Users_End_Char);
+            dt = msSQL.Select(options.Get_Section_Users_Start_Char + _WHERE_CHAR + options.Get_Section_Users_End_Char);
 
             // The result starts with the section itself, then adds the user ids, then the ids
             // carried in _WHERE_CHAR. No duplicates are removed.

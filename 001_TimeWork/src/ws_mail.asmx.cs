@@ -38,7 +38,7 @@ namespace TimeWork
             param[4] = "' and max_date>='";
             param[5] = date_literal;
             param[6] = "'";
-            DataTable dt_job_date_sync = objMSSQL.f_select(string.Concat(param));
+            DataTable dt_job_date_sync = objMSSQL.Select(string.Concat(param));
 
             if (dt_job_date_sync.Rows.Count == 0)
             {
@@ -79,7 +79,7 @@ namespace TimeWork
             param_[2] = "' and date='";
             param_[3] = date_literal;
             param_[4] = "'";
-            dt_job_date = objMSSQL.f_select(string.Concat(param_));
+            dt_job_date = objMSSQL.Select(string.Concat(param_));
             if (dt_job_date.Rows.Count != 0)
             {
                 result[0] = "ok";
@@ -104,9 +104,9 @@ namespace TimeWork
                     }
                     else
                     {
-                        DataTable dt_shifts = objMSSQL.f_select("select * from dbo.shifts");
-                        DataTable dt_holiday = objMSSQL.f_select("select * from dbo.holidays where date='" + date_literal + "'");
-                        DataTable dt_rotation = objMSSQL.f_select("select * from dbo.shift_rotation where main_code=" + rotation_id);
+                        DataTable dt_shifts = objMSSQL.Select("select * from dbo.shifts");
+                        DataTable dt_holiday = objMSSQL.Select("select * from dbo.holidays where date='" + date_literal + "'");
+                        DataTable dt_rotation = objMSSQL.Select("select * from dbo.shift_rotation where main_code=" + rotation_id);
                         bool holiday_off = dt_rotation.Rows[0]["holiday_off"].ToString().Equals("1");
                         string start_date = dt_rotation.Rows[0]["start_date"].ToString();
                         int period = f_convert.from_int(dt_rotation.Rows[0]["period"].ToString());
@@ -187,7 +187,7 @@ namespace TimeWork
                 {
                     string week_off = dt_job_date_sync.Rows[0]["week_off"].ToString();
                     int week_day = f_persian_date.day_of_week(date);
-                    DataTable dt_holiday = objMSSQL.f_select("select * from dbo.holidays where date='" + date_literal + "'");
+                    DataTable dt_holiday = objMSSQL.Select("select * from dbo.holidays where date='" + date_literal + "'");
                     if ((dt_holiday.Rows.Count > 0 && dt_job_date_sync.Rows[0]["holiday_off"].ToString() == "1") || f_convert.get_flag(week_off, week_day) == 1)//روز تعطیل هفتگی
                     {
                         result[0] = "ok";

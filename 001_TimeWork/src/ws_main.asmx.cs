@@ -108,11 +108,11 @@ namespace TimeWork
                     ret = "1=1";
                 else
                     ret = "row IN (" + ret + ")";
-                dt_all_people = d1.fill("select row, name from people where " + ret + " order by " + options.sort_mode);
+                dt_all_people = d1.Select("select row, name from people where " + ret + " order by " + options.sort_mode);
             }
             else
                 // select specific
-                dt_all_people = d1.fill("select row, name from people where row IN (" + ret + ") and row in (select prow from work where myear=" + ids_only(date.Substring(0, 4)) + ") order by " + options.sort_mode);
+                dt_all_people = d1.Select("select row, name from people where row IN (" + ret + ") and row in (select prow from work where myear=" + ids_only(date.Substring(0, 4)) + ") order by " + options.sort_mode);
 
             return dt_cls.to_xml(dt_all_people, "people");
         }
@@ -177,7 +177,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public string get_inbox_cnt()
         {
-            return new MSSQL().fill("select count(*) as cnt from messages where row_to_user=" + Session["uid"].ToString() + " and view_date=0").Rows[0][0].ToString();
+            return new MSSQL().Select("select count(*) as cnt from messages where row_to_user=" + Session["uid"].ToString() + " and view_date=0").Rows[0][0].ToString();
         }
 
 
@@ -196,7 +196,7 @@ namespace TimeWork
             if (row != "")
             {
                 // update
-                int dt = d1.execute("update missions set send_report='" + report.Replace("'", "''") + "', report_date='" + il_cls.get_system_date() + "', report_time='" + il_cls.get_system_time() + "' where row=" + ids_only(row), false);
+                int dt = d1.DoCommand("update missions set send_report='" + report.Replace("'", "''") + "', report_date='" + il_cls.get_system_date() + "', report_time='" + il_cls.get_system_time() + "' where row=" + ids_only(row), false);
 
                 return "ok";
             }
@@ -259,7 +259,7 @@ namespace TimeWork
 
 
             MSSQL d1 = new MSSQL();
-            DataTable dt = d1.fill("select row from people where 1=1 " + pid);
+            DataTable dt = d1.Select("select row from people where 1=1 " + pid);
 
             string whrecategory_id = "";
 
@@ -279,10 +279,10 @@ namespace TimeWork
             DataTable dt1 = reb.dt_mah.Copy();
             DataTable dtALL = new DataTable();
 
-            d1.open();
-            DataTable dt2Data = d1.fill("select * from tb_repform where tb_repform_id=" + ids_only(report_id));
-            DataTable dt4Data = d1.fill("select * from work_kind");
-            d1.close();
+            d1.Connect();
+            DataTable dt2Data = d1.Select("select * from tb_repform where tb_repform_id=" + ids_only(report_id));
+            DataTable dt4Data = d1.Select("select * from work_kind");
+            d1.Disconnect();
 
             string[] show1 = dt2Data.Rows[0]["show1"].ToString().Split(new char[] { ',' });
 
@@ -366,7 +366,7 @@ namespace TimeWork
                 il_cls.set_sdate_edate_hours_id1(arow, out sdate, out edate, out hours);
             }
 
-            dt_people = new MSSQL().fill("select * from people where row IN (" + prow + ")");
+            dt_people = new MSSQL().Select("select * from people where row IN (" + prow + ")");
 
             re.init();
             re.get_data(prow, sdate, edate, dt_people, false, true, false);
@@ -408,10 +408,10 @@ namespace TimeWork
             DataColumn row = dt.Columns.Add("prow");
 
             MSSQL d1 = new MSSQL();
-            d1.open();
-            DataTable dt_repform = d1.fill("select * from tb_repform where tb_repform_id=" + ids_only(prow));
-            DataTable dt_work_kind = d1.fill("select * from work_kind");
-            d1.close();
+            d1.Connect();
+            DataTable dt_repform = d1.Select("select * from tb_repform where tb_repform_id=" + ids_only(prow));
+            DataTable dt_work_kind = d1.Select("select * from work_kind");
+            d1.Disconnect();
 
             if (kind != "daily")
             {
@@ -469,16 +469,16 @@ namespace TimeWork
             DataColumn date1 = dt_cols.Columns.Add("date1");
 
             MSSQL d1 = new MSSQL();
-            d1.open();
+            d1.Connect();
 
             cls_print cp;
             string uid, file_name;
 
             if (id_report != 0)
             {
-                DataTable dt_repform = d1.fill("select * from tb_repform where tb_repform_id=" + id_report.ToString());
-                DataTable dt_work_kind = d1.fill("select * from work_kind order by row");
-                d1.close();
+                DataTable dt_repform = d1.Select("select * from tb_repform where tb_repform_id=" + id_report.ToString());
+                DataTable dt_work_kind = d1.Select("select * from work_kind order by row");
+                d1.Disconnect();
 
                 if (kind_report == "daily")
                 {
@@ -716,7 +716,7 @@ namespace TimeWork
             if (SelectSections == "")
                 SelectSections = "0";
 
-            DataTable dt = d1.fill("select * from work_kind_state where row IN (" + SelectSections + ") order by row");
+            DataTable dt = d1.Select("select * from work_kind_state where row IN (" + SelectSections + ") order by row");
             DataTable dt_total = new DataTable();
 
             for (int i = 0; i < dt.Columns.Count; i++)

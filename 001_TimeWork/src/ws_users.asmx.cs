@@ -34,7 +34,7 @@ namespace TimeWork
             {
                 return "_key";
             }
-            DataTable dt = new MSSQL().open_sql_query("select * from users where code_melli='" + code_melli.Replace("'", "''") + "'");
+            DataTable dt = new MSSQL().Select("select * from users where code_melli='" + code_melli.Replace("'", "''") + "'");
             if (dt.Rows.Count == 0)
             {
                 dt.Clear();
@@ -130,7 +130,7 @@ namespace TimeWork
                 }
             }
             MSSQL sql = new MSSQL();
-            DataTable dt = sql.open_sql_query(@"
+            DataTable dt = sql.Select(@"
 select sys_tbl_objects.*
 from sys_tbl_objects
 where 
@@ -185,7 +185,7 @@ order by sys_tbl_objects.sort
             string section = "";
             if (dt.Rows.Count > 0)
             {
-                DataTable dt_subsec_events = new MSSQL().open_sql_query("select construct_manager.dbo.dbo.to_char(date_stamp,'d/m/Y') as date_stamp, construct_manager.dbo.^timestamp_hs^(construct_manager.dbo.pst_to_gst(time_stamp)) as time_stamp from status_log with (nolock) where rec_status in ('V','I') order by construct_manager.dbo.get_timestamp_db(construct_manager.dbo.convert_dt_time(date_stamp,construct_manager.dbo.build_contemp(construct_manager.dbo.contemp(date_stamp),'59:59:59'))) desc");
+                DataTable dt_subsec_events = new MSSQL().Select("select construct_manager.dbo.dbo.to_char(date_stamp,'d/m/Y') as date_stamp, construct_manager.dbo.^timestamp_hs^(construct_manager.dbo.pst_to_gst(time_stamp)) as time_stamp from status_log with (nolock) where rec_status in ('V','I') order by construct_manager.dbo.get_timestamp_db(construct_manager.dbo.convert_dt_time(date_stamp,construct_manager.dbo.build_contemp(construct_manager.dbo.contemp(date_stamp),'59:59:59'))) desc");
                 section = "&$" + "clg" + "&%";
 
                 for (int j = 0; j < dt.Rows.Count; j++)
@@ -502,7 +502,7 @@ order by sys_tbl_objects.sort
             if (assign == "all")
             {
                 access_section = "";
-                DataTable dt_all_section = sql.open_sql_query("select * from sys_tbl_objects where kind='section'");
+                DataTable dt_all_section = sql.Select("select * from sys_tbl_objects where kind='section'");
                 for (int i = 0; i < dt_all_section.Rows.Count; i++)
                 {
                     if (!(unassign + ",").Contains("+" + dt_all_section.Rows[i]["identity"] + ","))
@@ -586,7 +586,7 @@ order by sys_tbl_objects.sort
             access_section_un = access_section_un.Replace(",,", ",");
             if (access_section_un != "")
             {
-                DataTable prow_list = sql.open_sql_query("select column_select from sys_tbl_objects where identity in (" + access_section_un + ")");
+                DataTable prow_list = sql.Select("select column_select from sys_tbl_objects where identity in (" + access_section_un + ")");
                 for (int i = 0; i < prow_list.Rows.Count; i++)
                 {
                     un_access_prow = un_access_prow + "," + prow_list.Rows[i]["column_select"];
@@ -623,7 +623,7 @@ order by sys_tbl_objects.sort
                 unselect_column = unselect_column + " or identity in (" + access_prow + ")";
             }
 
-            DataTable column_list = sql.open_sql_query("select column_select from sys_tbl_objects " + unselect_column);
+            DataTable column_list = sql.Select("select column_select from sys_tbl_objects " + unselect_column);
             access_prow = "";
             for (int i = 0; i < column_list.Rows.Count; i++)
             {
@@ -728,17 +728,17 @@ order by sys_tbl_objects.sort
                 string value_list = sql_literal_list(value_);
                 if (ind_ == "@")
                 {
-                    dt = sql.open_sql_query("select '" + ind_literal + "' as indet, identity, " + caption_column +
+                    dt = sql.Select("select '" + ind_literal + "' as indet, identity, " + caption_column +
                         " as caption_window from sys_tbl_objects where identity in (" + value_list + ")");
                 }
                 else if (ind_ == "*")
                 {
-                    dt = sql.open_sql_query("select '" + ind_literal + "' as indet, identity_cmp as identity, " + caption_column +
+                    dt = sql.Select("select '" + ind_literal + "' as indet, identity_cmp as identity, " + caption_column +
                         " as caption_window from sys_tbl_objects where identity in (" + value_list + ") order by sort");
                 }
                 else
                 {
-                    dt = sql.open_sql_query("select '" + ind_literal + "' as indet, identity, " + caption_column +
+                    dt = sql.Select("select '" + ind_literal + "' as indet, identity, " + caption_column +
                         " as caption_window from sys_tbl_objects where parent_id in (" + value_list + ") order by sort");
                 }
                 if (dt == null)

@@ -108,11 +108,11 @@ namespace TimeWork
 
                 if (field == "position.sort_ID")
                 {
-                    dt = m.LoadTableFromSQL(@static.sql_select + field + @static.sql_sort_where + where + @static.sql_sort_value + value + @static.sql_sort_end);
+                    dt = m.Select(@static.sql_select + field + @static.sql_sort_where + where + @static.sql_sort_value + value + @static.sql_sort_end);
                 }
                 else
                 {
-                    dt = m.LoadTableFromSQL(@static.sql_select + field + @static.sql_where + where + @static.sql_value + value + @static.sql_end);
+                    dt = m.Select(@static.sql_select + field + @static.sql_where + where + @static.sql_value + value + @static.sql_end);
                 }
 
                 if (dt == null)

@@ -37,10 +37,10 @@ namespace TimeWork.page
             srch[3] = "/";
             srch[4] = fnc.get_days_of_month(search).ToString();
             string lst = String.Concat(srch);
-            bool ret = s.CONNECT();
-            DataTable dt1 = s.QUERY("select * from tblAssignment where date like '" + search.Substring(0, 8) + "%'", false);
-            DataTable dt_day_last = s.QUERY("select * from tblAlarm where date like '" + search.Substring(0, 8) + "%' and ip_computer='" + fnc.GetMacAddressUser() + "'", false);
-            s.CLOSE();
+            bool ret = s.Connect();
+            DataTable dt1 = s.Select("select * from tblAssignment where date like '" + search.Substring(0, 8) + "%'", false);
+            DataTable dt_day_last = s.Select("select * from tblAlarm where date like '" + search.Substring(0, 8) + "%' and ip_computer='" + fnc.GetMacAddressUser() + "'", false);
+            s.Disconnect();
 
             table += "<tr>";
             week += "<tbody>";
@@ -136,10 +136,10 @@ namespace TimeWork.page
             srch[3] = "/";
             srch[4] = fnc.get_days_of_month(last_day).ToString();
             string lst = String.Concat(srch);
-            bool ret = s.CONNECT();
-            DataTable dt1 = s.QUERY("select * from tblAssignment where date like '" + sql_text(last_day.Substring(0, 8)) + "%'", false);
-            DataTable dt_day_last = s.QUERY("select * from tblAlarm where date like '" + sql_text(last_day.Substring(0, 8)) + "%' and ip_computer='" + fnc.GetMacAddressUser() + "'", false);
-            s.CLOSE();
+            bool ret = s.Connect();
+            DataTable dt1 = s.Select("select * from tblAssignment where date like '" + sql_text(last_day.Substring(0, 8)) + "%'", false);
+            DataTable dt_day_last = s.Select("select * from tblAlarm where date like '" + sql_text(last_day.Substring(0, 8)) + "%' and ip_computer='" + fnc.GetMacAddressUser() + "'", false);
+            s.Disconnect();
             string search = last_day;
 
             int d1 = fnc.get_week_day(year + "/" + month.ToString("00") + "/" + l_day.Substring(8, 2));
@@ -203,27 +203,27 @@ namespace TimeWork.page
             string remote_host1;
             mac1 = fnc.GetMacAddress();
             remote_host1 = System.Web.HttpContext.Current.Request.UserHostAddress;
-            bool ret = s.CONNECT();
-            if (s.QUERY(@"select * from tblAlarm where date='" + sql_text(date) + "' " +
+            bool ret = s.Connect();
+            if (s.Select(@"select * from tblAlarm where date='" + sql_text(date) + "' " +
              "                  and ip_computer='" + fnc.GetMacAddressUser() + "'", false).Rows.Count > 0)
             {
-                s.QUERY(@"update tblAlarm set [text]=N'" + sql_text(message) + "'," +
+                s.Select(@"update tblAlarm set [text]=N'" + sql_text(message) + "'," +
                     "              ip_computer='" + @mac1 + "'," +
                      "              user_id='" + sql_text(@remote_host1) + "'," +
                     "             [date]='" + sql_text(date) + "' WHERE [date]='" + sql_text(date) + "'" +
                     "              and ip_computer='" + fnc.GetMacAddressUser() + "'", true);
-                s.CLOSE();
+                s.Disconnect();
                 return "alarm_ok"; ;
 
             }
             else
             {
-                s.QUERY(@"Insert tblAlarm(
+                s.Select(@"Insert tblAlarm(
             [ip_computer]
            ,[user_id]
                    ,[text],[date])
                     values(N'" + @mac1 + "',N'" + sql_text(@remote_host1) + "',N'" + sql_text(message) + "',N'" + sql_text(date) + "')", true);
-                s.CLOSE();
+                s.Disconnect();
                 return "alarm_insert";
             }
         }
@@ -232,7 +232,7 @@ namespace TimeWork.page
         public static string delete_alarm(string date)
         {
             MSSQL s = new MSSQL();
-            DataTable dt7 = s.QUERY("delete from tblAlarm where date='" + sql_text(date) + @"' 
+            DataTable dt7 = s.Select("delete from tblAlarm where date='" + sql_text(date) + @"' 
               and ip_computer='" + fnc.GetMacAddressUser() + "'", true);
             return "delete_ok";
         }
@@ -246,7 +246,7 @@ namespace TimeWork.page
         public static string set_isread(string date)
         {
             MSSQL s = new MSSQL();
-            s.QUERY("update tblAlarm set is_show=1 where date='" + sql_text(date) + @"' 
+            s.Select("update tblAlarm set is_show=1 where date='" + sql_text(date) + @"' 
               and ip_computer='" + fnc.GetMacAddressUser() + "'", true);
             return "alarm_ok";
         }

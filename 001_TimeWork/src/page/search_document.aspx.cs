@@ -35,13 +35,13 @@ namespace TimeWork.page
 		{
 			string[] res =new string[2];
 			MSSQL dbs=new MSSQL();
-			dbs.Open();
+			dbs.Connect();
 			res[0]=query_json(@"DECLARE @list1 VARCHAR(200)
 								SET @list1=''
 								select @list1=@list1+'~'+RTRIM(LTRIM(b.branch_name))+'/'+CONVERT(VARCHAR(10),b.branch_id) 
 								from bases_in_branch b where cast(b.branch_id as int) <7
 								select @list1 ");
-			res[1]=to_json(dbs.SelSql(@"DECLARE @list2 VARCHAR(200)
+			res[1]=to_json(dbs.Select(@"DECLARE @list2 VARCHAR(200)
 								set @list2=''
 								select @list2=@list2+'~'+RTRIM(LTRIM(s.sherkat_name))+'/'+CONVERT(VARCHAR(10),s.sherkat_id) 
 								from hrmsherkatha s select @list2 "));
@@ -102,11 +102,11 @@ namespace TimeWork.page
 			string source="";
 			
 			MSSQL dbs=new MSSQL();
-			dbs.Open();
+			dbs.Connect();
 			bool access=has_access("");
 			result[0]=toolbar(ref access);
 			DataTable dt=grid_columns();
-			DataTable do_access=dbs.SelSql("select * from bases_in_users_Access_grp where 1=1");
+			DataTable do_access=dbs.Select("select * from bases_in_users_Access_grp where 1=1");
 			if(do_access.Rows.Count>0)
 			{
 				for(int i=0;i<do_access.Rows.Count;i++)
@@ -154,10 +154,10 @@ namespace TimeWork.page
 			string rec="";
 			
 			MSSQL dbs=new MSSQL();
-			dbs.Open();
+			dbs.Connect();
 			DataTable res=new DataTable();
 			DataTable docs=new DataTable();
-			DataTable do_access=dbs.SelSql("select * from bases_in_users_Access_grp where 1=1");
+			DataTable do_access=dbs.Select("select * from bases_in_users_Access_grp where 1=1");
 			if(do_access.Rows.Count>0)
 			{
 				for(int i=0;i<do_access.Rows.Count;i++)
@@ -174,13 +174,13 @@ namespace TimeWork.page
 				cond+=" AND (doc.topics collate Latin1_General_CI_AI like N'%"+rec+"%') ";
 			
 			if(cond.Length==0&&restrict.Length==0)
-				docs=dbs.SelSql(@"select distinct doc.* from general_gagrm_file_upload_content as doc
+				docs=dbs.Select(@"select distinct doc.* from general_gagrm_file_upload_content as doc
 								inner join general_gagrm_file_upload_table as tbl on tbl.category_id=doc.file_cat_id
 								left outer join general_gagrm_file_upload_khrooji as khrooji on khrooji.main_id=doc.id and khrooji.modir <> 2
 							
 							where (1=1)");
 			else
-				docs=dbs.SelSql(@"select distinct doc.* from general_gagrm_file_upload_content as doc
+				docs=dbs.Select(@"select distinct doc.* from general_gagrm_file_upload_content as doc
 								inner join general_gagrm_file_upload_table as tbl on tbl.category_id=doc.file_cat_id
 								left outer join general_gagrm_file_upload_khrooji as khrooji on khrooji.main_id=doc.id and khrooji.modir <> 2
 							
@@ -193,12 +193,12 @@ namespace TimeWork.page
 					object value=docs.Rows[i].ItemArray[0];
 					ids+=")"+(value==null?null:value.ToString())+"%' ";
 				}
-				res=dbs.SelSql(@"SELECT doc.*
+				res=dbs.Select(@"SELECT doc.*
 							FROM general_gagrm_file_upload_content AS doc
 							INNER JOIN general_gagrm_file_upload_table AS tbl ON tbl.category_id=doc.file_cat_id "+db_name()+ids.Substring(0,ids.Length-1)+extra);
 			}
 			
-			dbs.Close();
+			dbs.Disconnect();
 			
 			return to_json(res);
 		}
@@ -234,7 +234,7 @@ namespace TimeWork.page
 		public static string delete_doc(string doc_id)
 		{
 			MSSQL dbs=new MSSQL();
-			dbs.Open();
+			dbs.Connect();
 			int docId;
 			int.TryParse(doc_id, out docId);
 			string query=@"update gagrm_file_upload_content set is_active=0 , discription =N'' where id="+docId;
@@ -242,7 +242,7 @@ namespace TimeWork.page
 			Int32 id;
 			id=dbs.ExecSql_noerr(query);
 
-			dbs.Close();
+			dbs.Disconnect();
 
 			return "حذف با موفقیت انجام شد";
 		}
@@ -274,12 +274,12 @@ namespace TimeWork.page
 		public static string set_title(string code)
 		{
 			MSSQL dbs=new MSSQL();
-			dbs.Open();
+			dbs.Connect();
 			int id;
 			int.TryParse(code, out id);
-			DataTable res=dbs.SelSql("SELECT doc.title FROM gagrm_file_upload_content AS doc  WHERE (doc.id="+id+")");
+			DataTable res=dbs.Select("SELECT doc.title FROM gagrm_file_upload_content AS doc  WHERE (doc.id="+id+")");
 			
-			dbs.Close();
+			dbs.Disconnect();
 
 			return res.Rows[0].ItemArray[0].ToString();
 		}
@@ -288,7 +288,7 @@ namespace TimeWork.page
 		public static string search_all_file()
 		{
 			MSSQL dbs=new MSSQL();
-			dbs.Open();
+			dbs.Connect();
 
 			string cond="";
 			if(!has_access(""))
@@ -298,9 +298,9 @@ namespace TimeWork.page
 							FROM general_gagrm_file_upload_content AS doc
 							INNER JOIN general_gagrm_file_upload_table AS tbl ON tbl.category_id=doc.file_cat_id "+db_name()+cond+@"
 							order by doc.ins_date desc";
-			DataTable res=dbs.SelSql(query);
+			DataTable res=dbs.Select(query);
 
-			dbs.Close();
+			dbs.Disconnect();
 
 			return to_json(res);
 		}
@@ -335,17 +335,17 @@ namespace TimeWork.page
 				cond+=" AND (doc.title collate Latin1_General_CI_AI like N'%"+sql_text(subject)+@"%' ) ";
 			
 			MSSQL dbs=new MSSQL();
-			dbs.Open();
+			dbs.Connect();
 			
 			if(cond.Length==0&&restrict.Length==0)
 			{
-				docs=dbs.SelSql(@"select distinct doc.* from 
+				docs=dbs.Select(@"select distinct doc.* from 
 							general_gagrm_file_upload_content as doc
 							inner join general_gagrm_file_upload_table as tbl on tbl.category_id=doc.file_cat_id
 							WHERE (1=1) ");
 			}
 			else
-				docs=dbs.SelSql(@"select distinct doc.* from 
+				docs=dbs.Select(@"select distinct doc.* from 
 							general_gagrm_file_upload_content as doc
 							inner join general_gagrm_file_upload_table as tbl on tbl.category_id=doc.file_cat_id
 							WHERE (1=1) "+restrict+cond.Substring(0,cond.Length-1));
@@ -367,12 +367,12 @@ namespace TimeWork.page
 					files_cond=query.Substring(0,query.Length-1);
 				}
 				
-				res=dbs.SelSql(@"SELECT doc.*
+				res=dbs.Select(@"SELECT doc.*
 							FROM general_gagrm_file_upload_content AS doc
 							INNER JOIN general_gagrm_file_upload_table AS tbl ON tbl.category_id=doc.file_cat_id "+db_name()+ids.Substring(0,ids.Length-1)+files_cond);
 			}
 			
-			dbs.Close();
+			dbs.Disconnect();
 
 			return to_json(res);
 		}
@@ -397,9 +397,9 @@ namespace TimeWork.page
 		public static string check_views(string code)
 		{
 			MSSQL dbs=new MSSQL();
-			dbs.Open();
-			DataTable res=dbs.SelSql(sql_text(code));
-			dbs.Close();
+			dbs.Connect();
+			DataTable res=dbs.Select(sql_text(code));
+			dbs.Disconnect();
 			return res.Rows[0][""].ToString();
 		}
 		

@@ -36,7 +36,7 @@ namespace TimeWork.page
             DataTable ddt = new DataTable();
             DataTable sdt = new DataTable();
             MSSQL db = new MSSQL();
-            bool connected = db.Open();
+            bool connected = db.Connect();
             ar[0] = TW.filter_topic(db);
             string error = "";
             ar[1] = TW.write_log_server(1, false, "load document tags", "", "private", "", out error);
@@ -54,7 +54,7 @@ namespace TimeWork.page
             {
                 ddt = WU.get_data(db, $"select * from content_data where id = '{dt.Rows[0]["content_id"]}'");
             }
-            db.Close();
+            db.Disconnect();
             ar[2] = tags;
             ar[3] = dt.Rows[0]["subject"].ToString();
             ar[4] = ddt.JsonTable();
@@ -87,13 +87,13 @@ namespace TimeWork.page
                 is_disable = "0";
             }
             MSSQL db = new MSSQL();
-            bool connected = db.Open();
+            bool connected = db.Connect();
             DataTable dt = JsonConvert.DeserializeObject<DataTable>(files);
             DataTable tdt = JsonConvert.DeserializeObject<DataTable>(tags);
             string cids = "";
             string tids = "";
             string[] ids = new string[files.Split(',').LongLength];
-            string id = db.QueryExecute("insert into document (user_id, rdate, rtime, subject, description, is_disable, is_force, sdate, edate, assign, unassign) values ('" +
+            string id = db.ExecuteScalar("insert into document (user_id, rdate, rtime, subject, description, is_disable, is_force, sdate, edate, assign, unassign) values ('" +
                 TW.get_user_id() + "','" +
                 TW.short_date() + "','" +
                 TW.short_datetime() + "','" +
@@ -132,8 +132,8 @@ namespace TimeWork.page
                     ids = db.QueryArray($"insert into content_data (d_type, d_id, d_ext, code) values {cids.Remove(cids.Length - 1)};", "id", true);
                 }
             }
-            int q = db.QueryUpdate($"update document set topic_id = '{esc(topic_id)}', tags = '{esc(tids)}', content_id = '{string.Join("$", ids)}' where id = '{id}'", true);
-            db.Close();
+            int q = db.DoCommand($"update document set topic_id = '{esc(topic_id)}', tags = '{esc(tids)}', content_id = '{string.Join("$", ids)}' where id = '{id}'", true);
+            db.Disconnect();
 
             if (dt != null)
             {
@@ -180,7 +180,7 @@ namespace TimeWork.page
                 is_disable = "0";
             }
             MSSQL db = new MSSQL();
-            bool connected = db.Open();
+            bool connected = db.Connect();
             DataTable dt = JsonConvert.DeserializeObject<DataTable>(files);
             DataTable tdt = JsonConvert.DeserializeObject<DataTable>(tags);
             string cids = "";
@@ -219,7 +219,7 @@ namespace TimeWork.page
             if (views == "N")
             {
                 string content_ids = string.Join("$", ids);
-                int q = db.QueryUpdate($"update document set user_id = '{TW.get_user_id()}', rdate = '{TW.short_date()}', rtime = '{TW.short_datetime()}', " +
+                int q = db.DoCommand($"update document set user_id = '{TW.get_user_id()}', rdate = '{TW.short_date()}', rtime = '{TW.short_datetime()}', " +
                     $"subject = '{esc(subject)}', description = '{esc(description)}', is_disable = '{esc(is_disable)}', is_force = '{esc(is_force)}', " +
                     $"sdate = '{esc(sdate)}', edate = '{esc(edate)}', assign = '{esc(assign)}', unassign = '{esc(unassign)}', " +
                     $"topic_id = '{esc(topic_id)}', tags = '{esc(tids)}'" +
@@ -228,7 +228,7 @@ namespace TimeWork.page
             }
             else
             {
-                int q = db.QueryUpdate("insert into document (subject, description, tags, content_id, topic_id, is_disable, rdate, rtime, user_id, is_force, sdate, edate, assign, unassign) values ('" +
+                int q = db.DoCommand("insert into document (subject, description, tags, content_id, topic_id, is_disable, rdate, rtime, user_id, is_force, sdate, edate, assign, unassign) values ('" +
                     esc(subject) + "','" +
                     esc(description) + "','" +
                     esc(tids) + "','" +
@@ -243,9 +243,9 @@ namespace TimeWork.page
                     esc(edate) + "','" +
                     esc(assign) + "','" +
                     esc(unassign) + "')", true);
-                int qq = db.QueryUpdate($"update document set isdel = '1' where id = '{esc(code)}'", true);
+                int qq = db.DoCommand($"update document set isdel = '1' where id = '{esc(code)}'", true);
             }
-            db.Close();
+            db.Disconnect();
 
             if (dt != null)
             {
@@ -350,10 +350,10 @@ namespace TimeWork.page
             }
             catch { }
             MSSQL db = new MSSQL();
-            bool connected = db.Open();
-            int q = db.QueryUpdate($"delete from content_data where id = '{esc(dt.Rows[0]["data_id"]?.ToString() ?? "")}'", true);
-            q = db.QueryUpdate($"update document set content_id = replace(content_id, '{esc(dt.Rows[0]["data_id"].ToString())}', '') where id = '{esc(doc)}'", true);
-            db.Close();
+            bool connected = db.Connect();
+            int q = db.DoCommand($"delete from content_data where id = '{esc(dt.Rows[0]["data_id"]?.ToString() ?? "")}'", true);
+            q = db.DoCommand($"update document set content_id = replace(content_id, '{esc(dt.Rows[0]["data_id"].ToString())}', '') where id = '{esc(doc)}'", true);
+            db.Disconnect();
             return "hshahb#23-23*#@jhaksdl@#HSD";
         }
 

@@ -38,11 +38,11 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.conn;
 
-            if (M.q_d("SELECT id_sub_cat_doc FROM [cat_docs] where name_sub_cat_doc='" + escape_sql(new_item) + "' and id_cat_doc='" + sd.id_categories_document_example + "';").Rows.Count > 0)
+            if (M.Select("SELECT id_sub_cat_doc FROM [cat_docs] where name_sub_cat_doc='" + escape_sql(new_item) + "' and id_cat_doc='" + sd.id_categories_document_example + "';").Rows.Count > 0)
             {
                 return "already";
             }
-            int result = M.q("INSERT INTO [cat_docs] (id_cat_doc,name_sub_cat_doc,note_sub_cat_doc) VALUES(" + w.fa(sd.id_categories_document_example) + "," + w.fa(new_item) + "," + w.fa(message) + ")", w.ins);
+            int result = M.DoCommand("INSERT INTO [cat_docs] (id_cat_doc,name_sub_cat_doc,note_sub_cat_doc) VALUES(" + w.fa(sd.id_categories_document_example) + "," + w.fa(new_item) + "," + w.fa(message) + ")", w.ins);
 
             sql.close(M);
             return w.ok;
@@ -54,7 +54,7 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.conn;
 
-            M.q("UPDATE [cat_docs] SET name_sub_cat_doc=" + w.fa(new_item) + ",note_sub_cat_doc=" + w.fa(message) + "  WHERE id_sub_cat_doc=" + w.fa(code) + "", w.upd);
+            M.DoCommand("UPDATE [cat_docs] SET name_sub_cat_doc=" + w.fa(new_item) + ",note_sub_cat_doc=" + w.fa(message) + "  WHERE id_sub_cat_doc=" + w.fa(code) + "", w.upd);
 
             sql.close(M);
             return w.ok;
@@ -66,7 +66,7 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.conn;
 
-            int result = M.q("DELETE FROM [cat_docs] WHERE id_sub_cat_doc=" + w.fa(code) + "", w.dlt);
+            int result = M.DoCommand("DELETE FROM [cat_docs] WHERE id_sub_cat_doc=" + w.fa(code) + "", w.dlt);
             sql.close(M);
         }
 
@@ -76,7 +76,7 @@ namespace TimeWork.page
             string[] vs = new string[2];
             sql M = new sql();
             bool s = M.conn;
-            DataTable rs = M.q_d("SELECT name_sub_cat_doc,note_sub_cat_doc FROM cat_docs WHERE id_sub_cat_doc='" + escape_sql(code) + "'");
+            DataTable rs = M.Select("SELECT name_sub_cat_doc,note_sub_cat_doc FROM cat_docs WHERE id_sub_cat_doc='" + escape_sql(code) + "'");
             sql.close(M);
 
             vs[0] = w.con(rs.Rows[0].ItemArray[0]);

@@ -31,7 +31,7 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.conn;
 
-            DataTable rs = M.q_d("SELECT [code_employees] AS Personnel_code,[name] AS Fistname, [family] AS Lastname FROM [employees] WHERE code_employees like '%" + escape_sql(query) + "%' OR name + ' ' + family like '%" + escape_sql(query) + "%' ");
+            DataTable rs = M.Select("SELECT [code_employees] AS Personnel_code,[name] AS Fistname, [family] AS Lastname FROM [employees] WHERE code_employees like '%" + escape_sql(query) + "%' OR name + ' ' + family like '%" + escape_sql(query) + "%' ");
             sql.close(M);
             
             if (rs.Rows.Count == 0)

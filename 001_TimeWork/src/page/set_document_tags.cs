@@ -43,11 +43,11 @@ namespace TimeWork.page
                 return "error";
             }
             
-            if (M.q_d("SELECT id FROM [tags] where label='" + escape_sql(new_item_edit) + "';").Rows.Count > 0){
+            if (M.Select("SELECT id FROM [tags] where label='" + escape_sql(new_item_edit) + "';").Rows.Count > 0){
                 return "already";
             }
 
-            int result = M.q("INSERT INTO [tags] (label,color) VALUES(" + w.fa(new_item_edit) + ",'2d89ef')", w.ins);
+            int result = M.DoCommand("INSERT INTO [tags] (label,color) VALUES(" + w.fa(new_item_edit) + ",'2d89ef')", w.ins);
             sql.close(M);
             return w.ok;
         }
@@ -65,12 +65,12 @@ namespace TimeWork.page
                 return "error";
             }
 
-            if (M.q_d("SELECT id FROM [tags] where label='" + escape_sql(new_item_edit) + "';").Rows.Count > 0)
+            if (M.Select("SELECT id FROM [tags] where label='" + escape_sql(new_item_edit) + "';").Rows.Count > 0)
             {
                 return "already";
             }
                         
-            M.q("UPDATE [tags] SET label=" + w.fa(new_item_edit) + "  WHERE id=" + w.fa(code) + "", w.upd);
+            M.DoCommand("UPDATE [tags] SET label=" + w.fa(new_item_edit) + "  WHERE id=" + w.fa(code) + "", w.upd);
             
             sql.close(M);
             return w.ok;
@@ -82,12 +82,12 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.conn;
 
-            if (M.q_d("SELECT title_doc FROM [id_doc] WHERE tags='" + escape_sql(code) + "'").Rows.Count > 0)
+            if (M.Select("SELECT title_doc FROM [id_doc] WHERE tags='" + escape_sql(code) + "'").Rows.Count > 0)
             {
                 return "already";
             }
             
-            int result = M.q("DELETE FROM [tags] WHERE id=" + w.fa(code) + "", w.dlt);
+            int result = M.DoCommand("DELETE FROM [tags] WHERE id=" + w.fa(code) + "", w.dlt);
             
             sql.close(M);
             return w.ok;

@@ -45,12 +45,12 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.conn;
 
-            DataTable rs=M.q_d("SELECT parent_id,color FROM [documents_title_cat] where id='"+escape_sql(code)+"';");
+            DataTable rs=M.Select("SELECT parent_id,color FROM [documents_title_cat] where id='"+escape_sql(code)+"';");
 
             string d;
             dt[0] = f.get_html_select("SELECT id,label FROM [documents_title_cat] where c2='0';", false, true, "", "", "", out d);
-            dt[1] = w.con(M.value(M.get(rs), 0));
-            dt[2] = w.con(M.value(M.get(rs), 1));
+            dt[1] = w.con(M.value(M.Select(rs), 0));
+            dt[2] = w.con(M.value(M.Select(rs), 1));
             sql.close(M);
             return dt;
         }
@@ -61,7 +61,7 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.conn;
 
-            int result = M.q("INSERT INTO [documents_title_cat] (label,parent_id,color) VALUES(" + w.fa(new_item) + "," + w.fa(parent_id) + "," + w.fa(color) + ")", w.ins);
+            int result = M.DoCommand("INSERT INTO [documents_title_cat] (label,parent_id,color) VALUES(" + w.fa(new_item) + "," + w.fa(parent_id) + "," + w.fa(color) + ")", w.ins);
             sql.close(M);
             return w.ok;
         }
@@ -72,7 +72,7 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.conn;
 
-            M.q("UPDATE [documents_title_cat] SET label=" + w.fa(new_item) + ",parent_id=" + w.fa(parent_id) + ",color=" + w.fa(color) + " WHERE id=" + w.fa(code) + "", w.upd);
+            M.DoCommand("UPDATE [documents_title_cat] SET label=" + w.fa(new_item) + ",parent_id=" + w.fa(parent_id) + ",color=" + w.fa(color) + " WHERE id=" + w.fa(code) + "", w.upd);
 
             sql.close(M);
             return w.ok;
@@ -84,12 +84,12 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.conn;
 
-            if (M.q_d("SELECT title_doc FROM [id_doc] WHERE ids_pol_ky='" + escape_sql(code) + "'").Rows.Count > 0)
+            if (M.Select("SELECT title_doc FROM [id_doc] WHERE ids_pol_ky='" + escape_sql(code) + "'").Rows.Count > 0)
             {
                 return "already";
             }
 
-            int result = M.q("DELETE FROM [documents_title_cat] WHERE id=" + w.fa(code) + "", w.dlt);
+            int result = M.DoCommand("DELETE FROM [documents_title_cat] WHERE id=" + w.fa(code) + "", w.dlt);
 
             sql.close(M);
             return w.ok;

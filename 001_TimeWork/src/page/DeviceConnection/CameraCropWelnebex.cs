@@ -28,7 +28,7 @@ namespace TimeWork.page.DeviceConnection
             string retVal = string.Empty;
             string cmdText = "SELECT [code_employees] AS pid, [name] + ' ' + [family] AS [name] FROM [employees]";
 
-            System.Data.DataTable table = new MSSQL().q_d(cmdText);
+            System.Data.DataTable table = new MSSQL().Select(cmdText);
 
             try
             {
@@ -73,7 +73,7 @@ namespace TimeWork.page.DeviceConnection
             dataImageList[imageName] = base64Image;
 
             string cmdText = "SELECT [id] AS pid, [name] + ' ' + [family] AS [name], [c7] FROM [employees]";
-            System.Data.DataTable table = new MSSQL().q_d(cmdText);
+            System.Data.DataTable table = new MSSQL().Select(cmdText);
 
             try
             {

@@ -30,7 +30,7 @@ namespace TimeWork.page.DeviceConnection
         {
             string retVal = string.Empty;
             string cmdText = "UPDATE [c6] SET [name]='" + escape_sql(deviceName) + "' WHERE id='" + escape_sql(sn) + "'";
-            var retRow = new MSSQL().q(cmdText, w.upd);
+            var retRow = new MSSQL().DoCommand(cmdText, w.upd);
             return functions.serialize(new { Key = retRow });
         }
     }
