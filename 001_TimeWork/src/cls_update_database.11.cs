@@ -17,7 +17,7 @@ namespace TimeWork
             // database that already has the procedure gets no schema or seed changes at all.
             // Anything that creates this procedure before this step runs would make the whole step
             // skip.
-            if (db.GetInt(db.Select(@"SELECT o.object_id
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT o.object_id
                                             FROM    sys.objects AS o
                                             WHERE   o.type IN ( N'P' )
                                             AND o.object_id = OBJECT_ID(N'sp_change_user_pass');
@@ -228,8 +228,8 @@ namespace TimeWork
 
             // The argument differs depending on whether HRM_OrganizationUnit is empty. An empty
             // table gets 272258; any existing row leads to 272371.
-            if (db.GetInt(@"SELECT        COUNT(*) AS Expr1
-                            FROM            HRM_OrganizationUnit") == 0)
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT        COUNT(*) AS Expr1
+                            FROM            HRM_OrganizationUnit")) == 0)
             {
                 manage_saff.add_new_organUnit(272258);
             }
@@ -271,8 +271,8 @@ namespace TimeWork
             manage_user_additions.addNewAdditionction(599157, 0, 0, 0);
             // Default jobs are imported only into an empty HRM_jobs table, so existing rows are
             // never mixed with the defaults.
-            if (db.GetInt(@"SELECT        COUNT(*) AS Expr1
-                            FROM            HRM_jobs") == 0)
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT        COUNT(*) AS Expr1
+                            FROM            HRM_jobs")) == 0)
             {
                 Tw_deffult.import_HRM_jobs(599388);
             }
@@ -314,15 +314,15 @@ namespace TimeWork
             }
 
             // Work load types are seeded only into an empty table.
-            if (db.GetInt(@"SELECT        COUNT(*) AS Expr1
-                            FROM            HRM_WorkLoadType") == 0)
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT        COUNT(*) AS Expr1
+                            FROM            HRM_WorkLoadType")) == 0)
             {
                 Tw_deffult.import_HRM_WorkLoadType(600303);
             }
 
             // Both result imports run together, and only when HRM_result has no rows.
-            if (db.GetInt(@"SELECT        COUNT(*) AS Expr1
-                            FROM            HRM_result") == 0)
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT        COUNT(*) AS Expr1
+                            FROM            HRM_result")) == 0)
             {
                 Tw_deffult.import_HRM_result(600811);
                 Tw_deffult.import_HRM_result2(600914);
@@ -344,8 +344,8 @@ namespace TimeWork
 
             // This import runs only when type_status_vacation already has at least one row. An
             // empty table skips it.
-            if (db.GetInt(@"SELECT        COUNT(*) AS Expr1
-                            FROM            dbo.type_status_vacation") > 0)
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT        COUNT(*) AS Expr1
+                            FROM            dbo.type_status_vacation")) > 0)
             {
                 Tw_deffult.inport_type_status_vacation(601527);
             }          

@@ -26,15 +26,15 @@ namespace TimeWork
             // upgrade counts as already applied and nothing below runs. If a run stops after line
             // 46, the steps after it are not retried on the next start, so moving steps above or
             // below line 46 changes which ones get a second chance.
-            if (MA.get_int(string.Format(@"
+            if (Convert.ToInt32(MA.ExecuteScalar(string.Format(@"
 select count(*) 
 from sys.foreign_keys 
 where
  name='FK_sh_process_sh_userroll2_rid_id'
-")) > 0)
+"))) > 0)
                 return;
             //----
-            MA.add_index(@"
+            MA.DoCommand(@"
 IF NOT EXISTS (SELECT * FROM sys.indexes WHERE object_id = OBJECT_ID(N'[dbo].[sh_process_input]') AND name = N'INCLUDE_CalledProc')
 CREATE NONCLUSTERED INDEX [INCLUDE_CalledProc] ON [dbo].[sh_process_input]
 (
@@ -42,7 +42,7 @@ CREATE NONCLUSTERED INDEX [INCLUDE_CalledProc] ON [dbo].[sh_process_input]
 )
 INCLUDE ( 	[CalledProc]) WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, SORT_IN_TEMPDB = OFF, IGNORE_DUP_KEY = OFF, DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]
 ");
-            MA.add_index(@"
+            MA.DoCommand(@"
 IF NOT EXISTS (SELECT * FROM sys.indexes WHERE object_id = OBJECT_ID(N'[dbo].[emp_profile_current]') AND name = N'emp_profile_current_dep_Is_Raeis_Emp')
 CREATE NONCLUSTERED INDEX [emp_profile_current_dep_Is_Raeis_Emp] ON [dbo].[emp_profile_current]
 (

@@ -137,9 +137,9 @@ namespace TimeWork
                 int r = dbsql.Tbl_Update("agententrance ", "AgentDescription", "=Description");
                 int r1 = dbsql.Tbl_Update_Set("agententrance ", "AgentCode=PublicKey,PrivateKey=Description", "", false);
                 int r2 = dbsql.Tbl_Update_Set("agententrance ", "AgentCode=PublicKey,Description = PrivateKey", "", false);
-                int r3 = dbsql.Tbl_AlterTable_Add_Column("agententrance", "PublicKey VARCHAR(max) NULL", "");
-                int r4 = dbsql.Tbl_AlterTable_Add_Column("agententrance", "PrivateKey VARCHAR(max) NULL", "");
-                int r5 = dbsql.Tbl_AlterTable_Add_Column("agententrance ", "JsonData VARCHAR(max) NULL", "");
+                int r3 = dbsql.add_column("agententrance", "PublicKey", "VARCHAR(max) NULL");
+                int r4 = dbsql.add_column("agententrance", "PrivateKey", "VARCHAR(max) NULL");
+                int r5 = dbsql.add_column("agententrance ", "JsonData", "VARCHAR(max) NULL");
                 int r6 = dbsql.Tbl_Update_Set("agententrance ", "PublicKey=AgentCode,PrivateKey=AgentDescription", "", false);
                 int r7 = dbsql.Tbl_Update_Set("agententrance ", "PublicKey=AgentCode,PrivateKey=AgentDescription", "", false);
             }
@@ -172,25 +172,25 @@ namespace TimeWork
             // only adds columns that belong to its own version step.
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 118)
             {
-                int r10 = dbsql.Tbl_AlterTable_Add_Column("import_management", "ID_Shift NUMERIC(18, 0) NULL", "");
-                int r11 = dbsql.Tbl_AlterTable_Add_Column("import_management", "OverLogsClosedDayy NUMERIC(18, 0) default 0", "");
-                int r12 = dbsql.Tbl_AlterTable_Add_Column("eventlogs", "ID_EntMod NUMERIC(18, 0) NULL", "");
-                int r13 = dbsql.Tbl_AlterTable_Add_Column("eventlogs", "ID_Card NUMERIC(18, 0) NULL", "");
-                int r13ver = dbsql.Tbl_AlterTable_Add_Column("import_management", "stateinout VARCHAR ( max ) NULL", "");
+                int r10 = dbsql.add_column("import_management", "ID_Shift", "NUMERIC(18, 0) NULL");
+                int r11 = dbsql.add_column("import_management", "OverLogsClosedDayy", "NUMERIC(18, 0) default 0");
+                int r12 = dbsql.add_column("eventlogs", "ID_EntMod", "NUMERIC(18, 0) NULL");
+                int r13 = dbsql.add_column("eventlogs", "ID_Card", "NUMERIC(18, 0) NULL");
+                int r13ver = dbsql.add_column("import_management", "stateinout", "VARCHAR ( max ) NULL");
             }
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 119)
             {
-                int r13vers = dbsql.Tbl_AlterTable_Add_Column("eventlogs", "OldDate NUMERIC(18, 0) NULL", "");
+                int r13vers = dbsql.add_column("eventlogs", "OldDate", "NUMERIC(18, 0) NULL");
             }
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 120)
             {
-                int r13vers = dbsql.Tbl_AlterTable_Add_Column("eventlogs", "action VARCHAR ( 60 ) NULL", "");
+                int r13vers = dbsql.add_column("eventlogs", "action", "VARCHAR ( 60 ) NULL");
             }
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 121)
             {
-                int r13vers = dbsql.Tbl_AlterTable_Add_Column("eventlogs", "fromlocation VARCHAR ( 20 ) NULL", "");
-                int r13versui = dbsql.Tbl_AlterTable_Add_Column("eventlogs", "tolocation VARCHAR ( 20 ) NULL", "");
-                int r13versui2 = dbsql.Tbl_AlterTable_Add_Column("eventlogs", "data text NULL", "");
+                int r13vers = dbsql.add_column("eventlogs", "fromlocation", "VARCHAR ( 20 ) NULL");
+                int r13versui = dbsql.add_column("eventlogs", "tolocation", "VARCHAR ( 20 ) NULL");
+                int r13versui2 = dbsql.add_column("eventlogs", "data", "text NULL");
             }
             // Before version 122, term codes 100 to 106 are inserted with status 0.
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 122)
@@ -293,7 +293,7 @@ namespace TimeWork
             // using helper.SALFDate.
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 151)
             {
-                int rer = dbsql.Tbl_AlterTable_Add_Column("OtherParameters", "CreatedUTC VARCHAR(17)");
+                int rer = dbsql.add_column("OtherParameters", "CreatedUTC", "VARCHAR(17)");
                 int rer1 = dbsql.Tbl_Update_Set("OtherParameters", "CreatedUTC = helper.SALFDate(CreatedDateTime)", "");
             }
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 154)
@@ -483,7 +483,7 @@ namespace TimeWork
             // new command is inserted with Flag_2 0. This leaves no nulls in Flag_2.
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 67)
             {
-                int rer8 = dbsql.Tbl_AlterTable_Add_Column("commands", "Flag_2 INT NULL", "");
+                int rer8 = dbsql.add_column("commands", "Flag_2", "INT NULL");
                 int rer9 = dbsql.Tbl_Update_Set("commands", "Flag_2 = 0", "", false);
                 int rer10 = dbsql.Tbl_Insert_Into("commands", "Id,Ord,Title,TimePeriod,TxtValue,Type,State,Flag,RepID,RepTitle,RepOrder,Flag_2", "'211','190', '1422' , '1423' , '2811001' , '1' , '1' , '36' , '1' , '1415' , 0 , 0");
             }

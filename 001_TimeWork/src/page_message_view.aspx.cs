@@ -46,8 +46,8 @@ namespace TimeWork
         {
             MSSQL m = new MSSQL();
             string safe_message_id = (message_id ?? "").Replace("'", "''");
-            int rec = m.select_one_int("select message_id from r_message_record where " +
-            "codeh='" + user.human_resource_code + "' and message_id='" + safe_message_id + "' and action_type=6 and time>'" + utility.get_days_from_now_shamsi(-1) + "'", 8);
+            int rec = Convert.ToInt32(m.ExecuteScalar("select message_id from r_message_record where " +
+            "codeh='" + user.human_resource_code + "' and message_id='" + safe_message_id + "' and action_type=6 and time>'" + utility.get_days_from_now_shamsi(-1) + "'", 8));
             if (rec == 0)
             {
                 m.insert_with_access(utility.page_url(),
