@@ -21,7 +21,7 @@ namespace TimeWork
             // Throws when no _Forms row has this code, because Rows[0] is read without first
             // checking the row count.
             return
-            new MSSQL().Fill("select item_id from _Forms where code='" + (object_id ?? "").Replace("'", "''") + "'").Rows[0][0].ToString();
+            new MSSQL().Select("select item_id from _Forms where code='" + (object_id ?? "").Replace("'", "''") + "'").Rows[0][0].ToString();
         }
     }
 }

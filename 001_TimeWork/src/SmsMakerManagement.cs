@@ -220,7 +220,7 @@ namespace TimeWork
                     MSSQL localDatabase = new MSSQL();
                     try
                     {
-                        localDatabase.tranOpen();
+                        localDatabase.TransactionBegin();
                         DataTable dt = localDatabase.Select(sql);
                         if (dt.Rows.Count == 1)
                         {
@@ -237,7 +237,7 @@ namespace TimeWork
                     }
                     finally
                     {
-                        localDatabase.tranClose();
+                        localDatabase.TransactionCommit();
                     }
                 }
                 quizzerResult = utility.LocalInterfaceLang.Otherwise();

@@ -22,7 +22,7 @@ namespace TimeWork
         
         public static void initial()
         {
-            dt_overtime_kind = new MSSQL().Fill("select * from _overtime_kind");
+            dt_overtime_kind = new MSSQL().Select("select * from _overtime_kind");
             // The dictionary is cleared before it is refilled, so calling initial again does not
             // leave entries from the earlier load.
             dic.clear(dic_overtime_kind);
@@ -140,7 +140,7 @@ namespace TimeWork
             {
                 // A duplicate is another row with the same date, person and kind. The edited row
                 // is excluded through row_id<>row.
-                dt = db.Fill("select * from _overtime where  date_shmsi=" + date + " and person_id='" + sql_text(aa[z]) + "' and row_id<>" + row + " and kind_id=" + overtime_kind_id);
+                dt = db.Select("select * from _overtime where  date_shmsi=" + date + " and person_id='" + sql_text(aa[z]) + "' and row_id<>" + row + " and kind_id=" + overtime_kind_id);
                 if (dt.Rows.Count != 0)
                 {
                     // With replace set, only the first duplicate found is deleted.

@@ -149,7 +149,7 @@ namespace TimeWork
             if (shid == old_shid)
                 return "size_nochange";
 
-            t.begin_transaction();
+            t.TransactionBegin();
             if (shid == 0)
                 t.DoCommand(" update tbl_absent set comment=null  where (date_=" + date + ") and (per_id=" + prow + ") and (section_id=" + section_id + ")", true);
             else
@@ -171,7 +171,7 @@ namespace TimeWork
                 string shift_name1 = clss.select_rows(dt_all_shift, "id=" + old_shid)[0]["shift_name"].ToString();
                 log.add_log(prow.ToString(), log.log_kind.change_shift, date, "جابجایی , شیفت قبلی=(" + shift_name1 + "), شیفت جدید=" + shift_name2);
             }
-            t.endof_transaction();
+            t.TransactionCommit();
             return "done";
         }
 

@@ -20,7 +20,7 @@ namespace TimeWork
             m = conn.Connect();
             sql = "Select * from InformationCompany";
             dt = new DataTable();
-            conn.DataReaderDataTable(dt, sql);
+            conn.Fill(sql, dt);
             // Build versions are compared as plain integers, so 14010601 must stay greater than
             // every version this step is meant to upgrade.
             int Version = 14010601;
@@ -231,14 +231,14 @@ namespace TimeWork
 
             // These two settings are read after `EndConfig`, so they reflect the values just
             // seeded or any values already stored.
-            int ShowColumn1PayOverTimes = Convert.ToInt32(conn.Load("Select ConfigValue from Config where FormID='frmReportOverTimes' AND ConfigDesc='ShowColumn1PayOverTimes'", 0));
-            int ShowColumn2PayOverTimes = Convert.ToInt32(conn.Load("Select ConfigValue from Config where FormID='frmReportOverTimes' AND ConfigDesc='ShowColumn2PayOverTimes'", 0));
+            int ShowColumn1PayOverTimes = Convert.ToInt32(conn.ExecuteScalar("Select ConfigValue from Config where FormID='frmReportOverTimes' AND ConfigDesc='ShowColumn1PayOverTimes'"));
+            int ShowColumn2PayOverTimes = Convert.ToInt32(conn.ExecuteScalar("Select ConfigValue from Config where FormID='frmReportOverTimes' AND ConfigDesc='ShowColumn2PayOverTimes'"));
             // `UnLoad` is called here, but later code still uses `conn` for reads, inserts and a
             // raw `SqlCommand`.
             conn.Disconnect();
 
             dt = new DataTable();
-            conn.DataReader(ref dt, "Select * From ParamAccObjects");
+            conn.Fill("Select * From ParamAccObjects", dt);
             // The deduction categories and payment-item conversion below run only once. Any
             // existing `ParamAccObjects` row stops the method here, after the config seeding and
             // update logging have already run.
@@ -288,7 +288,7 @@ namespace TimeWork
             {
                 // The summed amount is read but not used afterwards. A null sum depends on how
                 // `conn.Load` treats its default of 0.
-                int valuecash = Convert.ToInt32(conn.Load("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=3 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber", 0));
+                int valuecash = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=3 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
                 DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=3 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 // Payment items for every row are added before any value item. The two loops add
                 // entries in the same row order, so the pairs line up by position.
@@ -310,7 +310,7 @@ namespace TimeWork
             }
             catch
             {
-                int valueadvancesalarytemporary = Convert.ToInt32(conn.Load("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=6 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber", 0));
+                int valueadvancesalarytemporary = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=6 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
                 DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=6 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
@@ -330,7 +330,7 @@ namespace TimeWork
             }
             catch
             {
-                int valuebenemaskan = Convert.ToInt32(conn.Load("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=4 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber", 0));
+                int valuebenemaskan = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=4 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
                 DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=4 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
@@ -350,7 +350,7 @@ namespace TimeWork
             }
             catch
             {
-                int valuebenkhrid = Convert.ToInt32(conn.Load("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=5 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber", 0));
+                int valuebenkhrid = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=5 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
                 DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=5 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
@@ -370,7 +370,7 @@ namespace TimeWork
             }
             catch
             {
-                int valuehaghollasane = Convert.ToInt32(conn.Load("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=8 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber", 0));
+                int valuehaghollasane = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=8 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
                 DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=8 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
@@ -393,8 +393,8 @@ namespace TimeWork
                 // `countloan` sets how many loan payment items are created, one for each open loan
                 // payment with a positive amount. When it is zero, only the single value item
                 // above is added.
-                int valueloan = Convert.ToInt32(conn.Load("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=2 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber", 0));
-                int countloan = Convert.ToInt32(conn.Load("SELECT Count(P.ID) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=2 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber", 0));
+                int valueloan = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=2 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
+                int countloan = Convert.ToInt32(conn.ExecuteScalar("SELECT Count(P.ID) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=2 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
                 // This adds one value item named for staff loans before the loop. The loop then
                 // adds one payment item with that same name for each loan row, so duplicate names
                 // are expected.
@@ -404,7 +404,7 @@ namespace TimeWork
                     // Each pass re-runs the same query and takes only the first value it returns,
                     // so `paymentID` depends on what `conn.Load` does with a multi-row result; the
                     // ID filter excludes the rows the outer filter selects.
-                    int paymentID = Convert.ToInt32(conn.Load("SELECT ID FROM Payment where ID not in (Select ID from Payment where ParAccObjID=2 AND Payment > 0 and ClearDate is null order by ID) and ParAccObjID=2 AND Payment > 0 and ClearDate is null order by ID", 0));
+                    int paymentID = Convert.ToInt32(conn.ExecuteScalar("SELECT ID FROM Payment where ID not in (Select ID from Payment where ParAccObjID=2 AND Payment > 0 and ClearDate is null order by ID) and ParAccObjID=2 AND Payment > 0 and ClearDate is null order by ID"));
                     conn.AddPaymentItem("وام کارکنان", 0, 0);
                     // This command runs on `conn.cn` directly, so the connection must still be
                     // open here, even after the earlier `conn.UnLoad()`.
@@ -412,7 +412,7 @@ namespace TimeWork
                     // The ID written into `IdPayment` is the largest `PaymentItem.ID` read right
                     // after `AddPaymentItem`. This assumes no other insert into `PaymentItem`
                     // lands between the two calls.
-                    comm.Parameters.AddWithValue("@value1", Convert.ToInt32(conn.Load("Select Max(ID) from PaymentItem", 0)));
+                    comm.Parameters.AddWithValue("@value1", Convert.ToInt32(conn.ExecuteScalar("Select Max(ID) from PaymentItem")));
                     comm.Parameters.AddWithValue("@value2", paymentID);
                     comm.ExecuteNonQuery();
                 }
@@ -424,7 +424,7 @@ namespace TimeWork
             }
             catch
             {
-                int valuekhordghora = Convert.ToInt32(conn.Load("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=9 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber", 0));
+                int valuekhordghora = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=9 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
                 DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=9 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
@@ -444,7 +444,7 @@ namespace TimeWork
             }
             catch
             {
-                int valuegiftfood = Convert.ToInt32(conn.Load("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=11 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber", 0));
+                int valuegiftfood = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=11 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
                 DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=11 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
@@ -464,7 +464,7 @@ namespace TimeWork
             }
             catch
             {
-                int valueslash = Convert.ToInt32(conn.Load("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=12 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber", 0));
+                int valueslash = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=12 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
                 DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=12 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {

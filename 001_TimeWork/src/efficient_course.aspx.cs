@@ -48,19 +48,19 @@ namespace TimeWork
             }
 
             arrReturn[0] = wfnc.dtToJSON(dt, "rows");
-            arrReturn[1] = MSSQL.select_json("select pattern_field_code from pattern_fields where pattern_id = 1");
+            arrReturn[1] = MSSQL.fn_convert_datatableToJson(new MSSQL().Select("select pattern_field_code from pattern_fields where pattern_id = 1"));
             arrReturn[2] = wfnc.flt_str(code);
 
             string course_p1 = "";
             if (code > 0)
             {
-                dt = MSSQL.select(new MSSQL(), "select * from course where course_id = " + code.ToString());
+                dt = new MSSQL().Select("select * from course where course_id = " + code.ToString());
                 wfnc.dtToJSON(ref arrReturn[4], dt, "rows");
 
                 course_p1 = dt.Rows[0]["calc_att"].ToString();
 
-                arrReturn[5] = MSSQL.select_json("select course_id, course_name from course where course_year_month = '"
-                    + dt.Rows[0]["course_year_month"].ToString() + "' and course_id <> " + code.ToString() + " order by course_id");
+                arrReturn[5] = MSSQL.fn_convert_datatableToJson(new MSSQL().Select("select course_id, course_name from course where course_year_month = '"
+                    + dt.Rows[0]["course_year_month"].ToString() + "' and course_id <> " + code.ToString() + " order by course_id"));
             }
 
             arrReturn[7] = wfnc.convert_dt_to_js(1, course_p1, "");
@@ -71,15 +71,15 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load_pattern(int pattern_id)
         {
-            return MSSQL.select_json("select pattern_field_id, pattern_id, pattern_field_code, is_breaking " +
+            return MSSQL.fn_convert_datatableToJson(new MSSQL().Select("select pattern_field_id, pattern_id, pattern_field_code, is_breaking " +
                     "from pattern_fields where pattern_id = " + pattern_id.ToString() +
-                    " order by order_no");
+                    " order by order_no"));
         }
 
         [WebMethod(EnableSession = true)]
         public static string load_property(int course_id)
         {
-            DataTable dtProperty = MSSQL.select(new MSSQL(), "select property_id, name + ': ' + value as description " +
+            DataTable dtProperty = new MSSQL().Select("select property_id, name + ': ' + value as description " +
                         "from course_property where course_id = " + course_id.ToString());
 
             DataTable dtReturn = new DataTable("p");
@@ -105,8 +105,7 @@ namespace TimeWork
 
             string[] arCode = code.Split(new char[] { '_' });
 
-            int i = MSSQL.exe_command(rfs
-                , "delete from course_property where course_id = " + course_id.ToString()
+            int i = rfs.DoCommand("delete from course_property where course_id = " + course_id.ToString()
                     + " and name = '" + sql_str(arCode[0]) + "' and description = '" + sql_str(arCode[1]) + "'", true);
 
             return My.ajax_ok;
@@ -152,7 +151,7 @@ namespace TimeWork
                     , "id", true));
             }
 
-            int a = MSSQL.exe_command(rfs, "UPDATE course SET " + describe + " WHERE course_id = " + code.ToString(), true);
+            int a = rfs.DoCommand("UPDATE course SET " + describe + " WHERE course_id = " + code.ToString(), true);
 
             return new string[] { My.ajax_ok, code.ToString() };
         }
@@ -163,14 +162,14 @@ namespace TimeWork
             MSSQL rfs = new MSSQL();
             if (assign == "0" || assign == "")
             {
-                int r = MSSQL.exe_command(rfs, "delete from course_export_field where course_id = " + pattern_field_id.ToString(), true);
+                int r = rfs.DoCommand("delete from course_export_field where course_id = " + pattern_field_id.ToString(), true);
             }
             else
             {
                 string qry = "UPDATE pattern_fields SET assign = '" + sql_str(assign) + "', unassign = '" + sql_str(unassign)
                     + "' WHERE pattern_field_id = " + pattern_field_id.ToString();
 
-                int i = MSSQL.exe_command(rfs, qry, true);
+                int i = rfs.DoCommand(qry, true);
             }
 
             return My.ajax_ok;
@@ -189,11 +188,11 @@ namespace TimeWork
 
             MSSQL rfs = new MSSQL();
 
-            if (MSSQL.select(rfs, "select * from course where course_id = " + code.ToString()).Rows[0]["file_adr"].ToString() == "")
+            if (rfs.Select("select * from course where course_id = " + code.ToString()).Rows[0]["file_adr"].ToString() == "")
                 return My.ajax_error_blank_is_empty;
 
 
-            int i = MSSQL.exe_command(rfs, "UPDATE course SET att_saved = 1 WHERE course_id = " + code.ToString(), true);
+            int i = rfs.DoCommand("UPDATE course SET att_saved = 1 WHERE course_id = " + code.ToString(), true);
 
             return My.ajax_ok;
         }
@@ -211,7 +210,7 @@ namespace TimeWork
 
             MSSQL rfs = new MSSQL();
 
-            DataTable dt_c = MSSQL.select(rfs, "select * from course where course_id = " + code.ToString());
+            DataTable dt_c = rfs.Select("select * from course where course_id = " + code.ToString());
 
             if (dt_c.Rows[0]["assigned"].ToString() == "True")
             {
@@ -234,13 +233,13 @@ namespace TimeWork
             wfnc.month_range(year.ToString() + "/" + month.ToString().PadLeft(2, '0') + "/01", out start_date, out end_date, out day_count);
             people = My.people_list(start_date, end_date, sql_id_list(sections), user.access_kind.all);
 
-            DataTable dtp = MSSQL.select(rfs, "select * from course_export_field where course_id = " + pattern_id.ToString());
+            DataTable dtp = rfs.Select("select * from course_export_field where course_id = " + pattern_id.ToString());
 
             string qry = "UPDATE course SET sections = '" + sql_str(sections) + "', create_date = '" + wfnc.persian_date()
                 + "', user_name = '" + My.user_name + "' WHERE course_id = " + code.ToString();
 
-            int i = MSSQL.exe_command(rfs, qry, true);
-            i = MSSQL.exe_command(rfs, "delete from course_member where course_id = " + code.ToString(), true);
+            int i = rfs.DoCommand(qry, true);
+            i = rfs.DoCommand("delete from course_member where course_id = " + code.ToString(), true);
 
             if (calc_att == 1)
             {
@@ -254,7 +253,7 @@ namespace TimeWork
                 string file_adr = "select file_data from course where course_id = " + code.ToString();
                 MSSQL.OLB_write2(rfs, file_adr, "file_data", fsb);
 
-                i = MSSQL.exe_command(rfs, "delete from course_member where course_id = " + code.ToString(), true);
+                i = rfs.DoCommand("delete from course_member where course_id = " + code.ToString(), true);
 
                 for (int j = 0; j < rp.dt_mah.Rows.Count; j++)
                 {
@@ -277,14 +276,14 @@ namespace TimeWork
                             describe = describe + "," + sql_name(pattern_field_code) + " = '" + sql_str(rp.dt_mah.Rows[j][report_column].ToString()) + "'";
                         }
                         if (describe != "")
-                            i = MSSQL.exe_command(rfs, "UPDATE course_member SET " + describe.Remove(0, 1)
+                            i = rfs.DoCommand("UPDATE course_member SET " + describe.Remove(0, 1)
                                 + " WHERE course_member_id = " + course_member_id, true);
                     }
                 }
             }
             else
             {
-                DataTable dt_people = MSSQL.select(rfs, "select people_id, section_id, personnel_code from people where people_id in(" + people
+                DataTable dt_people = rfs.Select("select people_id, section_id, personnel_code from people where people_id in(" + people
                     + ") and hire_date <= '" + start_date + "' and (leave_date is null or leave_date >= '" + start_date + "')");
 
                 for (int j = 0; j < dt_people.Rows.Count; j++)
@@ -301,8 +300,8 @@ namespace TimeWork
 
             arReturn[0] = My.ajax_ok;
             arReturn[5] = wfnc.persian_date() + " " + My.user_name;
-            arReturn[6] = MSSQL.select_json("select course_id, course_name from course where pattern_id = " + pattern_id.ToString()
-                + " and course_id <> " + code.ToString() + " order by course_id");
+            arReturn[6] = MSSQL.fn_convert_datatableToJson(new MSSQL().Select("select course_id, course_name from course where pattern_id = " + pattern_id.ToString()
+                + " and course_id <> " + code.ToString() + " order by course_id"));
             return arReturn;
         }
 
@@ -311,7 +310,7 @@ namespace TimeWork
         {
             MSSQL rfs = new MSSQL();
 
-            DataTable dt_c = MSSQL.select(rfs, "select * from course where course_id = " + code.ToString());
+            DataTable dt_c = rfs.Select("select * from course where course_id = " + code.ToString());
 
             if (dt_c.Rows[0]["assigned"].ToString() == "True")
                 return new string[] { My.ajax_error + My.str_blank, "" };
@@ -322,15 +321,15 @@ namespace TimeWork
             if (sections == "")
                 return new string[] { My.ajax_error_sections_no_selected1, "" };
 
-            int i = MSSQL.exe_command(rfs, "delete from course_member_5_teach where course_id = " + code.ToString(), true);
-            int k = MSSQL.exe_command(rfs, "delete from course_member_out where course_id = " + code.ToString(), true);
+            int i = rfs.DoCommand("delete from course_member_5_teach where course_id = " + code.ToString(), true);
+            int k = rfs.DoCommand("delete from course_member_out where course_id = " + code.ToString(), true);
 
             string s_sec = "";
             if (sections != "0")
             {
                 s_sec = " and section_id in(" + sql_id_list(sections) + ")";
             }
-            DataTable dt_section = MSSQL.select(rfs, "select * from section where is_active = 1" + s_sec);
+            DataTable dt_section = rfs.Select("select * from section where is_active = 1" + s_sec);
 
             for (i = 0; i < dt_section.Rows.Count; i++)
             {
@@ -348,12 +347,12 @@ namespace TimeWork
                     sub_sections = section_id;
                 }
 
-                int r = MSSQL.exe_command(rfs, "insert into course_member_out(course_id, people_id, section_id, section_parent, sub_sections) values("
+                int r = rfs.DoCommand("insert into course_member_out(course_id, people_id, section_id, section_parent, sub_sections) values("
                     + code.ToString() + ", " + people_id + "," + section_id + "," + section_parent
                     + ",'" + sub_sections.Replace(",,", ",") + "')", true);
             }
 
-            DataTable dt_teach_list = MSSQL.select(rfs, "select * from course_member where course_id = " + code.ToString());
+            DataTable dt_teach_list = rfs.Select("select * from course_member where course_id = " + code.ToString());
 
             for (int o = 0; o < dt_teach_list.Rows.Count; o++)
             {
@@ -373,7 +372,7 @@ namespace TimeWork
                         if (manager_id != "")
                         {
                             level = "1";
-                            int r1 = MSSQL.exe_command(rfs, "insert into course_member_5_teach(course_member_id, course_id, people_id) values("
+                            int r1 = rfs.DoCommand("insert into course_member_5_teach(course_member_id, course_id, people_id) values("
                                 + course_member_id + "," + code.ToString() + ", " + manager_id + ")", true);
                         }
                     }
@@ -390,7 +389,7 @@ namespace TimeWork
                                 manager_id = dr1[0]["people_id"].ToString();
                                 if (manager_id != "")
                                 {
-                                    int r2 = MSSQL.exe_command(rfs, "insert into course_member_5_teach(course_member_id, course_id, people_id, is_next) values("
+                                    int r2 = rfs.DoCommand("insert into course_member_5_teach(course_member_id, course_id, people_id, is_next) values("
                                         + course_member_id + "," + code.ToString() + ", " + manager_id + ", " + level + ")", true);
 
                                     level = "1";
@@ -401,7 +400,7 @@ namespace TimeWork
                 }
             }
 
-            i = MSSQL.exe_command(rfs, "UPDATE course SET distribute = '" + sql_str(distribute) + "' WHERE course_id = " + code.ToString(), true);
+            i = rfs.DoCommand("UPDATE course SET distribute = '" + sql_str(distribute) + "' WHERE course_id = " + code.ToString(), true);
 
 
             return new string[] { My.ajax_ok, "" };
@@ -411,12 +410,12 @@ namespace TimeWork
         public static string[] save_box(int code)
         {
             MSSQL rfs = new MSSQL();
-            if (MSSQL.select(rfs, "select * from course_member_5_teach where course_id = " + code.ToString()).Rows.Count == 0)
+            if (rfs.Select("select * from course_member_5_teach where course_id = " + code.ToString()).Rows.Count == 0)
             {
                 return new string[] { My.ajax_error, My.ajax_error_310 };
             }
 
-            int i = MSSQL.exe_command(rfs, "UPDATE course SET box_saved = 1 WHERE course_id = " + code.ToString(), true);
+            int i = rfs.DoCommand("UPDATE course SET box_saved = 1 WHERE course_id = " + code.ToString(), true);
 
             return new string[] { My.ajax_ok, "" };
         }
@@ -436,12 +435,12 @@ namespace TimeWork
 
             MSSQL rfs = new MSSQL();
 
-            DataTable dt = MSSQL.select(rfs, "select * from course_property where course_id = " + course_id_old.ToString());
+            DataTable dt = rfs.Select("select * from course_property where course_id = " + course_id_old.ToString());
 
-            int i = MSSQL.exe_command(rfs, "delete from course_property where course_id = " + code.ToString(), true);
+            int i = rfs.DoCommand("delete from course_property where course_id = " + code.ToString(), true);
             for (int j = 0; j < dt.Rows.Count; j++)
             {
-                i = MSSQL.exe_command(rfs, "insert into course_property(course_id, property_id, name, order_no, value) values(" +
+                i = rfs.DoCommand("insert into course_property(course_id, property_id, name, order_no, value) values(" +
                             code.ToString() + "," + dt.Rows[j]["property_id"].ToString() +
                             ",'" + sql_str(dt.Rows[j]["name"].ToString()) + "'," + dt.Rows[j]["order_no"].ToString() +
                             ",'" + sql_str(dt.Rows[j]["value"].ToString()) + "')", true);

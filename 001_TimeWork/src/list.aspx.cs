@@ -204,7 +204,7 @@ namespace TimeWork
                                 + "' AND fld_perf=" + perf_id);
                             if (dt_run.Rows.Count == 0)
                             {
-                                run_id = db.insert("INSERT INTO tbl_run_perf_course (fld_exm_num,fld_group,fld_perf) VALUES ('" + exmnum_code.Replace("'", "''")
+                                run_id = db.ExecuteScalar("INSERT INTO tbl_run_perf_course (fld_exm_num,fld_group,fld_perf) VALUES ('" + exmnum_code.Replace("'", "''")
                                     + "','" + exmnum_group.Replace("'", "''")
                                     + "','" + perf_id + "')", "id", true);
                             }
@@ -239,7 +239,7 @@ namespace TimeWork
                                     + "' AND fld_perf=" + perf_id);
                                 if (dt_run.Rows.Count == 0)
                                 {
-                                    run_id = db.insert("INSERT INTO tbl_run_perf_course (fld_is_group,fld_exm_num,fld_group,fld_perf) VALUES (1,'" + arr_exm[j].Replace("'", "''")
+                                    run_id = db.ExecuteScalar("INSERT INTO tbl_run_perf_course (fld_is_group,fld_exm_num,fld_group,fld_perf) VALUES (1,'" + arr_exm[j].Replace("'", "''")
                                         + "','" + arr_group[k].Replace("'", "''")
                                         + "','" + perf_id + "')", "id", true);
                                 }

@@ -214,7 +214,7 @@ namespace TimeWork
                 int length3 = db.DoCommand(@" update users_zoon set zcolor ='" + zoon + "' where ztag = '" + zoon + "' and year=" + year + ";",is_more_param:true);
             }
 
-            db.end_transtraction();
+            db.TransactionCommit();
             return "1";
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -237,7 +237,7 @@ namespace TimeWork
                                                        + "," + functions.equal(tag[i])
                                                        + "," + functions.equal(tag[i + 1]) + "); ");
             }
-            db.end_transtraction();
+            db.TransactionCommit();
             return id;
         }
         

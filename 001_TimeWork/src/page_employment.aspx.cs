@@ -21,7 +21,7 @@ namespace TimeWork
         public static string load()
         {
             MSSQL sql = new MSSQL();
-            return sql.fn_convert_datatableToJson(sql.Select("select *, '' as save from pro_product where unit = " + wfnc.fn_wf_org_ostan_code() + " order by unit, proc_type", ""), "");
+            return MSSQL.fn_convert_datatableToJson(sql.Select("select *, '' as save from pro_product where unit = " + wfnc.fn_wf_org_ostan_code() + " order by unit, proc_type", ""));
         }
 
         [WebMethod(EnableSession = true)]
@@ -228,7 +228,7 @@ namespace TimeWork
             }
             else
             {
-                bool err = mssql.DoCommand("delete pro_product where pro_product_code = " + row);
+                bool err = mssql.DoCommand("delete pro_product where pro_product_code = " + row) >= 0;
                 for (int i = 0; i < dt.Rows.Count; ++i)
                 {
                     wfnc.fn_remove(wfnc.a_filepath[2], dt.Rows[i]["request_code"].ToString(), ".pdf");

@@ -201,7 +201,7 @@ namespace TimeWork
                 sql[2] = ",'";
                 sql[3] = sdate;
                 sql[4] = "')";
-                code = int.Parse(X.insert(string.Concat(sql), "code", false));
+                code = int.Parse(X.ExecuteScalar(string.Concat(sql), "code", false));
             }
             else
             {

@@ -34,7 +34,7 @@ namespace TimeWork
             {
                 return "موردی انتخاب نشده است";
             }
-            MSSQL mssql = MSSQL.Instance();
+            MSSQL mssql = new MSSQL();
             if (name == "اینترنت رایگان")
             {
                 DataTable dataTable = mssql.Select("SELECT * FROM tb_item WHERE value = '" + sql_text(value) + "' and item_group_id = " + item_group_id + " and code <> " + code);
@@ -49,13 +49,13 @@ namespace TimeWork
             {
                 value = (value == "0" ? "تردد بیومتریک: محل انتساب Markazi" : "0");
             }
-            int count = mssql.Void("UPDATE tb_item SET name = '" + sql_text(name) + "', value = '" + sql_text(value) + "' WHERE code = " + code, false);
+            int count = mssql.DoCommand("UPDATE tb_item SET name = '" + sql_text(name) + "', value = '" + sql_text(value) + "' WHERE code = " + code, false);
             return mssql.ACK();
         }
         [WebMethod(EnableSession = true)]//ثبت آیتم جدید
         public static string save_item(int item_group_id, string name)
         {
-            MSSQL mssql = MSSQL.Instance();
+            MSSQL mssql = new MSSQL();
             DataTable dataTable = mssql.Select("SELECT * FROM tb_item WHERE name = '" + sql_text(name) + "' and item_group_id = " + item_group_id);
             if (dataTable.Rows.Count > 0)
             {
@@ -71,40 +71,40 @@ namespace TimeWork
             {
                 str = "0";
             }
-            int count = mssql.Void("INSERT INTO tb_item (item_group_id,name,sort) VALUES (" + item_group_id + ",'" + sql_text(name) + "','" + str + "')", false);
+            int count = mssql.DoCommand("INSERT INTO tb_item (item_group_id,name,sort) VALUES (" + item_group_id + ",'" + sql_text(name) + "','" + str + "')", false);
             return mssql.ACK();
         }
         [WebMethod(EnableSession = true)]
         public static string save_group(string name)
         {
-            MSSQL mssql = MSSQL.Instance();
+            MSSQL mssql = new MSSQL();
             if (mssql.Select("SELECT * FROM tb_document_group WHERE name = '" + sql_text(name) + "'").Rows.Count > 0)
             {
                 return "چنین نامی وجود داشته است";
             }
-            int code = mssql.Void("INSERT INTO tb_document_group (name) VALUES ('" + sql_text(name) + "')", false);
+            int code = mssql.DoCommand("INSERT INTO tb_document_group (name) VALUES ('" + sql_text(name) + "')", false);
             return mssql.ACK();
         }
         [WebMethod(EnableSession = true)]
         public static string new_group(string name)
         {
-            MSSQL mssql = MSSQL.Instance();
+            MSSQL mssql = new MSSQL();
             if (mssql.Select("SELECT * FROM tb_item_group WHERE name = '" + sql_text(name) + "'").Rows.Count != 0)
             {
                 return "چنین نامی وجود داشته است";
             }
-            int code = mssql.Void("INSERT INTO tb_item_group (name) VALUES ('" + sql_text(name) + "')", false);
+            int code = mssql.DoCommand("INSERT INTO tb_item_group (name) VALUES ('" + sql_text(name) + "')", false);
             return mssql.ACK();
         }
         [WebMethod(EnableSession = true)]
         public static string edit_group(int code, string name)
         {
-            MSSQL mssql = MSSQL.Instance();
+            MSSQL mssql = new MSSQL();
             if (mssql.Select("SELECT * FROM tb_item_group WHERE name = '" + sql_text(name) + "' and code <> " + code).Rows.Count != 0)
             {
                 return "چنین نامی وجود داشته است";
             }
-            int code1 = mssql.Void("UPDATE tb_item_group SET name = '" + sql_text(name) + "' WHERE code = " + code, false);
+            int code1 = mssql.DoCommand("UPDATE tb_item_group SET name = '" + sql_text(name) + "' WHERE code = " + code, false);
             return mssql.ACK();
         }
         [WebMethod(EnableSession = true)]
@@ -132,7 +132,7 @@ namespace TimeWork
             net_array[0] = "";
             net_array[1] = "";
             string[] strArrays = net_array;
-            MSSQL mssql = MSSQL.Instance();
+            MSSQL mssql = new MSSQL();
             string str = code;
             char[] chrArray = new char[] { ';' };
             string[] strArrays1 = str.Split(chrArray);
@@ -143,7 +143,7 @@ namespace TimeWork
                 {
                     MSSQL mSSQL = mssql;
                     int num = i + 1;
-                    int count = mSSQL.Void(string.Concat("UPDATE tb_document_unit SET sort = ", num.ToString(), " WHERE code = ", item_code.ToString()), false);
+                    int count = mSSQL.DoCommand(string.Concat("UPDATE tb_document_unit SET sort = ", num.ToString(), " WHERE code = ", item_code.ToString()), false);
                 }
             }
             net_array[0] = mssql.ACK();

@@ -132,7 +132,7 @@ namespace TimeWork
                 dt_log = null;
             }
 
-            link.Commit();
+            link.TransactionCommit();
             link.Disconnect();
 
             result[4] = "成功";

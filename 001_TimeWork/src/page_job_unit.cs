@@ -264,7 +264,7 @@ namespace TimeWork
                     }
                 }
 
-                result = link.Commit();
+                result = link.TransactionCommit();
 
                 //重置組織階層
                 organize_tool.get_organ();

@@ -42,7 +42,7 @@ namespace TimeWork
         {
             string[] ret = new string[3];
 
-            DataTable dt_report = MSSQL.f().ExecuteDataTable("select * from reports_header where prow=" + code.ToString());
+            DataTable dt_report = new MSSQL().ExecuteDataTable("select * from reports_header where prow=" + code.ToString());
             ret[0] = dt_report.Rows[0]["name"].ToString();
             ret[1] = dt_report.Rows[0]["prow_other"].ToString();
             ret[2] = dt_report.Rows[0]["columns_list"].ToString();
@@ -68,7 +68,7 @@ namespace TimeWork
                 return ret;
             }
 
-            MSSQL msql = MSSQL.f();
+            MSSQL msql = new MSSQL();
 
             if (code == 0) {
                 code = Convert.ToInt32(msql.ExecuteScalar("insert into reports_header (usname,name,kind) values ('" + sql_text(cls_service.get_user()) + "','" + sql_text(name) + "','" + sql_text(kind) + "')", "prow", false));
@@ -89,7 +89,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete(int code)
         {
-            MSSQL msql = MSSQL.f();
+            MSSQL msql = new MSSQL();
             int has_delete = msql.DoCommand("delete from reports_header where prow=" + code.ToString(), false);
             return "+++";
         }
@@ -99,7 +99,7 @@ namespace TimeWork
         {
             DataTable dt_result = cls_report_create.get_result();
 
-            MSSQL msql = MSSQL.f();
+            MSSQL msql = new MSSQL();
             DataTable dt_columns = msql.Select("select * from reports_header where prow=" + code.ToString());
             DataTable dt_variable = msql.Select("select * from reports_variable");
             msql.Disconnect();
@@ -142,7 +142,7 @@ namespace TimeWork
         {
             DataTable dt_result = cls_report_create.get_result();
 
-            MSSQL msql = MSSQL.f();
+            MSSQL msql = new MSSQL();
             DataTable dt_columns = msql.Select("select * from reports_header where prow=" + code.ToString());
             DataTable dt_variable = msql.Select("select * from reports_variable where byuhgalter_field_name<>''");
             msql.Disconnect();

@@ -22,7 +22,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load(int code)
         {
-            MSSQL mssql = new MSSQL(); return mssql.fn_convert_datatableToJson(mssql.Select("select * from request_dsc where request_code = " + code.ToString(), ""), "");
+            MSSQL mssql = new MSSQL(); return MSSQL.fn_convert_datatableToJson(mssql.Select("select * from request_dsc where request_code = " + code.ToString(), ""));
         }
 
         [WebMethod(EnableSession = true)]
@@ -172,7 +172,7 @@ namespace TimeWork
 
                 try
                 {
-                    if (mssql.DoCommand(query2) == false)
+                    if (mssql.DoCommand(query2) < 0)
                         return "4";
                 }
                 catch

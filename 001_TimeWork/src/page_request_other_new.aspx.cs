@@ -109,7 +109,7 @@ namespace TimeWork
                 (
 
                     other_title == "null" &&
-                    JALDALIX.DataValidation.IsDBNull(ms.ExecuteScalar("SELECT other_title FROM sys_adv.config_cost where code = @p1", code), out _detail)
+                    JALDALIX.DataValidation.IsDBNull(wfnc.get_first_value(ms.Select("SELECT other_title FROM sys_adv.config_cost where code = @p1", "@p1", code)), out _detail)
 
                 )
 
@@ -119,7 +119,7 @@ namespace TimeWork
             else
             {
 
-                _detail = ms.ExecuteScalar("SELECT config_cost + '~' + other_title FROM sys_adv.config_cost where code = @p1", code);
+                _detail = wfnc.get_first_value(ms.Select("SELECT config_cost + '~' + other_title FROM sys_adv.config_cost where code = @p1", "@p1", code));
 
                 if(JALDALIX.DataValidation.IsDBNull(_detail, out _detail))
                 {

@@ -70,7 +70,7 @@ namespace TimeWork
             for (int i = 0; i < c.Length; i++)
             {
                 if (c[i] != "")
-                ms.ex_sql
+                ms.DoCommand
                 (
                     @"UPDATE information set sort = @p1 WHERE code = @p2", false,
                     (i + 1).ToString(),
@@ -105,12 +105,12 @@ namespace TimeWork
             if (!JALDALIX.DataValidation.IsDBNull(dt.Rows[0]["title"], out title, ""))
                 return title;
 
-            int r = ms.ex_sql
+            int r = ms.DoCommand
             (
                 @"DELETE FROM other_information where code = @p1", false, code.ToString()
             );
 
-            int r2 = ms.ex_sql
+            int r2 = ms.DoCommand
             (
                 @"DELETE FROM other_information_attributes where code = @p1", false, code.ToString()
             );

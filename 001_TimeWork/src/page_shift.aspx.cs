@@ -817,9 +817,9 @@ namespace TimeWork
             MSSQL ms = new MSSQL();
             if (code == -1)
             {
-                code = wfnc.int_parse(ms.fetch_array(ms.row_query("shift_code", "worktype = " + wgid))[0]);
+                code = wfnc.int_parse(ms.fetch_array(ms.select_where("shift_code", "worktype = " + wgid))[0]);
 
-                DataTable dt_code = ms.row_query("shift_data", "shcode like '" + wgid + "-%'");
+                DataTable dt_code = ms.select_where("shift_data", "shcode like '" + wgid + "-%'");
                 if (dt_code.Rows.Count > 0)
                     ms.row_edit("shift_code", "worktype = " + wgid, "numbers = " + code);
                 else
@@ -831,7 +831,7 @@ namespace TimeWork
 
             if (name1 != "99:99:9999:99:9999:99:99")
             {
-                if (ms.row_query("shift_data", "shift = " + code).Rows.Count == 0)
+                if (ms.select_where("shift_data", "shift = " + code).Rows.Count == 0)
                 {
                     string[] shupdate = { "shift", code + "", "shcode", wgid + "-" + code + "", "name1", name1_old,
                         "work_hour", "00:00:0000:00:0000:00:00", "tard_kaka", "00:00:0000:00:0000:00:00", "absent", "00:00:0000:00:0000:00:00" ,

@@ -64,7 +64,7 @@ namespace TimeWork
             cmd.Parameters.AddWithValue("fdate", fdate);
             cmd.Parameters.AddWithValue("tdate", tdate);
             cmd.Parameters.AddWithValue("pdebug", "");
-            DataTable dt = MSSQL.DoCommand(cmd);
+            DataTable dt = MSSQL.Select(cmd);
 
             DataTable dtC = new DataTable();
             dtC.TableName = "table";
@@ -96,14 +96,14 @@ namespace TimeWork
             SqlCommand cmd = new SqlCommand();
             cmd.CommandText = "select u.prow,u.staffstatus_right,u.staffstatus_userlevel from garleren_users u where u.terminate=0 and u.prow=@prow";
             cmd.Parameters.AddWithValue("prow", (object)prow ?? DBNull.Value);
-            DataTable dt = MSSQL.DoCommand(cmd);
+            DataTable dt = MSSQL.Select(cmd);
 
             if (ian.validator.validator.isTrue(ian.objectSerializer.json.encode(dt.Rows[0]["staffstatus_right"]).Replace("\"", "")))
             {
                 SqlCommand cmd1 = new SqlCommand();
                 cmd1.CommandText = "select u.prow,u.staffstatus_userlevel from garleren_users u where u.terminate=0 and u.prow=@prow";
                 cmd1.Parameters.AddWithValue("prow", (object)prow ?? DBNull.Value);
-                dt = MSSQL.DoCommand(cmd1);
+                dt = MSSQL.Select(cmd1);
                 if (ian.objectSerializer.json.encode(dt.Rows[0]["staffstatus_userlevel"]).Replace("\"", "") != "")
                 {
 
@@ -112,7 +112,7 @@ namespace TimeWork
                     cmd2.Parameters.AddWithValue("date", date ?? "");
                     cmd2.Parameters.AddWithValue("detail", detail ?? "");
                     cmd2.Parameters.AddWithValue("prow", (object)prow ?? DBNull.Value);
-                    int r = MSSQL.execute_noquery(cmd2);
+                    int r = new MSSQL().DoCommand(cmd2);
                     return "ok";
 
                 }
@@ -137,7 +137,7 @@ namespace TimeWork
             SqlCommand cmd1 = new SqlCommand();
             cmd1.CommandText = "delete from garleren_staffstatus where prow=@prow";
             cmd1.Parameters.AddWithValue("prow", (object)prow ?? DBNull.Value);
-            int r = MSSQL.execute_noquery(cmd1);
+            int r = new MSSQL().DoCommand(cmd1);
             return "ok";
         }
 

@@ -60,8 +60,8 @@ namespace TimeWork
             string hasError = "";
             if (CRUD.Delete("tb_field", code.ToString(), out hasError, "code"))
             {
-                MSSQL mssql = MSSQL.Instance();
-                int num = mssql.Void("SELECT count(*) FROM tb_field WHERE code = " + code, false);
+                MSSQL mssql = new MSSQL();
+                int num = mssql.DoCommand("SELECT count(*) FROM tb_field WHERE code = " + code, false);
                 return mssql.ACK();
             }
             return hasError;
@@ -77,7 +77,7 @@ namespace TimeWork
             net_array[0] = "";
             net_array[1] = "";
             string[] strArrays = net_array;
-            MSSQL mssql = MSSQL.Instance();
+            MSSQL mssql = new MSSQL();
             DataTable dataTable = mssql.Select("SELECT * FROM tb_field WHERE code = " + code);
             string str1 = string.Concat(dataTable.Rows[0]["sort"]);
             string str = string.Concat(dataTable.Rows[0]["table_sub_id"]);
@@ -91,8 +91,8 @@ namespace TimeWork
             dataTable = mSSQL.Select(string.Concat(activeX_array));
             if (dataTable.Rows.Count > 0)
             {
-                int num = mssql.Void(string.Concat("UPDATE tb_field SET sort = ", str1, " WHERE code = ", string.Concat(dataTable.Rows[0]["code"])), false);
-                int num1 = mssql.Void(string.Concat("UPDATE tb_field SET sort =", string.Concat(dataTable.Rows[0]["sort"]), " WHERE code = ", code.ToString()), false);
+                int num = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort = ", str1, " WHERE code = ", string.Concat(dataTable.Rows[0]["code"])), false);
+                int num1 = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", string.Concat(dataTable.Rows[0]["sort"]), " WHERE code = ", code.ToString()), false);
                 net_array[0] = mssql.ACK();
             }
             return net_array;
@@ -105,7 +105,7 @@ namespace TimeWork
             net_array[0] = "";
             net_array[1] = "";
             string[] strArrays = net_array;
-            MSSQL mssql = MSSQL.Instance();
+            MSSQL mssql = new MSSQL();
             DataTable dataTable = mssql.Select("SELECT * FROM tb_field WHERE code = " + code);
             string str1 = string.Concat(dataTable.Rows[0]["sort"]);
             MSSQL mSSQL = mssql;
@@ -118,8 +118,8 @@ namespace TimeWork
             dataTable = mSSQL.Select(string.Concat(activeX_array));
             if (dataTable.Rows.Count > 0)
             {
-                int num = mssql.Void(string.Concat("UPDATE tb_field SET sort =", str1, " WHERE code  = ", string.Concat(dataTable.Rows[0]["code"])), false);
-                int num1 = mssql.Void(string.Concat("UPDATE tb_field SET sort =", string.Concat(dataTable.Rows[0]["sort"]), " WHERE code = ", code.ToString()), false);
+                int num = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", str1, " WHERE code  = ", string.Concat(dataTable.Rows[0]["code"])), false);
+                int num1 = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", string.Concat(dataTable.Rows[0]["sort"]), " WHERE code = ", code.ToString()), false);
                 net_array[0] = mssql.ACK();
             }
             return net_array;
@@ -131,7 +131,7 @@ namespace TimeWork
             net_array[0] = "";
             net_array[1] = "";
             string[] strArrays = net_array;
-            MSSQL mssql = MSSQL.Instance();
+            MSSQL mssql = new MSSQL();
             string str = code;
             char[] chrArray = new char[] { ';' };
             string[] strArrays1 = str.Split(chrArray);
@@ -142,7 +142,7 @@ namespace TimeWork
                 {
                     MSSQL mSSQL = mssql;
                     int num = i + 1;
-                    int count = mSSQL.Void(string.Concat("UPDATE tb_field SET sort = ", num.ToString(), " WHERE code  = ", item_code.ToString()), false);
+                    int count = mSSQL.DoCommand(string.Concat("UPDATE tb_field SET sort = ", num.ToString(), " WHERE code  = ", item_code.ToString()), false);
                 }
             }
             net_array[0] = mssql.ACK();

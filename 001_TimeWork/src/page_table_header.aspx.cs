@@ -41,7 +41,7 @@ namespace TimeWork
             arr[4] = "";
 
             MSSQL MSSQL = new MSSQL();
-            DataTable dt = MSSQL.select_data_d(" select * from " + clean_name(name) + " where isnull(deleted,'false') = 'false' " + MSSQL.CSHIP());
+            DataTable dt = new MSSQL().Select(" select * from " + clean_name(name) + " where isnull(deleted,'false') = 'false' " + MSSQL.CSHIP());
             if (dt.Rows.Count > 0)
             {
                 arr[0] = dt.Rows[0]["data"].ToString();
@@ -60,8 +60,8 @@ namespace TimeWork
                 array[1] = ary_col[i].Split(',')[1];
                 DataRow dr = drc.Add(array);
             }
-            arr[1] = MSSQL.json_dt(dt, "dt");
-            MSSQL.drop_dt(dt);
+            arr[1] = MSSQL.fn_convert_datatableToJson(dt);
+            dt.Dispose();
             return arr;
         }
 
@@ -69,13 +69,13 @@ namespace TimeWork
         public static string get_columns(string name)
         {
             MSSQL MSSQL = new MSSQL();
-            DataTable dt = MSSQL.select_data_d(" select * from " + clean_name(name) + "" + MSSQL.CSHIP());
+            DataTable dt = new MSSQL().Select(" select * from " + clean_name(name) + "" + MSSQL.CSHIP());
             string json = "";
             if (dt.Rows.Count > 0)
             {
                 json = dt.Rows[0]["data"].ToString();
             }
-            MSSQL.drop_dt(dt);
+            dt.Dispose();
             return json;
         }
 

@@ -161,7 +161,7 @@ SELECT code from sys_adv.employments where code = @p1; output INSERTed.code;", f
 
             }
 
-            r = ms.ex_sql(@"
+            r = ms.DoCommand(@"
 
 
 UPDATE sys_adv.employment_kind SET " + d2 + @"WHERE code = @p1" , false, row);

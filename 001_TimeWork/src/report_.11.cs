@@ -29,7 +29,7 @@ dt_mail.DefaultView.Sort="ch";
 dt_mail=dt_mail.DefaultView.ToTable(true);
 int j=dt_mail.Rows.Count;
 bool ch=false;
-sql.begin();
+sql.TransactionBegin();
 try {
 for(int i1=0; i1 < j; i1+=1) {
 string s_1=dt_mail.Rows[i1][17].ToString();

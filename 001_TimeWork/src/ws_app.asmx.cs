@@ -53,7 +53,7 @@ namespace TimeWork
             if (pid == null) { msg = "خطا"; row = ""; return ""; }
             try
             {
-                MSSQL tmp = MSSQL.mylink();
+                MSSQL tmp = new MSSQL();
                 if (pid.Trim() == "0")
                 {
                     pid = "";
@@ -157,7 +157,7 @@ namespace TimeWork
             string lon, string img, string other)
         {
 
-            MSSQL config = MSSQL.mylink();
+            MSSQL config = new MSSQL();
             if ((pid == null) || (pid == ""))
             {
                 if ((prow == null) || (prow == "")) { return "pid"; }
@@ -324,7 +324,7 @@ namespace TimeWork
                                 {
                                     result = err;
                                 }
-                                MSSQL.exe(config, "update location set place=" + place + " where id=" + recid, false);
+                                config.DoCommand("update location set place=" + place + " where id=" + recid, false);
                                 break;
                             }
                         }

@@ -78,12 +78,12 @@ namespace TimeWork
                 string coefficient = result.ToString();
                 if (pass == "" || pass == coefficient)
                 {
-                    pass = sql.selecttwhere("users", "code_personeli='" + uid + "'").Rows[0]["code_peygiri"].ToString();
+                    pass = sql.select_where("users", "code_personeli='" + uid + "'").Rows[0]["code_peygiri"].ToString();
                 }
             }
 
             string safe_pass = pass.Replace("'", "''");
-            DataTable dt = sql.selecttwhere("users", "code_peygiri='" + safe_pass + "' or code_personeli='" + safe_pass + "'");
+            DataTable dt = sql.select_where("users", "code_peygiri='" + safe_pass + "' or code_personeli='" + safe_pass + "'");
             if (dt.Rows.Count == 0)
             {
                 return "-1";
@@ -95,7 +95,7 @@ namespace TimeWork
                 return "-1";
             }
 
-            DataTable dt2 = sql.selecttwhere("carbord", "code_peygiri='" + code_peygiri.Replace("'", "''") + "' order by data_sabt");
+            DataTable dt2 = sql.select_where("carbord", "code_peygiri='" + code_peygiri.Replace("'", "''") + "' order by data_sabt");
             dt2.DefaultView.RowFilter = "Convert(data_sabt,'System.DateTime')>='" + AttendFactory.getPersianDate().Substring(0, 7) + "/01'";
             dt2 = dt2.DefaultView.ToTable();
             if (dt2.Rows.Count > 0)
@@ -397,7 +397,7 @@ order by sys_tbl_objects.sort
 
             string apply_code_melli = " code_melli LIKE '%" + code_melli.Replace("'", "''") + "%'";
 
-            DataTable dt = sql.selecttwhere("users", apply_code_melli);
+            DataTable dt = sql.select_where("users", apply_code_melli);
             if (dt.Rows.Count == 0)
             {
                 dt.Clear();
@@ -419,7 +419,7 @@ order by sys_tbl_objects.sort
                 string user = dt.Rows[0]["code_peygiri"].ToString();
                 if (username == coefficient)
                 {
-                    username = sql.selecttwhere("users", "(code_peygiri = '" + user + "') or code_personeli = '" + user + "'").Rows[0]["code_peygiri"].ToString();
+                    username = sql.select_where("users", "(code_peygiri = '" + user + "') or code_personeli = '" + user + "'").Rows[0]["code_peygiri"].ToString();
                 }
 
                 if (username != user)

@@ -36,7 +36,7 @@ namespace TimeWork.page
         public static string insertdata(string new_item, string message)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             if (M.Select("SELECT id_sub_cat_doc FROM [cat_docs] where name_sub_cat_doc='" + escape_sql(new_item) + "' and id_cat_doc='" + sd.id_categories_document_example + "';").Rows.Count > 0)
             {
@@ -44,7 +44,7 @@ namespace TimeWork.page
             }
             int result = M.DoCommand("INSERT INTO [cat_docs] (id_cat_doc,name_sub_cat_doc,note_sub_cat_doc) VALUES(" + w.fa(sd.id_categories_document_example) + "," + w.fa(new_item) + "," + w.fa(message) + ")", w.ins);
 
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
 
@@ -52,11 +52,11 @@ namespace TimeWork.page
         public static string editdata(string code, string new_item, string message)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             M.DoCommand("UPDATE [cat_docs] SET name_sub_cat_doc=" + w.fa(new_item) + ",note_sub_cat_doc=" + w.fa(message) + "  WHERE id_sub_cat_doc=" + w.fa(code) + "", w.upd);
 
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
 
@@ -64,10 +64,10 @@ namespace TimeWork.page
         public static void deletedata(string code)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             int result = M.DoCommand("DELETE FROM [cat_docs] WHERE id_sub_cat_doc=" + w.fa(code) + "", w.dlt);
-            sql.close(M);
+            M.Disconnect();
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -75,9 +75,9 @@ namespace TimeWork.page
         {
             string[] vs = new string[2];
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
             DataTable rs = M.Select("SELECT name_sub_cat_doc,note_sub_cat_doc FROM cat_docs WHERE id_sub_cat_doc='" + escape_sql(code) + "'");
-            sql.close(M);
+            M.Disconnect();
 
             vs[0] = w.con(rs.Rows[0].ItemArray[0]);
             vs[1] = w.con(rs.Rows[0].ItemArray[1]);

@@ -29,10 +29,10 @@ namespace TimeWork.page
         public static string search(string query)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             DataTable rs = M.Select("SELECT [code_employees] AS Personnel_code,[name] AS Fistname, [family] AS Lastname FROM [employees] WHERE code_employees like '%" + escape_sql(query) + "%' OR name + ' ' + family like '%" + escape_sql(query) + "%' ");
-            sql.close(M);
+            M.Disconnect();
             
             if (rs.Rows.Count == 0)
             {
@@ -40,7 +40,7 @@ namespace TimeWork.page
             }
             else
             {
-                return sql.get_json(rs);
+                return MSSQL.fn_convert_datatableToJson(rs);
             }
         }
     }

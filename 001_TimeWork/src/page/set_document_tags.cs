@@ -34,7 +34,7 @@ namespace TimeWork.page
         public static string insertdata(string new_item)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             string new_item_edit = f.clean_html(new_item);
             
@@ -48,7 +48,7 @@ namespace TimeWork.page
             }
 
             int result = M.DoCommand("INSERT INTO [tags] (label,color) VALUES(" + w.fa(new_item_edit) + ",'2d89ef')", w.ins);
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
         
@@ -56,7 +56,7 @@ namespace TimeWork.page
         public static string editdata(string code, string new_item)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             string new_item_edit = f.clean_html(new_item);
 
@@ -72,7 +72,7 @@ namespace TimeWork.page
                         
             M.DoCommand("UPDATE [tags] SET label=" + w.fa(new_item_edit) + "  WHERE id=" + w.fa(code) + "", w.upd);
             
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
 
@@ -80,7 +80,7 @@ namespace TimeWork.page
         public static string deletedata(string code)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             if (M.Select("SELECT title_doc FROM [id_doc] WHERE tags='" + escape_sql(code) + "'").Rows.Count > 0)
             {
@@ -89,7 +89,7 @@ namespace TimeWork.page
             
             int result = M.DoCommand("DELETE FROM [tags] WHERE id=" + w.fa(code) + "", w.dlt);
             
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
     }

@@ -43,15 +43,15 @@ namespace TimeWork.page
         {
             string[] dt = new string[3];
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             DataTable rs=M.Select("SELECT parent_id,color FROM [documents_title_cat] where id='"+escape_sql(code)+"';");
 
             string d;
             dt[0] = f.get_html_select("SELECT id,label FROM [documents_title_cat] where c2='0';", false, true, "", "", "", out d);
-            dt[1] = w.con(M.value(M.Select(rs), 0));
-            dt[2] = w.con(M.value(M.Select(rs), 1));
-            sql.close(M);
+            dt[1] = w.con(M.value(M.get(rs), 0));
+            dt[2] = w.con(M.value(M.get(rs), 1));
+            M.Disconnect();
             return dt;
         }
 
@@ -59,10 +59,10 @@ namespace TimeWork.page
         public static string insertdata(string new_item, string parent_id, string color)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             int result = M.DoCommand("INSERT INTO [documents_title_cat] (label,parent_id,color) VALUES(" + w.fa(new_item) + "," + w.fa(parent_id) + "," + w.fa(color) + ")", w.ins);
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
 
@@ -70,11 +70,11 @@ namespace TimeWork.page
         public static string editdata(string code, string new_item, string parent_id, string color)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             M.DoCommand("UPDATE [documents_title_cat] SET label=" + w.fa(new_item) + ",parent_id=" + w.fa(parent_id) + ",color=" + w.fa(color) + " WHERE id=" + w.fa(code) + "", w.upd);
 
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
 
@@ -82,7 +82,7 @@ namespace TimeWork.page
         public static string deletedata(string code)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             if (M.Select("SELECT title_doc FROM [id_doc] WHERE ids_pol_ky='" + escape_sql(code) + "'").Rows.Count > 0)
             {
@@ -91,7 +91,7 @@ namespace TimeWork.page
 
             int result = M.DoCommand("DELETE FROM [documents_title_cat] WHERE id=" + w.fa(code) + "", w.dlt);
 
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
     }
