@@ -1,0 +1,60 @@
+// MSSQL.cs enters TimeWork.dll once Program.cs (Program.path) compiles; until then these tests are left out:
+// build with -p:DefineConstants=MSSQL_IN_BUILD, or drop this #if when MSSQL.cs is in the build.
+#if MSSQL_IN_BUILD
+using System;
+using TimeWork;
+using Xunit;
+
+namespace TimeWork.Tests
+{
+    // The data layer with no server behind it: a command fails, and the SQL it was given is left
+    // in MSSQL.Cmd. With the SQL Server stand-in on 127.0.0.1:1433 the same calls run for real.
+    public class DataLayerTests
+    {
+        static MSSQL no_server()
+        {
+            return new MSSQL("Data Source=127.0.0.1,1;Initial Catalog=timework;User ID=sa;Password=x;Connect Timeout=2");
+        }
+
+        [Fact]
+        public void failing_command_reports_the_error_and_throws()
+        {
+            MSSQL.msg = "";
+            MSSQL m = no_server();
+
+            Assert.ThrowsAny<Exception>(() => m.DoCommand("DELETE FROM tbl_person WHERE prow=@prow", "@prow", 5));
+
+            Assert.NotEqual("", MSSQL.msg);
+            Assert.Equal("DELETE FROM tbl_person WHERE prow=@prow", m.Cmd.CommandText);
+            Assert.Empty(m.Cmd.Parameters);
+        }
+
+        [Fact]
+        public void update_and_insert_are_built_from_their_arguments()
+        {
+            MSSQL m = no_server();
+
+            Assert.ThrowsAny<Exception>(() => m.Tbl_Update_Set(" commands ", " RepTitle='1402' ", " !Id ='215' ", false));
+            Assert.Equal("UPDATE commands SET  RepTitle='1402'  WHERE NOT (Id ='215')", m.Cmd.CommandText);
+
+            Assert.ThrowsAny<Exception>(() => m.Tbl_Update_Set("commands", "state", "0", false));
+            Assert.Equal("UPDATE commands SET state = @value", m.Cmd.CommandText);
+
+            Assert.ThrowsAny<Exception>(() => m.Tbl_Insert_Into("Import_TermDesc", "Code,Status", "'100','0'"));
+            Assert.Equal("INSERT INTO Import_TermDesc (Code,Status) VALUES ('100','0')", m.Cmd.CommandText);
+
+            Assert.ThrowsAny<Exception>(() => m.insert2("project_eshterak", new string[] { "idProject", "", "date" }, new string[] { "1", "x", "14020101" }));
+            Assert.Equal("INSERT INTO project_eshterak (idProject,date) VALUES (@p0,@p2)", m.Cmd.CommandText);
+        }
+
+        [Fact]
+        public void save_exception_without_a_database_returns_false()
+        {
+            MSSQL.msg = "";
+
+            Assert.False(MSSQL.save_exception("test", 1));
+            Assert.NotEqual("", MSSQL.msg);
+        }
+    }
+}
+#endif
