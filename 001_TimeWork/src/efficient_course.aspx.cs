@@ -142,8 +142,7 @@ namespace TimeWork
 
             if (code < 1)
             {
-                code = wfnc.flt_num(MSSQL.f(rfs
-                    , "INSERT INTO course(\n" +
+                code = wfnc.flt_num(rfs.ExecuteScalar("INSERT INTO course(\n" +
                       "            course_level, course_kind\n" +
                       "            ) VALUES (\n" +
                       "            " + describe1 + ", " + describe2 + "\n" +
@@ -178,7 +177,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string save_pattern(int code, int pattern_id, string data)
         {
-            int i = MSSQL.exe_command(new MSSQL(), "UPDATE course SET pattern_id = " + pattern_id.ToString() + " WHERE course_id = " + code.ToString(), true);
+            int i = new MSSQL().DoCommand("UPDATE course SET pattern_id = " + pattern_id.ToString() + " WHERE course_id = " + code.ToString(), true);
             return My.ajax_ok;
         }
 
@@ -199,7 +198,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string save_property(int code)
         {
-            int a = MSSQL.exe_command(new MSSQL(), "UPDATE course SET property_saved = 1 WHERE course_id = " + code.ToString(), true);
+            int a = new MSSQL().DoCommand("UPDATE course SET property_saved = 1 WHERE course_id = " + code.ToString(), true);
             return My.ajax_ok;
         }
 
@@ -263,7 +262,7 @@ namespace TimeWork
 
                     qry = "insert into course_member(people_id, course_id, section_id, personnel_code) values(" + people_id + "," + code.ToString()
                         + ",'" + sql_str(ss1) + "','" + sql_str(ss2) + "') SELECT SCOPE_IDENTITY();";
-                    string course_member_id = MSSQL.f(rfs, qry, "id", true);
+                    string course_member_id = rfs.ExecuteScalar(qry, "id", true);
 
                     if (dtp.Rows.Count > 0)
                     {
@@ -294,7 +293,7 @@ namespace TimeWork
 
                     qry = "insert into course_member(people_id, course_id, section_id, personnel_code) values(" + people_id + "," + code.ToString()
                         + ",'" + sql_str(ss1) + "','" + sql_str(ss2) + "') SELECT SCOPE_IDENTITY();";
-                    string course_member_id = MSSQL.f(rfs, qry, "id", true);
+                    string course_member_id = rfs.ExecuteScalar(qry, "id", true);
                 }
             }
 
@@ -423,7 +422,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] finish(int code)
         {
-            int i = MSSQL.exe_command(new MSSQL(), "UPDATE course SET finished = 1 WHERE course_id = " + code.ToString(), true);
+            int i = new MSSQL().DoCommand("UPDATE course SET finished = 1 WHERE course_id = " + code.ToString(), true);
 
             return new string[] { My.ajax_ok, "" };
         }

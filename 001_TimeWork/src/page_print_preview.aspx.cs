@@ -47,7 +47,7 @@ namespace TimeWork
                     string kind = Request.QueryString["kind"];
                     int prow_id;
                     int.TryParse(prow, out prow_id);
-                    string department = new MSSQL().ExecuteDataTableAndClose("select name from departments where prow=" + prow_id.ToString()).Rows[0][0].ToString();
+                    string department = new MSSQL().Select("select name from departments where prow=" + prow_id.ToString()).Rows[0][0].ToString();
                     bool by_shift = false;
                     if ((kind == "shift" || kind == "shift_day") && w_options.program_shift_by_accept)
                     {

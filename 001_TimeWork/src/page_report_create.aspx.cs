@@ -42,7 +42,7 @@ namespace TimeWork
         {
             string[] ret = new string[3];
 
-            DataTable dt_report = new MSSQL().ExecuteDataTable("select * from reports_header where prow=" + code.ToString());
+            DataTable dt_report = new MSSQL().Select("select * from reports_header where prow=" + code.ToString());
             ret[0] = dt_report.Rows[0]["name"].ToString();
             ret[1] = dt_report.Rows[0]["prow_other"].ToString();
             ret[2] = dt_report.Rows[0]["columns_list"].ToString();

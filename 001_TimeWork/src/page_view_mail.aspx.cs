@@ -41,7 +41,7 @@ namespace TimeWork
             columns_list = columns_list.Substring(6);
             int mrow_id;
             int.TryParse(mrow, out mrow_id);
-            int rows_cnt = new MSSQL().E("exec perform_save_hand '" + columns_list + "', " + mrow_id.ToString(), false);
+            int rows_cnt = new MSSQL().DoCommand("exec perform_save_hand '" + columns_list + "', " + mrow_id.ToString(), false);
             return "+++";
         }
         #endregion
