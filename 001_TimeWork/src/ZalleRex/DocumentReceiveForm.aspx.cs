@@ -8,6 +8,7 @@ using System.IO;
 using System.Data.SqlClient;
 using System.Web.Services;
 
+using TimeWork;
 namespace ZalleRex
 {
     public partial class DocumentReceiveForm : System.Web.UI.Page

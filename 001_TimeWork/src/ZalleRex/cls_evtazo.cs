@@ -8,6 +8,7 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 
+using TimeWork;
 namespace ZalleRex
 {
     public partial class cls_evtazo

@@ -15,6 +15,7 @@ using System.Net.NetworkInformation;
 using System.DirectoryServices.AccountManagement;
 using System.ServiceProcess;
 
+using TimeWork;
 namespace ZalleRex
 {
     class cls_objects

@@ -8,6 +8,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using ZalleRex;
 
+using TimeWork;
 namespace ZalleRex
 {
     /// <summary>

@@ -5,6 +5,7 @@ using System.Diagnostics; // For Eventlog
 using System.Data.SqlClient;
 using System.Data;
 
+using TimeWork;
 namespace ZalleRex
 {
     partial class cls_update_database

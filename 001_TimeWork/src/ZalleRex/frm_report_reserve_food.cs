@@ -5,6 +5,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using ZalleRex.Properties;
+using TimeWork;
 namespace ZalleRex
 {
     public partial class frm_report_reserve_food : Form

@@ -6,6 +6,7 @@ using System.Web.UI.WebControls;
 using System.Data;
 using System.Web.Services;
 
+using TimeWork;
 namespace ZalleRex
 {
     public class page_io_monitoring : System.Web.UI.Page

@@ -1,5 +1,6 @@
 using System;
 
+using TimeWork;
 namespace ZalleRex
 {
     public partial class page_jetton_bill : System.Web.UI.Page

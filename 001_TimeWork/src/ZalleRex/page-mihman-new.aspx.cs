@@ -1,6 +1,7 @@
 using System;
 using System.Web;
 
+using TimeWork;
 namespace ZalleRex
 {
     public partial class page_mihman_new : System.Web.UI.Page

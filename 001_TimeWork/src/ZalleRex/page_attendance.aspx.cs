@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Web;
 
+using TimeWork;
 namespace ZalleRex
 {
     public class page_attendance : System.Web.UI.Page

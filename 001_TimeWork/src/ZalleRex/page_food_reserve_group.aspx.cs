@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Web.Services;
 
+using TimeWork;
 namespace ZalleRex
 {
 public class page_food_reserve_group : System.Web.UI.Page

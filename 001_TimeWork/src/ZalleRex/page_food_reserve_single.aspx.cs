@@ -4,6 +4,7 @@ using System.Data;
 using System.Web;
 using System.Web.UI;
 
+using TimeWork;
 namespace ZalleRex
 {
     public class page_food_reserve_single : System.Web.UI.Page

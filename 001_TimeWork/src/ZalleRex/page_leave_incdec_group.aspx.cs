@@ -5,6 +5,7 @@ using System.Web;
 using System.Web.Services;
 using System.Web.SessionState;
 
+using TimeWork;
 namespace ZalleRex
 {
     public class page_leave_incdec_group : System.Web.UI.Page

@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Services;
 
+using TimeWork;
 namespace ZalleRex
 {
     public class page_leave_incdec_list : System.Web.UI.Page

@@ -4,6 +4,7 @@ using System.Web;
 
 using System.Web.Services;
 
+using TimeWork;
 namespace ZalleRex
 {
     public class page_person_map_point : System.Web.UI.Page

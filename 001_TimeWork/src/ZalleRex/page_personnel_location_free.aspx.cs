@@ -5,6 +5,7 @@ using System.Web;
 
 using System.Web.Services;
 
+using TimeWork;
 namespace ZalleRex
 {
     public class page_personnel_location_free : System.Web.UI.Page

@@ -3,6 +3,7 @@ using System.Web.UI;
 using System.Data;
 using System.Web.Services;
 using System.Data.SqlClient;
+using TimeWork;
 namespace ZalleRex
 {
     public class page_personnel_program_shift : Page

@@ -5,6 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Script.Serialization;
 
+using TimeWork;
 namespace ZalleRex
 {
     public class page_poll_pattern : System.Web.UI.Page

@@ -12,6 +12,7 @@ using System.Web.Script.Serialization;
 using FastReport;
 using FastReport.Utils;
 
+using TimeWork;
 namespace ZalleRex
 {
     public partial class page_request_food_reserve : System.Web.UI.Page

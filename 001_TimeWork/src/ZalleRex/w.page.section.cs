@@ -4,6 +4,7 @@ using System.Web.UI;
 using System.Web.Services;
 using System.Data;
 
+using TimeWork;
 namespace ZalleRex
 {
     #region Page
