@@ -28,6 +28,9 @@ namespace TimeWork
             "شنبه", "یکشنبه", "دوشنبه", "سه شنبه", "چهارشنبه", "پنجشنبه", "جمعه"
         };
 
+        /// <summary>One-letter week days from Saturday.</summary>
+        public static readonly string[] DayNamesMini = { "ش", "ی", "د", "س", "چ", "پ", "ج" };
+
         // ---------------------------------------------------------------- Persian dates
 
         /// <summary>The Persian date of a Gregorian date, yyyy/MM/dd.</summary>
@@ -169,6 +172,15 @@ namespace TimeWork
             split_date(date, out year, out month, out d);
         }
 
+        /// <summary>Year and month of date, as text (month two digits).</summary>
+        public static void current_year_month(string date, out string year, out string month)
+        {
+            int y, m, d;
+            split_date(date, out y, out m, out d);
+            year = y.ToString("0000");
+            month = m.ToString("00");
+        }
+
         /// <summary>The same day of the previous month (the month's last day when shorter).</summary>
         public static string pre_month(string date)
         {
@@ -215,6 +227,11 @@ namespace TimeWork
             return get_week_day(date);
         }
 
+        public static int DayOfWeek(string date)
+        {
+            return get_week_day(date);
+        }
+
         /// <summary>date1 &lt;= date2.</summary>
         public static bool date_le(string date1, string date2)
         {
@@ -245,6 +262,12 @@ namespace TimeWork
         public static string sql_date(string date)
         {
             return "'" + norm_date(date).Replace("'", "''") + "'";
+        }
+
+        /// <summary>date1 &lt; date2.</summary>
+        public static bool dateCompaire(string date1, string date2)
+        {
+            return DateCheck(date1, date2);
         }
 
         public static string SQLDate(string date)
@@ -394,7 +417,7 @@ namespace TimeWork
             return (m < 0 ? "-" : "") + (a / day) + " روز " + minute_to_time(a % day);
         }
 
-        public static string minute_2_day(string time, object day_time)
+        public static string minute_2_day(object time, object day_time)
         {
             return day_hour_minute(time, day_time);
         }
@@ -438,6 +461,11 @@ namespace TimeWork
             if (int.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out i)) return i;
             double d;
             return double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out d) ? (int)d : 0;
+        }
+
+        public static int parseToInt(object o)
+        {
+            return cint(o);
         }
 
         public static int qint(object o)
@@ -524,6 +552,12 @@ namespace TimeWork
             return string.IsNullOrEmpty(name) ? rows : "{" + JsonConvert.ToString(name) + ":" + rows + "}";
         }
 
+        /// <summary>Appends the JSON of the table to text.</summary>
+        public static void JsonTable(ref string text, DataTable dt, string name)
+        {
+            text = (text ?? "") + JsonTable(dt, name);
+        }
+
         /// <summary>Joins JSON parts into one array.</summary>
         public static string JsonTable(string parts)
         {
@@ -551,14 +585,12 @@ namespace TimeWork
             text = (text ?? "") + JsonTable(dt, name);
         }
 
-        /// <summary>A table of grid columns: field, title, width, type.</summary>
+        /// <summary>A table of grid columns, filled by position: field, title, type, visible, sort, extra.</summary>
         public static DataTable columns_table()
         {
             DataTable dt = new DataTable();
-            dt.Columns.Add("field");
-            dt.Columns.Add("title");
-            dt.Columns.Add("width");
-            dt.Columns.Add("type");
+            foreach (string c in new[] { "field", "title", "type", "visible", "sort", "extra" })
+                dt.Columns.Add(c);
             return dt;
         }
 
@@ -580,6 +612,17 @@ namespace TimeWork
         }
 
         // ---------------------------------------------------------------- page and database
+
+        public static string page_name(System.Web.UI.Page page)
+        {
+            return wfnc.page_name(page);
+        }
+
+        /// <summary>Sends a request without a signed-in user to url.</summary>
+        public static void check_access(string url)
+        {
+            wfnc.check_access(url);
+        }
 
         /// <summary>Runs script in the browser when the current page has loaded.</summary>
         public static void set_page_script(string script)

@@ -1,0 +1,217 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Web;
+using Newtonsoft.Json;
+
+namespace TimeWork
+{
+    /// <summary>
+    /// Helpers of the web pages: the key/value rows the browser posts (array_struct), tests of the
+    /// values typed in a form, the JSON of tables and the session check of a page.
+    /// </summary>
+    public partial class wfnc
+    {
+        /// <summary>One posted row: str1 is usually the key, str2 the value.</summary>
+        public struct array_struct
+        {
+            public string str1;
+            public string str2;
+            public string str3;
+            public string str4;
+            public string str5;
+            public string str6;
+        }
+
+        public static class central_menu
+        {
+            public const string meet_title = "جلسات";
+        }
+
+        // ---------------------------------------------------------------- posted rows
+
+        /// <summary>The rows of a JSON array of {str1, str2, ...}; none for empty text.</summary>
+        public static array_struct[] get_array(string data)
+        {
+            if (string.IsNullOrWhiteSpace(data)) return new array_struct[0];
+            return JsonConvert.DeserializeObject<array_struct[]>(data) ?? new array_struct[0];
+        }
+
+        public static array_struct[] convert_array(string data)
+        {
+            return get_array(data);
+        }
+
+        public static array_struct[] str_to_array(string data)
+        {
+            return get_array(data);
+        }
+
+        public static array_struct[] fn_strtoarartstr(string data)
+        {
+            return get_array(data);
+        }
+
+        public static int array_count(array_struct[] rows)
+        {
+            return rows == null ? 0 : rows.Length;
+        }
+
+        // ---------------------------------------------------------------- form values
+
+        /// <summary>True for null, blank, "null" and "undefined" (what an empty browser field sends).</summary>
+        public static bool value_is_null(string value)
+        {
+            string v = (value ?? "").Trim();
+            return v == "" || v.Equals("null", StringComparison.OrdinalIgnoreCase) || v.Equals("undefined", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>True when value is null or equals text (ignoring case and blanks around).</summary>
+        public static bool isNULL(string value, string text)
+        {
+            return value == null || string.Equals(value.Trim(), (text ?? "").Trim(), StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>A whole number; signed unless allow_sign is false.</summary>
+        public static bool IsNumber(string value, bool allow_sign = true)
+        {
+            string v = fnc.fa_to_en(value ?? "").Trim();
+            if (v == "") return false;
+            if (allow_sign && (v[0] == '-' || v[0] == '+')) v = v.Substring(1);
+            if (v == "") return false;
+            foreach (char c in v)
+                if (c < '0' || c > '9') return false;
+            return true;
+        }
+
+        public static bool is_number(string value, bool allow_sign)
+        {
+            return IsNumber(value, allow_sign);
+        }
+
+        /// <summary>A decimal number; signed unless allow_sign is false.</summary>
+        public static bool IsDecimal(string value, bool allow_sign = true)
+        {
+            string v = fnc.fa_to_en(value ?? "").Trim();
+            decimal d;
+            if (!decimal.TryParse(v, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out d))
+                return false;
+            return allow_sign || d >= 0 && !v.StartsWith("-") && !v.StartsWith("+");
+        }
+
+        /// <summary>hh:mm with hours 0-23 and minutes 0-59.</summary>
+        public static bool IsTime(string value)
+        {
+            return fnc.is_time(value);
+        }
+
+        public static int ConvStrToInt(string value)
+        {
+            return fnc.cint(value);
+        }
+
+        public static string ConvIntToStr(int value)
+        {
+            return value.ToString(CultureInfo.InvariantCulture);
+        }
+
+        public static int to_int(string value)
+        {
+            return fnc.cint(value);
+        }
+
+        public static int c_int(object value)
+        {
+            return fnc.cint(value);
+        }
+
+        public static long c_int64(object value)
+        {
+            long l;
+            return long.TryParse(fnc.fa_to_en(fnc.cstr(value)).Trim(), out l) ? l : 0;
+        }
+
+        public static string c_str(object value)
+        {
+            return fnc.cstr(value);
+        }
+
+        // ---------------------------------------------------------------- dates
+
+        public static string date_today()
+        {
+            return fnc.date_shamsi();
+        }
+
+        public static string persian_date()
+        {
+            return fnc.date_shamsi();
+        }
+
+        public static int month_days(string date)
+        {
+            return fnc.get_days_of_month(date);
+        }
+
+        public static string month_name(string date)
+        {
+            int y, m, d;
+            fnc.split_date(date, out y, out m, out d);
+            return fnc.MonthNames[m - 1];
+        }
+
+        // ---------------------------------------------------------------- tables
+
+        /// <summary>A table of grid columns, filled by position: field, title, width, visible, align, dir.</summary>
+        public static DataTable dt_col()
+        {
+            DataTable dt = new DataTable();
+            foreach (string c in new[] { "field", "title", "width", "visible", "align", "dir" })
+                dt.Columns.Add(c);
+            return dt;
+        }
+
+        public static DataTable columns_table()
+        {
+            return fnc.columns_table();
+        }
+
+        /// <summary>{"name":[rows]}, or the bare array when name is empty.</summary>
+        public static string datatable_to_json(DataTable dt, string name)
+        {
+            return fnc.JsonTable(dt, name);
+        }
+
+        public static string DataTableToJSON(DataTable dt)
+        {
+            return fnc.rows_json(dt);
+        }
+
+        public static string dtToJSON(DataTable dt, string name)
+        {
+            return fnc.JsonTable(dt, name);
+        }
+
+        public static void dtToJSON(ref string text, DataTable dt, string name)
+        {
+            fnc.JsonTable(ref text, dt, name);
+        }
+
+        // ---------------------------------------------------------------- pages
+
+        /// <summary>The file name of the page without its extension.</summary>
+        public static string page_name(System.Web.UI.Page page)
+        {
+            return System.IO.Path.GetFileNameWithoutExtension(page.AppRelativeVirtualPath ?? page.Request.Path);
+        }
+
+        /// <summary>Sends a request without a signed-in user (session uid) to url.</summary>
+        public static void check_access(string url)
+        {
+            HttpContext c = HttpContext.Current;
+            if (c == null || c.Session == null) return;
+            if (fnc.cstr(c.Session["uid"]) == "")
+                c.Response.Redirect(url, false);
+        }
+    }
+}
