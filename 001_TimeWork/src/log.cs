@@ -31,7 +31,16 @@ namespace TimeWork
             hokm = 10,
             open_page = 11,
             day_option = 12,
-            month_option = 13
+            month_option = 13,
+            main = 14,
+            person = 15,
+            insert = 16,
+            edit = 17,
+            delete = 18,
+            WEB_ENTRANCE = 19,
+            permission_daily = 20,
+            request = 21,
+            change_shift = 22
         }
 
         public static int _cnt;
@@ -163,6 +172,22 @@ namespace TimeWork
             db.insert("insert into log_tbl"
             + " (log_id,log_date,log_clock,person_id,log_time,log_kind,log_detail,computer) "
             + " values('" + assist.BuilderProject.Builder.NewId() + "','" + assist.BuilderProject.Builder.DateTimeNow() + "','" + assist.BuilderProject.Builder.TimeNow() + "','" + sql_text(prow) + "','" + sql_text(date) + "','" + ((int)kind).ToString() + "','" + sql_text(detail) + "','" + Environment.MachineName + "')", false);
+        }
+
+        /// <summary>The log row of a person's action (log_tbl), as save_sql writes it.</summary>
+        public static void create(string prow, log.log_kind kind, string date, string detail)
+        {
+            save_sql(prow, kind, date, detail);
+        }
+
+        public static void log_insert(string prow, log.log_kind kind, string date, string detail)
+        {
+            save_sql(prow, kind, date, detail);
+        }
+
+        public static void newLog(string prow, log.log_kind kind, string date, string detail)
+        {
+            save_sql(prow, kind, date, detail);
         }
 
         private static string sql_text(string value)
