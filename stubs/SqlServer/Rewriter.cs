@@ -214,7 +214,7 @@ namespace TimeWork.SqlServer
                         var name = clean(lit(0) ?? throw Bad("sp_columns"));
                         return new Step { sql = "SELECT DATABASE() AS TABLE_QUALIFIER, 'dbo' AS TABLE_OWNER, TABLE_NAME, COLUMN_NAME, 0 AS DATA_TYPE, " +
                             "DATA_TYPE AS TYPE_NAME, COALESCE(NUMERIC_PRECISION, CHARACTER_MAXIMUM_LENGTH) AS `PRECISION`, COALESCE(CHARACTER_OCTET_LENGTH, NUMERIC_PRECISION) AS LENGTH, " +
-                            "NUMERIC_SCALE AS SCALE, 10 AS RADIX, IF(IS_NULLABLE = 'YES', 1, 0) AS NULLABLE, NULL AS REMARKS, COLUMN_DEFAULT AS COLUMN_DEF, " +
+                            "NUMERIC_SCALE AS SCALE, 10 AS RADIX, IF(IS_NULLABLE = 'YES', 1, 0) AS NULLABLE, NULL AS REMARKS, NULLIF(COLUMN_DEFAULT, 'NULL') AS COLUMN_DEF, " +
                             "0 AS SQL_DATA_TYPE, NULL AS SQL_DATETIME_SUB, CHARACTER_OCTET_LENGTH AS CHAR_OCTET_LENGTH, ORDINAL_POSITION, IS_NULLABLE, 0 AS SS_DATA_TYPE " +
                             "FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = " + Tsql.emit(L(S(name))) + " ORDER BY ORDINAL_POSITION" };
                     }
