@@ -274,6 +274,7 @@ namespace TimeWork.SqlServer
                 if (x.Is("CONSTRAINT")) { i++; continue; }
                 if (x.Is("CLUSTERED") || x.Is("NONCLUSTERED") || x.Is("ROWGUIDCOL") || x.Is("SPARSE")) continue;
                 if (x.Is("COLLATE")) { i++; continue; }
+                if (x.Is("KEY") && i + 1 < d.Count && d[i + 1].kind == 'g') { r.Add(x); i++; continue; }   // column-level PRIMARY KEY (col)
                 if (i == 1 || x.kind != 'w') { r.Add(x); continue; }
                 r.AddRange(rw(L(x)));
                 if (x.Is("DEFAULT") && i + 1 < d.Count) { r.AddRange(rw(L(d[++i]))); }
