@@ -38,7 +38,8 @@ namespace TimeWork.SqlServer
         /// <summary>Creates the catalog views in the current database once per process.</summary>
         public void catalog()
         {
-            if (string.IsNullOrEmpty(db.Database) || Ready.Contains(db.Database)) return;
+            if (string.IsNullOrEmpty(db.Database)) return;
+            lock (Ready) if (Ready.Contains(db.Database)) return;
             var sql = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "catalog.sql"));
             new MySqlCommand(sql, db).ExecuteNonQuery();
             lock (Ready) Ready.Add(db.Database);

@@ -36,6 +36,7 @@ namespace TimeWork.SqlServer
         public Step statement(List<Tok> toks, string raw)
         {
             stmt = toks; textcols = null;
+            if (raw.Contains('`')) return new Step { sql = raw, ddl = true };   // MySQL's dialect passes as it is
             var a = toks[0];
             string k = a.kind == 'w' ? a.up : "";
             string k2 = toks.Count > 1 && toks[1].kind == 'w' ? toks[1].up : "";

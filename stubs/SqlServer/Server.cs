@@ -96,6 +96,7 @@ namespace TimeWork.SqlServer
                     if (!login(msg)) return;
                     while ((msg = io.read(out type)) != null)
                     {
+                        if (io.reset) { new MySqlCommand("ROLLBACK", ex.db).ExecuteNonQuery(); ex.rewriter.vars.Clear(); }
                         if (type == 0x01) { var r = new TdsReader(msg); r.skip_headers(); execute(r.ucs2((msg.Length - r.pos) / 2), false); }
                         else if (type == 0x03) call(msg);
                         else if (type == 0x06) { w = new TdsWriter(); w.done(0xFD, TdsWriter.DONE_ATTN, 0, 0); io.write(0x04, w.ToArray()); }

@@ -10,6 +10,7 @@ namespace TimeWork.SqlServer
     {
         readonly NetworkStream net;
         public int PacketSize = 4096;
+        public bool reset;   // the client asked to reset a pooled connection
 
         public TdsStream(NetworkStream net) { this.net = net; }
 
@@ -33,6 +34,7 @@ namespace TimeWork.SqlServer
             {
                 try { fill(h, 8); } catch (EndOfStreamException) { return null; }
                 type = h[0];
+                if (ms.Length == 0) reset = (h[1] & 0x08) != 0;
                 int len = (h[2] << 8) | h[3];
                 var body = new byte[len - 8];
                 fill(body, body.Length);
