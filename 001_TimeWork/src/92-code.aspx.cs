@@ -25,8 +25,7 @@ namespace TimeWork
                 page_employment_new.new_code = page_employment_new.new_code - 9999;
                 code = page_employment_new.new_code;
             }
-            DataTable dt = db.db_select(db.database_conn()
-                , "select * from tbl_salary_external_job_title_without_basecode where cod=" + code);
+            DataTable dt = new MSSQL().Select("select * from tbl_salary_external_job_title_without_basecode where cod=" + code);
             string[] res = new string[10];
 
             res[1] = code.ToString();
@@ -90,20 +89,20 @@ namespace TimeWork
                 str = str + "~" + dt1[i].str1 + "=" + value + "#";
             }
             str = str.Replace('\'', '"');
-            con = db.database_conn();
-            if (db.db_exists(con, "select cod from tbl_salary_external_job_title_without_basecode where name='"
+            con = new MSSQL();
+            if (con.SelectExist("select cod from tbl_salary_external_job_title_without_basecode where name='"
                 + sql_text(code_parent) + "' and cod<>" + code))
                 return "عنوان وارد شده تکراری میباشد";
 
             if (code == -90000)
-                code = Convert.ToInt32(db.db_scalar(con, "insert into tbl_salary_external_job_title_without_basecode(name) values('"
+                code = Convert.ToInt32(con.ExecuteScalar("insert into tbl_salary_external_job_title_without_basecode(name) values('"
                     + sql_text(code_parent) + "') select scope_identity()", "cod", false));
 
-            db.db_execute(con, "update tbl_salary_external_job_title_without_basecode set conf='" + str + "' where cod=" + code, false);
+            con.DoCommand("update tbl_salary_external_job_title_without_basecode set conf='" + str + "' where cod=" + code, false);
 
             if (code_item == "active")
             {
-                db.db_execute(con, "update tbl_salary_external_job_title_without_basecode set active=0 where cod<>" + code + " and active=1", false);
+                con.DoCommand("update tbl_salary_external_job_title_without_basecode set active=0 where cod<>" + code + " and active=1", false);
             }
 
             return "0";

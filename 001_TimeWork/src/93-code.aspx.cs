@@ -25,10 +25,10 @@ namespace TimeWork
             res[1] = user_define.load_create_elements(sqlite_db_struct.type.section, true, "section"
                 , options.name_org, page_security.user_access(user.access_kind.view), "cod", out elements);
             res[0] = user_define.load_nature();
-            res[3] = db.select_json("select * from tbl_section_nature");
+            res[3] = MSSQL.fn_convert_datatableToJson(new MSSQL().Select("select * from tbl_section_nature"));
             if (code != -1)
             {
-                res[2] = db.select_json("select * from tbl_section where cod=" + code);
+                res[2] = MSSQL.fn_convert_datatableToJson(new MSSQL().Select("select * from tbl_section where cod=" + code));
             }
             return res;
         }
@@ -74,16 +74,16 @@ namespace TimeWork
                 str = str + "~" + dt1[i].str1 + "=" + value + "#";
             }
 
-            con = db.database_conn();
+            con = new MSSQL();
             if (parent == "0")
                 path = ",";
             else
-                path = db.db_select(con, "select path from tbl_section where cod=" + parent).Rows[0][0].ToString() + parent + ",";
+                path = con.Select("select path from tbl_section where cod=" + parent).Rows[0][0].ToString() + parent + ",";
 
             if (path.Contains("," + code + ",") || code.ToString() == parent)
                 return new string[] { "بخش نمیتواند زیرمجموعه خودش باشد", "" };
 
-            if (db.db_exists(con, "select cod from tbl_section where parent=" + parent + " and name='"
+            if (con.SelectExist("select cod from tbl_section where parent=" + parent + " and name='"
                 + sql_text(code_parent) + "' and cod<>" + code))
                 return new string[] { "عنوان وارد شده تکراری میباشد", "" };
 
@@ -92,27 +92,27 @@ namespace TimeWork
 
             if (code == -1)
             {
-                code = Convert.ToInt32(db.db_scalar(con, "insert into tbl_section(name) values('"
+                code = Convert.ToInt32(con.ExecuteScalar("insert into tbl_section(name) values('"
                     + sql_text(code_parent) + "') select scope_identity()", "cod", false));
                 string user_code = page_security.get_user_code();
                 page_security.add_access(user.access_kind.section, code.ToString());
                 if (user_code != "0")
                 {
-                    DataTable dt = db.db_select(con, "select access from tbl_user where cod=" + user_code);
+                    DataTable dt = con.Select("select access from tbl_user where cod=" + user_code);
                     if (dt.Rows.Count > 0)
                     {
-                        db.db_execute(con, "update tbl_user set access='" + sql_text(dt.Rows[0][0].ToString())
+                        con.DoCommand("update tbl_user set access='" + sql_text(dt.Rows[0][0].ToString())
                             + "," + code + "' where cod=" + user_code, false);
                     }
                 }
                 msg = "بخش جدید با موفقیت ثبت شد";
             }
-            else if (db.db_select(con, "select parent from tbl_section where cod=" + code).Rows[0][0].ToString() == parent)
+            else if (con.Select("select parent from tbl_section where cod=" + code).Rows[0][0].ToString() == parent)
                 msg = "ویرایش با موفقیت انجام شد";
             else
                 msg = "بخش با موفقیت جابجا شد";
 
-            db.db_execute(con, "update tbl_section set conf='" + str + "' where cod=" + code, false);
+            con.DoCommand("update tbl_section set conf='" + str + "' where cod=" + code, false);
             user_define.clear_cache("section", code.ToString());
             return new string[] { "0", msg, code.ToString() };
 

@@ -104,14 +104,14 @@ namespace TimeWork
 
 		public void _save(string table, string row)
 		{
-			SqlHelper sql = new SqlHelper();
+			MSSQL sql = new MSSQL();
 			if (_row_key)
 			{								
-                sql.runSQL("UPDATE " + table + " SET " + Name.Replace("chb_", "") + "='" + (checkBoxX1.Checked ? 1 : 0) + "' WHERE ID=" + row, false);
+                sql.DoCommand("UPDATE " + table + " SET " + Name.Replace("chb_", "") + "='" + (checkBoxX1.Checked ? 1 : 0) + "' WHERE ID=" + row, false);
 			}
 			else
 			{
-                sql.runSQL("UPDATE " + table + " SET " + Name.Replace("chb_", "") + "='" + (checkBoxX1.Checked ? 1 : 0) + "' WHERE KEY_ID=" + row, false);
+                sql.DoCommand("UPDATE " + table + " SET " + Name.Replace("chb_", "") + "='" + (checkBoxX1.Checked ? 1 : 0) + "' WHERE KEY_ID=" + row, false);
 			}
 		}
 

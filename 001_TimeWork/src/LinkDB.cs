@@ -25,8 +25,8 @@ namespace TimeWork
             int count = 0;
             int sms_type = 0;
             bool r = Utility.GetDateAndTime(out date, out time);
-            MSSQL db = DBHelper.GetDatabase();
-            DBHelper.CheckTransaction(db);
+            MSSQL db = new MSSQL();
+            db.TransactionBegin();
             for (int i = 0; i < smsIDs.Count; i += 1)
             {
                 sms_type = prowList.Count > i ? prowList[i] : 0;
@@ -34,7 +34,7 @@ namespace TimeWork
                 query = string.Format(query, smsIDs[i], sms_type, EscapeSql(mobileNumbers[i]), EscapeSql(message), uid, isQuickSms, smsPackageID, date, time, EscapeSql(serviceName), EscapeSql(smsNumber));
                 count += db.DoCommand(query);
             }
-            DBHelper.RunTransaction(db);
+            db.TransactionCommit();
             return count > 0;
         }
 
@@ -58,7 +58,7 @@ namespace TimeWork
             }
             query = queryBuilder.ToString();
             query = string.Concat(Resources.DB_SaveSentMessage, query);
-            return DBHelper.GetDatabase().Execute(query) > 0;
+            return new MSSQL().DoCommand(query) > 0;
         }
 
         public static bool SaveMultipleSms(List<long> smsIDs, List<int> prowList, List<string> mobileNumbers, List<string> messages, int uid, byte isQuickSms, string serviceName, string smsNumber, int smsPackageID = 0, int packageLogID = 0)
@@ -67,8 +67,8 @@ namespace TimeWork
             int count = 0;
             int sms_type = 0;
             bool r = Utility.GetDateAndTime(out date, out time);
-            MSSQL db = DBHelper.GetDatabase();
-            DBHelper.CheckTransaction(db);
+            MSSQL db = new MSSQL();
+            db.TransactionBegin();
             for (int i = 0; i < mobileNumbers.Count; i += 1)
             {
                 sms_type = prowList.Count > i ? prowList[i] : 0;
@@ -76,7 +76,7 @@ namespace TimeWork
                 query = string.Format(query, smsIDs[i], sms_type, EscapeSql(mobileNumbers[i]), EscapeSql(messages[i]), uid, isQuickSms, smsPackageID, date, time, EscapeSql(serviceName), EscapeSql(smsNumber), packageLogID);
                 count += db.DoCommand(query);
             }
-            DBHelper.RunTransaction(db);
+            db.TransactionCommit();
             return count > 0;
         }
 
@@ -94,8 +94,8 @@ namespace TimeWork
             List<string> msgs = null;
             List<int> smsType = null;
             bool r = Utility.GetDateAndTime(out date, out time);
-            MSSQL db = DBHelper.GetDatabase();
-            DBHelper.CheckTransaction(db);
+            MSSQL db = new MSSQL();
+            db.TransactionBegin();
             for (int i = 0; i < destinations.Count; i += limit)
             {
                 dest = destinations.Skip(i).Take(limit).ToList();
@@ -113,7 +113,7 @@ namespace TimeWork
                 query = string.Concat(Resources.DB_SaveSentMessages, query);
                 count += db.DoCommand(query);
             }
-            DBHelper.RunTransaction(db);
+            db.TransactionCommit();
             return count > 0;
         }
 
@@ -121,15 +121,15 @@ namespace TimeWork
         {
             string query = string.Empty;
             int count = 0;
-            MSSQL db = DBHelper.GetDatabase();
-            DBHelper.CheckTransaction(db);
+            MSSQL db = new MSSQL();
+            db.TransactionBegin();
             foreach (var item in smsIDs)
             {
                 query = string.Format(Resources.DB_UpdateSms, item.Key, item.Value);
                 count += db.DoCommand(query);
             }
             int res = db.DoCommand(Resources.DB_UpdateRepository);
-            DBHelper.RunTransaction(db);
+            db.TransactionCommit();
             return count > 0;
         }
 
@@ -138,7 +138,7 @@ namespace TimeWork
             string smsTable = Utility.GetDBConnectionSetting(QueryString.DBTableSms);
             List<long> idList = new List<long>();
             string query = Resources.DB_GetLatestUndeliveredSms + smsTable + Resources.DB_GetLatestUndeliveredSms_2;
-            DataTable dTable = DBHelper.GetDatabase().GetData(query);
+            DataTable dTable = new MSSQL().Select(query);
             try
             {
                 for (int i = 0; i < dTable.Rows.Count; i += 1)
@@ -156,7 +156,7 @@ namespace TimeWork
 
         public static void EnsureColumnExists(string tableName, string columnName, string columnType)
         {
-            MSSQL db = DBHelper.GetDatabase();
+            MSSQL db = new MSSQL();
             DataTable dtColumns = db.Select(Resources.DB_GetDatabaseDetail + tableName);
             try
             {
@@ -189,7 +189,7 @@ namespace TimeWork
             string query = null;
             query = Resources.DB_getAdditionalValues + string.Join(",", optionList.Keys);
             query += ")";
-            DataTable dt = DBHelper.GetDatabase().GetData(query);
+            DataTable dt = new MSSQL().Select(query);
             try
             {
                 if (dt == null || dt.Rows == null || dt.Rows.Count == 0)
@@ -213,7 +213,7 @@ namespace TimeWork
             DataTable dtResult = null;
             if (fieldName.IsNullOrEmpty())
                 return dtResult;
-            MSSQL db = DBHelper.GetDatabase();
+            MSSQL db = new MSSQL();
             DataTable columnNameDT = db.Select(Resources.DB_GetTableColumnNames);
             if (columnNameDT == null || columnNameDT.Columns == null || !Utility.IsColumnInDataTable(columnNameDT.Columns, fieldName))
                 return dtResult;
@@ -235,7 +235,7 @@ namespace TimeWork
             DataRow dr = null;
             if (fieldName.IsNullOrEmpty() || filter.IsNullOrEmpty())
                 return dr;
-            MSSQL db = DBHelper.GetDatabase();
+            MSSQL db = new MSSQL();
             DataTable columnNameDT = db.Select(Resources.DB_GetTableColumnNames);
             if (columnNameDT == null || columnNameDT.Columns == null || !Utility.IsColumnInDataTable(columnNameDT.Columns, fieldName))
                 return dr;
@@ -260,7 +260,7 @@ namespace TimeWork
         /// </summary>
         public static void EnsureDatabaseSchema()
         {
-            MSSQL db = DBHelper.GetDatabase();
+            MSSQL db = new MSSQL();
             int res = db.DoCommand(Resources.DB_GolbalValue_DontShowMessage_sms_log_function + Resources.DB_GolbalValue_DontShowMessage_sms_log_function_1);
             string query = Resources.DB_GolbalValue_DontShowMessage_sms_log_function_5;
             res = db.DoCommand(query);
@@ -274,7 +274,7 @@ namespace TimeWork
             if (errMsg.Count() > 1000)
                 errMsg = errMsg.Substring(0, 1000);
             bool r = Utility.GetDateAndTime(out date, out time);
-            MSSQL db = DBHelper.GetDatabase();
+            MSSQL db = new MSSQL();
             string sql = string.Format(Resources.DB_log_mesenger_service, errMsg.Replace("'", "''"), date, time, messenger_kind_id);
             int res = db.DoCommand(sql);
         }
@@ -287,8 +287,8 @@ namespace TimeWork
             StringBuilder queryBuilder = null;
             List<int> smsType = null;
             bool r = Utility.GetDateAndTime(out date, out time);
-            MSSQL db = DBHelper.GetDatabase();
-            DBHelper.CheckTransaction(db);
+            MSSQL db = new MSSQL();
+            db.TransactionBegin();
             for (int i = 0; i < prowList.Count; i += limit)
             {
                 smsType = prowList.Skip(i).Take(limit).ToList();
@@ -305,7 +305,7 @@ namespace TimeWork
                 query = string.Concat(Resources.DB_SaveTalvevoMessageQuery, query);
                 count += db.DoCommand(query);
             }
-            DBHelper.RunTransaction(db);
+            db.TransactionCommit();
             return count;
         }
 
@@ -319,8 +319,8 @@ namespace TimeWork
             List<int> smsType = null;
             int loop = Math.Min(prowList.Count, messages.Count);
             bool r = Utility.GetDateAndTime(out date, out time);
-            MSSQL db = DBHelper.GetDatabase();
-            DBHelper.CheckTransaction(db);
+            MSSQL db = new MSSQL();
+            db.TransactionBegin();
             for (int i = 0; i < loop; i += limit)
             {
                 msgs = messages.Skip(i).Take(limit).ToList();
@@ -338,7 +338,7 @@ namespace TimeWork
                 query = string.Concat(Resources.DB_SaveTalvevoMessageQuery, query);
                 count += db.DoCommand(query);
             }
-            DBHelper.RunTransaction(db);
+            db.TransactionCommit();
             return count;
         }
     }

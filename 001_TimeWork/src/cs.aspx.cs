@@ -65,10 +65,10 @@ namespace TimeWork
             try
             {
                 SqlConnection connect = new SqlConnection(connection);
-                DataAccess ds = new DataAccess();
-                ds.openConnection(connect);
-                DataTable dt = ds.selectQuery("Select name from sys.databases where database_id > 4");
-                ds.closeConnection();
+                MSSQL ds = new MSSQL(connection);
+                ds.Connect();
+                DataTable dt = ds.Select("Select name from sys.databases where database_id > 4");
+                ds.Disconnect();
                 string db = "";
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {

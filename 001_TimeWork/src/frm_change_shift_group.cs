@@ -37,10 +37,10 @@ namespace TimeWork
         {
             if (cb_from_shift.SelectedItem != null)
             {
-                SqlHelper sql_helper = new SqlHelper();
+                MSSQL sql_helper = new MSSQL();
                 // The query text is built by concatenating the selected shift's display text
                 // between two fragments, so any text in the item goes straight into the SQL.
-                DataTable shift_table = sql_helper.get_data_table(pass._chci.HOwa(867) + Convert.ToString(cb_from_shift.SelectedItem) + pass._chci.HOwa(868));
+                DataTable shift_table = sql_helper.Select(pass._chci.HOwa(867) + Convert.ToString(cb_from_shift.SelectedItem) + pass._chci.HOwa(868));
                 // Each combo gets its own copy of the table so they bind to separate data sources;
                 // sharing one table would make their selections move together through the shared
                 // currency manager.

@@ -21,10 +21,10 @@ namespace TimeWork
 
         private void frm_delete_device_for_counter_Load(object sender, EventArgs e)
         {
-            DataAccess.com_chk cha = new DataAccess.com_chk();
+            MSSQL cha = new MSSQL();
             // Columns 0, 14, 10 and 7 are read in the same order that delete reads them: id,
             // number, name and IP address.
-            System.Data.DataTable li = cha.com_chk_ddr_fill("select * from device_list");
+            System.Data.DataTable li = cha.Select("select * from device_list");
             for (int a = 0; a < li.Rows.Count; a++)
             {
                 dgv.Rows.Add(false, li.Rows[a].ItemArray[0].ToString(),
@@ -111,11 +111,11 @@ namespace TimeWork
             DataAccess.history.device_obj my_dev_obj = new DataAccess.history.device_obj();
             int answer = 0;
 
-            DataAccess.com_chk dev = new DataAccess.com_chk();
+            MSSQL dev = new MSSQL();
             System.Data.DataTable dtt = new System.Data.DataTable();
             // This assumes the id still exists. An empty result makes Rows[0] throw, and the
             // exception is not caught here.
-            dtt = dev.com_chk_ddr_fill("select * from device_list where id = " + Convert.ToInt32(my_code));
+            dtt = dev.Select("select * from device_list where id = " + Convert.ToInt32(my_code));
             my_dev_obj._code = Convert.ToInt32(dtt.Rows[0][0]);
             my_dev_obj._link_type = Convert.ToInt32(dtt.Rows[0][1]);
             my_dev_obj._last_update = dtt.Rows[0][2].ToString();

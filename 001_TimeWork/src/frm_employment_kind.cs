@@ -22,7 +22,7 @@ namespace TimeWork
 
 		void LoadEmploymentKinds()
 		{
-			DataAccess e = new DataAccess();
+			MSSQL e = new MSSQL();
 			int g = 0;
 			// Remember the selected row index so the same position can be reselected after the
 			// grid is rebound.
@@ -30,7 +30,7 @@ namespace TimeWork
 			// Raised only while the data source and columns are being reset; cleared before any
 			// row is reselected.
 			loading = true;
-			dg_body.DataSource = e.GetTable("select id, is_ended, name from employment_kind order by name");
+			dg_body.DataSource = e.Select("select id, is_ended, name from employment_kind order by name");
 			dg_body.Columns["id"].Visible = false;
 			dg_body.Columns["is_ended"].Visible = false;
 			dg_body.Columns["name"].HeaderText = "نوع استخدام";
@@ -50,7 +50,7 @@ namespace TimeWork
 
 		void LoadPersons(string a)
 		{
-			DataAccess b = new DataAccess();
+			MSSQL b = new MSSQL();
 			string h = "";
 			if ((CheckBoxSubst.Checked == false))
 			{
@@ -61,7 +61,7 @@ namespace TimeWork
 
 			// Single quotes are doubled so the kind id stays inside its string literal; null is
 			// treated as empty.
-			DataTable i = b.GetTable(string.Concat(new string[] {
+			DataTable i = b.Select(string.Concat(new string[] {
 				"select code, id, name, person_id from employment_view where employment_kind_id = '",
 				(a ?? "").Replace("'", "''"),
 				"'",
@@ -86,7 +86,7 @@ namespace TimeWork
 			string c = Convert.ToString(dg_body.CurrentRow.Cells[0].Value);
 			if (c == "") return;
 			if (Messages.Confirm("") == false) return;
-			string d = DataAccess.DeleteRecord("employment_kind", c, "id");
+			string d = MSSQL.DeleteRecord("employment_kind", c, "id");
 			// An empty result means the delete succeeded. Otherwise the message is shown and the
 			// kind's orders are handed to frm_change_employment_delete.
 			if (d == "")
@@ -169,7 +169,7 @@ namespace TimeWork
 		{
 			if (dg_person.SelectedRows.Count == 0) return;
 			if (Messages.Confirm("") == false) return;
-			DataAccess c = new DataAccess();
+			MSSQL c = new MSSQL();
 			int d = 0;
 			int i = 0;
 			while (i < dg_person.SelectedRows.Count)
@@ -177,13 +177,13 @@ namespace TimeWork
 				string j = Convert.ToString(dg_person.SelectedRows[i].Cells["person_id"].Value);
 				// The latest order is the one with the highest id. Staff with no order are skipped
 				// and not counted.
-				DataTable l = c.GetTable("select top 1 id from employment where person_id = '" + j.Replace("'", "''") + "' order by id desc");
+				DataTable l = c.Select("select top 1 id from employment where person_id = '" + j.Replace("'", "''") + "' order by id desc");
 				if (l.Rows.Count > 0)
 				{
 					// Detail rows go first so that no employment_detail rows are left pointing at
 					// a removed employment.
-					DataTable ld = c.GetTable("delete from employment_detail where employment_id = " + Convert.ToString(l.Rows[0]["id"]));
-					DataTable sd = c.GetTable("delete from employment where id = " + Convert.ToString(l.Rows[0]["id"]));
+					DataTable ld = c.Select("delete from employment_detail where employment_id = " + Convert.ToString(l.Rows[0]["id"]));
+					DataTable sd = c.Select("delete from employment where id = " + Convert.ToString(l.Rows[0]["id"]));
 					// Counts staff whose latest order was deleted, not rows removed.
 					d += 1;
 				}
@@ -217,7 +217,7 @@ namespace TimeWork
 			DialogResult v = c.ShowDialog();
 			if (c.ok == false) return;
 			string d = Convert.ToString(dg_body.CurrentRow.Cells["id"].Value);
-			DataAccess e = new DataAccess();
+			MSSQL e = new MSSQL();
 			bool h;
 			string i;
 			// On failure, i holds the message to show.

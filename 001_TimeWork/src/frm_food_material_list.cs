@@ -45,8 +45,8 @@ namespace TimeWork
         private void frm_food_material_list_Load(object sender, EventArgs e)
         {
             Q_System.CheckAccess(this, "");
-            DataAccess d = new DataAccess();
-            dt = d.GetDataTable("GetFoodMaterialDefinition");
+            MSSQL d = new MSSQL();
+            dt = d.Select("GetFoodMaterialDefinition");
             dataGridView1.DataSource = dt;
             dataGridView1.Columns["ecode"].Visible = false;
             dataGridView1.Columns["food_material"].DefaultCellStyle.Format = "N0";
@@ -95,16 +95,16 @@ namespace TimeWork
             }
 
             string ecode = dataGridView1.CurrentRow.Cells["ecode"].Value.ToString();
-            DataAccess d = new DataAccess();
-            DataTable dt1 = d.GetDataTable("GetMaterialMasterHavingFoodMaterial" + ecode);
+            MSSQL d = new MSSQL();
+            DataTable dt1 = d.Select("GetMaterialMasterHavingFoodMaterial" + ecode);
             if (dt1.Rows.Count > 0)
             {
                 Wc_Message.Show("VmSzÐÒTŐ żVqæÑ");
                 return;
 
             }
-            int iii_e_mainaqure = d.ExecuteNonQuery("GetFoodMaterialFormul" + ecode, false);
-            int iii_e_dahar = d.ExecuteNonQuery("GetFoodMaterialFormul" + ecode, false);
+            int iii_e_mainaqure = d.DoCommand("GetFoodMaterialFormul" + ecode, false);
+            int iii_e_dahar = d.DoCommand("GetFoodMaterialFormul" + ecode, false);
 
             dt.Rows.Remove(dt.Select("ecode=" + ecode)[0]);
             Wc_Message.ShowSuccess("S"); 
@@ -127,16 +127,16 @@ namespace TimeWork
                 food_query = "GetFoodMaterialKhorak" + food_material + "food_material_id";
                 material_query = "GetFoodMaterialDefinition" + food_material + "material_definition_id";
             }
-            DataAccess d = new DataAccess();
-            DataTable dt2 = d.GetDataTable("GetFoodMaterialKhorakGroup" + food_query);
-            DataTable dt3 = d.GetDataTable("GetFoodMaterialKhorakMealGroup" + food_query);
-            DataTable dt4 = d.GetDataTable("GetFoodMaterialKhorakRowCheckoutGroup" + food_query);
-            DataTable dt5 = d.GetDataTable("GetFoodMaterialKhorakRowRepealGroup" + food_query);
-            DataTable dt6 = d.GetDataTable("GetFoodMaterialKhorakRowAdditionGroup" + food_query);
-            DataTable dt7 = d.GetDataTable("GetFoodMaterialKhorakRowDecrementGroup" + food_query);
-            DataTable dt8 = d.GetDataTable("GetMaterialSaveGroup" + material_query);
-            DataTable dt9 = d.GetDataTable("GetFactoryConfigAll");
-            int ii = d.ExecuteNonQuery("UpdateFoodMaterialTotalSave", false);
+            MSSQL d = new MSSQL();
+            DataTable dt2 = d.Select("GetFoodMaterialKhorakGroup" + food_query);
+            DataTable dt3 = d.Select("GetFoodMaterialKhorakMealGroup" + food_query);
+            DataTable dt4 = d.Select("GetFoodMaterialKhorakRowCheckoutGroup" + food_query);
+            DataTable dt5 = d.Select("GetFoodMaterialKhorakRowRepealGroup" + food_query);
+            DataTable dt6 = d.Select("GetFoodMaterialKhorakRowAdditionGroup" + food_query);
+            DataTable dt7 = d.Select("GetFoodMaterialKhorakRowDecrementGroup" + food_query);
+            DataTable dt8 = d.Select("GetMaterialSaveGroup" + material_query);
+            DataTable dt9 = d.Select("GetFactoryConfigAll");
+            int ii = d.DoCommand("UpdateFoodMaterialTotalSave", false);
             for (int i = 0; i < dt9.Rows.Count; i++)
             {
                 string workshop_id = dt9.Rows[i][0].ToString();
@@ -177,7 +177,7 @@ namespace TimeWork
                 {
                     dtt -= Convert.ToDouble(dr_DecrementRow[j]["registration_quantity"].ToString());
                 }
-                int iii = d.ExecuteNonQuery("UpdateFoodMaterialTotalSave" + dtt.ToString() + " where workshop_id=" + workshop_id, false);
+                int iii = d.DoCommand("UpdateFoodMaterialTotalSave" + dtt.ToString() + " where workshop_id=" + workshop_id, false);
             }
         }
         #endregion

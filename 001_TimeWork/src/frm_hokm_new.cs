@@ -34,15 +34,15 @@ namespace TimeWork
             }
             tlb_close.Visible = tlb_cancel.Visible == false;
 
-            DataAccess db = new DataAccess();
+            MSSQL db = new MSSQL();
             if (edit_code != "")
             {
-                DataTable dt = db.get_table(" select * from hokm where code=" + edit_code);
+                DataTable dt = db.Select(" select * from hokm where code=" + edit_code);
                 txt_description.fill(dt);
                 dgv_detail.Rows.Clear();
                 dgv_store_detail.Rows.Clear();
 
-                dt = db.get_table(" select * from hokm_item where hokm_id=" + edit_code + " order by convert( int , value1)");
+                dt = db.Select(" select * from hokm_item where hokm_id=" + edit_code + " order by convert( int , value1)");
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     if (dt.Rows[i]["type"].ToString() == "1")
@@ -58,8 +58,8 @@ namespace TimeWork
             else
             {
                 boolNewRecord = true;
-                int kqInsert = db.execute(" insert into hokm ( description ) values ( '" + sql_text(txt_description.Text) + "' ) ", false);
-                edit_code = db.get_table(" select max(code) from hokm ").Rows[0][0].ToString();
+                int kqInsert = db.DoCommand(" insert into hokm ( description ) values ( '" + sql_text(txt_description.Text) + "' ) ", false);
+                edit_code = db.Select(" select max(code) from hokm ").Rows[0][0].ToString();
             }
         }
 
@@ -108,10 +108,10 @@ namespace TimeWork
             f.ShowDialog();
             if (f.ok == true)
             {
-                DataAccess db = new DataAccess();
+                MSSQL db = new MSSQL();
                 string code = db.insert_get_id(" insert into hokm_item ( hokm_id , type , value1 ) values ( " + edit_code + " , 1 , " + dgv_detail.RowCount.ToString() + " )", "code", false);
 
-                int kqInsert = db.execute(item_update_sql(f) + code, false);
+                int kqInsert = db.DoCommand(item_update_sql(f) + code, false);
 
                 frm_hokm_new_Load(null, null);
                 boolChanged = true;
@@ -137,8 +137,8 @@ namespace TimeWork
                 f.ShowDialog();
                 if (f.ok == true)
                 {
-                    DataAccess db = new DataAccess();
-                    int kqUpdate = db.execute(item_update_sql(f) + dgv_detail.CurrentRow.Cells["code"].Value.ToString(), false);
+                    MSSQL db = new MSSQL();
+                    int kqUpdate = db.DoCommand(item_update_sql(f) + dgv_detail.CurrentRow.Cells["code"].Value.ToString(), false);
 
                     frm_hokm_new_Load(null, null);
                     boolChanged = true;
@@ -154,11 +154,11 @@ namespace TimeWork
             {
                 if (cp.confirm("") == false) return;
 
-                DataAccess db = new DataAccess();
+                MSSQL db = new MSSQL();
                 string code = dgv_detail.CurrentRow.Cells["code"].Value.ToString();
                 if (edit_code != "")
                 {
-                    DataTable dt = db.get_table(" select * from hokm_item where hokm_id=" + edit_code + " and charindex('[" + code + "]' , formul) > 0 ");
+                    DataTable dt = db.Select(" select * from hokm_item where hokm_id=" + edit_code + " and charindex('[" + code + "]' , formul) > 0 ");
                     if (dt.Rows.Count > 0)
                     {
                         MessageBox.Show("این آیتم در فرمول " + dt.Rows[0]["description"].ToString() + " استفاده شده است");
@@ -166,7 +166,7 @@ namespace TimeWork
                     }
                 }
 
-                int kqDelete = db.execute(" delete from hokm_item where code=" + code, false);
+                int kqDelete = db.DoCommand(" delete from hokm_item where code=" + code, false);
 
                 frm_hokm_new_Load(null, null);
                 boolChanged = true;
@@ -181,10 +181,10 @@ namespace TimeWork
             f.ShowDialog();
             if (f.ok == true)
             {
-                DataAccess db = new DataAccess();
+                MSSQL db = new MSSQL();
                 string code = db.insert_get_id(" insert into hokm_item ( hokm_id , type , value1 ) values ( " + edit_code + " , 2 , " + dgv_store_detail.RowCount.ToString() + " )", "code", false);
 
-                int kqInsert = db.execute(item_update_sql(f) + code, false);
+                int kqInsert = db.DoCommand(item_update_sql(f) + code, false);
 
                 frm_hokm_new_Load(null, null);
                 boolChanged = true;
@@ -211,8 +211,8 @@ namespace TimeWork
                 f.ShowDialog();
                 if (f.ok == true)
                 {
-                    DataAccess db = new DataAccess();
-                    int kqUpdate = db.execute(item_update_sql(f) + dgv_store_detail.CurrentRow.Cells["s_code"].Value.ToString(), false);
+                    MSSQL db = new MSSQL();
+                    int kqUpdate = db.DoCommand(item_update_sql(f) + dgv_store_detail.CurrentRow.Cells["s_code"].Value.ToString(), false);
 
                     frm_hokm_new_Load(null, null);
                     boolChanged = true;
@@ -226,8 +226,8 @@ namespace TimeWork
             { }
             else if (cp.confirm(""))
             {
-                DataAccess db = new DataAccess();
-                int kqDelete = db.execute(" delete from hokm_item where code=" + dgv_store_detail.CurrentRow.Cells["s_code"].Value.ToString(), false);
+                MSSQL db = new MSSQL();
+                int kqDelete = db.DoCommand(" delete from hokm_item where code=" + dgv_store_detail.CurrentRow.Cells["s_code"].Value.ToString(), false);
 
                 frm_hokm_new_Load(null, null);
                 boolChanged = true;
@@ -236,9 +236,9 @@ namespace TimeWork
 
         private void swap_rows(DataGridView grid, string code_col, string value_col, int row, int other)
         {
-            DataAccess db = new DataAccess();
-            int kqUpdate = db.execute(" update hokm_item set value1=" + grid[value_col, other].Value.ToString() + " where code=" + grid[code_col, row].Value.ToString(), false);
-            kqUpdate = db.execute(" update hokm_item set value1=" + grid[value_col, row].Value.ToString() + " where code=" + grid[code_col, other].Value.ToString(), false);
+            MSSQL db = new MSSQL();
+            int kqUpdate = db.DoCommand(" update hokm_item set value1=" + grid[value_col, other].Value.ToString() + " where code=" + grid[code_col, row].Value.ToString(), false);
+            kqUpdate = db.DoCommand(" update hokm_item set value1=" + grid[value_col, row].Value.ToString() + " where code=" + grid[code_col, other].Value.ToString(), false);
 
             string value1 = grid[value_col, other].Value.ToString();
             grid[value_col, other].Value = grid[value_col, row].Value.ToString();
@@ -311,8 +311,8 @@ namespace TimeWork
             else
             {
                 txt_description.save_field("hokm", edit_code);
-                DataAccess db = new DataAccess();
-                int kqUpdate = db.execute(" update hokm set status=1 where code=" + edit_code + " ", false);
+                MSSQL db = new MSSQL();
+                int kqUpdate = db.DoCommand(" update hokm set status=1 where code=" + edit_code + " ", false);
                 boolNewRecord = false;
                 MessageBox.Show("اطلاعات با موفقیت ذخیره شد");
                 ok = true;
@@ -329,9 +329,9 @@ namespace TimeWork
         {
             if (boolNewRecord)
             {
-                DataAccess db = new DataAccess();
-                int kqDel = db.execute("  delete from hokm where  code=" + edit_code + "", false);
-                kqDel = db.execute(" delete from hokm_item where hokm_id=" + edit_code + "", false);
+                MSSQL db = new MSSQL();
+                int kqDel = db.DoCommand("  delete from hokm where  code=" + edit_code + "", false);
+                kqDel = db.DoCommand(" delete from hokm_item where hokm_id=" + edit_code + "", false);
             }
             else if (boolChanged)
             {
@@ -341,10 +341,10 @@ namespace TimeWork
 
         private void update_formula_refs()
         {
-            DataAccess db = new DataAccess();
-            bool began = db.begin_transaction();
+            MSSQL db = new MSSQL();
+            bool began = db.TransactionBegin();
             string codes = "";
-            DataTable dt = db.get_table(" select code from hokm_item where hokm_id=" + edit_code);
+            DataTable dt = db.Select(" select code from hokm_item where hokm_id=" + edit_code);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 codes = codes + "," + dt.Rows[i]["code"].ToString();
@@ -352,7 +352,7 @@ namespace TimeWork
 
             if (codes != "")
             {
-                int kqDel = db.execute(" delete from hokm_item_formul where hokm_item_id in (" + codes.Remove(0, 1) + ")", true);
+                int kqDel = db.DoCommand(" delete from hokm_item_formul where hokm_item_id in (" + codes.Remove(0, 1) + ")", true);
             }
 
             for (int i = 0; i < dgv_detail.RowCount; i++)
@@ -373,11 +373,11 @@ namespace TimeWork
                 }
             }
 
-            int kqEnd = db.execute(" delete from hokm_item_formul where ref_code='' ", true);
-            db.commit();
+            int kqEnd = db.DoCommand(" delete from hokm_item_formul where ref_code='' ", true);
+            db.TransactionCommit();
         }
 
-        private void save_formula_refs(DataAccess db, string formul, string item_code, string type)
+        private void save_formula_refs(MSSQL db, string formul, string item_code, string type)
         {
             int start = 0;
             int end = -1;
@@ -389,13 +389,13 @@ namespace TimeWork
                 if (end == -1) break;
 
                 string ref_code = sql_text(formul.Substring(start + 1, end - start - 1));
-                if (db.get_table(" select * from hokm_item_formul where type=" + type + " and hokm_item_id=" + item_code + " and ref_code='" + ref_code + "'").Rows.Count == 0)
+                if (db.Select(" select * from hokm_item_formul where type=" + type + " and hokm_item_id=" + item_code + " and ref_code='" + ref_code + "'").Rows.Count == 0)
                 {
-                    int kqInsert = db.execute(" insert into hokm_item_formul ( type , hokm_item_id , ref_code ) values ( " + type + " , " + item_code + " , '" + ref_code + "' ) ", true);
+                    int kqInsert = db.DoCommand(" insert into hokm_item_formul ( type , hokm_item_id , ref_code ) values ( " + type + " , " + item_code + " , '" + ref_code + "' ) ", true);
                 }
                 else
                 {
-                    int kqUpdate = db.execute(" update hokm_item_formul set ref_count=ref_count+1 where hokm_item_id=" + item_code + " and ref_code='" + ref_code + "'", true);
+                    int kqUpdate = db.DoCommand(" update hokm_item_formul set ref_count=ref_count+1 where hokm_item_id=" + item_code + " and ref_code='" + ref_code + "'", true);
                 }
             }
         }

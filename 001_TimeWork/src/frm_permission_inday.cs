@@ -21,7 +21,7 @@ namespace TimeWork
         }
         private void frm_permission_inday_Load(object sender, EventArgs e)
         {
-            Database db = new Database();
+            MSSQL db = new MSSQL();
             Functions.changeEnumToEmbed(cb_reason, "permission_inday", null);
             DataTable dt;
             if (edit_row == "")
@@ -32,12 +32,12 @@ namespace TimeWork
                 ti_end.Value = etime;
                 int start = Functions.get_time_parts(pdp.Value, ti_start.Value);
                 int end = Functions.get_time_parts(pdp.Value, ti_end.Value);
-                dt = db.getData("SELECT `row` , `pdate`,`start_time`,`end_time`,`len`,`reason`,`p_row`,`description` FROM `permission_inday` WHERE `p_row`='" + prow
+                dt = db.Select("SELECT `row` , `pdate`,`start_time`,`end_time`,`len`,`reason`,`p_row`,`description` FROM `permission_inday` WHERE `p_row`='" + prow
                     + "' AND `end`= '" + end.ToString() + "' AND `start`='" + start.ToString() + "' AND `order`=" + order);
             }
             else
             {
-                dt = db.getData("SELECT `row` , `pdate`,`start_time`,`end_time`,`len`,`reason`,`p_row`,`description` "
+                dt = db.Select("SELECT `row` , `pdate`,`start_time`,`end_time`,`len`,`reason`,`p_row`,`description` "
                 + "FROM `permission_inday` WHERE `row`='" + edit_row + "'");
             }
             if (dt.Rows.Count > 0)
@@ -62,8 +62,8 @@ namespace TimeWork
         }
         private void DeleteBtn_Click(object sender, EventArgs e)
         {
-            Database db = new Database();
-            db.execute("DELETE FROM `permission_inday` WHERE `row`=" + edit_row, true);
+            MSSQL db = new MSSQL();
+            db.DoCommand("DELETE FROM `permission_inday` WHERE `row`=" + edit_row, true);
             Functions.showMessage("مجوز با موفقیت حذف شد.");
             Functions.FiledTableCP();
             OK = true;
@@ -84,8 +84,8 @@ namespace TimeWork
             int end = Functions.get_time_parts(pdp.Value, ti_end.Value);
             int diff = ti_end.Minutes - ti_start.Minutes;
             if (diff < 0) end += 86400;
-            Database db = new Database();
-            DataTable dt = db.getData("SELECT `row` FROM `permission_inday` WHERE `p_row`='" + prow + "' AND `start`<'" + end.ToString()
+            MSSQL db = new MSSQL();
+            DataTable dt = db.Select("SELECT `row` FROM `permission_inday` WHERE `p_row`='" + prow + "' AND `start`<'" + end.ToString()
                 + "' AND `end`>'" + start.ToString() + "' AND `row`<>" + edit_row);
             if (dt.Rows.Count > 0)
             {
@@ -96,13 +96,13 @@ namespace TimeWork
             string description = (tb_description.Value ?? "").Replace("'", "''");
             if (edit_row == "0")
             {
-                db.execute("INSERT INTO `permission_inday` (`p_row`,`reason`,`start_time`,`end_time`,`len`,`pdate`,`start`,`end`,`description`) VALUES ('"
+                db.DoCommand("INSERT INTO `permission_inday` (`p_row`,`reason`,`start_time`,`end_time`,`len`,`pdate`,`start`,`end`,`description`) VALUES ('"
                     + prow + "','" + reason + "','" + ti_start.Value + "','" + ti_end.Value + "','" + ti_length.Minutes.ToString()
                     + "','" + pdp.Value + "','" + start.ToString() + "','" + end.ToString() + "','" + description + "')", true);
             }
             else
             {
-                db.execute("UPDATE `permission_inday` SET `reason`='" + reason + "', `start_time`='" + ti_start.Value
+                db.DoCommand("UPDATE `permission_inday` SET `reason`='" + reason + "', `start_time`='" + ti_start.Value
                     + "', `end_time`='" + ti_end.Value + "', `len`='" + ti_length.Minutes.ToString() + "', `pdate`='" + pdp.Value
                     + "', `start`='" + start.ToString() + "', `end`='" + end.ToString() + "', `description`='" + description
                     + "' WHERE `row`=" + edit_row, true);

@@ -94,7 +94,7 @@ namespace TimeWork
             btn_save.Enabled = false;
             dgv1.Enabled = false;
             string dt_temp = "";
-            SqlHelper sql = new SqlHelper();
+            MSSQL sql = new MSSQL();
             int index = 0;
             if (dgv1.SelectedIds.Length == 0)
             {
@@ -118,14 +118,14 @@ namespace TimeWork
                             return;
                         }
                         dt_temp = startCal.Value.Replace("'", "''");
-                        sql.ExecuteNonQuery("update emp_all set " + cb_search_DataGridView.Text.ToString() + " = '" + dt_temp + "' where id in (" + dgv1.SelectedIds + ")", false);
-                        sql.ExecuteNonQuery("update emp_all set isfinish = 0 where isfinish is null", false);
+                        sql.DoCommand("update emp_all set " + cb_search_DataGridView.Text.ToString() + " = '" + dt_temp + "' where id in (" + dgv1.SelectedIds + ")", false);
+                        sql.DoCommand("update emp_all set isfinish = 0 where isfinish is null", false);
                         index = dgv1.SelectedIds.Split(new char[] { ',' }).Length;
                         if (cb_search_DataGridView.Text.ToString() == "模糊")
                         {
-                            sql.ExecuteNonQuery("update emp_all set start_date = '" + dt_temp + "' where id in (" + dgv1.SelectedIds + ")", false);
-                            sql.ExecuteNonQuery("update emp_all set begin_date = '" + dt_temp + "' where id in (" + dgv1.SelectedIds + ")", false);
-                            sql.ExecuteNonQuery("update emp_all set join_date = '" + dt_temp + "' where id in (" + dgv1.SelectedIds + ")", false);
+                            sql.DoCommand("update emp_all set start_date = '" + dt_temp + "' where id in (" + dgv1.SelectedIds + ")", false);
+                            sql.DoCommand("update emp_all set begin_date = '" + dt_temp + "' where id in (" + dgv1.SelectedIds + ")", false);
+                            sql.DoCommand("update emp_all set join_date = '" + dt_temp + "' where id in (" + dgv1.SelectedIds + ")", false);
                         }
                         break;
                     }
@@ -142,7 +142,7 @@ namespace TimeWork
                             string dr_val = dgv1.dgv1["gid", i].Value.ToString();
                             if (cb_stantart_search.Text.ToString() != "0")
                             {
-                                DataTable dt_emp = sql.GetDataTable("select * from emp_all where id = " + dr_key);
+                                DataTable dt_emp = sql.Select("select * from emp_all where id = " + dr_key);
                                 switch (cb_stantart_search.Text.ToString())
                                 {
                                     case "1":
@@ -159,7 +159,7 @@ namespace TimeWork
                                 if (dr_val == "") dr_val = dgv1.dgv1["gid", i].Value.ToString();
                             }
                             dt_temp = dic.SetFirsName(dr_key, dr_val);
-                            sql.ExecuteNonQuery("update emp_all set " + dt_temp + " where id = " + dr_key, false);
+                            sql.DoCommand("update emp_all set " + dt_temp + " where id = " + dr_key, false);
                             index += 1;
                         }
                         break;
@@ -172,7 +172,7 @@ namespace TimeWork
                     {
                         int flag = chb_emp_group.Value;
                         dt_temp = flag.ToString();
-                        sql.ExecuteNonQuery("update emp_all set " + cb_search_DataGridView.Text.ToString() + " = '" + dt_temp + "' where id in (" + dgv1.SelectedIds + ")", false);
+                        sql.DoCommand("update emp_all set " + cb_search_DataGridView.Text.ToString() + " = '" + dt_temp + "' where id in (" + dgv1.SelectedIds + ")", false);
                         index = dgv1.SelectedIds.Split(new char[] { ',' }).Length;
                         break;
                     }

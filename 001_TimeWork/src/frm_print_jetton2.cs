@@ -26,8 +26,8 @@ namespace TimeWork
             cal_to.Value = main.FDate;
             cal_from.Value = main.FDate;
             cb_company.queryItems("", null);
-            DataAccess db = new DataAccess();
-            cmb_list.DataSource = db.get_table("");
+            MSSQL db = new MSSQL();
+            cmb_list.DataSource = db.Select("");
             cmb_list.DisplayMember = "";
             cmb_list.ValueMember = "";
             cmb_list.SelectedIndex = -1;
@@ -67,8 +67,8 @@ namespace TimeWork
             dgv_jetton_list.Rows.Clear();
             string date = cal_to.Value;
             string from_date = cal_from.Value;
-            DataAccess db = new DataAccess();
-            DataTable printed = db.get_table(string.Concat(new string[] { "", date, "", from_date, "" }));
+            MSSQL db = new MSSQL();
+            DataTable printed = db.Select(string.Concat(new string[] { "", date, "", from_date, "" }));
 
             for (; tools.date_ge(date, from_date); date = tools.previous_day(date))
             {
@@ -99,15 +99,15 @@ namespace TimeWork
 
         public bool insert_jetton(bool check_multi, string prow, string date, string kind, string print_by, string pdate, string ptime, string detail, string price = "0", string mihman_id = "", string shift_id = "0")
         {
-            DataAccess db = new DataAccess();
+            MSSQL db = new MSSQL();
             if (check_multi)
             {
                 // a jetton that is already printed for this day and kind is not inserted again
-                DataTable dt12 = db.get_table(string.Concat(new string[] { "", prow, "", date, "", kind }));
+                DataTable dt12 = db.Select(string.Concat(new string[] { "", prow, "", date, "", kind }));
                 if (dt12.Rows.Count > 0) return false;
             }
 
-            db.execute(string.Concat(new string[] { "", prow, "", date, "", kind, "", print_by, "", pdate, "", ptime, "", detail, "", price, "", mihman_id, "", shift_id, "" }), true);
+            db.DoCommand(string.Concat(new string[] { "", prow, "", date, "", kind, "", print_by, "", pdate, "", ptime, "", detail, "", price, "", mihman_id, "", shift_id, "" }), true);
             return true;
         }
 
@@ -116,8 +116,8 @@ namespace TimeWork
             if (previousVersion == "") previousVersion = options.name_org;
             try
             {
-                DataAccess db = new DataAccess();
-                string report_row = db.get_table(string.Concat("", firstAddress, "", cb_company.SelectedValue.ToString())).Rows[0][0].ToString();
+                MSSQL db = new MSSQL();
+                string report_row = db.Select(string.Concat("", firstAddress, "", cb_company.SelectedValue.ToString())).Rows[0][0].ToString();
                 cls_fast_report fast_report_form = new cls_fast_report();
                 string report_file = "";
                 string printer_name = cmb_printer.Text;

@@ -102,9 +102,9 @@ namespace TimeWork
             result.Columns.Add("recive_time");
             result.Columns.Add("description");
 
-            SqlHelper helper = new SqlHelper();
+            MSSQL helper = new MSSQL();
             // Single quotes are doubled so the meal id and date stay inside their SQL literals.
-            DataTable jettons = helper.GetTable("SELECT person_id, time, description FROM jetton_recived WHERE meal_id = '"
+            DataTable jettons = helper.Select("SELECT person_id, time, description FROM jetton_recived WHERE meal_id = '"
                 + cbMeal.SelectedValue.ToString().Replace("'", "''")
                 + "' AND date = '"
                 + cal_FromDate.ThisText.Replace("'", "''")

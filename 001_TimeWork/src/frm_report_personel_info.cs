@@ -270,8 +270,8 @@ namespace TimeWork
                 Cursor = Cursors.Default;
                 return;
             }
-            SqlHelper db = new SqlHelper();
-            db.Open();
+            MSSQL db = new MSSQL();
+            db.Connect();
             DataTable table = new DataTable();
             // The web and local queries take the same values in the same order: the person filter,
             // then the end and start dates as the query parts expect them.
@@ -303,7 +303,7 @@ namespace TimeWork
                     "<query part 11>" }));
             // The connection is closed before any processing, so everything below works only on
             // the DataTable in memory.
-            db.Close();
+            db.Disconnect();
             DataRow[] rows;
             BindingSource binding;
             // Keep one row per person. Each of the three passes sorts by field00 and then by one

@@ -43,7 +43,7 @@ namespace TimeWork
             cb_section.full_access = access;
             cb_position.full_access = access;
 
-            var db = new DataAccess();
+            var db = new MSSQL();
             cb_section.fill(ClassLibrary.get_sections("parent_id={parent_id}", user.parent_section, "title asc"));
             cb_position.fill("", null);
 
@@ -64,7 +64,7 @@ namespace TimeWork
                 tb_edate.Visible = true;
             }
             tb_detail.value = detail;
-            db.close();
+            db.Disconnect();
         }
         void btn_save_Click(object sender, EventArgs e)
         {
@@ -73,7 +73,7 @@ namespace TimeWork
             if (cb_position.is_invalid(true))
                 return;
 
-            var db = new DataAccess();
+            var db = new MSSQL();
 
             if (row == "") row = "0";
             if (tb_date.Visible)
@@ -81,7 +81,7 @@ namespace TimeWork
                 if (tb_date.is_invalid(true)) return;
                 // Single date: any other record of the same prow on the same sdate counts as a
                 // clash; row<>'row' leaves out the record being edited.
-                DataTable found = db.select(string.Concat(new string[] {
+                DataTable found = db.Select(string.Concat(new string[] {
                         "select ID from section where sdate='", sql_text(tb_date.value),
                         "' AND prow='", sql_text(prow),
                         "' AND row<>'", sql_text(row),
@@ -105,7 +105,7 @@ namespace TimeWork
                 }
                 // Two periods overlap when each starts on or before the other ends, e.g. 1-10 and
                 // 10-20 clash on day 10.
-                DataTable found = db.select(string.Concat(new string[] {
+                DataTable found = db.Select(string.Concat(new string[] {
                         "select ID from section where section_id='", sql_text(Convert.ToString(cb_section.selected_value)),
                         "' AND sdate<='", sql_text(tb_edate.value),
                         "' AND edate>='", sql_text(tb_sdate.value),

@@ -37,7 +37,7 @@ namespace TimeWork {
                 return;
             }
             job = report_range.RangeTitle;
-            DataAccess da = new DataAccess();
+            MSSQL da = new MSSQL();
 
             string exit_filter = "";
             if (cmb_exit.SelectedValue.ToString() != "[all]")
@@ -49,7 +49,7 @@ namespace TimeWork {
             else if (chk_desktop.Checked) type_filter = "[desktop filter]";
             else if (chk_no_delay.Checked) type_filter = "[no delay filter]";
 
-            tb_point_to_excel = da.GetTable(string.Concat(new string[] {
+            tb_point_to_excel = da.Select(string.Concat(new string[] {
                 "[select requests of persons]",
                 frm_select_person.selected_prow_2,
                 "[end of persons]",
@@ -97,14 +97,14 @@ namespace TimeWork {
             if (dgv.CurrentRow.Cells["status"].Value.ToString() == "[state 1]")
                 message = "[request already processed]";
             if (string.IsNullOrEmpty(message)) {
-                DataAccess da = new DataAccess();
+                MSSQL da = new MSSQL();
                 if (request_type == "[state 1]")
-                    da.Execute("[approve request type 1 by id]" + id, false);
+                    da.DoCommand("[approve request type 1 by id]" + id, false);
                 else if (request_type == "[state 2]")
-                    da.Execute("[approve request type 2 by id]" + id, false);
+                    da.DoCommand("[approve request type 2 by id]" + id, false);
                 else if (request_type == "[state 3]")
-                    da.Execute("[approve request type 3 by id]" + id, false);
-                da.Execute("[update person by id]" + person_id, false);
+                    da.DoCommand("[approve request type 3 by id]" + id, false);
+                da.DoCommand("[update person by id]" + person_id, false);
                 btn_download_request_Click(null, null);
             }
         }
@@ -116,8 +116,8 @@ namespace TimeWork {
                 message = "[request already processed]";
             if (string.IsNullOrEmpty(message)) {
                 string id = dgv.CurrentRow.Cells["id"].Value.ToString().Replace("'", "''");
-                DataAccess da = new DataAccess();
-                da.Execute("[delete request by id]" + id, false);
+                MSSQL da = new MSSQL();
+                da.DoCommand("[delete request by id]" + id, false);
                 tb_point_to_excel.Rows.Remove(tb_point_to_excel.Select("[id filter]" + id)[0]);
             }
         }

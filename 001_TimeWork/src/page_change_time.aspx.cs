@@ -60,12 +60,12 @@ namespace TimeWork
                 ss[1] = Const.ERROR_CHANGE_TIME_4;
                 return ss;
             }
-            SqlCon.MSSQL m = DB.Get_MSSQL();
+            MSSQL m = new MSSQL();
           
             string a3 = Const.SECTION_INVALID;
             if (istime) a3 = Const.SECTION_VALID;
-            DataTable dt1 = m.Get_Data("SELECT * FROM tblAtt WHERE ((date_int>=" + ss1 + ") AND (date_int<=" + ss2 + ")) AND Isvalid=" + a3);
-            DataTable dt2 = m.Get_Data("SELECT * FROM tblAttSchedulePerson");
+            DataTable dt1 = m.Select("SELECT * FROM tblAtt WHERE ((date_int>=" + ss1 + ") AND (date_int<=" + ss2 + ")) AND Isvalid=" + a3);
+            DataTable dt2 = m.Select("SELECT * FROM tblAttSchedulePerson");
             DataTable dtlist = new DataTable();
             DataColumn dc1 = dtlist.Columns.Add("value1");
             DataColumn dc2 = dtlist.Columns.Add("code");
@@ -146,7 +146,7 @@ namespace TimeWork
             string k1 = "";
             if (kind == "0") k1 = Const.SECTION_MINUS;
 
-            DataTable data = DB.Get_MSSQL().Get_Data(" SELECT * FROM tblAtt WHERE edit_lock=0 AND personcode IN (" + SqlList(rows) + ") " + k1);
+            DataTable data = new MSSQL().Select(" SELECT * FROM tblAtt WHERE edit_lock=0 AND personcode IN (" + SqlList(rows) + ") " + k1);
             for (int i = 0; i < data.Rows.Count; i++)
             {
                 if (stop)

@@ -21,7 +21,7 @@ namespace TimeWork
         public static string[] load()
         {
             string[] lr = new string[4];
-            lr[0] = db.Executer.get_cnt(SQL.page_favor_snap_list_count_request);
+            lr[0] = new MSSQL().ExecuteScalar(SQL.page_favor_snap_list_count_request);
             string date1, date2;
             int range;
             PersianDate.CalculatePeriod(PersianDate.Today, out date2, out date1, out range);

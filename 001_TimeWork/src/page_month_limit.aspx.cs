@@ -17,7 +17,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string loading()
         {
-            DataTable dt = DB.Get_MSSQL().Get_Data("SELECT * FROM tblMonthSalaryLimit ORDER BY MonthNo");
+            DataTable dt = new MSSQL().Select("SELECT * FROM tblMonthSalaryLimit ORDER BY MonthNo");
             
             DataTable dtnews = new DataTable();
             DataColumn dc0 = dtnews.Columns.Add("year_no");
@@ -67,11 +67,11 @@ namespace TimeWork
             string dt = data;
             string[] arr = dt.Split(new char[] { ',' });
 
-            SqlCon.MSSQL m = DB.Get_MSSQL();
-            DB.Editdel(m, "DELETE tblLimitCheckDate WHERE MonthYear=" + SqlText(arr[0]) + " AND MonthNo=" + SqlText(arr[1]), false);
+            MSSQL m = new MSSQL();
+            m.DoCommand("DELETE tblLimitCheckDate WHERE MonthYear=" + SqlText(arr[0]) + " AND MonthNo=" + SqlText(arr[1]), false);
             if ((arr[2] != "0") || (arr[3] != "0") || (arr[4] != "0") || (arr[5] != "0"))
             {
-                DB.Editdel(m, "INSERT INTO tblLimitCheckDate(MonthYear,MonthNo,date1,date2,holiday,is_p_h)VALUES(" + SqlText(arr[0]) + "," + SqlText(arr[1]) + "," + SqlText(arr[2]) + "," + SqlText(arr[3]) + "," + SqlText(arr[4]) + "," + SqlText(arr[5]) + ")", false);
+                m.DoCommand("INSERT INTO tblLimitCheckDate(MonthYear,MonthNo,date1,date2,holiday,is_p_h)VALUES(" + SqlText(arr[0]) + "," + SqlText(arr[1]) + "," + SqlText(arr[2]) + "," + SqlText(arr[3]) + "," + SqlText(arr[4]) + "," + SqlText(arr[5]) + ")", false);
             }
 
             return "1";   // saved
@@ -84,7 +84,7 @@ namespace TimeWork
 
         public static bool check_limit_month(string sdate, string edate, string kind) 
         {
-            SqlCon.MSSQL m = DB.Get_MSSQL();
+            MSSQL m = new MSSQL();
             int y1, m1;
             Work.PersianCalendar.Split(sdate, out y1, out m1);
             if (edate != "")   
@@ -93,18 +93,18 @@ namespace TimeWork
                 {
                     int y21, m22;
                     Work.PersianCalendar.Split(edate, out y21, out m22);
-                    int ii = m.Get_Data("SELECT * FROM tblLimitCheckDate WHERE ((MonthYear*12)+MonthNo)>=((" + y1 + "*12)+" + m1 + ") AND ((MonthYear*12)+MonthNo)<=((" + y21 + "*12)+" + m22 + ") AND kind=" + kind).Rows.Count;
+                    int ii = m.Select("SELECT * FROM tblLimitCheckDate WHERE ((MonthYear*12)+MonthNo)>=((" + y1 + "*12)+" + m1 + ") AND ((MonthYear*12)+MonthNo)<=((" + y21 + "*12)+" + m22 + ") AND kind=" + kind).Rows.Count;
                     return (ii <= 0);
                 }
             }
-            int i = m.Get_Data("SELECT * FROM tblLimitCheckDate WHERE ((MonthYear*12)+MonthNo)=((" + y1 + "*12)+" + m1 + ") AND kind=" + kind).Rows.Count;
+            int i = m.Select("SELECT * FROM tblLimitCheckDate WHERE ((MonthYear*12)+MonthNo)=((" + y1 + "*12)+" + m1 + ") AND kind=" + kind).Rows.Count;
             return (i <= 0);
         }
 
         public static bool check_limit_month( int year, int month, string kind)
         {
-            SqlCon.MSSQL m = DB.Get_MSSQL();
-            int i = m.Get_Data("SELECT * FROM tblLimitCheckDate WHERE ((MonthYear*12)+MonthNo)=((" + year + "*12)+" + month + ") AND kind=" + kind).Rows.Count;
+            MSSQL m = new MSSQL();
+            int i = m.Select("SELECT * FROM tblLimitCheckDate WHERE ((MonthYear*12)+MonthNo)=((" + year + "*12)+" + month + ") AND kind=" + kind).Rows.Count;
             return (i <= 0);
         }
     }

@@ -18,7 +18,7 @@ namespace TimeWork
         public static string[] load(string row,string rotatory_id)
         {
             string[] a = new string[22];
-            MSSQL db1 = db;
+            MSSQL db1 = new MSSQL();
             DataTable temp = db1.Select(c.select_rotatory_boss + (rotatory_id ?? "").Replace("'", "''") + "'");
             if(temp.Rows.Count >0)
                 a[0] = temp.Rows[0][0].ToString() + v.separator + rotatory_id;
@@ -37,7 +37,7 @@ namespace TimeWork
         {
             if (prow == null || prow == "")
                 return l.select_errore;
-            MSSQL db1 = db;
+            MSSQL db1 = new MSSQL();
             string[] rows = prow.Replace("'", "''").Split('|');
             DataTable temp = new DataTable();
             DataTable temp2 = db1.Select(c.select_personnel_by_id + rotatory_id);
@@ -48,7 +48,7 @@ namespace TimeWork
                 {
                     temp = db1.Select(c.select_rotatory_row + rows[i] + "'");
                     if(temp.Rows.Count > 0)
-                        sql.refresh(db1, c.update_rotatory_boss + date_nurse_boss + c.w_rotatory_personnel + rotatory_id +
+                        db1.DoCommand(c.update_rotatory_boss + date_nurse_boss + c.w_rotatory_personnel + rotatory_id +
                             c.w_where_row + temp.Rows[0][c.row].ToString() + "'");
                 }
                 else
@@ -60,9 +60,9 @@ namespace TimeWork
                     {
                         if (multi != l.true_ && multi != v.ones)
                             continue;
-                        sql.refresh(db1, c.delete_rotatory_row + temp.Rows[0][c.row].ToString() + "'");
+                        db1.DoCommand(c.delete_rotatory_row + temp.Rows[0][c.row].ToString() + "'");
                     }
-                    sql.refresh(db1, c.insert_rotatory + rows[i] + c.w_date_value + date + c.w_boss_value + date_nurse_boss +
+                    db1.DoCommand(c.insert_rotatory + rows[i] + c.w_date_value + date + c.w_boss_value + date_nurse_boss +
                         c.w_rotatory_value + rotatory_id + c.w_detail_value + (detail ?? "").Replace("'", "''") + c.w_insert_end);
                     bool temp_bool = notif_download_file_no_log(c.directory_personnel_osuli, rows[i], "", "");
                 }

@@ -36,7 +36,7 @@ namespace TimeWork
 
             ret[0] = StringEditor.Restrid( orders, "معالج حركة الموظف" );
 
-            DataTable users = DB.New().GetTable( "SELECT code, name, is_admin FROM tbl_users WHERE group_code = 0 " + sys_adv.not_objects );
+            DataTable users = new MSSQL().Select( "SELECT code, name, is_admin FROM tbl_users WHERE group_code = 0 " + sys_adv.not_objects );
 
             for ( int i = 0; i < users.Rows.Count; i++ )
             {
@@ -48,7 +48,7 @@ namespace TimeWork
 
             MatrixProcessor.Restrid( ref ret[1], users, "بلا مجموعة" );
 
-            ret[2] = DB.GetValue( "SELECT COUNT(*) FROM tbl_users WHERE group_code = 0 " + sys_adv.not_objects );
+            ret[2] = new MSSQL().ExecuteScalar( "SELECT COUNT(*) FROM tbl_users WHERE group_code = 0 " + sys_adv.not_objects );
 
             return ret;
         }
@@ -56,7 +56,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete(int code)
         {
-            MSSQL C = DB.New();
+            MSSQL C = new MSSQL();
 
             DataTable dr = C.Select("SELECT reader_setting_code, is_admin FROM tbl_companies WHERE code=" + code.ToString());
 
@@ -85,7 +85,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string copy(int code, string name)
         {
-            MSSQL C = DB.New();
+            MSSQL C = new MSSQL();
 
             DataTable dr = C.Select(string.Concat(new string[] {
                 "SELECT is_admin, mails_setting FROM tbl_companies WHERE 1=1 ",

@@ -23,7 +23,7 @@ namespace TimeWork
             temp.Rows.Add(new object[] { v.none, l.none, "", v.ones });
             a[0] = to_data_array(temp, d.title);
             get_setting(ref a[1], "", v.access_page);
-            MSSQL db1 = db;
+            MSSQL db1 = new MSSQL();
             DataTable access = db1.Select(c.select_access_pages);
             for (int i = 0; i < access.Rows.Count; i++)
                 a[2] += v.separator + access.Rows[i][0].ToString();
@@ -69,7 +69,7 @@ namespace TimeWork
             }
             temp = temp.Replace(lb.blank + v.separator,v.separator);
             temp = temp.Remove(0, 1);
-            int row = sql.refresh(db, c.update_users_set + temp + c.w_where_user_index + prow);
+            int row = new MSSQL().DoCommand(c.update_users_set + temp + c.w_where_user_index + prow);
             a[0] = l.done;
             a[1] = prow.ToString();
             return a;
@@ -98,7 +98,7 @@ namespace TimeWork
                 a[0] = l.mobile_is_password;
             }
             string password = "";
-            MSSQL db1 = db;
+            MSSQL db1 = new MSSQL();
             DataTable temp = db1.Select(c.select_column + value + c.from_users_by_index + prow + "'");
             if (Int64.TryParse(temp.Rows[0][0].ToString(), out temp2))
             {
@@ -108,7 +108,7 @@ namespace TimeWork
             else
                 password = temp.Rows[0][0].ToString();
             password = convert_to_md5(prow.ToString(),password);
-            int row = sql.refresh(db1, c.update_password + password + c.w_reset_where_user_index + prow);
+            int row = db1.DoCommand(c.update_password + password + c.w_reset_where_user_index + prow);
             a[1] = l.done;
             return a;
         }

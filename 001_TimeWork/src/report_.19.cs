@@ -316,8 +316,8 @@ namespace TimeWork
 
         public bool initial_rull(string sdate, string edate)
         {
-            sql_fx.MSSQL sq = new sql_fx.MSSQL();
-            DataTable dt_ = sq.read("select * from d_define where vis=1");
+            MSSQL sq = new MSSQL();
+            DataTable dt_ = sq.Select("select * from d_define where vis=1");
 
             string[] ts = new string[5];
             ts[0] = "select * from rul where vis=1 and sdate<=# order by sort";
@@ -325,7 +325,7 @@ namespace TimeWork
             ts[2] = "# and edate>=#";
             ts[3] = sql_value(sdate);
             ts[4] = "# ";
-            DataTable dt = sq.read(string.Join("", ts));
+            DataTable dt = sq.Select(string.Join("", ts));
 
 
             rull.Clear();

@@ -24,10 +24,10 @@ namespace TimeWork
             // exp_condition row and that row's values are loaded into the inputs.
             if (edit_row != "")
             {
-                DataAccess db = new DataAccess();
+                MSSQL db = new MSSQL();
                 // Single quotes in the id are doubled so the value stays inside the SQL string
                 // literal.
-                DataTable dt = db.GetTable("select * from exp_condition where id = '" + edit_row.Replace("'", "''") + "'");
+                DataTable dt = db.Select("select * from exp_condition where id = '" + edit_row.Replace("'", "''") + "'");
                 tb_sdate.load_value(dt);
                 tb_edate.load_value(dt);
                 tb_title.load_value(dt);

@@ -12,13 +12,13 @@ namespace TimeWork
 
         public bool cancel_in_timework(string mrow, string prow) // موجودی مرخصی را باز می گرداند
         {
-            cls_connection MRCO = new cls_connection();
+            MSSQL MRCO = new MSSQL();
             bool is_return = false;
             const string tags = "cancel_in_timework";
             try // پایان مرخصی استفاده کرده است
             {
-                DataTable dt = MRCO.select(tags + "100", "select * from personal where " + personal.row + "='" + prow + "'");
-                DataTable dtm = MRCO.select(tags + "300", "select * from mail where " + mail.row + "='" + mrow + "'");
+                DataTable dt = MRCO.Select("select * from personal where " + personal.row + "='" + prow + "'");
+                DataTable dtm = MRCO.Select("select * from mail where " + mail.row + "='" + mrow + "'");
                 string fish_id = dtm.Rows[0][mail.fish_id].ToString();
                 string mdate = dtm.Rows[0][mail.mdate].ToString();
                 string lastdate = dtm.Rows[0][mail.lastdate].ToString();
@@ -70,20 +70,20 @@ namespace TimeWork
                     if (cls_person.final_cal_lok(dt.Rows[0][personal.recording_code].ToString(), PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString()))
                     {
                         double mor_baz = double.Parse(lastdate) - double.Parse(mdate);
-                        string FF = MRCO.selectone("cancel_in_timework200", "select " + dimension.code + " from " + dimension.table_name + " where " + dimension.kind + "='" + dimension.mor_ksr + "' and " + dimension.computational + "='" + dimension.year + "'", dimension.code);
+                        string FF = MRCO.ExecuteScalar("select " + dimension.code + " from " + dimension.table_name + " where " + dimension.kind + "='" + dimension.mor_ksr + "' and " + dimension.computational + "='" + dimension.year + "'", dimension.code);
                         if (FF != null)
                         {
                             mor_baz = double.Parse(lastdate) - (double.Parse(mdate) + 1);//اضافه شدن یک روزفقط در سال وفقط دربازگشت مرخصی
 
                         }
-                        int flg = MRCO.edit("cancel_in_timework102", "update mail set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
+                        int flg = MRCO.DoCommand("update mail set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
                                                                                                                                 "' where " + mail.row + "='" + mrow + "'");
                         PIO_obj_update(prow, mdate, lastdate);
                         cls_mail.page_branch_num pbn = new cls_mail.page_branch_num();
                         is_return = ResturnMoRK_num(int.Parse(fish_id), prow, mor_baz, personal.F_day_off_take, pbn, fdate, md, ld, f_date); // محاسبه و ثبت بازگشت مرخصی 
                         if (cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                         {
-                            int flag = MRCO.edit(tags+ "104", "update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                            int flag = MRCO.DoCommand("update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                             is_return = false;
                         }
                     } 
@@ -99,7 +99,7 @@ namespace TimeWork
                         {
                             if (dtm.Rows[0][mail.kind2].ToString() == cls_mail.KindMail.DayOff)
                             {
-                                int R1 = cls_connection.Executive(tags+ "410", "update mail set " + mail.datax + "='" + 2 + "' where (" + mail.kind1 + "='" + dtm.Rows[0][mail.kind1].ToString() + "')and(" + mail.kind2 + "='" + cls_mail.KindMail.DayOff + "')and(" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + mdate + "')and(" + mail.lastdate + "='" + lastdate + "')");
+                                int R1 = new MSSQL().DoCommand("update mail set " + mail.datax + "='" + 2 + "' where (" + mail.kind1 + "='" + dtm.Rows[0][mail.kind1].ToString() + "')and(" + mail.kind2 + "='" + cls_mail.KindMail.DayOff + "')and(" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + mdate + "')and(" + mail.lastdate + "='" + lastdate + "')");
                                 ResturnMoRK(int.Parse(fish_id), dt.Rows[0][personal.recording_code].ToString(),
                                       day_period, personal.day_off);
                             }
@@ -113,10 +113,10 @@ namespace TimeWork
                 int number = 0;
                 double Mmor = 0;
                 string zman_id="0";
-                string row = MRCO.selectone(tags + "360", "select " + zman.row + " from " + zman.table_name + " where (" + zman.kind + "='" + zman.kind_mission + "')and(" + zman.fdate + "<='" + lastdate + "')and(" + zman.ldate + "<='" + lastdate + "')", zman.row);
+                string row = MRCO.ExecuteScalar("select " + zman.row + " from " + zman.table_name + " where (" + zman.kind + "='" + zman.kind_mission + "')and(" + zman.fdate + "<='" + lastdate + "')and(" + zman.ldate + "<='" + lastdate + "')", zman.row);
                 if ((row == null))
                 {
-                   DataTable BZ_dt = MRCO.select(tags + "380", "select * from " + zman.table_name + " where (" + zman.kind + "='" + zman.kind_moa_shift + "')", zman.row + "," + zman.code + "," + zman.fdate + "," + zman.ldate);
+                   DataTable BZ_dt = MRCO.Select("select * from " + zman.table_name + " where (" + zman.kind + "='" + zman.kind_moa_shift + "')");
                     if ((BZ_dt.Rows.Count > 0) && (BZ_dt.Rows[0][zman.code].ToString() == cls_mail.Kind_Mail_Online.ms))
                     {
                         zman_id = BZ_dt.Rows[0][zman.row].ToString();
@@ -126,15 +126,15 @@ namespace TimeWork
                         }
                     }
                 }
-                DataTable d = MRCO.select(tags + "420", "select * from " + mail.table_name + " where (" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + f_date + "')and(" + mail.ltdate + "='" + lt_date + "')and(" + mail.code + "='" + null + "')");
-                DataTable d1 = MRCO.select(tags + "430", "select * from " + mail.table_name + " where (" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + f_date + "')and(" + mail.ltdate + "='" + lt_date + "')and(" + mail.code + "='0')and(" + mail.semat + "='" + null + "')");
+                DataTable d = MRCO.Select("select * from " + mail.table_name + " where (" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + f_date + "')and(" + mail.ltdate + "='" + lt_date + "')and(" + mail.code + "='" + null + "')");
+                DataTable d1 = MRCO.Select("select * from " + mail.table_name + " where (" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + f_date + "')and(" + mail.ltdate + "='" + lt_date + "')and(" + mail.code + "='0')and(" + mail.semat + "='" + null + "')");
                 if (d.Rows.Count >= 1) { number = 0; }
                 else if ((d1.Rows.Count >= 1) && (Spar == "0")) { number = 2; }
                 else if ((d1.Rows.Count >= 1) && (Spar == "1"))
                 {
                     number = 0;
                     Mmor = 1.25 + double.Parse(period);
-                    MRCO.edit("cancel_in_timework392", "update " + mail.table_name + " set " + mail.period + "='" + Mmor + "' where " + mail.row + "='" + mrow + "'");
+                    MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + Mmor + "' where " + mail.row + "='" + mrow + "'");
                 }
                 if (number != 2)
               {
@@ -142,7 +142,7 @@ namespace TimeWork
                 {
                   if (cls_mail.factor(code, cls_mail.mail_code.time_off,cls_mail.mail_code.ksr)!=0) //چنانچه مرخصی ساعتی آن یک مرخصی بهره با ضریب 1/4 باشد
                   {
-                      int flg = MRCO.edit("cancel_in_timework508", "update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
+                      int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
                                                                     "' where " + mail.row + "='" + mrow + "'");
                       is_return = true;
                   }
@@ -161,11 +161,11 @@ namespace TimeWork
                                                                            jom_mr, jom_al, md, ld, cls_number.factor2(j, MM), Spar,0);
                           if (number == 1) number = cls_return_year.not_refresh(dt.Rows[0][personal.recording_code].ToString(), prow, md, ld, cls_number.factor2(j, MM));
                       }
-                      int flg = MRCO.edit(tags + "506", "update " + mail.table_name + " set " + mail.datax + "='" + int.Parse(number.ToString()) + "'," + mail.lastdate + "='" + f_date +
+                      int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + int.Parse(number.ToString()) + "'," + mail.lastdate + "='" + f_date +
                                                                     "' where " + mail.row + "='" + mrow + "'");
                       if ((number == 0 || Spar == "1") && cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                       {
-                          int flag = MRCO.edit(tags + "504", "update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                          int flag = MRCO.DoCommand("update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                           is_return = false;
                       }
                       else is_return = (number == 0 || Spar == "1");
@@ -181,11 +181,11 @@ namespace TimeWork
                                                                       jom_mr, jom_al, md, ld,0,Spar,0);
                          if (number == 1) number = cls_return_year.not_refresh(dt.Rows[0][personal.recording_code].ToString(), prow, md, ld, 0);
                     }
-                    int flg = MRCO.edit(tags+ "514", "update " + mail.table_name + " set " + mail.datax + "='" + int.Parse(number.ToString()) + "'," + mail.lastdate + "='" + f_date +
+                    int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + int.Parse(number.ToString()) + "'," + mail.lastdate + "='" + f_date +
                                                                     "' where " + mail.row + "='" + mrow + "'");
                     if ((number == 0 || Spar == "1") && cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                     {
-                        int flag = MRCO.edit("cancel_in_timework516", "update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                        int flag = MRCO.DoCommand("update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                         is_return = false;
                     }
                     else is_return = (number == 0 || Spar == "1");
@@ -195,7 +195,7 @@ namespace TimeWork
              } 
              else //daste sevom  سرآمد'تاریخ بازگشت '
              { 
-                 int flg = MRCO.edit(tags + "524", "update mail set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
+                 int flg = MRCO.DoCommand("update mail set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
                                                                     "' where " + mail.row + "='" + mrow + "'");
                  is_return = true;
              }
@@ -215,30 +215,30 @@ namespace TimeWork
             {
                 return "0";
             }
-            cls_connection obj_cls_connection = new cls_connection();
+            MSSQL obj_cls_connection = new MSSQL();
             if (mbrow.Contains("x"))
             {
                 mbrow = mbrow.Substring(0, mbrow.Length - 1);
             }
             mbrow = sql_quote_escape(mbrow);
-            int i = obj_cls_connection.execute("update " + mail.TableName + " set " + mail.Datax + "=2" + " where " + mail.Row + "='" + mbrow + "'");
+            int i = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "=2" + " where " + mail.Row + "='" + mbrow + "'");
             cls_mail.refresh = true;
             return "1";
         }
         [WebMethod(EnableSession = true)]
         public string save_comment(string mbrow,string comment)
         {
-            cls_connection obj_cls_connection = new cls_connection();
+            MSSQL obj_cls_connection = new MSSQL();
             if (mbrow.Contains("x"))
             {
                 mbrow = mbrow.Substring(0, mbrow.Length - 1);
             }
             mbrow = sql_quote_escape(mbrow);
             comment = sql_quote_escape(comment);
-            DataTable dtm = obj_cls_connection.select("(", "select * from " + mail.TableName + " where " + mail.Row + "='" + mbrow + "'");
-            int flag = obj_cls_connection.save("(1", "insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + comment + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
-            int flge = obj_cls_connection.save("(2", "update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
-            int flge2 = obj_cls_connection.save("(3", "update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "='" + mbrow + "'");
+            DataTable dtm = obj_cls_connection.Select("select * from " + mail.TableName + " where " + mail.Row + "='" + mbrow + "'");
+            int flag = obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + comment + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
+            int flge = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
+            int flge2 = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "='" + mbrow + "'");
             cls_connection.dataname = "";
             cls_mail.refresh = true;
             return "1";
@@ -246,7 +246,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public string save_cancel(string mbrow, string comment)
         {
-            cls_connection obj_cls_connection = new cls_connection();
+            MSSQL obj_cls_connection = new MSSQL();
             string[] s_value = mbrow.Split(cls_mail.cut_char);
             if (mbrow.Contains("x"))
             {
@@ -257,7 +257,7 @@ namespace TimeWork
             }
             mbrow = sql_quote_escape(mbrow);
             comment = sql_quote_escape(comment);
-            DataTable dtm = obj_cls_connection.select("(", "select * from " + mail.TableName + " where " + mail.Row + "='" + mbrow + "'");
+            DataTable dtm = obj_cls_connection.Select("select * from " + mail.TableName + " where " + mail.Row + "='" + mbrow + "'");
             string message = ""; //پاسخ اشکال آمیز به مدیر
             for (int j = 0; j < dtm.Rows.Count; j++)
             {
@@ -286,9 +286,9 @@ namespace TimeWork
                         if (cls_member.move_max_ex(personal_row, dtm.Rows[j][mail.fdate].ToString().Substring(0, 4)) + double.Parse(period) > 26)
                         { message += cls_mail.cut_char[0] + mail_row + cls_mail.forbiden_ex_balancing; continue; }
                     }
-                int flag = obj_cls_connection.save("(508", "insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + comment + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
-                int flge = obj_cls_connection.save("(509", "update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
-                int flge2 = obj_cls_connection.save("(511", "update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "='" + mail_row + "'");
+                int flag = obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + comment + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
+                int flge = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
+                int flge2 = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "='" + mail_row + "'");
                 message += cls_mail.cut_char[0] + mail_row + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString() + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString() + cls_mail.cut_char[0] + cls_mail.state.page;
                 cls_person.archive_cancel_kart(personal_row, fdate);
                 cancel_in_timework(mail_row, personal_row); //از مرخصی نفر دوم استفاده شده و بازگشت انجام گیرد
@@ -301,21 +301,21 @@ namespace TimeWork
         public string save_back(string row, string comment)
         {
             DataRow[] dts = cls_kart.mail_manager(cls_mail.personnel_number()).Select(kart_manager.mail_row + "='" + sql_quote_escape(row) + "'");
-            int flag = cls_connection.Executive("140", "update mail_manager set " + kart_manager.state + "='" + cls_mail.kind_manager_state(dts[0][kart_manager.state].ToString()) + "' where " + kart_manager.mail_row + "='" + sql_quote_escape(row) + "'");
+            int flag = new MSSQL().DoCommand("update mail_manager set " + kart_manager.state + "='" + cls_mail.kind_manager_state(dts[0][kart_manager.state].ToString()) + "' where " + kart_manager.mail_row + "='" + sql_quote_escape(row) + "'");
             cls_mail.refresh = true;
             return "1t";
         }
         static public string delete_mail(string row, string delete_kind)
         {
-            cls_connection obj_cls_connection = new cls_connection();
+            MSSQL obj_cls_connection = new MSSQL();
             row = sql_quote_escape(row);
             delete_kind = sql_quote_escape(delete_kind);
-            DataTable dtm = obj_cls_connection.select("delete_mail200", "select * from " + mail.TableName + " where " + mail.Row + "='" + row + "'");
+            DataTable dtm = obj_cls_connection.Select("select * from " + mail.TableName + " where " + mail.Row + "='" + row + "'");
             if (dtm.Rows.Count > 1) //توقیف انجام شده است
             {
                 return mail.holded_row + dtm.Rows[dtm.Rows.Count - 1][mail.Row].ToString();
             }
-            int flgn = obj_cls_connection.save("delete_mail203", "update " + mail.TableName + " set " + mail.state + "='" + cls_mail.state.cancel + "',"+mail.del_kind+"='"+delete_kind+"' where " + mail.Row + "='" + row + "'");
+            int flgn = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.state + "='" + cls_mail.state.cancel + "',"+mail.del_kind+"='"+delete_kind+"' where " + mail.Row + "='" + row + "'");
             return "1t";
         }
         [WebMethod(EnableSession = true)]
@@ -336,17 +336,17 @@ namespace TimeWork
             }
             string message = cls_moreh.zaman_message();
             if (score == "") { temp[0] = "deleteit";return temp; }
-            cls_connection obj_cls_connection = new cls_connection();
+            MSSQL obj_cls_connection = new MSSQL();
             string eror_message = "";
             if (row != "")
             {
                 string safe_row = sql_quote_escape(row);
-                DataTable dt = obj_cls_connection.select("send_mission_report203", "select * from " + mail.TableName + " where " + mail.Row + "='" + safe_row + "'" + "and" + mail.ltdate + " not in (select " + dimension.code + " from " + dimension.table_name + " where" + dimension.AllCondition(dimension.kind, dimension.profile) + ")");
+                DataTable dt = obj_cls_connection.Select("select * from " + mail.TableName + " where " + mail.Row + "='" + safe_row + "'" + "and" + mail.ltdate + " not in (select " + dimension.code + " from " + dimension.table_name + " where" + dimension.AllCondition(dimension.kind, dimension.profile) + ")");
                 string personal_row = dt.Rows[0][mail.personal_row].ToString();
                 string fdate = dt.Rows[0][weekdays.fdate].ToString();
-                int flag = obj_cls_connection.save("send_mission_report210", "insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + sql_quote_escape(score) + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
-                int flge = obj_cls_connection.save("send_mission_report212", "update " + mail.TableName + " set " + mail.Datax + "='" + dt.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
-                int flge2 = obj_cls_connection.save("send_mission_report214", "update " + mail.TableName + " set " + mail.Datax + "='" + dt.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "='" + safe_row + "'");
+                int flag = obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + sql_quote_escape(score) + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
+                int flge = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dt.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
+                int flge2 = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dt.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "='" + safe_row + "'");
                 existence_dependency.Cancel_signal(this, row, message);
                 cls_mail.refresh = true;
                 temp[0] = "1t";
