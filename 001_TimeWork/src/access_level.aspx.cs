@@ -163,7 +163,7 @@ namespace TimeWork
         {
             MSSQL obj = new MSSQL();
             string id;
-            if (obj.add("access_level", "code", "title", name, code.ToString(), out id))
+            if (obj.copy_row("access_level", "code", "title", name, code.ToString(), out id))
             {
                 obj.DoCommand(988 + id);
                 return "557";

@@ -84,7 +84,7 @@ namespace TimeWork
             code = only_ids(code);
             ado db = new ado();
             MSSQL msSqlObj = db.con_set();
-            DataTable dtMeal = msSqlObj.ExecSP("SP_customSelect", new object[] { "field", "food_meal_id, reserve_date", "from_db_and_table", st.db_name + ".food_reserve_header", "desc", "code_reserve_header=" + code + " ", "dDate", "", "dDate_end", "" });
+            DataTable dtMeal = msSqlObj.Select("SP_customSelect", new object[] { "field", "food_meal_id, reserve_date", "from_db_and_table", st.db_name + ".food_reserve_header", "desc", "code_reserve_header=" + code + " ", "dDate", "", "dDate_end", "" });
             string food_meal_id = dtMeal.Rows[0]["food_meal_id"].ToString();
             string reserve_date = dtMeal.Rows[0]["reserve_date"].ToString();
 
@@ -101,7 +101,7 @@ namespace TimeWork
                     return st.get_res("Time_reserve_click_has_been_passed");
             }
 
-            DataTable dt = msSqlObj.ExecSP("SP_customSelect", new object[] { "field", "code_reserve_child, food_coupon_id", "from_db_and_table", st.db_name + ".food_reserve_child", "desc", "code_reserve_header=" + code + " ", "dDate", "", "dDate_end", "" });
+            DataTable dt = msSqlObj.Select("SP_customSelect", new object[] { "field", "code_reserve_child, food_coupon_id", "from_db_and_table", st.db_name + ".food_reserve_child", "desc", "code_reserve_header=" + code + " ", "dDate", "", "dDate_end", "" });
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 string code_reserve_child = dt.Rows[i]["code_reserve_child"].ToString();

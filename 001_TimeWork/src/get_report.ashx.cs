@@ -90,8 +90,8 @@ namespace TimeWork
 
             MSSQL db = optimum_factory.get_db();
             bool bol = optimum_factory.open_db(db);
-            DataTable dt_column = db.dt_opt("" + id);
-            DataTable dt_header = db.dt_opt("");
+            DataTable dt_column = db.Select("" + id);
+            DataTable dt_header = db.Select("");
             string cash_id = dt_column.Rows[0]["cashid"].ToString();
             char[] pinarray = new char[1];
             pinarray[0] = ',';

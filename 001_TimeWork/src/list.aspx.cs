@@ -345,7 +345,7 @@ namespace TimeWork
             }
 
             Dictionary<string, string> dc;
-            db.copy("tbl_perf_course", "id", "fld_conf_sch", code.ToString(), new_id, out dc);
+            db.copy_row_sub("tbl_perf_course", "id", "fld_conf_sch", code.ToString(), new_id, out dc);
             return "offline";
         }
 
@@ -369,14 +369,14 @@ namespace TimeWork
             int result = db.DoCommand("DELETE FROM tbl_run_perf_prof WHERE fld_perf=" + new_code, true);
 
             Dictionary<string, string> dc_sch;
-            db.copy("tbl_conf_cal_sch", "id", "fld_perf_course", code.ToString(), new_code, out dc_sch);
+            db.copy_row_sub("tbl_conf_cal_sch", "id", "fld_perf_course", code.ToString(), new_code, out dc_sch);
 
             DataTable dt_eitem = db.Select("SELECT * FROM tbl_conf_cal_sch WHERE fld_perf_course=" + code.ToString());
             for (int i = 0; i < dt_eitem.Rows.Count; i++)
             {
                 string temp = dt_eitem.Rows[i]["id"].to_str();
                 Dictionary<string, string> dc;
-                db.copy("tbl_perf_course", "id", "fld_conf_sch", temp, dc_sch[temp], out dc);
+                db.copy_row_sub("tbl_perf_course", "id", "fld_conf_sch", temp, dc_sch[temp], out dc);
             }
 
             return "offline";

@@ -26,7 +26,7 @@ namespace TimeWork
             tormevo.class_base.fun_lineString(ref item[3], "", "" + code);
 
             MSSQL sql = new MSSQL();
-            DataTable dt = sql.fun_selectSqlData("");
+            DataTable dt = sql.Select("");
 
             string select_type = "";
 
@@ -154,7 +154,7 @@ namespace TimeWork
             if (code <= 0)
             {
                 string efficient_pattern_position = class_efficient_pattern_type.position_mybox_user;
-                DataTable dt = sql.fun_selectSqlData("" + efficient_pattern_id);
+                DataTable dt = sql.Select("" + efficient_pattern_id);
                 if (dt.Rows.Count > 0)
                 {
                     if (tormevo.class_base.get_string(dt.Rows[0][0]) != "")
@@ -166,7 +166,7 @@ namespace TimeWork
                 code = class_base.get_int(sql.ExecuteScalar("" + efficient_pattern_type1_code + "" + efficient_pattern_id + "" + efficient_pattern_position + "", class_efficient_pattern.efficient_pattern_id, false));
 
                 string efficient_pattern_dates = "";
-                if (sql.fun_selectSqlData("" + efficient_pattern_type1_code + "").Rows.Count == 0)
+                if (sql.Select("" + efficient_pattern_type1_code + "").Rows.Count == 0)
                 {
                     switch (efficient_pattern_type_id)
                     {
@@ -220,7 +220,7 @@ namespace TimeWork
                 }
                 else
                 {
-                    DataTable dt_efficient_pattern = sql.fun_selectSqlData("" + code);
+                    DataTable dt_efficient_pattern = sql.Select("" + code);
                     if (efficient_pattern_type1_code != tormevo.class_base.get_string(dt_efficient_pattern.Rows[0][0]))
                     {
                         return tormevo.class_web_lang.lang_246;
@@ -228,7 +228,7 @@ namespace TimeWork
 
                     if (efficient_pattern_type_id >= class_efficient_pattern_type.efficient_pattern_type_specific_content && efficient_pattern_type_id <= class_efficient_pattern_type.efficient_pattern_type_show_specific_day)
                     {
-                        DataTable dt_value = sql.fun_selectSqlData("" + efficient_pattern_type1_code + "");
+                        DataTable dt_value = sql.Select("" + efficient_pattern_type1_code + "");
                         if (dt_value.Rows.Count > 0)
                         {
                             if (class_base.get_int(dt_value.Rows[0][class_efficient_pattern.efficient_pattern_value]) < class_base.get_int(efficient_pattern_value))
@@ -246,7 +246,7 @@ namespace TimeWork
             }
             else if (efficient_pattern_type_id >= class_efficient_pattern_type.efficient_pattern_type_specific_content && efficient_pattern_type_id <= class_efficient_pattern_type.efficient_pattern_type_show_specific_day)
             {
-                DataTable dt_value = sql.fun_selectSqlData("" + efficient_pattern_type1_code + "");
+                DataTable dt_value = sql.Select("" + efficient_pattern_type1_code + "");
                 if (dt_value.Rows.Count > 0)
                 {
                     if (class_base.get_int(dt_value.Rows[0][class_efficient_pattern.efficient_pattern_value]) < class_base.get_int(efficient_pattern_value))

@@ -70,15 +70,15 @@ namespace TimeWork
 
             mssql = new MSSQL();
 
-            if (mssql.DBS_Exist("SELECT * FROM " + fn.AppCodeName + "_data WHERE data_name='" + news + "' AND data_template<>" + code.ToString()))
+            if (mssql.SelectExist("SELECT * FROM " + fn.AppCodeName + "_data WHERE data_name='" + news + "' AND data_template<>" + code.ToString()))
                 return fn.DBS_ASP_Error("خطا : نام دستگاه تکراری می باشد");
 
-            if (mssql.DBS_Exist("SELECT * FROM " + fn.AppCodeName + "_data WHERE tblfieldsql_name='" + sqlname + "' AND data_template<>" + code.ToString()))
+            if (mssql.SelectExist("SELECT * FROM " + fn.AppCodeName + "_data WHERE tblfieldsql_name='" + sqlname + "' AND data_template<>" + code.ToString()))
                 return fn.DBS_ASP_Error("خطا : نام فیلد جستجو تکراری می باشد");
 
             if (code == 0)
             {
-                code = Convert.ToInt32(mssql.DBS_Value("INSERT INTO " + fn.AppCodeName + "_data (data_name) OUTPUT INSERTED.data_template VALUES ('" + news + "')", "data_template", true));
+                code = Convert.ToInt32(mssql.ExecuteScalar("INSERT INTO " + fn.AppCodeName + "_data (data_name) OUTPUT INSERTED.data_template VALUES ('" + news + "')", "data_template", true));
             }
 
             int f = mssql.DoCommand("UPDATE " + fn.AppCodeName + "_data SET " + sets + " WHERE data_template=" + code.ToString(), true);

@@ -136,7 +136,7 @@ namespace TimeWork
             if (code == "")
                 return li.Message("سطری برای حذف انتخاب نشده است");
             MSSQL DB = new MSSQL();
-            return li.Message(DB.Run_SP("delete from condition where code='" + code.Replace("'", "''") + "'", ""));
+            return li.Message(DB.DoCommand("delete from condition where code='" + code.Replace("'", "''") + "'"));
         }
     }
 }

@@ -242,7 +242,7 @@ namespace TimeWork
                 return "dmhde2";
             }
 
-            int result=m.update("cons_relation_jobs", "dtime=datediff(minute,stimes,getdate())", "where  id=" + code, "");
+            int result=m.Tbl_Update("cons_relation_jobs", "dtime=datediff(minute,stimes,getdate())", "where  id=" + code);
             return "success";
 
         }
@@ -264,7 +264,7 @@ namespace TimeWork
             DataTable dt = m.Select("id id_u,code code_u", "lib_unit", "where code=" + row);
             string unit_id = dataconvertor.GetData(dt.Rows[0]["id_u"]);
 
-            int res = m.update("cons_relation_jobs", "dunit_id=" + unit_id + ", stime=GETDATE()", "where id=" + job_id , "");
+            int res = m.Tbl_Update("cons_relation_jobs", "dunit_id=" + unit_id + ", stime=GETDATE()", "where id=" + job_id );
             result[0] = "success";
 
             result[1] = "";
@@ -293,7 +293,7 @@ namespace TimeWork
             DataTable dp = m.Select("code,dcons_id ",
                     "cons_relation_jobs", "where id=" + row);
 
-            int bs = m.update("cons_relation_jobs", "dtime=datediff(minute,stimes,getdate())", "where id=" + row, "");  
+            int bs = m.Tbl_Update("cons_relation_jobs", "dtime=datediff(minute,stimes,getdate())", "where id=" + row);  
 
             return "success";
 
@@ -335,7 +335,7 @@ namespace TimeWork
                     if (!int.TryParse(code, out code_value) || (org_code != "''" && !int.TryParse(org_code, out org_value)))
                         continue;
 
-                    int res = m.update("lib_unit", "p_id=" + org_code + ", sort=" + i, "where code=" + code, "");
+                    int res = m.Tbl_Update("lib_unit", "p_id=" + org_code + ", sort=" + i, "where code=" + code);
                 }
             }
 

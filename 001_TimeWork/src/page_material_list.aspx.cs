@@ -44,7 +44,7 @@ namespace TimeWork
         public static string copy_material(int code, string name)
         {
             string error;
-            if (!new MSSQL().copy_record("food_meal_menu",
+            if (!new MSSQL().copy_row("food_meal_menu",
                 "code", "name", name, code.ToString(), out error))
             {
                 return "خطا در تکثیر ردیف:" + error;

@@ -207,7 +207,7 @@ namespace TimeWork
             // No slip-date row yet, so an acceptance row is inserted instead of updated.
             if (dt.Rows.Count == 0)
             {
-                conn.ExecuteCommand("sp_insert_accept_fish", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString(), "_api", api, "fromid", fromid }, true);
+                conn.DoCommand("sp_insert_accept_fish", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString(), "_api", api, "fromid", fromid });
                 return "تایید فیش حقوقی ثبت شد: " + api + " - " + fromid + ".";
             }
 
@@ -217,7 +217,7 @@ namespace TimeWork
                 return "فیش حقوقی تایید شده است: " + Program.get_val(dt.Rows[0]["accept_user"]) + " - " + Program.get_val(dt.Rows[0]["accept_date"]) + ".";
             }
 
-            conn.ExecuteCommand("sp_update_accept_fish", new string[] { "_api", api, "fromid", fromid, "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() }, true);
+            conn.DoCommand("sp_update_accept_fish", new string[] { "_api", api, "fromid", fromid, "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() });
             return "فیش حقوقی تایید شده است: " + api + " - " + fromid + ".";
         }
 

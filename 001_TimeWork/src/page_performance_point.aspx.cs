@@ -101,7 +101,7 @@ namespace TimeWork
                         {
                             if (arr_data[i].str2 == null)
                                 arr_data[i].str2 = "";
-                            int intRecordAffected = obj.ExecuteCommand(
+                            int intRecordAffected = obj.DoCommand(
                                 Texts.Get(1215561) + arr_data[i].str2.Replace("'", "''") +
                                 Texts.Get(1215648) + (arr_data[i].str3 ?? "").Replace("'", "''") +
                                 Texts.Get(1215675) + event_id +
@@ -109,7 +109,7 @@ namespace TimeWork
                                 Texts.Get(1423), true);
                         }
                     }
-                    int intRecordAffected1 = obj.ExecuteCommand(
+                    int intRecordAffected1 = obj.DoCommand(
                         Texts.Get(1215795) + ctlCommon.current_post_id() +
                         Texts.Get(1215900) + ctlCommon.current_date() +
                         Texts.Get(1215931) + event_id +

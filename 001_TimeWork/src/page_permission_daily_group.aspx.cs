@@ -113,7 +113,7 @@ namespace TimeWork
                     return result;
                 }
 
-                if (ms.Execute_Procedure(
+                if (ms.DoCommand(
                                  ("Update Tbl_personal_request set personal_code='" + sql_text(prow)
                                     + "',start_date='" + sql_text(start_date)
                                     + "',end_date='" + sql_text(end_date)
@@ -156,7 +156,7 @@ namespace TimeWork
                     }
                     else
                     {
-                        ms.Execute_Procedure(
+                        ms.DoCommand(
                                     ("Insert into Tbl_personal_request (personal_code,start_date,end_date,start_time,end_time,duration,request_kind,description) values ('"
                                         + sql_text(codes[index])
                                         + "','" + sql_text(start_date)

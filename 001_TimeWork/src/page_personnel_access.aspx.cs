@@ -47,7 +47,7 @@ namespace TimeWork
         public static string delete(int code)
         {
             MSSQL DB = new MSSQL();
-            return li.Message(DB.Run_SP("delete from permission_persannel_shomare where code=" + role.dc(ref code) + " and personal_id=" + li.user_code() + " ", ""));
+            return li.Message(DB.DoCommand("delete from permission_persannel_shomare where code=" + role.dc(ref code) + " and personal_id=" + li.user_code() + " "));
         }
     }
 }

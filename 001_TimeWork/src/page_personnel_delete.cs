@@ -53,13 +53,13 @@ namespace TimeWork {
             try {
                 byte[] zip_pic = (byte[])dt.Rows[0]["pic"];
                 string cf = "UPDATE Staff_Delete SET pic=@pic WHERE ID=" + new_id + "";
-                obj_sql.exc_bin(cf, "@pic", zip_pic);
+                obj_sql.CommandStoreImage(cf, "@pic", zip_pic);
             } catch {
             }
             try {
                 byte[] zip_sig = (byte[])dt.Rows[0]["sig"];
                 string cf = "UPDATE Staff_Delete SET sig=@sig WHERE ID=" + new_id + "";
-                obj_sql.exc_bin(cf, "@sig", zip_sig);
+                obj_sql.CommandStoreImage(cf, "@sig", zip_sig);
             } catch {
             }
             int okdo = obj_sql.DoCommand("DELETE FROM Staff WHERE ID=" + sql_id(prow) + "", false);

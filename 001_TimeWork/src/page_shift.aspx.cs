@@ -821,7 +821,7 @@ namespace TimeWork
 
                 DataTable dt_code = ms.select_where("shift_data", "shcode like '" + wgid + "-%'");
                 if (dt_code.Rows.Count > 0)
-                    ms.row_edit("shift_code", "worktype = " + wgid, "numbers = " + code);
+                    ms.updateField("shift_code", "numbers = " + code, "worktype = " + wgid);
                 else
                 {
                     string[] arrupdate = { "worktype", wgid + "", "numbers", code + "", "company_code", MySession.company_code + "" };

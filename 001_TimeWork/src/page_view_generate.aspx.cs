@@ -100,14 +100,14 @@ namespace TimeWork
             MSSQL mssql = new MSSQL();
 
             MSSQL _mssql = mssql;
-            if (_mssql.DBS_Value(_mssql.Select("SELECT COUNT(*) FROM  " + fn.AppCodeName + "_data WHERE    data_code<>'" + sqlCode + "' AND data_name='" + (name ?? "").Replace("'", "''") + "'   ")) != "0")
+            if (_mssql.ExecuteScalar("SELECT COUNT(*) FROM  " + fn.AppCodeName + "_data WHERE    data_code<>'" + sqlCode + "' AND data_name='" + (name ?? "").Replace("'", "''") + "'   ") != "0")
             {
                  arr[1] = "1"; arr[2] = "خطای 601: نام وارد شده تکراری می باشد"; return arr; 
             }
 
             if (code == "")
             {
-                code = mssql.DBS_Value(mssql.Select("SELECT max([data_code])+1 AS [code] FROM  " + fn.AppCodeName + "_data  "), true);
+                code = mssql.ExecuteScalar("SELECT max([data_code])+1 AS [code] FROM  " + fn.AppCodeName + "_data  ");
 
                 int f = mssql.DoCommand("engine_" + fn.AppCodeName + "_data_insert", "@data_template="+code+ "&@data_name=" + name + "&@data_script=0");
 

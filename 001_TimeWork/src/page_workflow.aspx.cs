@@ -61,7 +61,7 @@ namespace TimeWork
 
             string out_code = null;
 
-            if (dbClass.BaseInsert("tbl_workflow", "", "", name, code.ToString(), out out_code))
+            if (dbClass.copy_row("tbl_workflow", "", "", name, code.ToString(), out out_code))
             {
 
 
@@ -85,13 +85,13 @@ namespace TimeWork
             MSSQL dbClass = new MSSQL();
 
 
-            if (dbClass.BaseSelect("tbl_request", functions.core_name("tbl_request.wid"), "tbl_request.wid=" + code).Rows.Count > 0)
+            if (dbClass.select_where("tbl_request", "tbl_request.wid=" + code).Rows.Count > 0)
             {
                 return "Error2";
             }
             else
             {
-                if (dbClass.BaseSelect("tbl_request_nods", functions.core_name("tbl_request_nods.wid"), "tbl_request_nods.wid=" + code).Rows.Count > 0)
+                if (dbClass.select_where("tbl_request_nods", "tbl_request_nods.wid=" + code).Rows.Count > 0)
                 {
 
                     int recordaffected = dbClass.DoCommand("update tbl_workflow set active=0 where tbl_workflow.code=" + code, true);

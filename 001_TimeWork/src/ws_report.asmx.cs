@@ -31,7 +31,7 @@ namespace TimeWork
                 return json_functions.json_DataTable_to_string(result);
             }
             MSSQL db = optimum_factory.get_db();
-            DataTable dt_this_package_id = db.dt_opt("" + package_id);
+            DataTable dt_this_package_id = db.Select("" + package_id);
             if (dt_this_package_id.AsEnumerable().Count() == 0)
             {
                 result.Columns.Add("message");
@@ -208,7 +208,7 @@ namespace TimeWork
             }
             pid = "(" + pid + ")";
             MSSQL db = optimum_factory.get_db();
-            DataTable dt_user = db.dt_opt("" + pid);
+            DataTable dt_user = db.Select("" + pid);
             string pidStr = "";
             for (int i = 0; i < dt_user.Rows.Count; i++)
             {
@@ -225,7 +225,7 @@ namespace TimeWork
             report_service.Report(pidStr, sdate, edate, null, false, false, false);
             dt_report.Columns.Add("shenaseh");
             bool bol = optimum_factory.open_db(db);
-            DataTable dt_report_list = db.dt_opt("" + report_id);
+            DataTable dt_report_list = db.Select("" + report_id);
 
             if (dt_report_list.Rows.Count == 0)
             {
@@ -238,12 +238,12 @@ namespace TimeWork
             string report_type = dt_report_list.Rows[0]["report_type"].ToString();
             if (report_type == "month")
             {
-                dt_header = db.dt_opt("");
+                dt_header = db.Select("");
                 dt_source = report_service.dt_mah.Copy();
             }
             else if (report_type == "day")
             {
-                dt_header = db.dt_opt("");
+                dt_header = db.Select("");
                 dt_source = report_service.dt_roz.Copy();
             }
             else

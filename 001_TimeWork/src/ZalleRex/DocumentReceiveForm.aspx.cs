@@ -27,7 +27,7 @@ namespace ZalleRex
         static int ExecuteQueryOnDB(string query)
         {
             MSSQL db = new MSSQL();
-            return db.Query(query, true);
+            return db.DoCommand(query, true);
         }
 
         static string EscapeSqlText(string value)

@@ -94,9 +94,9 @@ namespace ZalleRex
             {
                 // The delete always comes before the insert, so objectc never holds two rows from
                 // this method.
-                int obc = cls_mssql.Run("DELETE FROM tbl_object WHERE objectc=" + code);
+                int obc = cls_mssql.DoCommand("DELETE FROM tbl_object WHERE objectc=" + code);
             }
-            cls_mssql.Run("INSERT INTO tbl_object (objectc, root, caption, form_name, sort, [name], form_caption, category) " +
+            cls_mssql.DoCommand("INSERT INTO tbl_object (objectc, root, caption, form_name, sort, [name], form_caption, category) " +
                                      "VALUES ('" + code + "', '" + root + "', '" + sql_text(caption) + "', '" + sql_text(name) + "', '" + sql_text(sort) + "', 'ff', 'ff', '0');");
             // The form entry is only considered when sam_object is given and the row did not exist
             // before this call.
@@ -104,7 +104,7 @@ namespace ZalleRex
             {
                 if (dt.Rows.Count == 0)
                 {
-                    cls_mssql.Run("IF NOT EXISTS (SELECT * FROM [tbl_object ] WHERE [objectc] = '" + code + "') " +
+                    cls_mssql.DoCommand("IF NOT EXISTS (SELECT * FROM [tbl_object ] WHERE [objectc] = '" + code + "') " +
                                     "INSERT INTO [tbl_object ] ([objectc], [form]) VALUES ('" + code + "', '" + sql_text(sam_object) + "');");
                 }
             }
@@ -120,16 +120,16 @@ namespace ZalleRex
             DataTable dt = cls_mssql.Select("SELECT * FROM tbl_object WHERE objectc=" + code);
             if (dt.Rows.Count <= 0)
             {
-                int i = cls_mssql.Run("INSERT INTO tbl_object (objectc, root, caption, form_name, sort, [name], form_caption, category) VALUES " +
+                int i = cls_mssql.DoCommand("INSERT INTO tbl_object (objectc, root, caption, form_name, sort, [name], form_caption, category) VALUES " +
                                          "('" + code + "', '" + root + "', '" + sql_text(caption) + "', '" + sql_text(name) + "', '" + sql_text(sort) + "', 'ff', 'ff', '3');");
                 // A new object also gets a tbl_systemconfig entry keyed by its code, with the
                 // value '1'. The update path never adds this entry.
-                int res = cls_mssql.Run("INSERT INTO  tbl_systemconfig(sys_name,sys_value) VALUES ('" + code + "','1')");
+                int res = cls_mssql.DoCommand("INSERT INTO  tbl_systemconfig(sys_name,sys_value) VALUES ('" + code + "','1')");
             }
             else
             {
                 // The caption goes into form_caption, and the caption column is left unchanged.
-                cls_mssql.Run("UPDATE tbl_object SET " +
+                cls_mssql.DoCommand("UPDATE tbl_object SET " +
                                    "root 			= '" + root + "', " +
                                    "form_caption 	= '" + sql_text(caption) + "', " +
                                    "form_name 		= '" + sql_text(name) + "', " +
@@ -150,7 +150,7 @@ namespace ZalleRex
             DataTable dt = cls_mssql.Select("SELECT * FROM tbl_object WHERE objectc=" + code);
             if (dt.Rows.Count <= 0)
             {
-                int i = cls_mssql.Run("INSERT INTO tbl_object (objectc, root, caption, [name], sort, form_name, form_caption, category) " +
+                int i = cls_mssql.DoCommand("INSERT INTO tbl_object (objectc, root, caption, [name], sort, form_name, form_caption, category) " +
                                         "VALUES ('" + code + "', '" + root + "', '" + sql_text(caption) + "', '" + sql_text(name) + "', '" + sql_text(sort) + "', 'ff', 'ff', '1');");
 
                 // Rows of category 1 and 3 are excluded, so only the remaining objects become
@@ -165,7 +165,7 @@ namespace ZalleRex
                     // column.
                     for (int i_row = 0; i_row < dt.Rows.Count; i_row++)
                     {
-                        cls_mssql.Run("INSERT INTO tbl_userobject ([name] ,[objectc] ,[insert] ,[update] ,[delete] ,[cnt] ,[sum] ,[avg] ,[max] ,[min] ,[Print] ,[export] ,[xml] ,[view]) " +
+                        cls_mssql.DoCommand("INSERT INTO tbl_userobject ([name] ,[objectc] ,[insert] ,[update] ,[delete] ,[cnt] ,[sum] ,[avg] ,[max] ,[min] ,[Print] ,[export] ,[xml] ,[view]) " +
                                                     "VALUES ('" + dt.Rows[i_row]["objectc"] + "', '" + code + "', '1', '1', '1', '1', '1', '1', '1', '1', '1', '1', '1', '1')");
                     }
                 }
@@ -175,7 +175,7 @@ namespace ZalleRex
                     // insert fails, the exception is swallowed and the object stays ungranted.
                     try
                     {
-                        cls_mssql.Run("INSERT INTO tbl_userobject ([name] ,[objectc] ,[insert] ,[update] ,[delete] ,[cnt] ,[sum] ,[avg] ,[max] ,[min] ,[Print] ,[export] ,[xml] ,[view]) " +
+                        cls_mssql.DoCommand("INSERT INTO tbl_userobject ([name] ,[objectc] ,[insert] ,[update] ,[delete] ,[cnt] ,[sum] ,[avg] ,[max] ,[min] ,[Print] ,[export] ,[xml] ,[view]) " +
                                                    "VALUES ('" + dt.Rows[0]["objectc"] + "', '" + code + "', '1', '1', '1', '1', '1', '1', '1', '1', '1', '1', '1', '1')");
                     }
                     catch { }
@@ -183,7 +183,7 @@ namespace ZalleRex
             }
             else
             {
-                cls_mssql.Run("UPDATE tbl_object SET " +
+                cls_mssql.DoCommand("UPDATE tbl_object SET " +
                                       "root = '" + root + "', " +
                                       "[caption] = '" + sql_text(caption) + "', " +
                                       "[name] = '" + sql_text(name) + "', " +
@@ -199,8 +199,8 @@ namespace ZalleRex
             MSSQL cls_mssql = new MSSQL();
             // This shift is not idempotent, so each call adds another row to every from_row. For
             // example, 3 becomes 4 on the first call and 5 on the second.
-            int et = cls_mssql.Run("UPDATE tbl_report_coordinate SET [from_row]=[from_row]+1");
-            cls_mssql.RunSP("sp_createAttTBLColumns");
+            int et = cls_mssql.DoCommand("UPDATE tbl_report_coordinate SET [from_row]=[from_row]+1");
+            cls_mssql.DoCommand("sp_createAttTBLColumns");
 
         }
 

@@ -100,7 +100,7 @@ namespace ZalleRex
 
             if (code == 0)
             {
-                code = Convert.ToInt32(msSQL.FieldLastNumber("select code from other_rooyakardha where #onvan# = '" + mobile + "' and type_gozaresh='mihman-otagh'", true));
+                code = Convert.ToInt32(msSQL.ExecuteScalar("select code from other_rooyakardha where #onvan# = '" + mobile + "' and type_gozaresh='mihman-otagh'"));
             }
 
             System.Data.DataTable dt4_sound = msSQL.Select("select * from eitaa_sound where code='" + code + "'");
@@ -167,11 +167,11 @@ namespace ZalleRex
             result += "</Table></center>";
             result += "<BR><BR>" + Calendar_fa.PersianCalenderServerDateTimeString() + "";
 
-            msSQL.Set("update other_rooyakardha set akharin_ersal=getdate(),body='" + result.Replace("'", "''") + "' where code='" + code + "'");
+            msSQL.DoCommand("update other_rooyakardha set akharin_ersal=getdate(),body='" + result.Replace("'", "''") + "' where code='" + code + "'");
 
             msSQL = new MSSQL();
-            msSQL.Set("delete from eitaa_sound where code='" + code + "'");
-            msSQL.Set("insert into eitaa_sound values(" + code + ",4,'" + (data_food_meal ?? "").Replace("'", "''") + "')");
+            msSQL.DoCommand("delete from eitaa_sound where code='" + code + "'");
+            msSQL.DoCommand("insert into eitaa_sound values(" + code + ",4,'" + (data_food_meal ?? "").Replace("'", "''") + "')");
 
 
             return "1";

@@ -560,9 +560,9 @@ namespace ZalleRex
                 if (min_hms != "00:00")
                 {
                     MSSQL mssqlOperator = fn_public.MssqlNewConnection();
-                    bool opened = mssqlOperator.Open();
+                    bool opened = mssqlOperator.Connect();
                     fn_prs_atn.Save_per_hour(1, prow.ToString(), date, "0", min_hms, "", "", tp, "otg", false);
-                    mssqlOperator.Close();
+                    mssqlOperator.Disconnect();
                     logFile.log_write_in(prow.ToString(), log.log_kind.insert, date, "تایید اضافه/کسر کار " + min_hms);
                 }
             }
@@ -629,7 +629,7 @@ namespace ZalleRex
             }
 
             MSSQL mssqlOperator1 = fn_public.MssqlNewConnection();
-            bool opened = mssqlOperator1.Open();
+            bool opened = mssqlOperator1.Connect();
             string sqlstr = "select * from st_tbl_per_hour_of_prw where prw=" + prow.ToString() + " and from_date<=" + sql_num(date) + " and to_date>=" + sql_num(date) + " and kind=" + sql_num(type_shd_bef);
             DataTable dataTable5 = fn_public.GetDataTable(mssqlOperator1, sqlstr);
             if (dataTable5.Rows.Count > 0)
@@ -647,7 +647,7 @@ namespace ZalleRex
                 int deleted = fn_public.DML_S(mssqlOperator1, "delete from tb_days_off_per where rowid=" + dataTable5.Rows[0]["rowid"].ToString(), true);
                 logFile.log_write_in(prow.ToString(), log.log_kind.delete, date, "حذف مجوز روزانه");
             }
-            mssqlOperator1.Close();
+            mssqlOperator1.Disconnect();
             return "done";
         }
 

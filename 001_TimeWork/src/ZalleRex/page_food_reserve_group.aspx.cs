@@ -37,7 +37,7 @@ public class page_food_reserve_group : System.Web.UI.Page
         pbl_param[2] = ",@date='";
         pbl_param[3] = sql_text(date);
         pbl_param[4] = "'";
-        DataTable dt = pbl.runDataTable(string.Concat(pbl_param));
+        DataTable dt = pbl.Select(string.Concat(pbl_param));
         string food_plan_table = "";
         for (int i = 0; i < dt.Rows.Count; i++)
         {
@@ -137,7 +137,7 @@ public class page_food_reserve_group : System.Web.UI.Page
             if (c.ToString() == "c")
                 list += "," + sql_number(bb[i].str1.Remove(0, 1));
         }
-        DataTable d1 = select_db.runDataTable("select code from food_reserve_group where food_location_id=" + sql_number(food_location_id)
+        DataTable d1 = select_db.Select("select code from food_reserve_group where food_location_id=" + sql_number(food_location_id)
                                             + " and date='" + sql_text(date)
                                             + "' and meal_id=" + sql_number(meal_id)
                                             + " and cancel=0 and code<>" + sql_number(code));
@@ -146,25 +146,25 @@ public class page_food_reserve_group : System.Web.UI.Page
             MyOut[0] = "در تاریخ " + date + " قبلا درخواست غذای گروهی ثبت و ثبت گردیده";
             return MyOut;
         }
-        DataTable reserved_personel = select_db.runDataTable("select personel_code from food_reserve_group_detail where date='" + sql_text(date)
+        DataTable reserved_personel = select_db.Select("select personel_code from food_reserve_group_detail where date='" + sql_text(date)
                                             + "' and personel_code in (0" + list
                                             + ") and meal_id=" + sql_number(meal_id)
                                             + " and cancel=0 and food_reserve_group<>" + sql_number(code));
         if (md3.convert_str_to_int(code) > 0)//---------ویرایش
         {
-            DataTable t3 = select_db.runDataTable("select reserve_count,food_id from food_reserve_group_detail where cancel=0 and food_reserve_group=" + sql_number(code));
+            DataTable t3 = select_db.Select("select reserve_count,food_id from food_reserve_group_detail where cancel=0 and food_reserve_group=" + sql_number(code));
             for (int i = 0; i < t3.Rows.Count; i++)
             {
                 string count = Convert.ToString(t3.Rows[i]["reserve_count"]);
                 string food_id = Convert.ToString(t3.Rows[i]["food_id"]);
-                int r = select_db.execSql("update food_plan set remain_count=remain_count+" + sql_number(count) + " where code=" + sql_number(food_id), false);
+                int r = select_db.DoCommand("update food_plan set remain_count=remain_count+" + sql_number(count) + " where code=" + sql_number(food_id), false);
             }
-            int r2 = select_db.execSql("update food_reserve_group_detail set cancel=1,cancel_user=" + Convert.ToString(atn.get_session("user_code"))
+            int r2 = select_db.DoCommand("update food_reserve_group_detail set cancel=1,cancel_user=" + Convert.ToString(atn.get_session("user_code"))
                                     + ",cancel_time='" + insert_time
                                     + "',cancel_date='" + insert_date
                                     + "' where food_reserve_group=" + sql_number(code), false);
         }
-        DataTable food_plan = select_db.runDataTable("select code,remain_count,price from food_plan where date='" + sql_text(date) + "' and meal_id=" + sql_number(meal_id));
+        DataTable food_plan = select_db.Select("select code,remain_count,price from food_plan where date='" + sql_text(date) + "' and meal_id=" + sql_number(meal_id));
         int add_count = 0;
         for (int i = 0; i < bb.Length; i++)
         {
@@ -201,14 +201,14 @@ public class page_food_reserve_group : System.Web.UI.Page
         {
             MyOut[0] = "2";
             MyOut[1] = error_list.Remove(0, 1);
-            DataTable t4 = select_db.runDataTable("select reserve_count,food_id from food_reserve_group_detail where cancel=1 and food_reserve_group=" + sql_number(code));
+            DataTable t4 = select_db.Select("select reserve_count,food_id from food_reserve_group_detail where cancel=1 and food_reserve_group=" + sql_number(code));
             for (int i = 0; i < t4.Rows.Count; i++)
             {
                 string count = Convert.ToString(t4.Rows[i]["reserve_count"]);
                 string food_id = Convert.ToString(t4.Rows[i]["food_id"]);
-                int r = select_db.execSql("update food_plan set remain_count=remain_count-" + sql_number(count) + " where code=" + sql_number(food_id), false);
+                int r = select_db.DoCommand("update food_plan set remain_count=remain_count-" + sql_number(count) + " where code=" + sql_number(food_id), false);
             }
-            int r3 = select_db.execSql("update food_reserve_group_detail set cancel=0,edit_user=" + Convert.ToString(atn.get_session("user_code"))
+            int r3 = select_db.DoCommand("update food_reserve_group_detail set cancel=0,edit_user=" + Convert.ToString(atn.get_session("user_code"))
                                     + ",edit_time='" + insert_time
                                     + "',edit_date='" + insert_date
                                     + "' where food_reserve_group=" + sql_number(code), false);
@@ -221,7 +221,7 @@ public class page_food_reserve_group : System.Web.UI.Page
         }
         if (code == "0" || code == "")
         {
-            code = select_db.execScalar("insert into food_reserve_group(date,insert_user,food_location_id,meal_id,reserve_count,detail,insert_date,insert_time) values('" + sql_text(date)
+            code = select_db.ExecuteScalar("insert into food_reserve_group(date,insert_user,food_location_id,meal_id,reserve_count,detail,insert_date,insert_time) values('" + sql_text(date)
                                     + "'," + Convert.ToString(atn.get_session("user_code"))
                                     + "," + sql_number(food_location_id)
                                     + "," + sql_number(meal_id)
@@ -233,10 +233,10 @@ public class page_food_reserve_group : System.Web.UI.Page
         }
         else
         {
-            int r4 = select_db.execSql("update food_reserve_group set reserve_count=" + add_count.ToString()
+            int r4 = select_db.DoCommand("update food_reserve_group set reserve_count=" + add_count.ToString()
                                     + ",detail='" + sql_text(detail)
                                     + "' where code=" + sql_number(code), false);
-            int r5 = select_db.execSql("update food_reserve_group set edit_user=" + Convert.ToString(atn.get_session("user_code"))
+            int r5 = select_db.DoCommand("update food_reserve_group set edit_user=" + Convert.ToString(atn.get_session("user_code"))
                                     + ",edit_time='" + insert_time
                                     + "',edit_date='" + insert_date
                                     + "' where code=" + sql_number(code), false);
@@ -257,7 +257,7 @@ public class page_food_reserve_group : System.Web.UI.Page
             {
                 personel_code = "0";
             }
-            string detail_code = select_db.execScalar("insert into food_reserve_group_detail(personel_code,guest_code,food_id,date,meal_id,insert_user,insert_date,insert_time,reserve_count,detail,food_reserve_group) values(" + sql_number(personel_code)
+            string detail_code = select_db.ExecuteScalar("insert into food_reserve_group_detail(personel_code,guest_code,food_id,date,meal_id,insert_user,insert_date,insert_time,reserve_count,detail,food_reserve_group) values(" + sql_number(personel_code)
                                     + "," + sql_number(guest_code)
                                     + "," + sql_number(food_id)
                                     + ",'" + sql_text(date)
@@ -269,7 +269,7 @@ public class page_food_reserve_group : System.Web.UI.Page
                                     + ",'" + sql_text(detail)
                                     + "'," + sql_number(code)
                                     + ");select @@identity as id", "id", false);
-            int r6 = select_db.execSql("update food_plan set remain_count=remain_count-" + sql_number(count) + " where code=" + sql_number(food_id), false);
+            int r6 = select_db.DoCommand("update food_plan set remain_count=remain_count-" + sql_number(count) + " where code=" + sql_number(food_id), false);
             DataRow[] plan_rows = food_plan.Select("code=" + sql_number(food_id));
             if (Convert.ToString(plan_rows[0]["price"]) == "")
             {
@@ -281,7 +281,7 @@ public class page_food_reserve_group : System.Web.UI.Page
                 {
                     price = -price * md3.convert_str_to_int(count);
                 }
-                int r7 = select_db.execSql("insert into personel_credit(personel_code,insert_date,insert_time,amount,food_reserve_group_detail) values(" + sql_number(personel_code)
+                int r7 = select_db.DoCommand("insert into personel_credit(personel_code,insert_date,insert_time,amount,food_reserve_group_detail) values(" + sql_number(personel_code)
                                     + ",'" + insert_date
                                     + "','" + insert_time
                                     + "'," + price.ToString()

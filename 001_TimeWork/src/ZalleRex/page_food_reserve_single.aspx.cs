@@ -41,15 +41,15 @@ namespace ZalleRex
             MSSQL msu = new MSSQL();
             report_ rpt = new report_();
             rpt.initial();
-            rpt.dt_freeDay = msu.dt_select("select * from zmeal where zkind=3 and zcancel=0 and zdate>='" + tools.prev_date(sdate) + "' and zdate<='" + cnt_day + "'");
-            rpt.dt_day_option = msu.dt_select("select * from zmeal where zkind=4 and zcancel=0 and zdate>='" + tools.prev_date(sdate) + "' and zdate<='" + cnt_day + "'");
+            rpt.dt_freeDay = msu.Select("select * from zmeal where zkind=3 and zcancel=0 and zdate>='" + tools.prev_date(sdate) + "' and zdate<='" + cnt_day + "'");
+            rpt.dt_day_option = msu.Select("select * from zmeal where zkind=4 and zcancel=0 and zdate>='" + tools.prev_date(sdate) + "' and zdate<='" + cnt_day + "'");
 
             if (prow == 0)
             {
                 prow = tools.s2i(server.get_cur_person_id());
             }
 
-            bool credit_account = (msu.dt_select("select * from ztanzimat where zrow=" + prow.ToString()).Rows[0]["zcredit_account"].ToString() == "1");
+            bool credit_account = (msu.Select("select * from ztanzimat where zrow=" + prow.ToString()).Rows[0]["zcredit_account"].ToString() == "1");
             int day_cnt = tools.max(cnt_day, tools.prev_date(sdate));
             report_.day_shift_[] day_role = new report_.day_shift_[day_cnt+1];
             for (int i=0; i<=day_cnt; i+=1)
@@ -79,10 +79,10 @@ namespace ZalleRex
             string s_content = "<tbody>";
             string shift1_kind = "";
             string shift2_kind = "";
-            System.Data.DataTable dt_food = msu.dt_select("select * from zfood where zcancel=0 and zdate>='" + sdate + "' and zdate<='" + cnt_day + "'");
-            System.Data.DataTable dt_permission = msu.dt_select("select * from zmeal_permission where zrejectable=0 and zrow=" + prow.ToString() + " and zdate2>='" + sdate + "' and zdate1<='" + cnt_day + "'");
-            System.Data.DataTable dt_reserve = msu.dt_select("select * from zmeal where zkind=1 and zcancel=0 and zrow=" + prow.ToString() + " and zdate>='" + sdate + "' and zdate<='" + cnt_day + "'");
-            System.Data.DataTable dt_jetton_shift = msu.dt_select("select * from zmeal_shift where zcancel=0");
+            System.Data.DataTable dt_food = msu.Select("select * from zfood where zcancel=0 and zdate>='" + sdate + "' and zdate<='" + cnt_day + "'");
+            System.Data.DataTable dt_permission = msu.Select("select * from zmeal_permission where zrejectable=0 and zrow=" + prow.ToString() + " and zdate2>='" + sdate + "' and zdate1<='" + cnt_day + "'");
+            System.Data.DataTable dt_reserve = msu.Select("select * from zmeal where zkind=1 and zcancel=0 and zrow=" + prow.ToString() + " and zdate>='" + sdate + "' and zdate<='" + cnt_day + "'");
+            System.Data.DataTable dt_jetton_shift = msu.Select("select * from zmeal_shift where zcancel=0");
             string[] credit = new string[3] { "", "", "" };
             int cell_index = 0;
             cls_food_meal.load();
@@ -169,9 +169,9 @@ namespace ZalleRex
                 int row;
                 cls_config.get_config2(server.get_cur_date(), out cn, out cp, out row);
                 MSSQL msu = new MSSQL();
-                bool xx = long.TryParse(msu.dt_select("select zcredit from ztanzimat where zrow=" + tools.i2s(prow)).Rows[0][0].ToString(), out credit);
+                bool xx = long.TryParse(msu.Select("select zcredit from ztanzimat where zrow=" + tools.i2s(prow)).Rows[0][0].ToString(), out credit);
                 out_[0] = credit.ToString("#,##0");
-                xx = long.TryParse(msu.dt_select("select isnull(sum(zprice),0) from zmeal where zcancel=0 and zdate>='" + cn + "' and zdate<='" + cp + "' and zrow=" + tools.i2s(prow)).Rows[0][0].ToString(), out credit);
+                xx = long.TryParse(msu.Select("select isnull(sum(zprice),0) from zmeal where zcancel=0 and zdate>='" + cn + "' and zdate<='" + cp + "' and zrow=" + tools.i2s(prow)).Rows[0][0].ToString(), out credit);
                 out_[1] = (-credit).ToString("#,##0");
             }
             else
@@ -448,7 +448,7 @@ namespace ZalleRex
             out_[1] = "";
             out_[2] = "";
             MSSQL msu = new MSSQL();
-            System.Data.DataTable dt = msu.dt_select("select * from zfood where zid=" + code.ToString());
+            System.Data.DataTable dt = msu.Select("select * from zfood where zid=" + code.ToString());
             if (dt.Rows.Count == 0)
             {
                 out_[0] = "کد شخصی موجود نمی باشد";
@@ -478,7 +478,7 @@ namespace ZalleRex
                     return out_;
                 }
             }
-            dt = msu.dt_select("select * from zmeal where zkind=1 and zcancel=0 and zrow=" + prow.ToString() + " and zdescription='" + food_meal_id + "' and zdate='" + date + "'");
+            dt = msu.Select("select * from zmeal where zkind=1 and zcancel=0 and zrow=" + prow.ToString() + " and zdescription='" + food_meal_id + "' and zdate='" + date + "'");
             string sdescription = "";
             long price = 0;
             long credit;
@@ -486,20 +486,20 @@ namespace ZalleRex
             if (dt.Rows.Count > 0)
             {
                 sdescription = dt.Rows[0]["zrow"].ToString();
-                int n = msu.query("update zmeal set zcancel=1, zcancel_user=" + server.get_cur_person_id() + ", zcancel_time='" + cur_t + "', zcancel_date='" + cur_d + "' where zrow=" + sdescription, false);
-                int nf = msu.query("update zfood set zreserved=zreserved-1 where zid=" + dt.Rows[0]["zpaseuno"].ToString(), false);
-                dt = msu.dt_select("select zprice from zmeal where zrow=" + sdescription);
+                int n = msu.DoCommand("update zmeal set zcancel=1, zcancel_user=" + server.get_cur_person_id() + ", zcancel_time='" + cur_t + "', zcancel_date='" + cur_d + "' where zrow=" + sdescription, false);
+                int nf = msu.DoCommand("update zfood set zreserved=zreserved-1 where zid=" + dt.Rows[0]["zpaseuno"].ToString(), false);
+                dt = msu.Select("select zprice from zmeal where zrow=" + sdescription);
                 bool rx = long.TryParse(dt.Rows[0][0].ToString(), out price);
-                int q = msu.query("insert into zcredit_log (zrow, zdate, ztime, zprice, zreserve) values(" + prow.ToString() + ",'" + cur_d + "','" + cur_t + "'," + (-price).ToString() + "," + sdescription + ")", false);
+                int q = msu.DoCommand("insert into zcredit_log (zrow, zdate, ztime, zprice, zreserve) values(" + prow.ToString() + ",'" + cur_d + "','" + cur_t + "'," + (-price).ToString() + "," + sdescription + ")", false);
             }
-            dt = msu.dt_select("select zremain, zprice from zfood where zid=" + code.ToString());
+            dt = msu.Select("select zremain, zprice from zfood where zid=" + code.ToString());
             if (tools.s2i(dt.Rows[0][0].ToString()) <= 0)
             {
                 out_[0] = "کاربر یافت نشد";
                 return out_;
             }
             bool tr = long.TryParse(dt.Rows[0][1].ToString(), out price);
-            dt = msu.dt_select("select zcredit from ztanzimat where zrow=" + prow.ToString());
+            dt = msu.Select("select zcredit from ztanzimat where zrow=" + prow.ToString());
             credit = 0;
             bool ub = long.TryParse(dt.Rows[0][0].ToString(), out credit);
             if (price > credit + options.reserve_mande_manfi)
@@ -507,13 +507,13 @@ namespace ZalleRex
                 out_[0] = "مانده اعتبار شما " + credit.ToString("#,##0") + " ریال می باشد ";
                 return out_;
             }
-            string id = msu.query_1value("insert into zmeal (zrow, zpaseuno, zdate, zdescription, zuser, zreserve_date, zreserve_time) output inserted.zrow values(" + prow.ToString() + "," + code.ToString() + ",'" + date + "','" + food_meal_id + "'," + server.get_cur_person_id() + ",'" + cur_d + "','" + cur_t + "')", "zrow", false);
-            int x = msu.query("update zfood set zreserved=zreserved+1 where zid=" + code.ToString(), false);
+            string id = msu.ExecuteScalar("insert into zmeal (zrow, zpaseuno, zdate, zdescription, zuser, zreserve_date, zreserve_time) output inserted.zrow values(" + prow.ToString() + "," + code.ToString() + ",'" + date + "','" + food_meal_id + "'," + server.get_cur_person_id() + ",'" + cur_d + "','" + cur_t + "')", "zrow", false);
+            int x = msu.DoCommand("update zfood set zreserved=zreserved+1 where zid=" + code.ToString(), false);
             if (price != 0L)
             {
                 price = -price;
             }
-            int q9 = msu.query("insert into zcredit_log (zrow, zdate, ztime, zprice, zreserve) values(" + prow.ToString() + ",'" + cur_d + "','" + cur_t + "'," + price.ToString() + "," + id + ")", false);
+            int q9 = msu.DoCommand("insert into zcredit_log (zrow, zdate, ztime, zprice, zreserve) values(" + prow.ToString() + ",'" + cur_d + "','" + cur_t + "'," + price.ToString() + "," + id + ")", false);
             dt.Dispose();
             out_[2] = "غذا ";
             string s = string.Concat(new string[] { " <span class='jetton_cancel' onclick=\"cancel_col(this,", index.ToString(), ",'", date, "','", tools.dow(date), "','", id, "')\">لغو</span>" });
@@ -536,7 +536,7 @@ namespace ZalleRex
             out_[1] = "";
             out_[2] = "";
             MSSQL msu = new MSSQL();
-            System.Data.DataTable dt = msu.dt_select("select * from zmeal where zrow=" + row.ToString());
+            System.Data.DataTable dt = msu.Select("select * from zmeal where zrow=" + row.ToString());
             if (dt.Rows.Count == 0)
             {
                 out_[0] = "کد شخصی موجود نمی باشد";
@@ -562,28 +562,28 @@ namespace ZalleRex
                     return out_;
                 }
             }
-            dt = msu.dt_select("select zrow from zmeal where zcancel=0 and zrow=" + row.ToString());
+            dt = msu.Select("select zrow from zmeal where zcancel=0 and zrow=" + row.ToString());
             if (dt.Rows.Count > 1)
             {
                 out_[0] = "مشکل در تفکیک رزرو، بیشتر از یک رزرو تحت عنوان غذا و روز برای یک فرد وجود دارد";
                 return out_;
             }
             long credit = 0L;
-            int q = msu.query("update zmeal set zcancel=1, zcancel_date='" + cur_d + "', zcancel_time='" + cur_t + "', zcancel_user=" + server.get_cur_person_id() + " where zrow=" + row.ToString(), false);
-            int xx = msu.query("update zfood set zreserved=zreserved-" + count + " where zid=" + food_id, false);
-            dt = msu.dt_select("select zprice from zmeal where zrow=" + row.ToString());
+            int q = msu.DoCommand("update zmeal set zcancel=1, zcancel_date='" + cur_d + "', zcancel_time='" + cur_t + "', zcancel_user=" + server.get_cur_person_id() + " where zrow=" + row.ToString(), false);
+            int xx = msu.DoCommand("update zfood set zreserved=zreserved-" + count + " where zid=" + food_id, false);
+            dt = msu.Select("select zprice from zmeal where zrow=" + row.ToString());
             if (dt.Rows.Count > 0)
             {
                 bool rs = long.TryParse(dt.Rows[0][0].ToString(), out credit);
-                int f = msu.query("insert into zcredit_log (zrow, zdate, ztime, zprice, zreserve) values(" + person + ",'" + cur_d + "','" + cur_t + "'," + (-credit).ToString() + "," + row.ToString() + ")", false);
+                int f = msu.DoCommand("insert into zcredit_log (zrow, zdate, ztime, zprice, zreserve) values(" + person + ",'" + cur_d + "','" + cur_t + "'," + (-credit).ToString() + "," + row.ToString() + ")", false);
             }
             dt.Dispose();
             out_[2] = "غذا ";
             report_ rpt = new report_();
             rpt.initial();
-            rpt.dt_freeDay = msu.dt_select("select * from zmeal where zkind=3 and zcancel=0 and zdate>='" + tools.prev_date(date) + "' and zdate<='" + date + "'");
-            rpt.dt_day_option = msu.dt_select("select * from zmeal where zkind=4 and zcancel=0 and zrow=" + person + " and zdate>='" + tools.prev_date(date) + "' and zdate<='" + date + "'");
-            System.Data.DataTable dt_person = msu.dt_select("select * from ztanzimat where zrow=" + person);
+            rpt.dt_freeDay = msu.Select("select * from zmeal where zkind=3 and zcancel=0 and zdate>='" + tools.prev_date(date) + "' and zdate<='" + date + "'");
+            rpt.dt_day_option = msu.Select("select * from zmeal where zkind=4 and zcancel=0 and zrow=" + person + " and zdate>='" + tools.prev_date(date) + "' and zdate<='" + date + "'");
+            System.Data.DataTable dt_person = msu.Select("select * from ztanzimat where zrow=" + person);
             bool credit_account = (dt_person.Rows[0]["zcredit_account"].ToString() == "1");
 
             int day_cnt = tools.max(date, tools.prev_date(date));
@@ -629,9 +629,9 @@ namespace ZalleRex
             {
                 daily_i = " and zdaily_only=1 ";
             }
-            System.Data.DataTable dt_food = msu.dt_select("select * from zfood where zcancel=0 and zdate='" + date + "'" + daily_i);
-            System.Data.DataTable dt_jetton_shift = msu.dt_select("select * from zmeal_shift where zcancel=0");
-            System.Data.DataTable dt_permission = msu.dt_select("select * from zmeal_permission where zrejectable=0 and zrow=" + person + " and zdate1<='" + date + "' and zdate2>='" + date + "'");
+            System.Data.DataTable dt_food = msu.Select("select * from zfood where zcancel=0 and zdate='" + date + "'" + daily_i);
+            System.Data.DataTable dt_jetton_shift = msu.Select("select * from zmeal_shift where zcancel=0");
+            System.Data.DataTable dt_permission = msu.Select("select * from zmeal_permission where zrejectable=0 and zrow=" + person + " and zdate1<='" + date + "' and zdate2>='" + date + "'");
             bool flag;
             out_[1] = get_food(person, index, dt_jetton_shift, dt_permission, dt_food, null, sdesc, date, sh1, sh2, shift1_kind, shift2_kind, daily == 1, out flag);
             return out_;

@@ -43,7 +43,7 @@ namespace ZalleRex
                 a[5] = sql_text(kind_id);
                 a[6] = "'";
 
-                tb = mssql.select(string.Concat(a));
+                tb = mssql.Select(string.Concat(a));
                 if (tb.Rows.Count > 0)
                 {
                     myResult[0] = FnString.dbnull_filter(tb.Rows[0]["PayMaxLimit"]);
@@ -108,38 +108,38 @@ namespace ZalleRex
             }
 
             MSSQL mssql = new MSSQL();
-            bool opened = mssql.open();
+            bool opened = mssql.Connect();
             
             if (row == "~~")
             {
                 if (prow == "")
                 {
-                    mssql.close();
+                    mssql.Disconnect();
                     return FnString.GST_FarsiAlphabit("یک یا چند کارمند در لیست وجود ندارند") ;
                 }
 
-                int deleted = mssql.execute("DELETE FROM TB_PayPropAdd WHERE CHARINDEX(CONVERT(varchar(50), PrsUID), '" + sql_text(prow) + "') > 0 AND PrpUID = '" + uid + "' AND DayDate = '" + sql_text(ModDate) + "'", false);
+                int deleted = mssql.DoCommand("DELETE FROM TB_PayPropAdd WHERE CHARINDEX(CONVERT(varchar(50), PrsUID), '" + sql_text(prow) + "') > 0 AND PrpUID = '" + uid + "' AND DayDate = '" + sql_text(ModDate) + "'", false);
 
                 string[] prow_Split = prow.Split(',');
                 for (int j = 0; j < prow_Split.Length; j++)
                 {
-                    int inserted = mssql.execute("INSERT INTO TB_PayPropAdd (PrsUID, PrpUID, ModTime, Title, DayDate, PrpCreatorCode) SELECT '" + sql_text(prow_Split[j]) + "','" + uid + "','" + ModTime + "','" + sql_text(title) + "','" + sql_text(ModDate) + "','" + sql_text(FnProgram.get_user_code()) + "'", false);
+                    int inserted = mssql.DoCommand("INSERT INTO TB_PayPropAdd (PrsUID, PrpUID, ModTime, Title, DayDate, PrpCreatorCode) SELECT '" + sql_text(prow_Split[j]) + "','" + uid + "','" + ModTime + "','" + sql_text(title) + "','" + sql_text(ModDate) + "','" + sql_text(FnProgram.get_user_code()) + "'", false);
                 }
-                mssql.close();
+                mssql.Disconnect();
             }
             else
             {
-                prow = FnString.dbnull_filter(mssql.select("SELECT PrsUID FROM TB_PayPropAdd WHERE UID = '" + sql_text(row) + "'").Rows[0][0]);
+                prow = FnString.dbnull_filter(mssql.Select("SELECT PrsUID FROM TB_PayPropAdd WHERE UID = '" + sql_text(row) + "'").Rows[0][0]);
 
-                if (mssql.select("SELECT UID FROM TB_PayPropAdd WHERE UID <> '" + sql_text(row) + "' AND PrsUID = '" + sql_text(prow) + "' AND PrpUID = '" + uid + "' AND DayDate = '" + sql_text(ModDate) + "'").Rows.Count > 0)
+                if (mssql.Select("SELECT UID FROM TB_PayPropAdd WHERE UID <> '" + sql_text(row) + "' AND PrsUID = '" + sql_text(prow) + "' AND PrpUID = '" + uid + "' AND DayDate = '" + sql_text(ModDate) + "'").Rows.Count > 0)
                 {
-                    mssql.close();
+                    mssql.Disconnect();
                     return "برای این کارمند در این روز قبلا ثبت شده است";
                 }
 
-                int updated = mssql.execute("UPDATE TB_PayPropAdd SET PrpUID = '" + uid + "', ModTime = '" + ModTime + "', Title = '" + sql_text(title) + "', DayDate = '" + sql_text(ModDate) + "' WHERE UID = '" + sql_text(row) + "'", false);
+                int updated = mssql.DoCommand("UPDATE TB_PayPropAdd SET PrpUID = '" + uid + "', ModTime = '" + ModTime + "', Title = '" + sql_text(title) + "', DayDate = '" + sql_text(ModDate) + "' WHERE UID = '" + sql_text(row) + "'", false);
             }
-            mssql.close();
+            mssql.Disconnect();
             return FnString.GST("عملیات با موفقیت انجام شد");
         }
 

@@ -101,7 +101,7 @@ namespace ZalleRex
             a[11] = " AND TBPersonalInfo.PrsCrID = '" + sql_text(Cr) + "' SELECT * FROM #Temp ORDER BY RowNO DROP TABLE #Temp";
 
             DataTable tbsearch;
-            tbsearch = mssql.select(string.Concat(a));
+            tbsearch = mssql.Select(string.Concat(a));
 
             DataTable tbheader = FnTromePayroll.alsptbl();
             tbheader.Rows.Add("RowNo", "شماره", "int", "0");

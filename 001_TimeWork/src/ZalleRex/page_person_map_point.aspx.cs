@@ -38,7 +38,7 @@ namespace ZalleRex
 
             DataTable dt = new DataTable();
             MSSQL mssql = new MSSQL();
-            dt = mssql.select(query);
+            dt = mssql.Select(query);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 DataRow row = dt.Rows[i];

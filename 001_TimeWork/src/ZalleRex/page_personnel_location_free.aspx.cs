@@ -28,7 +28,7 @@ namespace ZalleRex
 
             MSSQL mssql = new MSSQL();
 
-            DataTable tbtype = mssql.select("select IdComp , Title from General_Structure.dbo.TB_CounMapAll Where PayTypephp = '0' AND IdComp!=''");
+            DataTable tbtype = mssql.Select("select IdComp , Title from General_Structure.dbo.TB_CounMapAll Where PayTypephp = '0' AND IdComp!=''");
 
             DataTable tb = FnTromePayroll.alsptbl();
             tb.Rows.Add("RowNo", "شماره", "int", "0");
@@ -45,7 +45,7 @@ namespace ZalleRex
         [WebMethod(EnableSession = true)]
         public static string getPersonnelSingle(string guid)
         {
-            return FnDatatable.TableToJsonString(new MSSQL().select("select PrsPersonalCode,PrsSmCode,PrsFirstname,PrsLastname from TBPersonalInfo where PrsUID = '" + sql_text(guid) + "'"));
+            return FnDatatable.TableToJsonString(new MSSQL().Select("select PrsPersonalCode,PrsSmCode,PrsFirstname,PrsLastname from TBPersonalInfo where PrsUID = '" + sql_text(guid) + "'"));
         }
         [WebMethod(EnableSession = true)]
         public static string delete(string code)

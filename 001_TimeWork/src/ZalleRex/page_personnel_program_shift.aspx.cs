@@ -150,7 +150,7 @@ namespace ZalleRex
                     WebApp.ast.Session_Value("_userId").ToInteger(), str_from) && options.pre_month_program_shift))
             {
                 MSSQL objsql = new MSSQL();
-                DataTable dt = objsql.SlcRst("SELECT_list_of_employees_with_defined_programs_shifts" + " " + str_to +
+                DataTable dt = objsql.Select("SELECT_list_of_employees_with_defined_programs_shifts" + " " + str_to +
                     " " + "in_the_next_days_of" + " " + str_from +  " " +  "entered_into_program",
                     new SqlFilter(ConstantName.personId, prow),
                     new SqlFilter(ConstantName.sectionId, section_id));

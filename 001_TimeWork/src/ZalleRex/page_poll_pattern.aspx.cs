@@ -70,7 +70,7 @@ namespace ZalleRex
                 { "nameF",fnc._handle(request[1])},
                 { "nameS",fnc._handle(request[2])},
                 { "pattern",fnc._handle(request[3])}})));
-            int output = inbox.execute_non_query("UPDATE e43020 SET nameT = '" + nameT + "' WHERE code = '" + nameT + "'");
+            int output = inbox.DoCommand("UPDATE e43020 SET nameT = '" + nameT + "' WHERE code = '" + nameT + "'");
             return fnc._comp_success;
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -98,7 +98,7 @@ namespace ZalleRex
                 request[0] = "نامشخص";
             }
             MSSQL inbox = fnc.inbox();
-            int output = inbox.execute_non_query("UPDATE e43020 SET nameF = '" + sql_text(request[0]) +
+            int output = inbox.DoCommand("UPDATE e43020 SET nameF = '" + sql_text(request[0]) +
                 "', nameS = '" + sql_text(request[1]) + "', pattern = '" + sql_text(request[2]) + "',desciption = '" + sql_text(request[3]) +
                 "' WHERE " + sql_text(code));
             return fnc._decode(fnc._comp_complete) + fnc.VectorTOSTR(request);
@@ -112,8 +112,8 @@ namespace ZalleRex
                 return edit_notcomp;
             }
             MSSQL inbox = fnc.inbox();
-            int delete_program = inbox.execute_non_query("DELETE e43020 WHERE " + sql_text(code));
-            int delete_master = inbox.execute_non_query("DELETE e43030 WHERE " + sql_text(code));
+            int delete_program = inbox.DoCommand("DELETE e43020 WHERE " + sql_text(code));
+            int delete_master = inbox.DoCommand("DELETE e43030 WHERE " + sql_text(code));
             return fnc._comp_success;
         }
     }

@@ -38,7 +38,7 @@ namespace ZalleRex
             if (!check_date(date)) { date = get_date(); }
             string sql_date = (date ?? "").Replace("'", "''");
             MSSQL dbms = new MSSQL();
-            DataTable dt = dbms.select("SELECT shift_code,shift_name,rotation_id,week_off,off_in_holiday FROM p_prs_shift WHERE prow = " + prow.ToString()
+            DataTable dt = dbms.Select("SELECT shift_code,shift_name,rotation_id,week_off,off_in_holiday FROM p_prs_shift WHERE prow = " + prow.ToString()
                 + " AND start_date <= '" + sql_date + "' AND end_date >= '" + sql_date + "' AND cancel = 0");
             if (dt.Rows.Count == 0)
             {
@@ -50,13 +50,13 @@ namespace ZalleRex
             string close = "";
             if (options.jetton_check_ramezan)
             {
-                if (dbms.select("SELECT id FROM p_jetton_other WHERE start_date <= '" + sql_date + "' AND end_date >= '" + sql_date + "'").Rows.Count == 0)
+                if (dbms.Select("SELECT id FROM p_jetton_other WHERE start_date <= '" + sql_date + "' AND end_date >= '" + sql_date + "'").Rows.Count == 0)
                 {
                    close = "load_validation.ramezan_close";
                 }
             }
             result[3] = StringToLiteral("<div class='row'>" + close + "</div>");
-            DataTable dt_access = dbms.select("SELECT shift_code,shift_name FROM p_access WHERE prow = " + prow.ToString()
+            DataTable dt_access = dbms.Select("SELECT shift_code,shift_name FROM p_access WHERE prow = " + prow.ToString()
                 + " AND date = '" + sql_date + "' AND Cancel = 0");
             if (dt_access.Rows.Count != 0)
             {
@@ -79,9 +79,9 @@ namespace ZalleRex
                     dt.Dispose();
                     return result;
                 }
-                DataTable dt_shifts = dbms.select("SELECT id,shift_name FROM p_shift");
-                DataTable dt_holiday = dbms.select("SELECT id FROM p_holiday WHERE date = '" + sql_date + "'");
-                DataTable dt_rotation = dbms.select("SELECT * FROM p_shift_rotation WHERE id = " + rotation_id);
+                DataTable dt_shifts = dbms.Select("SELECT id,shift_name FROM p_shift");
+                DataTable dt_holiday = dbms.Select("SELECT id FROM p_holiday WHERE date = '" + sql_date + "'");
+                DataTable dt_rotation = dbms.Select("SELECT * FROM p_shift_rotation WHERE id = " + rotation_id);
                 bool holiday_off = my_string_compare(dt_rotation.Rows[0]["holiday_off"].ToString(), "1");
                 string start_date = dt_rotation.Rows[0]["start_date"].ToString();
                 int days_cycle = Convert.ToInt32(dt_rotation.Rows[0]["days_cycle"].ToString());
@@ -158,7 +158,7 @@ namespace ZalleRex
             }
             string week_off = dt.Rows[0]["week_off"].ToString();
             int dow_today = day_of_week(date);
-            DataTable dt_today_holiday = dbms.select("SELECT id FROM p_holiday WHERE date = '" + sql_date + "'");
+            DataTable dt_today_holiday = dbms.Select("SELECT id FROM p_holiday WHERE date = '" + sql_date + "'");
             if ((dt_today_holiday.Rows.Count > 0 && dt.Rows[0]["off_in_holiday"].ToString() == "1") || week_off[dow_today] == '1')
             {
                 result[2] = "t";

@@ -240,7 +240,7 @@ namespace TimeWork.page
 			string query=@"update gagrm_file_upload_content set is_active=0 , discription =N'' where id="+docId;
 
 			Int32 id;
-			id=dbs.ExecSql_noerr(query);
+			id=dbs.DoCommand(query);
 
 			dbs.Disconnect();
 
