@@ -408,7 +408,7 @@ namespace TimeWork
                     conn.AddPaymentItem("وام کارکنان", 0, 0);
                     // This command runs on `conn.cn` directly, so the connection must still be
                     // open here, even after the earlier `conn.UnLoad()`.
-                    SqlCommand comm = new SqlCommand("Update Payment set IdPayment=@value1 Where ID=@value2", conn.cn);
+                    SqlCommand comm = new SqlCommand("Update Payment set IdPayment=@value1 Where ID=@value2", conn.Con);
                     // The ID written into `IdPayment` is the largest `PaymentItem.ID` read right
                     // after `AddPaymentItem`. This assumes no other insert into `PaymentItem`
                     // lands between the two calls.

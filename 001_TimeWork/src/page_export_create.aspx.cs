@@ -95,7 +95,7 @@ namespace TimeWork
         {
             DataTable data = CMN.tbl_columns();
             MSSQL mssql = new MSSQL();
-            bool connection = mssql.connection;
+            bool connection = mssql.Connect();
             DataTable dt_row = mssql.Select("exec [dbo].[export_create_get] " + code);
             DataTable dt_table = mssql.Select("exec [dbo].[export_create_get_tbl]");
             mssql.Disconnect();
@@ -153,7 +153,7 @@ namespace TimeWork
         {
             DataTable data = CMN.tbl_columns();
             MSSQL mssql = new MSSQL();
-            bool connection = mssql.connection;
+            bool connection = mssql.Connect();
             DataTable dt_row = mssql.Select("exec [dbo].[export_create_get] " + code);
             DataTable dt_table = mssql.Select("exec [dbo].[export_create_get_tbl]");
             mssql.Disconnect();

@@ -423,7 +423,7 @@ namespace TimeWork
                     return "این نطر قبلا ثبت شده است";
                 }
             }
-            string insertedId = mSSQL.Insert_table(
+            string insertedId = mSSQL.insert_get_id(
                 "insert into poll_data_" + poll_pattern_id + " (" + columns
                 + ",poll_event_id,users_id,date_input,time_input) values(" + poll_event_id
                 + ",'" + sql_text(maneger.user_id())
@@ -432,7 +432,7 @@ namespace TimeWork
                 + "'," + values + ")", "id", true);
             if (module_name != "" && _id != "")
             {
-                mSSQL.Update_table(
+                mSSQL.DoCommand(
                     "update " + sql_name(module_name) + " set poll_answer_id ='" + insertedId
                     + "', poll_event_id ='" + poll_event_id
                     + "' where " + keyColumn + "='" + sql_text(_id) + "'", true);

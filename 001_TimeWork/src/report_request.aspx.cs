@@ -124,7 +124,7 @@ namespace TimeWork
                 condition_prow = w_init.string_person_area((user.access_kind)Enum.Parse(typeof(user.access_kind), HttpContext.Current.Session["access_kind"].ToString()));
             
             MSSQL db = new MSSQL();
-            DataTable dt = db.ab_sp_parameter(w_init.sp_base + ".sp_report_request",
+            DataTable dt = db.Select(w_init.sp_base + ".sp_report_request",
                                      "date_from", sdate,
                                      "range_to_date", edate,                                     
                                      "condition_mail", "(" + condition_prow + ")" + mail_condition,

@@ -251,7 +251,7 @@ namespace TimeWork
                                 type = "";
                             }
 
-                            int sa = this.sql.b_update("_io",
+                            int sa = this.sql.updateField("_io",
                            "[type]='" + type + "'", "_io_id=" + h[w]["_io_id"]);
 
                         }
@@ -276,7 +276,7 @@ namespace TimeWork
 
                             day_shift[l].sh = options.str_int(dr[0]["shift_id"].str());
 
-                            int so = this.sql.b_update("b_shift",
+                            int so = this.sql.updateField("b_shift",
                             "shift=" + day_shift[l].sh,
                             "pid='" + prow + "' and day_of_week='" + options.number_to_en(d) + "'");
 

@@ -178,7 +178,7 @@ namespace TimeWork
             if (prows1.Length > 1)
                 prows1 = prows1.Substring(1);
 
-            ms.del();
+            ms.Disconnect();
 
             ret[0] = prows1;
 

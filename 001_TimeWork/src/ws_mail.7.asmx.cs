@@ -31,7 +31,7 @@ namespace TimeWork
                 // Each recipient is a separate insert. If one fails, the rows already inserted
                 // stay. The constant 0 goes into sgr_level_id, and level_id goes into
                 // sgr_curr_level.
-                mssql.fnc_execute_query(new string[] {@"
+                mssql.DoCommand(string.Concat(new string[] {@"
                     insert into tb_signer_request (
                         sgr_mrow
                         , signer_uid
@@ -50,7 +50,7 @@ namespace TimeWork
                               "GETDATE()" + " , " ,
                               sql_number(uid) + " , " ,
                               "'SEND'" + " , " ,
-                              sql_number(workflow_nod_id[i]) + ")" });
+                              sql_number(workflow_nod_id[i]) + ")" }));
             }
         }//end send_to_next_reciver_read_only
 

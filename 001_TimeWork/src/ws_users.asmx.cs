@@ -431,14 +431,14 @@ order by sys_tbl_objects.sort
                     return "-3";
                 }
 
-                DataTable items_rg = sql.selecttall("item_rg");
+                DataTable items_rg = sql.select_where("item_rg");
 
                 SessionHelper.AddItem(items_rg);
 
                 string mac_id_list = SessionHelper.GetItemByName<string>(EnumSession.mac_id_list);
                 if (ws_licence.mac_id_list == null || ws_licence.mac_id_list == "")
                 {
-                    mac_id_list = sql.selecttall("mac_id").Rows[0]["keys"].ToString();
+                    mac_id_list = sql.select_where("mac_id").Rows[0]["keys"].ToString();
                     SessionHelper.AddItem(mac_id_list);
                 }
 

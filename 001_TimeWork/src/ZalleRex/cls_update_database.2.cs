@@ -28,7 +28,7 @@ namespace ZalleRex
             MSSQL ms = new MSSQL();
             // The lookup covers only the month of the first row, so every row of dt is matched
             // against that month's poshtibani=1 entries.
-            DataTable ldt = ms.Selectdt("select * from tbl_shift_calendar_date where@where and@where", "year_month_shamsi", dt.Rows[0]["yearmonthshamsi"].ToString(), "poshtibani", "1");
+            DataTable ldt = ms.Select("select * from tbl_shift_calendar_date where@where and@where", "year_month_shamsi", dt.Rows[0]["yearmonthshamsi"].ToString(), "poshtibani", "1");
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 string emp_id = dt.Rows[i]["emp_id"].ToString();
@@ -64,7 +64,7 @@ namespace ZalleRex
             DataTable dt;
             MSSQL ms = new MSSQL();
             #region update data base remove permition short day
-            dt = ms.Selectdt("select * from Rechord where pre_requset_name='   ' and eslah=1 and rec_date>'1399/9/15'");
+            dt = ms.Select("select * from Rechord where pre_requset_name='   ' and eslah=1 and rec_date>'1399/9/15'");
             // Stops before the delete when the matching record count exceeds this threshold,
             // leaving all later steps undone.
             if (dt.Rows.Count > 833332)
@@ -76,12 +76,12 @@ namespace ZalleRex
             #region Update Data Base
             try
             {
-                DataTable xz = ms.Selectdt("select age from tbl_card_shakhsi");
+                DataTable xz = ms.Select("select age from tbl_card_shakhsi");
             }
             catch
             {
                 ms.ExceuteQuery("alter table [tbl_card_shakhsi]  add age int");
-                dt = ms.Selectdt("select * from tbl_card_shakhsi");
+                dt = ms.Select("select * from tbl_card_shakhsi");
             }
             // When this check returns true, every step from here on is skipped, including the
             // remaining schema additions.
@@ -90,12 +90,12 @@ namespace ZalleRex
 
             try
             {
-                DataTable dv = ms.Selectdt("select now_sal_kari from tbl_card_shakhsi");
+                DataTable dv = ms.Select("select now_sal_kari from tbl_card_shakhsi");
             }
             catch
             {
                 ms.ExceuteQuery("alter table [tbl_card_shakhsi]  add now_sal_kari int");
-                dt = ms.Selectdt("select user_code,return_p from tbl_card_shakhsi");
+                dt = ms.Select("select user_code,return_p from tbl_card_shakhsi");
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     // The "now_sal_kari is null" filter means rows already filled are never
@@ -108,7 +108,7 @@ namespace ZalleRex
 
 
 
-            dt = ms.Selectdt("select emp_id,user_id from tbl_card_shakhsi");
+            dt = ms.Select("select emp_id,user_id from tbl_card_shakhsi");
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 string x = dt.Rows[i]["emp_id"].ToString();
@@ -119,7 +119,7 @@ namespace ZalleRex
             }
             try
             {
-                DataTable ts = ms.Selectdt("select date_Enteghal from tbl_card_shakhsi");
+                DataTable ts = ms.Select("select date_Enteghal from tbl_card_shakhsi");
             }
             catch
             {
@@ -132,7 +132,7 @@ namespace ZalleRex
             }
             try
             {
-                DataTable tj = ms.Selectdt("select pardakht_cause from tbl_card_shakhsi");
+                DataTable tj = ms.Select("select pardakht_cause from tbl_card_shakhsi");
             }
             catch
             {
@@ -142,8 +142,8 @@ namespace ZalleRex
             {
                 // Either column missing triggers adding both. If only one is absent, the alter for
                 // the one that already exists fails.
-                DataTable tn = ms.Selectdt("select KHAR1 from tbl_mission");
-                DataTable tq = ms.Selectdt("select KHAR2 from tbl_mission");
+                DataTable tn = ms.Select("select KHAR1 from tbl_mission");
+                DataTable tq = ms.Select("select KHAR2 from tbl_mission");
             }
             catch
             {
@@ -155,7 +155,7 @@ namespace ZalleRex
             }
             try
             {
-                DataTable uh = ms.Selectdt("select MOH2 from tbl_tags_card");
+                DataTable uh = ms.Select("select MOH2 from tbl_tags_card");
             }
             catch
             {
@@ -169,7 +169,7 @@ namespace ZalleRex
 
             try
             {
-                DataTable ul = ms.Selectdt("select time2 from tbl_shift_calendar_date");
+                DataTable ul = ms.Select("select time2 from tbl_shift_calendar_date");
             }
             catch
             {
@@ -179,8 +179,8 @@ namespace ZalleRex
             #endregion
             try
             {
-                DataTable up = ms.Selectdt("select RoleId from tbl_Role where lng=0");
-                DataTable us = ms.Selectdt("select RoleId from tbl_Role where lng=1");
+                DataTable up = ms.Select("select RoleId from tbl_Role where lng=0");
+                DataTable us = ms.Select("select RoleId from tbl_Role where lng=1");
             }
             catch
             {
@@ -204,7 +204,7 @@ namespace ZalleRex
             // Only approved records (id_bar_confrm=1) with both in and out times, a positive day,
             // a month after 1399/10 and cal_off=0 are used. The two named request types and any
             // record with min_request above zero are excluded.
-            dt = ms.Selectdt("select yearmonthshamsi,emp_id,mrDate,[in],[out] from Rechord where id_bar_confrm=1 and [in]!=''  and out!=''  and mrDate> 0 and yearmonthshamsi>'1399/10' and pre_requset_name!='صبح کاری' and pre_requset_name!='عصر کاری' and min_request<=0 and cal_off=0");
+            dt = ms.Select("select yearmonthshamsi,emp_id,mrDate,[in],[out] from Rechord where id_bar_confrm=1 and [in]!=''  and out!=''  and mrDate> 0 and yearmonthshamsi>'1399/10' and pre_requset_name!='صبح کاری' and pre_requset_name!='عصر کاری' and min_request<=0 and cal_off=0");
 
             // Order matters. The rows marked poshtibani=1 are deleted first, then the table is
             // refilled from tbl_shift_calendar, and only then are approved attendance days merged
@@ -215,7 +215,7 @@ namespace ZalleRex
             // repeats the first merge.
             add_day_option(dt, "new_in");
             add_day_option(dt, "new_out");
-            dt = ms.Selectdt("select * from jadval_1_users where name1='اسکن تردد بین دو زمان' and dateupdate1!='1399/08/19'");
+            dt = ms.Select("select * from jadval_1_users where name1='اسکن تردد بین دو زمان' and dateupdate1!='1399/08/19'");
             foreach (DataRow row in dt.Rows)
             {
                 // Each pair of bounds is reduced to a single value by get_moadelSecond, then
@@ -230,7 +230,7 @@ namespace ZalleRex
             #region add new FHESTADATrCols
             try
             {
-                dt = ms.Selectdt("select is_ezafatomamurat,is_mamurattadili from tbl_FHESTADATr_cols");
+                dt = ms.Select("select is_ezafatomamurat,is_mamurattadili from tbl_FHESTADATr_cols");
             }
             catch
             {
@@ -239,7 +239,7 @@ namespace ZalleRex
             }
             try
             {
-                dt = ms.Selectdt("select is_talabdes from tbl_FHESTADATr_cols");
+                dt = ms.Select("select is_talabdes from tbl_FHESTADATr_cols");
             }
             catch
             {
@@ -247,7 +247,7 @@ namespace ZalleRex
             }
             try
             {
-                dt = ms.Selectdt("select stop_bail from tbl_order_manage");
+                dt = ms.Select("select stop_bail from tbl_order_manage");
             }
             catch
             {
@@ -255,7 +255,7 @@ namespace ZalleRex
             }
             try
             {
-                dt = ms.Selectdt("select name from tbl_personal_moavagheh");
+                dt = ms.Select("select name from tbl_personal_moavagheh");
             }
             catch
             {
@@ -268,7 +268,7 @@ namespace ZalleRex
             }
             try
             {
-                dt = ms.Selectdt("select id_mavared from tbl_personal_mosaadegi");
+                dt = ms.Select("select id_mavared from tbl_personal_mosaadegi");
             }
             catch
             {
