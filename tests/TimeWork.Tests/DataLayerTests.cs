@@ -48,6 +48,32 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void rows_from_pairs_and_positional_values_are_sent_as_parameters()
+        {
+            MSSQL m = no_server();
+
+            Assert.ThrowsAny<Exception>(() => m.row_add("shift_data", new string[] { "shift", "1", "rep1", "99", "rep1", "98" }));
+            Assert.Equal("INSERT INTO shift_data (shift,rep1) VALUES (@p0,@p1)", m.Cmd.CommandText);
+
+            Assert.ThrowsAny<Exception>(() => m.ExceuteQuery("update t set a=@1 where id=@2", "x", 3));
+            Assert.Equal("update t set a=@1 where id=@2", m.Cmd.CommandText);
+            Assert.Empty(m.Cmd.Parameters);
+
+            Assert.ThrowsAny<Exception>(() => m.QueryArray("insert into content_data (d_type) values ('a'),('b');", "id", true));
+            Assert.Equal("insert into content_data (d_type) OUTPUT INSERTED.[id] values ('a'),('b');", m.Cmd.CommandText);
+        }
+
+        [Fact]
+        public void update_and_delete_by_key_report_the_failure()
+        {
+            string message;
+
+            Assert.False(no_server().UpdateField("employment_kind", "id", "name", "x", "1", out message));
+            Assert.NotEqual("", message);
+            Assert.NotEqual("", MSSQL.DeleteRecord("employment_kind", "1", "id"));
+        }
+
+        [Fact]
         public void save_exception_without_a_database_returns_false()
         {
             MSSQL.msg = "";
