@@ -57,8 +57,8 @@ namespace TimeWork
             if ( edit_code != "" )
             {
                 //. ویرایش اطلاعات پرسنلی
-                db data = new db();
-                DataTable dt_employment = data.select( "select * from employment where id='" + sql_text( edit_code ) + "'" );
+                MSSQL data = new MSSQL();
+                DataTable dt_employment = data.Select( "select * from employment where id='" + sql_text( edit_code ) + "'" );
                 app.fill( txt_code, dt_employment );
                 app.fill( txt_firstname, dt_employment );
                 app.fill( txt_lastname, dt_employment );
@@ -124,14 +124,14 @@ namespace TimeWork
                 if ( language == "-1" )
                     language = "0";
 
-                db data = new db();
+                MSSQL data = new MSSQL();
                 // card_only is stored as checked only while its box is visible. Visibility follows
                 // cb_card and the cardex option, so a hidden tick is saved as 0.
                 cb_card_only.Checked = cb_card_only.Checked & cb_card_only.Visible;
 
                 if ( edit_code != "" )
                 {
-                    data.execute( "update employment set code='" + sql_text( txt_code.Text ) +
+                    data.DoCommand( "update employment set code='" + sql_text( txt_code.Text ) +
                         "', stype=" + stype +
                         ", firstname='" + sql_text( txt_firstname._value ) +
                         "', lastname='" + sql_text( txt_lastname._value ) +
@@ -150,7 +150,7 @@ namespace TimeWork
                 }
                 else
                 {
-                    data.execute( "insert into employment (code, firstname, lastname, father_firstname, id_shenas, card_no, metal_no, card, card_only, active, comment, stype, access_level, language) values ('" +
+                    data.DoCommand( "insert into employment (code, firstname, lastname, father_firstname, id_shenas, card_no, metal_no, card, card_only, active, comment, stype, access_level, language) values ('" +
                         sql_text( txt_code.Text ) + "', '" +
                         sql_text( txt_firstname._value ) + "', '" +
                         sql_text( txt_lastname._value ) + "', '" +
@@ -168,8 +168,8 @@ namespace TimeWork
                     // The new employee's id is read back as the largest id in employment, and
                     // every taskwork row still holding employment_id 0 (entered before this save)
                     // is moved to that id.
-                    data.execute( "update taskwork set employment_id=" +
-                        Convert.ToString( data.select( "select max(id) from employment" ).Rows[ 0 ][ 0 ] ) +
+                    data.DoCommand( "update taskwork set employment_id=" +
+                        Convert.ToString( data.Select( "select max(id) from employment" ).Rows[ 0 ][ 0 ] ) +
                         " where employment_id=0", false );
                     app.message( "پرسنل جدید ثبت شد" );
                 }
@@ -184,10 +184,10 @@ namespace TimeWork
         {
             if ( edit_code == "" )
             {
-                db data = new db();
+                MSSQL data = new MSSQL();
                 // Cancelling a new employee deletes the taskwork rows with employment_id 0, so
                 // they cannot be linked to the next employee who is saved.
-                data.execute( "delete from taskwork where employment_id=0", false );
+                data.DoCommand( "delete from taskwork where employment_id=0", false );
             }
             ok = false;
             Close();

@@ -43,7 +43,7 @@ namespace TimeWork
 		}
 		private void LoadData()
 		{
-			ClsDatabase database = new ClsDatabase();
+			MSSQL database = new MSSQL();
 			int row_index = 0;
 			if (treedata.CurrentRow != null)
 			{
@@ -52,7 +52,7 @@ namespace TimeWork
 			// Raised around the rebind; setting DataSource fires SelectionChanged while the rows
 			// are still being replaced.
 			is_loading = true;
-			treedata.DataSource = database.GetTable(
+			treedata.DataSource = database.Select(
 				"select id, name, remark, sort_key, status from section where " +
 				user.get_access_filter(user.access_kind.section) +
 				" order by sort_key, id");
