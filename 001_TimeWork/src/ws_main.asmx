@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="ws_main.asmx.cs" Class="TimeWork.ws_main" %>
