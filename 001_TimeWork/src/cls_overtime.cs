@@ -22,7 +22,7 @@ namespace TimeWork
         
         public static void initial()
         {
-            dt_overtime_kind = new MSSQL().Fill("select * from _overtime_kind");
+            dt_overtime_kind = new MSSQL().Select("select * from _overtime_kind");
             // The dictionary is cleared before it is refilled, so calling initial again does not
             // leave entries from the earlier load.
             dic.clear(dic_overtime_kind);
@@ -140,12 +140,12 @@ namespace TimeWork
             {
                 // A duplicate is another row with the same date, person and kind. The edited row
                 // is excluded through row_id<>row.
-                dt = db.Fill("select * from _overtime where  date_shmsi=" + date + " and person_id='" + sql_text(aa[z]) + "' and row_id<>" + row + " and kind_id=" + overtime_kind_id);
+                dt = db.Select("select * from _overtime where  date_shmsi=" + date + " and person_id='" + sql_text(aa[z]) + "' and row_id<>" + row + " and kind_id=" + overtime_kind_id);
                 if (dt.Rows.Count != 0)
                 {
                     // With replace set, only the first duplicate found is deleted.
                     if (replace)
-                    { int aaa = db.ExecuteNonQuery("delete from _overtime where row_id=" + dt.Rows[0]["row_id"], false); }
+                    { int aaa = db.DoCommand("delete from _overtime where row_id=" + dt.Rows[0]["row_id"], false); }
                     else
                     {
                         err2 = "1";
@@ -164,7 +164,7 @@ namespace TimeWork
                     
                     // The values follow the table's column order, and tz is always 0 in the first
                     // column.
-                    int aaa = db.ExecuteNonQuery("insert into _overtime values(" +
+                    int aaa = db.DoCommand("insert into _overtime values(" +
                                                            "" + tz + "," +
                                                            date + "," +
                                                            "'" + sql_text(aa[z]) + "'," +
@@ -186,7 +186,7 @@ namespace TimeWork
                     
                     // An edit always rewrites the row given by row, whichever person from prow is
                     // being processed.
-                    int aaa = db.ExecuteNonQuery("update _overtime set " +
+                    int aaa = db.DoCommand("update _overtime set " +
                                           "date_shmsi=" + date + "," +
                                           "lenght='" + sql_text(lenght) + "'," +
                                           "stime='" + sql_text(stime) + "'," +

@@ -17,7 +17,7 @@ namespace TimeWork
             // database that already has the procedure gets no schema or seed changes at all.
             // Anything that creates this procedure before this step runs would make the whole step
             // skip.
-            if (db.GetInt(db.GetDataTable(@"SELECT o.object_id
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT o.object_id
                                             FROM    sys.objects AS o
                                             WHERE   o.type IN ( N'P' )
                                             AND o.object_id = OBJECT_ID(N'sp_change_user_pass');
@@ -28,169 +28,169 @@ namespace TimeWork
 
             // The rule accepts values from 0 through 14 inclusive. Creating it here only defines
             // it; this method binds it to no column.
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                             CREATE RULE rule_type14 AS @value>=0 AND @value<15
                             ");
             // Converting to tinyint only succeeds if every stored value fits in 0 to 255. A single
             // out-of-range or non-numeric value makes this ALTER fail. This column alone is
             // declared NULL explicitly.
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Users
                                 ALTER COLUMN [type] tinyint 
                                 NULL
                                 ");
             // The conversions below follow the same rule: existing data must fit tinyint, or the
             // statement for that column fails.
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [sex] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [father] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [work_session] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [work_week_type] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [work_taraff_type] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [married] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [have_insurance] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [promotion_section] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [offday_holy] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Person
                                 ALTER COLUMN [state] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_work_additions 
                                 ALTER COLUMN [TYPE] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_PostDetail
                                 ALTER COLUMN [is_custumer] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkDoing 
                                 ALTER COLUMN [do_type] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WORK_INTERVAL
                                 ALTER COLUMN [work_session] tinyint 
                                 ");
-            db.qry(@" -------------------------------------------------
+            db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE notify 
                                 ALTER COLUMN [system] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE notify 
                                 ALTER COLUMN [what_do] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkIntervalDetail
                                 ALTER COLUMN [type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE hrm_cartable
                                 ALTER COLUMN [action] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE hrm_cartable
                                 ALTER COLUMN [status] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkExtra 
                                 ALTER COLUMN [type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkExtra 
                                 ALTER COLUMN [session] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_LogChange
                                 ALTER COLUMN [type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_LogChange
                                 ALTER COLUMN [change_type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_LogChange
                                 ALTER COLUMN [log_type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [full_ps_irregular] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [full_ps_irregular_system] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [full_ps_regular_private] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [full_ps_regular_overtime] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [full_ps_daily] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_ctgrTransfer
                                 ALTER COLUMN [ssl_status] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_Add_job
                                 ALTER COLUMN [q_type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE hrm_AdditionTypeTbl
                                 ALTER COLUMN [add_type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_AdditionalsCodding
                                 ALTER COLUMN [type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_AdditionalsCodding
                                 ALTER COLUMN [optional] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkItem
                                 ALTER COLUMN [type] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [on_web] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [on_web_no_daily] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [support_id] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [div_id] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [isCustomer] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_WorkLoadType
                                 ALTER COLUMN [include_work_load] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE fileRepository
                                  ALTER COLUMN [fileType] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE HRM_OrganizationUnit
                                 ALTER COLUMN [saff_name] varchar(50) NULL
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE vacation
                                 ALTER COLUMN [status] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE vacation
                                 ALTER COLUMN [order_action] tinyint 
-                                "); db.qry(@" -------------------------------------------------
+                                "); db.DoCommand(@" -------------------------------------------------
                                 ALTER TABLE vacation
                                 ALTER COLUMN [pardakht_emval] tinyint 
                                 ");
@@ -228,8 +228,8 @@ namespace TimeWork
 
             // The argument differs depending on whether HRM_OrganizationUnit is empty. An empty
             // table gets 272258; any existing row leads to 272371.
-            if (db.GetInt(@"SELECT        COUNT(*) AS Expr1
-                            FROM            HRM_OrganizationUnit") == 0)
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT        COUNT(*) AS Expr1
+                            FROM            HRM_OrganizationUnit")) == 0)
             {
                 manage_saff.add_new_organUnit(272258);
             }
@@ -244,7 +244,7 @@ namespace TimeWork
             // takes the same path.
             try
             {
-                System.Data.DataTable dtAddition = db.GetDataTable("SELECT * from " + options.accDBName + ".[dbo].[PayrollAdditions]");
+                System.Data.DataTable dtAddition = db.Select("SELECT * from " + options.accDBName + ".[dbo].[PayrollAdditions]");
             }
             catch
             {
@@ -254,7 +254,7 @@ namespace TimeWork
             // additions are added.
             try
             {
-                System.Data.DataTable dtAddition = db.GetDataTable("SELECT * from " + options.accDBName + ".[dbo].[CostCenter]");
+                System.Data.DataTable dtAddition = db.Select("SELECT * from " + options.accDBName + ".[dbo].[CostCenter]");
             }
             catch
             {
@@ -271,8 +271,8 @@ namespace TimeWork
             manage_user_additions.addNewAdditionction(599157, 0, 0, 0);
             // Default jobs are imported only into an empty HRM_jobs table, so existing rows are
             // never mixed with the defaults.
-            if (db.GetInt(@"SELECT        COUNT(*) AS Expr1
-                            FROM            HRM_jobs") == 0)
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT        COUNT(*) AS Expr1
+                            FROM            HRM_jobs")) == 0)
             {
                 Tw_deffult.import_HRM_jobs(599388);
             }
@@ -280,7 +280,7 @@ namespace TimeWork
             // back are never used.
             try
             {
-                System.Data.DataTable dt1 = db.GetDataTable("SELECT TOP (10)  *   FROM [TablDoreh]");
+                System.Data.DataTable dt1 = db.Select("SELECT TOP (10)  *   FROM [TablDoreh]");
             }
             catch
             {
@@ -288,7 +288,7 @@ namespace TimeWork
             }
             try
             {
-                System.Data.DataTable dt1 = db.GetDataTable("SELECT TOP (10)  *   FROM [tbl_pattern]");
+                System.Data.DataTable dt1 = db.Select("SELECT TOP (10)  *   FROM [tbl_pattern]");
             }
             catch
             {
@@ -299,7 +299,7 @@ namespace TimeWork
             // leaves the calendar days imported and lets the rest of the upgrade continue.
             try
             {
-                System.Data.DataTable dt1 = db.GetDataTable("SELECT TOP (10)  *   FROM [tbl_pattern_day]");
+                System.Data.DataTable dt1 = db.Select("SELECT TOP (10)  *   FROM [tbl_pattern_day]");
             }
             catch
             {
@@ -314,15 +314,15 @@ namespace TimeWork
             }
 
             // Work load types are seeded only into an empty table.
-            if (db.GetInt(@"SELECT        COUNT(*) AS Expr1
-                            FROM            HRM_WorkLoadType") == 0)
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT        COUNT(*) AS Expr1
+                            FROM            HRM_WorkLoadType")) == 0)
             {
                 Tw_deffult.import_HRM_WorkLoadType(600303);
             }
 
             // Both result imports run together, and only when HRM_result has no rows.
-            if (db.GetInt(@"SELECT        COUNT(*) AS Expr1
-                            FROM            HRM_result") == 0)
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT        COUNT(*) AS Expr1
+                            FROM            HRM_result")) == 0)
             {
                 Tw_deffult.import_HRM_result(600811);
                 Tw_deffult.import_HRM_result2(600914);
@@ -332,7 +332,7 @@ namespace TimeWork
             // run.
             try
             {
-                System.Data.DataTable holidayDt = db.GetDataTable(
+                System.Data.DataTable holidayDt = db.Select(
                                @"SELECT  *
                                FROM [TW_DBname].[dbo].[HRM_Holiday_work]");
             }
@@ -344,8 +344,8 @@ namespace TimeWork
 
             // This import runs only when type_status_vacation already has at least one row. An
             // empty table skips it.
-            if (db.GetInt(@"SELECT        COUNT(*) AS Expr1
-                            FROM            dbo.type_status_vacation") > 0)
+            if (Convert.ToInt32(db.ExecuteScalar(@"SELECT        COUNT(*) AS Expr1
+                            FROM            dbo.type_status_vacation")) > 0)
             {
                 Tw_deffult.inport_type_status_vacation(601527);
             }          
@@ -354,7 +354,7 @@ namespace TimeWork
             // probe uses the same literal database name as the holiday check.
             try
             {
-                System.Data.DataTable holidayDt = db.GetDataTable(
+                System.Data.DataTable holidayDt = db.Select(
                               @"SELECT  *
                               FROM [TW_DBname].[dbo].[hrm_CertificatesType]");
             }

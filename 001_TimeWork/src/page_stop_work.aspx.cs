@@ -22,7 +22,7 @@ namespace TimeWork
         {
             string[] result = new string[4];
 
-            DataTable d = new MSSQL().select("select * from stop_works where prow=@prow", "@prow", prow);
+            DataTable d = new MSSQL().Select("select * from stop_works where prow=@prow", "@prow", prow);
 
             result[0] = d.Rows[0]["start_date"].ToString();
             result[1] = d.Rows[0]["end_date"].ToString();
@@ -50,7 +50,7 @@ namespace TimeWork
 
                 if ((chk == "1") && by_reserve)
                 {
-                    int res2 = mssql.ex_sql("delete from personnel_day_report where prow=@prow and work_date>=@reserv_sdate and work_date<=@reserv_edate",
+                    int res2 = mssql.DoCommand("delete from personnel_day_report where prow=@prow and work_date>=@reserv_sdate and work_date<=@reserv_edate",
                         "@prow", prow, "@reserv_sdate", sdate, "@reserv_edate", edate);
                 }
                 return chk;
@@ -65,7 +65,7 @@ namespace TimeWork
             #endregion
 
             #region overlap
-            if (mssql.select("select sdate from stop_works where prow=@prow and ((sdate<=@start_date and edate>=@start_date) or (sdate<=@start_date and edate>=@end_date) or (sdate>=@start_date and edate<=@end_date) or (sdate<=@end_date and edate>=@end_date))",
+            if (mssql.Select("select sdate from stop_works where prow=@prow and ((sdate<=@start_date and edate>=@start_date) or (sdate<=@start_date and edate>=@end_date) or (sdate>=@start_date and edate<=@end_date) or (sdate<=@end_date and edate>=@end_date))",
                 "@prow", prow, "@start_date", sdate, "@end_date", sdate).Rows.Count > 0)
             {
                 return "عدم موجودیت از و تا با تاریخ های قبلی شما تداخل دارد";
@@ -73,7 +73,7 @@ namespace TimeWork
             #endregion
 
             #region === check approve work_diary in this period ===
-            DataTable d_approved = mssql.select("select max(work_date) from personnel_day_report where prow=@prow", "@prow", prow);
+            DataTable d_approved = mssql.Select("select max(work_date) from personnel_day_report where prow=@prow", "@prow", prow);
             if (!gdmo.date_less(d_approved.Rows[0][0].ToString(), sdate))
             {
                 return "عدم موجودیت در تاریخ های که روزانه کاری تایید شده است مجاز نمی باشد";
@@ -81,19 +81,19 @@ namespace TimeWork
             #endregion
 
             #region === insert/update ===
-            int res = mssql.ex_sql("insert into stop_works (prow,sdate,status,dtl,sdate_new) " +
+            int res = mssql.DoCommand("insert into stop_works (prow,sdate,status,dtl,sdate_new) " +
                 "values (@prow,@sdate,0,@dtl,getdate())",
                 "@prow", prow, "@sdate", sdate, "@edate", sdate, "@dtl", detail);
             if (by_reserve)
             {
                 if (gdmo.date_less(gdmo.get_date_now(), sdate))
                 {
-                    int res2 = mssql.ex_sql("update personnel_day_report set edit_prow=@prow,edit_date=@edit_date,edit_time=@edit_time where prow=@prow and work_date>=@reserv_sdate",
+                    int res2 = mssql.DoCommand("update personnel_day_report set edit_prow=@prow,edit_date=@edit_date,edit_time=@edit_time where prow=@prow and work_date>=@reserv_sdate",
                         "@prow", prow, "@edit_date", gdmo.get_date_now(), "@edit_time", gdmo.get_time_now(), "@reserv_sdate", sdate);
                 }
                 else
                 {
-                    int res2 = mssql.ex_sql("update personnel_day_report set edit_prow=@prow,edit_date=@edit_date,edit_time=@edit_time where prow=@prow and work_date>=@reserv_sdate",
+                    int res2 = mssql.DoCommand("update personnel_day_report set edit_prow=@prow,edit_date=@edit_date,edit_time=@edit_time where prow=@prow and work_date>=@reserv_sdate",
                         "@prow", prow, "@edit_date", gdmo.get_date_now(), "@edit_time", gdmo.get_time_now(), "@reserv_sdate", gdmo.get_date_now());
                 }
             }
@@ -120,7 +120,7 @@ namespace TimeWork
 
             MSSQL mssql = new MSSQL();
 
-            int a = mssql.ex_sql("delete from stop_works where prow=@prow", "@prow", prow);
+            int a = mssql.DoCommand("delete from stop_works where prow=@prow", "@prow", prow);
 
             return "1";
         }

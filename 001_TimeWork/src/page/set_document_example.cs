@@ -36,15 +36,15 @@ namespace TimeWork.page
         public static string insertdata(string new_item, string message)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
-            if (M.q_d("SELECT id_sub_cat_doc FROM [cat_docs] where name_sub_cat_doc='" + escape_sql(new_item) + "' and id_cat_doc='" + sd.id_categories_document_example + "';").Rows.Count > 0)
+            if (M.Select("SELECT id_sub_cat_doc FROM [cat_docs] where name_sub_cat_doc='" + escape_sql(new_item) + "' and id_cat_doc='" + sd.id_categories_document_example + "';").Rows.Count > 0)
             {
                 return "already";
             }
-            int result = M.q("INSERT INTO [cat_docs] (id_cat_doc,name_sub_cat_doc,note_sub_cat_doc) VALUES(" + w.fa(sd.id_categories_document_example) + "," + w.fa(new_item) + "," + w.fa(message) + ")", w.ins);
+            int result = M.DoCommand("INSERT INTO [cat_docs] (id_cat_doc,name_sub_cat_doc,note_sub_cat_doc) VALUES(" + w.fa(sd.id_categories_document_example) + "," + w.fa(new_item) + "," + w.fa(message) + ")", w.ins);
 
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
 
@@ -52,11 +52,11 @@ namespace TimeWork.page
         public static string editdata(string code, string new_item, string message)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
-            M.q("UPDATE [cat_docs] SET name_sub_cat_doc=" + w.fa(new_item) + ",note_sub_cat_doc=" + w.fa(message) + "  WHERE id_sub_cat_doc=" + w.fa(code) + "", w.upd);
+            M.DoCommand("UPDATE [cat_docs] SET name_sub_cat_doc=" + w.fa(new_item) + ",note_sub_cat_doc=" + w.fa(message) + "  WHERE id_sub_cat_doc=" + w.fa(code) + "", w.upd);
 
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
 
@@ -64,10 +64,10 @@ namespace TimeWork.page
         public static void deletedata(string code)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
-            int result = M.q("DELETE FROM [cat_docs] WHERE id_sub_cat_doc=" + w.fa(code) + "", w.dlt);
-            sql.close(M);
+            int result = M.DoCommand("DELETE FROM [cat_docs] WHERE id_sub_cat_doc=" + w.fa(code) + "", w.dlt);
+            M.Disconnect();
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -75,9 +75,9 @@ namespace TimeWork.page
         {
             string[] vs = new string[2];
             sql M = new sql();
-            bool s = M.conn;
-            DataTable rs = M.q_d("SELECT name_sub_cat_doc,note_sub_cat_doc FROM cat_docs WHERE id_sub_cat_doc='" + escape_sql(code) + "'");
-            sql.close(M);
+            bool s = M.Connect();
+            DataTable rs = M.Select("SELECT name_sub_cat_doc,note_sub_cat_doc FROM cat_docs WHERE id_sub_cat_doc='" + escape_sql(code) + "'");
+            M.Disconnect();
 
             vs[0] = w.con(rs.Rows[0].ItemArray[0]);
             vs[1] = w.con(rs.Rows[0].ItemArray[1]);

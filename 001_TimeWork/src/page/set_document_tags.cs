@@ -34,7 +34,7 @@ namespace TimeWork.page
         public static string insertdata(string new_item)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             string new_item_edit = f.clean_html(new_item);
             
@@ -43,12 +43,12 @@ namespace TimeWork.page
                 return "error";
             }
             
-            if (M.q_d("SELECT id FROM [tags] where label='" + escape_sql(new_item_edit) + "';").Rows.Count > 0){
+            if (M.Select("SELECT id FROM [tags] where label='" + escape_sql(new_item_edit) + "';").Rows.Count > 0){
                 return "already";
             }
 
-            int result = M.q("INSERT INTO [tags] (label,color) VALUES(" + w.fa(new_item_edit) + ",'2d89ef')", w.ins);
-            sql.close(M);
+            int result = M.DoCommand("INSERT INTO [tags] (label,color) VALUES(" + w.fa(new_item_edit) + ",'2d89ef')", w.ins);
+            M.Disconnect();
             return w.ok;
         }
         
@@ -56,7 +56,7 @@ namespace TimeWork.page
         public static string editdata(string code, string new_item)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
             string new_item_edit = f.clean_html(new_item);
 
@@ -65,14 +65,14 @@ namespace TimeWork.page
                 return "error";
             }
 
-            if (M.q_d("SELECT id FROM [tags] where label='" + escape_sql(new_item_edit) + "';").Rows.Count > 0)
+            if (M.Select("SELECT id FROM [tags] where label='" + escape_sql(new_item_edit) + "';").Rows.Count > 0)
             {
                 return "already";
             }
                         
-            M.q("UPDATE [tags] SET label=" + w.fa(new_item_edit) + "  WHERE id=" + w.fa(code) + "", w.upd);
+            M.DoCommand("UPDATE [tags] SET label=" + w.fa(new_item_edit) + "  WHERE id=" + w.fa(code) + "", w.upd);
             
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
 
@@ -80,16 +80,16 @@ namespace TimeWork.page
         public static string deletedata(string code)
         {
             sql M = new sql();
-            bool s = M.conn;
+            bool s = M.Connect();
 
-            if (M.q_d("SELECT title_doc FROM [id_doc] WHERE tags='" + escape_sql(code) + "'").Rows.Count > 0)
+            if (M.Select("SELECT title_doc FROM [id_doc] WHERE tags='" + escape_sql(code) + "'").Rows.Count > 0)
             {
                 return "already";
             }
             
-            int result = M.q("DELETE FROM [tags] WHERE id=" + w.fa(code) + "", w.dlt);
+            int result = M.DoCommand("DELETE FROM [tags] WHERE id=" + w.fa(code) + "", w.dlt);
             
-            sql.close(M);
+            M.Disconnect();
             return w.ok;
         }
     }
