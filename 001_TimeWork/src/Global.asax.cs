@@ -28,10 +28,39 @@ namespace TimeWork {
 			}
 		}
 		
+		/// <summary>Whether the shell shows the full menu (set by main.loading).</summary>
+		public static bool is_menu;
+		
+		/// <summary>
+		/// Signs in the user named in str, "user;password", against the users table. "1" when they
+		/// match; otherwise the session is signed out and the refusal is returned.
+		/// </summary>
+		public static string user_login(string str) {
+			int i = str.IndexOf(';');
+			string name = i < 0 ? str : str.Substring(0, i);
+			string password = i < 0 ? "" : str.Substring(i + 1);
+			if (new dll_lib.User_Login(name, password).user_id == "") {
+				return "نام کاربری یا کلمه عبور اشتباه است";
+			}
+			return "1";
+		}
+		
+		/// <summary>Keeps user_id as the session's user; "" signs the session out.</summary>
+		public static void set_user(string user_id) {
+			HttpContext.Current.Session["uid"] = user_id;
+			options.user_id = user_id;
+			if (user_id == "") {
+				options.user_name = "";
+				options.user_acts = "";
+				options.org_name = "";
+			}
+		}
+		
 		/// <summary>Handles the start event of the Application control.</summary>
 		/// <param name="sender">The source of the event.</param>
 		/// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
 		protected void Application_Start(object sender, EventArgs e) {
+			Program.initial();
 		}
 		
 		/// <summary>Handles the start event of the Session control.</summary>
@@ -62,7 +91,9 @@ namespace TimeWork {
 		protected void Application_Error(object sender, EventArgs e) {
 			// Only the exception message is logged, not its type or stack trace.
 			Exception exc = Server.GetLastError();
+#if OBFUSCATED_LOOKUPS
 			Help.SendErrorToText(DB.GetString(1131007), DB.GetString(1131020) + exc.Message);
+#endif
 		}
 		
 		/// <summary>Handles the end event of the Session control.</summary>

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Security.Cryptography;
 using zkemkeeper;
 using System.Security.Principal;
-using util;
 using Kavenegar;
 
 namespace TimeWork
@@ -75,7 +74,7 @@ namespace TimeWork
                     // Quotes in the path are doubled so that the literal stays inside the SQL
                     // string.
                     int aa = db.DoCommand("insert into _options values('sql_connection_string','" + path.Replace("'", "''") + "@connection.text" + "')", false);
-                    int aa1 = db.DoCommand("insert into _options values('sql_connection_string2','" + path.Replace("'", "''") + "@connection2.text" + "')", false);
+                    int aa0 = db.DoCommand("insert into _options values('sql_connection_string2','" + path.Replace("'", "''") + "@connection2.text" + "')", false);
                 }
 
 

@@ -255,7 +255,7 @@ namespace TimeWork {
             }
 
             info[0] = "به نرم افزار تایم ورک خوش آمدید " + sc + " - " + options.user_name + " - " + options.org_name + " - " + ip + " - " + options.name_org + " ";
-            info[1] = run_activity("");
+            info[1] = get_shortcut("");
 
             System.Data.DataTable dt_act = sql.Select("SELECT * FROM " + sys_adv.not_objects + " ORDER BY ACT_order");
             System.Data.DataTable dt_sh = sql.Select("SELECT activity_id, act_shortcut_txt FROM act_shortcut WHERE user_id = '" + options.user_id + "' ORDER BY activity_id");
@@ -355,7 +355,7 @@ namespace TimeWork {
                 string refresh_arg = string.IsNullOrEmpty(str) ? "" : "'" + str.Replace("'", "''") + "'";
                 int res = sql.DoCommand("EXEC prc_refresh_shortcut " + refresh_arg, false);
                 info[0] = "1";
-                info[1] = run_activity(str);
+                info[1] = get_shortcut(str);
             } else {
                 info[1] = "کد ارسالی صحیح نمی باشد";
             }

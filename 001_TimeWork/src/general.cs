@@ -1,0 +1,12 @@
+namespace TimeWork
+{
+    /// <summary>Checks shared by the web pages.</summary>
+    public class general
+    {
+        /// <summary>Whether a user is signed in to this session.</summary>
+        public static bool check_login()
+        {
+            return options.user_id != "";
+        }
+    }
+}
