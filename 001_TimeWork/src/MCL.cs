@@ -1,15 +1,11 @@
-using System;
-
 namespace TimeWork
 {
-    // Written for MSSQL, the one caller of MCL: ErrorShow reports a database error where the
-    // server keeps its messages (the trace) and leaves the last one in MSSQL.msg.
-    public static class MCL
+    /// <summary>Error reporting of the data layer: the web has no message box, so the text goes to the site log.</summary>
+    public class MCL
     {
         public static void ErrorShow(string message)
         {
-            MSSQL.msg = message;
-            System.Diagnostics.Trace.TraceError(message);
+            fnc.log("MSSQL", message);
         }
     }
 }
