@@ -44,8 +44,8 @@ namespace TimeWork.dll_lib
             options.user_name = row["name"].ToString();
             options.user_acts = row["user_acts"].ToString();
             options.org_name = row["org_name"].ToString();
-            user.prow = row["prow"].ToString();
-            user.pname = row["name"].ToString();
+            HttpContext.Current.Session["prow"] = row["prow"].ToString();
+            HttpContext.Current.Session["pname"] = row["name"].ToString();
         }
     }
 }

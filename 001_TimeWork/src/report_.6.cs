@@ -56,7 +56,6 @@ namespace TimeWork
         /// Static build stamp shared by all instances.
         /// </summary>
         public static string update_date = "1399/09/21 ";
-        public static string version_no = "14.10.30.27047";
 
 
 
