@@ -67,9 +67,7 @@ namespace TimeWork
                 {
                     int aa = db.DoCommand("create table _options(options_id int not null identity(1,1) primary key,options_id_text varchar(150),options_value varchar(150))", false);
                 }
-                // This count reads sysobjects, where options_id_text is not a column, so the two
-                // default path rows depend on how the server handles that query.
-                if (db.ExecuteScalar("select count(*) from sysobjects where type= 'u' and name= '_options' and (options_id_text='sql_connection_string' or options_id_text='sql_connection_string2' ) ").ToString() == "0")
+                if (db.ExecuteScalar("select count(*) from _options where (options_id_text='sql_connection_string' or options_id_text='sql_connection_string2' ) ").ToString() == "0")
                 {
                     // Quotes in the path are doubled so that the literal stays inside the SQL
                     // string.
