@@ -12,7 +12,7 @@ using System.Xml.Serialization;
 
 namespace TimeWork
 {
-    sealed class Builder
+    sealed partial class Builder
     {
         /// <summary>
         /// Readonly, so only this class's static initializer or static constructor can assign it.

@@ -164,12 +164,12 @@ namespace TimeWork
             // An empty person id inserts a row without log_id; otherwise a new id is generated.
             if (assist.BuilderProject.Builder.Empty(prow))
             {
-                db.ExecuteScalar("insert into log_tbl"
+                db.DoCommand("insert into log_tbl"
                 + " (log_date,log_clock,person_id,log_time,log_kind,log_detail,computer) "
                 + " values('" + assist.BuilderProject.Builder.DateTimeNow() + "','" + assist.BuilderProject.Builder.TimeNow() + "','" + sql_text(prow) + "','" + sql_text(date) + "','" + ((int)kind).ToString() + "','" + sql_text(detail) + "','" + Environment.MachineName + "')", false);
                 return;
             }
-            db.ExecuteScalar("insert into log_tbl"
+            db.DoCommand("insert into log_tbl"
             + " (log_id,log_date,log_clock,person_id,log_time,log_kind,log_detail,computer) "
             + " values('" + assist.BuilderProject.Builder.NewId() + "','" + assist.BuilderProject.Builder.DateTimeNow() + "','" + assist.BuilderProject.Builder.TimeNow() + "','" + sql_text(prow) + "','" + sql_text(date) + "','" + ((int)kind).ToString() + "','" + sql_text(detail) + "','" + Environment.MachineName + "')", false);
         }
