@@ -15,7 +15,7 @@ namespace TimeWork
         }
         private void frm_new_position_Load(object sender, EventArgs e)
         {
-            colorPickerButton_img.Style = (system.option.app_advance);
+            colorPickerButton_img.Visible = (system.option.app_advance);
             colorPickerButton_img.SelectedColor = (System.Drawing.ColorTranslator.FromWin32(ClsConfigurator.GetInteger(Translator.decryptString("TimeWork", 356352))));
             if (edit_code == "")
                 return;

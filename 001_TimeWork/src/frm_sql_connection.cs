@@ -446,7 +446,7 @@ namespace TimeWork
             this.txt_username.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txt_username.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
             this.txt_username.Border.BorderBottomWidth = 1;
-            this.txt_username.Border.BorderColor = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.txt_username.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
             this.txt_username.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
             this.txt_username.Border.BorderLeftWidth = 1;
             this.txt_username.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
@@ -477,7 +477,7 @@ namespace TimeWork
             this.txt_password.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txt_password.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
             this.txt_password.Border.BorderBottomWidth = 1;
-            this.txt_password.Border.BorderColor = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.txt_password.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
             this.txt_password.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
             this.txt_password.Border.BorderLeftWidth = 1;
             this.txt_password.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
@@ -653,7 +653,7 @@ namespace TimeWork
             this.txt_message.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txt_message.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
             this.txt_message.Border.BorderBottomWidth = 1;
-            this.txt_message.Border.BorderColor = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.txt_message.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
             this.txt_message.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
             this.txt_message.Border.BorderLeftWidth = 1;
             this.txt_message.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;

@@ -157,7 +157,7 @@ namespace TimeWork
 			this.textBox2.BackColor = SystemColors.Window;
 			this.textBox2.Border.BorderBottom = eStyleBorderType.Solid;
 			this.textBox2.Border.BorderBottomWidth = 1;
-			this.textBox2.Border.BorderColor = eColorSchemePart.PanelBorder;
+			this.textBox2.Border.BorderColorSchemePart = eColorSchemePart.PanelBorder;
 			this.textBox2.Border.BorderLeft = eStyleBorderType.Solid;
 			this.textBox2.Border.BorderLeftWidth = 1;
 			this.textBox2.Border.BorderRight = eStyleBorderType.Solid;
@@ -228,7 +228,7 @@ namespace TimeWork
 			this.textBox1.BackColor = SystemColors.Window;
 			this.textBox1.Border.BorderBottom = eStyleBorderType.Solid;
 			this.textBox1.Border.BorderBottomWidth = 1;
-			this.textBox1.Border.BorderColor = eColorSchemePart.PanelBorder;
+			this.textBox1.Border.BorderColorSchemePart = eColorSchemePart.PanelBorder;
 			this.textBox1.Border.BorderLeft = eStyleBorderType.Solid;
 			this.textBox1.Border.BorderLeftWidth = 1;
 			this.textBox1.Border.BorderRight = eStyleBorderType.Solid;

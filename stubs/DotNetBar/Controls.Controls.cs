@@ -55,6 +55,7 @@ namespace DevComponents.DotNetBar.Controls
     public class ProgressBarX : ProgressBar
     {
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+        public new eDotNetBarStyle Style { get; set; }
         public bool TextVisible { get; set; }
     }
 
