@@ -87,7 +87,8 @@ namespace DevComponents.DotNetBar
     /// </summary>
     public class TabControl : System.Windows.Forms.TabControl
     {
-        int pending = -1;
+        int selected = -1;
+        bool showing;
 
         public TabControl() { Tabs = new TabsCollection(this); }
 
@@ -101,16 +102,28 @@ namespace DevComponents.DotNetBar
         public event TabStrip.SelectedTabChangedEventHandler SelectedTabChanged;
         public event TabStrip.SelectedTabChangingEventHandler SelectedTabChanging;
 
-        public TabItem SelectedTab => ItemOf(base.SelectedTab);
+        public new TabItem SelectedTab => selected >= 0 && selected < Tabs.Count ? Tabs[selected] : null;
 
+        /// <summary>The index in Tabs of the shown tab; it may be set before the tabs are added.</summary>
         public int SelectedTabIndex
         {
-            get => SelectedTab != null ? Tabs.IndexOf(SelectedTab) : pending;
+            get => selected;
             set
             {
-                pending = value;
-                if (value >= 0 && value < Tabs.Count && Tabs[value].Visible) base.SelectedTab = Tabs[value].Page;
+                var old = SelectedTab;
+                var next = value >= 0 && value < Tabs.Count ? Tabs[value] : null;
+                if (next != null && next != old && Changing(old, next)) return;
+                selected = value;
+                if (next != null && next.Visible) base.SelectedTab = next.Page;
+                if (next != null && next != old) SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(old, next));
             }
+        }
+
+        bool Changing(TabItem old, TabItem next)
+        {
+            var args = new TabStripTabChangingEventArgs(old, next);
+            SelectedTabChanging?.Invoke(this, args);
+            return args.Cancel;
         }
 
         TabItem ItemOf(TabPage page)
@@ -119,35 +132,35 @@ namespace DevComponents.DotNetBar
             return null;
         }
 
-        /// <summary>Shows the visible tabs, in order, as the TabPages.</summary>
+        /// <summary>Shows the visible tabs, in order, as the TabPages, keeping the selected one.</summary>
         internal void ShowTabs()
         {
-            var selected = SelectedTabIndex;
+            showing = true;
             TabPages.Clear();
             foreach (var item in Tabs) if (item.Visible) TabPages.Add(item.Page);
-            SelectedTabIndex = selected;
+            showing = false;
+            if (SelectedTab == null) return;
+            if (SelectedTab.Visible) base.SelectedTab = SelectedTab.Page;
+            else selected = Tabs.IndexOf(ItemOf(base.SelectedTab));
         }
 
+        /// <summary>A tab the user picks: the events are raised here, the program's own choices in SelectedTabIndex.</summary>
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {
-            var args = new TabStripTabChangingEventArgs(SelectedTab, ItemOf(e.TabPage));
-            SelectedTabChanging?.Invoke(this, args);
-            e.Cancel = args.Cancel;
+            var next = ItemOf(e.TabPage);
+            if (!showing && next != null && next != SelectedTab) e.Cancel = Changing(SelectedTab, next);
             base.OnSelecting(e);
         }
 
-        protected override void OnDeselected(TabControlEventArgs e)
-        {
-            previous = ItemOf(e.TabPage);
-            base.OnDeselected(e);
-        }
-
-        TabItem previous;
-
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            pending = SelectedTabIndex;
-            SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(previous, SelectedTab));
+            var next = ItemOf(base.SelectedTab);
+            if (!showing && next != null && next != SelectedTab)
+            {
+                var old = SelectedTab;
+                selected = Tabs.IndexOf(next);
+                SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(old, next));
+            }
             base.OnSelectedIndexChanged(e);
         }
 
