@@ -117,7 +117,7 @@ namespace TimeWork
                             {
                                 // This provider takes only the API key and sender number, and the
                                 // key is not checked for being empty.
-                                SmsService = new Kavenegar(_apiKey, SmsNumber);
+                                SmsService = new KavenegarSms(_apiKey, SmsNumber);
                                 _isConfigured = true;
                                 SmsCapacity = 66;
                                 break;
