@@ -39,8 +39,8 @@ namespace FastReport
             get => layout;
             set
             {
-                var text = value ?? "";
-                if (!text.TrimStart().StartsWith("<") && text.Length > 0)
+                var text = (value ?? "").Trim().TrimStart('\uFEFF');
+                if (!text.StartsWith("<") && text.Length > 0)
                     text = Encoding.UTF8.GetString(Convert.FromBase64String(text));
                 LoadFromString(text);
             }
