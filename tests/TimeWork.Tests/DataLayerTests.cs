@@ -1,6 +1,4 @@
-// MSSQL.cs enters TimeWork.dll once Program.cs (Program.path) compiles; until then these tests are left out:
-// build with -p:DefineConstants=MSSQL_IN_BUILD, or drop this #if when MSSQL.cs is in the build.
-#if MSSQL_IN_BUILD
+
 using System;
 using TimeWork;
 using Xunit;
@@ -83,4 +81,4 @@ namespace TimeWork.Tests
         }
     }
 }
-#endif
+
