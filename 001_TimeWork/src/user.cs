@@ -348,6 +348,10 @@ namespace TimeWork
             , mon = 4
             , doc = 5
             , jet = 6
+            , read = 7
+            , report = 8
+            , own = 9
+            , person_data_info = 10
         }
         /// <summary>
         /// Returns the owner of the first dt_access row whose tab equals the enum name, for example
@@ -1003,6 +1007,51 @@ namespace TimeWork
             // The summary is appended to the same second string as the monthly data.
             fnc.table_to_string(ref arr_sql[1], dt_sum, "");
             return arr_sql;
+        }
+
+        // ---------------------------------------------------------------- the signed-in user
+
+        public static bool signed_in
+        {
+            get { return HttpContext.Current != null && HttpContext.Current.Session != null && fnc.cstr(HttpContext.Current.Session["uid"]) != ""; }
+        }
+
+        /// <summary>Sends a request without a signed-in user (session uid) to the login page.</summary>
+        public static void check_login(string page = "")
+        {
+            if (HttpContext.Current != null && HttpContext.Current.Session != null && !signed_in)
+                HttpContext.Current.Response.Redirect("~/main.aspx", false);
+        }
+
+        /// <summary>True for a signed-in user with access of that kind (any kind for all).</summary>
+        public static bool check_user(access_kind kind)
+        {
+            if (!signed_in) return false;
+            DataTable dt = HttpContext.Current.Session["dt_access"] as DataTable;
+            return kind == access_kind.all || dt != null && dt.Select("tab='" + kind + "'").Length > 0;
+        }
+
+        /// <summary>The personnel code (prow) of the signed-in user.</summary>
+        public static string code()
+        {
+            return prow;
+        }
+
+        public static string name()
+        {
+            return pname;
+        }
+
+        /// <summary>The human-resources (personnel) number of the signed-in user.</summary>
+        public static string human_resource_code
+        {
+            get { return pid; }
+        }
+
+        /// <summary>The people a user sees for a kind of access: himself for own, else the owner of that access.</summary>
+        public static string getWorkerIds(access_kind kind)
+        {
+            return kind == access_kind.own ? prow : get_access_prow(kind);
         }
     }
 }
