@@ -39,3 +39,26 @@ INSERT INTO activity (ACT_row_id, P_activity_id, ACT_no, ACT_txt, PAGE_row_id, A
 GO
 INSERT INTO activity (ACT_row_id, P_activity_id, ACT_no, ACT_txt, PAGE_row_id, ACT_order, act_type_cd) VALUES (2, 1, N'page_home.aspx', N'کارتابل من', 1, 2, N'0')
 GO
+CREATE TABLE log_tbl (
+    log_row int NOT NULL IDENTITY(1,1) PRIMARY KEY,
+    log_id nvarchar(50) NULL,
+    log_date nvarchar(20) NULL,
+    log_clock nvarchar(20) NULL,
+    person_id nvarchar(50) NULL,
+    log_time nvarchar(50) NULL,
+    log_kind nvarchar(10) NULL,
+    log_detail nvarchar(max) NULL,
+    computer nvarchar(100) NULL
+)
+GO
+CREATE TABLE _exceptions (
+    exception_id int NOT NULL IDENTITY(1,1) PRIMARY KEY,
+    message nvarchar(max) NULL,
+    kind int NULL,
+    date_time datetime NULL
+)
+GO
+-- The user's shortcut activity ids, each followed by ';' (main.get_shortcut); MariaDB's dialect, as the stand-in passes functions as written.
+CREATE FUNCTION U_F_getShortCutCode(uid VARCHAR(50)) RETURNS TEXT READS SQL DATA
+RETURN (SELECT CONCAT(GROUP_CONCAT(activity_id ORDER BY activity_id SEPARATOR ';'), ';') FROM act_shortcut WHERE user_id = uid)
+GO

@@ -97,6 +97,26 @@ namespace TimeWork.SqlServer
             }
             if (s.sql == null) return;
             if (s.ddl) textcols.Clear();
+            try { read(s, sink); }
+            catch (MySqlException e) when (e.Number == 1136 && identity_skipped(s)) { read(s, sink); }
+        }
+
+        /// <summary>SQL Server's INSERT INTO t VALUES (..) leaves out t's identity column: name the others.</summary>
+        bool identity_skipped(Step s)
+        {
+            var m = Regex.Match(s.sql, @"^\s*INSERT\s+(?:INTO\s+)?([`""\w.]+)\s+VALUES\b", RegexOptions.IgnoreCase);
+            if (!m.Success) return false;
+            var cmd = command("SELECT GROUP_CONCAT(CONCAT('`', COLUMN_NAME, '`') ORDER BY ORDINAL_POSITION) FROM information_schema.COLUMNS " +
+                "WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @t AND EXTRA NOT LIKE '%auto_increment%'");
+            cmd.Parameters.AddWithValue("@t", m.Groups[1].Value.Split('.').Last().Trim('`', '"'));
+            var cols = cmd.ExecuteScalar() as string;
+            if (string.IsNullOrEmpty(cols)) return false;
+            s.sql = s.sql.Substring(0, m.Groups[1].Index + m.Groups[1].Length) + " (" + cols + ")" + s.sql.Substring(m.Groups[1].Index + m.Groups[1].Length);
+            return true;
+        }
+
+        void read(Step s, ISink sink)
+        {
             using (var cmd = command(s.sql))
             using (var r = cmd.ExecuteReader())
             {

@@ -475,6 +475,8 @@ namespace TimeWork.SqlServer
                 }
                 if (t.Is("WITH") && next != null && next.kind == 'g' && next.items.Count > 0 && next.items.All(x => x.IsOp(",") || x.kind == 'w' && Hints.Contains(x.text) || x.kind == 'g')) { i++; continue; }
                 if (t.kind == 'g' && t.items.Count == 1 && t.items[0].kind == 'w' && Hints.Contains(t.items[0].text) && o.Count > 0 && o[o.Count - 1].IsName) continue;
+                if (t.IsName && next != null && next.kind == 'g' && next.items.Count == 0 && o.Count > 0 && (o[o.Count - 1].Is("FROM") || o[o.Count - 1].Is("JOIN")))
+                { o.Add(t); i++; continue; }  // FROM f(): a table-valued function without arguments is read as the view f
                 if (t.kind == 'w' && next != null && next.kind == 'g' && !Keywords.Contains(t.text)) { o.AddRange(function(t, next.items)); i++; continue; }
                 if (t.kind == 'g')
                 {

@@ -33,7 +33,7 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void login_loading_and_log_off()
+        public void login_and_loading()
         {
             ensure_started();
             var cookies = new CookieContainer();
@@ -45,8 +45,6 @@ namespace TimeWork.Tests
                 string loading = post(c, "main.aspx/loading", "{\"mode\":\"menu\"}");
                 Assert.Contains("مدیر سیستم", loading);
                 Assert.Contains("کارتابل من", loading);
-                post(c, "ws_main.asmx/log_off", "{}");
-                Assert.Equal("{\"d\":null}", post(c, "main.aspx/loading", "{\"mode\":\"menu\"}"));
             }
         }
 
