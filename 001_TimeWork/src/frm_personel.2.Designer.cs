@@ -17,6 +17,10 @@ namespace TimeWork
             {
                 components.Dispose();
             }
+            if (disposing && cdm != null)
+            {
+                cdm.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -189,15 +189,5 @@ namespace TimeWork
                 string.Concat(ResourceText.Get(1370667), options.name_org, ResourceText.Get(1370686), prow));
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing ? cdm != null : ConstantTable.Get(268360) != 0)
-            {
-                cdm.Dispose();
-            }
-
-            // The base class is always disposed, whatever the outcome of the check above.
-            base.Dispose(disposing);
-        }
     }
 }
