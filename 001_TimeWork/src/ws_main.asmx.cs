@@ -52,7 +52,7 @@ namespace TimeWork
         {
             string[] ret = new string[2];
 
-            ret[0] = get_personel_list(Session["uid"].ToString(), true, il_cls.get_today_date());
+            ret[0] = get_personel_list(Session["uid"].ToString(), true, fnc.today());
             ret[1] = get_personel_list(Session["uid"].ToString(), true, "");
             return ret;
         }
@@ -80,7 +80,7 @@ namespace TimeWork
             {
                 // date = "" => personel of today
                 if (date == "")
-                    ret = options.get_access_kind_where_date(il_cls.get_today_date(), access);
+                    ret = options.get_access_kind_where_date(fnc.today(), access);
                 // else  personel of the date
                 else
                     ret = options.get_access_kind_where_date(date, access);
@@ -126,7 +126,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public string[] GetFDate()
         {
-            string date1 = il_cls.get_today_date();
+            string date1 = fnc.today();
             string[] ret = new string[9];
             ret[0] = "";
             ret[1] = "";
@@ -150,7 +150,7 @@ namespace TimeWork
 
             DataRow[] drs = dt_all_shifts.Select(" shift_id=" + shift_id);
 
-            shiftkind = shiftkind + il_cls.convert_to_i(drs[0]["shiftkind"].ToString());
+            shiftkind = shiftkind + fnc.convert_to_int(drs[0]["shiftkind"].ToString());
             string shiftkind1 = drs[0]["shiftkind"].ToString();
 
             dt.Rows[i]["sh" + j] = shift_id;
@@ -196,7 +196,7 @@ namespace TimeWork
             if (row != "")
             {
                 // update
-                int dt = d1.DoCommand("update missions set send_report='" + report.Replace("'", "''") + "', report_date='" + il_cls.get_system_date() + "', report_time='" + il_cls.get_system_time() + "' where row=" + ids_only(row), false);
+                int dt = d1.DoCommand("update missions set send_report='" + report.Replace("'", "''") + "', report_date='" + fnc.sys_date() + "', report_time='" + fnc.FTime() + "' where row=" + ids_only(row), false);
 
                 return "ok";
             }
@@ -207,7 +207,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public string log_off()
         {
-            log_cls.add_log(Session["uid"].ToString(), log.log_kind.k_exit_system, "", "خروج از سیستم");
+            log.create(Session["uid"].ToString(), log.log_kind.log_in_out, "", "خروج از سیستم");
 
             bool Result = ws_users.active_user.Remove(Session["uid"].ToString());
 
@@ -233,14 +233,14 @@ namespace TimeWork
         {
 
             // عدم انتخاب بخش
-            if (il_cls.convert_to_i(sec_str) == 0)
+            if (fnc.convert_to_int(sec_str) == 0)
             {
                 return "";
             }
 
-            string where_people = options.get_access_kind_where_date(il_cls.get_today_date(), il_cls.categorysql(sec_str, 0, 1));
+            string where_people = options.get_access_kind_where_date(fnc.today(), il_cls.categorysql(sec_str, 0, 1));
 
-            return il_cls.load_section("", "work_kind_id IN (select work_kind_id from work where myear=" + il_cls.get_system_date().Substring(0, 4) + " and prow IN (" + where_people + ")");
+            return il_cls.load_section("", "work_kind_id IN (select work_kind_id from work where myear=" + fnc.sys_date().Substring(0, 4) + " and prow IN (" + where_people + ")");
         }
 
         [WebMethod(EnableSession = true)]
@@ -344,12 +344,12 @@ namespace TimeWork
             if (custom == "yes")
             {
                 if (sdate == "")
-                    sdate = il_cls.get_system_date().Substring(0, 6) + "01";
+                    sdate = fnc.sys_date().Substring(0, 6) + "01";
 
                 if (edate == "")
                 {
-                    string month = il_cls.get_system_date().Substring(0, 6);
-                    int days = il_cls.get_month_days(il_cls.get_system_date());
+                    string month = fnc.sys_date().Substring(0, 6);
+                    int days = fnc.get_days_of_month(fnc.sys_date());
                     edate = month + days.ToString();
                 }
             }
@@ -606,13 +606,13 @@ namespace TimeWork
 
                 if (options.start_month > 1)
                 {
-                    mdate = il_cls.get_prev_month(mdate);
+                    mdate = fnc.pre_month(mdate);
                     mdate = mdate.Substring(0, 8) + options.start_month.ToString().PadLeft(2, '0');
                 }
 
-                if (il_cls.date_le(mdate, il_cls.get_system_date()))
+                if (fnc.date_le(mdate, fnc.sys_date()))
                 {
-                    il_cls.get_month_period(month_year, month, out sdate, out edate);
+                    fnc.get_month_range(month_year, month, out sdate, out edate);
 
                     re.init();
                     re.da_today = false;
@@ -620,15 +620,15 @@ namespace TimeWork
 
                     DataRow dr = re.dt_mah.Rows[0];
 
-                    work = il_cls.add_time(work, dr["work"].ToString());
-                    early = il_cls.add_time(early, dr["early"].ToString());
-                    late = il_cls.add_time(late, dr["late"].ToString());
-                    absent += il_cls.convert_to_i(dr["absent"].ToString());
-                    leave += il_cls.convert_to_i(dr["leave"].ToString());
-                    mission += il_cls.convert_to_i(dr["mission"].ToString());
-                    sick += il_cls.convert_to_i(dr["sick"].ToString());
-                    holiday += il_cls.convert_to_i(dr["holiday"].ToString());
-                    off += il_cls.convert_to_i(dr["off"].ToString());
+                    work = fnc.sum_time(work, dr["work"].ToString());
+                    early = fnc.sum_time(early, dr["early"].ToString());
+                    late = fnc.sum_time(late, dr["late"].ToString());
+                    absent += fnc.convert_to_int(dr["absent"].ToString());
+                    leave += fnc.convert_to_int(dr["leave"].ToString());
+                    mission += fnc.convert_to_int(dr["mission"].ToString());
+                    sick += fnc.convert_to_int(dr["sick"].ToString());
+                    holiday += fnc.convert_to_int(dr["holiday"].ToString());
+                    off += fnc.convert_to_int(dr["off"].ToString());
 
                     dt.Rows[i]["work"] = dr["work"].ToString();
                     dt.Rows[i]["late"] = dr["late"].ToString();
@@ -783,14 +783,14 @@ namespace TimeWork
 
             dt_cls.append_xml(ref ret[0], dt, "table");
             dt_cls.append_xml(ref ret[1], dt_total, "table");
-            ret[2] = "تاریخ: " + il_cls.get_system_date() + " ساعت: " + il_cls.get_system_time();
+            ret[2] = "تاریخ: " + fnc.sys_date() + " ساعت: " + fnc.FTime();
             return ret;
         }
 
         [WebMethod(EnableSession = true)]
         public string inquiry_leave(int prow)
         {
-            string date = il_cls.get_today_date();
+            string date = fnc.today();
             int year, month;
             string ret;
             int days, hours;
@@ -798,16 +798,16 @@ namespace TimeWork
             if (options.calc_all_mande)
             {
                 string sdate, edate;
-                il_cls.get_year_period(date, out sdate, out edate);
+                fnc.SolarFomretedDate(date, out sdate, out edate);
                 date = edate;
             }
 
-            il_cls.get_year_month(date, out year, out month);
+            fnc.current_year_month(date, out year, out month);
             ret = "";
 
             report_ re = new report_();
             days = re.get_leave_remain(prow, year, month, options.calc_all_mande);
-            hours = il_cls.convert_to_i(re.dt_mah.Rows[0]["leave_hour"].ToString());
+            hours = fnc.convert_to_int(re.dt_mah.Rows[0]["leave_hour"].ToString());
 
             if (hours == 0)
                 ret = "مانده مرخصی تا تاریخ " + date + " : " + il_cls.day_to_str(days);
