@@ -141,7 +141,7 @@ namespace TimeWork
             DataTable doc_dt = _da(_ds(), string.Format("select sent_id,doc_dir,doc_name,doc_ext from Tbl_sand_docs where doc_id={0}", id));
             try
             {
-                int pers_id = wfnc.c_int(doc_dt.Rows[0]["sent_id"]);
+                int pers_id = fnc.cint(doc_dt.Rows[0]["sent_id"]);
                 string filePath = wfnc.c_str(doc_dt.Rows[0]["doc_dir"]);
                 finalResult = string.Format("{0}{1}/{2}.{3}", docs_url(), wfnc.c_str(pers_id), id, filePath);
             }
@@ -164,7 +164,7 @@ namespace TimeWork
                     safeIds.Add(partId.ToString());
             }
             DataTable doc_dt = _da(_ds(), string.Format("select sent_id,doc_dir,doc_name,doc_ext,doc_id from Tbl_sand_docs where doc_id in ( {0} )", string.Join(",", safeIds)));
-            int pers_id = wfnc.c_int(doc_dt.Rows[0]["sent_id"]);
+            int pers_id = fnc.cint(doc_dt.Rows[0]["sent_id"]);
             string filePath = string.Empty;
             string res = string.Empty;
             string resFinal = string.Empty;
@@ -195,7 +195,7 @@ namespace TimeWork
             {
 
                 doc_dt = _da(db, string.Format("select sent_id,doc_dir,doc_name,doc_ext,is_proposal from Tbl_sand_docs where doc_id={0}", id));
-                personelID = wfnc.c_int(doc_dt.Rows[0]["sent_id"]);
+                personelID = fnc.cint(doc_dt.Rows[0]["sent_id"]);
                 filePath = wfnc.c_str(doc_dt.Rows[0]["doc_dir"]);
                 is_proposal = Convert.ToInt32(doc_dt.Rows[0]["is_proposal"]) == 1;
             }

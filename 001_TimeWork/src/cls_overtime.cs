@@ -175,7 +175,7 @@ namespace TimeWork
                                                            "'" + sql_text(nobat) + "'," +
                                                             "'" + sql_text(detail) + "'" +
                                                             ")", false);
-                    dgfunctions.insert_log(aa[z], log.log_kind.person, date, "نوع : " + convert.ListGetValue(dic_overtime_kind, convert.fs2en(overtime_kind_id)) + "طول : " + lenght);
+                    log.save_sql(aa[z], log.log_kind.person, date, "نوع : " + convert.ListGetValue(dic_overtime_kind, convert.fs2en(overtime_kind_id)) + "طول : " + lenght);
 
 
 
@@ -196,7 +196,7 @@ namespace TimeWork
                                           "nobat='" + sql_text(nobat) + "', " +
                                           "detail='" + sql_text(detail) + "' " +
                                           "where row_id=" + row, false);
-                    dgfunctions.insert_log(aa[z], log.log_kind.person, date, "نوع : " + convert.ListGetValue(dic_overtime_kind, convert.fs2en(overtime_kind_id)) + "طول : " + lenght);
+                    log.save_sql(aa[z], log.log_kind.person, date, "نوع : " + convert.ListGetValue(dic_overtime_kind, convert.fs2en(overtime_kind_id)) + "طول : " + lenght);
 
                 }
 

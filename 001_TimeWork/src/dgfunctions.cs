@@ -138,11 +138,5 @@ namespace TimeWork
                 fnc.log("add_init_perf_file", ex.Message);
             }
         }
-
-        /// <summary>Writes a person's log row (log_tbl) of the given kind.</summary>
-        public static void insert_log(string prow, log.log_kind kind, string date, string detail)
-        {
-            log.save_sql(prow, kind, date, detail);
-        }
     }
 }

@@ -33,7 +33,7 @@ namespace TimeWork
             column = dt.Columns.Add("course_name");
             column = dt.Columns.Add("course_code");
 
-            val = wfnc.persian_date();
+            val = fnc.date_shamsi();
 
             int i = 0;
             while (i < 10)
@@ -43,7 +43,7 @@ namespace TimeWork
                 values[1] = wfnc.month_name(val) + " " + val.Substring(0, 4);
                 row = dt.Rows.Add(values);
 
-                val = wfnc.next_month(val, wfnc.month_days(val));
+                val = wfnc.next_month(val, fnc.get_days_of_month(val));
                 i += 1;
             }
 
@@ -234,7 +234,7 @@ namespace TimeWork
 
             DataTable dtp = rfs.Select("select * from course_export_field where course_id = " + pattern_id.ToString());
 
-            string qry = "UPDATE course SET sections = '" + sql_str(sections) + "', create_date = '" + wfnc.persian_date()
+            string qry = "UPDATE course SET sections = '" + sql_str(sections) + "', create_date = '" + fnc.date_shamsi()
                 + "', user_name = '" + My.user_name + "' WHERE course_id = " + code.ToString();
 
             int i = rfs.DoCommand(qry, true);
@@ -298,7 +298,7 @@ namespace TimeWork
             }
 
             arReturn[0] = My.ajax_ok;
-            arReturn[5] = wfnc.persian_date() + " " + My.user_name;
+            arReturn[5] = fnc.date_shamsi() + " " + My.user_name;
             arReturn[6] = MSSQL.fn_convert_datatableToJson(new MSSQL().Select("select course_id, course_name from course where pattern_id = " + pattern_id.ToString()
                 + " and course_id <> " + code.ToString() + " order by course_id"));
             return arReturn;

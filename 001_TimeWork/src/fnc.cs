@@ -79,21 +79,6 @@ namespace TimeWork
             return to_shamsi(DateTime.Now);
         }
 
-        public static string sys_date()
-        {
-            return date_shamsi();
-        }
-
-        public static string today()
-        {
-            return date_shamsi();
-        }
-
-        public static string FDate()
-        {
-            return date_shamsi();
-        }
-
         public static string FTime()
         {
             return DateTime.Now.ToString("HH:mm", CultureInfo.InvariantCulture);
@@ -135,25 +120,10 @@ namespace TimeWork
             end = make_date(y, m, days);
         }
 
-        public static void month_info(string date, out string start, out string end, out int days)
-        {
-            extract_date_part(date, out start, out end, out days);
-        }
-
         public static void get_month_range(int year, int month, out string start, out string end)
         {
             start = make_date(year, month, 1);
             end = make_date(year, month, pc.GetDaysInMonth(year, month));
-        }
-
-        public static void month_range(int year, int month, out string start, out string end)
-        {
-            get_month_range(year, month, out start, out end);
-        }
-
-        public static void range_of_month(int year, int month, out string start, out string end)
-        {
-            get_month_range(year, month, out start, out end);
         }
 
         /// <summary>First and last day of the Persian year of date.</summary>
@@ -222,16 +192,6 @@ namespace TimeWork
             return ((int)to_miladi(date).DayOfWeek + 1) % 7;
         }
 
-        public static int day_of_week(string date)
-        {
-            return get_week_day(date);
-        }
-
-        public static int DayOfWeek(string date)
-        {
-            return get_week_day(date);
-        }
-
         /// <summary>date1 &lt;= date2.</summary>
         public static bool date_le(string date1, string date2)
         {
@@ -262,17 +222,6 @@ namespace TimeWork
         public static string sql_date(string date)
         {
             return "'" + norm_date(date).Replace("'", "''") + "'";
-        }
-
-        /// <summary>date1 &lt; date2.</summary>
-        public static bool dateCompaire(string date1, string date2)
-        {
-            return DateCheck(date1, date2);
-        }
-
-        public static string SQLDate(string date)
-        {
-            return sql_date(date);
         }
 
         /// <summary>"" when range_from/range_to ("yyyy/MM/dd-yyyy/MM/dd") holds two dates in order, else the message.</summary>
@@ -331,36 +280,10 @@ namespace TimeWork
             return minute_to_time(time_to_minute(time2) - time_to_minute(time1));
         }
 
-        public static string sum_minute(string time1, string time2)
-        {
-            return sum_time(time1, time2);
-        }
-
-        /// <summary>time2 - time1.</summary>
-        public static string sub_minute(string time1, string time2)
-        {
-            return sub_time(time1, time2);
-        }
-
         /// <summary>time1 &gt; time2.</summary>
         public static bool time_greater(string time1, string time2)
         {
             return time_to_minute(time1) > time_to_minute(time2);
-        }
-
-        public static int MStrTimeHM(string time)
-        {
-            return time_to_minute(time);
-        }
-
-        public static string MinToHM(int minutes)
-        {
-            return minute_to_time(minutes);
-        }
-
-        public static string int_time(int minutes)
-        {
-            return minute_to_time(minutes);
         }
 
         public static string set_time(object minutes)
@@ -417,11 +340,6 @@ namespace TimeWork
             return (m < 0 ? "-" : "") + (a / day) + " روز " + minute_to_time(a % day);
         }
 
-        public static string minute_2_day(object time, object day_time)
-        {
-            return day_hour_minute(time, day_time);
-        }
-
         // ---------------------------------------------------------------- text and numbers
 
         /// <summary>Persian and Arabic digits to English ones.</summary>
@@ -448,11 +366,6 @@ namespace TimeWork
             return cstr(o).Trim();
         }
 
-        public static string to_S(object o)
-        {
-            return cstr(o);
-        }
-
         /// <summary>The whole number in the text, 0 when there is none.</summary>
         public static int cint(object o)
         {
@@ -461,21 +374,6 @@ namespace TimeWork
             if (int.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out i)) return i;
             double d;
             return double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out d) ? (int)d : 0;
-        }
-
-        public static int parseToInt(object o)
-        {
-            return cint(o);
-        }
-
-        public static int qint(object o)
-        {
-            return cint(o);
-        }
-
-        public static int convert_to_int(object o)
-        {
-            return cint(o);
         }
 
         public static bool IsEqual(string a, string b)
@@ -564,21 +462,6 @@ namespace TimeWork
             return "[" + (parts ?? "") + "]";
         }
 
-        public static string GetJson(DataTable dt)
-        {
-            return rows_json(dt);
-        }
-
-        public static string convert_dt_2_json(DataTable dt, string name)
-        {
-            return JsonTable(dt, name);
-        }
-
-        public static string DataTableToJSON(DataTable dt, string name)
-        {
-            return JsonTable(dt, name);
-        }
-
         /// <summary>Appends the JSON of the table to text.</summary>
         public static void table_to_string(ref string text, DataTable dt, string name)
         {
@@ -594,16 +477,6 @@ namespace TimeWork
             return dt;
         }
 
-        public static DataTable new_header_table()
-        {
-            return columns_table();
-        }
-
-        public static DataTable _grid_columns()
-        {
-            return columns_table();
-        }
-
         /// <summary>Sets a column of the row, adding the column when the table lacks it.</summary>
         public static void set_field(DataRow row, string column, object value)
         {
@@ -612,17 +485,6 @@ namespace TimeWork
         }
 
         // ---------------------------------------------------------------- page and database
-
-        public static string page_name(System.Web.UI.Page page)
-        {
-            return wfnc.page_name(page);
-        }
-
-        /// <summary>Sends a request without a signed-in user to url.</summary>
-        public static void check_access(string url)
-        {
-            wfnc.check_access(url);
-        }
 
         /// <summary>Runs script in the browser when the current page has loaded.</summary>
         public static void set_page_script(string script)
@@ -639,29 +501,9 @@ namespace TimeWork
             return c == null || c.Session == null ? "" : cstr(c.Session["uid"]);
         }
 
-        public static string mdate()
-        {
-            return date_shamsi();
-        }
-
-        public static string mtime()
-        {
-            return FTime();
-        }
-
         public static string nextday(string date)
         {
             return add_days(date, 1);
-        }
-
-        public static int montendn(string date)
-        {
-            return get_days_of_month(date);
-        }
-
-        public static int getdayn(string date)
-        {
-            return get_week_day(date);
         }
     }
 }

@@ -366,7 +366,7 @@ namespace TimeWork
             this.OK = true;
             // The options are re-read from the database before ApplyOptions runs, so the
             // application works from the values just stored, not from what is in the form.
-            options.ReadFromDatabase();
+            options.load_options();
             bool applied = system.ApplyOptions();
             this.Close();
             AccessState.MessageShow(AccessState.messageshow_shodl, "به روز رسانی انجام شده");

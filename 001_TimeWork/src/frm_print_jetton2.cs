@@ -70,10 +70,10 @@ namespace TimeWork
             MSSQL db = new MSSQL();
             DataTable printed = db.Select(string.Concat(new string[] { "", date, "", from_date, "" }));
 
-            for (; tools.date_ge(date, from_date); date = tools.previous_day(date))
+            for (; tools.date_ge(date, from_date); date = fnc.PrevDay(date))
             {
                 dgv_jetton_list.Rows.Add(true, date, tools.day_name(date), 1, options.jetton_price.ToString(""));
-                if (tools.day_of_week(date) == 6 || printed.Select(string.Concat("", date, "")).Length > 0)
+                if (fnc.get_week_day(date) == 6 || printed.Select(string.Concat("", date, "")).Length > 0)
                 {
                     dgv_jetton_list.Rows[dgv_jetton_list.RowCount - 1].DefaultCellStyle.BackColor = Color.LightPink;
                 }

@@ -77,14 +77,14 @@ namespace TimeWork
                     {
                         // The grid row is updated before the database write, so the icon, text and
                         // silver colour change at once. It is not rolled back if the UPDATE fails.
-                        dgv["captionCache", e.RowIndex].Value = fnc.FDate() + " " + fnc.FTime();
+                        dgv["captionCache", e.RowIndex].Value = fnc.date_shamsi() + " " + fnc.FTime();
                         dgv["lastLine", e.RowIndex].Value = "1";
                         dgv["uriID", e.RowIndex].Value = "review";
                         dgv["rootUserData", e.RowIndex].Value = imageList1.Images["mes.ico"];
                         Refresh();
                         // The row is found by its childKeywords value, with single quotes doubled.
                         // Every row sharing that value is marked read with the same timestamp.
-                        gzx.DisposeConfig("UPDATE tblTalvevoMessages SET lastLine=1, optionsInitialized='" + fnc.FDate() + " " + fnc.FTime() + "' WHERE childKeywords='" + dgv["childKeywords", e.RowIndex].Value.ToString().Replace("'", "''") + "'", false);
+                        gzx.DisposeConfig("UPDATE tblTalvevoMessages SET lastLine=1, optionsInitialized='" + fnc.date_shamsi() + " " + fnc.FTime() + "' WHERE childKeywords='" + dgv["childKeywords", e.RowIndex].Value.ToString().Replace("'", "''") + "'", false);
                     }
                 }
             }

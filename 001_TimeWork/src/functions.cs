@@ -72,7 +72,6 @@ namespace TimeWork
             return dt;
         }
 
-
         public string tb_to_json(DataTable dt)
         {
             return fnc.rows_json(dt);
@@ -111,7 +110,6 @@ namespace TimeWork
             return sb.Append(']').ToString();
         }
 
-
         /// <summary>The JSON rows of dt with the columns the header rows name (all when it names none).</summary>
         public static string returnTable(DataTable dt, DataTable header)
         {
@@ -130,14 +128,7 @@ namespace TimeWork
             return fnc.JsonTable(dt, name);
         }
 
-
-
         // ---------------------------------------------------------------- text
-
-        public static string null2string(object value)
-        {
-            return fnc.cstr(value);
-        }
 
         public static string ReplaceCharacter(string text, string find, string replace)
         {
@@ -198,11 +189,6 @@ namespace TimeWork
             return rows == null ? 0 : rows.Count;
         }
 
-        public static int objDb2int(object value)
-        {
-            return fnc.cint(value);
-        }
-
         /// <summary>A whole number; "true" is 1 and "false" 0.</summary>
         public static long clng(object value)
         {
@@ -214,21 +200,6 @@ namespace TimeWork
         }
 
         // ---------------------------------------------------------------- dates
-
-        public static string date_shamsi()
-        {
-            return fnc.date_shamsi();
-        }
-
-        public static int monthday(int year, int month)
-        {
-            return fnc.month_days(year, month);
-        }
-
-        public static int day_of_week(string date)
-        {
-            return fnc.day_of_week(date);
-        }
 
         /// <summary>True when both are Persian dates and sdate is not after edate; else msg tells why.</summary>
         public static bool IsValidPersianDates(string sdate, string edate, out string msg)

@@ -6,11 +6,6 @@ namespace TimeWork
     /// <summary>The members of options that read the database.</summary>
     public partial class options
     {
-        public static void ReadFromDatabase()
-        {
-            load_options();
-        }
-
         /// <summary>Reads every stored setting into the fields of the same name.</summary>
         public static void load_options()
         {

@@ -257,11 +257,6 @@ namespace TimeWork
             get { return DateTime.Now.ToString("HH:mm", CultureInfo.InvariantCulture); }
         }
 
-        public static string get_today()
-        {
-            return fnc.date_shamsi();
-        }
-
         /// <summary>
         /// The folder the program runs from, followed by the 10-character build folder (bin/Debug)
         /// that Program.initial strips to reach the site root.

@@ -44,7 +44,7 @@ namespace TimeWork
             }
             else
             {
-                date = tools.get_year_month();
+                date = fnc.date_shamsi();
                 time = tools.get_time().Substring(0, 5);
             }
 

@@ -19,7 +19,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string get_date()
         {
-            return functions.date_shamsi();
+            return fnc.date_shamsi();
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] get_clendar(int year)
@@ -54,8 +54,8 @@ namespace TimeWork
                 rows += "<td class='col'>" + fnc.MonthNames[month] + "</td>";
                 int month_num = month + 1;
                 string month_tag = month_num.ToString().PadLeft(2, '0');
-                last_day = functions.monthday(year, month + 1);
-                week_day = functions.day_of_week(year + "/" + month_tag + "/01");
+                last_day = fnc.month_days(year, month + 1);
+                week_day = fnc.get_week_day(year + "/" + month_tag + "/01");
                 for (day = 1; day <= last_day; day++)
                 {
                     string now_tag = year + "/" + month_tag + "/" + day.ToString().PadLeft(2, '0');

@@ -121,7 +121,7 @@ namespace TimeWork
 
             if (prow == 0)
             {
-                prow = fnc.qint(user.current_user_id());
+                prow = fnc.cint(user.current_user_id());
             }
 
             var calendar = new PersianCalendar();
@@ -241,12 +241,12 @@ namespace TimeWork
                 string month_start = fnc.cstr(month_year) + "/" + fnc.cstr(month_no).PadLeft(2, '0') + "/01";
                 string month_end;
                 int month_days;
-                fnc.month_info(month_start, out month_start, out month_end, out month_days);
+                fnc.extract_date_part(month_start, out month_start, out month_end, out month_days);
 
-                if (string.CompareOrdinal(month_start, fnc.today()) < 0 || options.calc_all_mande)
+                if (string.CompareOrdinal(month_start, fnc.date_shamsi()) < 0 || options.calc_all_mande)
                 {
                     string from_date, to_date;
-                    fnc.month_range(month_year, month_no, out from_date, out to_date);
+                    fnc.get_month_range(month_year, month_no, out from_date, out to_date);
 
                     if (string.CompareOrdinal(to_date, options.calc_mande_start_date) < 0)
                     {
@@ -278,10 +278,10 @@ namespace TimeWork
                         max_transfer = fnc.cint(dr_mah["leave_year"].ToString());
                         sum_karkard = StrValues.plus(sum_karkard, dr_mah["karkard"].ToString());
                         sum_leave = StrValues.plus(sum_leave, dr_mah["leave"].ToString());
-                        sum_ezafe += fnc.qint(dr_mah["ezafe_kar"].ToString());
-                        sum_mamuriat += fnc.qint(dr_mah["mamuriat"].ToString());
-                        sum_estelaji += fnc.qint(dr_mah["estelaji"].ToString());
-                        sum_bedone_hoghogh += fnc.qint(dr_mah["bedone_hoghogh"].ToString());
+                        sum_ezafe += fnc.cint(dr_mah["ezafe_kar"].ToString());
+                        sum_mamuriat += fnc.cint(dr_mah["mamuriat"].ToString());
+                        sum_estelaji += fnc.cint(dr_mah["estelaji"].ToString());
+                        sum_bedone_hoghogh += fnc.cint(dr_mah["bedone_hoghogh"].ToString());
 
                         dr_month["karkard"] = dr_mah["karkard"].ToString();
                         dr_month["ezafe_kar"] = dr_mah["ezafe_kar"].ToString();

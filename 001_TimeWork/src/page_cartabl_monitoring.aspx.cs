@@ -91,7 +91,7 @@ namespace TimeWork
                 string duration = "0";
                 if (time_to != "")
                 {
-                    duration = utility.time_difference(time_from, time_to);
+                    duration = fnc.sub_time(time_from, time_to);
                 }
                 string holiday_from = "";
                 string holiday_to = "";

@@ -57,7 +57,7 @@ namespace TimeWork
                 return wfnc.sql_msg_invalid_data;
             }
 
-            wfnc.array_struct[] obj_array = wfnc.fn_strtoarartstr(str);
+            wfnc.array_struct[] obj_array = wfnc.get_array(str);
 
             string data = "";
             string err = "";

@@ -14,7 +14,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            fnc.check_access("../login?page=" + fnc.page_name(this) + ".aspx");
+            wfnc.check_access("../login?page=" + wfnc.page_name(this) + ".aspx");
         }
 
         //***************************
@@ -68,7 +68,7 @@ namespace TimeWork
                 int x = month + 1;
                 string hx = x.ToString().PadLeft(2, '0');
                 mds = fnc.month_days(year, month + 1);
-                sat_mlad = fnc.day_of_week(year.ToString() + "/" + hx + "/01");
+                sat_mlad = fnc.get_week_day(year.ToString() + "/" + hx + "/01");
 
                 for (day_co = 1; day_co <= mds; day_co += 1)
                 {

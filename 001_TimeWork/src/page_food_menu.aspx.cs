@@ -29,7 +29,7 @@ namespace TimeWork
             O[2] = wfnc.sql_to_json("select code,name,type from food_meal_menu where active=1 order by type,name");
             O[3] = wfnc.sql_to_json("select code,name,type from food_meal_menu order by type,name");
             O[4] = wfnc.sql_to_json("select code,name from food_status");
-            O[7] = wfnc.datatable_to_json(cls_food_meal.dt_food_meal, "");
+            O[7] = fnc.JsonTable(cls_food_meal.dt_food_meal, "");
             O[6] = options.reserve_max_person_default;
             O[8] = wfnc.sql_to_json("select code,name,year,month,day from food_season");
             return O;
@@ -151,12 +151,12 @@ namespace TimeWork
                         }
                         break;
                     case "price":
-                        if (!wfnc.is_number(f, false))
+                        if (!wfnc.IsNumber(f, false))
                         {
                             O[0] = "خطا در قیمت غذا";
                             return O;
                         }
-                        int price = wfnc.to_int(f);
+                        int price = fnc.cint(f);
                         f = price.ToString();
                         break;
                 }

@@ -36,7 +36,7 @@ namespace TimeWork
              + "</div>";
             }
             out_html[0] = personels;
-            out_html[3] = wfnc.date_today();
+            out_html[3] = fnc.date_shamsi();
             out_html[2] = fns.CREAT_DT_HTML(cls_food_meal.dt_food_meal, "oid");
             return out_html;
         }
@@ -47,7 +47,7 @@ namespace TimeWork
                 multi_unique = "", total_count = "", from = "", to = "", persons = "", date_mihman_id = "",
                 printer = "", select_print = "", detail = "", select_food_meal = "", price = "";
 
-            wfnc.array_struct[] d = wfnc.str_to_array(data);
+            wfnc.array_struct[] d = wfnc.get_array(data);
             string activeLog = "";
             foreach (var item in d)
             {

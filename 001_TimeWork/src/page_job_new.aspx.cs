@@ -48,7 +48,7 @@ namespace TimeWork
         {
             string name = "";
             string comm_policy = "";
-            wfnc.array_struct[] arr = wfnc.convert_array(data);
+            wfnc.array_struct[] arr = wfnc.get_array(data);
             string str = "";
             string type_save = "";
             int parsed;

@@ -34,7 +34,7 @@ namespace TimeWork
         {
             string name = "";
             string pers_id = "";
-            wfnc.array_struct[] arr = wfnc.convert_array(data);
+            wfnc.array_struct[] arr = wfnc.get_array(data);
             string str = "";
             string type_save = "";
             int parsed;

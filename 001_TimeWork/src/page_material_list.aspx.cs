@@ -19,7 +19,7 @@ namespace TimeWork
         public static string loading()
         {
             DataTable food_unit = new MSSQL().Select("select * from food_meal_unit");
-            DataTable food_category = wfnc.columns_table();
+            DataTable food_category = fnc.columns_table();
             DataRowCollection rows_food_category = food_category.Rows;
             object[] row = { "name", "نام", "text", "1" };
             DataRow dr = rows_food_category.Add(row);
@@ -37,7 +37,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load_material(int code)
         {
-            return wfnc.datatable_to_json(new MSSQL().Select("select * from food_meal_menu where code=" +
+            return fnc.JsonTable(new MSSQL().Select("select * from food_meal_menu where code=" +
                 code), "");
         }
         [WebMethod(EnableSession = true)]

@@ -18,7 +18,7 @@ namespace TimeWork
         {
             string[] res = new string[3];
             res[0] = ""; res[1] = "";
-            res[2] = tools.get_year_month();
+            res[2] = fnc.date_shamsi();
 
             return res;
 
@@ -50,7 +50,7 @@ namespace TimeWork
                             {
                                 res = new string[3];
                                 res[0] = "خطا"; res[1] = "";
-                                res[2] = tools.get_year_month();
+                                res[2] = fnc.date_shamsi();
                                 return res;
                             }
                             wheres = wheres + " and t1.code in(" + codes + ")";
@@ -77,7 +77,7 @@ namespace TimeWork
 
             res = new string[3];
             res[0] = ""; res[1] = "";
-            res[2] = tools.get_year_month();
+            res[2] = fnc.date_shamsi();
 
             if (sdate == "")
                 sdate = "1390/01/01";

@@ -34,7 +34,7 @@ namespace TimeWork
                 res[2] = mjsonHelper.convert(dt, "data");
             }
 
-            res[1] = tools.get_year_month();
+            res[1] = fnc.date_shamsi();
             return res;
         }
 
@@ -77,7 +77,7 @@ namespace TimeWork
                 mcode = gdc.DoCommand(" insert into tbl_message_new(" +
                 "[code_for_create],[title],[count],[message_kind_id],[start_date],[end_date],[comment],[reciver_code],[enable],[login_date],[login_time])" +
                 "values(" + creator + ",'" + subject + "'," + count + "," + message_kind_id + ",'" + sdate + "','" + edate + "','" + comment + "','" +
-                    recivers + "'," + enable + ",N'" + tools.get_year_month() + "','" + tools.get_time() + "')", "code");
+                    recivers + "'," + enable + ",N'" + fnc.date_shamsi() + "','" + tools.get_time() + "')", "code");
 
             }
             else

@@ -22,7 +22,7 @@ namespace TimeWork
                 "select * from " +
                 "(select * from r_general_message where value_to='" + value_to + "' " +
                 "union " +
-                "select * from r_general_message where value_by='" + value_to + "') temp where date_to>='" + utility.get_date() + "'");
+                "select * from r_general_message where value_by='" + value_to + "') temp where date_to>='" + fnc.date_shamsi() + "'");
 
             if (w_options.w_general_message != "")
             {
@@ -30,7 +30,7 @@ namespace TimeWork
                 dt.Rows[0][0] = 0;
                 dt.Rows[0][1] = "system";
                 dt.Rows[0][2] = w_options.w_general_message.Replace("\r\n", "<br/>").Replace("\n", "<br/>");
-                dt.Rows[0][3] = utility.get_time();
+                dt.Rows[0][3] = fnc.FTime();
                 dt.Rows[0][4] = value_to;
                 dt.Rows[0][5] = "";
                 dt.Rows[0][6] = "0";

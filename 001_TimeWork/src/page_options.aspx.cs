@@ -230,12 +230,12 @@ namespace TimeWork
                 }
                 else if (datatype == "per")
                 {
-                    no = wfnc.ConvStrToInt(param1);
+                    no = fnc.cint(param1);
                     param1 = no.ToString();
                 }
                 else if (datatype == "time")
                 {
-                    if (!wfnc.IsTime(param1))
+                    if (!fnc.is_time(param1))
                         return "لطفا زمان صحیح برای " + dr[0]["org_name"].ToString() + " وارد کنید";
                 }
 

@@ -14,7 +14,7 @@ namespace TimeWork
         public static string[] load()
         {
             string[] res = new string[6]; res[0] = ""; res[1] = ""; res[2] = ""; res[3] = ""; res[4] = ""; 
-            res[5] = tools.get_year_month();
+            res[5] = fnc.date_shamsi();
 
             return res;
         }

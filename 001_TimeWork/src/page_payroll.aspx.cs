@@ -14,7 +14,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod]
         public static string load()
         {
-            return tools.get_year_month();
+            return fnc.date_shamsi();
         }
 
         [System.Web.Services.WebMethod]

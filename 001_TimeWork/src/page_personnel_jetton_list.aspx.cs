@@ -35,7 +35,7 @@ namespace TimeWork
         public static string[] save_setting(int code, string data)
         {
             string[] r = new string[5];
-            wfnc.array_struct[] db = wfnc.str_to_array(data);
+            wfnc.array_struct[] db = wfnc.get_array(data);
 
             string _sql = "";
             for (int i = 0; i < db.Length; i++)

@@ -27,8 +27,8 @@ namespace TimeWork
             return_string[2] = "";
             return_string[3] = "";
             string start_date, end_date;
-            fnc.SolarFomretedDate(fnc.today(), out start_date, out end_date);
-            int counter = fnc.convert_to_int(end_date.Substring(0, 4));
+            fnc.SolarFomretedDate(fnc.date_shamsi(), out start_date, out end_date);
+            int counter = fnc.cint(end_date.Substring(0, 4));
 
             string html_year = "<option value='" + counter.ToString() + "' selected='selected'>" + counter.ToString() + "</option>";
             for (int i = 1; i < 10; i++)
@@ -54,7 +54,7 @@ namespace TimeWork
             {
                 prow = fnc.clear_str(HttpContext.Current.Session["personnel_prow_sel_row"]);
             }
-            int prow_id = fnc.convert_to_int(prow);
+            int prow_id = fnc.cint(prow);
 
             string start_date, end_date;
             fnc.SolarFomretedDate(year.ToString() + "/01/01", out start_date, out end_date);
@@ -63,13 +63,13 @@ namespace TimeWork
             string[] report = new string[10];
 
             //----header of leave list----
-            DataTable dt_header = fnc.new_header_table();
+            DataTable dt_header = fnc.columns_table();
             dt_header.Rows.Add(new object[] { "type_name", "نوع", "150", "1" });
             dt_header.Rows.Add(new object[] { "from_date", "از تاریخ", "80", "1" });
             dt_header.Rows.Add(new object[] { "to_date", "تا تاریخ", "80", "1" });
             dt_header.Rows.Add(new object[] { "time_taken", "مدت", "80", "1" });
             dt_header.Rows.Add(new object[] { "description", "توضیحات", "250", "1" });
-            report[0] = fnc.convert_dt_2_json(dt_header, "rows");
+            report[0] = fnc.JsonTable(dt_header, "rows");
             report[1] += "print_cardex('" + fnc.clear_str(prow) + "','" + end_date + "','" + start_date + "');";
 
             //----leave details----
@@ -94,17 +94,17 @@ namespace TimeWork
             dt_mande.Columns.Add("description");
             dt_mande.Columns.Add("readonly");
 
-            dt_header = fnc.new_header_table();
+            dt_header = fnc.columns_table();
             dt_header.Rows.Add(new object[] { "type_name", "نوع", "120", "1" });
             dt_header.Rows.Add(new object[] { "date", "تاریخ", "80", "1" });
             dt_header.Rows.Add(new object[] { "start", "شروع", "80", "1" });
             dt_header.Rows.Add(new object[] { "end", "پایان", "80", "1" });
             dt_header.Rows.Add(new object[] { "time_taken", "مدت", "80", "1" });
             dt_header.Rows.Add(new object[] { "description", "توضیحات", "250", "1" });
-            report[2] = fnc.convert_dt_2_json(dt_header, "rows");
+            report[2] = fnc.JsonTable(dt_header, "rows");
 
             //----month table----
-            dt_header = fnc.new_header_table();
+            dt_header = fnc.columns_table();
             dt_header.Rows.Add(new object[] { "month", "ماه", "60", "1" });
             DataTable dt_month = new DataTable();
             dt_month.Columns.Add("month");
@@ -127,7 +127,7 @@ namespace TimeWork
             dt_header.Rows.Add(new object[] { "total", "جمع کل", "60", "1" });
             dt_header.Rows.Add(new object[] { "daily", "روزانه", "60", "1" });
             dt_header.Rows.Add(new object[] { "rem", "مانده", "60", "1" });
-            report[3] = fnc.convert_dt_2_json(dt_header, "rows");
+            report[3] = fnc.JsonTable(dt_header, "rows");
 
             int sum_extra = 0;
             int sum_inc = 0;
@@ -153,7 +153,7 @@ namespace TimeWork
                     fnc.set_field(dt_mande.Rows[0], "increase", start_value);
                     fnc.set_field(dt_mande.Rows[0], "decrease", "");
                     fnc.set_field(dt_mande.Rows[0], "mande", start_value);
-                    start_mande = fnc.convert_to_int(start_value);
+                    start_mande = fnc.cint(start_value);
                 }
                 else
                 {
@@ -161,9 +161,9 @@ namespace TimeWork
                     fnc.set_field(dt_mande.Rows[0], "increase", "");
                     fnc.set_field(dt_mande.Rows[0], "decrease", start_value);
                     fnc.set_field(dt_mande.Rows[0], "mande", start_value + "-");
-                    start_mande = -fnc.convert_to_int(start_value);
+                    start_mande = -fnc.cint(start_value);
                 }
-                fnc.set_field(dt_mande.Rows[0], "mande_day", fnc.clear_str(fnc.minute_2_day(fnc.clear_str(dt_mande.Rows[0]["mande"]), e.day_time)));
+                fnc.set_field(dt_mande.Rows[0], "mande_day", fnc.clear_str(fnc.day_hour_minute(fnc.clear_str(dt_mande.Rows[0]["mande"]), e.day_time)));
                 if (fnc.clear_str(dt_mande.Rows[0]["mande_day"]).Contains("-"))
                 {
                     fnc.set_field(dt_mande.Rows[0], "mande_day", fnc.clear_str(dt_mande.Rows[0]["mande_day"]).Replace("-", "") + "-");
@@ -173,7 +173,7 @@ namespace TimeWork
             //----------------------------  mande   --------------------------------------
             if (nme.is_calc_enable(start_date, end_date, options.calc_mande_start_date))
             {
-                DataTable dt_incdec = db.Select("SELECT * FROM [vw_personnel_incdec] WHERE [prow] = " + prow_id + " AND [date] >= " + fnc.SQLDate(options.calc_mande_start_date) + " ORDER BY [date]");
+                DataTable dt_incdec = db.Select("SELECT * FROM [vw_personnel_incdec] WHERE [prow] = " + prow_id + " AND [date] >= " + fnc.sql_date(options.calc_mande_start_date) + " ORDER BY [date]");
                 for (int k = 0; k < dt_incdec.Rows.Count; k++)
                 {
                     dt_mande.Rows.Add();
@@ -184,27 +184,27 @@ namespace TimeWork
                     fnc.set_field(dr1, "date", fnc.clear_str(dr["date"]));
                     if (fnc.clear_str(dr["inc"]) == "1")
                     {
-                        sum_inc += fnc.convert_to_int(fnc.clear_str(dr["time_taken"]));
+                        sum_inc += fnc.cint(fnc.clear_str(dr["time_taken"]));
                         fnc.set_field(dr1, "description", "افزایش: " + fnc.clear_str(dr["description"]));
                         fnc.set_field(dr1, "increase", fnc.clear_str(dr["time_taken"]));
                         fnc.set_field(dr1, "decrease", "");
                         if (row_index == 0)
                             fnc.set_field(dr1, "mande", fnc.clear_str(dr1["increase"]));
                         else
-                            fnc.set_field(dr1, "mande", fnc.sum_minute(fnc.clear_str(dr1["increase"]), fnc.clear_str(dt_mande.Rows[row_index - 1]["mande"])));
+                            fnc.set_field(dr1, "mande", fnc.sum_time(fnc.clear_str(dr1["increase"]), fnc.clear_str(dt_mande.Rows[row_index - 1]["mande"])));
                     }
                     else
                     {
-                        sum_dec += fnc.convert_to_int(fnc.clear_str(dr["time_taken"]));
+                        sum_dec += fnc.cint(fnc.clear_str(dr["time_taken"]));
                         fnc.set_field(dr1, "description", "کاهش: " + fnc.clear_str(dr["description"]));
                         fnc.set_field(dr1, "increase", "");
                         fnc.set_field(dr1, "decrease", fnc.clear_str(dr["time_taken"]));
                         if (row_index == 0)
                             fnc.set_field(dr1, "mande", fnc.clear_str(dr1["decrease"]) + "-");
                         else
-                            fnc.set_field(dr1, "mande", fnc.sub_minute(fnc.clear_str(dr1["decrease"]), fnc.clear_str(dt_mande.Rows[row_index - 1]["mande"])));
+                            fnc.set_field(dr1, "mande", fnc.sub_time(fnc.clear_str(dr1["decrease"]), fnc.clear_str(dt_mande.Rows[row_index - 1]["mande"])));
                     }
-                    fnc.set_field(dr1, "mande_day", fnc.clear_str(fnc.minute_2_day(fnc.clear_str(dr1["mande"]), e.day_time)));
+                    fnc.set_field(dr1, "mande_day", fnc.clear_str(fnc.day_hour_minute(fnc.clear_str(dr1["mande"]), e.day_time)));
                     if (fnc.clear_str(dr1["mande_day"]).Contains("-"))
                     {
                         fnc.set_field(dr1, "mande_day", fnc.clear_str(dr1["mande_day"]).Replace("-", "") + "-");
@@ -224,9 +224,9 @@ namespace TimeWork
             for (int month_index = 0; month_index < 12; month_index++)
             {
                 string month_start, month_end;
-                fnc.range_of_month(year, month, out month_start, out month_end);
+                fnc.get_month_range(year, month, out month_start, out month_end);
                 dt_month.Rows.Add(new object[] { fnc.MonthNames[month - 1] });
-                if (fnc.DateCheck(month_start, fnc.today()) || options.calc_all_mande)
+                if (fnc.DateCheck(month_start, fnc.date_shamsi()) || options.calc_all_mande)
                 {
                     month_quota = 0;
                     if (fnc.DateCheck(month_end, options.calc_mande_start_date))
@@ -266,16 +266,16 @@ namespace TimeWork
                             string time_start = fnc.clear_str(dr_rep[k]["time_start"]);
                             string time_end = fnc.clear_str(dr_rep[k]["time_end"]);
                             if (fnc.time_greater("24:00", time_start))
-                                time_start = fnc.sub_minute("24:00", time_start);
+                                time_start = fnc.sub_time("24:00", time_start);
                             if (fnc.time_greater("24:00", time_end))
-                                time_end = fnc.sub_minute("24:00", time_end);
+                                time_end = fnc.sub_time("24:00", time_end);
                             fnc.set_field(dr, "start", time_start);
                             fnc.set_field(dr, "end", time_end);
                             fnc.set_field(dr, "time_taken", fnc.clear_str(dr_rep[k]["minute"]));
                             fnc.set_field(dr, "description", fnc.clear_str(dr_rep[k]["comment"]));
                             dt_detail.Rows.Add(dr);
                         }
-                        month_quota = fnc.convert_to_int(fnc.clear_str(sql.dt_mah.Rows[0]["quota"]));
+                        month_quota = fnc.cint(fnc.clear_str(sql.dt_mah.Rows[0]["quota"]));
 
                         //----balance movements of month----
                         dr_rep = sql.dt_sub_rep.Select("outinreport=0", "orderinreport ASC");
@@ -301,12 +301,12 @@ namespace TimeWork
                                 if (row_index == 0)
                                     fnc.set_field(dr1, "mande", fnc.clear_str(dr1["increase"]));
                                 else
-                                    fnc.set_field(dr1, "mande", fnc.sum_minute(fnc.clear_str(dr1["increase"]), fnc.clear_str(dt_mande.Rows[row_index - 1]["mande"])));
+                                    fnc.set_field(dr1, "mande", fnc.sum_time(fnc.clear_str(dr1["increase"]), fnc.clear_str(dt_mande.Rows[row_index - 1]["mande"])));
                                 fnc.set_field(dr1, "description", "افزایش: " + fnc.clear_str(dr_rep[k]["comment"]));
                                 if (kind == "add")
-                                    sum_inc += fnc.convert_to_int(fnc.clear_str(dr1["increase"]));
+                                    sum_inc += fnc.cint(fnc.clear_str(dr1["increase"]));
                                 if (kind == "extra")
-                                    sum_extra += fnc.convert_to_int(fnc.clear_str(dr1["increase"]));
+                                    sum_extra += fnc.cint(fnc.clear_str(dr1["increase"]));
                             }
                             else
                             {
@@ -315,27 +315,27 @@ namespace TimeWork
                                 if (row_index == 0)
                                     fnc.set_field(dr1, "mande", fnc.clear_str(dr1["decrease"]) + "-");
                                 else
-                                    fnc.set_field(dr1, "mande", fnc.sub_minute(fnc.clear_str(dr1["decrease"]), fnc.clear_str(dt_mande.Rows[row_index - 1]["mande"])));
+                                    fnc.set_field(dr1, "mande", fnc.sub_time(fnc.clear_str(dr1["decrease"]), fnc.clear_str(dt_mande.Rows[row_index - 1]["mande"])));
                                 fnc.set_field(dr1, "description", "کاهش: " + fnc.clear_str(dr_rep[k]["comment"]));
                                 if (kind != "free")
-                                    sum_dec += fnc.convert_to_int(fnc.clear_str(dr1["decrease"]));
+                                    sum_dec += fnc.cint(fnc.clear_str(dr1["decrease"]));
                             }
-                            fnc.set_field(dr1, "mande_day", fnc.clear_str(fnc.minute_2_day(fnc.clear_str(dr1["mande"]), e.day_time)));
+                            fnc.set_field(dr1, "mande_day", fnc.clear_str(fnc.day_hour_minute(fnc.clear_str(dr1["mande"]), e.day_time)));
                             if (fnc.clear_str(dr1["mande_day"]).Contains("-"))
                             {
                                 fnc.set_field(dr1, "mande_day", fnc.clear_str(dr1["mande_day"]).Replace("-", "") + "-");
                             }
                             row_index += 1;
                         }
-                        sum_dec -= fnc.convert_to_int(fnc.clear_str(sql.dt_mah.Rows[0]["free_minute"]));
+                        sum_dec -= fnc.cint(fnc.clear_str(sql.dt_mah.Rows[0]["free_minute"]));
 
                         //----days of month----
-                        int day_count = fnc.convert_to_int(fnc.clear_str(sql.dt_mah.Rows[0]["day_count"]));
+                        int day_count = fnc.cint(fnc.clear_str(sql.dt_mah.Rows[0]["day_count"]));
                         for (int k = 0; k < day_count; k++)
                         {
                             string day_date = fnc.clear_str(sql.dt_roz.Rows[k]["date"]);
-                            int day = fnc.convert_to_int(day_date.Substring(8, 2));
-                            if (fnc.DateCheck(day_date, fnc.today()))
+                            int day = fnc.cint(day_date.Substring(8, 2));
+                            if (fnc.DateCheck(day_date, fnc.date_shamsi()))
                             {
                                 fnc.set_field(dt_month.Rows[month_index], "d" + day.ToString(), fnc.clear_str(sql.dt_roz.Rows[k]["sign"]) + fnc.clear_str(sql.dt_roz.Rows[k]["minute"]));
                             }
@@ -349,18 +349,18 @@ namespace TimeWork
                     year += 1;
                 }
             }
-            report[4] += fnc.convert_dt_2_json(dt_month, "rows");
-            report[5] += fnc.convert_dt_2_json(dt_detail, "rows");
+            report[4] += fnc.JsonTable(dt_month, "rows");
+            report[5] += fnc.JsonTable(dt_detail, "rows");
 
-            dt_header = fnc.new_header_table();
+            dt_header = fnc.columns_table();
             dt_header.Rows.Add(new object[] { "date", "تاریخ", "80", "1" });
             dt_header.Rows.Add(new object[] { "increase", "افزایش", "80", "1" });
             dt_header.Rows.Add(new object[] { "decrease", "کاهش", "80", "1" });
             dt_header.Rows.Add(new object[] { "mande", "مانده", "100", "1" });
             dt_header.Rows.Add(new object[] { "mande_day", "مانده (روز)", "100", "1" });
             dt_header.Rows.Add(new object[] { "description", "توضیحات", "", "1" });
-            report[6] = fnc.convert_dt_2_json(dt_header, "rows");
-            report[7] += fnc.convert_dt_2_json(dt_mande, "rows");
+            report[6] = fnc.JsonTable(dt_header, "rows");
+            report[7] += fnc.JsonTable(dt_mande, "rows");
 
             //----------------------------  totals   --------------------------------------
             DataTable dt_total = new DataTable();
@@ -414,16 +414,16 @@ namespace TimeWork
             fnc.set_field(dr_total, "month_quota", fnc.time_2_hour(month_quota));
             fnc.set_field(dr_total, "usable", fnc.time_2_hour(usable));
             fnc.set_field(dr_total, "expired", fnc.time_2_hour(expired));
-            fnc.set_field(dr_total, "balance_total_day", fnc.minute_2_day(balance_total, e.day_time));
-            fnc.set_field(dr_total, "sum_inc_day", fnc.minute_2_day(sum_inc, e.day_time));
-            fnc.set_field(dr_total, "sum_extra_day", fnc.minute_2_day(sum_extra, e.day_time));
-            fnc.set_field(dr_total, "sum_dec_day", fnc.minute_2_day(sum_dec - sum_extra, e.day_time));
-            fnc.set_field(dr_total, "balance_day", fnc.minute_2_day(balance, e.day_time));
-            fnc.set_field(dr_total, "start_mande_day", fnc.minute_2_day(start_mande, e.day_time));
-            fnc.set_field(dr_total, "month_quota_day", fnc.minute_2_day(month_quota, e.day_time));
-            fnc.set_field(dr_total, "usable_day", fnc.minute_2_day(usable, e.day_time));
-            fnc.set_field(dr_total, "expired_day", fnc.minute_2_day(expired, e.day_time));
-            report[8] = fnc.convert_dt_2_json(dt_total, "rows");
+            fnc.set_field(dr_total, "balance_total_day", fnc.day_hour_minute(balance_total, e.day_time));
+            fnc.set_field(dr_total, "sum_inc_day", fnc.day_hour_minute(sum_inc, e.day_time));
+            fnc.set_field(dr_total, "sum_extra_day", fnc.day_hour_minute(sum_extra, e.day_time));
+            fnc.set_field(dr_total, "sum_dec_day", fnc.day_hour_minute(sum_dec - sum_extra, e.day_time));
+            fnc.set_field(dr_total, "balance_day", fnc.day_hour_minute(balance, e.day_time));
+            fnc.set_field(dr_total, "start_mande_day", fnc.day_hour_minute(start_mande, e.day_time));
+            fnc.set_field(dr_total, "month_quota_day", fnc.day_hour_minute(month_quota, e.day_time));
+            fnc.set_field(dr_total, "usable_day", fnc.day_hour_minute(usable, e.day_time));
+            fnc.set_field(dr_total, "expired_day", fnc.day_hour_minute(expired, e.day_time));
+            report[8] = fnc.JsonTable(dt_total, "rows");
 
             if (sum_extra != 0)
             {

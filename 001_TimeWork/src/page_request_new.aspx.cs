@@ -31,7 +31,7 @@ namespace TimeWork
             //0)ok            //1)قبلا تعریف شده                        //2)مشخصات قبلا ثبت شده است
 
             string pro_code = "";
-            wfnc.array_struct[] array = wfnc.fn_strtoarartstr(data);
+            wfnc.array_struct[] array = wfnc.get_array(data);
             string text = "[";
             for (int i = 0; i < array.Length; ++i)
             {
@@ -59,7 +59,7 @@ namespace TimeWork
                                 else
                                 {
                                     sgnc.enbase base64_decode = new sgnc.enbase();
-                                    wfnc.array_struct[] s_array = wfnc.fn_strtoarartstr(base64_decode.Base64Decode(value));
+                                    wfnc.array_struct[] s_array = wfnc.get_array(base64_decode.Base64Decode(value));
                                     text += "{\"text\" : \"" + s_array[1].str2 + "\",\"id\":\"" + s_array[0].str2 + "\",\"icon\": \"" + s_array[2].str2 + "\"}";
                                     break;
                                 }

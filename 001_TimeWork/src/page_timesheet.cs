@@ -187,7 +187,7 @@ namespace TimeWork
                 {
                     int diff = time_int - last_time;
                     sum_time += diff;
-                    local_row = local_row + "<td>" + time + "</td><td>" + person + "</td><td><img src='icon/delete.png' onclick='del_row(" + id + ")' /></td><td>" + fnc.int_time(diff) + "</td></tr>";
+                    local_row = local_row + "<td>" + time + "</td><td>" + person + "</td><td><img src='icon/delete.png' onclick='del_row(" + id + ")' /></td><td>" + fnc.minute_to_time(diff) + "</td></tr>";
                     row_num++;
                 }
                 else if (type == "1")
@@ -217,7 +217,7 @@ namespace TimeWork
             }
 
             Result[0] = local_row;
-            Result[1] = "<tr><td colspan='7'>جمع کارکرد</td><td>" + fnc.int_time(sum_time) + "</td></tr>";
+            Result[1] = "<tr><td colspan='7'>جمع کارکرد</td><td>" + fnc.minute_to_time(sum_time) + "</td></tr>";
             return Result;
         }
 

@@ -65,8 +65,8 @@ namespace TimeWork
 
 
 
-                result[3] = functions.null2string(dt_detail.Rows[0]["don"]);
-                result[4] = functions.null2string(dt_detail.Rows[0]["not_don"]);
+                result[3] = fnc.cstr(dt_detail.Rows[0]["don"]);
+                result[4] = fnc.cstr(dt_detail.Rows[0]["not_don"]);
 
 
 
@@ -153,7 +153,7 @@ namespace TimeWork
 
             if (code == 0)
             {
-                code = functions.objDb2int(dbClass.ExecuteScalar("insert into tbl_workflow(active,name) values(1,'" + sql_text(name) + "')", "id", true));
+                code = fnc.cint(dbClass.ExecuteScalar("insert into tbl_workflow(active,name) values(1,'" + sql_text(name) + "')", "id", true));
 
             }
             else

@@ -98,7 +98,7 @@ namespace TimeWork
                 dt.Rows[0]["access_others"] = access.Contains(wfnc.access_others) ? "1" : "0";
                 
 
-                return wfnc.DataTableToJSON(dt);
+                return fnc.rows_json(dt);
             }
             return "";
         }

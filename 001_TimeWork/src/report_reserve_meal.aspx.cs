@@ -72,15 +72,15 @@ namespace TimeWork
             rep.FormatBookmark(date1, date2);
             string HTML = "<html><body>";
             string date = date1;
-            int count_day = TimeWork.fnc.DayOfWeek(date);
-            while (TimeWork.fnc.dateCompaire(date, TimeWork.fnc.NextDay(date2)))
+            int count_day = fnc.get_week_day(date);
+            while (fnc.DateCheck(date, TimeWork.fnc.NextDay(date2)))
             {
                 string tr = "";
                 DataRow[] dr = dt.Select("att_date='" + date + "'", "meal_prow");
                 string msg2;
                 for (int i = 0; i < dr.Count(); i++)
                 {
-                    int meal = TimeWork.fnc.parseToInt(dr[i]["meal_prow"].ToString());
+                    int meal = fnc.cint(dr[i]["meal_prow"].ToString());
                     tr = tr + "<tr>" +
                                 "<td>" + cls_food_meal.dic_food_meal[meal].name + "</td>" +
                                 "<td meal='" + meal.ToString() + "' date='" + date + "'>" + cls_food_meal.dic_food_meal[meal].name +

@@ -26,7 +26,7 @@ namespace TimeWork
 
             MSSQL ms = system.create_mssql();
 
-            string date = system.get_date();
+            string date = fnc.date_shamsi();
             string access_filter = system.get_personnel_access_filter(date, "").Replace("prow", "personnel.prow");
 
             DataTable dt_personnel = new DataTable();
@@ -37,7 +37,7 @@ namespace TimeWork
             else
             {
                 if (date == "" || date == null)
-                    date = system.get_date();
+                    date = fnc.date_shamsi();
 
                 dt_personnel = ms.Select("SELECT prow FROM personnel WHERE prow in (SELECT number FROM tbl_searches(" + 0 + ", " + 0 + ")) and " + access_filter + " and prow in (SELECT station_id FROM employment WHERE start_date LIKE '" + date.Substring(0, 4) + "%')");
             }
@@ -62,7 +62,7 @@ namespace TimeWork
         public static string select_section_prow(string date, string section_id)
         {
             if (option.value_is_null_or_empty(date))
-                date = system.get_date();
+                date = fnc.date_shamsi();
 
             if (Regex.IsMatch(section_id ?? "", @"^[0-9,\s]*$") == false)
                 return "-1";
@@ -133,7 +133,7 @@ namespace TimeWork
             string to_date = "";
             string from_date = "";
             if (to_date == "")
-                to_date = options.get_today();
+                to_date = fnc.date_shamsi();
             if (from_date == "")
                 from_date = to_date;
 

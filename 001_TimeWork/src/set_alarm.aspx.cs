@@ -19,20 +19,20 @@ namespace TimeWork {
         /*=============================*/
         [WebMethod(EnableSession = true)]
         public static string get_date(){
-            return fnc.mdate();
+            return fnc.date_shamsi();
         }
         /*=============================*/
         [WebMethod(EnableSession = true)]
         public static string load_type(){
             MSSQL mscon = fnc.getcon();
-            return fnc.GetJson(fnc.rstbl(mscon, @"Select [code],[title] From [Rem_Options]"));
+            return fnc.rows_json(fnc.rstbl(mscon, @"Select [code],[title] From [Rem_Options]"));
         }
         /*=============================*/
         [WebMethod(EnableSession = true)]
         public static string[] submit_reminder(string title,string message,string type,string date,string time){
             string[] jrs = new string[6];
             MSSQL mscon = fnc.getcon();
-            jrs[0] = fnc.runjson(mscon, @"INSERT INTO [Reminders]([user],[title],[msg],[RegDate],[RegTime],[FirstDate],[time],[type])VALUES('" + fnc.getuser() + @"',N'" + sqlv(title) + @"',N'" + sqlv(message) + @"',N'" + fnc.mdate() + @"',N'" + fnc.mtime() + @"',N'" + sqlv(date) + @"',N'" + sqlv(time) + @"',N'" + sqlv(type) + "')", "code", true);
+            jrs[0] = fnc.runjson(mscon, @"INSERT INTO [Reminders]([user],[title],[msg],[RegDate],[RegTime],[FirstDate],[time],[type])VALUES('" + fnc.getuser() + @"',N'" + sqlv(title) + @"',N'" + sqlv(message) + @"',N'" + fnc.date_shamsi() + @"',N'" + fnc.FTime() + @"',N'" + sqlv(date) + @"',N'" + sqlv(time) + @"',N'" + sqlv(type) + "')", "code", true);
             jrs[1] = "success";
             return jrs;
         }
@@ -40,7 +40,7 @@ namespace TimeWork {
         [WebMethod(EnableSession = true)]
         public static string update_reminder(string code, string title, string message, string type, string time){
             MSSQL mscon = fnc.getcon();
-            fnc.runjson(mscon, @"UPDATE [Reminders] SET [title]=N'" + sqlv(title) + @"',[msg]=N'" + sqlv(message) + @"',[RegDate]='" + fnc.mdate() + @"',[RegTime]='" + fnc.mtime() + @"',[time]='" + sqlv(time) + @"',[type]='" + sqlv(type) + "' WHERE [Reminders].code='" + sqlv(code) + "'", true);
+            fnc.runjson(mscon, @"UPDATE [Reminders] SET [title]=N'" + sqlv(title) + @"',[msg]=N'" + sqlv(message) + @"',[RegDate]='" + fnc.date_shamsi() + @"',[RegTime]='" + fnc.FTime() + @"',[time]='" + sqlv(time) + @"',[type]='" + sqlv(type) + "' WHERE [Reminders].code='" + sqlv(code) + "'", true);
             return "success";
         }
         /*=============================*/
@@ -67,7 +67,7 @@ namespace TimeWork {
             string tbl = "";
             MSSQL mscon = fnc.getcon();
             string mdt = year + "/" + month + "/01";
-            string[] main_args = new string[5] { year, "/", month, "/", fnc.montendn(mdt).ToString() };
+            string[] main_args = new string[5] { year, "/", month, "/", fnc.get_days_of_month(mdt).ToString() };
             string mdt_end = string.Concat(main_args);
             mscon.Connect();
             DataTable tbl1 = fnc.rstbl(mscon, @"SELECT * FROM [Holidays] WHERE [Holidays].[date] LIKE N'" + sqlv(mdt.Substring(0, 7)) + "%'");
@@ -80,7 +80,7 @@ namespace TimeWork {
             }
             tbl = tbl + "</tr><tr>";
             string mdt2 = mdt;
-            int dcol = fnc.getdayn(mdt2);
+            int dcol = fnc.get_week_day(mdt2);
             for (int i3 = 0; i3 < dcol; i3 += 1)
             {
                 tbl = tbl + @"<td></td>";
@@ -93,14 +93,14 @@ namespace TimeWork {
                 else if (tbl1.Select("[date]='" + mdt2 + "'").Length != 0)
                     dc = "hday";
                 string c2 = "cl";
-                if (string.Equals(mdt2, fnc.mdate()))
+                if (string.Equals(mdt2, fnc.date_shamsi()))
                     c2 = "cl tday";
                 DataRow[] dr1 = tbl2.Select("FirstDate='" + mdt2 + "'");
                 string re1 = string.Empty;
                 if (dr1.Length != 0)
                     re1 = @"<span class='rcnt'>" + dr1.Length.ToString() + @"</span>";
                 string dscr = @"<div class='tbl_tbl rgb2'>";
-                if (fnc.mdate() != mdt2)
+                if (fnc.date_shamsi() != mdt2)
                     dscr = @"<div class='tbl_tbl'>";
                 string ti = int.Parse(mdt2.Substring(8, 2)).ToString();
                 tbl = tbl + "<td onclick=\"sel_day('" + mdt2 + "')\"><div class='" + c2 + " " + dc + "'>" + ti + "</div>" + dscr + "<div class='tbl_cell'>" + re1 + "</div></div></td>";
@@ -134,7 +134,7 @@ namespace TimeWork {
                     string rmsg = HttpUtility.HtmlEncode(tr["msg"].ToString()).Replace("\n", "<br/>");
                     string rtime = HttpUtility.HtmlEncode(tr["time"].ToString());
                     string btns = "<div class='btn2 tday' style='background-color:rgba(204, 27, 27, 0.15)' onclick=\"del_rem(this)\"><i class='fa fa-pencil'></i> حذف بادآوری </div><div class='btn2 tday' style='background-color:rgba(222, 190, 30, 0.23)' onclick=\"edit_rem(this)\"><i class='fa fa-pencil'></i> ویرایش بادآوری </div>";
-                    if (fnc.mdate() != HttpUtility.HtmlEncode(tr["FirstDate"].ToString()))
+                    if (fnc.date_shamsi() != HttpUtility.HtmlEncode(tr["FirstDate"].ToString()))
                     {
                         btns = "<div class='btn2' style='background-color:rgba(204, 27, 27, 0.15)' onclick=\"del_rem(this)\"><i class='fa fa-pencil'></i> حذف بادآوری </div><div class='btn2' style='background-color:rgba(222, 190, 30, 0.23)' onclick=\"edit_rem(this)\"><i class='fa fa-pencil'></i> ویرایش بادآوری </div>";
                     }
@@ -150,13 +150,13 @@ namespace TimeWork {
             StringBuilder basebuild = new StringBuilder();
             MSSQL mscon = fnc.getcon();
             string mdt = year + "/" + month + "/01";
-            string mdt2 = string.Format("{0}/{1}/{2}", year, month, fnc.montendn(mdt));
+            string mdt2 = string.Format("{0}/{1}/{2}", year, month, fnc.get_days_of_month(mdt));
             mscon.Connect();
             string _fdf = sqlv(mdt.Substring(0, 7));
             DataTable tbl1 = fnc.rstbl(mscon, @"SELECT * FROM [Holidays] WHERE [Holidays].[date] LIKE N'" + _fdf + "%'");
             DataTable tbl2 = fnc.rstbl(mscon, @"SELECT * FROM [Reminders] WHERE [Reminders].FirstDate LIKE N'" + _fdf + "/%' AND [Reminders].[user]='" + fnc.getuser() + "' ORDER BY [Reminders].[time]");
             mscon.Disconnect();
-            int di = fnc.getdayn(mdt);
+            int di = fnc.get_week_day(mdt);
             while (mdt != mdt2)
             {
                 if (di == 7) di = 0;
@@ -164,7 +164,7 @@ namespace TimeWork {
                 string c1 = di == 6 || irs ? @"hday" : string.Empty;
                 string c2 = @"dday";
                 string c3 = @"cl";
-                if (string.Equals(mdt, fnc.mdate()))
+                if (string.Equals(mdt, fnc.date_shamsi()))
                 {
                     c3 = @"cl tday";
                 }
@@ -183,7 +183,7 @@ namespace TimeWork {
                     for (int i = 0; i < drs1.Length; i += 1)
                     {
                         string wt1 = @"<div class='bell' style='background-color:#2196f3'><img style='width:100%;height:100%' src='img/bell4.png'></div>";
-                        if (fnc.mdate() == drs1[i]["FirstDate"].ToString())
+                        if (fnc.date_shamsi() == drs1[i]["FirstDate"].ToString())
                         {
                             wt1 = @"<div class='bell' style='background-color:#f44336'><img style='width:100%;height:100%' src='img/bell4.png'></div>";
                         }
@@ -191,7 +191,7 @@ namespace TimeWork {
                     }
                 }
                 string bell = @"<i class='fa fa-bell'></i>";
-                if (fnc.mdate() != mdt)
+                if (fnc.date_shamsi() != mdt)
                 {
                     bell = @"<i class='fa fa-bell-o'></i>";
                 }
@@ -228,7 +228,7 @@ namespace TimeWork {
                     string rmsg = HttpUtility.HtmlEncode(dr["msg"].ToString()).Replace("\n", "<br/>");
                     string rse = HttpUtility.HtmlEncode(dr["time"].ToString());
                     string btns = "<div class='btn2 tday' style='background-color:rgba(204, 27, 27, 0.15)' onclick=\"del_rem(this)\"><i class='fa fa-pencil'></i> حذف بادآوری </div><div class='btn2 tday' style='background-color:rgba(222, 190, 30, 0.23)' onclick=\"edit_rem(this)\"><i class='fa fa-pencil'></i> ویرایش بادآوری </div>";
-                    if (fnc.mdate() != HttpUtility.HtmlEncode(dr["FirstDate"].ToString()))
+                    if (fnc.date_shamsi() != HttpUtility.HtmlEncode(dr["FirstDate"].ToString()))
                     {
                         btns = "<div class='btn2' style='background-color:rgba(204, 27, 27, 0.15)' onclick=\"del_rem(this)\"><i class='fa fa-pencil'></i> حذف بادآوری </div><div class='btn2' style='background-color:rgba(222, 190, 30, 0.23)' onclick=\"edit_rem(this)\"><i class='fa fa-pencil'></i> ویرایش بادآوری </div>";
                     }

@@ -8,12 +8,6 @@ namespace TimeWork
             return new MSSQL();
         }
 
-        /// <summary>Today's Persian date, yyyy/MM/dd.</summary>
-        public static string get_date()
-        {
-            return fnc.date_shamsi();
-        }
-
         /// <summary>True for a signed-in user who holds the manager object '1'.</summary>
         public static bool is_admin()
         {

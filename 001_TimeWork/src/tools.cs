@@ -6,21 +6,10 @@ namespace TimeWork
     /// <summary>Small helpers of the message, payroll, presence and meal pages: today, Persian days, conversions.</summary>
     public class tools
     {
-        /// <summary>Today's Persian date, yyyy/MM/dd (its year and month lead).</summary>
-        public static string get_year_month()
-        {
-            return fnc.date_shamsi();
-        }
-
         /// <summary>The time now, HH:mm:ss.</summary>
         public static string get_time()
         {
             return DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
-        }
-
-        public static int s2i(object value)
-        {
-            return fnc.cint(value);
         }
 
         public static string i2s(int value)
@@ -31,21 +20,6 @@ namespace TimeWork
         public static string sconcat(params string[] parts)
         {
             return string.Concat(parts);
-        }
-
-        public static string date_add(string date, int days)
-        {
-            return fnc.add_days(date, days);
-        }
-
-        public static string prev_date(string date)
-        {
-            return fnc.PrevDay(date);
-        }
-
-        public static string previous_day(string date)
-        {
-            return fnc.PrevDay(date);
         }
 
         /// <summary>date1 &gt;= date2.</summary>
@@ -60,19 +34,9 @@ namespace TimeWork
             return Math.Abs(fnc.get2dateToDay(date1, date2));
         }
 
-        public static int day_of_week(string date)
-        {
-            return fnc.day_of_week(date);
-        }
-
         public static string day_name(string date)
         {
-            return fnc.DayNames[fnc.day_of_week(date)];
-        }
-
-        public static string dow(string date)
-        {
-            return day_name(date);
+            return fnc.DayNames[fnc.get_week_day(date)];
         }
 
         /// <summary>A Persian date and hh:mm time as minutes from the start of the calendar, to compare and add minutes.</summary>

@@ -662,7 +662,7 @@ namespace TimeWork
 
             string b_part = ""; string e_part = "";
             int max_req_day_chane = 0;
-            fnc.extract_date_part(fnc.sys_date(), out b_part, out e_part, out max_req_day_chane);
+            fnc.extract_date_part(fnc.date_shamsi(), out b_part, out e_part, out max_req_day_chane);
 
             // تنظیم به صفر یعنی تغییرات تاریخ فعال است
             if (options.after_month_day_change == 0)
@@ -672,7 +672,7 @@ namespace TimeWork
             // month, dates from the start of the previous month onward are still accepted. After
             // that, only dates from the start of the current month onward are accepted. With a
             // setting of 5, on day 3 the previous month is still open, and on day 10 it is closed.
-            if (fnc.get2dateToDay(fnc.sys_date(), b_part) < options.after_month_day_change)
+            if (fnc.get2dateToDay(fnc.date_shamsi(), b_part) < options.after_month_day_change)
             {
                 string b_part_dest = ""; string e_part_dest = ""; int max_req_day_chane_dest = 0;
                 fnc.extract_date_part(fnc.pre_month(b_part), out b_part_dest, out e_part_dest, out max_req_day_chane_dest);
@@ -905,7 +905,7 @@ namespace TimeWork
                 fnc.extract_date_part(start_date, out start_date, out end_date, out max_day);
                 // Future months stay blank unless calc_all_mande is set. They contribute nothing
                 // to the sums.
-                if (fnc.date_le(start_date, fnc.sys_date()) || options.calc_all_mande)
+                if (fnc.date_le(start_date, fnc.date_shamsi()) || options.calc_all_mande)
                 {
                     string start_m, end_m;
                     fnc.get_month_range(_year, _month, out start_m, out end_m);

@@ -11,30 +11,9 @@ namespace TimeWork
     /// </summary>
     public class utility
     {
-        public static string get_str(object value)
-        {
-            return fnc.cstr(value);
-        }
-
-        public static int get_int(string value)
-        {
-            return fnc.cint(value);
-        }
-
         public static int get_count(ICollection items)
         {
             return items == null ? 0 : items.Count;
-        }
-
-        public static string get_date()
-        {
-            return fnc.date_shamsi();
-        }
-
-        /// <summary>The time now, HH:mm.</summary>
-        public static string get_time()
-        {
-            return fnc.FTime();
         }
 
         /// <summary>The Persian date days from today (negative for the past).</summary>
@@ -49,21 +28,10 @@ namespace TimeWork
             return fnc.get2dateToDay(date_to, date_from) + 1;
         }
 
-        public static int get_count_days(string date_to, string date_from)
-        {
-            return days_between(date_to, date_from);
-        }
-
-        /// <summary>time_to - time_from, hh:mm.</summary>
-        public static string time_difference(string time_from, string time_to)
-        {
-            return fnc.sub_time(time_from, time_to);
-        }
-
         /// <summary>The name of the week day of a Persian date.</summary>
         public static string get_day_name(string date)
         {
-            return fnc.DayNames[fnc.day_of_week(date)];
+            return fnc.DayNames[fnc.get_week_day(date)];
         }
 
         /// <summary>The Gregorian yyyyMMdd (a number) of a Persian yyyy/MM/dd or yyyyMMdd.</summary>

@@ -24,17 +24,6 @@ namespace TimeWork
             get { return w_options.check_fack_location; }
         }
 
-        /// <summary>A text value as an SQL literal, N'...'.</summary>
-        public static string fa(object value)
-        {
-            return functions.equal(value);
-        }
-
-        public static string con(object value)
-        {
-            return fnc.cstr(value);
-        }
-
         /// <summary>Sends a request without a signed-in user (session uid) to page_null.</summary>
         public static void null_page_index(bool end_response)
         {

@@ -11,11 +11,6 @@ namespace TimeWork
             return fnc.rows_json(new MSSQL().Select(sql));
         }
 
-        public static string json_sql(string sql)
-        {
-            return sql_to_json(sql);
-        }
-
         /// <summary>Queries with their values as the parameters @p1, @p2, ... in order.</summary>
         public static class sql_worl
         {

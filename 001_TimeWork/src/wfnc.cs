@@ -37,21 +37,6 @@ namespace TimeWork
             return JsonConvert.DeserializeObject<array_struct[]>(data) ?? new array_struct[0];
         }
 
-        public static array_struct[] convert_array(string data)
-        {
-            return get_array(data);
-        }
-
-        public static array_struct[] str_to_array(string data)
-        {
-            return get_array(data);
-        }
-
-        public static array_struct[] fn_strtoarartstr(string data)
-        {
-            return get_array(data);
-        }
-
         public static int array_count(array_struct[] rows)
         {
             return rows == null ? 0 : rows.Length;
@@ -84,11 +69,6 @@ namespace TimeWork
             return true;
         }
 
-        public static bool is_number(string value, bool allow_sign)
-        {
-            return IsNumber(value, allow_sign);
-        }
-
         /// <summary>A decimal number; signed unless allow_sign is false.</summary>
         public static bool IsDecimal(string value, bool allow_sign = true)
         {
@@ -99,30 +79,9 @@ namespace TimeWork
             return allow_sign || d >= 0 && !v.StartsWith("-") && !v.StartsWith("+");
         }
 
-        /// <summary>hh:mm with hours 0-23 and minutes 0-59.</summary>
-        public static bool IsTime(string value)
-        {
-            return fnc.is_time(value);
-        }
-
-        public static int ConvStrToInt(string value)
-        {
-            return fnc.cint(value);
-        }
-
         public static string ConvIntToStr(int value)
         {
             return value.ToString(CultureInfo.InvariantCulture);
-        }
-
-        public static int to_int(string value)
-        {
-            return fnc.cint(value);
-        }
-
-        public static int c_int(object value)
-        {
-            return fnc.cint(value);
         }
 
         public static long c_int64(object value)
@@ -137,21 +96,6 @@ namespace TimeWork
         }
 
         // ---------------------------------------------------------------- dates
-
-        public static string date_today()
-        {
-            return fnc.date_shamsi();
-        }
-
-        public static string persian_date()
-        {
-            return fnc.date_shamsi();
-        }
-
-        public static int month_days(string date)
-        {
-            return fnc.get_days_of_month(date);
-        }
 
         public static string month_name(string date)
         {
@@ -169,22 +113,6 @@ namespace TimeWork
             foreach (string c in new[] { "field", "title", "width", "visible", "align", "dir" })
                 dt.Columns.Add(c);
             return dt;
-        }
-
-        public static DataTable columns_table()
-        {
-            return fnc.columns_table();
-        }
-
-        /// <summary>{"name":[rows]}, or the bare array when name is empty.</summary>
-        public static string datatable_to_json(DataTable dt, string name)
-        {
-            return fnc.JsonTable(dt, name);
-        }
-
-        public static string DataTableToJSON(DataTable dt)
-        {
-            return fnc.rows_json(dt);
         }
 
         public static string dtToJSON(DataTable dt, string name)

@@ -36,31 +36,31 @@ namespace TimeWork
             for (int i = 0; i <= dtG.Rows.Count - 1; i += 1)
             {
                 status = "0";
-                string reciver = utility.get_str(dtG.Rows[i]["reciver"]);
-                if (utility.get_str(dtG.Rows[i]["send_type"]) == "رونوشت")
+                string reciver = fnc.cstr(dtG.Rows[i]["reciver"]);
+                if (fnc.cstr(dtG.Rows[i]["send_type"]) == "رونوشت")
                 {
                     n_err += 1;
                     acts += "<br/>" + reciver + ".پیامک برای همکار ذخیره نشد";
                 }
                 else
                 {
-                    string prow = utility.get_str(dtG.Rows[i]["prow"]);
-                    string prow_reciver = utility.get_str(dtG.Rows[i]["prow_reciver"]);
-                    string prow_reciver_next = utility.get_str(dtG.Rows[i]["prow_reciver_next"]);
-                    string column_ctrl = utility.get_str(dtG.Rows[i]["column_ctrl"]);
-                    string u_id = utility.get_str(dtG.Rows[i]["u_id"]);
-                    string tank_proj = utility.get_str(dtG.Rows[i]["tank_proj"]);
-                    string tank_proj_end = utility.get_str(dtG.Rows[i]["tank_proj_end"]);
-                    string workflow_nod_id = utility.get_str(dtG.Rows[i]["workflow_nod_id"]);
-                    string next_workflow_nod_id = utility.get_str(dtG.Rows[i]["next_workflow_nod_id"]);
-                    string ext_status = utility.get_str(dtG.Rows[i]["ext"]);
-                    int level_id = utility.get_int(utility.get_str(dtG.Rows[i]["level_id"]));
+                    string prow = fnc.cstr(dtG.Rows[i]["prow"]);
+                    string prow_reciver = fnc.cstr(dtG.Rows[i]["prow_reciver"]);
+                    string prow_reciver_next = fnc.cstr(dtG.Rows[i]["prow_reciver_next"]);
+                    string column_ctrl = fnc.cstr(dtG.Rows[i]["column_ctrl"]);
+                    string u_id = fnc.cstr(dtG.Rows[i]["u_id"]);
+                    string tank_proj = fnc.cstr(dtG.Rows[i]["tank_proj"]);
+                    string tank_proj_end = fnc.cstr(dtG.Rows[i]["tank_proj_end"]);
+                    string workflow_nod_id = fnc.cstr(dtG.Rows[i]["workflow_nod_id"]);
+                    string next_workflow_nod_id = fnc.cstr(dtG.Rows[i]["next_workflow_nod_id"]);
+                    string ext_status = fnc.cstr(dtG.Rows[i]["ext"]);
+                    int level_id = fnc.cint(fnc.cstr(dtG.Rows[i]["level_id"]));
                     System.Collections.Generic.Dictionary<string, object> pn = new System.Collections.Generic.Dictionary<string, object>();
                     if (tank_proj_end == "")
                     {
                         tank_proj_end = tank_proj;
                     }
-                    int count_days = utility.get_count_days(tank_proj_end, tank_proj);
+                    int count_days = utility.days_between(tank_proj_end, tank_proj);
                     string new_code;
                     if (options.opt_workflow)
                     {
@@ -74,9 +74,9 @@ namespace TimeWork
                         DataTable dtReciverChild = msSQL.Select("SELECT * FROM workflow_fields WHERE u_id='" + sql_escape(u_id) + "'");
                         for (int ch = 0; ch <= dtReciverChild.Rows.Count - 1; ch += 1)
                         {
-                            string keyAlis = utility.get_str(dtReciverChild.Rows[ch]["key"]);
-                            string colname = utility.get_str(dtG.Rows[i][keyAlis]);
-                            if (utility.get_str(dtReciverChild.Rows[ch]["type"]) == "date")
+                            string keyAlis = fnc.cstr(dtReciverChild.Rows[ch]["key"]);
+                            string colname = fnc.cstr(dtG.Rows[i][keyAlis]);
+                            if (fnc.cstr(dtReciverChild.Rows[ch]["type"]) == "date")
                             {
                                 int tDate = utility.shamsi_yyyyMMdd_to_miladi_yyyyMMdd(colname);
                                 colname = tDate.ToString();
@@ -84,7 +84,7 @@ namespace TimeWork
                             pn[keyAlis] = colname;
                         }
                     }
-                    mbrow = utility.get_str(dtG.Rows[i]["row"]);
+                    mbrow = fnc.cstr(dtG.Rows[i]["row"]);
                     if (level_id != -1)
                     {
                         if (!auth_group_production.civil_row_new_send_mail(u_id, workflow_nod_id, person_code))
@@ -109,9 +109,9 @@ namespace TimeWork
                         {
                             case "میزان ارزش":
                                 {
-                                    int new_arzesh = utility.get_int(utility.get_str(dtG.Rows[i]["test"])) - utility.get_int(utility.get_str(dtG.Rows[i]["val"]));
-                                    pn["val_request"] = utility.get_str(dtG.Rows[i]["val"]);
-                                    pn["test_request"] = utility.get_str(dtG.Rows[i]["test"]);
+                                    int new_arzesh = fnc.cint(fnc.cstr(dtG.Rows[i]["test"])) - fnc.cint(fnc.cstr(dtG.Rows[i]["val"]));
+                                    pn["val_request"] = fnc.cstr(dtG.Rows[i]["val"]);
+                                    pn["test_request"] = fnc.cstr(dtG.Rows[i]["test"]);
                                     pn["arzesh_request"] = new_arzesh;
                                     if (w_options.check_mande_in_lid)
                                     {
@@ -128,10 +128,10 @@ namespace TimeWork
                             case "تعداد نیرو":
                                 {
                                     DataRow[] drF = cls_request.dt_request.Select("u_id = '" + sql_escape(u_id) + "'");
-                                    int w_person = utility.get_int(utility.get_str(drF[0]["personal_number"]));
-                                    int w_nirooye_kar = utility.get_int(utility.get_str(drF[0]["nirooye_kar"]));
+                                    int w_person = fnc.cint(fnc.cstr(drF[0]["personal_number"]));
+                                    int w_nirooye_kar = fnc.cint(fnc.cstr(drF[0]["nirooye_kar"]));
                                     int civilService_level = 0;
-                                    string w_day_time = utility.get_str(drF[0]["day_time"]);
+                                    string w_day_time = fnc.cstr(drF[0]["day_time"]);
                                     report_.employment department_org = report_.get_employment(prow, tank_proj_end);
                                     if (w_day_time == "ت")
                                     {
@@ -145,12 +145,12 @@ namespace TimeWork
                                         }
                                         else
                                         {
-                                            civilService_level = utility.get_int(w_day_time);
+                                            civilService_level = fnc.cint(w_day_time);
                                         }
                                     }
                                     if (civilService_level != 0)
                                     {
-                                        if (utility.get_str(drF[0]["field_out"]) == "1")
+                                        if (fnc.cstr(drF[0]["field_out"]) == "1")
                                         {
                                             string msg;
                                             if (!api_diagram.add_value_lid(prow, tank_proj, count_days * civilService_level, false, out msg))
@@ -179,7 +179,7 @@ namespace TimeWork
                         }
                     }
 
-                    int up = msSQL.DoCommand("UPDATE productions_rows SET date_accept=N'" + utility.get_date() + "', comment=N'" + sql_escape(comment) + "', accept_by=N'" + sql_escape(person_code) + "', time_accept=N'" + utility.get_time() + "' WHERE row='" + sql_escape(mbrow) + "'", false);
+                    int up = msSQL.DoCommand("UPDATE productions_rows SET date_accept=N'" + fnc.date_shamsi() + "', comment=N'" + sql_escape(comment) + "', accept_by=N'" + sql_escape(person_code) + "', time_accept=N'" + fnc.FTime() + "' WHERE row='" + sql_escape(mbrow) + "'", false);
                     new_code = "ت";
                     if (level_id == 0)
                     {
@@ -203,7 +203,7 @@ namespace TimeWork
                         {
                             level_id += 1;
                             workflow.wf_nod_ wf_nod;
-                            if (utility.get_int(next_workflow_nod_id) > 0)
+                            if (fnc.cint(next_workflow_nod_id) > 0)
                             {
                                 wf_nod = workflow.get_wf_workflow_nod_id(prow, prow_reciver, prow_reciver_next, u_id, next_workflow_nod_id, pn);
                                 wf_nod.level_id = level_id;
@@ -220,7 +220,7 @@ namespace TimeWork
                                 wf_nod = workflow.get_wf_level_id(prow, prow_reciver, prow_reciver_next, u_id, level_id);
                             }
 
-                            add_log(reciver, wf_nod.recivers_readonly, wf_nod.next_workflow_nod_id, utility.get_date(), wf_nod.level_id.ToString());
+                            add_log(reciver, wf_nod.recivers_readonly, wf_nod.next_workflow_nod_id, fnc.date_shamsi(), wf_nod.level_id.ToString());
                             send_sms(reciver, wf_nod.recivers_sms);
                             if (wf_nod.store)
                             {
@@ -233,13 +233,13 @@ namespace TimeWork
                                     continue;
                                 }
 
-                                if (utility.get_int(next_workflow_nod_id) <= 0 && wf_nod.level_id != -1)
+                                if (fnc.cint(next_workflow_nod_id) <= 0 && wf_nod.level_id != -1)
                                 {
                                     level_id = 1;
                                     wf_nod = workflow.get_wf_level_id(prow, prow_reciver, prow_reciver_next, u_id, level_id);
                                     if (wf_nod.recivers_readonly.Count > 0)
                                     {
-                                        add_log(reciver, wf_nod.recivers_readonly, wf_nod.next_workflow_nod_id, utility.get_date(), wf_nod.level_id.ToString());
+                                        add_log(reciver, wf_nod.recivers_readonly, wf_nod.next_workflow_nod_id, fnc.date_shamsi(), wf_nod.level_id.ToString());
                                     }
                                 }
                             }
@@ -251,7 +251,7 @@ namespace TimeWork
                             }
                             else
                             {
-                                send_mail(reciver, wf_nod.recivers, wf_nod.next_workflow_nod_id, utility.get_date(), wf_nod.level_id.ToString());
+                                send_mail(reciver, wf_nod.recivers, wf_nod.next_workflow_nod_id, fnc.date_shamsi(), wf_nod.level_id.ToString());
                                 status = "ارسال شده";
                             }
                         }
@@ -292,13 +292,13 @@ namespace TimeWork
             }
             DataTable dt = new MSSQL().Select("SELECT * FROM productions_rows WHERE pcode='" + sql_escape(mrow) + "'");
             cls_sms sms = new cls_sms();
-            string prow = utility.get_str(dt.Rows[0]["prow"]);
+            string prow = fnc.cstr(dt.Rows[0]["prow"]);
             string[] parts = new string[6];
             parts[0] = options.name_org;
             parts[1] = ", درخواست اداري به شرح زیر فسخ گردید:";
-            parts[2] = utility.get_str(dt.Rows[0]["tank"]);
+            parts[2] = fnc.cstr(dt.Rows[0]["tank"]);
             parts[3] = ". متن کامل نامه در اینباکس شما می باشد.";
-            parts[4] = utility.get_str(dt.Rows[0]["tank_proj"]);
+            parts[4] = fnc.cstr(dt.Rows[0]["tank_proj"]);
             parts[5] = ". به این پیام پاسخ ندهید.";
             string body = string.Concat(parts);
             string validation;
@@ -318,9 +318,9 @@ namespace TimeWork
             string[] parts = new string[6];
             parts[0] = options.name_org;
             parts[1] = ", درخواست اداري به شرح زیر ثبت گردید:";
-            parts[2] = utility.get_str(dt.Rows[0]["tank"]);
+            parts[2] = fnc.cstr(dt.Rows[0]["tank"]);
             parts[3] = ". متن کامل نامه در اینباکس شما می باشد.";
-            parts[4] = utility.get_str(dt.Rows[0]["tank_proj"]);
+            parts[4] = fnc.cstr(dt.Rows[0]["tank_proj"]);
             parts[5] = ". به این پیام پاسخ ندهید.";
             string body = string.Concat(parts);
             string validation;
@@ -344,7 +344,7 @@ namespace TimeWork
             string reciver = "";
             while (index < pcode.Length)
             {
-                string sql = "INSERT INTO productions_rows (pcode, date_send, date_receive, sender, time_send, reciver) OUTPUT INSERTED.row SELECT N'" + sql_escape(pcode[index]) + "', N'" + utility.get_date() + "', N'" + utility.get_date() + "', N'" + sql_escape(cls_identity.person_code) + "', N'" + utility.get_time() + "', u_id FROM users WHERE u_id like N'ADM%'";
+                string sql = "INSERT INTO productions_rows (pcode, date_send, date_receive, sender, time_send, reciver) OUTPUT INSERTED.row SELECT N'" + sql_escape(pcode[index]) + "', N'" + fnc.date_shamsi() + "', N'" + fnc.date_shamsi() + "', N'" + sql_escape(cls_identity.person_code) + "', N'" + fnc.FTime() + "', u_id FROM users WHERE u_id like N'ADM%'";
                 reciver = reciver + "," + vm.ExecuteScalar(sql, "0", false);
                 index = index + 1;
             }
@@ -358,16 +358,16 @@ namespace TimeWork
             int i = 0;
             while (i < utility.get_count(prow_reciver_next))
             {
-                if (utility.get_str(workflow_nod_id[i]) == "1")
+                if (fnc.cstr(workflow_nod_id[i]) == "1")
                 {
 
-                    if (utility.get_str(level_id) == "1")
+                    if (fnc.cstr(level_id) == "1")
                     {
                         level_id = "0";
                     }
 
                 }
-                string sql = "INSERT INTO productions_rows (pcode, reciver, u_id, typist, time_send, level_id, work_flow_node) VALUES (N'" + sql_escape(mrow) + "', N'" + sql_escape(prow_reciver_next[i]) + "', N'" + sql_escape(uid) + "', N'" + sql_escape(cls_identity.person_code) + "', N'" + utility.get_time() + "', N'" + sql_escape(level_id) + "', N'" + sql_escape(workflow_nod_id[i]) + "')";
+                string sql = "INSERT INTO productions_rows (pcode, reciver, u_id, typist, time_send, level_id, work_flow_node) VALUES (N'" + sql_escape(mrow) + "', N'" + sql_escape(prow_reciver_next[i]) + "', N'" + sql_escape(uid) + "', N'" + sql_escape(cls_identity.person_code) + "', N'" + fnc.FTime() + "', N'" + sql_escape(level_id) + "', N'" + sql_escape(workflow_nod_id[i]) + "')";
                 int n = m.DoCommand(sql, false);
                 i = i + 1;
             }

@@ -52,7 +52,7 @@ namespace TimeWork
         {
             string[] ret = new string[2];
 
-            ret[0] = get_personel_list(Session["uid"].ToString(), true, fnc.today());
+            ret[0] = get_personel_list(Session["uid"].ToString(), true, fnc.date_shamsi());
             ret[1] = get_personel_list(Session["uid"].ToString(), true, "");
             return ret;
         }
@@ -80,7 +80,7 @@ namespace TimeWork
             {
                 // date = "" => personel of today
                 if (date == "")
-                    ret = options.get_access_kind_where_date(fnc.today(), access);
+                    ret = options.get_access_kind_where_date(fnc.date_shamsi(), access);
                 // else  personel of the date
                 else
                     ret = options.get_access_kind_where_date(date, access);
@@ -126,7 +126,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public string[] GetFDate()
         {
-            string date1 = fnc.today();
+            string date1 = fnc.date_shamsi();
             string[] ret = new string[9];
             ret[0] = "";
             ret[1] = "";
@@ -150,7 +150,7 @@ namespace TimeWork
 
             DataRow[] drs = dt_all_shifts.Select(" shift_id=" + shift_id);
 
-            shiftkind = shiftkind + fnc.convert_to_int(drs[0]["shiftkind"].ToString());
+            shiftkind = shiftkind + fnc.cint(drs[0]["shiftkind"].ToString());
             string shiftkind1 = drs[0]["shiftkind"].ToString();
 
             dt.Rows[i]["sh" + j] = shift_id;
@@ -196,7 +196,7 @@ namespace TimeWork
             if (row != "")
             {
                 // update
-                int dt = d1.DoCommand("update missions set send_report='" + report.Replace("'", "''") + "', report_date='" + fnc.sys_date() + "', report_time='" + fnc.FTime() + "' where row=" + ids_only(row), false);
+                int dt = d1.DoCommand("update missions set send_report='" + report.Replace("'", "''") + "', report_date='" + fnc.date_shamsi() + "', report_time='" + fnc.FTime() + "' where row=" + ids_only(row), false);
 
                 return "ok";
             }
@@ -233,14 +233,14 @@ namespace TimeWork
         {
 
             // عدم انتخاب بخش
-            if (fnc.convert_to_int(sec_str) == 0)
+            if (fnc.cint(sec_str) == 0)
             {
                 return "";
             }
 
-            string where_people = options.get_access_kind_where_date(fnc.today(), il_cls.categorysql(sec_str, 0, 1));
+            string where_people = options.get_access_kind_where_date(fnc.date_shamsi(), il_cls.categorysql(sec_str, 0, 1));
 
-            return il_cls.load_section("", "work_kind_id IN (select work_kind_id from work where myear=" + fnc.sys_date().Substring(0, 4) + " and prow IN (" + where_people + ")");
+            return il_cls.load_section("", "work_kind_id IN (select work_kind_id from work where myear=" + fnc.date_shamsi().Substring(0, 4) + " and prow IN (" + where_people + ")");
         }
 
         [WebMethod(EnableSession = true)]
@@ -344,12 +344,12 @@ namespace TimeWork
             if (custom == "yes")
             {
                 if (sdate == "")
-                    sdate = fnc.sys_date().Substring(0, 6) + "01";
+                    sdate = fnc.date_shamsi().Substring(0, 6) + "01";
 
                 if (edate == "")
                 {
-                    string month = fnc.sys_date().Substring(0, 6);
-                    int days = fnc.get_days_of_month(fnc.sys_date());
+                    string month = fnc.date_shamsi().Substring(0, 6);
+                    int days = fnc.get_days_of_month(fnc.date_shamsi());
                     edate = month + days.ToString();
                 }
             }
@@ -610,7 +610,7 @@ namespace TimeWork
                     mdate = mdate.Substring(0, 8) + options.start_month.ToString().PadLeft(2, '0');
                 }
 
-                if (fnc.date_le(mdate, fnc.sys_date()))
+                if (fnc.date_le(mdate, fnc.date_shamsi()))
                 {
                     fnc.get_month_range(month_year, month, out sdate, out edate);
 
@@ -623,12 +623,12 @@ namespace TimeWork
                     work = fnc.sum_time(work, dr["work"].ToString());
                     early = fnc.sum_time(early, dr["early"].ToString());
                     late = fnc.sum_time(late, dr["late"].ToString());
-                    absent += fnc.convert_to_int(dr["absent"].ToString());
-                    leave += fnc.convert_to_int(dr["leave"].ToString());
-                    mission += fnc.convert_to_int(dr["mission"].ToString());
-                    sick += fnc.convert_to_int(dr["sick"].ToString());
-                    holiday += fnc.convert_to_int(dr["holiday"].ToString());
-                    off += fnc.convert_to_int(dr["off"].ToString());
+                    absent += fnc.cint(dr["absent"].ToString());
+                    leave += fnc.cint(dr["leave"].ToString());
+                    mission += fnc.cint(dr["mission"].ToString());
+                    sick += fnc.cint(dr["sick"].ToString());
+                    holiday += fnc.cint(dr["holiday"].ToString());
+                    off += fnc.cint(dr["off"].ToString());
 
                     dt.Rows[i]["work"] = dr["work"].ToString();
                     dt.Rows[i]["late"] = dr["late"].ToString();
@@ -783,14 +783,14 @@ namespace TimeWork
 
             dt_cls.append_xml(ref ret[0], dt, "table");
             dt_cls.append_xml(ref ret[1], dt_total, "table");
-            ret[2] = "تاریخ: " + fnc.sys_date() + " ساعت: " + fnc.FTime();
+            ret[2] = "تاریخ: " + fnc.date_shamsi() + " ساعت: " + fnc.FTime();
             return ret;
         }
 
         [WebMethod(EnableSession = true)]
         public string inquiry_leave(int prow)
         {
-            string date = fnc.today();
+            string date = fnc.date_shamsi();
             int year, month;
             string ret;
             int days, hours;
@@ -807,7 +807,7 @@ namespace TimeWork
 
             report_ re = new report_();
             days = re.get_leave_remain(prow, year, month, options.calc_all_mande);
-            hours = fnc.convert_to_int(re.dt_mah.Rows[0]["leave_hour"].ToString());
+            hours = fnc.cint(re.dt_mah.Rows[0]["leave_hour"].ToString());
 
             if (hours == 0)
                 ret = "مانده مرخصی تا تاریخ " + date + " : " + il_cls.day_to_str(days);

@@ -8,10 +8,10 @@ public class SharedHelpersTests
     public void request_days_count_both_ends_and_dates_convert_to_gregorian_numbers()
     {
         Assert.Equal(1, utility.days_between("1403/01/01", "1403/01/01"));
-        Assert.Equal(3, utility.get_count_days("1403/01/02", "1402/12/29"));
+        Assert.Equal(3, utility.days_between("1403/01/02", "1402/12/29"));
         Assert.Equal(20240320, utility.shamsi_yyyyMMdd_to_miladi_yyyyMMdd("14030101"));
         Assert.False(utility.check_date_range("1403/02/01", "1403/01/31", ""));
-        Assert.Equal("01:30", utility.time_difference("08:00", "09:30"));
+        Assert.Equal("01:30", fnc.sub_time("08:00", "09:30"));
     }
 
     [Fact]
@@ -28,7 +28,7 @@ public class SharedHelpersTests
     [Fact]
     public void text_values_become_safe_sql_literals()
     {
-        Assert.Equal("N'O''Brien'", web_config.fa("O'Brien"));
+        Assert.Equal("N'O''Brien'", functions.equal("O'Brien"));
         Assert.Equal("b", functions.clean_html(" <b>b</b> "));
         Assert.True(functions.empty("  ", ""));
         Assert.Equal(1, functions.clng("true"));

@@ -504,7 +504,7 @@ namespace ZalleRex
             }
             else
                 type_shd = "0";
-            int end_min = fnc.MStrTimeHM(end_time);
+            int end_min = fnc.time_to_minute(end_time);
             fn_prs_atn.End_day(prow.ToString(), date, type_shd, "day_kind", end_min.ToString());
             return "done";
         }
@@ -544,12 +544,12 @@ namespace ZalleRex
                     return "ساعت تردد ثبت نشده است.";
                 if (time <= from_otg)
                 {
-                    min_hms = fnc.MinToHM(from_otg - time);
+                    min_hms = fnc.minute_to_time(from_otg - time);
                     tp = "1";
                 }
                 else if (to_otg <= time)
                 {
-                    min_hms = fnc.MinToHM(time - to_otg);
+                    min_hms = fnc.minute_to_time(time - to_otg);
                     tp = "2";
                 }
                 else

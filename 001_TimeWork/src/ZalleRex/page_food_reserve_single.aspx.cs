@@ -37,20 +37,20 @@ namespace ZalleRex
             {
                 sdate = sdate.Replace("'", "''");
             }
-            string cnt_day = tools.date_add(sdate, options.reserve_cnt_day);
+            string cnt_day = fnc.add_days(sdate, options.reserve_cnt_day);
             MSSQL msu = new MSSQL();
             report_ rpt = new report_();
             rpt.initial();
-            rpt.dt_freeDay = msu.Select("select * from zmeal where zkind=3 and zcancel=0 and zdate>='" + tools.prev_date(sdate) + "' and zdate<='" + cnt_day + "'");
-            rpt.dt_day_option = msu.Select("select * from zmeal where zkind=4 and zcancel=0 and zdate>='" + tools.prev_date(sdate) + "' and zdate<='" + cnt_day + "'");
+            rpt.dt_freeDay = msu.Select("select * from zmeal where zkind=3 and zcancel=0 and zdate>='" + fnc.PrevDay(sdate) + "' and zdate<='" + cnt_day + "'");
+            rpt.dt_day_option = msu.Select("select * from zmeal where zkind=4 and zcancel=0 and zdate>='" + fnc.PrevDay(sdate) + "' and zdate<='" + cnt_day + "'");
 
             if (prow == 0)
             {
-                prow = tools.s2i(server.get_cur_person_id());
+                prow = fnc.cint(server.get_cur_person_id());
             }
 
             bool credit_account = (msu.Select("select * from ztanzimat where zrow=" + prow.ToString()).Rows[0]["zcredit_account"].ToString() == "1");
-            int day_cnt = tools.max(cnt_day, tools.prev_date(sdate));
+            int day_cnt = tools.max(cnt_day, fnc.PrevDay(sdate));
             report_.day_shift_[] day_role = new report_.day_shift_[day_cnt+1];
             for (int i=0; i<=day_cnt; i+=1)
             {
@@ -59,7 +59,7 @@ namespace ZalleRex
                 day_role[i].se = ""; 
             }
             
-            if (!rpt.get_day_shift(true, "", prow.ToString(), tools.prev_date(sdate), cnt_day, ref day_role))
+            if (!rpt.get_day_shift(true, "", prow.ToString(), fnc.PrevDay(sdate), cnt_day, ref day_role))
             {
                 day_role = new report_.day_shift_[options.reserve_cnt_day + 1];
             }
@@ -110,7 +110,7 @@ namespace ZalleRex
                     shift1_kind = "";
                     shift2_kind = "";
                 }
-                s_day = tools.dow(day_date);
+                s_day = tools.day_name(day_date);
                 string sb = "";
                 if (rpt.is_free_day(day_date))
                 {
@@ -138,7 +138,7 @@ namespace ZalleRex
 
                 s_content += "</tr>";
                 
-                day_date = tools.date_add(day_date, 1);
+                day_date = fnc.add_days(day_date, 1);
             }
             s_content = tools.sconcat(s_content, "</tbody>");
             string sbody = "<div class='div_food'><table class='my_table'>" + s_food_row + s_content + "</table></div>";
@@ -163,7 +163,7 @@ namespace ZalleRex
                 long credit = 0;
                 if (prow == 0)
                 {
-                    prow = tools.s2i(server.get_cur_person_id());
+                    prow = fnc.cint(server.get_cur_person_id());
                 }
                 string cn, cp;
                 int row;
@@ -208,7 +208,7 @@ namespace ZalleRex
                     {
                         my_style = "اضافه ";
                         s = string.Concat(new string[] { "<div id='food_", food_meal_id, "_", index.ToString(), "'>", my_style,
-                            "<span class='jetton_extra' onclick=\"onclick_col(this,", index.ToString(), ",'", date, "','", tools.dow(date), "','", reserve_id, "')\">مجموع</span></div>" });
+                            "<span class='jetton_extra' onclick=\"onclick_col(this,", index.ToString(), ",'", date, "','", tools.day_name(date), "','", reserve_id, "')\">مجموع</span></div>" });
                         return s;
                     }
                     food_rows = dt_food.Select("zid=" + paseuno, "zvazeyat");
@@ -242,21 +242,21 @@ namespace ZalleRex
                             }
                         }
                     }                    
-                    int shift_before_time = tools.s2i(food_rows[0]["zshift_before_time"]);
+                    int shift_before_time = fnc.cint(food_rows[0]["zshift_before_time"]);
                     if (shift_before_time == 0)
                     {
-                        cls_food_meal.meal m9 = cls_food_meal.dic_food_meal[tools.s2i(food_meal_id)];
+                        cls_food_meal.meal m9 = cls_food_meal.dic_food_meal[fnc.cint(food_meal_id)];
                         shift_before_time = m9.resere_before_time;
                     }
                     if (shift_id1 == "1111" && options.reserve_befor_time_disable == true)
                     {
                         shift_before_time = 0;
                     }
-                    bool can_cancel = cur_date + shift_before_time < dateinteger + cls_food_meal.dic_food_meal[tools.s2i(food_meal_id)].distribution_start;
+                    bool can_cancel = cur_date + shift_before_time < dateinteger + cls_food_meal.dic_food_meal[fnc.cint(food_meal_id)].distribution_start;
                     string cancel_box = "";
                     if (can_cancel || user.has_access("food_reserve_admin"))
                     {
-                        cancel_box = string.Concat(new string[] { " <span class='jetton_cancel' onclick=\"cancel_col(this,", index.ToString(), ",'", date, "','", tools.dow(date), "','", reserve_id, "')\">لغو</span>" });
+                        cancel_box = string.Concat(new string[] { " <span class='jetton_cancel' onclick=\"cancel_col(this,", index.ToString(), ",'", date, "','", tools.day_name(date), "','", reserve_id, "')\">لغو</span>" });
                     }
                     string names = "<span class='food_name'>" + name + "</span>";
                     s = string.Concat(new string[] { "<div class='jetton_reserved'>", names, "<div class='jetton_shift' title='", shift, "'>", my_style, shift,
@@ -309,17 +309,17 @@ namespace ZalleRex
                         }
                     }
                 }
-                int before_time = tools.s2i(food_rows[l]["zshift_before_time"]);
+                int before_time = fnc.cint(food_rows[l]["zshift_before_time"]);
                 if (before_time == 0)
                 {
-                    cls_food_meal.meal meal_t = cls_food_meal.dic_food_meal[tools.s2i(food_meal_id)];
+                    cls_food_meal.meal meal_t = cls_food_meal.dic_food_meal[fnc.cint(food_meal_id)];
                     before_time = meal_t.resere_before_time;
                 }
                 if (shift_id1 == "1111" && options.reserve_befor_time_disable == true)
                 {
                     before_time = 0;
                 }
-                if (cur_date + before_time < dateinteger + cls_food_meal.dic_food_meal[tools.s2i(food_meal_id)].distribution_start || user.has_access("food_reserve_admin"))
+                if (cur_date + before_time < dateinteger + cls_food_meal.dic_food_meal[fnc.cint(food_meal_id)].distribution_start || user.has_access("food_reserve_admin"))
                 {
                     if (my_style != "")
                     {
@@ -350,7 +350,7 @@ namespace ZalleRex
             }
             else
             {
-                s = string.Concat(new string[] { "<div id='food_", food_meal_id, "_", index.ToString(), "'><span class='jetton_select' onclick=\"onclick_col(this,", index.ToString(), ",'", date, "','", tools.dow(date), "','", content_jetton, "')\">انتخاب غذا</span></div>" });
+                s = string.Concat(new string[] { "<div id='food_", food_meal_id, "_", index.ToString(), "'><span class='jetton_select' onclick=\"onclick_col(this,", index.ToString(), ",'", date, "','", tools.day_name(date), "','", content_jetton, "')\">انتخاب غذا</span></div>" });
                 if (shift_id1 != "1111")
                 {
                     System.Data.DataRow[] perm1 = dt_permission.Select("zkind=2 and zshift='" + shift_kind1 + "' and zdescription=" + food_meal_id + " and zdate1<='" + date + "' and zdate2>='" + date + "'");
@@ -441,7 +441,7 @@ namespace ZalleRex
         {
             if (prow == 0)
             {
-                prow = tools.s2i(server.get_cur_person_id());
+                prow = fnc.cint(server.get_cur_person_id());
             }
             string[] out_ = new string[100];
             out_[0] = "";
@@ -472,7 +472,7 @@ namespace ZalleRex
             }
             if (!user.has_access("food_reserve_admin"))
             {
-                if (!server.checking_date_allowed(date, tools.s2i(food_meal_id), code.ToString()))
+                if (!server.checking_date_allowed(date, fnc.cint(food_meal_id), code.ToString()))
                 {
                     out_[0] = "بازه زمانی مجاز برای رزرو فعال نمی باشد (" + cur_d + " - " + cur_t + ")";
                     return out_;
@@ -493,7 +493,7 @@ namespace ZalleRex
                 int q = msu.DoCommand("insert into zcredit_log (zrow, zdate, ztime, zprice, zreserve) values(" + prow.ToString() + ",'" + cur_d + "','" + cur_t + "'," + (-price).ToString() + "," + sdescription + ")", false);
             }
             dt = msu.Select("select zremain, zprice from zfood where zid=" + code.ToString());
-            if (tools.s2i(dt.Rows[0][0].ToString()) <= 0)
+            if (fnc.cint(dt.Rows[0][0].ToString()) <= 0)
             {
                 out_[0] = "کاربر یافت نشد";
                 return out_;
@@ -516,7 +516,7 @@ namespace ZalleRex
             int q9 = msu.DoCommand("insert into zcredit_log (zrow, zdate, ztime, zprice, zreserve) values(" + prow.ToString() + ",'" + cur_d + "','" + cur_t + "'," + price.ToString() + "," + id + ")", false);
             dt.Dispose();
             out_[2] = "غذا ";
-            string s = string.Concat(new string[] { " <span class='jetton_cancel' onclick=\"cancel_col(this,", index.ToString(), ",'", date, "','", tools.dow(date), "','", id, "')\">لغو</span>" });
+            string s = string.Concat(new string[] { " <span class='jetton_cancel' onclick=\"cancel_col(this,", index.ToString(), ",'", date, "','", tools.day_name(date), "','", id, "')\">لغو</span>" });
             if (s != "")
             {
                 s = s.Remove(0, 1);
@@ -556,7 +556,7 @@ namespace ZalleRex
             string cur_t = server.get_cur_time();
             if (!user.has_access("food_reserve_admin"))
             {
-                if (!server.checking_date_allowed(date, tools.s2i(sdesc), food_id))
+                if (!server.checking_date_allowed(date, fnc.cint(sdesc), food_id))
                 {
                     out_[0] = "بازه زمانی مجاز برای لغو رزرو فعال نمی باشد (" + cur_d + " - " + cur_t + ")";
                     return out_;
@@ -581,12 +581,12 @@ namespace ZalleRex
             out_[2] = "غذا ";
             report_ rpt = new report_();
             rpt.initial();
-            rpt.dt_freeDay = msu.Select("select * from zmeal where zkind=3 and zcancel=0 and zdate>='" + tools.prev_date(date) + "' and zdate<='" + date + "'");
-            rpt.dt_day_option = msu.Select("select * from zmeal where zkind=4 and zcancel=0 and zrow=" + person + " and zdate>='" + tools.prev_date(date) + "' and zdate<='" + date + "'");
+            rpt.dt_freeDay = msu.Select("select * from zmeal where zkind=3 and zcancel=0 and zdate>='" + fnc.PrevDay(date) + "' and zdate<='" + date + "'");
+            rpt.dt_day_option = msu.Select("select * from zmeal where zkind=4 and zcancel=0 and zrow=" + person + " and zdate>='" + fnc.PrevDay(date) + "' and zdate<='" + date + "'");
             System.Data.DataTable dt_person = msu.Select("select * from ztanzimat where zrow=" + person);
             bool credit_account = (dt_person.Rows[0]["zcredit_account"].ToString() == "1");
 
-            int day_cnt = tools.max(date, tools.prev_date(date));
+            int day_cnt = tools.max(date, fnc.PrevDay(date));
             report_.day_shift_[] day_role = new report_.day_shift_[day_cnt + 1];
             for (int i = 0; i <= day_cnt; i += 1)
             {
@@ -595,7 +595,7 @@ namespace ZalleRex
                 day_role[i].se = "";
             }
             
-            if (!rpt.get_day_shift(true, "", person, tools.prev_date(date), date, ref day_role))
+            if (!rpt.get_day_shift(true, "", person, fnc.PrevDay(date), date, ref day_role))
             {
                 day_role = new report_.day_shift_[options.reserve_cnt_day + 1];
             }

@@ -12,7 +12,7 @@ namespace ZalleRex
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            fnc.check_access("f1078(" + fnc.page_key(this) + ")");
+            wfnc.check_access("f1078(" + fnc.page_key(this) + ")");
         }
         private static string sql_text(string value)
         {
@@ -21,13 +21,13 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load()
         {
-            System.Data.DataTable tbl_info = fnc._grid_columns();
+            System.Data.DataTable tbl_info = fnc.columns_table();
             tbl_info.Rows.Add(new object[] { "text_1", "key_1", "option_1", "" });
             tbl_info.Rows.Add(new object[] { "text_2", "key_2", "option_1", "" });
             tbl_info.Rows.Add(new object[] { "text_3", "key_3", "option_2", "" });
             tbl_info.Rows.Add(new object[] { "text_4", "key_4", "option_3", "" });
             //---
-            string data = fnc.DataTableToJSON(tbl_info, "columns");
+            string data = fnc.JsonTable(tbl_info, "columns");
             fnc.grid_rows(ref data, "SELECT code, nameT, nameF, nameS, pattern FROM e43020");
             return data;
         }
@@ -45,13 +45,13 @@ namespace ZalleRex
             {
                 search += " AND (nameS LIKE N'%" + sql_text(request) + "%')";
             }
-            System.Data.DataTable tbl_info = fnc._grid_columns();
+            System.Data.DataTable tbl_info = fnc.columns_table();
             tbl_info.Rows.Add(new object[] { "text_1", "key_1", "option_1", "" });
             tbl_info.Rows.Add(new object[] { "text_2", "key_2", "option_1", "" });
             tbl_info.Rows.Add(new object[] { "text_3", "key_3", "option_2", "" });
             tbl_info.Rows.Add(new object[] { "text_4", "key_4", "option_3", "" });
             //---
-            string data = fnc.DataTableToJSON(tbl_info, "columns");
+            string data = fnc.JsonTable(tbl_info, "columns");
             fnc.grid_rows(ref data, "SELECT code, nameT, nameF, nameS, pattern FROM e43020 WHERE (" + search.Substring(5) + ")");
             return data;
         }
@@ -64,7 +64,7 @@ namespace ZalleRex
             {
                 request[0] = "نامشخص";
             }
-            string nameT = fnc._len20(fnc.to_S(
+            string nameT = fnc._len20(fnc.cstr(
                 inbox.insert_int_count("Ff3021", new System.Collections.Hashtable() { 
                 { "nameT",fnc._handle(request[0])},
                 { "nameF",fnc._handle(request[1])},

@@ -42,7 +42,7 @@ namespace TimeWork.page
             {
                 return "already";
             }
-            int result = M.DoCommand("INSERT INTO [cat_docs] (id_cat_doc,name_sub_cat_doc,note_sub_cat_doc) VALUES(" + w.fa(sd.id_categories_document_example) + "," + w.fa(new_item) + "," + w.fa(message) + ")", w.ins);
+            int result = M.DoCommand("INSERT INTO [cat_docs] (id_cat_doc,name_sub_cat_doc,note_sub_cat_doc) VALUES(" + functions.equal(sd.id_categories_document_example) + "," + functions.equal(new_item) + "," + functions.equal(message) + ")", w.ins);
 
             M.Disconnect();
             return w.ok;
@@ -54,7 +54,7 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.Connect();
 
-            M.DoCommand("UPDATE [cat_docs] SET name_sub_cat_doc=" + w.fa(new_item) + ",note_sub_cat_doc=" + w.fa(message) + "  WHERE id_sub_cat_doc=" + w.fa(code) + "", w.upd);
+            M.DoCommand("UPDATE [cat_docs] SET name_sub_cat_doc=" + functions.equal(new_item) + ",note_sub_cat_doc=" + functions.equal(message) + "  WHERE id_sub_cat_doc=" + functions.equal(code) + "", w.upd);
 
             M.Disconnect();
             return w.ok;
@@ -66,7 +66,7 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.Connect();
 
-            int result = M.DoCommand("DELETE FROM [cat_docs] WHERE id_sub_cat_doc=" + w.fa(code) + "", w.dlt);
+            int result = M.DoCommand("DELETE FROM [cat_docs] WHERE id_sub_cat_doc=" + functions.equal(code) + "", w.dlt);
             M.Disconnect();
         }
 
@@ -79,8 +79,8 @@ namespace TimeWork.page
             DataTable rs = M.Select("SELECT name_sub_cat_doc,note_sub_cat_doc FROM cat_docs WHERE id_sub_cat_doc='" + escape_sql(code) + "'");
             M.Disconnect();
 
-            vs[0] = w.con(rs.Rows[0].ItemArray[0]);
-            vs[1] = w.con(rs.Rows[0].ItemArray[1]);
+            vs[0] = fnc.cstr(rs.Rows[0].ItemArray[0]);
+            vs[1] = fnc.cstr(rs.Rows[0].ItemArray[1]);
             return vs;
         }
     }

@@ -47,7 +47,7 @@ namespace TimeWork.page
                 return "already";
             }
 
-            int result = M.DoCommand("INSERT INTO [tags] (label,color) VALUES(" + w.fa(new_item_edit) + ",'2d89ef')", w.ins);
+            int result = M.DoCommand("INSERT INTO [tags] (label,color) VALUES(" + functions.equal(new_item_edit) + ",'2d89ef')", w.ins);
             M.Disconnect();
             return w.ok;
         }
@@ -70,7 +70,7 @@ namespace TimeWork.page
                 return "already";
             }
                         
-            M.DoCommand("UPDATE [tags] SET label=" + w.fa(new_item_edit) + "  WHERE id=" + w.fa(code) + "", w.upd);
+            M.DoCommand("UPDATE [tags] SET label=" + functions.equal(new_item_edit) + "  WHERE id=" + functions.equal(code) + "", w.upd);
             
             M.Disconnect();
             return w.ok;
@@ -87,7 +87,7 @@ namespace TimeWork.page
                 return "already";
             }
             
-            int result = M.DoCommand("DELETE FROM [tags] WHERE id=" + w.fa(code) + "", w.dlt);
+            int result = M.DoCommand("DELETE FROM [tags] WHERE id=" + functions.equal(code) + "", w.dlt);
             
             M.Disconnect();
             return w.ok;

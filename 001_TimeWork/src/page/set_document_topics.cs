@@ -49,8 +49,8 @@ namespace TimeWork.page
 
             string d;
             dt[0] = f.get_html_select("SELECT id,label FROM [documents_title_cat] where c2='0';", false, true, "", "", "", out d);
-            dt[1] = w.con(M.value(M.get(rs), 0));
-            dt[2] = w.con(M.value(M.get(rs), 1));
+            dt[1] = fnc.cstr(M.value(M.get(rs), 0));
+            dt[2] = fnc.cstr(M.value(M.get(rs), 1));
             M.Disconnect();
             return dt;
         }
@@ -61,7 +61,7 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.Connect();
 
-            int result = M.DoCommand("INSERT INTO [documents_title_cat] (label,parent_id,color) VALUES(" + w.fa(new_item) + "," + w.fa(parent_id) + "," + w.fa(color) + ")", w.ins);
+            int result = M.DoCommand("INSERT INTO [documents_title_cat] (label,parent_id,color) VALUES(" + functions.equal(new_item) + "," + functions.equal(parent_id) + "," + functions.equal(color) + ")", w.ins);
             M.Disconnect();
             return w.ok;
         }
@@ -72,7 +72,7 @@ namespace TimeWork.page
             sql M = new sql();
             bool s = M.Connect();
 
-            M.DoCommand("UPDATE [documents_title_cat] SET label=" + w.fa(new_item) + ",parent_id=" + w.fa(parent_id) + ",color=" + w.fa(color) + " WHERE id=" + w.fa(code) + "", w.upd);
+            M.DoCommand("UPDATE [documents_title_cat] SET label=" + functions.equal(new_item) + ",parent_id=" + functions.equal(parent_id) + ",color=" + functions.equal(color) + " WHERE id=" + functions.equal(code) + "", w.upd);
 
             M.Disconnect();
             return w.ok;
@@ -89,7 +89,7 @@ namespace TimeWork.page
                 return "already";
             }
 
-            int result = M.DoCommand("DELETE FROM [documents_title_cat] WHERE id=" + w.fa(code) + "", w.dlt);
+            int result = M.DoCommand("DELETE FROM [documents_title_cat] WHERE id=" + functions.equal(code) + "", w.dlt);
 
             M.Disconnect();
             return w.ok;

@@ -26,8 +26,8 @@ namespace TimeWork.page.DocumentsArchive
             ls[0] = "";
             ls[1] = "";
             ls[2] = w.u_f;
-            ls[3] = functions.options_html(functions.StrDecode(web_config.fa(w.dir_picture_user)), false, true, "", "");
-            ls[4] = functions.options_html(functions.StrDecode(web_config.fa(w.dir_picture_admin)), false, true, "", "");
+            ls[3] = functions.options_html(functions.StrDecode(functions.equal(w.dir_picture_user)), false, true, "", "");
+            ls[4] = functions.options_html(functions.StrDecode(functions.equal(w.dir_picture_admin)), false, true, "", "");
             ls[5] = w.check_fack_location;
             return ls;
         }
