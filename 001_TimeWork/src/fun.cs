@@ -7,7 +7,7 @@ namespace TimeWork
     /// Helpers of the shift, work-group and receiver lists: the column table of a grid (translate), the JSON
     /// of tables, rows and text, and the page log.
     /// </summary>
-    public class fun
+    public partial class fun
     {
         /// <summary>Kinds of JSON: a table (or rows) and a text.</summary>
         public const string JT_dataTable = "dataTable";

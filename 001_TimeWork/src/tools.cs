@@ -4,7 +4,7 @@ using System.Globalization;
 namespace TimeWork
 {
     /// <summary>Small helpers of the message, payroll, presence and meal pages: today, Persian days, conversions.</summary>
-    public class tools
+    public partial class tools
     {
         /// <summary>The time now, HH:mm:ss.</summary>
         public static string get_time()

@@ -9,7 +9,7 @@ namespace TimeWork
     /// Helpers of the cartable, mail and message pages: values of a row, today's Persian date and time,
     /// day counts and names of Persian dates.
     /// </summary>
-    public class utility
+    public partial class utility
     {
         public static int get_count(ICollection items)
         {

@@ -6,7 +6,7 @@ namespace TimeWork
     /// Helpers of the pages under page/ (also called w): the page check, SQL text values, the log flags
     /// handed to MSSQL.DoCommand and the settings these pages read.
     /// </summary>
-    public class web_config
+    public partial class web_config
     {
         public const string ok = functions.ok;
 
