@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="DocumentReceiveCamera.aspx.cs" Inherits="ZalleRex.DocumentReceiveCamera" %>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="DocumentReceiveScanner.aspx.cs" Inherits="ZalleRex.DocumentReceiveScanner" %>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="DeviceSettingsForm.cs" Inherits="TimeWork.page.DeviceConnection.DeviceSettingsForm" %>
