@@ -80,7 +80,7 @@ namespace TimeWork
         {
             string check="";
             
-           if(cls_comp.select_john(table, cls_bit.text(code),out check,key))
+           if(!check_for_delete(table, fnc.cstr(code),out check,key))
             {
 
                 MSSQL ms = new MSSQL();
@@ -99,7 +99,7 @@ namespace TimeWork
 
         public static bool check_for_delete(string table,string code,out string message, string key = "code")
         {
-            if (cls_bit.empty(code))
+            if (fnc.IsEmpty(code))
             {
                 message = "مقداری برای کلید ارزیابی تنظیم نشده است ";
                 return true;
@@ -110,7 +110,7 @@ namespace TimeWork
 
             if(ms.Select("SELECT name FROM  sys.tables  where name ='"+ sql_text(table) +"'  ").Rows.Count > 0)
             {
-                if(ms.Select("select name from "+sql_name(table)+" where " + sql_name(key) +" = '"+sql_text(cls_bit.text(code))+"'").Rows.Count>0)
+                if(ms.Select("select name from "+sql_name(table)+" where " + sql_name(key) +" = '"+sql_text(fnc.cstr(code))+"'").Rows.Count>0)
                 {
                     message  = "رکورد مورد نظر در جدول ثبت شده است لطفا ابتدا این رکورد را پاک و سپس نسبت به حذف اقدام کنید" ;
                     return true;
@@ -122,17 +122,17 @@ namespace TimeWork
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                string col_key = cls_bit.text(dt.Rows[i]["slave_field"]);
-                string tabl =cls_bit.text( dt.Rows[i]["slave_table"]);
-                message = cls_bit.text(dt.Rows[i]["msg"]);
-                string like = cls_bit.text(dt.Rows[i]["like"]);
-                string like_char = cls_bit.text(dt.Rows[i]["like_char"]);
+                string col_key = fnc.cstr(dt.Rows[i]["slave_field"]);
+                string tabl =fnc.cstr( dt.Rows[i]["slave_table"]);
+                message = fnc.cstr(dt.Rows[i]["msg"]);
+                string like = fnc.cstr(dt.Rows[i]["like"]);
+                string like_char = fnc.cstr(dt.Rows[i]["like_char"]);
 
                 DataTable t2 ;
 
                 try
                 {
-                    if(cls_bit.empty(like,"code"))
+                    if(functions.empty(like,"code"))
                     {
                         t2 = ms.Select("select " + col_key + " from " + tabl + " where " + col_key + " like '%" + sql_text(like_char) + sql_text(code) + sql_text(like_char) + "%' ");
                     }
@@ -151,7 +151,7 @@ namespace TimeWork
                
                 if(t2.Rows.Count > 0)
                 {
-                    if(cls_bit.empty(message,""))
+                    if(functions.empty(message,""))
                     {
                         message = "در یکی از بخش ها از رکورد مورد نظر استفاده شده است";
                     }
@@ -175,7 +175,7 @@ namespace TimeWork
         }
         public static bool check_report_columns_exist(string code,out string msg)
         {
-            if (cls_bit.empty(code))
+            if (fnc.IsEmpty(code))
             {
                 msg = "مقداری برای کلید ارزیابی تنظیم نشده است ";
                 return true;
@@ -186,19 +186,19 @@ namespace TimeWork
            DataTable dt =  ms.Select("select title,name from rull_field where report_code = '" + sql_text(code) + "' and len(link)>3");
             if(dt.Rows.Count>0)
             {
-                msg = "ستون های " + cls_bit.text(dt.Rows[0]["title"]) +" در بخش معرفی ستون ها استفاده شده است ";
+                msg = "ستون های " + fnc.cstr(dt.Rows[0]["title"]) +" در بخش معرفی ستون ها استفاده شده است ";
                 return true;
             }
             dt = ms.Select("select title,name from rull_field_digit where report_code = '" + sql_text(code) + "' and len(link)>3");
             if(dt.Rows.Count>0)
             {
-                msg = "ستون های " + cls_bit.text(dt.Rows[0]["title"]) + " در بخش معرفی ستون ها استفاده شده است ";
+                msg = "ستون های " + fnc.cstr(dt.Rows[0]["title"]) + " در بخش معرفی ستون ها استفاده شده است ";
                 return true;
             }
             dt = ms.Select("select title,name from rull_field_dynamic where report_code = '" + sql_text(code) + "' and len(link)>3");
             if(dt.Rows.Count>0)
             {
-                msg = "ستون های " + cls_bit.text(dt.Rows[0]["title"]) +" در بخش معرفی ستون ها استفاده شده است ";
+                msg = "ستون های " + fnc.cstr(dt.Rows[0]["title"]) +" در بخش معرفی ستون ها استفاده شده است ";
                 return true;
             }
 

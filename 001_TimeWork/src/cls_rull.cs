@@ -24,12 +24,12 @@ namespace TimeWork
             DataTable dt = ms.Select("select top 1 code from rull_field_dynamic where name = '" + sql_text(name) + "' ");
             if(dt.Rows.Count>0)
             {
-                cd = cls_bit.text(dt.Rows[0]["code"]);
+                cd = fnc.cstr(dt.Rows[0]["code"]);
             }
             
             string prefix = "";
            
-            string name_aff= cls_bit.left(name,1);
+            string name_aff= fnc.cstr(name).Length > 0 ? name.Substring(0, 1) : "";
             if (name_aff=="E")
                 {
                 prefix = "null";
@@ -39,10 +39,10 @@ namespace TimeWork
                 prefix = "is_null";
             }
 
-            if (cls_bit.empty(cd,""))
+            if (functions.empty(cd,""))
             {
                 dt = ms.Select("select top 1 code from rull_field_dynamic where report_code = '" + prefix + "' order by code desc");
-                if (dt.Rows.Count == 0 || cls_bit.empty(cls_bit.text(dt.Rows[0]["code"]),""))
+                if (dt.Rows.Count == 0 || functions.empty(fnc.cstr(dt.Rows[0]["code"]),""))
                 {
                     if (name_aff == "E")
                     {
@@ -55,8 +55,8 @@ namespace TimeWork
                 }
                 else
                 {
-                    int ee = cls_bit.code(cls_bit.text(dt.Rows[0]["code"])) + 1;
-                    cd = cls_bit.text(ee);
+                    int ee = fnc.cint(fnc.cstr(dt.Rows[0]["code"])) + 1;
+                    cd = fnc.cstr(ee);
                 }
                 
             }
@@ -72,7 +72,7 @@ namespace TimeWork
         
             
 
-            Add_rull_field(cls_bit.code(cd), type_id, 0,0, 0, 0, 0, 0, 0, name , title );
+            Add_rull_field(fnc.cint(cd), type_id, 0,0, 0, 0, 0, 0, 0, name , title );
             
             if (name_aff == "E")
             {
@@ -97,20 +97,20 @@ namespace TimeWork
         {
                       
             MSSQL ms = new MSSQL();
-            if (ms.Select("select code from rull_field where code=" + cls_bit.text(code) + " ").Rows.Count == 0)
+            if (ms.Select("select code from rull_field where code=" + fnc.cstr(code) + " ").Rows.Count == 0)
             {
-                int ss = ms.DoCommand("insert into rull_field (code) values (" + cls_bit.text(code) + ")");
+                int ss = ms.DoCommand("insert into rull_field (code) values (" + fnc.cstr(code) + ")");
             }
 
-            int c = ms.DoCommand("update rull_field set name='" + sql_text(name) + "' , title='" + sql_text(title) + "' , field_type_id ='" + cls_bit.text(field_type_id) + "' , day_calc = '" + cls_bit.text(day_calc) + "',day_rep = " + cls_bit.text(day_rep) + " " +
-                ",month_calc = '" + cls_bit.text(month_calc) + "',month_rep = " + cls_bit.text(month_rep) + ",time_value = '" + cls_bit.text(time_value) + "' , read_only = '" + cls_bit.text(read_only) + "' where code = '" + cls_bit.text(code) + "' ");
+            int c = ms.DoCommand("update rull_field set name='" + sql_text(name) + "' , title='" + sql_text(title) + "' , field_type_id ='" + fnc.cstr(field_type_id) + "' , day_calc = '" + fnc.cstr(day_calc) + "',day_rep = " + fnc.cstr(day_rep) + " " +
+                ",month_calc = '" + fnc.cstr(month_calc) + "',month_rep = " + fnc.cstr(month_rep) + ",time_value = '" + fnc.cstr(time_value) + "' , read_only = '" + fnc.cstr(read_only) + "' where code = '" + fnc.cstr(code) + "' ");
             
             
         }
         public static void set_rull_col(string code,int day,int month)
         {
             MSSQL ms = new MSSQL();
-            int st = ms.DoCommand("update rull_field set day_rep = '" + cls_bit.text(day) + "' , month_rep='" + cls_bit.text(month) + "'  where code = '" + sql_text(code) + "' ");
+            int st = ms.DoCommand("update rull_field set day_rep = '" + fnc.cstr(day) + "' , month_rep='" + fnc.cstr(month) + "'  where code = '" + sql_text(code) + "' ");
         }
         public static bool check_rull_field_dynamic_exist(string code , out string msg)
         {
@@ -119,7 +119,7 @@ namespace TimeWork
             DataTable dt =  new MSSQL().Select("select title,name from rull_field_dynamic where report_code = '" + sql_text(code) + "' and len(link)>3");
             if(dt.Rows.Count > 0)
             {
-                msg = "ستون  " + cls_bit.text(dt.Rows[0]["title"]) +" در رول های تعریف شده استفاده شده است ";
+                msg = "ستون  " + fnc.cstr(dt.Rows[0]["title"]) +" در رول های تعریف شده استفاده شده است ";
                 return true;
             }
             return false;
