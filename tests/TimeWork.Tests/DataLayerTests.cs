@@ -33,7 +33,7 @@ namespace TimeWork.Tests
             MSSQL m = no_server();
 
             Assert.ThrowsAny<Exception>(() => m.Tbl_Update_Set(" commands ", " RepTitle='1402' ", " !Id ='215' ", false));
-            Assert.Equal("UPDATE commands SET  RepTitle='1402'  WHERE NOT (Id ='215')", m.Cmd.CommandText);
+            Assert.Equal("UPDATE commands SET  RepTitle='1402'  WHERE Id ='215'", m.Cmd.CommandText);
 
             Assert.ThrowsAny<Exception>(() => m.Tbl_Update_Set("commands", "state", "0", false));
             Assert.Equal("UPDATE commands SET state = @value", m.Cmd.CommandText);
@@ -69,6 +69,40 @@ namespace TimeWork.Tests
             Assert.False(no_server().UpdateField("employment_kind", "id", "name", "x", "1", out message));
             Assert.NotEqual("", message);
             Assert.NotEqual("", MSSQL.DeleteRecord("employment_kind", "1", "id"));
+        }
+
+        // With the SQL Server stand-in (tools/test.sh starts it)
+        static MSSQL stand_in()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            MSSQL m = new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+            m.DoCommand("IF OBJECT_ID('dbo.tw_data_test') IS NOT NULL DROP TABLE dbo.tw_data_test");
+            m.DoCommand("CREATE TABLE tw_data_test ([id] [int] IDENTITY(1,1) NOT NULL, [Id2] int NULL, [name] nvarchar(100) NULL, [note] nvarchar(100) NULL)");
+            return m;
+        }
+
+        [Fact]
+        public void a_row_from_pairs_is_inserted_and_its_identity_returned()
+        {
+            MSSQL m = stand_in();
+
+            Assert.Equal("1", m.insert_int_count("tw_data_test", new System.Collections.Hashtable { { "name", "a" }, { "note", "x" } }));
+            Assert.Equal("2", m.insert_int_count("tw_data_test", new System.Collections.Hashtable { { "name", "b'c" } }));
+            Assert.Equal("b'c", m.ExecuteScalar("SELECT name FROM tw_data_test WHERE id = 2"));
+        }
+
+        [Fact]
+        public void updates_reach_only_the_rows_of_their_where()
+        {
+            MSSQL m = stand_in();
+            m.Tbl_Insert_Into("tw_data_test", "Id2,name", "513,'a'");
+            m.Tbl_Insert_Into("tw_data_test", "Id2,name", "514,'b'");
+
+            Assert.Equal(1, m.Tbl_Update_Set(" tw_data_test ", " note = '1' ", " !Id2 ='513' ", false));
+            Assert.Equal(1, m.query_update("tw_data_test", new string[] { "name", "it's", "note", "2" }, "Id2 = 514"));
+
+            Assert.Equal("a,1;it's,2;", string.Concat(System.Linq.Enumerable.Select(
+                System.Linq.Enumerable.Cast<System.Data.DataRow>(m.Select("SELECT name, note FROM tw_data_test ORDER BY id").Rows), r => r[0] + "," + r[1] + ";")));
         }
 
         [Fact]
