@@ -14,7 +14,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            func.js_val( "if(" + func.get_session( this ) + ")\r\n{\r\n" );
+            functions.CheckAccess(Request.Url.ToString(), this);
         }
 
         //------------------------------------------------
@@ -26,7 +26,7 @@ namespace TimeWork
             string[] str = new string[ 5 ];                
             str[0] = cls_food_meal.xml_food_meal;
             str[1] = cls_food_meal.xml_food_meal_all;
-            str[2] = func.send_js_to_client( "loaded();" );
+            str[2] = "loaded();";
             return str;
         }
 

@@ -17,7 +17,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            func.js_val( "if(" + func.get_session( this ) + ")\r\n{\r\n" );
+            functions.CheckAccess(Request.Url.ToString(), this);
         }
 
         //------------------------------------------------
@@ -27,7 +27,7 @@ namespace TimeWork
         public static string[] load()
         {
             string[] result = new string[ 2 ];
-            result[ 0 ] = func.table2string( cls_food_meal.dt_food_meal, "food_meal" );
+            result[ 0 ] = fnc.JsonTable( cls_food_meal.dt_food_meal, "food_meal" );
             return result;
         }
         //------------------------------------------------
@@ -37,7 +37,7 @@ namespace TimeWork
         public static string save(string data)
         {
             wfnc.array_struct[] arr_ws =
-                wfnc.update_string_to_array_struct( data );
+                wfnc.get_array( data );
             MSSQL mssql = new MSSQL();
             int effect = mssql.DoCommand( "exec [sp_get_user_helper] ", false );
             for ( int i = 0; i < arr_ws.Length; i++ )
@@ -52,21 +52,21 @@ namespace TimeWork
                     {
                         if ( type == "foodmeal" )
                         {
-                            if ( !func.is_number( value, false ) )
+                            if ( !wfnc.IsNumber( value, false ) )
                             {
                                 DataRow[] dr = select_food_meal( keys[3] );
                                 string[] info = {
-                                                    "اصلاح کد غذا روزانه" , dr[0]["food_meal_name"].ToString() , "نام"
+                                                    "اصلاح کد غذا روزانه" , dr[0]["title"].ToString() , "نام"
                                                     , value, "!"
                                                 };
                                 return string.Concat( info );
                             }
                         }
-                        else if ( !func.is_number( value ) )
+                        else if ( !wfnc.IsNumber( value ) )
                         {
                             DataRow[] dr = select_food_meal( keys[3] );
                             string[] info = {
-                                                "اصلاح کد غذا روزانه" , dr[0]["food_meal_name"].ToString() , "نام"
+                                                "اصلاح کد غذا روزانه" , dr[0]["title"].ToString() , "نام"
                                                 , value, "!"
                                             };
                             return string.Concat( info );

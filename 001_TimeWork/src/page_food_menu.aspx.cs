@@ -37,8 +37,8 @@ namespace TimeWork
         [WebMethod]
         public static string[] search(int location_id, string sdate)
         {
-            if (sdate == "") sdate = mydate.today_date();
-            string edate = mydate.add_days(sdate, mydate.month_days(sdate));
+            if (sdate == "") sdate = fnc.date_shamsi();
+            string edate = fnc.add_days(sdate, fnc.get_days_of_month(sdate));
             string[] O = new string[1];
             MSSQL X = new MSSQL();
             report_ rep = new report_();
@@ -56,12 +56,12 @@ namespace TimeWork
             sql[5] = (edate ?? "").Replace("'", "''");
             sql[6] = "' order by a.code";
             DataTable dt = X.Select(string.Concat(sql));
-            while (mydate.is_before(day, edate))
+            while (fnc.DateCheck(day, edate))
             {
                 string st = "";
                 string color = "";
                 if (rep.is_holiday(day)) st = "background-color:lightpink; color:blue;";
-                if (day == mydate.today()) color = "background-color:#00FF00;";
+                if (day == fnc.date_shamsi()) color = "background-color:#00FF00;";
                 string[] row = new string[6];
                 row[0] = s;
                 row[1] = "<tr id='";
@@ -77,7 +77,7 @@ namespace TimeWork
                 cells[3] = "'>";
                 cells[4] = day;
                 cells[5] = "</td><td class='order'>";
-                cells[6] = mydate.day_name(day);
+                cells[6] = tools.day_name(day);
                 cells[7] = "</td>";
                 s = string.Concat(cells);
                 s = s + get_food(dt.Select("sdate='" + day + "' and meal_type=1"), 1);
@@ -87,7 +87,7 @@ namespace TimeWork
                 s = s + get_food(dt.Select("sdate='" + day + "' and meal_type=5"), 5);
                 s = s + get_food(dt.Select("sdate='" + day + "' and meal_type=6"), 6);
                 s = s + "</tr>";
-                day = mydate.next_day(day);
+                day = fnc.NextDay(day);
             }
             O[0] = s;
             return O;
@@ -116,7 +116,7 @@ namespace TimeWork
                 switch (indata[i].str1)
                 {
                     case "sdate":
-                        if (!mydate.is_date(f))
+                        if (!fnc.is_date(f))
                         {
                             O[0] = "خطا در تاریخ";
                             return O;

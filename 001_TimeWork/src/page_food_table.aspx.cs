@@ -18,13 +18,13 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            func.js_val( "if(" + func.get_session( this ) + ")\r\n{\r\n" );
+            functions.CheckAccess(Request.Url.ToString(), this);
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string loading()
         {
-            return func.send_js_to_client( "loaded();" );
+            return "loaded();";
         }
         
         //------------------------------------------------
@@ -56,7 +56,7 @@ namespace TimeWork
             dt_dgv.Columns.Add("mande");
             dt_dgv.Columns.Add("food_material_weight");
             DataRowCollection drc_dt = dt_title.Rows;
-            object[] drc_collection = { "food_name", "header-date", func.get_day_name(date) + " " + date, "", "state_of_food_week" };
+            object[] drc_collection = { "food_name", "header-date", utility.get_day_name(date) + " " + date, "", "state_of_food_week" };
             drc_dt.Add(drc_collection);
             DataTable dt_food = mssql.Select("select * from tbl_food_material");
             if (food_meal_id != 0)

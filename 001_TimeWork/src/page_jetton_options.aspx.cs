@@ -211,7 +211,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string save(string data)
         {
-            wfnc.array_struct[] ary = wfnc.to_array(data);
+            wfnc.array_struct[] ary = wfnc.get_array(data);
 
             MSSQL MS = new MSSQL();
             DataTable dt_tab = MS.Select("select * from tb_tab where ch_type = 71 order by wid ");

@@ -55,7 +55,7 @@ namespace TimeWork
         public static string delete(int code)
         {
             string errorOutput = "";
-            if (!wfnc.can_delete_record("food_meal_menu", code.ToString(), out errorOutput, "code"))
+            if (cls_relation.check_for_delete("food_meal_menu", code.ToString(), out errorOutput, "code"))
                 return errorOutput;
             MSSQL X = new MSSQL();
             int cnt = X.DoCommand("delete from cook_material where menu_code=" + code, false);

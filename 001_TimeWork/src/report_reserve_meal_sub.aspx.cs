@@ -21,7 +21,7 @@ namespace TimeWork
             MSSQL db = new MSSQL();
             bool is_finger_print = db.Connect();
             //--------------------------
-            DataTable dtl = MyLib.Public.create_dtl();
+            DataTable dtl = fnc.columns_table();
             dtl.Rows.Add(new object[] { "org_prow", "کد مرکز", "hidden", "" });
             dtl.Rows.Add(new object[] { "org_name", "مرکز", "group", "" });
             dtl.Rows.Add(new object[] { "full_name", "نام و نام خانوادگی", "text", "" });
@@ -57,7 +57,7 @@ namespace TimeWork
             dt.DefaultView.Sort = "org_prow,full_name";
             dt = dt.DefaultView.ToTable(true);
 
-            return MyLib.Public.dt_and_dtl_To_String(dt, "", dtl);
+            return fnc.dt_and_dtl_To_String(dt, "", dtl);
         }
     }
 }
