@@ -10,5 +10,11 @@ namespace TimeWork
         {
             return JsonTable(JsonTable(dtl, "columns") + "," + JsonTable(dt, string.IsNullOrEmpty(name) ? "rows" : name));
         }
+
+        /// <summary>sdate &lt;= date &lt;= edate (Persian dates).</summary>
+        public static bool date_in_range(string sdate, string edate, string date)
+        {
+            return date_le(sdate, date) && date_le(date, edate);
+        }
     }
 }

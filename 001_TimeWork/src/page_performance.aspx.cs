@@ -70,7 +70,7 @@ namespace TimeWork
                 else
                 {
                     strHeader = strHeader + "<td><input type='text' value='0' />";
-                    if (Common.date_in_range(dt.Rows[0]["date_start"].ToString(), dt.Rows[0]["date_end"].ToString(), Common.today())
+                    if (fnc.date_in_range(dt.Rows[0]["date_start"].ToString(), dt.Rows[0]["date_end"].ToString(), fnc.date_shamsi())
                         && dt.Rows[0]["contract_type"].ToString() == "3")
                     {
                         strHeader = strHeader + "<input type='hidden' data-personelcode='" + id + "' disabled='disabled' />";
@@ -88,7 +88,7 @@ namespace TimeWork
                 }
             }
 
-            arrStr[0] = Common.datatable_to_json(dtPersonels, "factors");
+            arrStr[0] = fnc.JsonTable(dtPersonels, "factors");
             arrStr[1] = strHeader;
             return arrStr;
 

@@ -7,7 +7,7 @@ namespace TimeWork
 {
     public class page_performance_course_new : System.Web.UI.Page
     {
-        protected void Page_Load(object sender, EventArgs e) { page_header.load(this); }
+        protected void Page_Load(object sender, EventArgs e) { functions.CheckAccess(Request.Url.ToString(), this); }
 
         [WebMethod(EnableSession = true)]
         public static string[] load(int code)

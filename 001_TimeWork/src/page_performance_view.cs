@@ -6,7 +6,7 @@ namespace TimeWork
 {
     public class page_performance_view : System.Web.UI.Page
     {
-        protected void Page_Load(object sender, EventArgs e) { page_header.load(this); }
+        protected void Page_Load(object sender, EventArgs e) { functions.CheckAccess(Request.Url.ToString(), this); }
 
         [WebMethod(EnableSession = true)]
         public static string load(int code)
@@ -22,7 +22,7 @@ namespace TimeWork
             {
                 dt.Rows[i]["date"] = string.Concat(dt.Rows[i]["date_dev"].ToString(), " - ", dt.Rows[i]["time_dev"].ToString());
             }
-            return wfnc.json_grid(dt, dt_col);
+            return fnc.dt_and_dtl_To_String(dt, "", dt_col);
         }
 
         [WebMethod(EnableSession = true)]
@@ -49,7 +49,7 @@ namespace TimeWork
                     dt.Rows[i]["status"] = "<span class='state_no'>انجام نشده</span>";
                 }
             }
-            return wfnc.json_grid(dt, dt_col);
+            return fnc.dt_and_dtl_To_String(dt, "", dt_col);
         }
     }
 }

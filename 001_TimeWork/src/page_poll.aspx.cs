@@ -8,7 +8,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            maneger.page_setting("مدیریت رای گیری");
+            functions.check_access("مدیریت رای گیری");
         }
 
         [WebMethod(EnableSession = true)]
@@ -417,7 +417,7 @@ namespace TimeWork
             {
                 if (mSSQL.Select(
                     "select * from poll_data_" + poll_pattern_id
-                    + " where     users_id='" + sql_text(maneger.user_id())
+                    + " where     users_id='" + sql_text(fnc.getuser())
                     + "' and poll_event_id =" + poll_event_id).Rows.Count > 0)
                 {
                     return "این نطر قبلا ثبت شده است";
@@ -426,9 +426,9 @@ namespace TimeWork
             string insertedId = mSSQL.insert_get_id(
                 "insert into poll_data_" + poll_pattern_id + " (" + columns
                 + ",poll_event_id,users_id,date_input,time_input) values(" + poll_event_id
-                + ",'" + sql_text(maneger.user_id())
-                + "','" + maneger.date_time_function.shamsi_date()
-                + "','" + maneger.date_time_function.time()
+                + ",'" + sql_text(fnc.getuser())
+                + "','" + fnc.date_shamsi()
+                + "','" + fnc.FTime()
                 + "'," + values + ")", "id", true);
             if (module_name != "" && _id != "")
             {

@@ -12,7 +12,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            extra_function.pub_cls_page.check_access("page:" + this.AppRelativeVirtualPath + ";");
+            functions.check_access("page:" + this.AppRelativeVirtualPath + ";");
         }
 
         //--------------------------------------
@@ -21,7 +21,7 @@ namespace TimeWork
         {
 
             string[] xout = { "", "", "", "", "", }, date_time = new string[3];
-            string msg = extra_function.pub_cls_regex.range_date(range, out date_time[0], out date_time[1], out date_time[2]);
+            string msg = fnc.check_valid_date_range(range, out date_time[0], out date_time[1], out date_time[2]);
             if (msg != "") { xout[0] = msg; return xout; }
 
             xout[4] = date_time[2];
@@ -30,7 +30,7 @@ namespace TimeWork
             DataTable dt;
             DataRowCollection row;
 
-            dt = extra_function.pub_cls_json.header_table();
+            dt = fnc.columns_table();
             row = dt.Rows;
             row.Add("date", "تاریخ", "text", "1");
             //-----
@@ -40,9 +40,9 @@ namespace TimeWork
             dt_value.Columns.Add("date");
             for (int row_no = 0; row_no < cls_food_meal.dt_food_meal.Rows.Count; row_no++)
             {
-                string food_meal_id = Convert.ToString(cls_food_meal.dt_food_meal.Rows[row_no]["food_meal_id"]);
+                string food_meal_id = Convert.ToString(cls_food_meal.dt_food_meal.Rows[row_no]["id"]);
                 string field_name = 'F' + food_meal_id;
-                row.Add(field_name, Convert.ToString(cls_food_meal.dt_food_meal.Rows[row_no]["food_meal_name"]), "text", "0");
+                row.Add(field_name, Convert.ToString(cls_food_meal.dt_food_meal.Rows[row_no]["title"]), "text", "0");
 
                 in_food_meal_ids = in_food_meal_ids + ",sum(case when meal=" + food_meal_id + " then factor else 0 end) as " + field_name;
                 dt_value.Columns.Add(field_name);
@@ -55,7 +55,7 @@ namespace TimeWork
             DataTable table_dt_huquq = db.Select("select prs_date as date" + in_food_meal_ids + " from heyati_prs_tbl where prs_date>='" + date_time[0] + "' and prs_date<='" + date_time[1] + "' group by prs_date");
             DataTable table_dt_huquq2 = db.Select("select prs_date as date" + in_food_meal_ids + " from saray_other_tbl where prs_date>='" + date_time[0] + "' and prs_date<='" + date_time[1] + "' group by prs_date");
             string date = date_time[0];
-            for (; date != extra_function.pub_cls_convert_date.decrise_date(date_time[1]); date = extra_function.pub_cls_convert_date.decrise_date(date))
+            for (; date != fnc.NextDay(date_time[1]); date = fnc.NextDay(date))
             {
                 DataRow[] saray_other_date = table_dt_huquq2.Select("date='" + date + "'");
                 if (saray_other_date.Length != 0)
@@ -98,10 +98,10 @@ namespace TimeWork
             table_dt_huquq2.Dispose();
             table_dt_huquq.Dispose();
             xout[0] = "ok";
-            xout[1] = extra_function.pub_cls_json.encode(dt, "|");
-            xout[2] = extra_function.pub_cls_json.encode(dt2, "|");
-            extra_function.pub_cls_json.encode(ref xout[1], dt_value, "|");
-            extra_function.pub_cls_json.encode(ref xout[2], dt_value2, "|");
+            xout[1] = fun.JSON(dt, "|");
+            xout[2] = fun.JSON(dt2, "|");
+            fun.encode(ref xout[1], dt_value, "|");
+            fun.encode(ref xout[2], dt_value2, "|");
             return xout;
         }
 
@@ -111,12 +111,11 @@ namespace TimeWork
         public static string load_personel(string date, int kind)
         {
             MSSQL db = new MSSQL();
-            bool prg_db = db.is_prg_db();
 
             DataTable dt;
             DataRowCollection row;
 
-            dt = extra_function.pub_cls_json.header_table();
+            dt = fnc.columns_table();
             row = dt.Rows;
             row.Add("index", "ردیف", "text", "1");
             row.Add("name_family", "نام", "name", "1");
@@ -149,8 +148,8 @@ namespace TimeWork
             huquqi_table.DefaultView.Sort = "personnelno";
             huquqi_table = huquqi_table.DefaultView.ToTable(true);
 
-            string return_val = extra_function.pub_cls_json.encode(dt, "|");
-            extra_function.pub_cls_json.encode(ref return_val, huquqi_table, "|");
+            string return_val = fun.JSON(dt, "|");
+            fun.encode(ref return_val, huquqi_table, "|");
             return return_val;
         }
 

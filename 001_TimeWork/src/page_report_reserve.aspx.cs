@@ -13,7 +13,7 @@ namespace TimeWork
         public static string[] load()
         {
 
-            string[] s = { "", "", "", Controls_myDate.CurrentDate("YYYY/0M/0D") };
+            string[] s = { "", "", "", fnc.date_shamsi() };
 
 
             return s;
@@ -26,7 +26,7 @@ namespace TimeWork
             string[] ss = { "", "", "", "", "" };
 
             string msg, DayS, DayE, qu;
-            msg = cls_date.manage_date_range(range, out DayS, out DayE, out qu);
+            msg = fnc.check_valid_date_range(range, out DayS, out DayE, out qu);
 
             if (msg != "")
             {
@@ -74,18 +74,18 @@ namespace TimeWork
 
             string cd = DayS;
             int ss1 = 0, ss2 = 0, ss3 = 0, ss4 = 0, ss5 = 0, ss6 = 0;
-            while (string.Compare(cd, cls_cover_text.add_day_to_date(DayE)) < 0)
+            while (string.Compare(cd, fnc.NextDay(DayE)) < 0)
             {
                 int n1 = 0, n2 = 0, n3 = 0, n4 = 0, n5 = 0, n6 = 0;
                 DataRow[] dr = dt_reserve.Select("Date ='" + cd + "'");
                 if (dr.Length > 0)
                 {
-                    n1 = cls_cover_text.ConvertStringToInt(dr[0]["نسبت 1"].ToString());
-                    n2 = cls_cover_text.ConvertStringToInt(dr[0]["نسبت 2"].ToString());
-                    n3 = cls_cover_text.ConvertStringToInt(dr[0]["نسبت 3"].ToString());
-                    n4 = cls_cover_text.ConvertStringToInt(dr[0]["نسبت 4"].ToString());
-                    n5 = cls_cover_text.ConvertStringToInt(dr[0]["نسبت 5"].ToString());
-                    n6 = cls_cover_text.ConvertStringToInt(dr[0]["نسبت 6"].ToString());
+                    n1 = fnc.cint(dr[0]["نسبت 1"].ToString());
+                    n2 = fnc.cint(dr[0]["نسبت 2"].ToString());
+                    n3 = fnc.cint(dr[0]["نسبت 3"].ToString());
+                    n4 = fnc.cint(dr[0]["نسبت 4"].ToString());
+                    n5 = fnc.cint(dr[0]["نسبت 5"].ToString());
+                    n6 = fnc.cint(dr[0]["نسبت 6"].ToString());
                 }
 
 
@@ -94,12 +94,12 @@ namespace TimeWork
                     dr = dt_reserve_mh.Select("Date ='" + cd + "'");
                     if (dr.Length > 0)
                     {
-                        n1 += cls_cover_text.ConvertStringToInt(dr[0]["نسبت 1"].ToString());
-                        n2 += cls_cover_text.ConvertStringToInt(dr[0]["نسبت 2"].ToString());
-                        n3 += cls_cover_text.ConvertStringToInt(dr[0]["نسبت 3"].ToString());
-                        n4 += cls_cover_text.ConvertStringToInt(dr[0]["نسبت 4"].ToString());
-                        n5 += cls_cover_text.ConvertStringToInt(dr[0]["نسبت 5"].ToString());
-                        n6 += cls_cover_text.ConvertStringToInt(dr[0]["نسبت 6"].ToString());
+                        n1 += fnc.cint(dr[0]["نسبت 1"].ToString());
+                        n2 += fnc.cint(dr[0]["نسبت 2"].ToString());
+                        n3 += fnc.cint(dr[0]["نسبت 3"].ToString());
+                        n4 += fnc.cint(dr[0]["نسبت 4"].ToString());
+                        n5 += fnc.cint(dr[0]["نسبت 5"].ToString());
+                        n6 += fnc.cint(dr[0]["نسبت 6"].ToString());
                     }
                 }
 
@@ -114,7 +114,7 @@ namespace TimeWork
                 ss5 += n5;
                 ss6 += n6;
 
-                cd = cls_cover_text.add_day_to_date(cd);
+                cd = fnc.NextDay(cd);
             }
 
             DataTable dtz = new DataTable();
@@ -153,8 +153,8 @@ namespace TimeWork
 
 
             ss[0] = "";
-            ss[1] = cls_connection.return_json(dtz, "data");
-            cls_connection.return_json_table(ref ss[2], dt, "data");
+            ss[1] = fnc.JsonTable(dtz, "data");
+            fnc.JsonTable(ref ss[2], dt, "data");
 
             return ss;
         }
@@ -165,7 +165,6 @@ namespace TimeWork
         {
 
             MSSQL MSC = new MSSQL();
-            bool vip_person = MSC.vip();
 
             DataTable dt = new DataTable();
             dt.Columns.Add("l");
@@ -206,8 +205,8 @@ namespace TimeWork
             dt_personel.DefaultView.Sort = "name";
             dt_personel = dt_personel.DefaultView.ToTable(true);
 
-            string json = cls_connection.return_json(dt, "data");
-            cls_connection.return_json_table(ref json, dt_personel, "data");
+            string json = fnc.JsonTable(dt, "data");
+            fnc.JsonTable(ref json, dt_personel, "data");
             return json;
 
         }
