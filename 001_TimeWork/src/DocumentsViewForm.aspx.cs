@@ -8,7 +8,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
-using static wfnc;
+using static TimeWork.wfnc;
 using System.Collections.Generic;
 using System.Net.Mail;
 using System.Web.Services;

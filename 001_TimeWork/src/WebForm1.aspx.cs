@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient; // for db connection
-using static wfnc;
+using static TimeWork.wfnc;
 
 namespace TimeWork
 {

@@ -70,7 +70,7 @@ namespace TimeWork
 
             if (str_root != "")
             {
-                DataTable user_dt = m_mssql.Select("SELECT *,(request_class+request_name) AS cname FROM [user] WHERE id IN (" + str_root.Mid(0, str_root.Length - 1) + ") ORDER BY request_class,request_hour");
+                DataTable user_dt = m_mssql.Select("SELECT *,(request_class+request_name) AS cname FROM [user] WHERE id IN (" + str_root.Substring(0, str_root.Length - 1) + ") ORDER BY request_class,request_hour");
                 for (int i = 0; i < user_dt.Rows.Count; i++)
                 {
                     string user_id = user_dt.Rows[i]["id"].ToString();

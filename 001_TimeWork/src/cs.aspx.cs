@@ -44,9 +44,9 @@ namespace TimeWork
             }
             while (server.Contains(@"\\")) server = server.Replace(@"\\", @"\");
 
-            if (ConnectionDb.TestConnection(server, database, user, pass))
+            if (MSSQL.test_cs(server, database, user, pass))
             {
-                return ConnectionDb.SetConnection(server, database, user, pass) ? "true" : "0";
+                return MSSQL.save_cs(server, database, user, pass) ? "true" : "0";
             }
             return "-1";
         }

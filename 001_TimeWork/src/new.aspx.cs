@@ -46,7 +46,7 @@ namespace TimeWork
             }
 
             MSSQL m_mssql = new MSSQL();
-            codes = codes.Mid(0, codes.Length - 1);
+            codes = codes.Substring(0, codes.Length - 1);
             codes = codes.Replace("'", "''");
             if(replace == 1)
             {

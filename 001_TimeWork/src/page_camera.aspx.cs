@@ -8,7 +8,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            check_access();
+            wfnc.check_access("~/main.aspx");
         }
     }
 }

@@ -259,7 +259,7 @@ namespace TimeWork
 
             // لود تنظیمات
             options.load_options();
-            users.load_users();
+            new dll_lib.User_Login();
             options.apply_options();
 
             return "تنظیمات با موفقیت ذخیره شد";

@@ -38,10 +38,10 @@ namespace TimeWork
                 cmd = cmd.Replace("'","''");
 
                 arr[5] = "0";
-                arr[7] = fn.DBS_ASPTOJSON(cmd);
+                arr[7] = wfnc.sql_to_json(cmd);
 
             }
-            catch (Exception e) { arr[1] = "1"; arr[3]= fn.DBS_ASP_Error(e); }
+            catch (Exception e) { arr[1] = "1"; arr[3]= wfnc.DBS_ASP_Error(e); }
 
             return arr;
         }
@@ -70,7 +70,7 @@ namespace TimeWork
                  int j = mssql.DoCommand(cmd);
                 arr[4] = "0";
             }
-            catch (Exception e) { arr[2] = fn.DBS_ASP_Error(e); }
+            catch (Exception e) { arr[2] = wfnc.DBS_ASP_Error(e); }
 
 
             return arr;

@@ -117,7 +117,7 @@ namespace TimeWork
                     tmp_dt.Rows[i]["11"] = "";
                 }
             }
-            return MSSQL.toJson(tmp_dt, dt);
+            return "[" + MSSQL.fn_convert_datatableToJson(tmp_dt) + "," + MSSQL.fn_convert_datatableToJson(dt) + "]";
         }
     }
 }

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="page_camera.aspx.cs" Inherits="TimeWork.page_camera" %>
