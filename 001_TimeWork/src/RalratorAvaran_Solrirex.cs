@@ -106,7 +106,7 @@ namespace TimeWork
                 {
                     // This default holds for codes that don't parse, codes of 15 and above, and
                     // codes with no case below. Case 2 keeps it on purpose.
-                    m = MessageStatus.ARRIVEDINTERMINAL;
+                    m = MessageStatus.Telecommunications;
 
                     if (int.TryParse(res[i], out s) && s < 15)
                     {
@@ -118,7 +118,7 @@ namespace TimeWork
                             case 12:
                             case 14:
                                 {
-                                    m = MessageStatus.WAITINGFORSENDTOGSM;
+                                    m = MessageStatus.Telecommunications;
                                     break;
                                 }
                             case 2:
@@ -128,13 +128,13 @@ namespace TimeWork
                             case 3:
                             case 10:
                                 {
-                                    m = MessageStatus.UNDELIVERABLE;
+                                    m = MessageStatus.NotSent;
                                     break;
                                 }
                             case 4:
                             case 13:
                                 {
-                                    m = MessageStatus.DELIVERED_TO_PHONE;
+                                    m = MessageStatus.Deliveried;
                                     break;
                                 }
                         }

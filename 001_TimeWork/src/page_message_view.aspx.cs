@@ -37,7 +37,7 @@ namespace TimeWork
             }
 
             return_string[0] = dt.Rows.Count.ToString();
-            return_string[1] = report_sql.convert_to_json(dt, "list");
+            return_string[1] = fnc.JsonTable(dt, "list");
             return return_string;
         }
 
@@ -46,12 +46,12 @@ namespace TimeWork
         {
             MSSQL m = new MSSQL();
             string safe_message_id = (message_id ?? "").Replace("'", "''");
-            int rec = Convert.ToInt32(m.ExecuteScalar("select message_id from r_message_record where " +
-            "codeh='" + user.human_resource_code + "' and message_id='" + safe_message_id + "' and action_type=6 and time>'" + utility.get_days_from_now_shamsi(-1) + "'", 8));
+            int rec = fnc.cint(m.ExecuteScalar("select message_id from r_message_record where " +
+            "codeh='" + user.human_resource_code + "' and message_id='" + safe_message_id + "' and action_type=6 and time>'" + utility.get_days_from_now_shamsi(-1) + "'"));
             if (rec == 0)
             {
-                m.insert_with_access(utility.page_url(),
-                    "r_message_record", "message_id", "message_id,action_type,note,num", "'" + safe_message_id + "','6','بستن','4'");
+                m.Tbl_Insert_Into(
+                    "r_message_record", "message_id,action_type,note,num", "'" + safe_message_id + "','6','بستن','4'");
             }
 
             return "ok";

@@ -9,7 +9,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, System.EventArgs e)
         {
-            Helpers.Check_Access("page='" + Helpers.Page_Route(this) + "'");
+            functions.check_access("page='" + wfnc.page_name(this) + "'");
         }
 
         [WebMethod(EnableSession = true)]
@@ -21,24 +21,24 @@ namespace TimeWork
             DataTable dt = msSQL.Select("SELECT * FROM course_property WHERE fk_course_id='" + course_id.ToString() + "' OR fk_link_course='" + course_id.ToString() + "'");
             result = "<table style='direction:rtl;'>";
             result += "<tr class='header'><th class='topic'></th><th class='time'></th><th class='description'></th><th class='link'></th>";
-            if (Helpers.Has_Access("efficient_course_edit"))
+            if (user.check_access_object("efficient_course_edit"))
             {
                 result += "<th class='edit'></th>";
             }
             result += "</tr>";
             result += "<tbody>";
-            if (Databese.Replace_Null(course.Rows[0]["view_mode"]) == "flat")
+            if (fnc.cstr(course.Rows[0]["view_mode"]) == "flat")
             {
                 for (int j = 0; j < dt.Rows.Count; j++)
                 {
-                    string code = Databese.Replace_Null(dt.Rows[j]["code"]);
-                    string link = Databese.Replace_Null(dt.Rows[j]["fk_link"]);
-                    string topic = Databese.Replace_Null(dt.Rows[j]["topic"]);
-                    string description = Databese.Replace_Null(dt.Rows[j]["description"]);
-                    string name = Databese.Replace_Null(dt.Rows[j]["name"]);
-                    string time_view = Databese.Replace_Null(dt.Rows[j]["time_h"]) + ":" + Databese.Replace_Null(dt.Rows[j]["time_m"]);
-                    string done_time_view = Databese.Replace_Null(dt.Rows[j]["done_time_h"]) + ":" + Databese.Replace_Null(dt.Rows[j]["done_time_m"]);
-                    string swich = Databese.Replace_Null(dt.Rows[j]["swich"]);
+                    string code = fnc.cstr(dt.Rows[j]["code"]);
+                    string link = fnc.cstr(dt.Rows[j]["fk_link"]);
+                    string topic = fnc.cstr(dt.Rows[j]["topic"]);
+                    string description = fnc.cstr(dt.Rows[j]["description"]);
+                    string name = fnc.cstr(dt.Rows[j]["name"]);
+                    string time_view = fnc.cstr(dt.Rows[j]["time_h"]) + ":" + fnc.cstr(dt.Rows[j]["time_m"]);
+                    string done_time_view = fnc.cstr(dt.Rows[j]["done_time_h"]) + ":" + fnc.cstr(dt.Rows[j]["done_time_m"]);
+                    string swich = fnc.cstr(dt.Rows[j]["swich"]);
                     result += "<tr title='" + name + "' data-time='" + time_view + "' id='node_" + code + "'>";
                     result += "<td><b>" + topic + "</b></td>";
                     result += "<td>" + time_view + "</td>";
@@ -59,7 +59,7 @@ namespace TimeWork
                     {
                         result += "<td><img src='CoursePage_files/link.png' alt='' /></td>";
                     }
-                    if (Helpers.Has_Access("efficient_course_edit"))
+                    if (user.check_access_object("efficient_course_edit"))
                     {
                         result += "<td><a href='#' class='edit_node'><img src='../../images/edit_small.png' style='width: 16px' alt='ویرایش' /></a><a href='#' class='delete_node'><img src='../../images/delete_small.png' style='width: 16px' alt='حذف' /></a></td>";
                     }
@@ -72,14 +72,14 @@ namespace TimeWork
                 int level = 0;
                 for (int j = 0; j < drs.Length; j++)
                 {
-                    string code = Databese.Replace_Null(drs[j]["code"]);
-                    string link = Databese.Replace_Null(drs[j]["fk_link"]);
-                    string topic = Databese.Replace_Null(drs[j]["topic"]);
-                    string description = Databese.Replace_Null(drs[j]["description"]);
-                    string name = Databese.Replace_Null(drs[j]["name"]);
-                    string time_view = Databese.Replace_Null(drs[j]["time_h"]) + ":" + Databese.Replace_Null(drs[j]["time_m"]);
-                    string done_time_view = Databese.Replace_Null(drs[j]["done_time_h"]) + ":" + Databese.Replace_Null(drs[j]["done_time_m"]);
-                    string swich = Databese.Replace_Null(drs[j]["swich"]);
+                    string code = fnc.cstr(drs[j]["code"]);
+                    string link = fnc.cstr(drs[j]["fk_link"]);
+                    string topic = fnc.cstr(drs[j]["topic"]);
+                    string description = fnc.cstr(drs[j]["description"]);
+                    string name = fnc.cstr(drs[j]["name"]);
+                    string time_view = fnc.cstr(drs[j]["time_h"]) + ":" + fnc.cstr(drs[j]["time_m"]);
+                    string done_time_view = fnc.cstr(drs[j]["done_time_h"]) + ":" + fnc.cstr(drs[j]["done_time_m"]);
+                    string swich = fnc.cstr(drs[j]["swich"]);
                     result += "<tr title='" + name + "' data-time='" + time_view + "' id='node_" + code + "' data-level='" + level.ToString() + "'>";
                     result += "<td><b>" + topic + "</b></td>";
                     result += "<td>" + time_view + "</td>";
@@ -100,7 +100,7 @@ namespace TimeWork
                     {
                         result += "<td><img src='CoursePage_files/link.png' alt='' /></td>";
                     }
-                    if (Helpers.Has_Access("efficient_course_edit"))
+                    if (user.check_access_object("efficient_course_edit"))
                     {
                         result += "<td><a href='#' class='edit_node'><img src='../../images/edit_small.png' style='width: 16px' alt='ویرایش' /></a><a href='#' class='delete_node'><img src='../../images/delete_small.png' style='width: 16px' alt='حذف' /></a></td>";
                     }
@@ -126,14 +126,14 @@ namespace TimeWork
             DataRow[] drs = dt.Select("fk_parent=" + parent_id);
             for (int j = 0; j < drs.Length; j++)
             {
-                string code = Databese.Replace_Null(drs[j]["code"]);
-                string link = Databese.Replace_Null(drs[j]["fk_link"]);
-                string description = Databese.Replace_Null(drs[j]["description"]);
-                string name = Databese.Replace_Null(drs[j]["name"]);
-                string topic = Databese.Replace_Null(drs[j]["topic"]);
-                string time_view = Databese.Replace_Null(drs[j]["time_h"]) + ":" + Databese.Replace_Null(drs[j]["time_m"]);
-                string done_time_view = Databese.Replace_Null(drs[j]["done_time_h"]) + ":" + Databese.Replace_Null(drs[j]["done_time_m"]);
-                string swich = Databese.Replace_Null(drs[j]["swich"]);
+                string code = fnc.cstr(drs[j]["code"]);
+                string link = fnc.cstr(drs[j]["fk_link"]);
+                string description = fnc.cstr(drs[j]["description"]);
+                string name = fnc.cstr(drs[j]["name"]);
+                string topic = fnc.cstr(drs[j]["topic"]);
+                string time_view = fnc.cstr(drs[j]["time_h"]) + ":" + fnc.cstr(drs[j]["time_m"]);
+                string done_time_view = fnc.cstr(drs[j]["done_time_h"]) + ":" + fnc.cstr(drs[j]["done_time_m"]);
+                string swich = fnc.cstr(drs[j]["swich"]);
                 result += "<tr title='" + name + "' class='child' data-time='" + time_view + "' id='node_" + code + "' data-parent='node_" + parent_id + "' data-level='" + level.ToString() + "'>";
                 result += "<td><b>" + topic + "</b></td>";
                 result += "<td>" + time_view + "</td>";
@@ -154,7 +154,7 @@ namespace TimeWork
                 {
                     result += "<td><img src='CoursePage_files/link.png' alt='' /></td>";
                 }
-                if (Helpers.Has_Access("efficient_course_edit"))
+                if (user.check_access_object("efficient_course_edit"))
                 {
                     result += "<td><a href='#' class='edit_node'><img src='../../images/edit_small.png' style='width: 16px' alt='ویرایش' /></a><a href='#' class='delete_node'><img src='../../images/delete_small.png' style='width: 16px' alt='حذف' /></a></td>";
                 }

@@ -49,8 +49,8 @@ namespace TimeWork.page
 
             string d;
             dt[0] = f.get_html_select("SELECT id,label FROM [documents_title_cat] where c2='0';", false, true, "", "", "", out d);
-            dt[1] = fnc.cstr(M.value(M.get(rs), 0));
-            dt[2] = fnc.cstr(M.value(M.get(rs), 1));
+            dt[1] = fnc.cstr(rs.Rows[0][0]);
+            dt[2] = fnc.cstr(rs.Rows[0][1]);
             M.Disconnect();
             return dt;
         }
