@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="w_mail.asmx.cs" Class="TimeWork.ws_mail" %>
