@@ -1,9 +1,6 @@
-using db;
 using System;
 using System.Data;
 using System.Linq;
-using utility;
-using resource;
 
 namespace TimeWork
 {

@@ -23,7 +23,7 @@ namespace TimeWork
         {
             // Returns the current date as produced by CFarsiDate, so the client can preselect a
             // year.
-            return CFarsiDate.CurrentShamsiDate();
+            return fnc.date_shamsi();
         }
         //***************************
         [System.Web.Services.WebMethod(EnableSession = true)]

@@ -21,7 +21,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string get_date()
         {
-            return CFarsiDate.CurrentShamsiDate();
+            return fnc.date_shamsi();
         }
         //***************************
         [System.Web.Services.WebMethod(EnableSession = true)]

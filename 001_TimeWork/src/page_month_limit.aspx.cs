@@ -32,7 +32,7 @@ namespace TimeWork
             DataColumn dc6 = dtnews.Columns.Add("color1", typeof(string));
 
             int ppy = 1390, ppm = 1;
-            Work.PersianCalendar.Split(Work.PersianCalendar.Today(), out ppy, out ppm);
+            fnc.current_year_month(fnc.date_shamsi(), out ppy, out ppm);
             for (int i = 1; i <= 48; i += 1)
             {
                 string d2 = "col-md-3", d3 = "disabled", d4 = "disabled", d5 = "disabled", d6 = "";
@@ -48,7 +48,7 @@ namespace TimeWork
                     if (rw[0]["is_p_h"].ToString() == "1") { d6 = "disabled"; d2 += "1"; }
                     else d2 += "0";
                 }
-                dtnews.Rows.Add(ppy.ToString(), ppm.ToString(), Work.PersianCalendar.MonthName(ppm - 1), d3, d4, d5, d6, d2);
+                dtnews.Rows.Add(ppy.ToString(), ppm.ToString(), fnc.MonthNames[ppm - 1], d3, d4, d5, d6, d2);
 
                 ppm -= 1;
                 if (ppm <= 0)
@@ -58,7 +58,7 @@ namespace TimeWork
                 }
             }
 
-            return Work.Page.FillGrid(dtnews, "tblMonthLimit");
+            return fnc.JsonTable(dtnews, "tblMonthLimit");
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -86,13 +86,13 @@ namespace TimeWork
         {
             MSSQL m = new MSSQL();
             int y1, m1;
-            Work.PersianCalendar.Split(sdate, out y1, out m1);
+            fnc.current_year_month(sdate, out y1, out m1);
             if (edate != "")   
             {
                 if (sdate != edate) 
                 {
                     int y21, m22;
-                    Work.PersianCalendar.Split(edate, out y21, out m22);
+                    fnc.current_year_month(edate, out y21, out m22);
                     int ii = m.Select("SELECT * FROM tblLimitCheckDate WHERE ((MonthYear*12)+MonthNo)>=((" + y1 + "*12)+" + m1 + ") AND ((MonthYear*12)+MonthNo)<=((" + y21 + "*12)+" + m22 + ") AND kind=" + kind).Rows.Count;
                     return (ii <= 0);
                 }

@@ -26,6 +26,13 @@ namespace TimeWork
         return myarray;
     }
 
+    /// <summary>The work groups (tbl_workgroup) as the options of a list.</summary>
+    static string get_workgroup_list()
+    {
+        string first;
+        return functions.get_html_select("select id,wg_name from tbl_workgroup", false, false, "", "", "", out first);
+    }
+
 
     [System.Web.Services.WebMethod(EnableSession = true)]
     public static string[] load_time(int prow, int year, int month)
@@ -33,13 +40,13 @@ namespace TimeWork
         
         string begin, end;
 
-        get_begin_end_month(year, month, out begin, out end);
+        fnc.get_month_range(year, month, out begin, out end);
 
         string[] myarray = new string[10];
 
         MSSQL myssql = new MSSQL();
 
-        string pcode = Configuration.number_filter(myssql.Select(" select prow from tbl_person where prow=" + prow).Rows[0]["prow"]);
+        string pcode = fnc.cstr(myssql.Select(" select prow from tbl_person where prow=" + prow).Rows[0]["prow"]);
 
 
         System.Data.DataTable dt = myssql.Select(" select hdate,htime,prow,htype,hrow,device,edit_user,edit_date from tbl_history "
@@ -47,7 +54,7 @@ namespace TimeWork
                                     + " and prow in (" + pcode + ") ");
 
 
-        System.Data.DataTable dt_columns = Configuration.columns_table();
+        System.Data.DataTable dt_columns = fnc.columns_table();
         dt_columns.Rows.Add(new object[] { "hdate", "Date", "text", "1" });
         dt_columns.Rows.Add(new object[] { "htime", "Time", "text", "1" });
         dt_columns.Rows.Add(new object[] { "device", "Device", "text", "1" });
@@ -87,17 +94,17 @@ namespace TimeWork
         ret += "<tbody>";
 
 
-        for (string day = begin; string.Compare(day, end) <= 0; day = Page_Builder.next_date(day))
+        for (string day = begin; string.Compare(day, end) <= 0; day = fnc.NextDay(day))
         {
             string t = "";
-            if (dt_holiday.Select("hdate='" + day + "'").Length != 0 || Configuration.day_of_week(day) == 6)
+            if (dt_holiday.Select("hdate='" + day + "'").Length != 0 || fnc.get_week_day(day) == 6)
                 t = "danger";
 
             ret += "<tr prow='" + prow + "' id='" + day + "' class='" + t + "'>";
 
             ret += "<td>" + day + "</td>";
 
-            ret += "<td>" + Configuration.day_show(day) + "</td>";
+            ret += "<td>" + utility.get_day_name(day) + "</td>";
 
 
             System.Data.DataRow[] rows = dt.Select("hdate='" + day + "'", "htime");
@@ -108,15 +115,15 @@ namespace TimeWork
                 if (i >= 12)
                     break;
 
-                string type = Configuration.number_filter(rows[i]["htype"]);
-                string hrow = Configuration.number_filter(rows[i]["hrow"]);
-                string atime = Configuration.number_filter(rows[i]["htime"]);
-                string device = Configuration.number_filter(rows[i]["device"]);
+                string type = fnc.cstr(rows[i]["htype"]);
+                string hrow = fnc.cstr(rows[i]["hrow"]);
+                string atime = fnc.cstr(rows[i]["htime"]);
+                string device = fnc.cstr(rows[i]["device"]);
 
                 switch (device.Trim())
                 {
                     case "":
-                        if (Configuration.number_filter(rows[i]["htype"]) == "1")
+                        if (fnc.cstr(rows[i]["htype"]) == "1")
                             device = "manual";
                         else
                             device = "";
@@ -139,19 +146,19 @@ namespace TimeWork
                     case "2":
                         hrow = "0";
                         css += " edited";
-                        title = "edited: " + Configuration.number_filter(rows[i]["edit_user"]) + " " + Configuration.number_filter(rows[i]["edit_date"]);
+                        title = "edited: " + fnc.cstr(rows[i]["edit_user"]) + " " + fnc.cstr(rows[i]["edit_date"]);
                         break;
 
                     case "1":
                         css += " added";
-                        title = "added: " + Configuration.number_filter(rows[i]["edit_user"]) + " " + Configuration.number_filter(rows[i]["edit_date"]);
+                        title = "added: " + fnc.cstr(rows[i]["edit_user"]) + " " + fnc.cstr(rows[i]["edit_date"]);
                         break;
 
                     case "3":
                         hrow = "0";
                         css += " edited";
                         css += " added";
-                        title = "edited and added: " + Configuration.number_filter(rows[i]["edit_user"]) + " " + Configuration.number_filter(rows[i]["edit_date"]);
+                        title = "edited and added: " + fnc.cstr(rows[i]["edit_user"]) + " " + fnc.cstr(rows[i]["edit_date"]);
                         break;
                 }
 
@@ -165,8 +172,8 @@ namespace TimeWork
         }
 
         myarray[0] = ret;
-        myarray[1] = Configuration.table_to_text(dt_columns, ";");
-        Configuration.append_table(ref myarray[2], dt_total, ";");
+        myarray[1] = fnc.JsonTable(dt_columns, "");
+        fnc.JsonTable(ref myarray[2], dt_total, "");
 
         return myarray;
     }
@@ -183,18 +190,18 @@ namespace TimeWork
         dt = dt.DefaultView.ToTable(true);
 
         myselect += "<td>" + date + "</td>";
-        myselect += "<td>" + Configuration.day_show(date) + "</td>";
+        myselect += "<td>" + utility.get_day_name(date) + "</td>";
 
         System.Data.DataRow[] rows = dt.Rows.Count == 0 ? new System.Data.DataRow[0]
-            : dt.Select("prow=" + Configuration.number_filter(dt.Rows[0]["prow"]));
+            : dt.Select("prow=" + fnc.cstr(dt.Rows[0]["prow"]));
 
         int i = 1;
         while (i <= rows.Length)
         {
-            string hrow = Configuration.number_filter(rows[i - 1]["hrow"]);
-            string atime = Configuration.number_filter(rows[i - 1]["htime"]);
-            string device = Configuration.number_filter(rows[i - 1]["device"]);
-            string type = Configuration.number_filter(rows[i - 1]["htype"]);
+            string hrow = fnc.cstr(rows[i - 1]["hrow"]);
+            string atime = fnc.cstr(rows[i - 1]["htime"]);
+            string device = fnc.cstr(rows[i - 1]["device"]);
+            string type = fnc.cstr(rows[i - 1]["htype"]);
 
             if (type == "1" || type == "3")
                 device = "manual";
@@ -224,7 +231,7 @@ namespace TimeWork
                 }
             }
 
-            if (Configuration.number_filter(rows[i - 1]["hdeleted"]) == "1")
+            if (fnc.cstr(rows[i - 1]["hdeleted"]) == "1")
                 color = "red";
 
             myselect += "<td class='time" + css + "' id='" + hrow + "' device='" + device + "' title='" + device

@@ -3,7 +3,6 @@ using System.Data;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using ENTEkhabgaran;
 using System.Web.Security;
 
 
