@@ -29,28 +29,28 @@ namespace TimeWork
 
 
             string perror;
-            bool c = ExtTheme.check_user_access(prow + "", "", date, out perror);
+            bool c = user.check_access(prow + "", "", date, out perror);
 
             if (!c) return perror;
    
 
 
-            string lastprow = Configuration.number_filter(new MSSQL().Select(" select tag_prow from tbl_person where prow=" + prow).Rows[0][0]);
+            string lastprow = fnc.cstr(new MSSQL().Select(" select tag_prow from tbl_person where prow=" + prow).Rows[0][0]);
 
-            if (!Configuration.checkdate(date))
+            if (!fnc.is_date(date))
                 return DIC.error_date;
 
-            if (!Configuration.check_time(time1))
+            if (!fnc.is_time(time1))
                 return DIC.error_time;
 
                 if (time2 != "")
                 {
-                    if (!Configuration.check_time(time2))
+                    if (!fnc.is_time(time2))
                         return DIC.error_time;
 
                     if (next_day == "1")
                     {
-                        MSSQL.insert_instant_history(lastprow, Page_Builder.next_date(date), time2, "manual", "-1");
+                        MSSQL.insert_instant_history(lastprow, fnc.NextDay(date), time2, "manual", "-1");
                     }
                     else
                     {

@@ -34,14 +34,14 @@ namespace TimeWork
 
             if (dt1.Rows.Count == 0)
             {
-                myselect[4] = DIC.name;
+                myselect[4] = dic.name;
 
             }
             else
             {
                 myselect[3] = "1";
-                myselect[4] = Configuration.number_filter(dt1.Rows[0]["hdate"]);
-                myselect[5] = Configuration.number_filter(dt1.Rows[0]["htime"]);
+                myselect[4] = fnc.cstr(dt1.Rows[0]["hdate"]);
+                myselect[5] = fnc.cstr(dt1.Rows[0]["htime"]);
 
             }
 
@@ -60,7 +60,7 @@ namespace TimeWork
         {
 
             string perror;
-            bool c = ExtTheme.check_user_access(prow + "", "", date, out perror);
+            bool c = user.check_access(prow + "", "", date, out perror);
             if (!c) return perror;
 
 
@@ -69,17 +69,17 @@ namespace TimeWork
 
 
 
-            string lastprow = Configuration.number_filter(myssql.Select(" select tag_prow from tbl_person where prow=" + prow).Rows[0][0]);
+            string lastprow = fnc.cstr(myssql.Select(" select tag_prow from tbl_person where prow=" + prow).Rows[0][0]);
 
 
             if (hrow == "" || hrow == "-1")
             {
 
-                if (!Configuration.checkdate(date))
+                if (!fnc.is_date(date))
                     return DIC.error_date;
 
 
-                if (!Configuration.check_time(time))
+                if (!fnc.is_time(time))
                     return DIC.error_time;
 
 

@@ -109,8 +109,8 @@ namespace TimeWork
                     // other type is copied unchanged.
                     for (int j = 0; j < dt_rull_field_dynamic.Rows.Count; j++)
                     {
-                        string filed_name = get_string(dt_rull_field_dynamic.Rows[j]["filed_name"]);
-                        if (get_string(dt_rull_field_dynamic.Rows[j]["type_data"]) == "time")
+                        string filed_name = fnc.cstr(dt_rull_field_dynamic.Rows[j]["filed_name"]);
+                        if (fnc.cstr(dt_rull_field_dynamic.Rows[j]["type_data"]) == "time")
                         {
                             dt_roz.Rows[i][filed_name] = fnc.set_time(pday_list[i].dynamic_parameter[filed_name]);
                         }
