@@ -22,8 +22,8 @@ namespace TimeWork.service
             resultRow["last"] = log.TT.ToString();
             resultRow["message"] = log._message;
             dt_d.Rows.Add(resultRow);
-            resultArray[0] = dt_d.NDataSet();
-            resultArray[1] = this.getOnlineUsers().NDataSet();
+            resultArray[0] = fnc.JsonTable(dt_d, "");
+            resultArray[1] = fnc.JsonTable(this.getOnlineUsers(), "");
             return resultArray;
         }
         private DataTable getOnlineUsers()
@@ -32,10 +32,10 @@ namespace TimeWork.service
             var c0 = dt.Columns.Add("personnel_guid");
             var c4 = dt.Columns.Add("prow");
             var c14 = dt.Columns.Add("finger_index");
-            for (int i = 0; i < log.onlineUsers.Count; i++)
+            for (int i = 0; i < Global.Sessions.Count; i++)
             {
                 var dr = dt.NewRow();
-                dr[c0] = log.onlineUsers[i];
+                dr[c0] = Global.Sessions[i];
                 dr[c4] = "";
                 dr[c14] = "";
                 dt.Rows.Add(dr);
