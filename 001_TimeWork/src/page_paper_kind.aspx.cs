@@ -6,7 +6,7 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using static wfnc;
+using static TimeWork.wfnc;
 using System.Web.Services;
 using System.Data.SqlClient;
 

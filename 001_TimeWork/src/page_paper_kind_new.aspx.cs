@@ -6,7 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
-using static wfnc;
+using static TimeWork.wfnc;
 using System.Data.SqlClient;
 using System.Web.Services;
 using System.Text.RegularExpressions;

@@ -21,7 +21,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            Public.check_access("" + Public.page_key(this) + "1151216");
+            functions.check_access("" + wfnc.page_name(this) + "1151216");
         }
 
 

@@ -10,7 +10,6 @@ namespace TimeWork
     using System.Data;
 
 
-    using TimeWork.AppCode;
     using System.Data.SqlClient;
     using Kavenegar;
     using Newtonsoft.Json;

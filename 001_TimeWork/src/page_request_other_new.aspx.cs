@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Web.Services;
-using JALDALIX;
 using System.Data.Sql;
 using System.Data.SqlClient;
 

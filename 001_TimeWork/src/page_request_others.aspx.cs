@@ -3,7 +3,6 @@ using System.Data;
 using System.Web.Services;
 using System.Data.Sql;
 using System.Data.SqlClient;
-using JALDALIX;
 
 namespace TimeWork
 {

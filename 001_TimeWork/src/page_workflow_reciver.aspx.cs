@@ -14,7 +14,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] get_personel_info(string prow)
         {
-            return functions.get_personel_info(prow);
+            return cls_person.get_personel_info(prow);
         }
     }
 }

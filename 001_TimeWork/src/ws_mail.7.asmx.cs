@@ -7,9 +7,6 @@ using System.Web;
 using System.Web.Services;
 using Kavenegar;
 using System.Web.Script.Serialization;
-using TimeAttendanceLanguageManager;
-using TimeAttendanceAccessManager;
-using TimeAttendanceLogger;
 
 namespace TimeWork
 {

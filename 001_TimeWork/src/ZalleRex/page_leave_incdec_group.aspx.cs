@@ -10,7 +10,7 @@ namespace ZalleRex
 {
     public class page_leave_incdec_group : System.Web.UI.Page
     {
-        protected ZalleRex.user_control.wuc_personnel_select wuc_personnel_select;
+        protected TimeWork.user_control.wuc_personnel_select wuc_personnel_select;
 
         protected void Page_Load(object sender, EventArgs e)
         {

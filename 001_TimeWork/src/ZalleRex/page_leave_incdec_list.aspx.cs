@@ -11,7 +11,7 @@ namespace ZalleRex
 {
     public class page_leave_incdec_list : System.Web.UI.Page
     {
-        protected ZalleRex.user_control.wuc_btn_select_person wuc_btn_select_person;
+        protected TimeWork.user_control.wuc_btn_select_person wuc_btn_select_person;
 
         protected void Page_Load(object sender, EventArgs e)
         {

@@ -16,7 +16,7 @@ namespace ZalleRex
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            enter_page("page_request_other|" + req_server_data(this) + "|");
+            TimeWork.functions.check_access("page_request_other|" + TimeWork.wfnc.page_name(this) + "|");
         }
     }
 }

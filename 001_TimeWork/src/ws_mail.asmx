@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="ws_mail.asmx.cs" Class="TimeWork.ws_mail" %>
