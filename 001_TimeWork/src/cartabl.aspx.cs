@@ -58,8 +58,8 @@ namespace TimeWork
             }
             result[1] = options;
 
-            result[2] = Date.AddDays(Date.GetToday(), -30);
-            result[3] = Date.GetToday();
+            result[2] = fnc.add_days(fnc.date_shamsi(), -30);
+            result[3] = fnc.date_shamsi();
 
             return result;
         }
@@ -102,18 +102,18 @@ namespace TimeWork
             {
                 if (by_admin == "1")//ادمین
                 {
-                    prow = "tbl_requests.request_sender_person_id=" + MyLib.Get_person_id();
+                    prow = "tbl_requests.request_sender_person_id=" + user.prow;
                 }
                 else if (prow == "0" || prow == "")
                 {
-                    prow = "tbl_requests.person_id=" + MyLib.Get_person_id();
+                    prow = "tbl_requests.person_id=" + user.prow;
                 }
                 else
                 {
                     if (prow.StartsWith("all"))
                         prow = prow.Remove(0, 3);
 
-                    prow = "tbl_requests.request_sender_person_id=" + MyLib.Get_person_id()
+                    prow = "tbl_requests.request_sender_person_id=" + user.prow
                         + " and tbl_requests.person_id in (" + id_list(prow)
                         + ")";
                 }
@@ -161,9 +161,9 @@ namespace TimeWork
                 #endregion
 
                 if (sdate == "")
-                    sdate = Date.GetToday();
+                    sdate = fnc.date_shamsi();
                 if (edate == "")
-                    edate = Date.GetToday();
+                    edate = fnc.date_shamsi();
                 dt = oMssql.Select(
     " select '1100-01-01' as date_id,tbl_mail_kind.temp_id,tbl_mail_kind.title,tbl_requests.mail_body as show_body,"
     + " tbl_requests.request_id,person_firstname+' '+person_lastname+' ('+case when person_status_id=1 then '" + Constant.non_rasmi + "' else '" + Constant.rasmi + "' end +')' as person,"
@@ -248,7 +248,7 @@ namespace TimeWork
                     edate = sdate;
                 else
                 {
-                    int heartTotalHour = TimeView.Compute(edate, sdate);
+                    int heartTotalHour = fnc.get2dateToDay(edate, sdate);
                     total_days = heartTotalHour.ToString();
                 }
 
@@ -263,17 +263,17 @@ namespace TimeWork
 
                 String duration = "0";
                 if (etime != "")
-                    duration = MyLib.compute_duration(stime, etime);
+                    duration = fnc.sub_time(stime, etime);
 
                 String sdate_class = "";
                 String edate_class = "";
-                if (report.is_holiday(sdate))
+                if (report.check_free_day_rasmi(sdate))
                     sdate_class = "holiday";
-                if (report.is_holiday(edate))
+                if (report.check_free_day_rasmi(edate))
                     edate_class = "holiday";
 
-                sdate = sdate + " <span class='" + sdate_class + "'>" + Date.GetDayName(sdate) + "</span>";
-                edate = edate + " <span class='" + edate_class + "'>" + Date.GetDayName(edate) + "</span>";
+                sdate = sdate + " <span class='" + sdate_class + "'>" + utility.get_day_name(sdate) + "</span>";
+                edate = edate + " <span class='" + edate_class + "'>" + utility.get_day_name(edate) + "</span>";
 
                 switch (request_kind_id)
                 {
@@ -320,8 +320,8 @@ namespace TimeWork
                 }
             }
 
-            string strjson = GlobalClass.GlobalClass_K.columnsToJson(dtView, "grd2");
-            GlobalClass.GlobalClass_K.datatableToJson(ref strjson, dt, "");
+            string strjson = fnc.JsonTable(dtView, "grd2");
+            fnc.JsonTable(ref strjson, dt, "");
 
             return strjson;
         }
@@ -329,7 +329,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string delete_mail(int mrow)
         {
-            return DeleteMail(mrow.ToString(), "1");
+            return ws_mail.delete_mail(mrow.ToString(), "1");
         }
 
         private static string sql_text(string value)

@@ -262,8 +262,8 @@ namespace TimeWork
 
                         try
                         {
-                            rep.clear();
-                            rep.calc_person(fnc.cstr(prow), from_date, to_date, null, false, false, false);
+                            rep.init();
+                            rep.run(fnc.cstr(prow), from_date, to_date, null, false, false, false);
                         }
                         catch (Exception ex)
                         {

@@ -95,11 +95,11 @@ namespace TimeWork
                 }
                 string holiday_from = "";
                 string holiday_to = "";
-                if (report.is_holiday(date_from))
+                if (report.check_free_day_rasmi(date_from))
                 {
                     holiday_from = " holiday";
                 }
-                if (report.is_holiday(date_to))
+                if (report.check_free_day_rasmi(date_to))
                 {
                     holiday_to = " holiday";
                 }

@@ -33,7 +33,7 @@ namespace TimeWork
             if ((request_kind_id == request_kind.Morakhasi_Hasti) || (request_kind_id == request_kind.Morakhasi_Ezterari) || (request_kind_id == request_kind.work_mission))
             {
                 report_ obj_rep = PrintClick.get_rep();
-                obj_rep.clear();
+                obj_rep.init();
                 obj_rep.set_paramaters(prow, sdate, sdate, null, true, true, true);
                 // Compares the end time with the first shift start of the day (row 0, column 3 of
                 // dt_roz). If the request ends before that start, it is moved to the work day
@@ -100,7 +100,7 @@ namespace TimeWork
                 int i_round = 0;
 
                 // day range
-                rep.clear();
+                rep.init();
                 // The day window is taken from the work schedule: the first shift start and the
                 // last shift end. If there is no schedule, it runs from the start of sdate to
                 // 24:00 on the same date.
@@ -149,7 +149,7 @@ namespace TimeWork
 
                 // month range
                 string month_start, month_end;
-                rep.clear();
+                rep.init();
                 // The month window starts at the first shift of sd, or at the plain date when
                 // there is no schedule.
                 rep.set_paramaters(prow, sd, sd, null, true, true, true);
@@ -163,7 +163,7 @@ namespace TimeWork
                     month_start = common_compute.get_date_txt(ref i_round);
                 }
 
-                rep.clear();
+                rep.init();
                 // The month window ends at the last shift end of sm, or at the plain date when
                 // there is no schedule.
                 rep.set_paramaters(prow, sm, sm, null, true, true, true);
@@ -193,7 +193,7 @@ namespace TimeWork
 
                 // year range
                 string year_start, year_end = "";
-                rep.clear();
+                rep.init();
                 rep.set_paramaters(prow, ed, ed, null, true, true, true);
                 if (rep.dt_roz.Rows.Count > 0 && data_board.get_optext(rep.dt_roz.Rows[0][3]) != "")
                 {
@@ -205,7 +205,7 @@ namespace TimeWork
                     year_start = common_compute.get_date_txt(ref i_round);
                 }
 
-                rep.clear();
+                rep.init();
                 rep.set_paramaters(prow, em, em, null, true, true, true);
                 if (rep.dt_roz.Rows.Count > 0 && data_board.get_optext(rep.dt_roz.Rows[rep.dt_roz.Rows.Count - 1][4]) != "")
                 {

@@ -132,7 +132,7 @@ namespace TimeWork
                                     int w_nirooye_kar = fnc.cint(fnc.cstr(drF[0]["nirooye_kar"]));
                                     int civilService_level = 0;
                                     string w_day_time = fnc.cstr(drF[0]["day_time"]);
-                                    report_.employment department_org = report_.get_employment(prow, tank_proj_end);
+                                    report_.employment department_org = report_.get_employment_date(prow, tank_proj_end);
                                     if (w_day_time == "ت")
                                     {
                                         civilService_level = department_org.day_time;

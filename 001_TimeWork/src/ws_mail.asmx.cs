@@ -21,7 +21,7 @@ namespace TimeWork
             result[1] = "";//shift code
             result[2] = "";//shift title
 
-            if (!f_global.is_date(date))
+            if (!fnc.is_date(date))
             {
                 result[0] = f_global.wait;
                 result[1] = f_global.please_wait;
@@ -32,7 +32,7 @@ namespace TimeWork
 
             string[] param = new string[7];
             param[0] = "select * from dbo.employees_job_date_sync where cur_row='";
-            param[1] = f_persian_date.f_id(ref prow);
+            param[1] = prow.ToString();
             param[2] = "' and min_date<='";
             param[3] = date_literal;
             param[4] = "' and max_date>='";
@@ -69,13 +69,13 @@ namespace TimeWork
                 {
                     dt_result.Rows.Add(new object[] { dr_all_shift[i]["main_code"].ToString(), dr_all_shift[i]["title"].ToString() + " (" + dr_all_shift[i]["start_time"].ToString() + " - " + dr_all_shift[i]["end_time"].ToString() + ")" });
                 }
-                result[3] = JsonBuilder.JsonHelper.GetJson(dt_result, "rows");
+                result[3] = fnc.JsonTable(dt_result, "rows");
             }
 
             //بازگرداندن کارکرد روزانه
             string[] param_ = new string[5];
             param_[0] = "select cur_shift_code,title from dbo.employees_job_date where prow='";
-            param_[1] = f_persian_date.f_id(ref prow);
+            param_[1] = prow.ToString();
             param_[2] = "' and date='";
             param_[3] = date_literal;
             param_[4] = "'";
@@ -109,7 +109,7 @@ namespace TimeWork
                         DataTable dt_rotation = objMSSQL.Select("select * from dbo.shift_rotation where main_code=" + rotation_id);
                         bool holiday_off = dt_rotation.Rows[0]["holiday_off"].ToString().Equals("1");
                         string start_date = dt_rotation.Rows[0]["start_date"].ToString();
-                        int period = f_convert.from_int(dt_rotation.Rows[0]["period"].ToString());
+                        int period = fnc.cint(dt_rotation.Rows[0]["period"].ToString());
                         string[] day_codes = dt_rotation.Rows[0]["shift_list"].ToString().Split(new char[] { ',' });
                         string[] shift_0 = dt_rotation.Rows[0]["shift_0"].ToString().Split(new char[] { ',' });
                         string[] shift_1 = dt_rotation.Rows[0]["shift_1"].ToString().Split(new char[] { ',' });
@@ -119,8 +119,8 @@ namespace TimeWork
                         string[] shift_5 = dt_rotation.Rows[0]["shift_5"].ToString().Split(new char[] { ',' });
                         string[] shift_6 = dt_rotation.Rows[0]["shift_6"].ToString().Split(new char[] { ',' });
                         string[] shift_7 = dt_rotation.Rows[0]["shift_7"].ToString().Split(new char[] { ',' });
-                        int week_day = f_persian_date.day_of_week(date);
-                        long days = f_persian_date.date_diff(date, start_date);
+                        int week_day = fnc.get_week_day(date);
+                        long days = fnc.get2dateToDay(date, start_date);
                         int last_code_spans = 0;
                         if (days >= 0)
                         {
@@ -186,7 +186,7 @@ namespace TimeWork
                 else
                 {
                     string week_off = dt_job_date_sync.Rows[0]["week_off"].ToString();
-                    int week_day = f_persian_date.day_of_week(date);
+                    int week_day = fnc.get_week_day(date);
                     DataTable dt_holiday = objMSSQL.Select("select * from dbo.holidays where date='" + date_literal + "'");
                     if ((dt_holiday.Rows.Count > 0 && dt_job_date_sync.Rows[0]["holiday_off"].ToString() == "1") || f_convert.get_flag(week_off, week_day) == 1)//روز تعطیل هفتگی
                     {
@@ -216,7 +216,7 @@ namespace TimeWork
                 DataRow[] dr_shift = cls_shift.dt_all_shift.Select("code=" + result[1], "main_code");
                 if (dr_shift.Length != 0)
                 {
-                    if (f_convert.time_to_minute(dr_shift[0]["start_time"].ToString()) + f_convert.time_to_minute(dr_shift[0]["duration"].ToString()) > 1440)
+                    if (fnc.time_to_minute(dr_shift[0]["start_time"].ToString()) + fnc.time_to_minute(dr_shift[0]["duration"].ToString()) > 1440)
                     {
                         result[0] = cls_message.get_text("night_shift_msg");
                     }
@@ -268,7 +268,7 @@ namespace TimeWork
             }
 
 
-            return JsonBuilder.JsonHelper.GetJson(dt3, "rows");
+            return fnc.JsonTable(dt3, "rows");
 
         }
 
@@ -299,7 +299,7 @@ namespace TimeWork
             }
 
 
-            return JsonBuilder.JsonHelper.GetJson(dt3, "rows");
+            return fnc.JsonTable(dt3, "rows");
         }
     }
 }
