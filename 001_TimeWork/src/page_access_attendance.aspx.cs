@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
 using System.Web.Services;
-using TimeWork.classes;
 
 namespace TimeWork
 {

@@ -72,7 +72,7 @@ namespace TimeWork
             }
             //---------------------------------------
             string er = "";
-            if (!check.check_date(begin_date, end_date, out er))
+            if (!functions.IsValidPersianDates(begin_date, end_date, out er))
             {
                 return er;
             }
@@ -110,7 +110,7 @@ namespace TimeWork
                 {
                     if (k == 0)
                     {
-                        int minute = Work.time_to_minute(dt.Rows[i]["time"].ToString(), dt.Rows[i]["date"].ToString());
+                        int minute = fnc.time_to_minute(dt.Rows[i]["time"].ToString());
                         m.DoCommand("update tbl_log_device set minute=@" + minute.ToString() + " where id=@" + same.Rows[k]["_id"].ToString());
                     }
                     else

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Text;
 using System.Windows.Forms;
 using System.DirectoryServices.AccountManagement;
 using System.Management;
@@ -20,12 +21,12 @@ namespace TimeWork
             if (!UInt64.TryParse(new_pass, out iti))
                 return "FAILED2";
             MSSQL mssql = new MSSQL();
-            pass = mssql.String2String8Hex(pass);
-            DataTable dt = mssql.Select("SELECT [id] FROM [TimeWork2].[dbo].[userinfo] WHERE User_ID =" + mssql.String2String8Hex(options.Get_userinfo_id() + "") + " AND [pass] = CONVERT(varbinary(40)," + pass + ") AND logindisabled = Convert(varbinary(40),'false')  ");
+            byte[] pass_bytes = Encoding.UTF8.GetBytes(pass), user_bytes = Encoding.UTF8.GetBytes(options.user_id + "");
+            DataTable dt = mssql.Select("SELECT [id] FROM [TimeWork2].[dbo].[userinfo] WHERE User_ID = @user_id AND [pass] = CONVERT(varbinary(40), @pass) AND logindisabled = Convert(varbinary(40),'false')  ", "@user_id", user_bytes, "@pass", pass_bytes);
             if (dt == null || dt.Rows.Count == 0)
                 return "FAILED";
-            new_pass = mssql.String2String8Hex(new_pass);
-            int effect = mssql.DoCommand("UPDATE [TimeWork2].[dbo].[userinfo] SET pass = CONVERT(varbinary(40)," + new_pass + ")  WHERE id = " + mssql.String2String8Hex(options.Get_userinfo_id() + ""), false);
+            byte[] new_pass_bytes = Encoding.UTF8.GetBytes(new_pass);
+            int effect = mssql.DoCommand("UPDATE [TimeWork2].[dbo].[userinfo] SET pass = CONVERT(varbinary(40), @new_pass)  WHERE id = @user_id", "@new_pass", new_pass_bytes, "@user_id", user_bytes);
             return "OK";
         }
     }

@@ -77,8 +77,8 @@ namespace TimeWork
             dtC.Rows.Add("r3c1", "r3c2", "v1", "v2");
             dtC.Rows.Add("r4c1", "r4c2", "r4c3", "v2");
 
-            result[1] = ian.objectSerializer.json.encode(dtC);
-            result[2] = ian.objectSerializer.json.encode(dt);
+            result[1] = functions.serialize(dtC);
+            result[2] = functions.serialize(dt);
 
             return result;
 
@@ -98,13 +98,13 @@ namespace TimeWork
             cmd.Parameters.AddWithValue("prow", (object)prow ?? DBNull.Value);
             DataTable dt = MSSQL.Select(cmd);
 
-            if (ian.validator.validator.isTrue(ian.objectSerializer.json.encode(dt.Rows[0]["staffstatus_right"]).Replace("\"", "")))
+            if (new functions().is_true(functions.serialize(dt.Rows[0]["staffstatus_right"]).Replace("\"", "")))
             {
                 SqlCommand cmd1 = new SqlCommand();
                 cmd1.CommandText = "select u.prow,u.staffstatus_userlevel from garleren_users u where u.terminate=0 and u.prow=@prow";
                 cmd1.Parameters.AddWithValue("prow", (object)prow ?? DBNull.Value);
                 dt = MSSQL.Select(cmd1);
-                if (ian.objectSerializer.json.encode(dt.Rows[0]["staffstatus_userlevel"]).Replace("\"", "") != "")
+                if (functions.serialize(dt.Rows[0]["staffstatus_userlevel"]).Replace("\"", "") != "")
                 {
 
                     SqlCommand cmd2 = new SqlCommand();
@@ -147,15 +147,15 @@ namespace TimeWork
             {
                 error = "تاریخ باید شامل روز و ماه و سال باشد";
             }
-            else if (ian.convertor.changeType.convert.toInt(fdate.Substring(0, 4)) < 1389)
+            else if (fnc.cint(fdate.Substring(0, 4)) < 1389)
             {
                 error = "سال حداقل باید 1389 باشد";
             }
-            else if (ian.convertor.changeType.convert.toInt(fdate.Substring(5, 2)) > 12 || ian.convertor.changeType.convert.toInt(fdate.Substring(5, 2)) == 0)
+            else if (fnc.cint(fdate.Substring(5, 2)) > 12 || fnc.cint(fdate.Substring(5, 2)) == 0)
             {
                 error = "ماه باید بین 1 و 12 باشد";
             }
-            else if (ian.convertor.changeType.convert.toInt(fdate.Substring(8, 2)) > 31 || ian.convertor.changeType.convert.toInt(fdate.Substring(8, 2)) == 0)
+            else if (fnc.cint(fdate.Substring(8, 2)) > 31 || fnc.cint(fdate.Substring(8, 2)) == 0)
             {
                 error = "روز باید بین 1 و 31 باشد";
             }
@@ -163,15 +163,15 @@ namespace TimeWork
             {
                 error = "تاریخ باید شامل روز و ماه و سال باشد";
             }
-            else if (ian.convertor.changeType.convert.toInt(tdate.Substring(0, 4)) < 1389)
+            else if (fnc.cint(tdate.Substring(0, 4)) < 1389)
             {
                 error = "سال حداقل باید 1389 باشد";
             }
-            else if (ian.convertor.changeType.convert.toInt(tdate.Substring(5, 2)) > 12 || ian.convertor.changeType.convert.toInt(tdate.Substring(5, 2)) == 0)
+            else if (fnc.cint(tdate.Substring(5, 2)) > 12 || fnc.cint(tdate.Substring(5, 2)) == 0)
             {
                 error = "ماه باید بین 1 و 12 باشد";
             }
-            else if (ian.convertor.changeType.convert.toInt(tdate.Substring(8, 2)) > 31 || ian.convertor.changeType.convert.toInt(tdate.Substring(8, 2)) == 0)
+            else if (fnc.cint(tdate.Substring(8, 2)) > 31 || fnc.cint(tdate.Substring(8, 2)) == 0)
             {
                 error = "روز باید بین 1 و 31 باشد";
             }

@@ -42,7 +42,7 @@ namespace TimeWork
         public static string save(string prow, string sdate, string edate, string detail)
         {
             string date_valid_check_error;
-            if (option.date_valid_check(sdate, edate, out date_valid_check_error) == false)
+            if (functions.IsValidPersianDates(sdate, edate, out date_valid_check_error) == false)
                 return date_valid_check_error;
 
             long prow_id;

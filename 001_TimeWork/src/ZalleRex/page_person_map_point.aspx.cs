@@ -12,7 +12,7 @@ namespace ZalleRex
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            Class_checkLocation.check_page_load("page_name = '" + this.AppRelativeVirtualPath + "'");
+            functions.CheckAccess(this.AppRelativeVirtualPath, this);
         }
 
         private static string sql_text(string value)
@@ -24,7 +24,7 @@ namespace ZalleRex
         public static string load(int prow, string date)
         {
 
-            DataTable datagrouping = FnTromePayroll.alsptbl();
+            DataTable datagrouping = fnc.columns_table();
             datagrouping.Rows.Add("Row", "ردیف", "int", "0", "center");
             datagrouping.Rows.Add("prslastname", "نام خانوادگی", "text", "0", "center");
             datagrouping.Rows.Add("reportnum", "تعدادگزارش", "text", "0", "center");
@@ -46,7 +46,7 @@ namespace ZalleRex
                 row["Row"] = rowNo.ToString();
             }
 
-            return FnDatatable.TableToJsonString(dt, datagrouping);
+            return functions.returnTable(dt, datagrouping);
         }
 
     }
