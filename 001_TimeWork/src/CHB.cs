@@ -17,7 +17,6 @@ namespace TimeWork
 		public CHB()
 		{
 			InitializeComponent();
-			ControlSetup.Apply(this);
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]

@@ -6,7 +6,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
  
 using TimeWork.Properties;
-using SDKType;
 using DevComponents.DotNetBar;
 
 namespace TimeWork

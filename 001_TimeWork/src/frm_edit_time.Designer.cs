@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Projet_Admin_Auto;
 
 namespace TimeWork;
 

@@ -14,7 +14,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Data;
 using System.Data.SqlTypes;
-using EosClocks;
 using DevComponents.DotNetBar.Controls;
 
 namespace TimeWork

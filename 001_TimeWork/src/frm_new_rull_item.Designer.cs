@@ -1,4 +1,3 @@
-using EVDEVIK.PwAccessLayer;
 namespace TimeWork
 {
     partial class frm_new_rull_item

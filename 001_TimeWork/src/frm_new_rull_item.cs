@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using TimeWork.TableAdapters;
-using EVDEVIK.PwAccessLayer;
 
 namespace TimeWork
 {

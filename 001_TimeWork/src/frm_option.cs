@@ -120,7 +120,7 @@ namespace TimeWork
         {
             // Rows for the sort-order combo: mcode is the value stored as sort_mode, and mtitle is
             // the text shown.
-            SqlConnector db = new SqlConnector();
+            MSSQL db = new MSSQL();
             DataTable dt = new DataTable();
             DataColumn dcol1 = dt.Columns.Add("mcode");
             DataColumn dcol2 = dt.Columns.Add("mtitle");
@@ -275,8 +275,8 @@ namespace TimeWork
             // Every check above returns before the connection is opened. Once writing starts, each
             // setting is sent as its own update statement, so a failure partway leaves earlier
             // settings already written.
-            SqlConnector db = new SqlConnector();
-            db.Open();
+            MSSQL db = new MSSQL();
+            db.Connect();
             SaveSetting(db, "name_org", tb_org_name.Text);
             SaveSetting(db, "address_org", tb_org_address.Text);
             SaveSetting(db, "phone_org", tb_org_phone.Text);
@@ -306,7 +306,7 @@ namespace TimeWork
             int.TryParse(TxMinFull.Text, out minMande);
             // min_mande is written without quotes, as a bare number. Unparsable text saves as 0
             // because TryParse leaves minMande at 0.
-            db.Execute("update settings set value=" + minMande + " where name='min_mande'", false);
+            db.DoCommand("update settings set value=" + minMande + " where name='min_mande'", false);
             SaveSetting(db, "alarm_mission_leave", cb_alarm_mor.Checked);
             SaveSetting(db, "current_day_taradod_naghes", cb_koosee.Checked);
             SaveSetting(db, "show_alarm_incdec", cb_alarm_adv.Checked);
@@ -352,15 +352,15 @@ namespace TimeWork
                     ImageConverter converter = new ImageConverter();
                     byte[] bytes = (byte[])converter.ConvertTo(logo, typeof(byte[]));
                     string sql = "update settings set image=@logo where name='logo_view'";
-                    db.ExecuteImage(sql, "@logo", bytes);
+                    db.CommandStoreImage(sql, "@logo", bytes);
                 }
             }
             else
             {
                 // With no image in the picture box, the stored logo is set to SQL NULL.
-                db.Execute("update settings set image=null where name='logo_view'", false);
+                db.DoCommand("update settings set image=null where name='logo_view'", false);
             }
-            db.Close();
+            db.Disconnect();
             // OK is set only after all writes succeed and the connection is closed, so callers can
             // tell a completed save from Close or an early return.
             this.OK = true;
@@ -378,20 +378,20 @@ namespace TimeWork
         /// callers pass fixed key strings only. If no row has that name, the update changes
         /// nothing.
         /// </summary>
-        private static void SaveSetting(SqlConnector db, string name, string value)
+        private static void SaveSetting(MSSQL db, string name, string value)
         {
-            db.Execute("update settings set value=N'" + SqlText(value) + "' where name='" + name + "'", false);
+            db.DoCommand("update settings set value=N'" + SqlText(value) + "' where name='" + name + "'", false);
         }
 
         /// <summary>
         /// Booleans are stored as "1" or "0".
         /// </summary>
-        private static void SaveSetting(SqlConnector db, string name, bool value)
+        private static void SaveSetting(MSSQL db, string name, bool value)
         {
             SaveSetting(db, name, (value ? 1 : 0).ToString());
         }
 
-        private static void SaveSetting(SqlConnector db, string name, int value)
+        private static void SaveSetting(MSSQL db, string name, int value)
         {
             SaveSetting(db, name, value.ToString());
         }

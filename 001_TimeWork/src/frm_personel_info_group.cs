@@ -4,7 +4,6 @@ using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SQLite;
 using System.Drawing;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using EOSNewTimeWork;
 using FastReport;
 using System;
 using System.Data;

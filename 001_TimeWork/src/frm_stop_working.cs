@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using myDll;
 using DevComponents.DotNetBar;
 
 namespace TimeWork

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using TimeWork;
 namespace ZalleRex
 {
     public partial class frm_report_personel_exp : Form
