@@ -12,7 +12,6 @@ namespace TimeWork
         public uctr_exp_condition()
         {
             InitializeComponent();
-            Theme.apply(this);
         }
 
         public void load(string edit_row)
@@ -314,13 +313,13 @@ namespace TimeWork
 
         private void time_TextChanged(object sender, EventArgs e)
         {
-            // TimeHelper.Subtract returns "-" when no valid duration results from the two times,
-            // and the duration then shows "00:00". For example, 08:00 to 10:30 gives 02:30.
-            string duration = TimeHelper.Subtract(tb_stime.value, tb_etime.value);
+            // fnc.sub_time gives etime - stime (a "-" in front when the end is earlier); a bare "-"
+            // would show "00:00". For example, 08:00 to 10:30 gives 02:30.
+            string duration = fnc.sub_time(tb_stime.value, tb_etime.value);
             if (duration == "-")
                 tb_duration.value = "00:00";
             else
-                tb_duration.value = TimeHelper.Subtract(tb_stime.value, tb_etime.value);
+                tb_duration.value = fnc.sub_time(tb_stime.value, tb_etime.value);
         }
 
         /// <summary>
