@@ -655,9 +655,12 @@ namespace TimeWork
             // آدرس
             if (HttpContext.Current.Session != null)
             {
-                // Holding the request module object skips every date-window check below.
+                // Holding the request module object skips every date-window check below. Which object that is
+                // (modules.request) is in no file and can't be read from here, so until it is known none does.
+#if REQUEST_MODULE_OBJECT
                 if (fnc.exist1(access_object, "'" + modules.request + "'") == true)
                     return true;
+#endif
             }
 
             string b_part = ""; string e_part = "";
@@ -856,7 +859,7 @@ namespace TimeWork
             string tm_m, tm_j;
             fnc.get_date_mj(year.ToString() + "/01/01", out tm_m, out tm_j);
             MSSQL _MSSQL = new MSSQL();
-            report_.employment _employment = report_.get_employment(prow.ToString(), tm_j);
+            report_.employment _employment = report_.get_employment_date(prow.ToString(), tm_j);
 
             // The opening balance is the latest leave_mande row before the first day of the year.
             // A minus kind is marked with a trailing "-", which later decides subtraction.
@@ -911,8 +914,8 @@ namespace TimeWork
                     fnc.get_month_range(_year, _month, out start_m, out end_m);
                     try
                     {
-                        _report.clear();
-                        _report.calc(prow.ToString(), start_m, end_m, null, false, false, false);
+                        _report.init();
+                        _report.run(prow.ToString(), start_m, end_m, null, false, false, false);
                     }
                     catch (System.Exception ex)
                     {

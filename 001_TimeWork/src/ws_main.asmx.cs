@@ -69,7 +69,7 @@ namespace TimeWork
             if (uid == "x")
                 uid = Session["uid"].ToString();
 
-            string access = user.get_access_where(user.access_kind.personel);
+            string access = user.get_access_section(user.access_kind.prs);
             string ret = "";
             if (access == "")
             {
@@ -87,9 +87,9 @@ namespace TimeWork
             }
 
             if (ret == "")
-                ret = user.get_ws_type(user.access_kind.personel);
+                ret = user.getWorkerIds(user.access_kind.prs);
             else
-                ret = ret + "," + user.get_ws_type(user.access_kind.personel);
+                ret = ret + "," + user.getWorkerIds(user.access_kind.prs);
 
             if (add_uid == true)
                 if (uid != "-1")
@@ -247,7 +247,7 @@ namespace TimeWork
         public string get_report_month(string sdate, string edate, string pid, string report_id)
         {
             string sserror;
-            if (!il_cls.check_for_report_date(sdate, edate, out sserror))
+            if (!functions.IsValidPersianDates(sdate, edate, out sserror))
                 return "#" + sserror;
 
             Session["dt"] = null;
@@ -274,7 +274,7 @@ namespace TimeWork
             report_ reb = new report_();
 
             reb.init();
-            reb.get_data(whrecategory_id, sdate, edate, null, false, true, false);
+            reb.run(whrecategory_id, sdate, edate, null, false, true, false);
 
             DataTable dt1 = reb.dt_mah.Copy();
             DataTable dtALL = new DataTable();
@@ -369,7 +369,7 @@ namespace TimeWork
             dt_people = new MSSQL().Select("select * from people where row IN (" + prow + ")");
 
             re.init();
-            re.get_data(prow, sdate, edate, dt_people, false, true, false);
+            re.run(prow, sdate, edate, dt_people, false, true, false);
 
             // گزارش روزانه
             dt1 = re.dt_roz.Copy();
@@ -471,7 +471,9 @@ namespace TimeWork
             MSSQL d1 = new MSSQL();
             d1.Connect();
 
+#if OBFUSCATED_LOOKUPS
             cls_print cp;
+#endif
             string uid, file_name;
 
             if (id_report != 0)
@@ -508,17 +510,20 @@ namespace TimeWork
                 }
             }
 
+            // cls_print takes its captions from the hidden-string lookups (ContextSerializer, QueueContext) and
+            // stays out of the build; until it comes in, the answer is "noreport".
+#if OBFUSCATED_LOOKUPS
             cp = new cls_print();
             cp.Freport = new Report();
             uid = Session["uid"].ToString();
             file_name = Server.MapPath("~/") + "reports/report_" + uid + ".pdf";
 
             if (kind_report == "all")
-                cp.print_all(dt2, dt, title1, title2);
+                cp.render_report_day(dt2, dt, title1, title2);
             else if (kind_report == "daily")
-                cp.print_table(dt, dt_cols, title1, title2, footer, "", false, "", false);
+                cp.run(dt, dt_cols, title1, title2, footer, "", false, "", false);
             else if (kind_report == "monthly")
-                cp.print_table(dt2, dt_cols, title1, title2, footer, "", false, "", false);
+                cp.run(dt2, dt_cols, title1, title2, footer, "", false, "", false);
 
             if (cp.Freport.Prepare())
             {
@@ -526,6 +531,7 @@ namespace TimeWork
                 cp.Dispose();
                 return "reports/report_" + uid + ".pdf";
             }
+#endif
             return "noreport";
         }
 
@@ -616,7 +622,7 @@ namespace TimeWork
 
                     re.init();
                     re.da_today = false;
-                    re.get_data(prow, sdate, edate, null, false, true, false);
+                    re.run(prow, sdate, edate, null, false, true, false);
 
                     DataRow dr = re.dt_mah.Rows[0];
 
@@ -711,7 +717,7 @@ namespace TimeWork
                 SelectSections = ids_only(SelectSections);
 
             if (SelectSections == "")
-                SelectSections = user.get_access_where(user.access_kind.personel);
+                SelectSections = user.get_access_section(user.access_kind.prs);
 
             if (SelectSections == "")
                 SelectSections = "0";
@@ -730,8 +736,8 @@ namespace TimeWork
                 return ret;
 
             report_moment rm = new report_moment();
-            rm.init();
-            DataTable dt_moment = rm.get_data(where_people, date, time);
+            rm.initialize();
+            DataTable dt_moment = rm.CheckShift(where_people, date, time);
 
             // جمع کل
             dt_total.Rows.Add();
@@ -739,7 +745,7 @@ namespace TimeWork
             dt_total.Rows[0]["cnt"] = dt_moment.Select("1=1").Length;
             foreach (string state in states)
             {
-                dt_total.Rows[0][state] = dt_moment.Select("state='" + state + "'").Length;
+                dt_total.Rows[0][state] = dt_moment.Select("cl_status='" + state + "'").Length;
             }
 
             for (int n = dt.Rows.Count - 1; n >= 0; n--)
@@ -752,13 +758,13 @@ namespace TimeWork
                 if (row == "-1")
                     dt.Rows[n]["name"] = options.name_org;
 
-                int cnt = dt_moment.Select("work_kind_id='" + row + "'").Length;
+                int cnt = dt_moment.Select("cl_section='" + row + "'").Length;
                 if (cnt != 0)
                 {
                     dt.Rows[n]["cnt"] = cnt;
                     foreach (string state in states)
                     {
-                        dt.Rows[n][state] = dt_moment.Select("work_kind_id='" + row + "' AND state='" + state + "'").Length;
+                        dt.Rows[n][state] = dt_moment.Select("cl_section='" + row + "' AND cl_status='" + state + "'").Length;
                     }
                 }
             }
@@ -806,7 +812,7 @@ namespace TimeWork
             ret = "";
 
             report_ re = new report_();
-            days = re.get_leave_remain(prow, year, month, options.calc_all_mande);
+            days = re.calc_mande(prow, year, month, options.calc_all_mande);
             hours = fnc.cint(re.dt_mah.Rows[0]["leave_hour"].ToString());
 
             if (hours == 0)

@@ -23,6 +23,10 @@ namespace TimeWork
 
         public static List<String> active_user = new List<String>();
 
+        // login_by_codemelli and cartabl_cnt call names that are in no file and whose work can't be read from
+        // here (EncryptHelper with a withheld key, ws_menu, ws_send_file.GetMD5String, AttendFactory,
+        // newworkcontext: a time-made pass). They stay as written, out of the build, until those come.
+#if OBFUSCATED_LOOKUPS
         [WebMethod]
         public string login_by_codemelli(string code_melli, string key)
         {
@@ -107,6 +111,7 @@ namespace TimeWork
             return (row_number).ToString();
 
         }
+#endif
 
         [WebMethod]
         public string test_connection()
@@ -114,6 +119,10 @@ namespace TimeWork
             return "0";
         }
 
+        // The menu builders and check_user read dict, w_security, SessionHelper, EnumSession, MachineInfo,
+        // ws_licence (machine and licence checks), BitmapHandler, register_labelobject and
+        // generate_last_item_access, which are in no file: out of the build until those come.
+#if OBFUSCATED_LOOKUPS
         public static DataTable object_access(string parent_id, string kind)
         {
             string scurity_str = "";
@@ -474,6 +483,7 @@ order by sys_tbl_objects.sort
                 return "-3";
             }
         }
+#endif
 
         public static bool ActiveDirectoryCheck(string user, string password)
         {
@@ -636,6 +646,8 @@ order by sys_tbl_objects.sort
 
         }
 
+        // sys_bitmap is in no file: these two stay out of the build until it comes.
+#if OBFUSCATED_LOOKUPS
         [WebMethod(EnableSession = true)]
         public string load_personel_table(string prow)
         {
@@ -780,6 +792,7 @@ order by sys_tbl_objects.sort
             JSON_to_DataTable.merge_dt_to_json(ref result_json, dt_col_icon_data, "proces");
             return result_json;
         }
+#endif
 
         private static string sql_literal_list(string values)
         {
