@@ -45,6 +45,9 @@ namespace TimeWork.Tests
                 string loading = post(c, "main.aspx/loading", "{\"mode\":\"menu\"}");
                 Assert.Contains("مدیر سیستم", loading);
                 Assert.Contains("کارتابل من", loading);
+                // log_off (ws_main) ends the session: loading then has no user
+                Assert.Equal("{\"d\":\"ok\"}", post(c, "ws_main.asmx/log_off", "{}"));
+                Assert.Equal("{\"d\":null}", post(c, "main.aspx/loading", "{\"mode\":\"menu\"}"));
             }
         }
 
