@@ -39,7 +39,7 @@ namespace TimeWork
             int r0, c = 0;
             Progress = 0;
 
-            bool tlf = sql.IsCheck;
+            bool tlf = sql.TransactionIsOpen;
             // An empty id list means take the people from rowlist; the id column is "prow" when
             // present, otherwise "row". Rows are sorted by pid and exact duplicate rows dropped
             // before the ids are joined.
@@ -71,18 +71,18 @@ namespace TimeWork
             list_sub_rep.Clear();
             // Data is loaded one day either side of the requested period so the first and last
             // days can see their neighbours.
-            start_date_pre = help.DateToStringMinusOne(date_st);
-            end_date_next = help.DateToStringPlusOne(date_en);
+            start_date_pre = fnc.PrevDay(date_st);
+            end_date_next = fnc.NextDay(date_en);
             date_start = date_st;
             date_end = date_en;
-            tv_start_pre = help.date_to_int(start_date_pre, options.option_all);
-            tv_end_next = help.date_to_int(end_date_next, options.option_all);
+            tv_start_pre = date_to_tv(start_date_pre, options.option_all);
+            tv_end_next = date_to_tv(end_date_next, options.option_all);
 
-            database_action.get_cartable_summary(this, start_date_pre, end_date_next);
+            get_cartable_summary(start_date_pre, end_date_next);
             get_min_max_time_of_subReport(date_st, date_en);
 
             if (options.azan_time)
-                azan.get_azan(this, date_st, date_en);
+                initial_azan(date_st, date_en);
 
             // int_list keeps only entries that parse as whole numbers, so only numeric ids reach
             // the query text.
@@ -135,7 +135,7 @@ namespace TimeWork
                 dr_mah["prow"] = prow;
                 dr_mah["row"] = (r0 + 1);
                 pid = rowlistf.Rows[r0]["pid"].ToString();
-                dr_mah["pid"] = MSSQL.filterbyint(pid);
+                dr_mah["pid"] = fnc.cint(pid);
                 if (options.pname)
                 {
                     dr_mah["name"] = rowlistf.Rows[r0]["lname"].ToString() + " " + rowlistf.Rows[r0]["fname"].ToString();
@@ -216,7 +216,7 @@ namespace TimeWork
                     {
                         string organ_message = "Start in organization: " + organ_start;
                         active = organ_start == date_start;
-                        organ_start = help.DateToStringMinusOne(organ_start);
+                        organ_start = fnc.PrevDay(organ_start);
                         if (date_start.CompareTo(organ_start) <= 0)
                         {
                             if (organ_start.CompareTo(date_end) <= 0)
@@ -299,7 +299,7 @@ namespace TimeWork
             }
             catch (Exception rtr)
             {
-                helper.WriteEvntLog("error1232 ", rtr.Message);
+                fnc.log("error1232 ", rtr.Message);
             }
 
             if (save_report)

@@ -2,13 +2,6 @@ using System;
 using System.Web;
 using System.Linq;
 using System.Data;
-using system = ReportLib_.system1;
-using sql = ReportLib_.database1;
-using procedure = ReportLib_.procedure1;
-using function = ReportLib_.function1;
-using static ReportLib_.general_;
-using static ReportLib_.base_.info_;
-using static ReportLib_.source_.source_;
 
 namespace TimeWork
 {

@@ -36,7 +36,7 @@ namespace TimeWork
             int last_calc_day;
             // Dates are zero-padded "yyyy/MM/dd" strings, so string.Compare orders them as dates
             // throughout this file.
-            month_range(year.ToString() + "/" + month.ToString().PadLeft(2, '0') + "/01", out sdate, out edate, out last_calc_day);
+            fnc.extract_date_part(year.ToString() + "/" + month.ToString().PadLeft(2, '0') + "/01", out sdate, out edate, out last_calc_day);
             string last_date, stop_date;
             year_range(year.ToString() + "/" + month.ToString().PadLeft(2, '0') + "/01", out last_date, out stop_date);
             if (string.Compare(FDate, last_date) <= 0)
@@ -55,7 +55,7 @@ namespace TimeWork
                     last_date = options.calc_mande_start_date;
             }
 
-            calc_report(prow.ToString(), last_date, stop_date, null, calc_all_mande, calc_all_mande, calc_all_mande);
+            run(prow.ToString(), last_date, stop_date, null, calc_all_mande, calc_all_mande, calc_all_mande);
 
             // Reads the result only after calc_report has filled dt_mah; it expects at least two
             // rows.
@@ -91,7 +91,7 @@ namespace TimeWork
                         if (day_of_week(date) != 5)
                             cnt_day++;
                 }
-                date = next_day(date);
+                date = fnc.NextDay(date);
             }
 
             dt.Dispose();
@@ -119,7 +119,7 @@ namespace TimeWork
         {
             string sdate, edate;
             int last_day;
-            month_range(date, out sdate, out edate, out last_day);
+            fnc.extract_date_part(date, out sdate, out edate, out last_day);
             DataTable dt = get_permission_daily(prow, sdate, edate, request_id);
             if (dt.Rows.Count == 0)
                 return 0;
@@ -177,7 +177,7 @@ namespace TimeWork
                                 if (day_of_week(date) != 5)
                                     cnt_day++;
                         }
-                        date = next_day(date);
+                        date = fnc.NextDay(date);
                     }
                     // free_day tracks the index of the row just added to dt_leave, since one row
                     // is added per new name.
@@ -218,9 +218,9 @@ namespace TimeWork
             int cnt_day = 0;
             while (string.Compare(sdate, edate) <= 0)
             {
-                if (dt_free.Select("date = '" + sdate + "'").Length != 0 || day_of_week(sdate) == 5 || check_free_exp(get_date_value(sdate)))
+                if (dt_free.Select("date = '" + sdate + "'").Length != 0 || day_of_week(sdate) == 5 || check_free_exp(date_to_tv(sdate, "yyyy/MM/dd")))
                     cnt_day++;
-                sdate = next_day(sdate);
+                sdate = fnc.NextDay(sdate);
             }
             dt_free.Dispose();
             return cnt_day;

@@ -75,7 +75,7 @@ namespace TimeWork
                         day_shift[x].se_parent_name = se_parent_name;
                         day_shift[x].po_name = po_name;
                     }
-                    last_amountin1 = last_amountin1.dayAdd(); x++;
+                    last_amountin1 = fnc.NextDay(last_amountin1); x++;
                 }
                 // The loop stops before the row's end day, so that final day is filled here; the
                 // next row then overwrites it if it starts on the same day.
@@ -132,10 +132,10 @@ namespace TimeWork
             // The parsed date is cached, so consecutive calls for the same day parse it only once.
             if (last_date != date)
             {
-                last_date_value = date.dateValue("yyyy/MM/dd");
+                last_date_value = date_to_tv(date, "yyyy/MM/dd");
                 last_date = date;
             }
-            return last_date_value + time.time();
+            return last_date_value + fnc.time_to_minute(time);
         }
         private void time1_sort(ref List<timelist1> times1)
         {

@@ -8,51 +8,51 @@ namespace TimeWork
         public rotatory get_buffer_rotatory(DataRow dr)
         {
             var rotatory = new rotatory();
-            rotatory.id = (int)clsFunc.val(clsFunc.nz(dr[3007]));
-            rotatory.name = clsFunc.nz(dr[3016]);
+            rotatory.id = (int)fnc.cint(fnc.cstr(dr[3007]));
+            rotatory.name = fnc.cstr(dr[3016]);
 
-            rotatory.start_date = clsFunc.nz(dr[39249]);
-            rotatory.workgroup_id = (int)clsFunc.val(clsFunc.nz(dr[11402]));
-            rotatory.priod = (int)clsFunc.val(clsFunc.nz(dr[39270]));
+            rotatory.start_date = fnc.cstr(dr[39249]);
+            rotatory.workgroup_id = (int)fnc.cint(fnc.cstr(dr[11402]));
+            rotatory.priod = (int)fnc.cint(fnc.cstr(dr[39270]));
             // nobatkari and free_day are left at their defaults when the id is zero.
             if (rotatory.id != 0)
             {
-                rotatory.nobatkari = (int)clsFunc.val(clsFunc.nz(dr[39179]));
+                rotatory.nobatkari = (int)fnc.cint(fnc.cstr(dr[39179]));
                 // Only the value 1 counts as true. Any other number, including 2, reads as false.
-                rotatory.free_day = 1 == (int)clsFunc.val(clsFunc.nz(dr[12837]));
+                rotatory.free_day = 1 == (int)fnc.cint(fnc.cstr(dr[12837]));
             }
-            rotatory.day_0 = clsFunc.nz(dr[39281]);
-            rotatory.day_1 = clsFunc.nz(dr[39292]);
-            rotatory.day_2 = clsFunc.nz(dr[39303]);
-            rotatory.day_3 = clsFunc.nz(dr[39314]);
-            rotatory.day_4 = clsFunc.nz(dr[39325]);
-            rotatory.day_5 = clsFunc.nz(dr[39336]);
-            rotatory.day_6 = clsFunc.nz(dr[39347]);
-            rotatory.day_7 = clsFunc.nz(dr[39358]);
-            rotatory.day_all = clsFunc.nz(dr[39369]);
+            rotatory.day_0 = fnc.cstr(dr[39281]);
+            rotatory.day_1 = fnc.cstr(dr[39292]);
+            rotatory.day_2 = fnc.cstr(dr[39303]);
+            rotatory.day_3 = fnc.cstr(dr[39314]);
+            rotatory.day_4 = fnc.cstr(dr[39325]);
+            rotatory.day_5 = fnc.cstr(dr[39336]);
+            rotatory.day_6 = fnc.cstr(dr[39347]);
+            rotatory.day_7 = fnc.cstr(dr[39358]);
+            rotatory.day_all = fnc.cstr(dr[39369]);
             return rotatory;
         }
         public shift get_buffer_shift(DataRow dr)
         {
             var shift = new shift();
-            shift.id = (int)clsFunc.val(clsFunc.nz(dr[3007]));
-            shift.nobat = (int)clsFunc.val(clsFunc.nz(dr[9032]));
-            shift.name = clsFunc.nz(dr[3016]);
-            shift.mininame = clsFunc.nz(dr[39384]);
-            shift.free_shift = 1 == (int)clsFunc.val(clsFunc.nz(dr[11381]));
-            shift.free_kasr = 1 == (int)clsFunc.val(clsFunc.nz(dr[39410]));
-            shift.overtime = 1 == (int)clsFunc.val(clsFunc.nz(dr[28020]));
-            shift.nobatkar = (int)clsFunc.val(clsFunc.nz(dr[39429]));
-            shift.shift_combine = clsFunc.nz(dr[39446]);
-            shift.calc_by_karkerd = 1 == (int)clsFunc.val(clsFunc.nz(dr[39473]));
+            shift.id = (int)fnc.cint(fnc.cstr(dr[3007]));
+            shift.nobat = (int)fnc.cint(fnc.cstr(dr[9032]));
+            shift.name = fnc.cstr(dr[3016]);
+            shift.mininame = fnc.cstr(dr[39384]);
+            shift.free_shift = 1 == (int)fnc.cint(fnc.cstr(dr[11381]));
+            shift.free_kasr = 1 == (int)fnc.cint(fnc.cstr(dr[39410]));
+            shift.overtime = 1 == (int)fnc.cint(fnc.cstr(dr[28020]));
+            shift.nobatkar = (int)fnc.cint(fnc.cstr(dr[39429]));
+            shift.shift_combine = fnc.cstr(dr[39446]);
+            shift.calc_by_karkerd = 1 == (int)fnc.cint(fnc.cstr(dr[39473]));
             // Work-based limits are read only when the flag is set. The "max_karkerd" column must
             // exist in that case, since it is looked up by name.
             if (shift.calc_by_karkerd)
             {
-                shift.max_karkerd_ = (int)clsFunc.val(clsFunc.nz(dr["max_karkerd"]));
-                shift.rmax_karkerd = (int)clsFunc.val(clsFunc.nz(dr[39527]));
-                shift.max_ot_ = (int)clsFunc.val(clsFunc.nz(dr[39552]));
-                shift.rmax_ot = (int)clsFunc.val(clsFunc.nz(dr[39565]));
+                shift.max_karkerd_ = (int)fnc.cint(fnc.cstr(dr["max_karkerd"]));
+                shift.rmax_karkerd = (int)fnc.cint(fnc.cstr(dr[39527]));
+                shift.max_ot_ = (int)fnc.cint(fnc.cstr(dr[39552]));
+                shift.rmax_ot = (int)fnc.cint(fnc.cstr(dr[39565]));
             }
             // Shifts with id 80 or below, and free shifts, get fixed limits instead of column
             // values. Their daily and fasting-month start and length are never read from the row
@@ -91,40 +91,40 @@ namespace TimeWork
             }
             else
             {
-                shift.start_in_preday = 1 == (int)clsFunc.val(clsFunc.nz(dr[39580]));
-                shift.off = 1 == (int)clsFunc.val(clsFunc.nz(dr[39611]));
-                shift.free_gheybat = 1 == (int)clsFunc.val(clsFunc.nz(dr[39618]));
-                shift.shiftkind = clsFunc.nz(dr[25075]);
-                shift.shiftkind_ = clsFunc.nz(dr[39643]);
-                shift.max_delay_arrival_ = (int)clsFunc.val(clsFunc.nz(dr[39664]));
-                shift.max_snap_exit_ = (int)clsFunc.val(clsFunc.nz(dr[39691]));
-                shift.max_overtime_back_ = (int)clsFunc.val(clsFunc.nz(dr[39710]));
-                shift.max_overtime_next_ = (int)clsFunc.val(clsFunc.nz(dr[39745]));
-                shift.min_overtime_back_ = (int)clsFunc.val(clsFunc.nz(dr[39780]));
-                shift.min_overtime_next_ = (int)clsFunc.val(clsFunc.nz(dr[39815]));
-                shift.max_kasr_all_ = (int)clsFunc.val(clsFunc.nz(dr[39850]));
-                shift.ramezan_max_delay_arrival = (int)clsFunc.val(clsFunc.nz(dr[39875]));
-                shift.ramezan_max_snap_exit = (int)clsFunc.val(clsFunc.nz(dr[39918]));
-                shift.ramezan_max_overtime_back = (int)clsFunc.val(clsFunc.nz(dr[39953]));
-                shift.ramezan_max_overtime_next = (int)clsFunc.val(clsFunc.nz(dr[40004]));
-                shift.ramezan_min_overtime_back = (int)clsFunc.val(clsFunc.nz(dr[40055]));
-                shift.ramezan_min_overtime_next = (int)clsFunc.val(clsFunc.nz(dr[40106]));
-                shift.rmax_kasr_all_ = (int)clsFunc.val(clsFunc.nz(dr[40157]));
-                shift.ot_tashvighi_ = (int)clsFunc.val(clsFunc.nz(dr[11117]));
-                shift.p_ot_tashvighi = (int)clsFunc.val(clsFunc.nz(dr[40184]));
-                shift.rot_tashvighi_ = (int)clsFunc.val(clsFunc.nz(dr[40213]));
-                shift.rp_ot_tashvighi = (int)clsFunc.val(clsFunc.nz(dr[40240]));
-                shift.daily_start = (int)clsFunc.val(clsFunc.nz(dr[5976]));
-                shift.daily_p_start = (int)clsFunc.val(clsFunc.nz(dr[40271]));
-                shift.daily_time = (int)clsFunc.val(clsFunc.nz(dr[6012]));
-                shift.daily_p_time = (int)clsFunc.val(clsFunc.nz(dr[40298]));
-                shift.ramezan_start = (int)clsFunc.val(clsFunc.nz(dr[40323]));
-                shift.ramezan_p_start = (int)clsFunc.val(clsFunc.nz(dr[40350]));
-                shift.ramezan_time = (int)clsFunc.val(clsFunc.nz(dr[40381]));
-                shift.ramezan_p_time = (int)clsFunc.val(clsFunc.nz(dr[40406]));
-                shift.de_change_time = (int)clsFunc.val(clsFunc.nz(dr[40435]));
-                shift.en_change_time = (int)clsFunc.val(clsFunc.nz(dr[40464]));
-                shift.ten_ = (int)clsFunc.val(clsFunc.nz(dr["shifttime"]));
+                shift.start_in_preday = 1 == (int)fnc.cint(fnc.cstr(dr[39580]));
+                shift.off = 1 == (int)fnc.cint(fnc.cstr(dr[39611]));
+                shift.free_gheybat = 1 == (int)fnc.cint(fnc.cstr(dr[39618]));
+                shift.shiftkind = fnc.cstr(dr[25075]);
+                shift.shiftkind_ = fnc.cstr(dr[39643]);
+                shift.max_delay_arrival_ = (int)fnc.cint(fnc.cstr(dr[39664]));
+                shift.max_snap_exit_ = (int)fnc.cint(fnc.cstr(dr[39691]));
+                shift.max_overtime_back_ = (int)fnc.cint(fnc.cstr(dr[39710]));
+                shift.max_overtime_next_ = (int)fnc.cint(fnc.cstr(dr[39745]));
+                shift.min_overtime_back_ = (int)fnc.cint(fnc.cstr(dr[39780]));
+                shift.min_overtime_next_ = (int)fnc.cint(fnc.cstr(dr[39815]));
+                shift.max_kasr_all_ = (int)fnc.cint(fnc.cstr(dr[39850]));
+                shift.ramezan_max_delay_arrival = (int)fnc.cint(fnc.cstr(dr[39875]));
+                shift.ramezan_max_snap_exit = (int)fnc.cint(fnc.cstr(dr[39918]));
+                shift.ramezan_max_overtime_back = (int)fnc.cint(fnc.cstr(dr[39953]));
+                shift.ramezan_max_overtime_next = (int)fnc.cint(fnc.cstr(dr[40004]));
+                shift.ramezan_min_overtime_back = (int)fnc.cint(fnc.cstr(dr[40055]));
+                shift.ramezan_min_overtime_next = (int)fnc.cint(fnc.cstr(dr[40106]));
+                shift.rmax_kasr_all_ = (int)fnc.cint(fnc.cstr(dr[40157]));
+                shift.ot_tashvighi_ = (int)fnc.cint(fnc.cstr(dr[11117]));
+                shift.p_ot_tashvighi = (int)fnc.cint(fnc.cstr(dr[40184]));
+                shift.rot_tashvighi_ = (int)fnc.cint(fnc.cstr(dr[40213]));
+                shift.rp_ot_tashvighi = (int)fnc.cint(fnc.cstr(dr[40240]));
+                shift.daily_start = (int)fnc.cint(fnc.cstr(dr[5976]));
+                shift.daily_p_start = (int)fnc.cint(fnc.cstr(dr[40271]));
+                shift.daily_time = (int)fnc.cint(fnc.cstr(dr[6012]));
+                shift.daily_p_time = (int)fnc.cint(fnc.cstr(dr[40298]));
+                shift.ramezan_start = (int)fnc.cint(fnc.cstr(dr[40323]));
+                shift.ramezan_p_start = (int)fnc.cint(fnc.cstr(dr[40350]));
+                shift.ramezan_time = (int)fnc.cint(fnc.cstr(dr[40381]));
+                shift.ramezan_p_time = (int)fnc.cint(fnc.cstr(dr[40406]));
+                shift.de_change_time = (int)fnc.cint(fnc.cstr(dr[40435]));
+                shift.en_change_time = (int)fnc.cint(fnc.cstr(dr[40464]));
+                shift.ten_ = (int)fnc.cint(fnc.cstr(dr["shifttime"]));
                 // A shift time earlier than the daily start is treated as falling on the next day.
                 // tst_ then gets the value one day earlier, and ten_ the value one day later. The
                 // first check must run before ten_ is changed, because the second check uses the
@@ -140,7 +140,7 @@ namespace TimeWork
                         shift.ten_ = shift.ten_ + _24h;
                     }
                 }
-                shift.rten_ = (int)clsFunc.val(clsFunc.nz(dr[40493]));
+                shift.rten_ = (int)fnc.cint(fnc.cstr(dr[40493]));
                 // This applies the same next-day rule as for ten_, using the fasting-month start.
                 if (shift.rten_ != 0)
                 {
@@ -162,18 +162,18 @@ namespace TimeWork
                 shift.free_kasr = true;
             }
 
-            shift.rst_dinner = (int)clsFunc.val(clsFunc.nz(dr[40502]));
-            shift.ren_dinner = (int)clsFunc.val(clsFunc.nz(dr[40523]));
-            shift.rle_dinner = (int)clsFunc.val(clsFunc.nz(dr[40544]));
+            shift.rst_dinner = (int)fnc.cint(fnc.cstr(dr[40502]));
+            shift.ren_dinner = (int)fnc.cint(fnc.cstr(dr[40523]));
+            shift.rle_dinner = (int)fnc.cint(fnc.cstr(dr[40544]));
             // A break whose start is after its end crosses midnight, so its end is moved into the
             // next day to keep end greater than start.
             if (shift.rst_dinner > shift.ren_dinner)
             {
                 shift.ren_dinner = shift.ren_dinner + _24h;
             }
-            shift.st_dinner = (int)clsFunc.val(clsFunc.nz(dr[40565]));
-            shift.en_dinner = (int)clsFunc.val(clsFunc.nz(dr[40584]));
-            shift.le_dinner = (int)clsFunc.val(clsFunc.nz(dr[40603]));
+            shift.st_dinner = (int)fnc.cint(fnc.cstr(dr[40565]));
+            shift.en_dinner = (int)fnc.cint(fnc.cstr(dr[40584]));
+            shift.le_dinner = (int)fnc.cint(fnc.cstr(dr[40603]));
             if (shift.st_dinner > shift.en_dinner)
             {
                 shift.en_dinner = shift.en_dinner + _24h;
@@ -281,7 +281,7 @@ namespace TimeWork
                             }
                             if (add_day_info_)
                             {
-                                add_day_option("shifttime", "ایجاد شیفت تحویل شیفت توأم با ساعت تعادل : ");
+                                add_day_info("shifttime", "ایجاد شیفت تحویل شیفت توأم با ساعت تعادل : ");
                             }
                         }
                         // The non-short-circuit & means the parse and assignment always run, and
@@ -289,19 +289,19 @@ namespace TimeWork
                         // the override whenever logging is off.
                         if (tryParseInt(ref shift.max_karkerd, dr_day_option[0]["max_karkerd"]) & add_day_info_)
                         {
-                            add_day_option("", "ایجاد شیفت کار کرد مجاز با ساعت تعادل : ");
+                            add_day_info("", "ایجاد شیفت کار کرد مجاز با ساعت تعادل : ");
                         }
                         if (tryParseInt(ref shift.max_karkerd_overtime, dr_day_option[0]["max_ot"]) & add_day_info_)
                         {
-                            add_day_option("", "ایجاد شیفت کار اضافه مجاز با ساعت تعادل : ");
+                            add_day_info("", "ایجاد شیفت کار اضافه مجاز با ساعت تعادل : ");
                         }
                         if (tryParseInt(ref shift.shift_start_int, dr_day_option[0]["begtime"]) & add_day_info_)
                         {
-                            add_day_option("", "ایجاد شیفت اصلاح شروع");
+                            add_day_info("", "ایجاد شیفت اصلاح شروع");
                         }
                         if (tryParseInt(ref ten_buffer, dr_day_option[0]["lentime"]) & add_day_info_)
                         {
-                            add_day_option("", "ایجاد شیفت اصلاح طول شیفت با ساعت تعادل : ");
+                            add_day_info("", "ایجاد شیفت اصلاح طول شیفت با ساعت تعادل : ");
                         }
                         // An end-time override becomes a length measured from the current start,
                         // which may already have been changed by the begin-time override. An end

@@ -143,7 +143,7 @@ namespace TimeWork
                 {
                     if (string.Compare(date, start_date) < 0)
                         day_shift[index + 1].em = value;
-                    start_date = pub.AddDate(start_date);
+                    start_date = fnc.NextDay(start_date);
                     index++;
                 }
                 
@@ -203,15 +203,15 @@ namespace TimeWork
             {
                 emp.code = dt.Rows[0]["code"] + "";
                 emp.name = dt.Rows[0]["EMP_TITLE"] + "";
-                emp.taskworkp = employment.getInt(dt.Rows[0]["TaskWorkP"] + "");
-                emp.taskwork_ = employment.getInt(dt.Rows[0]["TaskWork_"] + "");
-                emp.rtaskworkp = employment.getInt(dt.Rows[0]["RTaskWorkP"] + "");
-                emp.rtaskwork_ = employment.getInt(dt.Rows[0]["RTaskWork_"] + "");
+                emp.taskworkp = fnc.cint(dt.Rows[0]["TaskWorkP"] + "");
+                emp.taskwork_ = fnc.cint(dt.Rows[0]["TaskWork_"] + "");
+                emp.rtaskworkp = fnc.cint(dt.Rows[0]["RTaskWorkP"] + "");
+                emp.rtaskwork_ = fnc.cint(dt.Rows[0]["RTaskWork_"] + "");
                 emp.incdec_leave_on_month = ConvertByteToBool(dt.Rows[0]["IncDec_Leave_On_Month"] + "");
                 emp.incdec_leave_sub_day = ConvertYesNoToBool(dt.Rows[0]["IncDec_Leave_Sub_Day"] + "");
                 emp.incdec_leave_curent_full = ConvertYesNoToBool(dt.Rows[0]["IncDec_Leave_Curent_Full"] + "");
                 emp.calc_by_presence_in_shift = ConvertYesNoToBool(dt.Rows[0]["Calc_By_Presence_In_Shift"] + "");
-                emp.save_leave_year = employment.getInt(dt.Rows[0]["save_leave_year"] + "");
+                emp.save_leave_year = fnc.cint(dt.Rows[0]["save_leave_year"] + "");
                 emp.kind = ConvertByteToBool(dt.Rows[0]["kind"] + "");
                 emp.karkerd_kind = ConvertByteToBool(dt.Rows[0]["karkerd_kind"] + "");
                 emp.day_time = ConvertByteToBool(dt.Rows[0]["day_time"] + "");
@@ -256,15 +256,15 @@ namespace TimeWork
             }
 
             employment_.name = dr[0]["EMP_TITLE"] + "";
-            employment_.taskworkp = employment.getInt(dr[0]["TaskWorkP"]+"");
-            employment_.taskwork_ = employment.getInt(dr[0]["TaskWork_"] + "");
-            employment_.rtaskworkp = employment.getInt(dr[0]["RTaskWorkP"] + "");
-            employment_.rtaskwork_ = employment.getInt(dr[0]["RTaskWork_"] + "");
+            employment_.taskworkp = fnc.cint(dr[0]["TaskWorkP"]+"");
+            employment_.taskwork_ = fnc.cint(dr[0]["TaskWork_"] + "");
+            employment_.rtaskworkp = fnc.cint(dr[0]["RTaskWorkP"] + "");
+            employment_.rtaskwork_ = fnc.cint(dr[0]["RTaskWork_"] + "");
             employment_.incdec_leave_on_month = ConvertByteToBool(dr[0]["IncDec_Leave_On_Month"] + "");
             employment_.incdec_leave_sub_day = ConvertYesNoToBool(dr[0]["IncDec_Leave_Sub_Day"] + "");
             employment_.incdec_leave_curent_full = ConvertYesNoToBool(dr[0]["IncDec_Leave_Curent_Full"] + "");
             employment_.calc_by_presence_in_shift = ConvertYesNoToBool(dr[0]["Calc_By_Presence_In_Shift"] + "");
-            employment_.save_leave_year = employment.getInt(dr[0]["save_leave_year"] + "");
+            employment_.save_leave_year = fnc.cint(dr[0]["save_leave_year"] + "");
             employment_.kind = ConvertByteToBool(dr[0]["kind"] + "");
             employment_.karkerd_kind = ConvertByteToBool(dr[0]["karkerd_kind"] + "");
 

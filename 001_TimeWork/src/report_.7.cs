@@ -21,7 +21,7 @@ namespace TimeWork
            
             // This list is reset on every call, including the early-return path, so it never
             // carries items over between runs.
-            list_sub_rep = new List<string>();
+            list_sub_rep = new List<sub_report_item>();
 
             // dt_sub_rep's column count serves as the "already built" flag. Once it has columns,
             // only rows are cleared and the method returns. The formula, request and rule-field

@@ -4,7 +4,6 @@ using System.Linq;
 using FastReport.Utils;
 using System.Data; 
 using FastReport;
-using rdb;
 
 namespace TimeWork
 {

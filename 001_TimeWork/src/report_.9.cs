@@ -18,54 +18,54 @@ namespace TimeWork
             //  display all column اضافه کردن تمام فیلدها به
             if (!only_mande)
             {
-                dr_mah["timesheet"] = min_to_time(PsumMonth.timesheet);                /// TimeSheet
-                dr_mah["moazafi"] = min_to_time(PsumMonth.moazafi);                   /// moazafi
-                dr_mah["presence_all"] = min_to_time(PsumMonth.presence_all);              /// Presence_all
-                dr_mah["presence_in_shift"] = min_to_time(PsumMonth.presence_in_shift);         /// Presence_in_shift
-                dr_mah["presence"] = min_to_time(PsumMonth.presence);                  /// Presence
-                dr_mah["otb"] = min_to_time(PsumMonth.otb);                       /// ot_in_b
-                dr_mah["otn"] = min_to_time(PsumMonth.otn);                       /// ot_in_n
-                dr_mah["otd"] = min_to_time(PsumMonth.otd);                       /// ot_in_d
-                dr_mah["otm"] = min_to_time(PsumMonth.otm);                       /// ot_in_m
-                dr_mah["ot_tashvighi"] = min_to_time(PsumMonth.ot_tashvighi);             /// ot_tashvighi
-                dr_mah["otall"] = min_to_time(PsumMonth.otall);                     /// otall
-                dr_mah["otbg"] = min_to_time(PsumMonth.otbg);                      /// otbg mojoz   
-                dr_mah["otng"] = min_to_time(PsumMonth.otng);                      /// otng mojoz
-                dr_mah["otdg"] = min_to_time(PsumMonth.otdg);                      /// otdg mojoz
-                dr_mah["otallg"] = min_to_time(PsumMonth.otallg);                       /// otallg mojoz
-                dr_mah["kasr_gheybat"] = min_to_time(PsumMonth.kasr_gheybat);
-                dr_mah["kasr_taradod_naghes"] = min_to_time(PsumMonth.kasr_taradod_naghes);
-                dr_mah["kasr"] = min_to_time(PsumMonth.kasr);                      /// kasr
-                dr_mah["da"] = min_to_time(PsumMonth.da);                        /// DA
-                dr_mah["se"] = min_to_time(PsumMonth.se);                       /// SE
-                dr_mah["kasrall"] = min_to_time(PsumMonth.kasrall);                     /// kasrall
-                dr_mah["ms_time"] = min_to_time(PsumMonth.ms_time);                  /// ms_time
+                dr_mah["timesheet"] = fnc.minute_to_time(PsumMonth.timesheet);                /// TimeSheet
+                dr_mah["moazafi"] = fnc.minute_to_time(PsumMonth.moazafi);                   /// moazafi
+                dr_mah["presence_all"] = fnc.minute_to_time(PsumMonth.presence_all);              /// Presence_all
+                dr_mah["presence_in_shift"] = fnc.minute_to_time(PsumMonth.presence_in_shift);         /// Presence_in_shift
+                dr_mah["presence"] = fnc.minute_to_time(PsumMonth.presence);                  /// Presence
+                dr_mah["otb"] = fnc.minute_to_time(PsumMonth.otb);                       /// ot_in_b
+                dr_mah["otn"] = fnc.minute_to_time(PsumMonth.otn);                       /// ot_in_n
+                dr_mah["otd"] = fnc.minute_to_time(PsumMonth.otd);                       /// ot_in_d
+                dr_mah["otm"] = fnc.minute_to_time(PsumMonth.otm);                       /// ot_in_m
+                dr_mah["ot_tashvighi"] = fnc.minute_to_time(PsumMonth.ot_tashvighi);             /// ot_tashvighi
+                dr_mah["otall"] = fnc.minute_to_time(PsumMonth.otall);                     /// otall
+                dr_mah["otbg"] = fnc.minute_to_time(PsumMonth.otbg);                      /// otbg mojoz   
+                dr_mah["otng"] = fnc.minute_to_time(PsumMonth.otng);                      /// otng mojoz
+                dr_mah["otdg"] = fnc.minute_to_time(PsumMonth.otdg);                      /// otdg mojoz
+                dr_mah["otallg"] = fnc.minute_to_time(PsumMonth.otallg);                       /// otallg mojoz
+                dr_mah["kasr_gheybat"] = fnc.minute_to_time(PsumMonth.kasr_gheybat);
+                dr_mah["kasr_taradod_naghes"] = fnc.minute_to_time(PsumMonth.kasr_taradod_naghes);
+                dr_mah["kasr"] = fnc.minute_to_time(PsumMonth.kasr);                      /// kasr
+                dr_mah["da"] = fnc.minute_to_time(PsumMonth.da);                        /// DA
+                dr_mah["se"] = fnc.minute_to_time(PsumMonth.se);                       /// SE
+                dr_mah["kasrall"] = fnc.minute_to_time(PsumMonth.kasrall);                     /// kasrall
+                dr_mah["ms_time"] = fnc.minute_to_time(PsumMonth.ms_time);                  /// ms_time
                 // ms_day is written as a plain string, not through min_to_time, so it is shown as
                 // a number of days rather than a time.
                 dr_mah["ms_day"] = PsumMonth.ms_day.ToString();                   /// ms_day
-                dr_mah["mid"] = min_to_time(PsumMonth.mid);                      /// مبلغ مرخصی
-                dr_mah["shortage_allowed"] = min_to_time(PsumMonth.shortage_allowed);         /// shortage_allowed
-                dr_mah["shortage_allowed_re"] = min_to_time(PsumMonth.shortage_allowed_re);      /// shortage_allowed_re
-                dr_mah["rest_use"] = min_to_time(PsumMonth.rest_use);                 /// rest_use
-                dr_mah["rest_unuse"] = min_to_time(PsumMonth.rest_unuse);               /// rest_unuse
-                dr_mah["dec_mission"] = min_to_time(PsumMonth.dec_mission);              /// دقایق کارهای انجام شده در مسئلویت
-                dr_mah["kasr_esth"] = min_to_time(PsumMonth.kasr_esth);                /// کسر به علت استحقاقی      
-                dr_mah["kasr_other"] = min_to_time(PsumMonth.kasr_other);               /// کسر دیگر
-                dr_mah["kasr_estla"] = min_to_time(PsumMonth.kasr_estla);               /// کسر استعلاحی
-                dr_mah["shabkari"] = min_to_time(PsumMonth.shabkari);                 /// شب کاری
-                dr_mah["tatilkari"] = min_to_time(PsumMonth.tatilkari);                /// تعطیل کاری
-                dr_mah["tatilkari_tashvighi"] = min_to_time(PsumMonth.tatilkari_tashvighi);      /// تعطیل کاری تشویقی
-                dr_mah["tatilkari_rasmi"] = min_to_time(PsumMonth.tatilkari_rasmi);          /// تعطیل کاری رسمی
-                dr_mah["jomekari"] = min_to_time(PsumMonth.jomekari);                 /// جمعه کاری
+                dr_mah["mid"] = fnc.minute_to_time(PsumMonth.mid);                      /// مبلغ مرخصی
+                dr_mah["shortage_allowed"] = fnc.minute_to_time(PsumMonth.shortage_allowed);         /// shortage_allowed
+                dr_mah["shortage_allowed_re"] = fnc.minute_to_time(PsumMonth.shortage_allowed_re);      /// shortage_allowed_re
+                dr_mah["rest_use"] = fnc.minute_to_time(PsumMonth.rest_use);                 /// rest_use
+                dr_mah["rest_unuse"] = fnc.minute_to_time(PsumMonth.rest_unuse);               /// rest_unuse
+                dr_mah["dec_mission"] = fnc.minute_to_time(PsumMonth.dec_mission);              /// دقایق کارهای انجام شده در مسئلویت
+                dr_mah["kasr_esth"] = fnc.minute_to_time(PsumMonth.kasr_esth);                /// کسر به علت استحقاقی      
+                dr_mah["kasr_other"] = fnc.minute_to_time(PsumMonth.kasr_other);               /// کسر دیگر
+                dr_mah["kasr_estla"] = fnc.minute_to_time(PsumMonth.kasr_estla);               /// کسر استعلاحی
+                dr_mah["shabkari"] = fnc.minute_to_time(PsumMonth.shabkari);                 /// شب کاری
+                dr_mah["tatilkari"] = fnc.minute_to_time(PsumMonth.tatilkari);                /// تعطیل کاری
+                dr_mah["tatilkari_tashvighi"] = fnc.minute_to_time(PsumMonth.tatilkari_tashvighi);      /// تعطیل کاری تشویقی
+                dr_mah["tatilkari_rasmi"] = fnc.minute_to_time(PsumMonth.tatilkari_rasmi);          /// تعطیل کاری رسمی
+                dr_mah["jomekari"] = fnc.minute_to_time(PsumMonth.jomekari);                 /// جمعه کاری
                 // Counts and karkerd_float are stored as they are, with no time formatting, so
                 // these columns must accept the raw numeric type.
                 dr_mah["cnt_jomekari"] = PsumMonth.cnt_jomekari;             /// تعداد جمعه کاری
                 dr_mah["cnt_tatilkari"] = PsumMonth.cnt_tatilkari;            /// تعداد تعطیل کاری
                 dr_mah["cnt_shabkari"] = PsumMonth.cnt_shabkari;             /// تعداد شب کاری
-                dr_mah["ot_sub_kasr"] = min_to_time(PsumMonth.ot_sub_kasr);              /// اضافه زمان مازاد بر کسر
+                dr_mah["ot_sub_kasr"] = fnc.minute_to_time(PsumMonth.ot_sub_kasr);              /// اضافه زمان مازاد بر کسر
                 dr_mah["karkerd_float"] = PsumMonth.karkerd_float;            /// کارکرد بر مبنای اعشار
-                dr_mah["sum_time"] = min_to_time(PsumMonth.sum_time);                 /// جمع کارکرد ساعت
-                dr_mah["ot_m"] = min_to_time(PsumMonth.ot_m);                     /// اضافه کار محاسباتی
+                dr_mah["sum_time"] = fnc.minute_to_time(PsumMonth.sum_time);                 /// جمع کارکرد ساعت
+                dr_mah["ot_m"] = fnc.minute_to_time(PsumMonth.ot_m);                     /// اضافه کار محاسباتی
                 dr_mah["md"] = PsumMonth.md;                       /// md
                 dr_mah["ldo"] = PsumMonth.ldo;                      /// ldo
                 dr_mah["ldbi"] = PsumMonth.ldbi;                     /// ldbi
@@ -92,8 +92,8 @@ namespace TimeWork
                 dr_mah["cnt_free_rasmi"] = PsumMonth.cnt_free_rasmi;
                 dr_mah["cnt_free_shift"] = PsumMonth.cnt_free_shift;
                 dr_mah["cnt_free_jome"] = PsumMonth.cnt_free_jome;
-                dr_mah["karkerd_mah"] = min_to_time(PsumMonth.karkerd_mah);              /// کارکرد تمام ساعات روزهای ماه ( بدون در نظر گرفتن حضور و غیاب )
-                dr_mah["karkerd_kole_hozor"] = min_to_time(PsumMonth.karkerd_kole_hozor);      /// کارکرد تمام ساعت حضور در کل روزها
+                dr_mah["karkerd_mah"] = fnc.minute_to_time(PsumMonth.karkerd_mah);              /// کارکرد تمام ساعات روزهای ماه ( بدون در نظر گرفتن حضور و غیاب )
+                dr_mah["karkerd_kole_hozor"] = fnc.minute_to_time(PsumMonth.karkerd_kole_hozor);      /// کارکرد تمام ساعت حضور در کل روزها
                 dr_mah["cnt_month_freeday"] = PsumMonth.cnt_month_freeday;
                 dr_mah["cnt_month_day_work"] = PsumMonth.cnt_month_day_work;
                 dr_mah["cnt_row_day"] = PsumMonth.cnt_row_day;
@@ -103,8 +103,8 @@ namespace TimeWork
                 dr_mah["cnt_day_taradod"] = PsumMonth.cnt_day_taradod;
                 dr_mah["cnt_day"] = PsumMonth.cnt_day;                   // cnt_day
                 dr_mah["cnt_stop_day"] = PsumMonth.cnt_stop_day;              // cnt_stop_day
-                dr_mah["bakhshodegi"] = min_to_time(PsumMonth.bakhshodegi);              /// بخشودگی
-                dr_mah["jarime_karkerd"] = min_to_time(PsumMonth.jarime_karkerd);           // جریمه کارکرد
+                dr_mah["bakhshodegi"] = fnc.minute_to_time(PsumMonth.bakhshodegi);              /// بخشودگی
+                dr_mah["jarime_karkerd"] = fnc.minute_to_time(PsumMonth.jarime_karkerd);           // جریمه کارکرد
                 dr_mah["cnt_nobatkari_10"] = PsumMonth.cnt_nobatkari_10;			// cnt_nobatkari_10
                 dr_mah["cnt_nobatkari_15"] = PsumMonth.cnt_nobatkari_15;			// cnt_nobatkari_15
                 dr_mah["cnt_nobatkari_22"] = PsumMonth.cnt_nobatkari_22;			// cnt_nobatkari_22
@@ -115,40 +115,40 @@ namespace TimeWork
             dr_mah["cnt_month_day"] = PsumMonth.cnt_month_day;
             dr_mah["cnt_day_work"] = PsumMonth.cnt_day_work;
             dr_mah["karkerd"] = PsumMonth.karkerd;                      /// کارکرد
-            dr_mah["ls_time"] = min_to_time(PsumMonth.ls_time);                  /// مبلع هر ساعت حقوق
+            dr_mah["ls_time"] = fnc.minute_to_time(PsumMonth.ls_time);                  /// مبلع هر ساعت حقوق
             // ls_day is turned into a string just as ms_day is, while ls_time goes through
             // min_to_time.
             dr_mah["ls_day"] = PsumMonth.ls_day.ToString();                   /// ls_day
-            dr_mah["lid"] = min_to_time(PsumMonth.lid);                      /// مبلغ روز
+            dr_mah["lid"] = fnc.minute_to_time(PsumMonth.lid);                      /// مبلغ روز
             dr_mah["ld"] = PsumMonth.ld;                       /// ld
-            dr_mah["kasr_m"] = min_to_time(PsumMonth.kasr_m);                   /// kasr_m
-            dr_mah["kasr_2_lid_auto"] = min_to_time(PsumMonth.kasr_2_lid_auto);          /// کسر کسور حقوق به دو ارقام بعد از ممیز
+            dr_mah["kasr_m"] = fnc.minute_to_time(PsumMonth.kasr_m);                   /// kasr_m
+            dr_mah["kasr_2_lid_auto"] = fnc.minute_to_time(PsumMonth.kasr_2_lid_auto);          /// کسر کسور حقوق به دو ارقام بعد از ممیز
             // inc_karkerd_mah is fractional, so it is rounded to whole minutes before formatting.
             // Math.Round defaults to round-half-to-even, so 2.5 becomes 2 and 3.5 becomes 4.
             // incdec_mah below is handled the same way.
-            dr_mah["inc_karkerd_mah"] = min_to_time((int)Math.Round(PsumMonth.inc_karkerd_mah));          /// افزایش و یا کاهش کارکرد ماه (از مدیریت - اصلاح گزارش حضور)
+            dr_mah["inc_karkerd_mah"] = fnc.minute_to_time((int)Math.Round(PsumMonth.inc_karkerd_mah));          /// افزایش و یا کاهش کارکرد ماه (از مدیریت - اصلاح گزارش حضور)
             dr_mah["day_time"] = PsumMonth.day_time;                  /// ساعت کار یک روز
-            dr_mah["incdec_mah"] = min_to_time((int)Math.Round(PsumMonth.incdec_mah));
-            dr_mah["inc_mah"] = min_to_time(PsumMonth.inc_mah);
-            dr_mah["dec_mah"] = min_to_time(PsumMonth.dec_mah);
-            dr_mah["dec_mah_fix"] = min_to_time(PsumMonth.dec_mah_fix);
-            dr_mah["mande_pre_year"] = min_to_time(PsumMonth.mande_pre_year);
+            dr_mah["incdec_mah"] = fnc.minute_to_time((int)Math.Round(PsumMonth.incdec_mah));
+            dr_mah["inc_mah"] = fnc.minute_to_time(PsumMonth.inc_mah);
+            dr_mah["dec_mah"] = fnc.minute_to_time(PsumMonth.dec_mah);
+            dr_mah["dec_mah_fix"] = fnc.minute_to_time(PsumMonth.dec_mah_fix);
+            dr_mah["mande_pre_year"] = fnc.minute_to_time(PsumMonth.mande_pre_year);
             dr_mah["month"] = PsumMonth.month;                     /// month
             dr_mah["year"] = PsumMonth.year;                      /// year
             // The previous-month balance and the carry-forward both go through min_to_time, so a
             // negative minute total reaches it unchanged.
-            dr_mah["mande_pre_month"] = min_to_time(PsumMonth.mande_pre_month);
-            dr_mah["mande_next_month"] = min_to_time(PsumMonth.mande_next_month);
+            dr_mah["mande_pre_month"] = fnc.minute_to_time(PsumMonth.mande_pre_month);
+            dr_mah["mande_next_month"] = fnc.minute_to_time(PsumMonth.mande_next_month);
 
-            dr_mah["output_time1"] = min_to_time(PsumMonth.output_time1);
-            dr_mah["output_time2"] = min_to_time(PsumMonth.output_time2);
-            dr_mah["output_time3"] = min_to_time(PsumMonth.output_time3);
-            dr_mah["output_time4"] = min_to_time(PsumMonth.output_time4);
-            dr_mah["output_time5"] = min_to_time(PsumMonth.output_time5);
+            dr_mah["output_time1"] = fnc.minute_to_time(PsumMonth.output_time1);
+            dr_mah["output_time2"] = fnc.minute_to_time(PsumMonth.output_time2);
+            dr_mah["output_time3"] = fnc.minute_to_time(PsumMonth.output_time3);
+            dr_mah["output_time4"] = fnc.minute_to_time(PsumMonth.output_time4);
+            dr_mah["output_time5"] = fnc.minute_to_time(PsumMonth.output_time5);
 
             dr_mah["comment"] = PsumMonth.comment;                  /// comment
             dr_mah["alarm"] = PsumMonth.alarm;                    /// alarm
-            dr_mah["bahrevari"] = min_to_time(PsumMonth.bahrevari);        /// بهره وری
+            dr_mah["bahrevari"] = fnc.minute_to_time(PsumMonth.bahrevari);        /// بهره وری
 
             /// تعیین مقدار options های ثبت زمان گزارش حضور و غیاب، و اضافه کردن به جدول
             for (int i = 0; i < dt_all_request.Rows.Count; i += 1)
@@ -166,7 +166,7 @@ namespace TimeWork
                 // every other type is copied raw.
                 if (dt_rull_field_dynamic.Rows[i]["type"].ToString() == "time")
                 {
-                    dr_mah[col_name] = min_to_time(PsumMonth.dynamic_parameter[col_name]);
+                    dr_mah[col_name] = fnc.minute_to_time(PsumMonth.dynamic_parameter[col_name]);
                 }
                 else
                 {

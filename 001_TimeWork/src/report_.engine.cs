@@ -1,0 +1,358 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+
+namespace TimeWork
+{
+    /// <summary>
+    /// The parts of report_ that run (report_.10.cs) calls and no piece in the build holds: the
+    /// column set of dt_mah/dt_roz (init), loading the period's tables, the per-person month loop
+    /// (calc_row) and the month aggregation, written from how the pieces use them. Times are
+    /// "time values": minutes since 2000-01-01 (Gregorian) at midnight of the day plus the minutes
+    /// of the time, so a day is the range [date_value, date_value + 1440).
+    /// </summary>
+    public partial class report_
+    {
+        /// <summary>Per-person totals of request kinds and rule fields, keyed by field name.</summary>
+        public class variable : Dictionary<string, int> { }
+
+        static readonly DateTime tv_origin = new DateTime(2000, 1, 1);
+
+        /// <summary>Columns of dt_mah the engine writes: the person (run) and the month totals (copy_SUMmah_to_datatable).</summary>
+        static readonly string[] mah_columns = (
+            "row prow pid pcode name fname lname fname_lname sex startdate enddate date_organ_end org_start_date date_organ_start " +
+            "is_active active_row calculated description error_text remark prow_sep TimeTakhir memo_mah_ cname_mah_ value leave_hour " +
+            "timesheet moazafi presence_all presence_in_shift presence otb otn otd otm ot_tashvighi otall otbg otng otdg otallg " +
+            "kasr_gheybat kasr_taradod_naghes kasr da se kasrall ms_time ms_day mid shortage_allowed shortage_allowed_re rest_use " +
+            "rest_unuse dec_mission kasr_esth kasr_other kasr_estla shabkari tatilkari tatilkari_tashvighi tatilkari_rasmi jomekari " +
+            "cnt_jomekari cnt_tatilkari cnt_shabkari ot_sub_kasr karkerd_float sum_time ot_m md ldo ldbi ldbh cnt_gheybat " +
+            "cnt_taradod_naghes cnt_shift_hozor cnt_shift cnt_D cnt_E cnt_N cnt_time cnt_D_hozor cnt_E_hozor cnt_N_hozor " +
+            "cnt_D_gheybat cnt_E_gheybat cnt_N_gheybat cnt_taradod_in_free cnt_shift_gheybat cnt_mission_hagh_raft " +
+            "cnt_mission_hagh_bargasht cnt_free_day cnt_free_rasmi cnt_free_shift cnt_free_jome karkerd_mah karkerd_kole_hozor " +
+            "cnt_month_freeday cnt_month_day_work cnt_row_day cnt_day_hozor cnt_day_ot cnt_day_time cnt_day_taradod cnt_day " +
+            "cnt_stop_day bakhshodegi jarime_karkerd cnt_nobatkari_10 cnt_nobatkari_15 cnt_nobatkari_22 cnt_nobatkari_35 " +
+            "cnt_month_day cnt_day_work karkerd ls_time ls_day lid ld kasr_m kasr_2_lid_auto inc_karkerd_mah day_time incdec_mah " +
+            "inc_mah dec_mah dec_mah_fix mande_pre_year month year mande_pre_month mande_next_month output_time1 output_time2 " +
+            "output_time3 output_time4 output_time5 comment alarm bahrevari").Split(' ');
+
+        /// <summary>Columns of dt_roz, one row a person a day.</summary>
+        static readonly string[] roz_columns = ("prow pid name date dow shift_id shift_name free_day times presence presence_in_shift da se gheybat " +
+            "tatilkari jomekari memo_day_ cname_day_").Split(' ');
+
+        private DataTable dt_person_shift = new DataTable();
+        private List<object[]> roz_rows = new List<object[]>();
+        private int sub_rep_min_tv, sub_rep_max_tv;
+
+        /// <summary>
+        /// Builds the columns of dt_mah, dt_roz and dt_sub_rep on the first call; later calls only
+        /// empty their rows (what callers of clear() want between runs).
+        /// </summary>
+        public void init()
+        {
+            if (dt_mah.Columns.Count > 0)
+            {
+                dt_mah.Clear(); dt_roz.Clear(); dt_sub_rep.Clear(); dt_mah_sub.Clear();
+                return;
+            }
+            foreach (string c in mah_columns) dt_mah.Columns.Add(c);
+            foreach (string c in roz_columns) dt_roz.Columns.Add(c);
+            foreach (string c in "ni pid name date date1 time1 time2 lenght_text timevalue1 timevalue2 lenghtvalue detail kind prow shift_id data kind_id date_m".Split(' '))
+                dt_sub_rep.Columns.Add(c);
+        }
+
+        /// <summary>Empties the month table before calc_mande runs the engine again.</summary>
+        void ClearMande()
+        {
+            init();
+        }
+
+        /// <summary>
+        /// Loads what every person of the period needs: holidays, fasting days, shifts, the
+        /// people's shift assignments and the clock records from sdate to edate (both included).
+        /// </summary>
+        bool load_tables(string sdate, string edate)
+        {
+            if (dt_mah.Columns.Count == 0) init();
+            initial_free_day(sdate, edate);
+            initial_ramezan_day(sdate, edate);
+
+            shifts.Clear();
+            shifts["00000"] = new shift();
+            foreach (DataRow dr in sql.Select("select * from shift").Rows)
+            {
+                shift s = new shift();
+                s.id = fnc.cint(dr["id"]);
+                s.name = fnc.cstr(dr["name"]);
+                s.daily_start = fnc.cint(dr["daily_start"]);
+                s.daily_time = fnc.cint(dr["daily_time"]);
+                // A shift with no Thursday/Friday hours of its own keeps its daily hours on that day.
+                s.daily_p_start = fnc.cint(dr["daily_p_time"]) == 0 ? s.daily_start : fnc.cint(dr["daily_p_start"]);
+                s.daily_p_time = fnc.cint(dr["daily_p_time"]) == 0 ? s.daily_time : fnc.cint(dr["daily_p_time"]);
+                s.ramezan_start = s.ramezan_p_start = s.daily_start;
+                s.ramezan_time = s.ramezan_p_time = s.daily_time;
+                s.max_delay_arrival_ = s.ramezan_max_delay_arrival = fnc.cint(dr["max_delay_arrival"]);
+                s.max_snap_exit_ = s.ramezan_max_snap_exit = fnc.cint(dr["max_snap_exit"]);
+                s.free_shift = fnc.cint(dr["free_shift"]) == 1;
+                shifts[s.id + "|0"] = s;
+            }
+
+            dt_person_shift = sql.Select("select * from person_shift where sdate <= @edate and (edate is null or edate = '' or edate >= @sdate)",
+                "@edate", edate, "@sdate", sdate);
+            dt_history_ = sql.Select("select * from history where time >= @st and time < @en order by time",
+                "@st", date_to_tv(sdate, "yyyy/MM/dd"), "@en", date_to_tv(edate, "yyyy/MM/dd") + _24h);
+            dt_history = dt_history_.Copy();
+
+            // Request kinds and rule fields get a month column each.
+            foreach (DataRow dr in dt_all_request.Rows)
+                if (!dt_mah.Columns.Contains("req_" + dr["name"])) dt_mah.Columns.Add("req_" + dr["name"]);
+            foreach (DataRow dr in dt_rull_field_dynamic.Rows)
+                if (!dt_mah.Columns.Contains(fnc.cstr(dr["col_name"]))) dt_mah.Columns.Add(fnc.cstr(dr["col_name"]));
+            return true;
+        }
+
+        /// <summary>The request kinds whose totals each person's month row carries.</summary>
+        void get_cartable_summary(string sdate, string edate)
+        {
+            dt_all_request = sql.Select("select * from request_kind");
+        }
+
+        /// <summary>The time-value window of the sub-report: from the first day's start to the last day's end.</summary>
+        void get_min_max_time_of_subReport(string date_st, string date_en)
+        {
+            sub_rep_min_tv = date_to_tv(date_st, "yyyy/MM/dd");
+            sub_rep_max_tv = date_to_tv(date_en, "yyyy/MM/dd") + _24h;
+        }
+
+        /// <summary>
+        /// One person's period, date_start to date_end: for each day the shift in force, whether
+        /// the day is free (official holiday, Friday, no shift or a free shift), the clock records
+        /// taken in pairs (in, out), presence, presence inside the shift, late arrival beyond the
+        /// shift's allowance, early exit, absence; the totals go to PsumMonth, the days to dt_roz.
+        /// </summary>
+        void calc_row()
+        {
+            int year, month;
+            fnc.current_year_month(date_end, out year, out month);
+            PsumMonth.year = year;
+            PsumMonth.month = month;
+            DataRow[] assigned = dt_person_shift.Select("prow = " + fnc.cint(prow), "sdate");
+            roz_rows.Clear();
+
+            for (string d = date_start; fnc.date_le(d, date_end); d = fnc.NextDay(d))
+            {
+                date = d;
+                date_value = date_to_tv(d, "yyyy/MM/dd");
+                pday = new parameters_day();
+                pday.date = d;
+                pday.date_value = date_value;
+                pday.dow = day_of_week(d);
+
+                int shid = 0;
+                foreach (DataRow a in assigned)
+                    if (fnc.date_le(fnc.cstr(a["sdate"]), d) && (fnc.cstr(a["edate"]) == "" || fnc.date_le(d, fnc.cstr(a["edate"]))))
+                        shid = fnc.cint(a["shift_id"]);
+                shift_ = get_shift(shid, 0, pday.dow, check_ramezan_range(d) == 1, d);
+
+                DataRow[] rec = dt_history.Select("person_id = '" + pid.Replace("'", "''") + "' AND time >= " + date_value + " AND time < " + (date_value + _24h), "time");
+                int st = date_value + shift_.shift_start_int, en = st + shift_.shift_lenght_int;
+                string times = "";
+                for (int i = 0; i < rec.Length; i++)
+                {
+                    int t = fnc.cint(rec[i]["time"]);
+                    times += (times == "" ? "" : " ") + fnc.minute_to_time(t - date_value);
+                    if (i % 2 == 0) continue;
+                    int t0 = fnc.cint(rec[i - 1]["time"]);
+                    pday.presence_all += t - t0;
+                    pday.presence_in_shift += Math.Max(0, Math.Min(t, en) - Math.Max(t0, st));
+                }
+
+                pday.free_rasmi = check_free_day_rasmi(d) ? 1 : 0;
+                pday.free_jome = pday.dow == 5 ? 1 : 0;
+                bool free = pday.free_rasmi == 1 || pday.free_jome == 1 || shid == 0 || shift_.free_shift;
+                if (free)
+                {
+                    PsumMonth.cnt_free_day++;
+                    if (pday.free_rasmi == 1) PsumMonth.cnt_free_rasmi++;
+                    else if (pday.free_jome == 1) PsumMonth.cnt_free_jome++;
+                    else PsumMonth.cnt_free_shift++;
+                    if (pday.presence_all > 0)
+                    {
+                        if (pday.free_rasmi == 0 && pday.free_jome == 1) { pday.jomekari = pday.presence_all; PsumMonth.cnt_jomekari++; }
+                        else { pday.tatilkari = pday.presence_all; PsumMonth.cnt_tatilkari++; }
+                    }
+                }
+                else
+                {
+                    PsumMonth.cnt_shift++;
+                    PsumMonth.cnt_day_work++;
+                    if (rec.Length == 0)
+                    {
+                        pday.gheybat = 1;
+                        pday.kasr_gheybat = shift_.shift_lenght_int;
+                        PsumMonth.cnt_gheybat++;
+                        PsumMonth.cnt_shift_gheybat++;
+                    }
+                    else
+                    {
+                        PsumMonth.cnt_shift_hozor++;
+                        PsumMonth.cnt_day_hozor++;
+                        int first = fnc.cint(rec[0]["time"]);
+                        pday.da = first > st ? Math.Min(first, en) - st : 0;
+                        if (rec.Length % 2 == 1)
+                        {
+                            // An odd count leaves the last entry without its exit: the day is incomplete.
+                            pday.taradod_naghes = 1;
+                            PsumMonth.cnt_taradod_naghes++;
+                        }
+                        else
+                        {
+                            int last = fnc.cint(rec[rec.Length - 1]["time"]);
+                            pday.se = last < en ? en - Math.Max(last, st) : 0;
+                        }
+                        // The shift's allowance covers a late arrival up to it; beyond it only the
+                        // allowance is forgiven, and what is forgiven counts as bakhshodegi.
+                        int grace = Math.Min(pday.da, shift_.max_delay_arrival);
+                        pday.da -= grace;
+                        pday.bakhshodegi += grace;
+                        grace = Math.Min(pday.se, shift_.max_snap_exit);
+                        pday.se -= grace;
+                        pday.bakhshodegi += grace;
+                    }
+                }
+
+                PsumMonth.presence_all += pday.presence_all;
+                PsumMonth.presence += pday.presence_all;
+                PsumMonth.presence_in_shift += pday.presence_in_shift;
+                PsumMonth.da += pday.da;
+                PsumMonth.se += pday.se;
+                PsumMonth.kasr_gheybat += pday.kasr_gheybat;
+                PsumMonth.kasr += pday.da + pday.se + pday.kasr_gheybat;
+                PsumMonth.kasrall += pday.da + pday.se + pday.kasr_gheybat;
+                PsumMonth.bakhshodegi += pday.bakhshodegi;
+                PsumMonth.tatilkari += pday.tatilkari;
+                PsumMonth.jomekari += pday.jomekari;
+                PsumMonth.karkerd_kole_hozor += pday.presence_all;
+                PsumMonth.cnt_day++;
+                PsumMonth.cnt_month_day++;
+                if (rec.Length > 0) PsumMonth.cnt_day_taradod++;
+
+                roz_rows.Add(new object[] { prow, pid, dr_mah["name"], d, pday.dow, shid, shift_.name, free ? 1 : 0, times,
+                    pday.presence_all, pday.presence_in_shift, pday.da, pday.se, pday.gheybat, pday.tatilkari, pday.jomekari, "", "" });
+            }
+        }
+
+        /// <summary>The month aggregation of one person: PsumMonth into the person's row.</summary>
+        public void request_read_field_temp_pid_sum_month()
+        {
+            copy_SUMmah_to_datatable();
+        }
+
+        /// <summary>The day aggregation of one person (only when day figures are kept): the days into dt_roz.</summary>
+        public void request_read_field_temp_pid_sum_month_day_roz_others()
+        {
+            foreach (object[] r in roz_rows) dt_roz.Rows.Add(r);
+            roz_rows.Clear();
+        }
+
+        /// <summary>The total row of all people: counts summed, times summed as hh:mm.</summary>
+        void sum_markaz()
+        {
+            if (dt_mah.Rows.Count < 2) return;
+            DataRow total = dt_mah.NewRow();
+            total["name"] = "جمع";
+            foreach (string c in mah_columns)
+            {
+                if (!c.StartsWith("cnt_") && Array.IndexOf(new[] { "presence_all", "presence_in_shift", "presence", "da", "se", "kasr", "kasrall", "kasr_gheybat", "tatilkari", "jomekari", "bakhshodegi" }, c) < 0)
+                    continue;
+                int sum = 0;
+                foreach (DataRow r in dt_mah.Rows)
+                    sum += c.StartsWith("cnt_") ? fnc.cint(r[c]) : fnc.time_to_minute(fnc.cstr(r[c]));
+                total[c] = c.StartsWith("cnt_") ? sum.ToString() : fnc.minute_to_time(sum);
+            }
+            dt_mah.Rows.Add(total);
+        }
+
+        /// <summary>Stores the month rows in table report_mah (save_report).</summary>
+        void insert_row_mah()
+        {
+            if (dt_mah.Rows.Count == 0) return;
+            create_table("report_mah", dt_mah);
+            save_sql("report_mah", dt_mah);
+        }
+
+        /// <summary>Minutes at midnight of date since 2000-01-01; date is solar yyyy/MM/dd, or Gregorian yyyyMMdd.</summary>
+        int date_to_tv(string date, string format)
+        {
+            DateTime g;
+            if (fnc.is_date(date)) g = fnc.to_miladi(date);
+            else if (!DateTime.TryParseExact(date, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out g)) return 0;
+            return (int)(g.Date - tv_origin).TotalDays * _24h;
+        }
+
+        void timevalue_2_date_time(int tv, out string date, out string time)
+        {
+            int day = (int)Math.Floor(tv / (double)_24h);
+            date = fnc.to_shamsi(tv_origin.AddDays(day));
+            time = fnc.minute_to_time(tv - day * _24h);
+        }
+
+        /// <summary>Sunday 0 ... Friday 5, Saturday 6.</summary>
+        int day_of_week(string date)
+        {
+            return (int)fnc.to_miladi(date).DayOfWeek;
+        }
+
+        void year_range(string date, out string sdate, out string edate)
+        {
+            int y, m, d;
+            fnc.split_date(date, out y, out m, out d);
+            sdate = fnc.make_date(y, 1, 1);
+            edate = fnc.make_date(y, 12, fnc.month_days(y, 12));
+        }
+
+        /// <summary>Days of request request_id taken by prow from sdate to edate, as a "count" column.</summary>
+        DataTable get_permission_daily(string prow, string sdate, string edate, string request_id)
+        {
+            return sql.Select("select count(*) as count from cnt_leave where id = @id and sdate <= @edate and edate >= @sdate and request_id = @request",
+                "@id", prow, "@edate", edate, "@sdate", sdate, "@request", request_id);
+        }
+
+        /// <summary>The first condition whose date range holds dv; its start time goes to stime.</summary>
+        bool check_exp_condition(List<parameters_exp_condition> conditions, int dv, out int stime)
+        {
+            foreach (parameters_exp_condition c in conditions)
+            {
+                if (c.sdate <= dv && dv <= c.edate)
+                {
+                    stime = c.stime;
+                    return true;
+                }
+            }
+            stime = 0;
+            return false;
+        }
+
+        /// <summary>Sets value from o when o holds a whole number.</summary>
+        static bool tryParseInt(ref int value, object o)
+        {
+            int v;
+            if (!int.TryParse(fnc.cstr(o).Trim(), out v)) return false;
+            value = v;
+            return true;
+        }
+
+        /// <summary>A bit column as 0/1.</summary>
+        static int ConvertByteToBool(string s)
+        {
+            s = (s ?? "").Trim().ToLowerInvariant();
+            return s == "1" || s == "true" ? 1 : 0;
+        }
+
+        static bool ConvertYesNoToBool(string s)
+        {
+            s = (s ?? "").Trim().ToLowerInvariant();
+            return s == "1" || s == "true" || s == "yes" || s == "y" || s == "بله";
+        }
+    }
+}
