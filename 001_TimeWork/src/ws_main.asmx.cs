@@ -135,8 +135,8 @@ namespace TimeWork
             ret[4] = "";
             ret[5] = date1;
             ret[6] = date1.Substring(0, 4);
-            ret[7] = date1.Substring(4, 2);
-            ret[8] = date1.Substring(6, 2);
+            ret[7] = date1.Substring(5, 2);
+            ret[8] = date1.Substring(8, 2);
 
             return ret;
         }
@@ -344,11 +344,11 @@ namespace TimeWork
             if (custom == "yes")
             {
                 if (sdate == "")
-                    sdate = fnc.date_shamsi().Substring(0, 6) + "01";
+                    sdate = fnc.date_shamsi().Substring(0, 8) + "01";
 
                 if (edate == "")
                 {
-                    string month = fnc.date_shamsi().Substring(0, 6);
+                    string month = fnc.date_shamsi().Substring(0, 8);
                     int days = fnc.get_days_of_month(fnc.date_shamsi());
                     edate = month + days.ToString();
                 }
