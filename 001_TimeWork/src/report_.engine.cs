@@ -22,7 +22,7 @@ namespace TimeWork
         /// <summary>Columns of dt_mah the engine writes: the person (run) and the month totals (copy_SUMmah_to_datatable).</summary>
         static readonly string[] mah_columns = (
             "row prow pid pcode name fname lname fname_lname sex startdate enddate date_organ_end org_start_date date_organ_start " +
-            "is_active active_row calculated description error_text remark prow_sep TimeTakhir memo_mah_ cname_mah_ value leave_hour " +
+            "is_active active_row calculated description error_text remark prow_sep TimeTakhir memo_mah_ cname_mah_ " +
             "timesheet moazafi presence_all presence_in_shift presence otb otn otd otm ot_tashvighi otall otbg otng otdg otallg " +
             "kasr_gheybat kasr_taradod_naghes kasr da se kasrall ms_time ms_day mid shortage_allowed shortage_allowed_re rest_use " +
             "rest_unuse dec_mission kasr_esth kasr_other kasr_estla shabkari tatilkari tatilkari_tashvighi tatilkari_rasmi jomekari " +
@@ -78,12 +78,16 @@ namespace TimeWork
             initial_ramezan_day(sdate, edate);
 
             shifts.Clear();
-            shifts["00000"] = new shift();
+            shift none = new shift();
+            none.name = "";
+            none.shiftkind = none.shiftkind_ = "1000";
+            shifts["00000"] = none;
             foreach (DataRow dr in sql.Select("select * from shift").Rows)
             {
                 shift s = new shift();
                 s.id = fnc.cint(dr["id"]);
                 s.name = fnc.cstr(dr["name"]);
+                s.shiftkind = s.shiftkind_ = fnc.cstr(dr["shiftkind"]);
                 s.daily_start = fnc.cint(dr["daily_start"]);
                 s.daily_time = fnc.cint(dr["daily_time"]);
                 // A shift with no Thursday/Friday hours of its own keeps its daily hours on that day.

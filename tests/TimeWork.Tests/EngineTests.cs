@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using TimeWork;
+using Xunit;
+
+namespace TimeWork.Tests
+{
+    // The attendance engine (report_.run) against the SQL Server stand-in that tools/test.sh starts:
+    // one person, shift 08:00-16:00 with a 15-minute late allowance, clock records of a few days.
+    public class EngineTests
+    {
+        static MSSQL db;
+
+        static MSSQL connect()
+        {
+            if (db != null) return db;
+            string dir = Path.Combine(Path.GetTempPath(), "tw_engine_" + Environment.UserName);
+            Directory.CreateDirectory(Path.Combine(dir, "Connection"));
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433";
+            File.WriteAllText(Path.Combine(dir, "Connection", "1.txt"), "127.0.0.1," + port + ";timework;timework;timework\n");
+            Program.path = dir;
+            options.option_per_id_all = "select * from people where [row] = ";
+            options.option_main_order = "pid";
+            return db = new MSSQL();
+        }
+
+        // tv of a solar date's midnight: minutes since 2000-01-01.
+        static int tv(string date) => (int)(fnc.to_miladi(date) - new DateTime(2000, 1, 1)).TotalDays * 1440;
+
+        static string person(string pid, params string[] punches)
+        {
+            MSSQL m = connect();
+            m.DoCommand("delete from history where person_id=@p", "@p", pid);
+            m.DoCommand("delete from person_shift where prow in (select [row] from people where pid=@p)", "@p", pid);
+            m.DoCommand("delete from people where pid=@p", "@p", pid);
+            m.DoCommand("delete from shift where id=7");
+            m.DoCommand("delete from TF_FreeDay where date like '1403/07/%'");
+            m.DoCommand("insert into shift (id, name, daily_start, daily_time, max_delay_arrival) values (7, N'day', 480, 480, 15)");
+            m.DoCommand("insert into people (pid, pcode, fname, lname, sex, org_start_date) values (@p, @p, N'Sara', N'Karimi', 1, '1400/01/01')", "@p", pid);
+            string row = m.Select("select [row] from people where pid=@p", "@p", pid).Rows[0][0].ToString();
+            m.DoCommand("insert into person_shift (prow, shift_id, sdate) values (@r, 7, '1403/01/01')", "@r", int.Parse(row));
+            foreach (string p in punches) // "1403/07/01 08:00"
+            {
+                string[] dt = p.Split(' ');
+                m.DoCommand("insert into history (person_id, action, date, time) values (@p, '', @d, @t)",
+                    "@p", pid, "@d", dt[0], "@t", tv(dt[0]) + fnc.time_to_minute(dt[1]));
+            }
+            return row;
+        }
+
+        static report_ run(string row, string sdate, string edate)
+        {
+            report_ r = new report_();
+            r.init();
+            r.run(row, sdate, edate, null, false, false, true);
+            return r;
+        }
+
+        [Fact]
+        public void month_row_sums_presence_and_late_arrival_beyond_the_allowance()
+        {
+            string row = person("e_t1", "1403/07/01 08:00", "1403/07/01 16:00", "1403/07/02 08:10", "1403/07/02 16:00",
+                "1403/07/03 08:30", "1403/07/03 16:00");
+
+            report_ r = run(row, "1403/07/01", "1403/07/03");
+
+            Assert.Single(r.dt_mah.Rows);
+            Assert.Equal("23:20", r.dt_mah.Rows[0]["presence_all"]);   // 480 + 470 + 450 minutes
+            Assert.Equal("00:15", r.dt_mah.Rows[0]["da"]);             // 10 within the allowance, 30 - 15
+            Assert.Equal("00:25", r.dt_mah.Rows[0]["bakhshodegi"]);
+            Assert.Equal(3, r.dt_roz.Rows.Count);
+            Assert.Equal("08:30 16:00", r.dt_roz.Rows[2]["times"]);
+        }
+
+        [Fact]
+        public void holidays_and_fridays_without_records_are_free_days_not_absence()
+        {
+            string row = person("e_t2", "1403/07/01 08:00", "1403/07/01 12:00");
+            connect().DoCommand("insert into TF_FreeDay (date, title) values ('1403/07/02', N'holiday')");
+
+            // 1403/07/01 Sunday (incomplete: 4 hours), 07/02 holiday, 07/03-07/05 no records, 07/06 Friday
+            report_ r = run(row, "1403/07/01", "1403/07/06");
+
+            Assert.Equal("2", r.dt_mah.Rows[0]["cnt_free_day"]);
+            Assert.Equal("1", r.dt_mah.Rows[0]["cnt_free_rasmi"]);
+            Assert.Equal("1", r.dt_mah.Rows[0]["cnt_free_jome"]);
+            Assert.Equal("3", r.dt_mah.Rows[0]["cnt_gheybat"]);
+            Assert.Equal("24:00", r.dt_mah.Rows[0]["kasr_gheybat"]);
+            Assert.Equal("04:00", r.dt_mah.Rows[0]["se"]);            // left at 12:00, shift ends 16:00
+        }
+    }
+}
