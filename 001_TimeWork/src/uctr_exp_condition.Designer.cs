@@ -277,6 +277,7 @@ namespace TimeWork
             // 
             this.btn_help.AccessibleRole = System.Windows.Forms.AccessibleRole.ButtonDropDown;
             this.btn_help.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btn_help.Image = global::TimeWork.Properties.Resources.help;
             this.btn_help.ImageFixedSize = new System.Drawing.Size(16, 16);
             this.btn_help.Location = new System.Drawing.Point(5, 2);
             this.btn_help.Name = "btn_help";

@@ -104,5 +104,12 @@ namespace TimeWork.Properties
                 return ((byte[])(obj));
             }
         }
+        
+        // The image resources are missing from the code: each is a blank 16x16 placeholder.
+        internal static global::System.Drawing.Bitmap help {
+            get {
+                return new global::System.Drawing.Bitmap(16, 16);
+            }
+        }
     }
 }
