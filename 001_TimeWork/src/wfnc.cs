@@ -141,5 +141,20 @@ namespace TimeWork
             if (fnc.cstr(c.Session["uid"]) == "")
                 c.Response.Redirect(url, false);
         }
+
+        /// <summary>The text of a failed query, for the page's error slot.</summary>
+        public static string DBS_ASP_Error(Exception e)
+        {
+            return e.Message;
+        }
+
+        /// <summary>The tables as one JSON array of their row arrays, in order.</summary>
+        public static string tables_to_json(params DataTable[] tables)
+        {
+            string parts = "";
+            foreach (DataTable dt in tables)
+                parts += (parts == "" ? "" : ",") + fnc.JsonTable(dt, "");
+            return fnc.JsonTable(parts);
+        }
     }
 }
