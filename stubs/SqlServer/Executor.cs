@@ -97,6 +97,9 @@ namespace TimeWork.SqlServer
             }
             if (s.sql == null) return;
             if (s.ddl) textcols.Clear();
+            // MariaDB takes no variable as a row count or offset (TOP (@n), OFFSET @n ROWS FETCH NEXT @m ROWS): put in its value.
+            s.sql = Regex.Replace(s.sql, @"\b(LIMIT|OFFSET|NEXT|FIRST)(\s+)@(\w+)", m =>
+                m.Groups[1].Value + m.Groups[2].Value + Convert.ToInt64(command("SELECT @" + m.Groups[3].Value).ExecuteScalar() is var v && v is DBNull ? 0 : v), RegexOptions.IgnoreCase);
             try { read(s, sink); }
             catch (MySqlException e) when (e.Number == 1136 && identity_skipped(s)) { read(s, sink); }
         }

@@ -1,0 +1,380 @@
+-- Tables of the web pages already in the build, each in the plainest form that lets the page's own SQL run:
+-- the columns the page reads and writes, ids as int IDENTITY where the page inserts without one, dates as the
+-- Persian 'yyyy/MM/dd' text the pages write. No seed rows. Each table is created only when no earlier file
+-- (another area's) has created it already.
+
+-- new.aspx (page_section_admin_new): a user's mailbox list and the announcement classes a section may see.
+IF OBJECT_ID(N'user') IS NULL
+CREATE TABLE [user] (
+    id int NOT NULL PRIMARY KEY,
+    mailbox nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'mail_class_sec') IS NULL
+CREATE TABLE mail_class_sec (
+    root nvarchar(50) NOT NULL,
+    class_id nvarchar(4000) NULL
+)
+GO
+-- page/DeviceConnection/DeviceSettingsForm: the devices by serial number and their names.
+IF OBJECT_ID(N'c6') IS NULL
+CREATE TABLE c6 (
+    id nvarchar(100) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+-- page/set_document_person, set_document_tags, set_document_topics: the document archive's people, tags,
+-- topic categories (c2 '0' is a live topic: the page inserts without it and lists c2='0') and documents.
+IF OBJECT_ID(N'employees') IS NULL
+CREATE TABLE employees (
+    code_employees nvarchar(50) NOT NULL PRIMARY KEY,
+    name nvarchar(100) NULL,
+    family nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID(N'tags') IS NULL
+CREATE TABLE tags (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    label nvarchar(200) NOT NULL,
+    color nvarchar(20) NULL
+)
+GO
+IF OBJECT_ID(N'documents_title_cat') IS NULL
+CREATE TABLE documents_title_cat (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    label nvarchar(200) NOT NULL,
+    parent_id nvarchar(50) NULL,
+    color nvarchar(20) NULL,
+    c2 nvarchar(10) NOT NULL DEFAULT '0'
+)
+GO
+IF OBJECT_ID(N'id_doc') IS NULL
+CREATE TABLE id_doc (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title_doc nvarchar(400) NULL,
+    tags nvarchar(400) NULL,
+    ids_pol_ky nvarchar(50) NULL
+)
+GO
+-- page_options: the settings, one row a key (ref1) with its value (param1) and how the page shows it.
+IF OBJECT_ID(N'vazayef') IS NULL
+CREATE TABLE vazayef (
+    ref1 nvarchar(100) NOT NULL PRIMARY KEY,
+    param1 nvarchar(4000) NULL,
+    type nvarchar(50) NULL,
+    datatype nvarchar(50) NULL,
+    org_name nvarchar(200) NULL,
+    note nvarchar(400) NULL,
+    options nvarchar(4000) NULL,
+    param3 nvarchar(50) NULL
+)
+GO
+-- page_performance_select, page_performance_view: evaluation courses, the course codes given to an
+-- organisation, the evaluations of each student and the students.
+IF OBJECT_ID(N'performance_course') IS NULL
+CREATE TABLE performance_course (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(200) NULL,
+    state nvarchar(10) NOT NULL DEFAULT '0'
+)
+GO
+IF OBJECT_ID(N'coding') IS NULL
+CREATE TABLE coding (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    crr_code nvarchar(50) NULL,
+    org_code nvarchar(50) NULL,
+    tbl_name nvarchar(100) NULL,
+    tp nvarchar(10) NULL,
+    state nvarchar(10) NOT NULL DEFAULT '0'
+)
+GO
+IF OBJECT_ID(N'per_kasbahse') IS NULL
+CREATE TABLE per_kasbahse (
+    code nvarchar(50) NOT NULL PRIMARY KEY,
+    name nvarchar(100) NULL,
+    family nvarchar(100) NULL,
+    mobile nvarchar(20) NULL
+)
+GO
+IF OBJECT_ID(N'performance_marachel') IS NULL
+CREATE TABLE performance_marachel (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    student_code nvarchar(50) NULL,
+    course_id_all nvarchar(50) NULL,
+    course_id_parent nvarchar(50) NULL,
+    state nvarchar(10) NOT NULL DEFAULT '0',
+    date_dev nvarchar(10) NULL,
+    time_dev nvarchar(8) NULL
+)
+GO
+-- page_poll: poll events, the questions of a poll pattern and their options (answers go to poll_data_<pattern>).
+IF OBJECT_ID(N'poll_event') IS NULL
+CREATE TABLE poll_event (
+    poll_event_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    poll_pattern_id int NULL,
+    poll_event_title nvarchar(200) NULL,
+    poll_event_comment nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'poll_qustion') IS NULL
+CREATE TABLE poll_qustion (
+    poll_qustion_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    poll_pattern_id nvarchar(50) NULL,
+    name nvarchar(100) NULL,
+    title nvarchar(400) NULL,
+    poll_qustion_type nvarchar(10) NULL,
+    poll_qustion_required nvarchar(10) NULL,
+    poll_qustion_option_type nvarchar(10) NULL,
+    poll_qustion_length int NULL,
+    poll_qustion_time nvarchar(20) NULL
+)
+GO
+IF OBJECT_ID(N'poll_qustion_option') IS NULL
+CREATE TABLE poll_qustion_option (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    poll_qustion_id int NULL,
+    name nvarchar(200) NULL,
+    title nvarchar(200) NULL,
+    poll_qustion_option_enable nvarchar(10) NULL
+)
+GO
+-- page_report_poll: the questions a poll report is made of.
+IF OBJECT_ID(N'tbl_poll_questions') IS NULL
+CREATE TABLE tbl_poll_questions (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(400) NULL,
+    type nvarchar(50) NULL,
+    status int NOT NULL DEFAULT 0
+)
+GO
+-- page_report_jettons: meal tokens per person, date and meal, of the two staff lists.
+IF OBJECT_ID(N'heyati_prs_tbl') IS NULL
+CREATE TABLE heyati_prs_tbl (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personel_id nvarchar(50) NULL,
+    personnelno nvarchar(50) NULL,
+    name_family nvarchar(200) NULL,
+    prs_date nvarchar(10) NULL,
+    meal int NULL,
+    factor int NULL
+)
+GO
+IF OBJECT_ID(N'saray_other_tbl') IS NULL
+CREATE TABLE saray_other_tbl (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personel_id nvarchar(50) NULL,
+    personnelno nvarchar(50) NULL,
+    name_family nvarchar(200) NULL,
+    prs_date nvarchar(10) NULL,
+    meal int NULL,
+    factor int NULL
+)
+GO
+-- page_report_reserve: reservations per day (the six meal ratios), of guests, and per person.
+IF OBJECT_ID(N'_data_report') IS NULL
+CREATE TABLE _data_report (
+    person nvarchar(50) NULL,
+    Date nvarchar(10) NULL,
+    departure nvarchar(100) NULL,
+    [نسبت 1] int NULL, [نسبت 2] int NULL, [نسبت 3] int NULL, [نسبت 4] int NULL, [نسبت 5] int NULL, [نسبت 6] int NULL
+)
+GO
+IF OBJECT_ID(N'_data_report_mihman') IS NULL
+CREATE TABLE _data_report_mihman (
+    person nvarchar(50) NULL,
+    mid int NULL,
+    Date nvarchar(10) NULL,
+    departure nvarchar(100) NULL,
+    [نسبت 1] int NULL, [نسبت 2] int NULL, [نسبت 3] int NULL, [نسبت 4] int NULL, [نسبت 5] int NULL, [نسبت 6] int NULL
+)
+GO
+IF OBJECT_ID(N'_data_report_personel') IS NULL
+CREATE TABLE _data_report_personel (
+    p_id nvarchar(50) NULL,
+    mid int NULL,
+    Date nvarchar(10) NULL,
+    personal_code nvarchar(50) NULL,
+    name nvarchar(200) NULL,
+    rade_shoghli nvarchar(100) NULL,
+    cast nvarchar(100) NULL,
+    reserve_tag nvarchar(50) NULL,
+    reject_tag nvarchar(50) NULL,
+    not_reserve_tag nvarchar(50) NULL,
+    change_meal_tag nvarchar(50) NULL,
+    remain nvarchar(50) NULL
+)
+GO
+-- report_reserve_meal_sub: meal reservations, the people who reserve and their centres.
+IF OBJECT_ID(N'TB_I_parent') IS NULL
+CREATE TABLE TB_I_parent (
+    prow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'TB_I_person') IS NULL
+CREATE TABLE TB_I_person (
+    prow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    parent_prow int NULL,
+    full_name nvarchar(200) NULL,
+    is_enable bit NOT NULL DEFAULT 1,
+    emp_status int NOT NULL DEFAULT 1
+)
+GO
+IF OBJECT_ID(N'TB_reserve_meal') IS NULL
+CREATE TABLE TB_reserve_meal (
+    prow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personel_prow int NULL,
+    meal_prow int NULL,
+    date nvarchar(10) NULL,
+    is_manual_reserve bit NOT NULL DEFAULT 0,
+    is_manual_void bit NOT NULL DEFAULT 0,
+    is_confirm_manual_void bit NOT NULL DEFAULT 0,
+    is_confirm_canteen bit NOT NULL DEFAULT 0,
+    confirm_reserve_parent_prow int NULL
+)
+GO
+-- page_food_table: food materials, the menu of each day and meal (up to six foods) and each material's daily use.
+IF OBJECT_ID(N'tbl_food_material') IS NULL
+CREATE TABLE tbl_food_material (
+    food_material_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    food_material_name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_food_day') IS NULL
+CREATE TABLE tbl_food_day (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    food_date nvarchar(10) NULL,
+    food_meal int NULL,
+    food_state int NOT NULL DEFAULT 1,
+    id_normalize int NULL,
+    food_count nvarchar(20) NULL,
+    food_extra nvarchar(20) NULL,
+    food_1_id int NULL, food_2_id int NULL, food_3_id int NULL, food_4_id int NULL, food_5_id int NULL, food_6_id int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_food_material_daily') IS NULL
+CREATE TABLE tbl_food_material_daily (
+    food_material_day_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    food_material_id int NULL,
+    food_material_name nvarchar(200) NULL,
+    food_material_weight nvarchar(50) NULL,
+    food_material_value float NULL
+)
+GO
+-- set_alarm: reminder kinds, each user's reminders, and the holidays the calendar marks.
+IF OBJECT_ID(N'Rem_Options') IS NULL
+CREATE TABLE Rem_Options (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(100) NOT NULL
+)
+GO
+IF OBJECT_ID(N'Reminders') IS NULL
+CREATE TABLE Reminders (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [user] nvarchar(50) NULL,
+    title nvarchar(200) NULL,
+    msg nvarchar(4000) NULL,
+    RegDate nvarchar(10) NULL,
+    RegTime nvarchar(8) NULL,
+    FirstDate nvarchar(10) NULL,
+    [time] nvarchar(8) NULL,
+    type nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'Holidays') IS NULL
+CREATE TABLE Holidays (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [date] nvarchar(10) NOT NULL,
+    title nvarchar(200) NULL
+)
+GO
+-- setting (page_request_list_setting): which of the eleven roles may use each request function.
+IF OBJECT_ID(N'request_fnc') IS NULL
+CREATE TABLE request_fnc (
+    request_fnc nvarchar(100) NOT NULL PRIMARY KEY,
+    [1] nvarchar(10) NULL, [2] nvarchar(10) NULL, [3] nvarchar(10) NULL, [4] nvarchar(10) NULL, [5] nvarchar(10) NULL,
+    [6] nvarchar(10) NULL, [7] nvarchar(10) NULL, [8] nvarchar(10) NULL, [9] nvarchar(10) NULL, [10] nvarchar(10) NULL,
+    [11] nvarchar(10) NULL
+)
+GO
+-- page_shift_combine: a shift made of up to three others (id is newid(), as the page inserts it).
+IF OBJECT_ID(N'tbl_shift_combine') IS NULL
+CREATE TABLE tbl_shift_combine (
+    id nvarchar(36) NOT NULL PRIMARY KEY,
+    shift_id nvarchar(50) NULL,
+    shift_first nvarchar(50) NULL,
+    shift_second nvarchar(50) NULL,
+    shift_third nvarchar(50) NULL
+)
+GO
+-- page_workflow, page_workflow_new, page_workflow_request: workflows, their nodes and links, the requests
+-- that use them and their access lists; positions (get_position_list) for the assignment lists.
+IF OBJECT_ID(N'tbl_workflow') IS NULL
+CREATE TABLE tbl_workflow (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code int NULL,
+    parent_id int NULL,
+    active int NOT NULL DEFAULT 1,
+    name nvarchar(200) NULL,
+    detail nvarchar(4000) NULL,
+    model nvarchar(max) NULL,
+    request nvarchar(400) NULL,
+    emp_has nvarchar(4000) NULL,
+    emp_no nvarchar(4000) NULL,
+    pos_no nvarchar(10) NULL,
+    posp_no nvarchar(10) NULL,
+    coemp_no nvarchar(10) NULL,
+    coposp_no nvarchar(10) NULL,
+    don nvarchar(4000) NULL,
+    not_don nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_workflow_area') IS NULL
+CREATE TABLE tbl_workflow_area (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    wid int NULL,
+    from_nod nvarchar(20) NULL,
+    to_nod nvarchar(20) NULL,
+    else_link nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_request_nods') IS NULL
+CREATE TABLE tbl_request_nods (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    nod_id nvarchar(20) NULL,
+    wid int NULL,
+    category nvarchar(100) NULL,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_request') IS NULL
+CREATE TABLE tbl_request (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    wid int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_access_list') IS NULL
+CREATE TABLE tbl_access_list (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    table_name nvarchar(100) NULL,
+    [row] int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_access_list_nods') IS NULL
+CREATE TABLE tbl_access_list_nods (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    table_name nvarchar(100) NULL,
+    [row] int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_positions') IS NULL
+CREATE TABLE tbl_positions (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    section_id nvarchar(50) NULL
+)
+GO
+-- The positions, id and name, that the workflow pages list (MariaDB's dialect, as the stand-in passes procedures).
+CREATE PROCEDURE get_position_list() READS SQL DATA
+SELECT id, name FROM tbl_positions ORDER BY id
+GO
