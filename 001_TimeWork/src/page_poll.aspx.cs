@@ -425,11 +425,11 @@ namespace TimeWork
             }
             string insertedId = mSSQL.insert_get_id(
                 "insert into poll_data_" + poll_pattern_id + " (" + columns
-                + ",poll_event_id,users_id,date_input,time_input) values(" + poll_event_id
+                + ",poll_event_id,users_id,date_input,time_input) values(" + values + "," + poll_event_id
                 + ",'" + sql_text(fnc.getuser())
                 + "','" + fnc.date_shamsi()
                 + "','" + fnc.FTime()
-                + "'," + values + ")", "id", true);
+                + "')", "id", true);
             if (module_name != "" && _id != "")
             {
                 mSSQL.DoCommand(
