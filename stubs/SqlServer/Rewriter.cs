@@ -78,9 +78,8 @@ namespace TimeWork.SqlServer
                     }
                 case "DROP": case "TRUNCATE": return new Step { sql = Tsql.emit(rw(toks)), ddl = true };
             }
-            // A statement that is only a procedure's name and its arguments runs it, as EXEC would.
-            int args0 = toks.Count > 2 && toks[1].IsOp(".") && toks[2].IsName ? 3 : 1;
-            if (a.IsName && !Keywords.Contains(a.text) && toks.Skip(args0).All(x => x.kind == 's' || x.kind == 'n' || x.kind == 'v' || x.IsOp(",")))
+            // A statement that is only a procedure's name runs it, as EXEC would.
+            if (a.IsName && !Keywords.Contains(a.text) && (toks.Count == 1 || toks.Count == 3 && toks[1].IsOp(".") && toks[2].IsName))
                 return exec(L(W("EXEC")).Concat(toks).ToList());
             return new Step { sql = Tsql.emit(rw(toks)) };
         }
