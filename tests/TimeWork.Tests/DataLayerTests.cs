@@ -89,6 +89,7 @@ namespace TimeWork.Tests
             Assert.Equal("1", m.insert_int_count("tw_data_test", new System.Collections.Hashtable { { "name", "a" }, { "note", "x" } }));
             Assert.Equal("2", m.insert_int_count("tw_data_test", new System.Collections.Hashtable { { "name", "b'c" } }));
             Assert.Equal("b'c", m.ExecuteScalar("SELECT name FROM tw_data_test WHERE id = 2"));
+            Assert.Equal("3", m.ExecuteScalar("insert into tw_data_test(name) values('d')", "id"));
         }
 
         [Fact]

@@ -11,9 +11,9 @@ namespace TimeWork.Tests
     // The login job through the running program: tools/start.sh brings it up when it is not answering.
     public class LoginTests
     {
-        static readonly string url = Environment.GetEnvironmentVariable("TIMEWORK_URL") ?? "http://127.0.0.1:8080/";
+        internal static readonly string url = Environment.GetEnvironmentVariable("TIMEWORK_URL") ?? "http://127.0.0.1:8080/";
 
-        static void ensure_started()
+        internal static void ensure_started()
         {
             using (var c = new HttpClient())
             {
@@ -26,7 +26,7 @@ namespace TimeWork.Tests
             Assert.Equal(0, p.ExitCode);
         }
 
-        static string post(HttpClient c, string path, string json)
+        internal static string post(HttpClient c, string path, string json)
         {
             var r = c.PostAsync(url + path, new StringContent(json, Encoding.UTF8, "application/json")).Result;
             return r.Content.ReadAsStringAsync().Result;
