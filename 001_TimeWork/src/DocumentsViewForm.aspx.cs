@@ -63,7 +63,7 @@ namespace TimeWork
 
              
 
-            DataTable one_doc_dt = _da(_ds(), one_doc_sql);
+            DataTable one_doc_dt = new MSSQL().Select(one_doc_sql);
 
             for (int i = 0; i < one_doc_dt.Rows.Count; i++)
             {
@@ -138,7 +138,7 @@ namespace TimeWork
         public static string DownloadDocument(long id)
         {
             string finalResult = string.Empty;
-            DataTable doc_dt = _da(_ds(), string.Format("select sent_id,doc_dir,doc_name,doc_ext from Tbl_sand_docs where doc_id={0}", id));
+            DataTable doc_dt = new MSSQL().Select(string.Format("select sent_id,doc_dir,doc_name,doc_ext from Tbl_sand_docs where doc_id={0}", id));
             try
             {
                 int pers_id = fnc.cint(doc_dt.Rows[0]["sent_id"]);
@@ -163,7 +163,7 @@ namespace TimeWork
                 if (long.TryParse(part.Trim().Trim('\''), out partId))
                     safeIds.Add(partId.ToString());
             }
-            DataTable doc_dt = _da(_ds(), string.Format("select sent_id,doc_dir,doc_name,doc_ext,doc_id from Tbl_sand_docs where doc_id in ( {0} )", string.Join(",", safeIds)));
+            DataTable doc_dt = new MSSQL().Select(string.Format("select sent_id,doc_dir,doc_name,doc_ext,doc_id from Tbl_sand_docs where doc_id in ( {0} )", string.Join(",", safeIds)));
             int pers_id = fnc.cint(doc_dt.Rows[0]["sent_id"]);
             string filePath = string.Empty;
             string res = string.Empty;
@@ -189,12 +189,12 @@ namespace TimeWork
             string filePath = string.Empty;
             bool is_proposal = false;
 
-            MSSQL db = _ds();
+            MSSQL db = new MSSQL();
             DataTable doc_dt = default(DataTable);
             try
             {
 
-                doc_dt = _da(db, string.Format("select sent_id,doc_dir,doc_name,doc_ext,is_proposal from Tbl_sand_docs where doc_id={0}", id));
+                doc_dt = db.Select(string.Format("select sent_id,doc_dir,doc_name,doc_ext,is_proposal from Tbl_sand_docs where doc_id={0}", id));
                 personelID = fnc.cint(doc_dt.Rows[0]["sent_id"]);
                 filePath = wfnc.c_str(doc_dt.Rows[0]["doc_dir"]);
                 is_proposal = Convert.ToInt32(doc_dt.Rows[0]["is_proposal"]) == 1;

@@ -217,7 +217,7 @@ namespace TimeWork
                     if (d_value != "")
                         continue;
 
-                    int rows_exe = Cls.ExcecuteSqlCommand(DBMain, cmmand_sqlads);
+                    int rows_exe = DBMain.DoCommand(cmmand_sqlads);
                     // ExcecuteSqlCommand returning -1 marks a failed statement. The row is
                     // coloured with err_color and counted only in the error message, not in cont.
                     if (rows_exe == -1)
@@ -408,7 +408,7 @@ namespace TimeWork
                        + Cls.field_modifierTime + "= N'" + Cls.getCurrentTime() + "' "
                        + " where " + Cls.field_auto + " =N'" + escape_sql(dgv.Rows[i].Cells[Cls.field_workGroupOvertimeDefineAuto].Value.ToString()) + "'";
 
-                        int rows_exe = Cls.ExcecuteSqlCommand(DBMain, cmmand_sqlads);
+                        int rows_exe = DBMain.DoCommand(cmmand_sqlads);
                         if (rows_exe == -1)
                         {
                             error_str += " ثبت نشد";
@@ -465,7 +465,7 @@ namespace TimeWork
                           + Cls.getCurrentTime() + "',N'"
                           + Cls.device + "') ");
 
-                            rows_exe = Cls.ExcecuteSqlCommand(DBMain, cmmand_sqlads_);
+                            rows_exe = DBMain.DoCommand(cmmand_sqlads_);
                             if (rows_exe == -1)
                             {
                                 error_str += " ثبت نشد";
@@ -648,7 +648,7 @@ namespace TimeWork
                            + Cls.field_modifierTime + "= N'" + Cls.getCurrentTime() + "' "
                            + " where " + Cls.field_auto + " =N'" + escape_sql(dgv.Rows[i].Cells[Cls.field_workGroupOvertimeDefineAuto].Value.ToString()) + "'";
 
-                            rows_exe = Cls.ExcecuteSqlCommand(DBMain, cmmand_sqlads);
+                            rows_exe = DBMain.DoCommand(cmmand_sqlads);
                         }
                         else
                             rows_exe = 0;
@@ -677,7 +677,7 @@ namespace TimeWork
                                  + Cls.device + "',N'" + Cls.userid + "',N'" + Cls.getCurrentDate() + "',N'" + Cls.getCurrentTime() + "') ";
 
 
-                            rows_exe = Cls.ExcecuteSqlCommand(DBMain, cmmand_sqlads);
+                            rows_exe = DBMain.DoCommand(cmmand_sqlads);
                         }
 
                         // -1 from either the update or the insert stops the row here, before any
@@ -736,7 +736,7 @@ namespace TimeWork
                                    + Cls.device + "') ");
 
 
-                            rows_exe = Cls.ExcecuteSqlCommand(DBMain, cmmand_sqlads);
+                            rows_exe = DBMain.DoCommand(cmmand_sqlads);
                             if (rows_exe == -1)
                             {
                                 error_str += " ثبت نشد";

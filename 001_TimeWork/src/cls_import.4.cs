@@ -19,7 +19,7 @@ namespace TimeWork
             // The stop flag is read from options only once, here. The loop sees a stop request
             // only if something else sets stop while the loop is running.
             stop = (options.export_stop_save == 1);
-            ms_sql sq = new ms_sql();
+            MSSQL sq = new MSSQL();
             string err_person = "";
             string date_str = "";//  تاریخ وضعیت سند انبارداری یا سند حسابداری
             int doc_number = 0;//variable for creating doc
@@ -50,7 +50,7 @@ namespace TimeWork
                     } else if (type_ == clsc.type_import_z) {
                         sql = "select id from  zvenuemandenof where vn=" + sq.s_q(vn_);
                     }
-                    DataTable tbl = sq.do_dt(sql);
+                    DataTable tbl = sq.Select(sql);
                     // A vn that is already present counts as a wrong personnel number. It is
                     // collected into a comma-led list such as ",A1,B2", so the final message
                     // starts with a comma.
@@ -210,7 +210,7 @@ namespace TimeWork
                             ",kind=" + sq.s_q(cmnd.vamande()) + ",card=" + sq.s_q(vn_) + "" +
                                      " where period=" + sq.s_q(period.ToString()) +
                                      " and date_sabt=" + sq.s_q(int_mgr.date_juliyan_int(date_str).ToString());
-                    sq.do_sql(sql_doc_up);
+                    sq.DoCommand(sql_doc_up);
                     string value_t = "7+" + value_vamande + "+12-" + value_tmp_t;
                     cmnd.connect_db_factor.up_vamande_by_index(period, 7, int_mgr.date_juliyan_int(date_str), type_, value_t);
                     //تاریخ مانده در سند انبار ذخیره شده
@@ -255,7 +255,7 @@ namespace TimeWork
                 message_.show(clsc.get_language("هزینه برگشت سند باید تعیین گردد"));
                 return;
             }
-            ms_sql sq = new ms_sql();
+            MSSQL sq = new MSSQL();
             string err_person = "";
             int doc_number = 0;
             cnt_data = dgv.Rows.Count;
@@ -283,7 +283,7 @@ namespace TimeWork
                     } else if (type_ == clsc.type_import_z) {
                         sql = "select id from  zvenuemandenof where vn=" + sq.s_q(vn_);
                     }
-                    DataTable tbl = sq.do_dt(sql);
+                    DataTable tbl = sq.Select(sql);
                     if (tbl.Rows.Count > 0)
                     {
                         err_person = err_person + "," + vn_;
@@ -317,7 +317,7 @@ namespace TimeWork
                             // removed.
                             if (doc_no <= cmnd.connect_db_factor.return_count_doc(type_) + 1)
                             {
-                                DataTable tbl_h = sq.do_dt("select max(doc_no) as doc_no from tmpdoc");
+                                DataTable tbl_h = sq.Select("select max(doc_no) as doc_no from tmpdoc");
                                 if (tbl_h.Rows.Count > 0)
                                 {
                                     if (Convert.ToInt32(tbl_h.Rows[0]["doc_no"].ToString()) >= doc_no)
@@ -327,12 +327,12 @@ namespace TimeWork
                                         // gives 2, 4, 6 over three rows. It is a running total,
                                         // not this row's own number.
                                         doc_number = doc_number + Convert.ToInt32(cls_history_excel.get_value(dgv, cls_history_excel.percent));
-                                        sq.do_sql("delete from tmpdoc where doc_no>=" + sq.s_q(doc_no.ToString()) + "");
+                                        sq.DoCommand("delete from tmpdoc where doc_no>=" + sq.s_q(doc_no.ToString()) + "");
                                     }
                                     else
                                     {
                                         doc_number = doc_number + Convert.ToInt32(cls_history_excel.get_value(dgv, cls_history_excel.percent));
-                                        sq.do_sql("delete from tmpdoc where doc_no<=" + sq.s_q(doc_no.ToString()) + "");
+                                        sq.DoCommand("delete from tmpdoc where doc_no<=" + sq.s_q(doc_no.ToString()) + "");
                                     }                                    
                                 }
                             }
@@ -383,7 +383,7 @@ namespace TimeWork
                             " and month_no=" + sq.s_q(format_local.date_month_no(int_mgr.date_juliyan_int(dgv.Rows[i].Cells[clm_excel_def.col_vamande_date].Value.ToString())).ToString()) +                          
                             " and date_sabt=" + sq.s_q(int_mgr.date_juliyan_int(dgv.Rows[i].Cells[clm_excel_def.col_vamande_date].Value.ToString()).ToString()) +
                             " and kind=" + sq.s_q(cmnd.vamande());
-                        sq.do_sql(qqq);
+                        sq.DoCommand(qqq);
                     }                    
                 }
             }

@@ -263,7 +263,7 @@ namespace TimeWork
 
             // One value item is created for each non-addition payment item, in `OrderNo` order. On
             // an empty table, only the items added after the loop are created.
-            dt = GetData("Select ID,Name,IsAddition,OrderNo From PaymentItem Where IsAddition=0 Order By OrderNo");
+            dt = new MSSQL().Select("Select ID,Name,IsAddition,OrderNo From PaymentItem Where IsAddition=0 Order By OrderNo");
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -276,20 +276,20 @@ namespace TimeWork
             conn.AddValuePaymentItem("مساعده قسطی", 0);
 
             // In this block and the similar ones below, the `catch` body runs only when the
-            // `GetData` call in the `try` throws. The `dtColor` declared in the `try` goes out of
+            // `Select` call in the `try` throws. The `dtColor` declared in the `try` goes out of
             // scope at its closing brace.
             try
             {
                 // The open-payment filter is the same in every block: positive amount, `ClearDate`
                 // null, joined to `Persian`. Only `ParAccObjID` changes from block to block.
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=3 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=3 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
             }
             catch
             {
                 // The summed amount is read but not used afterwards. A null sum depends on how
                 // `conn.Load` treats its default of 0.
                 int valuecash = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=3 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=3 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=3 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 // Payment items for every row are added before any value item. The two loops add
                 // entries in the same row order, so the pairs line up by position.
                 for (int i = 0; i < dtColor.Rows.Count; i++)
@@ -306,12 +306,12 @@ namespace TimeWork
 
             try
             {
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=6 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=6 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
             }
             catch
             {
                 int valueadvancesalarytemporary = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=6 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=6 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=6 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
                     string makername = Convert.ToString(dtColor.Rows[i]["Name"]);
@@ -326,12 +326,12 @@ namespace TimeWork
 
             try
             {
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=4 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=4 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
             }
             catch
             {
                 int valuebenemaskan = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=4 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=4 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=4 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
                     string makername = Convert.ToString(dtColor.Rows[i]["Name"]);
@@ -346,12 +346,12 @@ namespace TimeWork
 
             try
             {
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=5 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=5 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
             }
             catch
             {
                 int valuebenkhrid = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=5 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=5 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=5 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
                     string makername = Convert.ToString(dtColor.Rows[i]["Name"]);
@@ -366,12 +366,12 @@ namespace TimeWork
 
             try
             {
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=8 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=8 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
             }
             catch
             {
                 int valuehaghollasane = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=8 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=8 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=8 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
                     string makername = Convert.ToString(dtColor.Rows[i]["Name"]);
@@ -386,7 +386,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtColor = GetData("SELECT P.ID FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=2 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=2 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
             }
             catch
             {
@@ -420,12 +420,12 @@ namespace TimeWork
 
             try
             {
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=9 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=9 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
             }
             catch
             {
                 int valuekhordghora = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=9 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=9 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=9 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
                     string makername = Convert.ToString(dtColor.Rows[i]["Name"]);
@@ -440,12 +440,12 @@ namespace TimeWork
 
             try
             {
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=11 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=11 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
             }
             catch
             {
                 int valuegiftfood = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=11 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=11 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=11 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
                     string makername = Convert.ToString(dtColor.Rows[i]["Name"]);
@@ -460,12 +460,12 @@ namespace TimeWork
 
             try
             {
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=12 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=12 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
             }
             catch
             {
                 int valueslash = Convert.ToInt32(conn.ExecuteScalar("SELECT sum(P.Payment) FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=12 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber"));
-                DataTable dtColor = GetData("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=12 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
+                DataTable dtColor = new MSSQL().Select("SELECT P.ID, Persian.FIRST_NAME +' '+ Persian.LAST_NAME AS Name FROM Payment P inner join Persian on P.PersianNumber=Persian.UNIQ_ID Where P.ParAccObjID=12 AND P.Payment > 0 and ClearDate is null order by P.PersianNumber");
                 for (int i = 0; i < dtColor.Rows.Count; i++)
                 {
                     string makername = Convert.ToString(dtColor.Rows[i]["Name"]);

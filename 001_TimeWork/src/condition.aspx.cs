@@ -26,7 +26,7 @@ namespace TimeWork
         public static string[] load(string row)
         {
             string[] list = new string[2];
-            MSSQL d = objDBFunction.createCon();
+            MSSQL d = new MSSQL();
             list[0] = "1";
             if (row != "")
             {
@@ -94,7 +94,7 @@ namespace TimeWork
         public static string kind_change(int code)
         {
             string str = "";
-            MSSQL d = objDBFunction.createCon();
+            MSSQL d = new MSSQL();
 
             switch (code)
             {
@@ -344,7 +344,7 @@ namespace TimeWork
                 return z;
             }
 
-            MSSQL d = objDBFunction.createCon();
+            MSSQL d = new MSSQL();
             if (row >= 0)
             {
                 prow = objfunc.FieldStr(d.Select("select prow from tb_exp_condition where row=" + row + ""), 0);

@@ -83,7 +83,7 @@ namespace TimeWork
         {
             code = only_ids(code);
             ado db = new ado();
-            MSSQL msSqlObj = db.con_set();
+            MSSQL msSqlObj = new MSSQL();
             DataTable dtMeal = msSqlObj.Select("SP_customSelect", new object[] { "field", "food_meal_id, reserve_date", "from_db_and_table", st.db_name + ".food_reserve_header", "desc", "code_reserve_header=" + code + " ", "dDate", "", "dDate_end", "" });
             string food_meal_id = dtMeal.Rows[0]["food_meal_id"].ToString();
             string reserve_date = dtMeal.Rows[0]["reserve_date"].ToString();

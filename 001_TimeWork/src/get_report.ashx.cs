@@ -69,7 +69,7 @@ namespace TimeWork
 
             report_service.array_roftegary();
 
-            DataTable dt_roftegary = optimum_factory.get_db().dt_opt("" + prow_);
+            DataTable dt_roftegary = new MSSQL().dt_opt("" + prow_);
 
             report_service.Report("", sdate_, edate_, dt_roftegary, false, false, false);
 
@@ -88,15 +88,15 @@ namespace TimeWork
             DataColumn col_column = dt_sut.Columns.Add("Column2");
 
 
-            MSSQL db = optimum_factory.get_db();
-            bool bol = optimum_factory.open_db(db);
+            MSSQL db = new MSSQL();
+            bool bol = db.Connect();
             DataTable dt_column = db.Select("" + id);
             DataTable dt_header = db.Select("");
             string cash_id = dt_column.Rows[0]["cashid"].ToString();
             char[] pinarray = new char[1];
             pinarray[0] = ',';
             string[] cash_id_array = cash_id.Split(pinarray);
-            optimum_factory.close_db(db);
+            db.Disconnect();
 
 
 

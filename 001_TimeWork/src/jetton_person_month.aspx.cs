@@ -59,7 +59,6 @@ namespace TimeWork
             fds.Rows.Add(new object[] { "code", "کد", "50", "center" });
             fds.Rows.Add(new object[] { "name", "نام", "150", "center" });
             MSSQL sqlc = new MSSQL();
-            bool is_sql = sqlc.is_sql();
 
             String xxxn = "";
             String date1 = sdate;

@@ -29,10 +29,10 @@ namespace TimeWork
             {
                 return data;
             }
-            msSQL.set_row(dt.Rows[0], "source_device", cls_settings.get("source_device", cls_settings.val_device));
-            msSQL.set_row(dt.Rows[0], "image_start", cls_settings.get("image_start", dt.Rows[0]["image"].ToString()));
-            msSQL.set_row(dt.Rows[0], "image_end", cls_settings.get("image_end", dt.Rows[0]["image"].ToString()));
-            msSQL.set_row(dt.Rows[0], "image_rule", cls_settings.get("image_rule", dt.Rows[0]["image"].ToString()));
+            dt.Rows[0]["source_device"] = cls_settings.get("source_device", cls_settings.val_device);
+            dt.Rows[0]["image_start"] = cls_settings.get("image_start", dt.Rows[0]["image"].ToString());
+            dt.Rows[0]["image_end"] = cls_settings.get("image_end", dt.Rows[0]["image"].ToString());
+            dt.Rows[0]["image_rule"] = cls_settings.get("image_rule", dt.Rows[0]["image"].ToString());
             data[1] = cls_helper.ConvertDataTabletoString(dt);
             data[2] = cls_settings.get("sound_start", cls_settings.val_sound_start);
             data[3] = cls_settings.get("sound_end", cls_settings.val_sound_end);

@@ -50,15 +50,15 @@ namespace TimeWork
             if (by_child == 0)
             {
                 if (("," + user.childs_of_level_garanteed(user.access_kind.report) + ",").Contains("," + code.ToString() + ","))
-                    return report2.get_array_four(dbl.local_connection(), code, date, time);
+                    return report2.get_array_four(new MSSQL(), code, date, time);
                 else
-                    return report2.get_array_four(dbl.local_connection(), "", date, time);
+                    return report2.get_array_four(new MSSQL(), "", date, time);
                
             }
             else
             {
                 string wheres = user.childs_of_level_garanteed(code, user.users_level(user.access_kind.report));
-                return report2.get_array_four(dbl.local_connection(), wheres, date, time);
+                return report2.get_array_four(new MSSQL(), wheres, date, time);
             }
 
         }

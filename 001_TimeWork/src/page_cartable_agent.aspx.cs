@@ -107,7 +107,7 @@ namespace TimeWork
             if (code == "")
                 return "invalid";
 
-            int n = m_db.runsql_int(m_db.get_connection(), "delete from logic where code in (" + sql_list(code) + ")", false);
+            int n = new MSSQL().DoCommand("delete from logic where code in (" + sql_list(code) + ")", false);
             return "true";
         }
 

@@ -50,7 +50,7 @@ namespace TimeWork
                 value = (value == "0" ? "تردد بیومتریک: محل انتساب Markazi" : "0");
             }
             int count = mssql.DoCommand("UPDATE tb_item SET name = '" + sql_text(name) + "', value = '" + sql_text(value) + "' WHERE code = " + code, false);
-            return mssql.ACK();
+            return "";
         }
         [WebMethod(EnableSession = true)]//ثبت آیتم جدید
         public static string save_item(int item_group_id, string name)
@@ -72,7 +72,7 @@ namespace TimeWork
                 str = "0";
             }
             int count = mssql.DoCommand("INSERT INTO tb_item (item_group_id,name,sort) VALUES (" + item_group_id + ",'" + sql_text(name) + "','" + str + "')", false);
-            return mssql.ACK();
+            return "";
         }
         [WebMethod(EnableSession = true)]
         public static string save_group(string name)
@@ -83,7 +83,7 @@ namespace TimeWork
                 return "چنین نامی وجود داشته است";
             }
             int code = mssql.DoCommand("INSERT INTO tb_document_group (name) VALUES ('" + sql_text(name) + "')", false);
-            return mssql.ACK();
+            return "";
         }
         [WebMethod(EnableSession = true)]
         public static string new_group(string name)
@@ -94,7 +94,7 @@ namespace TimeWork
                 return "چنین نامی وجود داشته است";
             }
             int code = mssql.DoCommand("INSERT INTO tb_item_group (name) VALUES ('" + sql_text(name) + "')", false);
-            return mssql.ACK();
+            return "";
         }
         [WebMethod(EnableSession = true)]
         public static string edit_group(int code, string name)
@@ -105,7 +105,7 @@ namespace TimeWork
                 return "چنین نامی وجود داشته است";
             }
             int code1 = mssql.DoCommand("UPDATE tb_item_group SET name = '" + sql_text(name) + "' WHERE code = " + code, false);
-            return mssql.ACK();
+            return "";
         }
         [WebMethod(EnableSession = true)]
         public static string delete_group(int code)
@@ -114,7 +114,7 @@ namespace TimeWork
             {
                 return "نمی توان این گروه را حذف کرد";
             }
-            return CRUD.Delete("tb_content_unit", code.ToString(), "code");
+            return MSSQL.DeleteRecord("tb_content_unit", code.ToString(), "code");
         }
         [WebMethod(EnableSession = true)]
         public static string delete_item(string code)
@@ -123,7 +123,7 @@ namespace TimeWork
             {
                 return "نمی توان این آیتم را حذف کرد";
             }
-            return CRUD.Delete("tb_item", code, "code");
+            return MSSQL.DeleteRecord("tb_item", code, "code");
         }
         [WebMethod(EnableSession = true)]//تغییر ترتیب آیتم ها
         public static string[] change_sort(string code)
@@ -146,7 +146,7 @@ namespace TimeWork
                     int count = mSSQL.DoCommand(string.Concat("UPDATE tb_document_unit SET sort = ", num.ToString(), " WHERE code = ", item_code.ToString()), false);
                 }
             }
-            net_array[0] = mssql.ACK();
+            net_array[0] = "";
             return net_array;
         }
 

@@ -25,9 +25,9 @@ namespace TimeWork
         public static string[] load(int code)
         {
             string[] r1 = new string[2];
-            MSSQL db = _ds();
+            MSSQL db = new MSSQL();
             string t = "";
-            DataTable dt1 = _da(db, "select * from tbl_post_type where code<>0 and parent_code=" + code.ToString() + " order by code");
+            DataTable dt1 = db.Select("select * from tbl_post_type where code<>0 and parent_code=" + code.ToString() + " order by code");
             if (code == 0)
             {
                 t += "[" + "<a href=\"#\" id=\"0\" onclick=\"open_up_menu('" + "0' )\">[+]</a>";
@@ -72,10 +72,10 @@ namespace TimeWork
             if (!fill_parent_edarat_ver2("tbl_post_type", code.ToString(), out edarat, "code")) return edarat;
 
             
-            MSSQL db = _ds();
+            MSSQL db = new MSSQL();
 
            
-            DataTable dt1 = _da(db, "select code from tbl_access_level where post_type=" + code.ToString());
+            DataTable dt1 = db.Select("select code from tbl_access_level where post_type=" + code.ToString());
             if (dt1.Rows.Count > 0)
             {
                 return "This item is in use and cannot be deleted.";

@@ -85,13 +85,13 @@ namespace TimeWork
 
 
 
-            db = _ds();
+            db = new MSSQL();
             
             code_struct = "";
             if (c_str(parent_code) == "0")
                 code_struct = ",";
             else
-                code_struct = c_str(_da(db, "select code_struct from tbl_post_type where code=N'" + c_str(parent_code).Replace("'", "''") + "'").Rows[0]["code_struct"]) + c_str(parent_code) + ",";
+                code_struct = c_str(db.Select("select code_struct from tbl_post_type where code=N'" + c_str(parent_code).Replace("'", "''") + "'").Rows[0]["code_struct"]) + c_str(parent_code) + ",";
 
             if (code_struct.Contains("," + code.ToString() + ",") || code.ToString() == parent_code)
                 return new string[] { "An item cannot be placed under itself.", "" };

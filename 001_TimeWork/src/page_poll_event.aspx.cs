@@ -71,8 +71,8 @@ namespace TimeWork
             if (assign != "null" && !long.TryParse(assign, out number))
                 return "Invalid_Data";
             MSSQL cb = new MSSQL();
-            // A code of "0" asks for a new number from Get_SQLMaxNumber for Poll_Event.
-            if (code == "0") code = cb.Get_SQLMaxNumber("0", "Poll_Event").ToString();
+            // A code of "0" asks for the next code of Poll_Event.
+            if (code == "0") code = cb.GetMaximumCode("Poll_Event", "code").ToString();
             if (!long.TryParse(code, out number))
                 return "Invalid_Data";
             int output = cb.DoCommand("Insert Into Poll_Event Values(" + code + "," + assign + ",'" + choices.Replace("'", "''") + "')");

@@ -44,7 +44,7 @@ namespace TimeWork
             string sdate1, sdate2;
             xdocument.get_first_second_day_of_month(year, month, out sdate1, out sdate2);
 
-            MSSQL msu = symevio.sql_server();
+            MSSQL msu = new MSSQL();
 
             if (!w_options.program_shift_by_accept) // در صورت عدم تایید، تایید شده در نظر گرفته می شود.
                 status = 1;
@@ -90,7 +90,7 @@ namespace TimeWork
 
             lreturn[(int)xdocument.program_date.active_shift_count] = (options.program_shift_double_night ? "1" : "0");
             lreturn[(int)xdocument.program_date.kindorg] = options.kindorg.ToString();
-            lreturn[11] = symevio.sql_server().sdr_value(xdocument.tr_select("holiday_shift",
+            lreturn[11] = new MSSQL().sdr_value(xdocument.tr_select("holiday_shift",
                 symevio.get_where("section_id = " + section_id, symevio.get_orger_replacer(false)))).ToString();
             return lreturn;
         }
@@ -99,7 +99,7 @@ namespace TimeWork
         public static string[] get_program_date(string prow, string section_id, string date, string wgid, string data_cell)
         {
             string[] lret = new string[3];
-            MSSQL msu = symevio.sql_server();
+            MSSQL msu = new MSSQL();
 
             DataTable dgcc = msu.Select("select wgid as id, title from tbl_work_group where wgid = " + sql_number(wgid));
             string bgcolor = "";
@@ -221,12 +221,12 @@ namespace TimeWork
         public static string save_sort(int year, int month, string section_id, string prows, string csrows)
         {
             string[] arows = csrows.Split(',');
-            MSSQL msu = symevio.sql_server();
+            MSSQL msu = new MSSQL();
             for (int i = 0; i < arows.Length; i++)
                 msu.DoCommand("update tbl_personnel_ set arow = '" + (i + 1) + "' where prow = '" + sql_text(arows[i]) + "'", true);
 
             DataTable dt = msu.Select("select top 1 arow from tbl_personnel_ where reference = 0 and year = " + year + " and month = " + month + " and section_id = " + sql_number(section_id));
-            if (symevio.sql_server().sdr_colcount(dt) == 0)
+            if (dt.Rows.Count == 0)
                 msu.DoCommand("insert into tbl_personnel_ (prow, arow, name, last_name, section_id, personnel_id, year, month, costn, power) " +
                     " select prow, arow, name, last_name, section_id, personnel_id, " + year + ", " + month + ", costn, power from tbl_personnel_ where section_id = " + sql_number(section_id) + " and prow = '" + sql_text(prows) + "'", true);
             else

@@ -20,7 +20,7 @@ namespace TimeWork
             string[] result = new string[3];
             result[0] = "";
             result[1] = cls_year_month.fn_load_year_list(cls_form.txt_year_list);
-            DataTable dt = cls_connect.MSSQL_select(cls_connect.MSSQL_con(), cls_form.txt_sql_food_meal);
+            DataTable dt = new MSSQL().Select(cls_form.txt_sql_food_meal);
             dt.Rows.InsertAt(dt.NewRow(), 0);
             dt.Rows[0]["id"] = "0";
             dt.Rows[0]["title"] = "همه انواع";
@@ -42,7 +42,7 @@ namespace TimeWork
                 result[0] = msg;
                 return result;
             }
-            MSSQL ms = cls_connect.MSSQL_con();
+            MSSQL ms = new MSSQL();
             DataTable dt_title = cls_form.fn_create_title();
             DataRowCollection drc = dt_title.Rows;
             drc.Add(cls_form.txt_column_date, cls_form.txt_title_date, cls_form.txt_style_1, cls_form.txt_show);
@@ -64,8 +64,8 @@ namespace TimeWork
             }
             dt_title2 = dt_title.Copy();
             dt_res2 = dt_res.Clone();
-            dt_jettons1 = cls_connect.MSSQL_select(ms, cls_form.txt_sql_select + columns + cls_form.txt_sql_jettons1_from + sdate + cls_form.txt_sql_and_edate + edate + cls_form.txt_sql_jettons1_group);
-            dt_jettons2 = cls_connect.MSSQL_select(ms, cls_form.txt_sql_select + columns + cls_form.txt_sql_jettons2_from + sdate + cls_form.txt_sql_and_edate + edate + cls_form.txt_sql_jettons2_group);
+            dt_jettons1 = ms.Select(cls_form.txt_sql_select + columns + cls_form.txt_sql_jettons1_from + sdate + cls_form.txt_sql_and_edate + edate + cls_form.txt_sql_jettons1_group);
+            dt_jettons2 = ms.Select(cls_form.txt_sql_select + columns + cls_form.txt_sql_jettons2_from + sdate + cls_form.txt_sql_and_edate + edate + cls_form.txt_sql_jettons2_group);
             for (day = sdate; cls_tools.date_before(day, cls_tools.next_day(edate)); day = cls_tools.next_day(day))
             {
                 DataRow[] dr_items = dt_jettons2.Select(cls_form.txt_where_date + day + cls_form.txt_quote);
@@ -126,8 +126,8 @@ namespace TimeWork
         public static string load_personel(string date, int kind)
         {
 
-            MSSQL ms = cls_connect.MSSQL_con();
-            bool res = cls_connect.MSSQL_state(ms);
+            MSSQL ms = new MSSQL();
+            bool res = ms.Connect();
             DataTable dt_title = cls_form.fn_create_title();
             DataRowCollection drc_title = dt_title.Rows;
             drc_title.Add(cls_form.txt_column_code, cls_form.txt_title_code, cls_form.txt_style_1, cls_form.txt_show);
@@ -141,18 +141,18 @@ namespace TimeWork
             string date_sql = (date ?? "").Replace("'", "''");
             if (kind == 0)
             {
-                dt_personel_ok = cls_connect.MSSQL_select(ms, cls_form.txt_sql_personel_ok + date_sql + cls_form.txt_sql_personel_end);
-                dt_personel_not_done = cls_connect.MSSQL_select(ms, cls_form.txt_sql_personel_not_done + date_sql + cls_form.txt_sql_personel_end);
+                dt_personel_ok = ms.Select(cls_form.txt_sql_personel_ok + date_sql + cls_form.txt_sql_personel_end);
+                dt_personel_not_done = ms.Select(cls_form.txt_sql_personel_not_done + date_sql + cls_form.txt_sql_personel_end);
                 drc_title.Add(cls_form.txt_column_time, cls_form.txt_title_time, cls_form.txt_style_3, cls_form.txt_show);
             }
             else
             {
-                dt_personel_ok = cls_connect.MSSQL_select(ms, cls_form.txt_sql_stop_ok + date_sql + cls_form.txt_sql_stop_end);
-                dt_personel_not_done = cls_connect.MSSQL_select(ms, cls_form.txt_sql_stop_not_done + date_sql + cls_form.txt_sql_stop_end);
+                dt_personel_ok = ms.Select(cls_form.txt_sql_stop_ok + date_sql + cls_form.txt_sql_stop_end);
+                dt_personel_not_done = ms.Select(cls_form.txt_sql_stop_not_done + date_sql + cls_form.txt_sql_stop_end);
                 drc_title.Add(cls_form.txt_column_stage, cls_form.txt_title_stage, cls_form.txt_style_3, cls_form.txt_show);
             }
             dt_personel_ok.Merge(dt_personel_not_done);
-            cls_connect.MSSQL_close(ms);
+            ms.Disconnect();
             dt_personel_ok.DefaultView.Sort = cls_form.txt_sort_personel;
             dt_personel_ok = dt_personel_ok.DefaultView.ToTable(false);
             string result = cls_tools.dt2str(dt_title, cls_form.txt_sp);

@@ -27,7 +27,7 @@ namespace TimeWork
             DataRow dr2 = dt.Select("oc_column = 'unit' and uc_key = 10")[0];
 
             MSSQL sql = new MSSQL();
-            return sql.fn_convert_response(sql.Select("select t1.*, t2.urt_name, t3.unit_title, '1' as default_system, '1' as default_urt, '1' as default_unit from request_dsc as t1 left outer join urt_dsc as t2 on t1.urt_code = t2.urt_code left outer join unit_dsc as t3 on t1.unit = t3.unit_code where request_statuse <> 2 order by urt_code, unit_priority", ""), dt);
+            return MSSQL.fn_convert_datatableToJson(sql.Select("select t1.*, t2.urt_name, t3.unit_title, '1' as default_system, '1' as default_urt, '1' as default_unit from request_dsc as t1 left outer join urt_dsc as t2 on t1.urt_code = t2.urt_code left outer join unit_dsc as t3 on t1.unit = t3.unit_code where request_statuse <> 2 order by urt_code, unit_priority", ""));
         }
 
         [WebMethod(EnableSession = true)]

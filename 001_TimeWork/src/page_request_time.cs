@@ -46,7 +46,7 @@ namespace TimeWork
             // Text that is not a number gives 0, so the lookup finds no row.
             int.TryParse(row, out row_no);
 
-            DataTable Dt = functions.ret_mssql().selectdata("select * from requests_mail where rows=" + row_no);
+            DataTable Dt = functions.ret_mssql().Select("select * from requests_mail where rows=" + row_no);
 
             // Throws when no row matches. A mail is sent only when val is empty; otherwise the
             // address format message is returned and result[0] stays null.

@@ -817,7 +817,7 @@ namespace TimeWork
             MSSQL ms = new MSSQL();
             if (code == -1)
             {
-                code = wfnc.int_parse(ms.fetch_array(ms.select_where("shift_code", "worktype = " + wgid))[0]);
+                code = wfnc.int_parse(ms.select_where("shift_code", "worktype = " + wgid).Rows[0][0]);
 
                 DataTable dt_code = ms.select_where("shift_data", "shcode like '" + wgid + "-%'");
                 if (dt_code.Rows.Count > 0)

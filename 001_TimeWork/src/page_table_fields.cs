@@ -58,11 +58,11 @@ namespace TimeWork
         public static string delete_field(int code)
         {
             string hasError = "";
-            if (CRUD.Delete("tb_field", code.ToString(), out hasError, "code"))
+            if ((hasError = MSSQL.DeleteRecord("tb_field", code.ToString(), "code")) == "")
             {
                 MSSQL mssql = new MSSQL();
                 int num = mssql.DoCommand("SELECT count(*) FROM tb_field WHERE code = " + code, false);
-                return mssql.ACK();
+                return "";
             }
             return hasError;
         }
@@ -93,7 +93,7 @@ namespace TimeWork
             {
                 int num = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort = ", str1, " WHERE code = ", string.Concat(dataTable.Rows[0]["code"])), false);
                 int num1 = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", string.Concat(dataTable.Rows[0]["sort"]), " WHERE code = ", code.ToString()), false);
-                net_array[0] = mssql.ACK();
+                net_array[0] = "";
             }
             return net_array;
         }
@@ -120,7 +120,7 @@ namespace TimeWork
             {
                 int num = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", str1, " WHERE code  = ", string.Concat(dataTable.Rows[0]["code"])), false);
                 int num1 = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", string.Concat(dataTable.Rows[0]["sort"]), " WHERE code = ", code.ToString()), false);
-                net_array[0] = mssql.ACK();
+                net_array[0] = "";
             }
             return net_array;
         }
@@ -145,7 +145,7 @@ namespace TimeWork
                     int count = mSSQL.DoCommand(string.Concat("UPDATE tb_field SET sort = ", num.ToString(), " WHERE code  = ", item_code.ToString()), false);
                 }
             }
-            net_array[0] = mssql.ACK();
+            net_array[0] = "";
             return net_array;
         }
     }

@@ -41,7 +41,7 @@ namespace TimeWork
             arr[4] = "";
 
             MSSQL MSSQL = new MSSQL();
-            DataTable dt = new MSSQL().Select(" select * from " + clean_name(name) + " where isnull(deleted,'false') = 'false' " + MSSQL.CSHIP());
+            DataTable dt = new MSSQL().Select(" select * from " + clean_name(name) + " where isnull(deleted,'false') = 'false' ");
             if (dt.Rows.Count > 0)
             {
                 arr[0] = dt.Rows[0]["data"].ToString();
@@ -69,7 +69,7 @@ namespace TimeWork
         public static string get_columns(string name)
         {
             MSSQL MSSQL = new MSSQL();
-            DataTable dt = new MSSQL().Select(" select * from " + clean_name(name) + "" + MSSQL.CSHIP());
+            DataTable dt = new MSSQL().Select(" select * from " + clean_name(name) + "");
             string json = "";
             if (dt.Rows.Count > 0)
             {
@@ -83,16 +83,16 @@ namespace TimeWork
         public static string save(string name, string data)
         {
             string ConnectionString;
-            ConnectionString = MSSQL.CSHIP();
+            ConnectionString = MSSQL.DataBase;
             MSSQL dbo = new MSSQL();
             bool IsOpened = dbo.Connect();
 
             string safe_name = clean_name(name);
             string safe_data = data == null ? null : data.Replace("'", "''");
 
-            int iInserted = dbo.DoCommand(" delete from " + safe_name + " where isnull(deleted,'false') = 'false' " + MSSQL.CSHIP(), true);
+            int iInserted = dbo.DoCommand(" delete from " + safe_name + " where isnull(deleted,'false') = 'false' ", true);
 
-            iInserted = dbo.DoCommand(" INSERT INTO " + MSSQL.CSHIP() + ".dbo." + safe_name + " (data) VALUES ('" + safe_data + "')", true);
+            iInserted = dbo.DoCommand(" INSERT INTO " + MSSQL.DataBase + ".dbo." + safe_name + " (data) VALUES ('" + safe_data + "')", true);
 
             dbo.Disconnect();
 

@@ -58,12 +58,12 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete_rotatory(string code)
         {
-            return Public.CheckDelete("Rotatory", code.ToString(), "code");
+            return MSSQL.DeleteRecord("Rotatory", code.ToString(), "code");
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete_combine(int code)
         {
-            MSSQL MySQL = Public.connection();
+            MSSQL MySQL = new MSSQL();
             int shift = MySQL.DoCommand("DELETE FROM Workgroup_Shift_Combine WHERE combine = " + code + ";");
 
             return "true";
@@ -71,14 +71,14 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete_workgroup(int code)
         {
-            return Public.CheckDelete("Workgroup", code.ToString(), "code");
+            return MSSQL.DeleteRecord("Workgroup", code.ToString(), "code");
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete_shift(string code)
         {
             string shift_code = (code ?? "").Replace("'", "''");
 
-            MSSQL MySQL = Public.connection();
+            MSSQL MySQL = new MSSQL();
             DataTable tmp_tbl = MySQL.Select("" +
                 "SELECT TOP 1 value FROM Workgroup_Shift_Column WHERE code_column = N'" + shift_code + "'" +
                 "UNION ALL SELECT TOP 1 value FROM Employee_Shift_Column WHERE value = N'" + shift_code + "'" +
@@ -98,7 +98,7 @@ namespace TimeWork
             }
             tmp_tbl.Dispose();
 
-            return Public.CheckDelete("Shift", code.ToString(), "code");
+            return MSSQL.DeleteRecord("Shift", code.ToString(), "code");
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(string code, string str)
@@ -184,7 +184,7 @@ namespace TimeWork
                 return errors;
 
             //بروزرسانی رکورد
-            MySQL = Public.connection();
+            MySQL = new MSSQL();
             if (code == "0")
                 code = MySQL.ExecuteScalar("INSERT INTO Shift (name) OUTPUT INSERTED.code VALUES (N'" + name_value.Replace("'", "''") + "')", "code");
 
@@ -197,7 +197,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete(string code)
         {
-            MSSQL MySQL = Public.connection();
+            MSSQL MySQL = new MSSQL();
             bool access = MySQL.Connect();
             string safe_code = (code ?? "").Replace("'", "''");
 
@@ -218,14 +218,14 @@ namespace TimeWork
         public static string copy_workgroup(int code, string name)
         {
             string result;
-            if (Public.php_value_copy(Public.connection(), "Workgroup", "code", "name", name, code.ToString(), out result) == false)
+            if (new MSSQL().copy_row("Workgroup", "code", "name", name, code.ToString(), out result) == false)
                 return ("15" + "|" + result);
             return "true";
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string copy_shift(int code, string name)
         {
-            MSSQL MySQL = Public.connection();
+            MSSQL MySQL = new MSSQL();
             string codes = MySQL.Select("SELECT * FROM Shift_Column WHERE code = " + code).Rows[0][1].ToString();
 
             DataTable workgroup_shift_tbl = MySQL.Select("SELECT * FROM Shift WHERE code = " + code);
@@ -271,7 +271,7 @@ namespace TimeWork
         public static string copy_rotatory(int code, string name)
         {
             string result;
-            if (Public.php_value_copy(Public.connection(), "Rotatory", "code", "name", name, code.ToString(), out result) == false)
+            if (new MSSQL().copy_row("Rotatory", "code", "name", name, code.ToString(), out result) == false)
                 return ("15" + "|" + result);
             return "true";
         }

@@ -40,7 +40,7 @@ namespace TimeWork
         {
             string queryString = (range == "0") ? "SELECT TOP (1000000) [SMS].ID, [Type] ,[Status] ,[Content] ,[Receiver] ,[LogDate] ,[LogMessage], [ResponseValue] FROM [SMS] ORDER BY LogDate DESC" : range;
 
-            DataTable resultTable = GlobalData.MySql.getDataTable(queryString);
+            DataTable resultTable = new MSSQL().Select(queryString);
             DataTable statusTable = GlobalFunction.GridColumnsTable();
 
             statusTable.Rows.Add(new object[] { "ID", "ردیف", "60", "center", "true" });
@@ -66,14 +66,14 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string GetDetailedReport(string type, string startDate, string endDate, string userData)
         {
-            return GlobalData.MySql.getDataTable(GetFilteredQuery(type, startDate, endDate, userData)).Json();
+            return new MSSQL().Select(GetFilteredQuery(type, startDate, endDate, userData)).Json();
         }
 
         [WebMethod(EnableSession = true)]
         public static string GetSummaryReport(string type, string startDate, string endDate, string userData)
         {
             string filteredQuery = GetFilteredQuery(type, startDate, endDate, userData, true);
-            DataTable resultTable = GlobalData.MySql.getDataTable(filteredQuery);
+            DataTable resultTable = new MSSQL().Select(filteredQuery);
             int sum = 0;
             int[] statusCount = new int[4];
             string tempReport, reportRowFormat, report;

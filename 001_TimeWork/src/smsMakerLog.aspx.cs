@@ -18,7 +18,7 @@ namespace TimeWork
             string queryString = "SELECT SMS.ID, Status ,Content ,Receiver ,LogDate, LogMessage,  us.FirstName + ' '  + us.LastName AS LogerName, us.UserType AS LogerUserType, ResponseValue FROM [SMS] INNER JOIN users AS us ON [SMS].LogerUsername = us.Username";
             queryString = string.Format("SELECT TOP 1000 * FROM ({0}) AS result ORDER BY LogDate DESC", queryString);
 
-            DataTable resultTable = GlobalData.MySql.getDataTable(queryString);
+            DataTable resultTable = new MSSQL().Select(queryString);
             DataTable statusTable = GlobalFunction.GridColumnsTable();
 
             statusTable.Rows.Add(new object[] { "ID", "ردیف", "200", "center", "true" });

@@ -14,7 +14,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            ADO.execute("insert into T3PageLog (page) values ('" + this.Title + "')");
+            new MSSQL().DoCommand("insert into T3PageLog (page) values ('" + this.Title + "')");
         }
 
         // توابع متدها

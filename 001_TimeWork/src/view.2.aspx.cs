@@ -20,7 +20,7 @@ namespace TimeWork
             DataTable dt_pattern = new MSSQL().Select("SELECT poll_event_pattern_id FROM [tbl_poll_event_pattern] WHERE deleted=0 and poll_event_pattern_code = " + to_number(code));
             Outputs[0] = dt_pattern.Rows[0]["poll_event_pattern_id"].ToString();
 
-            Outputs[1] = dbo.GetJson("SELECT field_name, field_title, field_type FROM [tbl_poll_pattern_field] WHERE deleted=0 and poll_event_pattern_id = " + dt_pattern.Rows[0]["poll_event_pattern_id"].ToString());
+            Outputs[1] = MSSQL.fn_convert_datatableToJson(new MSSQL().Select("SELECT field_name, field_title, field_type FROM [tbl_poll_pattern_field] WHERE deleted=0 and poll_event_pattern_id = " + dt_pattern.Rows[0]["poll_event_pattern_id"].ToString()));
 
             return Outputs;
 
@@ -191,7 +191,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load_items(string ig_id)
         {
-            return dbo.GetJson("SELECT id, name FROM [tbl_items] WHERE deleted=0 and items_group_id = '" + sql_text(ig_id) + "'");
+            return MSSQL.fn_convert_datatableToJson(new MSSQL().Select("SELECT id, name FROM [tbl_items] WHERE deleted=0 and items_group_id = '" + sql_text(ig_id) + "'"));
         }
 
         private static string to_number(string value)

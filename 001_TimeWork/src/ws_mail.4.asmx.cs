@@ -71,16 +71,16 @@ namespace TimeWork
             }
 
             //requested_limit
-            int request_limit_value = ws_data.cint(data_access.get_recordset(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value]);
+            int request_limit_value = ws_data.cint(new MSSQL().select_where(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value]);
             // Each limit comes from the same request row. If request_id has no row, Rows[0] throws
             // before any check runs.
-            int request_limit_value_mul = ws_data.cint(data_access.get_recordset(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_mul]);
-            int request_limit_value_day = ws_data.cint(data_access.get_recordset(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_day]);
-            int request_limit_value_month = ws_data.cint(data_access.get_recordset(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_month]);
-            int request_limit_value_month_day = ws_data.cint(data_access.get_recordset(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_month_day]);
-            int request_limit_value_max_mul = ws_data.cint(data_access.get_recordset(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_max_mul]);
-            int request_limit_value_max_time = ws_data.cint(data_access.get_recordset(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_max_time]);
-            int request_limit_value_min_time = ws_data.cint(data_access.get_recordset(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_min_time]);
+            int request_limit_value_mul = ws_data.cint(new MSSQL().select_where(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_mul]);
+            int request_limit_value_day = ws_data.cint(new MSSQL().select_where(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_day]);
+            int request_limit_value_month = ws_data.cint(new MSSQL().select_where(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_month]);
+            int request_limit_value_month_day = ws_data.cint(new MSSQL().select_where(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_month_day]);
+            int request_limit_value_max_mul = ws_data.cint(new MSSQL().select_where(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_max_mul]);
+            int request_limit_value_max_time = ws_data.cint(new MSSQL().select_where(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_max_time]);
+            int request_limit_value_min_time = ws_data.cint(new MSSQL().select_where(cls_request.dt_request, "id='" + request_id + "'").Rows[0][cls_request.request_limit_value_min_time]);
 
             // A stored per-day count limit of 0 is read as 100, so zero never blocks every
             // request.

@@ -21,7 +21,7 @@ namespace ZalleRex
 
         static string GetSimpleData(string query)
         {
-            return Private.GetVal(query);
+            return new MSSQL().ExecuteScalar(query);
         }
 
         static int ExecuteQueryOnDB(string query)
@@ -42,7 +42,7 @@ namespace ZalleRex
             string query = @"SELECT DocumentImageFileName,DateApstr from TbDocument where code = " + id;
 
             MSSQL db = new MSSQL();
-            DataTable dtDocumentDetails = db.Fill(query);
+            DataTable dtDocumentDetails = db.Select(query);
             if (dtDocumentDetails.Rows.Count == 1)
             {
                 int imageFileName = Convert.ToInt32(dtDocumentDetails.Rows[0]["DocumentImageFileName"]);
@@ -101,7 +101,7 @@ namespace ZalleRex
             query = string.Format(query + " from TbDocument where code={0}", id);
 
             MSSQL db = new MSSQL();
-            DataTable dt = db.Fill(query);
+            DataTable dt = db.Select(query);
             if (dt.Rows.Count == 1)
             {
                 folderName = dt.Rows[0]["DateApstr"].ToString();
@@ -129,7 +129,7 @@ namespace ZalleRex
             string query = "SELECT Name,FamilyName from View_Personellinfo where Perid = " + code;
             MSSQL db = new MSSQL();
 
-            DataTable dtPersonData = db.Fill(query);
+            DataTable dtPersonData = db.Select(query);
 
             if (dtPersonData.Rows.Count == 1)
             {
@@ -199,7 +199,7 @@ namespace ZalleRex
             string query = @"SELECT DocumentImageFileName,DateApstr from TbDocument where code = " + documentID;
             MSSQL db = new MSSQL();
 
-            DataTable dtDocumentDetails = db.Fill(query);
+            DataTable dtDocumentDetails = db.Select(query);
             if (dtDocumentDetails.Rows.Count == 1)
             {
                 imageFileName = Convert.ToInt32(dtDocumentDetails.Rows[0]["DocumentImageFileName"]);

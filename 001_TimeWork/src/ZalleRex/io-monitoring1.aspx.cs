@@ -28,7 +28,7 @@ namespace ZalleRex
 
             DataTable dt = Private.MainDT;
 
-            DataTable Projects = db.Fill("Select Title,ID_onany,Code_Dastgah,Name_Sherkat from Projects");
+            DataTable Projects = db.Select("Select Title,ID_onany,Code_Dastgah,Name_Sherkat from Projects");
 
             DataColumn dcTitle = dt.Columns.Add("Title", typeof(string));
             DataColumn dcID_onany = dt.Columns.Add("ID_onany", typeof(string));
@@ -39,7 +39,7 @@ namespace ZalleRex
             for (int row = 0; row < Projects.Rows.Count; row++)
             {
                 string controls = "";
-                DataTable ControlsPerProject = db.Fill("Select Ip,Port,Remarks From Project_Devices where ID_Project=" + Projects.Rows[row]["ID_onany"] + " and Ip != ''");
+                DataTable ControlsPerProject = db.Select("Select Ip,Port,Remarks From Project_Devices where ID_Project=" + Projects.Rows[row]["ID_onany"] + " and Ip != ''");
                 for (int i = 0; i < ControlsPerProject.Rows.Count; i++)
                 {
                     string[] param = new string[6];
@@ -74,7 +74,7 @@ namespace ZalleRex
         {
             MSSQL db = new MSSQL();
             string msg;
-            if (Private.CopyRow(db, "EqDevices", "Code", "ID", name, code.ToString(), out msg))
+            if (db.copy_row("EqDevices", "Code", "ID", name, code.ToString(), out msg))
             {
                 return "success";
             } else
@@ -86,7 +86,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete(int code)
         {
-            return Private.DeleteRow("EqDevices", code.ToString(), "Code");
+            return MSSQL.DeleteRecord("EqDevices", code.ToString(), "Code");
         }
     }
 }

@@ -124,7 +124,7 @@ namespace ZalleRex
                 return FnString.GST("کد ردیف  مشخص نیست");
             }
 
-            int del = FnMssql.DeleteMssql("Delete From TB_PayPropAdd Where UID ='" + sql_text(code) + "'");
+            int del = new MSSQL().DoCommand("Delete From TB_PayPropAdd Where UID ='" + sql_text(code) + "'");
             return FnString.GST("عملیات با موفقیت انجام شد");
         }
 
