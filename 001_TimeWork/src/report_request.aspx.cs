@@ -156,7 +156,7 @@ where r.id IN
 " + request_id_list + @"
 )
 order by r.mail desc
-", "", db.KeyValuePair("@prow", prow));
+", "@prow", prow);
             request_dt.Merge((DataTable)w_init.apply_filter_datatable(temp_dt, "cartable"));
 
             temp_dt = db.Select(@"            
@@ -166,7 +166,7 @@ where r.id IN ("
 + request_id_list +
 @")
 order by id desc
-", "", db.KeyValuePair("@prow", prow));
+", "@prow", prow);
             request_dt.Merge((DataTable)w_init.apply_filter_datatable(temp_dt, "cartable"));
             db.Disconnect();
 
@@ -213,9 +213,9 @@ select
 inner join request as r on r.id=m.request_id
 where [__] 
 order by id desc
-", "", db.KeyValuePair("@prow", prow)
- , db.KeyValuePair("@rprow", rprow),
-db.KeyValuePair("__", condition));
+".Replace("[__]", condition), "@prow", prow
+ , "@rprow", rprow
+);
 
             dataview.Sort = "group_key desc";
             DataTable dt3 = new DataTable();
