@@ -71,7 +71,7 @@ namespace TimeWork
         /// Loads what every person of the period needs: holidays, fasting days, shifts, the
         /// people's shift assignments and the clock records from sdate to edate (both included).
         /// </summary>
-        bool load_tables(string sdate, string edate)
+        public bool load_tables(string sdate, string edate)
         {
             if (dt_mah.Columns.Count == 0) init();
             initial_free_day(sdate, edate);
@@ -152,10 +152,7 @@ namespace TimeWork
                 pday.date_value = date_value;
                 pday.dow = day_of_week(d);
 
-                int shid = 0;
-                foreach (DataRow a in assigned)
-                    if (fnc.date_le(fnc.cstr(a["sdate"]), d) && (fnc.cstr(a["edate"]) == "" || fnc.date_le(d, fnc.cstr(a["edate"]))))
-                        shid = fnc.cint(a["shift_id"]);
+                int shid = Math.Max(0, shift_on(assigned, d));
                 shift_ = get_shift(shid, 0, pday.dow, check_ramezan_range(d) == 1, d);
 
                 DataRow[] rec = dt_history.Select("person_id = '" + pid.Replace("'", "''") + "' AND time >= " + date_value + " AND time < " + (date_value + _24h), "time");
@@ -246,6 +243,42 @@ namespace TimeWork
             }
         }
 
+        /// <summary>The shift of the latest of the assignments (sorted by sdate) in force on date d; -1 when none is.</summary>
+        static int shift_on(DataRow[] assigned, string d)
+        {
+            int shid = -1;
+            foreach (DataRow a in assigned)
+                if (fnc.date_le(fnc.cstr(a["sdate"]), d) && (fnc.cstr(a["edate"]) == "" || fnc.date_le(d, fnc.cstr(a["edate"]))))
+                    shid = fnc.cint(a["shift_id"]);
+            return shid;
+        }
+
+        /// <summary>
+        /// The shift in force on each day from sdate to edate for person prow_ (slot 0 is sdate), from the
+        /// shift assignments load_tables read; -1 on a day no assignment covers. False when none covers
+        /// any day: the person has no shift program for the range. person_shift holds no section, so
+        /// all_section and section_id select nothing more.
+        /// </summary>
+        public bool da_permission_day(bool all_section, string section_id, string prow_, string sdate, string edate, ref day_shift_[] day_shift)
+        {
+            DataRow[] assigned = dt_person_shift.Select("prow = " + fnc.cint(prow_), "sdate");
+            bool any = false;
+            int i = 0;
+            for (string d = sdate; fnc.date_le(d, edate) && i < day_shift.Length; d = fnc.NextDay(d), i++)
+            {
+                day_shift[i].sh = shift_on(assigned, d);
+                any |= day_shift[i].sh != -1;
+            }
+            return any;
+        }
+
+        /// <summary>The index of the first condition whose date range holds dv; false (index -1) when none does or none are loaded.</summary>
+        public bool CheckExceptionRecord(List<parameters_exp_condition> conditions, int dv, out int index)
+        {
+            index = conditions == null ? -1 : conditions.FindIndex(c => c.sdate <= dv && dv <= c.edate);
+            return index >= 0;
+        }
+
         /// <summary>The month aggregation of one person: PsumMonth into the person's row.</summary>
         public void request_read_field_temp_pid_sum_month()
         {
@@ -286,7 +319,7 @@ namespace TimeWork
         }
 
         /// <summary>Minutes at midnight of date since 2000-01-01; date is solar yyyy/MM/dd, or Gregorian yyyyMMdd.</summary>
-        int date_to_tv(string date, string format)
+        public int date_to_tv(string date, string format)
         {
             DateTime g;
             if (fnc.is_date(date)) g = fnc.to_miladi(date);
@@ -302,7 +335,7 @@ namespace TimeWork
         }
 
         /// <summary>Sunday 0 ... Friday 5, Saturday 6.</summary>
-        int day_of_week(string date)
+        public int day_of_week(string date)
         {
             return (int)fnc.to_miladi(date).DayOfWeek;
         }

@@ -45,7 +45,7 @@ namespace TimeWork
             stop = false;
             string s_codes = "";
             report_ objReport = new report_();
-            objReport.initialize();
+            objReport.init();
             DataTable dt_result = new DataTable();
             DataColumn dc_prow = dt_result.Columns.Add("cl_prow");
             DataColumn dc_pcode = dt_result.Columns.Add("cl_pcode");
@@ -93,25 +93,24 @@ namespace TimeWork
             DataColumn dc_out6_end = dt_result.Columns.Add("cl_out6_end");
             DataColumn dc_duty_end = dt_result.Columns.Add("cl_duty_end");
 
-            string y_date = reports.yesterday(date);
-            string m_date = reports.tomorrow(date);
-            string pre_date = reports.yesterday(y_date);
-            int shag = reports.convert_int(date);
-            int shag_y = reports.convert_int(y_date);
-            int shag_pre = reports.convert_int(pre_date);
-            int sh_mil_day = reports.sh_mil(date, "00:00");
-            int sh_mil_in = reports.sh_mil(date, time);
+            string y_date = fnc.PrevDay(date);
+            string m_date = fnc.NextDay(date);
+            string pre_date = fnc.PrevDay(y_date);
+            int shag = objReport.day_of_week(date);
+            int shag_y = objReport.day_of_week(y_date);
+            int shag_pre = objReport.day_of_week(pre_date);
+            int sh_mil_day = objReport.date_to_tv(date, "yyyy/MM/dd");
+            int sh_mil_in = objReport.date_to_tv(date, "yyyy/MM/dd") + fnc.time_to_minute(time);
             // With no end time, exit equals entry, and the second set of status columns is left
             // blank.
             if (end_time == "") { end_time = time; }
-            int sh_mil_out = reports.sh_mil(date, end_time);
+            int sh_mil_out = objReport.date_to_tv(date, "yyyy/MM/dd") + fnc.time_to_minute(end_time);
 
             // An empty or non-numeric person list returns the empty table with its columns. Only
             // digits, commas and whitespace may reach the queries below.
             if (sprow == "") { return dt_result; }
             if (sprow == null || !Regex.IsMatch(sprow, @"^[0-9,\s]+$")) { return dt_result; }
             MSSQL D = new MSSQL();
-            bool is_mysql = D.is_mysql();
             MSSQL d = D;
             DataTable dt_perseon = d.Select(
                             " select tblPerson.*,tblpost.cl_post,tblPersonWorkPlace.cl_work_place " + "\n" +
@@ -143,7 +142,7 @@ namespace TimeWork
                 {
                     tt = tt.Substring(1);
                     objReport.da_today = false;
-                    objReport.single_record(tt, date, date, null, false, false, false);
+                    objReport.run(tt, date, date, null, false, false, false);
                     // Each hourly leave, mission, lateness, early leave, overtime or shortfall
                     // that is not "00:00" adds its own extra row before the person's main row.
                     for (int y = 0; y < objReport.dt_mah.Rows.Count; y++)
@@ -320,8 +319,8 @@ namespace TimeWork
                 {
                     s_codes = "";
                 }
-                objReport.load_person_data(sprow, s_codes, false);
-                objReport.load_period(objReport.start_date_pre, date);
+                // load_tables loads the shifts, shift assignments and clock records of every person for the period.
+                objReport.load_tables(objReport.start_date_pre, date);
                 last_prow = "";
                 for (int p = 0; p < dt_perseon.Rows.Count; p++)
                 {
@@ -344,7 +343,6 @@ namespace TimeWork
                     {
                         continue;
                     }
-                    objReport.person_info(row);
                     objReport.prow = row;
                     last_prow = row;
                     string pcode = dr_person["cl_persnlc"].ToString();
@@ -421,7 +419,7 @@ namespace TimeWork
 
                     // The day_shifts array holds one slot per day from start_date_pre to date.
                     // Index 0 is the day before yesterday, 1 is yesterday and 2 is today.
-                    report_.day_shift_[] day_shifts = new report_.day_shift_[reports.date_diff(date, objReport.start_date_pre)];
+                    report_.day_shift_[] day_shifts = new report_.day_shift_[utility.days_between(date, objReport.start_date_pre)];
                     // A false result means no day permission was issued for the range. The person
                     // is reported with that status and no shift logic runs.
                     if (!objReport.da_permission_day(options.multi_section, "", row, objReport.start_date_pre, date, ref day_shifts))
@@ -431,10 +429,13 @@ namespace TimeWork
                         dt_result.Rows.Add(er);
                         continue;
                     }
+                    // auto_shift is in report_v0.cs (another version's report_, out of the build); kept as written until it joins.
+#if REPORT_V0_AUTO_SHIFT
                     if (options.opt_auto_shift)
                     {
                         objReport.auto_shift(pcode, objReport.start_date_pre, m_date, ref day_shifts);
                     }
+#endif
                     // Neither yesterday nor today has any shift, so nothing can be split. The row
                     // is reported as a schedule problem.
                     if (day_shifts[1].sh == -1 && day_shifts[2].sh == -1)
@@ -490,11 +491,11 @@ namespace TimeWork
                     report_.shift y_shift;
                     if (objReport.shifts.ContainsKey(day_shifts[1].sh.ToString() + ""))
                     {
-                        y_shift = objReport.day_shift(day_shifts[1].sh, 0, shag_y, true, y_date, false);
+                        y_shift = objReport.get_shift(day_shifts[1].sh, 0, shag_y, true, y_date, false);
                     }
                     else
                     {
-                        y_shift = objReport.day_shift(day_shifts[1].sh, 0, shag_y, false, y_date, false);
+                        y_shift = objReport.get_shift(day_shifts[1].sh, 0, shag_y, false, y_date, false);
                     }
                     // Yesterday's shift is placed on the same minute scale as today by starting
                     // one day (1440 minutes) before today's midnight. For example, with today's
@@ -514,7 +515,7 @@ namespace TimeWork
                     {
                         y_close = y_end;
                     }
-                    report_.shift t_shift = objReport.day_shift(day_shifts[2].sh, 0, shag, false, date, false);
+                    report_.shift t_shift = objReport.get_shift(day_shifts[2].sh, 0, shag, false, date, false);
                     int t_start = sh_mil_day + t_shift.shift_start_int;
                     int t_end = t_start + t_shift.shift_lenght_int;
                     // Today is shift 0 and yesterday has a ten of zero. Yesterday's close is
@@ -596,7 +597,7 @@ namespace TimeWork
                         // 1440).
                         if (objReport.shifts.ContainsKey(day_shifts[0].sh.ToString() + ""))
                         {
-                            p_shift = objReport.day_shift(day_shifts[0].sh, 0, shag, false, y_date, false);
+                            p_shift = objReport.get_shift(day_shifts[0].sh, 0, shag, false, y_date, false);
                             p_end = sh_mil_day - 1440 + p_shift.shift_start_int + p_shift.shift_lenght_int;
                             p_close = sh_mil_day + p_shift.ten;
                         }
@@ -604,11 +605,11 @@ namespace TimeWork
                         {
                             if (objReport.shifts.ContainsKey(day_shifts[1].sh.ToString() + ""))
                             {
-                                p_shift = objReport.day_shift(day_shifts[0].sh, 0, shag_y, true, y_date, false);
+                                p_shift = objReport.get_shift(day_shifts[0].sh, 0, shag_y, true, y_date, false);
                             }
                             else
                             {
-                                p_shift = objReport.day_shift(day_shifts[0].sh, 0, shag_y, false, y_date, false);
+                                p_shift = objReport.get_shift(day_shifts[0].sh, 0, shag_y, false, y_date, false);
                             }
                             p_end = sh_mil_day - 1440 - 1440 + p_shift.shift_start_int + p_shift.shift_lenght_int;
                             p_close = sh_mil_day - 1440 - 1440 + p_shift.ten;
@@ -699,7 +700,7 @@ namespace TimeWork
                             {
                                 if (sh_mil_in >= t_start && sh_mil_in <= t_end)
                                 {
-                                    er["cl_in1"] = reports.convert_time(t_start);
+                                    er["cl_in1"] = fnc.minute_to_time(t_start % 1440);
                                     er["cl_status"] = "حضور";
                                     er["cl_duty"] = "ورود بر اساس شیفت";
                                     fill_times = false;
@@ -712,8 +713,8 @@ namespace TimeWork
                                 }
                                 else if (sh_mil_in > t_end)
                                 {
-                                    er["cl_in1"] = reports.convert_time(t_start);
-                                    er["cl_out1"] = reports.convert_time(t_end);
+                                    er["cl_in1"] = fnc.minute_to_time(t_start % 1440);
+                                    er["cl_out1"] = fnc.minute_to_time(t_end % 1440);
                                     er["cl_status"] = "خروج";
                                     er["cl_duty"] = "ورود و خروج بر اساس شیفت";
                                     fill_times = false;
@@ -723,7 +724,7 @@ namespace TimeWork
                         else if (history_in.Length % 2 == 1 & da_ezafe_kabl && sh_mil_in > t_end)
                         {
                             er["cl_in1"] = history_in[0]["time_str"].ToString();
-                            er["cl_out1"] = reports.convert_time(t_end);
+                            er["cl_out1"] = fnc.minute_to_time(t_end % 1440);
                             er["cl_status"] = "خروج";
                             er["cl_duty"] = "ورود و خروج بر اساس شیفت";
                             fill_times = false;
@@ -835,7 +836,7 @@ namespace TimeWork
                                 {
                                     if (sh_mil_out >= t_start && sh_mil_out <= t_end)
                                     {
-                                        er["cl_in1_end"] = reports.convert_time(t_start);
+                                        er["cl_in1_end"] = fnc.minute_to_time(t_start % 1440);
                                         er["cl_status_end"] = "حضور";
                                         er["cl_duty_end"] = "ورود بر اساس شیفت";
                                         fill_times = false;
@@ -848,8 +849,8 @@ namespace TimeWork
                                     }
                                     else if (sh_mil_out > t_end)
                                     {
-                                        er["cl_in1_end"] = reports.convert_time(t_start);
-                                        er["cl_out1_end"] = reports.convert_time(t_end);
+                                        er["cl_in1_end"] = fnc.minute_to_time(t_start % 1440);
+                                        er["cl_out1_end"] = fnc.minute_to_time(t_end % 1440);
                                         er["cl_status_end"] = "خروج";
                                         er["cl_duty_end"] = "ورود و خروج بر اساس شیفت";
                                         fill_times = false;
@@ -859,7 +860,7 @@ namespace TimeWork
                             else if (history_out.Length % 2 == 1 & da_ezafe_kabl && sh_mil_out > t_end)
                             {
                                 er["cl_in1_end"] = history_out[0]["time_str"].ToString();
-                                er["cl_out1_end"] = reports.convert_time(t_end);
+                                er["cl_out1_end"] = fnc.minute_to_time(t_end % 1440);
                                 er["cl_status_end"] = "خروج";
                                 er["cl_duty_end"] = "ورود و خروج بر اساس شیفت";
                                 fill_times = false;
