@@ -38,6 +38,12 @@ namespace VelteVia
             return true;
         }
 
+        /// <summary>Sends a command from the listening port, so that the clock's answer comes back to it.</summary>
+        public void Send(Byte[] Packet, String IP, int Port)
+        {
+            Client.Send(Packet, Packet.Length, IP, Port);
+        }
+
         public void UDPDataReceived(IAsyncResult res)
         {
             try
