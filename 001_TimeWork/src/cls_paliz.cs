@@ -59,7 +59,7 @@ namespace TimeWork
             string dd = Convert.ToString(day, 10).PadLeft(0x2, '0');
             // year, month and day are padded and then parsed back to ints, so the padding has no
             // effect. The DateTime constructor throws if the device reports an invalid date.
-            string date_pc = FN.MDate(new DateTime(int.Parse(yy), int.Parse(mm), int.Parse(dd)));
+            string date_pc = fnc.to_shamsi(new DateTime(int.Parse(yy), int.Parse(mm), int.Parse(dd)));
             int h = 0;
             int m = 0;
             int s = 0;
@@ -78,7 +78,7 @@ namespace TimeWork
             int pages = 0;
             // Both dates have their "/" handled by Gw.TF before they are sent. 0x2000 (8192) is
             // passed to GetOfflineListByUDP as a size argument.
-            result = commands.GetOfflineListByUDP(Unmarked, Gw.TF(sdate, "/"), Gw.TF(edate, "/"),
+            result = commands.GetOfflineListByUDP(Unmarked, sdate.Replace("/", ""), edate.Replace("/", ""),
                 ip, port, true, Timeout, 10, out ss, 0x2000, out pages);
             if (result == CUDP.ResultCode.Success)
             {
@@ -112,7 +112,7 @@ namespace TimeWork
                     // as received.
                     if (int.Parse(Fm.Substring(0x0, 0x4)) > 0x5DC)
                     {
-                        Fm = FN.MDate(new DateTime(int.Parse(Fm.Substring(0x0, 0x4)), int.Parse(Fm.Substring(0x5, 0x2)), int.Parse(Fm.Substring(0x8, 0x2))));
+                        Fm = fnc.to_shamsi(new DateTime(int.Parse(Fm.Substring(0x0, 0x4)), int.Parse(Fm.Substring(0x5, 0x2)), int.Parse(Fm.Substring(0x8, 0x2))));
                         Fm = Fm.Substring(0x0, 0xA);
                     }
                     int type = int.Parse(arr[3]);
