@@ -10,7 +10,7 @@ namespace VelteVia
     ///   0..8   the bytes 0, 1, ... 8 (UDPReceiver.UDPCommandIsValid)
     ///   9      the command code (143 online record and 151 server mode, sent by the clock unasked)
     ///   10..11 length of the data, high byte first
-    ///   12..13 command ID, high byte first; the clock answers with the ID it was asked with and
+    ///   12..13 command ID, high byte first; the clock answers with the code and ID it was asked with and
     ///          UDPReceiver hands the answer to CCommands.UDPCommandArray[ID]
     ///   14     in an answer, the clock's ResultCode
     ///   15..19 zero
