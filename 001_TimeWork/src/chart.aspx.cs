@@ -36,7 +36,7 @@ namespace TimeWork
 
             //起訖日期轉換
             string sdate, edate, chart_index, chart_title;
-            chart_index = user.get_dates(range, out sdate, out edate, out chart_title);
+            chart_index = fnc.check_valid_date_range(range, out sdate, out edate, out chart_title);
             if (chart_index != "")
             {
                 restr[0] = chart_index;

@@ -52,7 +52,7 @@ namespace TimeWork
             }
             catch (Exception ex)
             {
-                log.wlog(UI.FUN(1063453), ex.Message);
+                log.save_log(UI.FUN(1063453), ex.Message);
                 _message = HardCode.date() + UI.FUN(683) + HardCode.time() + UI.FUN(35853) + ex.Message;
 
                 _cnt = 0;

@@ -169,7 +169,7 @@ namespace TimeWork
                 }
                 string shift_name2 = clss.select_rows(dt_all_shift, "id=" + shid)[0]["shift_name"].ToString();
                 string shift_name1 = clss.select_rows(dt_all_shift, "id=" + old_shid)[0]["shift_name"].ToString();
-                log.add_log(prow.ToString(), log.log_kind.change_shift, date, "جابجایی , شیفت قبلی=(" + shift_name1 + "), شیفت جدید=" + shift_name2);
+                log.create(prow.ToString(), log.log_kind.change_shift, date, "جابجایی , شیفت قبلی=(" + shift_name1 + "), شیفت جدید=" + shift_name2);
             }
             t.TransactionCommit();
             return "done";

@@ -11,7 +11,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            user.restrict("check_access(" + AppRelativeVirtualPath + ");");
+            functions.check_access("check_access(" + AppRelativeVirtualPath + ");");
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]

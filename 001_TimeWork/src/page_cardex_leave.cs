@@ -24,9 +24,9 @@ namespace TimeWork
         public static string[] load()
         {
             string current_year, current_month;
-            fnc.current_year_month(user.current_calendar_type(), out current_year, out current_month);
+            fnc.current_year_month(fnc.date_shamsi(), out current_year, out current_month);
 
-            var calendar_type = user.current_calendar_type();
+            var calendar_type = fnc.date_shamsi();
 
 
 
@@ -121,7 +121,7 @@ namespace TimeWork
 
             if (prow == 0)
             {
-                prow = fnc.cint(user.current_user_id());
+                prow = fnc.cint(user.prow);
             }
 
             var calendar = new PersianCalendar();

@@ -14,7 +14,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            user.check_page("page_cartable_agent(" + Title + ")");
+            functions.check_access("page_cartable_agent(" + Title + ")");
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] loading()
@@ -32,7 +32,7 @@ namespace TimeWork
             string from = "";
             string to = "";
             string cond = "";
-            string agent_code = user.get_code();
+            string agent_code = user.code();
             string[] result = new string[6];
             result[0] = "";
             result[1] = "";
@@ -53,13 +53,13 @@ namespace TimeWork
                     {
                         case "day_date":
                             if (val == "" || val == "*")
-                                cond = cond + " and month_en in (" + agent_code + "," + user.get_access(user.access_kind.month) + ")";
+                                cond = cond + " and month_en in (" + agent_code + "," + user.get_access_section(user.access_kind.month) + ")";
                             else
                                 cond = cond + " and month_en in (" + sql_list(val) + ")";
                             break;
                         case "type":
                             if (val == "" || val == "*")
-                                cond = cond + " and `logic`.`type` in (" + agent_code + "," + user.get_access(user.access_kind.type) + ")";
+                                cond = cond + " and `logic`.`type` in (" + agent_code + "," + user.get_access_section(user.access_kind.type) + ")";
                             else
                                 cond = cond + " and `logic`.`type` in (" + sql_list(val) + ")";
                             break;

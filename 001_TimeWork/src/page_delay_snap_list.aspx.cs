@@ -10,7 +10,7 @@ namespace TimeWork
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            utility.PageAccess.Check("page(" + GetType() + ")");
+            functions.check_access("page(" + GetType() + ")");
         }
 
         #region page methods

@@ -24,9 +24,9 @@ namespace TimeWork
         {
 
             string[] arr = new string[2];
-            arr[0] = Program.ctext("");
+            arr[0] = functions.equal("");
 
-            arr[1] = Program.ctext(@"page/page_efficient_course_property.aspx" + course_id);
+            arr[1] = functions.equal(@"page/page_efficient_course_property.aspx" + course_id);
 
             return arr;
         }
@@ -45,8 +45,8 @@ namespace TimeWork
 
             if (assign == "0")
             {
-                int r = Program.setting_save(msSQL, @"DELETE FROM tb_efficient_course_field_assign WHERE kind_id=" + kind_id + @" AND field_id=" + field_id + @" AND course_id=" + course_id, false);
-                int s = Program.setting_save(msSQL, @"INSERT INTO tb_efficient_course_field_assign(course_id, field_id,     date_create, user_create, kind_id, employee_id)
+                int r = msSQL.DoCommand(@"DELETE FROM tb_efficient_course_field_assign WHERE kind_id=" + kind_id + @" AND field_id=" + field_id + @" AND course_id=" + course_id, false);
+                int s = msSQL.DoCommand(@"INSERT INTO tb_efficient_course_field_assign(course_id, field_id,     date_create, user_create, kind_id, employee_id)
                                                  VALUES (" + course_id + @", " + field_id + @", dbo.fn_current_datetime(), " + creator + @", " + kind_id + @", null)", false);
 
             }
@@ -58,8 +58,8 @@ namespace TimeWork
                     long employee_id;
                     if(ids[i] != "" && long.TryParse(ids[i], out employee_id))
                     {
-                        int r = Program.setting_save(msSQL, @"DELETE FROM tb_efficient_course_field_assign WHERE kind_id=" + kind_id + @" AND field_id=" + field_id + @" AND course_id=" + course_id + @" AND employee_id=" + employee_id, false);
-                        int s = Program.setting_save(msSQL, @"INSERT INTO tb_efficient_course_field_assign(course_id, field_id,     date_create, user_create, kind_id, employee_id)
+                        int r = msSQL.DoCommand(@"DELETE FROM tb_efficient_course_field_assign WHERE kind_id=" + kind_id + @" AND field_id=" + field_id + @" AND course_id=" + course_id + @" AND employee_id=" + employee_id, false);
+                        int s = msSQL.DoCommand(@"INSERT INTO tb_efficient_course_field_assign(course_id, field_id,     date_create, user_create, kind_id, employee_id)
                                                 VALUES (" + course_id + @", " + field_id + @", dbo.fn_current_datetime(), " + creator + @", " + kind_id + @", "+employee_id+@")", false);
                     }
                 }

@@ -23,7 +23,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load()
         {
-            return Program.ctext(Program.page_error_message);
+            return functions.equal(Program.page_error_message);
         }
 
 
@@ -38,7 +38,7 @@ namespace TimeWork
             if (kind_id == null || kind_id == ""  || kind_id == "0")
             {
                 string[] arr2 = new string[2];
-                arr2[0] = Program.ctext(Program.page_error_message);
+                arr2[0] = functions.equal(Program.page_error_message);
                 arr2[1] = "";
                 return arr2;
                 
@@ -47,7 +47,7 @@ namespace TimeWork
             else if (detail == "")
             {
                 string[] arr2 = new string[2];
-                arr2[0] = Program.ctext(Program.page_error_message);
+                arr2[0] = functions.equal(Program.page_error_message);
                 arr2[1] = "";
                 return arr2;
             }
@@ -74,7 +74,7 @@ namespace TimeWork
                 {
 
                     string[] arr2 = new string[2];
-                    arr2[0] = Program.ctext(Program.page_error_message);
+                    arr2[0] = functions.equal(Program.page_error_message);
                     arr2[1] = "";
                     return arr2;
                 }
@@ -85,12 +85,12 @@ namespace TimeWork
 
                 Random rnd = new Random();
 
-                string v_data = Program.setting_save_return(msSQL, @"INSERT INTO tb_efficient_course(check_view,check_seen,agent,kind_id,name,mobile,detail,time,date,upload)
-                                            VALUES(0,0," + Program.ctext(Program.user_agent()) + @"," + Program.ctext(kind_id) + @"," + Program.ctext(name) + @"," + Program.ctext(mobile) + @"," + Program.ctext(detail) + @"," + Program.ctext(Program.date_time()) + @"," + Program.ctext(Program.date_current()) + @", " + Program.ctext(path) + @");SELECT @@IDENTITY AS 'maxid'", @"maxid", false);
+                string v_data = msSQL.DoCommand2(@"INSERT INTO tb_efficient_course(check_view,check_seen,agent,kind_id,name,mobile,detail,time,date,upload)
+                                            VALUES(0,0," + functions.equal(HttpContext.Current.Request.UserAgent) + @"," + functions.equal(kind_id) + @"," + functions.equal(name) + @"," + functions.equal(mobile) + @"," + functions.equal(detail) + @"," + functions.equal(fnc.FTime()) + @"," + functions.equal(fnc.date_shamsi()) + @", " + functions.equal(path) + @");SELECT @@IDENTITY AS 'maxid'", "", false);
 
                 string code = v_data.PadLeft(6, '0') + rnd.Next(100, 999999);
 
-                int r = Program.setting_save(msSQL, @"UPDATE tb_efficient_course SET code = " + code + @" WHERE id =" + v_data, false);
+                int r = msSQL.DoCommand(@"UPDATE tb_efficient_course SET code = " + code + @" WHERE id =" + v_data, false);
 
                 arr[0] = "200";
                 arr[1] = code;

@@ -17,10 +17,10 @@ namespace TimeWork
         public static string[] load()
         {
             string[] arr = new string[3];
-            arr[0] = Program.ctext(@"this.message.aspx");
+            arr[0] = functions.equal(@"this.message.aspx");
             string s, e;
             int d;
-            Program.access_detail(Program.date_current(), out s, out e, out d);
+            fnc.extract_date_part(fnc.date_shamsi(), out s, out e, out d);
             arr[1] = s;
             arr[2] = e;
             return arr;
@@ -29,8 +29,8 @@ namespace TimeWork
          [WebMethod(EnableSession = true)]
         public static string time()
         {
-            string date = Program.date_current();
-            string time = Program.date_time(); 
+            string date = fnc.date_shamsi();
+            string time = fnc.FTime(); 
             return  date +","+time;
         }
         [WebMethod(EnableSession = true)]
@@ -51,7 +51,7 @@ namespace TimeWork
                          tb_meta ON ftb_filter_feedback1.user_create = tb_meta.id WHERE     (ftb_feedbIACK_kind.feedback_id = ftb_feedback.id) AND (tb_meta.type <> '' OR
                          ftb_filter_feedback1.filter_feedback_kind IS NULL)) > 0)");
 
-            Program.tag_feedback_rows(ref t, @"WHERE   " + feedback_kind + @"date BETWEEN " + Program.ctext(sdate.Trim('\'')) + @" AND " + Program.ctext(edate.Trim('\'')) + @" order by date desc, time desc");
+            Program.tag_feedback_rows(ref t, @"WHERE   " + feedback_kind + @"date BETWEEN " + functions.equal(sdate.Trim('\'')) + @" AND " + functions.equal(edate.Trim('\'')) + @" order by date desc, time desc");
 
             return t;
 
@@ -77,7 +77,7 @@ namespace TimeWork
             string reply = Program.replace(new_reply);
 
             MSSQL msSQL = new MSSQL();
-            DataTable dt_code = msSQL.Select(@"select * from tb_efficient_course where  code=" + Program.ctext(code));
+            DataTable dt_code = msSQL.Select(@"select * from tb_efficient_course where  code=" + functions.equal(code));
             if (dt_code.Rows.Count == 0)
             {
                 dt_code.Dispose();
@@ -88,10 +88,10 @@ namespace TimeWork
             
 
 
-            string date = Program.date_current();
-            string time = Program.date_time();
+            string date = fnc.date_shamsi();
+            string time = fnc.FTime();
 
-            int r = Program.setting_save(msSQL, @"UPDATE tb_efficient_course SET reply= "+Program.ctext(reply)+@" , reply_sender =(select id from tb_meta where type = 11 and code = 6) , reply_date = " + Program.ctext(date) + @" ,   reply_time=" + Program.ctext(time) + @" WHERE  code=" + Program.ctext(code), false);
+            int r = msSQL.DoCommand(@"UPDATE tb_efficient_course SET reply= "+functions.equal(reply)+@" , reply_sender =(select id from tb_meta where type = 11 and code = 6) , reply_date = " + functions.equal(date) + @" ,   reply_time=" + functions.equal(time) + @" WHERE  code=" + functions.equal(code), false);
 
             return Program.setting_save_json("200", code, reply);
 

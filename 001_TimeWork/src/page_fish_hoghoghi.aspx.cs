@@ -21,14 +21,14 @@ namespace TimeWork
             {
                 // If the current date is too short, the selected year option is left with an empty
                 // value. The parse below has no such guard and would throw.
-                x = MSSQL.tarikh_feli().Substring(0, 4);
+                x = fnc.date_shamsi().Substring(0, 4);
             }
             catch { }
             
             // The current year is emitted first as the selected option, so it also appears again
             // inside the range loop.
             string t = "<option value ='" + x + "' selected ='selected'>" + x + "</option>";
-            int an = Convert.ToInt32(MSSQL.tarikh_feli().Substring(0, 4));
+            int an = Convert.ToInt32(fnc.date_shamsi().Substring(0, 4));
             // Lists eleven years, from eight before the current year up to two after it, e.g. 1402
             // gives 1394 through 1404.
             for (int i = an - 8; i < an + 3; i++)
@@ -43,7 +43,7 @@ namespace TimeWork
             x = "";
             try
             {
-                x = MSSQL.tarikh_feli().Substring(5, 2);
+                x = fnc.date_shamsi().Substring(5, 2);
             }
             catch { }
 

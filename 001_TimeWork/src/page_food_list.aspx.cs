@@ -24,36 +24,36 @@ namespace TimeWork
         {
             MSSQL CMD = new MSSQL();
             DataTable param = CMD.Select("select * from food_list order by code");
-            DataTable d = general.batch();
+            DataTable d = fnc.columns_table();
             DataRowCollection rws = d.Rows;
             DataRow row0 = rws.Add(new object[] { "name", "name", "NVARCHAR", "[dbo].[food_list]" });
             DataRow row1 = rws.Add(new object[] { "kind", "kind", "int", "[dbo].[food_list]" });
             DataRow row2 = rws.Add(new object[] { "cost", "cost", "int", "[dbo].[food_list]", "default_value" });
             DataRow row3 = rws.Add(new object[] { "status", "status", "int", "[dbo].[food_list]", "default_value" });
-            return general.json(param, d);
+            return wfnc.tables_to_json(param, d);
         }
         [WebMethod(EnableSession = true)]
         public static string load_food(int code)
         {
-            return general.json(new MSSQL().Select("select * from food_list where isnull(code,-1)=" + code.ToString()), "کد خدمت");
+            return fnc.JsonTable(new MSSQL().Select("select * from food_list where isnull(code,-1)=" + code.ToString()), "کد خدمت");
         }
         [WebMethod(EnableSession = true)]
         public static string delete(int code)
         {
-            string Result = ""; if (!general.exec_data("food_list", code.ToString(), out Result, "code")) return Result;
+            string Result = ""; if ((Result = MSSQL.DeleteRecord("food_list", code.ToString(), "code")) != "") return Result;
             MSSQL CMD = new MSSQL();
             int Result1 = CMD.DoCommand("delete food_reserves where food_code=" + code.ToString(), false);
             int Result2 = CMD.DoCommand("delete food_reserve where food_code=" + code.ToString(), false);
-            return general.def;
+            return "ok";
         }
         [WebMethod(EnableSession = true)]
         public static string copy(int code, string name)
         {
             MSSQL CMD = new MSSQL();
             string myID;
-            if (!general.exec_data(CMD, "food_list", "code", "name", name, code.ToString(), out myID)) return ("کد خدمت جدید تعریف نشده است");
+            if (!CMD.copy_row("food_list", "code", "name", name, code.ToString(), out myID)) return ("کد خدمت جدید تعریف نشده است");
             int Result = CMD.DoCommand("exec dbo.copy_food " + myID + "," + code.ToString(), false);
-            return general.def;
+            return "ok";
         }
     }
 }

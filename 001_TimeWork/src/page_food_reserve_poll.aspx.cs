@@ -30,7 +30,7 @@ namespace TimeWork
             if (edate == "") edate = publicfunctions.return_next_day();
             string edate1 = publicfunctions.add_days(edate, -19);
             MSSQL CMD = new MSSQL();
-            if (prow == 0) prow = Convert.ToInt32(general.get_uid());
+            if (prow == 0) prow = Convert.ToInt32(fnc.getuser());
             string v = "";
             string etitle = "";
             DataTable d0 = CMD.Select("select code,name as title from food_list where status=1 and kind in (select food_code from food_reserves where fdate=dbo.miladi_date('" + edate + "')) and dbo.miladi_date('" + edate + "') is not null order by 1 ");

@@ -44,7 +44,7 @@ namespace TimeWork
             }
 
             string out1, out2;
-            MSSQL conn = Program.get_MSSQL();
+            MSSQL conn = fnc.getcon();
             DataTable dt = conn.Select("sp_emp_pay_slip_new", new string[] { "_Empcode", Program.get_code_emp(), "_Year", year.ToString(), "_Month", month.ToString() });
 
             // The format checks in this block run before the SMS step, so a code is never texted
@@ -74,7 +74,7 @@ namespace TimeWork
             if (frm == "fish_rayvarz")
             {
                 if (dt.Rows.Count == 0 ||
-                    Program.get_val(dt.Rows[0]["field_ticket"]) == "")
+                    fnc.cstr(dt.Rows[0]["field_ticket"]) == "")
                 {
                     res[0] = "error";
                     res[1] = "@Error_id=21";
@@ -93,7 +93,7 @@ namespace TimeWork
             {
                 // Assumes the emp table has a row for the current employee. With no row, Rows[0]
                 // throws.
-                string mobile = Program.get_val(conn.Select("sp_select", new string[] { "_TableName", "emp", "_WhereItems", "code_emp", "_WhereValues", Program.get_code_emp(), "_SelectItems", "mobile" }).Rows[0]["mobile"]);
+                string mobile = fnc.cstr(conn.Select("sp_select", new string[] { "_TableName", "emp", "_WhereItems", "code_emp", "_WhereValues", Program.get_code_emp(), "_SelectItems", "mobile" }).Rows[0]["mobile"]);
                 // A stored number such as 9123456789 (10 digits) becomes 09123456789 (11 digits)
                 // before the format check below.
                 if (mobile.StartsWith("9")) mobile = "0" + mobile;
@@ -157,7 +157,7 @@ namespace TimeWork
             else if (frm == "fish_rayvarz")
             {
                 if (dt.Rows.Count == 0 ||
-                    Program.get_val(dt.Rows[0]["field_ticket"]) == "")
+                    fnc.cstr(dt.Rows[0]["field_ticket"]) == "")
                 {
                     res[0] = "error";
                     res[1] = "@Error_id=21";
@@ -165,7 +165,7 @@ namespace TimeWork
                 }
                 else
                 {
-                    res[2] = Program.get_val(dt.Rows[0]["field_ticket"]);
+                    res[2] = fnc.cstr(dt.Rows[0]["field_ticket"]);
                     // Only the last '/' segment of the stored ticket is kept. For example,
                     // "a/b/123.pdf" gives "Rayvarz_SLIP/user/1402/03/123.pdf".
                     string[] ticket_parts = res[2].Split('/');
@@ -184,13 +184,13 @@ namespace TimeWork
             if (Program.is_admin(coworkan_name, Program.get_api()) && w_options.payroll_slip_force_accept)
             {
                 // No slip row counts as not accepted, so the user is asked to accept.
-                if (dt.Rows.Count == 0 || Program.get_val(dt.Rows[0]["accept"]) != "1")
+                if (dt.Rows.Count == 0 || fnc.cstr(dt.Rows[0]["accept"]) != "1")
                 {
                     res[1] = "لطفا فیش حقوقی را تایید نمائید";
                 }
                 else
                 {
-                    res[1] = "فیش حقوقی تایید شده است: " + Program.get_val(dt.Rows[0]["accept_user"]) + " - " + Program.get_val(dt.Rows[0]["accept_date"]) + ".";
+                    res[1] = "فیش حقوقی تایید شده است: " + fnc.cstr(dt.Rows[0]["accept_user"]) + " - " + fnc.cstr(dt.Rows[0]["accept_date"]) + ".";
                 }
             }
             return res;
@@ -201,7 +201,7 @@ namespace TimeWork
         {
             string api = Program.get_api();
             string fromid = Program.get_sanacojsc_message_accept_fish_sender();
-            MSSQL conn = Program.get_MSSQL();
+            MSSQL conn = fnc.getcon();
             string code_emp = Program.get_code_emp();
             DataTable dt = conn.Select("sp_emp_pay_slip_date_new", new string[] { "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() });
             // No slip-date row yet, so an acceptance row is inserted instead of updated.
@@ -212,9 +212,9 @@ namespace TimeWork
             }
 
             // Already accepted: the stored user and date are returned unchanged.
-            if (Program.get_val(dt.Rows[0]["accept"]) == "1")
+            if (fnc.cstr(dt.Rows[0]["accept"]) == "1")
             {
-                return "فیش حقوقی تایید شده است: " + Program.get_val(dt.Rows[0]["accept_user"]) + " - " + Program.get_val(dt.Rows[0]["accept_date"]) + ".";
+                return "فیش حقوقی تایید شده است: " + fnc.cstr(dt.Rows[0]["accept_user"]) + " - " + fnc.cstr(dt.Rows[0]["accept_date"]) + ".";
             }
 
             conn.DoCommand("sp_update_accept_fish", new string[] { "_api", api, "fromid", fromid, "_Empcode", code_emp, "_Year", year.ToString(), "_Month", month.ToString() });
@@ -228,7 +228,7 @@ namespace TimeWork
         /// </summary>
         public static bool view_fish_talvevo(int year, int month, out string html_result, out string path_pdf)
         {
-            MSSQL conn = Program.get_MSSQL();
+            MSSQL conn = fnc.getcon();
             string code_emp = Program.get_code_emp();
             string x = "پرداخت نشدن";
             path_pdf = "";
@@ -243,7 +243,7 @@ namespace TimeWork
             {
                 Freport = Program.create_report("slip_talvevo")
             };
-            clsp.setdata(Program.get_month_name(month - 1) + " " + year.ToString(), dt_slip, dt_slip_main, dt_slip_formula, dt_default_args);
+            clsp.setdata(fnc.MonthNames[month - 1] + " " + year.ToString(), dt_slip, dt_slip_main, dt_slip_formula, dt_default_args);
 
             if (clsp.Freport != null)
             {
@@ -279,7 +279,7 @@ namespace TimeWork
         public static string[] view_fish_rayvarz(int year, int month)
         {
             string[] res = { "", "", "", "", "" };
-            MSSQL conn = Program.get_MSSQL();
+            MSSQL conn = fnc.getcon();
             DataTable dtsalary_slip = conn.Select("sp_emp_pay_slip_new",
                     new string[] { "_Period", year.ToString() + month.ToString().PadLeft(2, '0'), "_UserName", Program.get_user_name() });
             if (dtsalary_slip.Rows.Count == 0)
@@ -298,19 +298,19 @@ namespace TimeWork
             }
             html_head = "<div style='padding: 0px!important;' ><img src='" + link + "' /></div>";
             html_head = html_head + "<p style='font-size: 16px;'><b>" + options.name_org + "</b></p>";
-            html_head = html_head + "<p style='font-size: 16px;'><b>" + Program.get_month_name(month - 1) + " " + year.ToString() + "</b></p>";
+            html_head = html_head + "<p style='font-size: 16px;'><b>" + fnc.MonthNames[month - 1] + " " + year.ToString() + "</b></p>";
             res[0] = html_head;
 
             DataRow row0 = dtsalary_slip.Rows[0];
             string html_info = "";
-            html_info = html_info + "کد پرسنلی: <b>" + Program.get_val(row0["code_emp"]) + "</b>&nbsp;&nbsp;&nbsp;";
-            html_info = html_info + "نام: <b>" + Program.get_val(row0["fname_emp"]) + "</b>&nbsp;&nbsp;&nbsp;";
-            html_info = html_info + "نام خانوادگی: <b>" + Program.get_val(row0["lname_emp"]) + "</b>&nbsp;&nbsp;&nbsp;";
-            html_info = html_info + "واحد: <b>" + Program.get_val(row0["part"]) + "</b><br>";
-            html_info = html_info + "کد ملی: <b>" + Program.get_val(row0["codemelli"]) + "</b><br>";
-            html_info = html_info + "سمت: <b>" + Program.get_val(row0["post"]) + "</b><br>";
-            html_info = html_info + "تاریخ استخدام: <b>" + Program.get_val(row0["date_estekhdam"]) + "</b>&nbsp;&nbsp;&nbsp;";
-            html_info = html_info + "نوع استخدام: <b>" + Program.get_val(row0["type_estekhdam"]) + "</b><br>";
+            html_info = html_info + "کد پرسنلی: <b>" + fnc.cstr(row0["code_emp"]) + "</b>&nbsp;&nbsp;&nbsp;";
+            html_info = html_info + "نام: <b>" + fnc.cstr(row0["fname_emp"]) + "</b>&nbsp;&nbsp;&nbsp;";
+            html_info = html_info + "نام خانوادگی: <b>" + fnc.cstr(row0["lname_emp"]) + "</b>&nbsp;&nbsp;&nbsp;";
+            html_info = html_info + "واحد: <b>" + fnc.cstr(row0["part"]) + "</b><br>";
+            html_info = html_info + "کد ملی: <b>" + fnc.cstr(row0["codemelli"]) + "</b><br>";
+            html_info = html_info + "سمت: <b>" + fnc.cstr(row0["post"]) + "</b><br>";
+            html_info = html_info + "تاریخ استخدام: <b>" + fnc.cstr(row0["date_estekhdam"]) + "</b>&nbsp;&nbsp;&nbsp;";
+            html_info = html_info + "نوع استخدام: <b>" + fnc.cstr(row0["type_estekhdam"]) + "</b><br>";
             res[1] = html_info;
 
             DataRow[] pay_rows = dtsalary_slip.Select("type='pay'");
@@ -327,9 +327,9 @@ namespace TimeWork
                 field_result = field_result + "<tr>";
                 if (i < pay_rows.Length)
                 {
-                    decimal v = Program.get_decimal(Program.get_val(pay_rows[i]["value"]));
+                    decimal v = Program.get_decimal(fnc.cstr(pay_rows[i]["value"]));
                     string value = Program.toString_order_money(ref v, "no_currency");
-                    field_result = field_result + "<td>" + Program.get_val(pay_rows[i]["name"]) + "</td><td dir='ltr'>" + value + "</td>";
+                    field_result = field_result + "<td>" + fnc.cstr(pay_rows[i]["name"]) + "</td><td dir='ltr'>" + value + "</td>";
                 }
                 else
                 {
@@ -338,9 +338,9 @@ namespace TimeWork
                 if (i < loss_rows.Length)
                 {
                     // Deductions are shown as positive amounts whatever sign is stored.
-                    decimal v = Math.Abs(Program.get_decimal(Program.get_val(loss_rows[i]["value"])));
+                    decimal v = Math.Abs(Program.get_decimal(fnc.cstr(loss_rows[i]["value"])));
                     string value = Program.toString_order_money(ref v, "no_currency");
-                    field_result = field_result + "<td>" + Program.get_val(loss_rows[i]["name"]) + "</td><td dir='ltr'>" + value + "</td>";
+                    field_result = field_result + "<td>" + fnc.cstr(loss_rows[i]["name"]) + "</td><td dir='ltr'>" + value + "</td>";
                 }
                 else
                 {
@@ -348,9 +348,9 @@ namespace TimeWork
                 }
                 if (i < status_rows.Length)
                 {
-                    decimal v = Program.get_decimal(Program.get_val(status_rows[i]["value"]));
+                    decimal v = Program.get_decimal(fnc.cstr(status_rows[i]["value"]));
                     string value = Program.toString_order_money(ref v, "no_currency");
-                    field_result = field_result + "<td>" + Program.get_val(status_rows[i]["name"]) + "</td><td dir='ltr'>" + value + "</td>";
+                    field_result = field_result + "<td>" + fnc.cstr(status_rows[i]["name"]) + "</td><td dir='ltr'>" + value + "</td>";
                 }
                 else
                 {
@@ -367,27 +367,27 @@ namespace TimeWork
             DataRow[] sum_pay_rows = dtsalary_slip.Select("type='sum_pay'");
             if (sum_pay_rows.Length != 0)
             {
-                decimal v = Program.get_decimal(Program.get_val(sum_pay_rows[0]["value"]));
+                decimal v = Program.get_decimal(fnc.cstr(sum_pay_rows[0]["value"]));
                 sum_pay = Program.toString_order_money(ref v, "no_currency");
             }
             DataRow[] sum_loss_rows = dtsalary_slip.Select("type='sum_loss'");
             if (sum_loss_rows.Length != 0)
             {
-                decimal v = Program.get_decimal(Program.get_val(sum_loss_rows[0]["value"]));
+                decimal v = Program.get_decimal(fnc.cstr(sum_loss_rows[0]["value"]));
                 sum_loss = Program.toString_order_money(ref v, "no_currency");
             }
             DataRow[] net_pay_rows = dtsalary_slip.Select("type='net_pay'");
             if (net_pay_rows.Length != 0)
             {
-                decimal v = Program.get_decimal(Program.get_val(net_pay_rows[0]["value"]));
+                decimal v = Program.get_decimal(fnc.cstr(net_pay_rows[0]["value"]));
                 net_pay = Program.toString_order_money(ref v, "no_currency");
             }
             res[3] = "<table class='table_slip_sum'><tr><td>جمع مزایا</td><td dir='ltr'>" + sum_pay
                 + "</td><td>جمع کسور</td><td dir='ltr'>" + sum_loss
                 + "</td><td>خالص پرداختی</td><td dir='ltr'>" + net_pay
                 + "</td></tr><tr><td>مبلغ قابل پرداخت</td><td dir='ltr'>" + net_pay
-                + "</td><td>بانک</td><td>" + Program.get_val(row0["name_warizi"])
-                + "</td><td>شماره حساب</td><td>" + Program.get_val(row0["shomare_hesab"])
+                + "</td><td>بانک</td><td>" + fnc.cstr(row0["name_warizi"])
+                + "</td><td>شماره حساب</td><td>" + fnc.cstr(row0["shomare_hesab"])
                 + "</td></tr></table>";
             return res;
         }

@@ -159,7 +159,7 @@ namespace TimeWork
 
             string err;
 
-            if (!user.haspower(prow, "", sdate1, out err))
+            if (!user.check_access(prow, "", sdate1, out err))
                 return err;
 
             if (!w_options.program_shift_by_accept) // در صورت عدم تایید، تایید شده در نظر گرفته می شود.
@@ -167,7 +167,7 @@ namespace TimeWork
 
             if (status == 0) // ابتدای کار پیش نویس باشند           
             {
-                if (!user.haspower("setting"))
+                if (!user.check_access_object("setting"))
                 {
                     int monthl = month, yearl = year;
                     if (monthl == 1)
@@ -186,7 +186,7 @@ namespace TimeWork
                 }
             }
 
-            if (w_options.allow_program_shift_last_month || user.haspower("setting") ||
+            if (w_options.allow_program_shift_last_month || user.check_access_object("setting") ||
                 xdocument.date_in_range(sdate1, sdate2, xdocument.get_today()) && !options.pre_month_program_shift ||
                 (xdocument.get_today().Substring(0, 7) + "/01").Equals(sdate1) && options.pre_month_program_shift)
                 return station_program_shift.save_program_date(prow, section_id, date, data, data_old, status == 0);
@@ -204,7 +204,7 @@ namespace TimeWork
             string text, link;
             text = get_link_aut(section_id, out link);
             string[] lret = station_sms.send_xnc(wo, 0,
-                "کارشناس محترم " + user.get_user_name() + " بخش شماره " + section_id + " از " + sdate1 + " تا " + sdate2 +
+                "کارشناس محترم " + user.name() + " بخش شماره " + section_id + " از " + sdate1 + " تا " + sdate2 +
                 " " + text + " ماه " + (month - 1).ToString() + " سال " + year + ".", "");
             if (lret[0] != "ok")
                 return lret[1];

@@ -108,7 +108,7 @@ namespace TimeWork
                         _q += "<td " + _s + "><text text=\"" + _l + "\"/><list kind=\"person\">\n";
                         try
                         {
-                            System.Data.DataTable _t4 = _m.Select("select pid, fname, lname from personnel where access_kind = '" + user.access_kind.personnel + "' order by lname");
+                            System.Data.DataTable _t4 = _m.Select("select pid, fname, lname from personnel where access_kind = '" + user.access_kind.prs + "' order by lname");
                             if (_colspan == "")
                             {
                                 _q += "<item value=\"\" text=\"\"/>\n";

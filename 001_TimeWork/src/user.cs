@@ -352,6 +352,10 @@ namespace TimeWork
             , report = 8
             , own = 9
             , person_data_info = 10
+            // the other access areas the pages ask for (the tab of their dt_access row)
+            , section, shift, view, write, food, leave, month, type, bank, user, user_reciver
+            , take_leave, has_personnel_manager, access_share_access, except_temp, access_filter_section
+            , shomare_personali, Contoller_Form
         }
         /// <summary>
         /// Returns the owner of the first dt_access row whose tab equals the enum name, for example

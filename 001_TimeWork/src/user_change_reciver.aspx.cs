@@ -15,7 +15,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load()
         {
-            return user_control.wuc_personnel_select.MakeTree_select(user.access_kind.All);
+            return user_control.wuc_personnel_select.MakeTree_select(user.access_kind.all);
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(int prow, int prow_new)

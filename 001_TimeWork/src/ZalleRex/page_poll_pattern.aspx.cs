@@ -12,7 +12,7 @@ namespace ZalleRex
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            wfnc.check_access("f1078(" + fnc.page_key(this) + ")");
+            wfnc.check_access("f1078(" + wfnc.page_name(this) + ")");
         }
         private static string sql_text(string value)
         {
@@ -58,7 +58,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string new_poll(string request_items)
         {
-            MSSQL inbox = fnc.inbox();
+            MSSQL inbox = fnc.getcon();
             string[] request = request_items.Split('|');
             if (fnc.IsEmpty(request[0]))
             {
@@ -76,7 +76,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string data_load(string code)
         {
-            System.Data.DataTable tbl_info = fnc.inbox().query_table("SELECT * FROM e43020 WHERE code = '" + sql_text(code) + "'");
+            System.Data.DataTable tbl_info = fnc.getcon().query_table("SELECT * FROM e43020 WHERE code = '" + sql_text(code) + "'");
             string[] output = new string[9];
             output[0] = tbl_info.Rows[0].ItemArray[1]?.ToString();
             output[1] = "|";
@@ -97,7 +97,7 @@ namespace ZalleRex
             {
                 request[0] = "نامشخص";
             }
-            MSSQL inbox = fnc.inbox();
+            MSSQL inbox = fnc.getcon();
             int output = inbox.DoCommand("UPDATE e43020 SET nameF = '" + sql_text(request[0]) +
                 "', nameS = '" + sql_text(request[1]) + "', pattern = '" + sql_text(request[2]) + "',desciption = '" + sql_text(request[3]) +
                 "' WHERE " + sql_text(code));
@@ -111,7 +111,7 @@ namespace ZalleRex
             {
                 return edit_notcomp;
             }
-            MSSQL inbox = fnc.inbox();
+            MSSQL inbox = fnc.getcon();
             int delete_program = inbox.DoCommand("DELETE e43020 WHERE " + sql_text(code));
             int delete_master = inbox.DoCommand("DELETE e43030 WHERE " + sql_text(code));
             return fnc._comp_success;
