@@ -548,7 +548,7 @@ namespace TimeWork
             }
             catch (Exception err)
             {
-                log.err("--save-- " + err.Message);
+                log.save_log("err", "--save-- " + err.Message);
             }
 
             return z;

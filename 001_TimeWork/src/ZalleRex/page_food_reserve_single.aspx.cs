@@ -19,7 +19,7 @@ namespace ZalleRex
         {
             string[] out_ = new string[100];
 
-            if (user.has_access("food_reserve_single"))
+            if (user.check_access_object("food_reserve_single"))
             {
                 out_[0] = string.Concat(new string[] { "init_page('", server.get_cur_date(), "','", server.get_cur_person_id(), "',", cls_food_meal.get_food_meal_json((user.access_kind)user.access_web), ")" });
             }
@@ -254,7 +254,7 @@ namespace ZalleRex
                     }
                     bool can_cancel = cur_date + shift_before_time < dateinteger + cls_food_meal.dic_food_meal[fnc.cint(food_meal_id)].distribution_start;
                     string cancel_box = "";
-                    if (can_cancel || user.has_access("food_reserve_admin"))
+                    if (can_cancel || user.check_access_object("food_reserve_admin"))
                     {
                         cancel_box = string.Concat(new string[] { " <span class='jetton_cancel' onclick=\"cancel_col(this,", index.ToString(), ",'", date, "','", tools.day_name(date), "','", reserve_id, "')\">لغو</span>" });
                     }
@@ -319,7 +319,7 @@ namespace ZalleRex
                 {
                     before_time = 0;
                 }
-                if (cur_date + before_time < dateinteger + cls_food_meal.dic_food_meal[fnc.cint(food_meal_id)].distribution_start || user.has_access("food_reserve_admin"))
+                if (cur_date + before_time < dateinteger + cls_food_meal.dic_food_meal[fnc.cint(food_meal_id)].distribution_start || user.check_access_object("food_reserve_admin"))
                 {
                     if (my_style != "")
                     {
@@ -470,7 +470,7 @@ namespace ZalleRex
                     return out_;
                 }
             }
-            if (!user.has_access("food_reserve_admin"))
+            if (!user.check_access_object("food_reserve_admin"))
             {
                 if (!server.checking_date_allowed(date, fnc.cint(food_meal_id), code.ToString()))
                 {
@@ -554,7 +554,7 @@ namespace ZalleRex
             string person = dt.Rows[0]["zperson"].ToString();
             string cur_d = server.get_cur_date();
             string cur_t = server.get_cur_time();
-            if (!user.has_access("food_reserve_admin"))
+            if (!user.check_access_object("food_reserve_admin"))
             {
                 if (!server.checking_date_allowed(date, fnc.cint(sdesc), food_id))
                 {
