@@ -53,13 +53,13 @@ namespace TimeWork
                     {
                         case "day_date":
                             if (val == "" || val == "*")
-                                cond = cond + " and month_en in (" + agent_code + "," + user.get_access_section(user.access_kind.month) + ")";
+                                cond = cond + " and month_en in (" + agent_code + "," + user.get_access_prow(user.access_kind.month) + ")";
                             else
                                 cond = cond + " and month_en in (" + sql_list(val) + ")";
                             break;
                         case "type":
                             if (val == "" || val == "*")
-                                cond = cond + " and `logic`.`type` in (" + agent_code + "," + user.get_access_section(user.access_kind.type) + ")";
+                                cond = cond + " and `logic`.`type` in (" + agent_code + "," + user.get_access_prow(user.access_kind.type) + ")";
                             else
                                 cond = cond + " and `logic`.`type` in (" + sql_list(val) + ")";
                             break;
