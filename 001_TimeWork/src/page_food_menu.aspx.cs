@@ -42,7 +42,7 @@ namespace TimeWork
             string[] O = new string[1];
             MSSQL X = new MSSQL();
             report_ rep = new report_();
-            rep.load_holidays(sdate, edate);
+            rep.initial_free_day(sdate, edate);
             string s = "";
             string day = sdate;
             string[] sql = new string[7];
@@ -60,7 +60,7 @@ namespace TimeWork
             {
                 string st = "";
                 string color = "";
-                if (rep.is_holiday(day)) st = "background-color:lightpink; color:blue;";
+                if (rep.check_free_day_rasmi(day)) st = "background-color:lightpink; color:blue;";
                 if (day == fnc.date_shamsi()) color = "background-color:#00FF00;";
                 string[] row = new string[6];
                 row[0] = s;

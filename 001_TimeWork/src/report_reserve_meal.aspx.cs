@@ -89,7 +89,7 @@ namespace TimeWork
 
                 }
                 msg2 = "";
-                if (rep.is_holiday(date))
+                if (rep.check_free_day_rasmi(date))
                 {
                     msg2 = "علامت <span style='color:red;'  >✗</span> نشانگر رزروهای لغو شده می باشد";
                 }
