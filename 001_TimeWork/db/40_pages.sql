@@ -378,3 +378,309 @@ GO
 CREATE PROCEDURE get_position_list() READS SQL DATA
 SELECT id, name FROM tbl_positions ORDER BY id
 GO
+-- page_add_time, page_edit_time, page_time_month, page_change_id: people by prow, the prow their clock
+-- records are filed under (tag_prow) and their device id (person_id; get_name answers the third column, name);
+-- the clock records (hrow, Persian date and 'HH:mm' time as MSSQL.insert_instant_history writes them);
+-- the work groups; cards, devices and device logs whose person id a change moves.
+IF OBJECT_ID(N'tbl_person') IS NULL
+CREATE TABLE tbl_person (
+    prow int NOT NULL PRIMARY KEY,
+    person_id nvarchar(50) NULL,
+    name nvarchar(200) NULL,
+    tag_prow int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_history') IS NULL
+CREATE TABLE tbl_history (
+    hrow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    hdate nvarchar(10) NULL,
+    htime nvarchar(8) NULL,
+    htype nvarchar(20) NULL,
+    device nvarchar(50) NULL,
+    edit_user nvarchar(50) NULL,
+    edit_date nvarchar(10) NULL,
+    tottime int NOT NULL DEFAULT 0,
+    hdeleted int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'tbl_workgroup') IS NULL
+CREATE TABLE tbl_workgroup (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    wg_name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_card') IS NULL
+CREATE TABLE tbl_card (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PIN nvarchar(50) NULL,
+    date nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_device') IS NULL
+CREATE TABLE tbl_device (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pid nvarchar(50) NULL,
+    date nvarchar(10) NULL,
+    time nvarchar(8) NULL,
+    ControllType int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_log_device') IS NULL
+CREATE TABLE tbl_log_device (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserID nvarchar(50) NULL,
+    date nvarchar(10) NULL,
+    time nvarchar(8) NULL,
+    minute int NULL
+)
+GO
+-- page_time_month, page_export_data, page_import_data: holidays (by hdate, or by year and date with a title)
+-- and the terms that shade a span of days.
+IF OBJECT_ID(N'tbl_holiday') IS NULL
+CREATE TABLE tbl_holiday (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    year int NULL,
+    date nvarchar(10) NULL,
+    hdate nvarchar(10) NULL,
+    title nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_term') IS NULL
+CREATE TABLE tbl_term (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    year_start int NULL,
+    year_end int NULL,
+    date_start nvarchar(10) NULL,
+    date_end nvarchar(10) NULL
+)
+GO
+-- return_work: a person's father's name, section and post; employment spans (year 550 is a return to work).
+IF OBJECT_ID(N'tbl_personnel_all_include_finance') IS NULL
+CREATE TABLE tbl_personnel_all_include_finance (
+    prow int NOT NULL PRIMARY KEY,
+    father_name nvarchar(100) NULL,
+    section nvarchar(200) NULL,
+    posti nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'employment') IS NULL
+CREATE TABLE employment (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    year int NULL,
+    station_id int NULL,
+    start_date nvarchar(10) NULL,
+    stop_date nvarchar(10) NULL,
+    complete int NULL,
+    complete_date datetime NULL,
+    related_detail nvarchar(4000) NULL,
+    service_year int NULL,
+    service_month int NULL
+)
+GO
+-- view.aspx: a course and its nodes (flat view: topic, times, links between nodes).
+IF OBJECT_ID(N'course') IS NULL
+CREATE TABLE course (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    view_mode nvarchar(20) NULL
+)
+GO
+IF OBJECT_ID(N'course_property') IS NULL
+CREATE TABLE course_property (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fk_course_id nvarchar(50) NULL,
+    fk_link_course nvarchar(50) NULL,
+    fk_link nvarchar(50) NULL,
+    topic nvarchar(200) NULL,
+    description nvarchar(4000) NULL,
+    name nvarchar(200) NULL,
+    time_h nvarchar(5) NULL,
+    time_m nvarchar(5) NULL,
+    done_time_h nvarchar(5) NULL,
+    done_time_m nvarchar(5) NULL,
+    swich nvarchar(20) NULL
+)
+GO
+-- page_message_view: general messages (the page reads them by position: id, sender, text, time, receiver,
+-- last date, state) and what each person did with one (action 6: closed).
+IF OBJECT_ID(N'r_general_message') IS NULL
+CREATE TABLE r_general_message (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    value_by nvarchar(50) NULL,
+    message nvarchar(4000) NULL,
+    time nvarchar(20) NULL,
+    value_to nvarchar(50) NULL,
+    date_to nvarchar(10) NULL,
+    state nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'r_message_record') IS NULL
+CREATE TABLE r_message_record (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    message_id nvarchar(50) NULL,
+    codeh nvarchar(50) NULL,
+    action_type int NULL,
+    note nvarchar(200) NULL,
+    num nvarchar(10) NULL,
+    time nvarchar(20) NULL
+)
+GO
+-- ws_main: inbox messages, missions and their reports, each person's section per year (work), the sections
+-- (work_kind: a tree by row/parent, with the report field each names) and their moment counts
+-- (work_kind_state: a row per section with a column per state), and report forms (tb_repform.show1: sections).
+IF OBJECT_ID(N'messages') IS NULL
+CREATE TABLE messages (
+    row int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    row_to_user int NULL,
+    view_date nvarchar(10) NOT NULL DEFAULT '0'
+)
+GO
+IF OBJECT_ID(N'missions') IS NULL
+CREATE TABLE missions (
+    row int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    send_report nvarchar(4000) NULL,
+    report_date nvarchar(10) NULL,
+    report_time nvarchar(8) NULL
+)
+GO
+IF OBJECT_ID(N'work') IS NULL
+CREATE TABLE work (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    myear int NULL,
+    work_kind_id int NULL
+)
+GO
+IF OBJECT_ID(N'work_kind') IS NULL
+CREATE TABLE work_kind (
+    row int NOT NULL PRIMARY KEY,
+    work_kind_id int NULL,
+    parent int NULL,
+    name nvarchar(200) NULL,
+    field nvarchar(100) NULL,
+    pid nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'work_kind_state') IS NULL
+CREATE TABLE work_kind_state (
+    row int NOT NULL PRIMARY KEY,
+    parent int NULL, level int NULL, sort nvarchar(400) NULL, name nvarchar(200) NULL, cnt int NULL,
+    present int NULL, working int NULL, [out] int NULL, no_record int NULL, traffic int NULL, sick int NULL,
+    absent int NULL, [leave] int NULL, mission int NULL, late int NULL, early int NULL, hourly_leave int NULL,
+    hourly_mission int NULL, shift_in int NULL, shift_out int NULL, guest int NULL, contract int NULL
+)
+GO
+IF OBJECT_ID(N'tb_repform') IS NULL
+CREATE TABLE tb_repform (
+    tb_repform_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    show1 nvarchar(4000) NULL
+)
+GO
+-- page_material_list: the units and the menu items (what cook_material lists per item); relation is the
+-- table cls_relation creates on its first add (same columns), read before any delete.
+IF OBJECT_ID(N'food_meal_unit') IS NULL
+CREATE TABLE food_meal_unit (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID(N'food_meal_menu') IS NULL
+CREATE TABLE food_meal_menu (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    unit int NULL,
+    type int NULL,
+    cost float NULL,
+    kama int NULL
+)
+GO
+IF OBJECT_ID(N'cook_material') IS NULL
+CREATE TABLE cook_material (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    menu_code int NULL
+)
+GO
+IF OBJECT_ID(N'relation') IS NULL
+CREATE TABLE relation (
+    created_at datetime2(7) NULL,
+    master_table varchar(200) NULL,
+    master_field varchar(200) NULL,
+    slave_table varchar(200) NULL,
+    slave_field varchar(200) NULL,
+    msg nchar(500) NULL,
+    [like] nvarchar(500) NULL,
+    like_char char(10) NULL
+)
+GO
+-- page_access_attendance: access groups (hours, doctors by user_code, visit times) and the users' details.
+IF OBJECT_ID(N'SERVER_ACCESS_REG_GROUP') IS NULL
+CREATE TABLE SERVER_ACCESS_REG_GROUP (
+    REG_GRUOP_CODE int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gruop_code int NULL,
+    gruop_title nvarchar(200) NULL,
+    hour_no int NULL,
+    visit_time nvarchar(4000) NULL,
+    user_code nvarchar(4000) NULL,
+    priority int NULL,
+    day nvarchar(50) NULL,
+    month nvarchar(50) NULL,
+    remove int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'webPrj_users_detail') IS NULL
+CREATE TABLE webPrj_users_detail (
+    user_code int NOT NULL PRIMARY KEY,
+    uname nvarchar(100) NULL,
+    lname nvarchar(100) NULL
+)
+GO
+-- page_stop_work_list: who may record a stop of work, and the stops recorded.
+IF OBJECT_ID(N'garleren_users') IS NULL
+CREATE TABLE garleren_users (
+    prow int NOT NULL PRIMARY KEY,
+    terminate int NOT NULL DEFAULT 0,
+    staffstatus_right nvarchar(10) NULL,
+    staffstatus_userlevel nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'garleren_staffstatus') IS NULL
+CREATE TABLE garleren_staffstatus (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tdate nvarchar(10) NULL,
+    detail nvarchar(4000) NULL,
+    prow int NULL
+)
+GO
+-- ZalleRex/page_person_map_point: people under a supervisor (PrsCrID) and their daily reports.
+IF OBJECT_ID(N'TBPersonalInfo') IS NULL
+CREATE TABLE TBPersonalInfo (
+    PrsUID int NOT NULL PRIMARY KEY,
+    PrsCrID int NULL,
+    PrsFirstname nvarchar(100) NULL,
+    PrsLastname nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID(N'TB_Pay') IS NULL
+CREATE TABLE TB_Pay (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PrsUID int NULL,
+    DayDate nvarchar(10) NULL
+)
+GO
+-- page_month_limit: per month, which limits hold (1/0 each).
+IF OBJECT_ID(N'tblMonthSalaryLimit') IS NULL
+CREATE TABLE tblMonthSalaryLimit (
+    MonthYear int NOT NULL,
+    MonthNo int NOT NULL,
+    date1 int NULL, date2 int NULL, holiday int NULL, is_p_h int NULL
+)
+GO
+IF OBJECT_ID(N'tblLimitCheckDate') IS NULL
+CREATE TABLE tblLimitCheckDate (
+    MonthYear int NOT NULL,
+    MonthNo int NOT NULL,
+    date1 int NULL, date2 int NULL, holiday int NULL, is_p_h int NULL,
+    kind int NULL
+)
+GO
