@@ -684,3 +684,18 @@ CREATE TABLE tblLimitCheckDate (
     kind int NULL
 )
 GO
+-- page_change_password: the users' numeric passwords, kept as bytes (User_ID, pass, logindisabled compared
+-- as varbinary(40)).
+IF OBJECT_ID(N'userinfo') IS NULL
+CREATE TABLE userinfo (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    User_ID varbinary(40) NULL,
+    pass varbinary(40) NULL,
+    logindisabled varbinary(40) NULL
+)
+GO
+-- page_stop_work_list.search: the stops of work recorded (save) between two dates, in date order
+-- (MariaDB's dialect, as the stand-in passes procedures; pdebug is taken and unused).
+CREATE PROCEDURE sp_get_stop_work_list_new(fdate varchar(10), tdate varchar(10), pdebug varchar(100)) READS SQL DATA
+SELECT s.prow, s.tdate, s.detail FROM garleren_staffstatus s WHERE s.tdate >= fdate AND s.tdate <= tdate ORDER BY s.tdate, s.id
+GO

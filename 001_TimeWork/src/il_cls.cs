@@ -70,7 +70,7 @@ namespace TimeWork
         static void add_branch(DataTable all, DataTable dt, string parent, string sections, int level, string sort)
         {
             int n = 0;
-            foreach (DataRow dr in all.Select("parent=" + parent))
+            foreach (DataRow dr in all.Select("[parent]=" + parent))
             {
                 string row = dr["row"].ToString();
                 string s = sort + (n++).ToString().PadLeft(4, '0');

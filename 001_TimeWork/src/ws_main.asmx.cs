@@ -240,7 +240,7 @@ namespace TimeWork
 
             string where_people = options.get_access_kind_where_date(fnc.date_shamsi(), il_cls.categorysql(sec_str, 0, 1));
 
-            return il_cls.load_section("", "work_kind_id IN (select work_kind_id from work where myear=" + fnc.date_shamsi().Substring(0, 4) + " and prow IN (" + where_people + ")");
+            return il_cls.load_section("", "work_kind_id IN (select work_kind_id from work where myear=" + fnc.date_shamsi().Substring(0, 4) + " and prow IN (" + where_people + "))");
         }
 
         [WebMethod(EnableSession = true)]

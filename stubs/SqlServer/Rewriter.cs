@@ -462,6 +462,8 @@ namespace TimeWork.SqlServer
                     if (prms.TryGetValue(t.text, out var pv)) { o.Add(literal(pv)); continue; }
                     o.Add(t); continue;
                 }
+                if (t.IsName && next != null && next.IsOp(".") && next2 != null && next2.IsName && next2.text.Equals("dbo", StringComparison.OrdinalIgnoreCase)
+                    && i + 3 < l.Count && l[i + 3].IsOp(".")) { i++; continue; }  // db.dbo.table: the database's name goes, like db..table
                 if (t.IsName && t.text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && next != null && next.IsOp(".")) { i++; continue; }
                 if (t.IsName && next != null && next.IsOp(".") && next2 != null && next2.IsOp(".")) { i += 2; continue; }  // db..table
                 if (t.kind == 'w' && t.text.StartsWith("#")) { o.Add(new Tok('q', t.text)); continue; }
