@@ -61,6 +61,7 @@ namespace TimeWork {
 		/// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
 		protected void Application_Start(object sender, EventArgs e) {
 			Program.initial();
+			log.initial(Program.path);
 		}
 		
 		/// <summary>Handles the start event of the Session control.</summary>
