@@ -117,7 +117,7 @@ namespace TimeWork
                 device_code = "312";
                 str_device = dev.IP.Address.ToString();
                 bool identified_;
-                identified_ = mysql_cls_sms.setuserpoint_plus(checksum, date_, time_, last_, str_device, device_code);
+                identified_ = main.InsertMyEntranceC(checksum, date_, time_, last_, str_device, device_code);
 
                 log_index += 1;
             }

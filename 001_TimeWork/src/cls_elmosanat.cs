@@ -64,7 +64,7 @@ namespace TimeWork
                         if (ar.IsEntrance) in_out = "ورود";
                         if (ar.IsExit) in_out = "خروج";
 
-                        var ex_ = mysql_cls_sms.setuserpoint_plus(id.ToString(), persian_date, time, in_out, port, "312");
+                        var ex_ = main.InsertMyEntranceC(id.ToString(), persian_date, time, in_out, port, "312");
                         form.add_row(id.ToString(), persian_date, time, in_out, port, "");
                     }
                     catch (Exception ex)
@@ -158,7 +158,7 @@ namespace TimeWork
                 catch { }
                 if (key_ok)
                 {
-                    var ex = mysql_cls_sms.setuserpoint_plus(kbd.ToString(), persian_date, Time_clk, "", "الماسنات", "312");
+                    var ex = main.InsertMyEntranceC(kbd.ToString(), persian_date, Time_clk, "", "الماسنات", "312");
                 }
 
                 temp = sr.ReadLine();
