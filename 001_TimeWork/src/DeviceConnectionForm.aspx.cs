@@ -1,12 +1,7 @@
-using CommonLayer;
-using PCLayer;
 using System.Windows.Forms;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using DBLayerChasht2;
-using ComCtrl;
-using BiometricLayer;
 using System.Web.Services;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;

@@ -2,10 +2,6 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Newtonsoft.Json.Linq;
-using DBLayerChasht2;
-using ComCtrl;
-using PCLayer;
-using BiometricLayer;
 
 
 

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="AddPersonToDevice.aspx.cs" Inherits="TimeWork.AddPersonToDevice" %>

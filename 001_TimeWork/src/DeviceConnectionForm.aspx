@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="DeviceConnectionForm.aspx.cs" Inherits="TimeWork.DeviceConnectionForm" %>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="DeviceStatusForm.aspx.cs" Inherits="TimeWork.DeviceStatusForm" %>

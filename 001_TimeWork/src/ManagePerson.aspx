@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ManagePerson.aspx.cs" Inherits="TimeWork.ManagePerson" %>
