@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using TimeWork;
 using Xunit;
 
@@ -8,20 +7,10 @@ namespace TimeWork.Tests
     // A device's clock record stored by personnel number (main.InsertMyEntranceC) against the SQL Server stand-in.
     public class DevicesTests
     {
-        static MSSQL connect()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "tw_engine_" + Environment.UserName);
-            Directory.CreateDirectory(Path.Combine(dir, "Connection"));
-            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433";
-            File.WriteAllText(Path.Combine(dir, "Connection", "1.txt"), "127.0.0.1," + port + ";timework;timework;timework\n");
-            Program.path = dir;
-            return new MSSQL();
-        }
-
         [Fact]
         public void device_record_goes_to_history_for_the_person_once()
         {
-            MSSQL m = connect();
+            MSSQL m = EngineTests.connect();
             m.DoCommand("delete from history where person_id in ('d_t1', 'd_none')");
             m.DoCommand("delete from people where pid = 'd_t1'");
             m.DoCommand("insert into people (pid, pcode, fname, lname) values ('d_t1', 'd_t1', N'Ali', N'Rahimi')");

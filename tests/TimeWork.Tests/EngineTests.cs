@@ -11,17 +11,21 @@ namespace TimeWork.Tests
     {
         static MSSQL db;
 
-        static MSSQL connect()
+        // One connection file for every test class that reaches the engine's tables (they run in parallel).
+        internal static MSSQL connect()
         {
-            if (db != null) return db;
-            string dir = Path.Combine(Path.GetTempPath(), "tw_engine_" + Environment.UserName);
-            Directory.CreateDirectory(Path.Combine(dir, "Connection"));
-            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433";
-            File.WriteAllText(Path.Combine(dir, "Connection", "1.txt"), "127.0.0.1," + port + ";timework;timework;timework\n");
-            Program.path = dir;
-            options.option_per_id_all = "select * from people where [row] = ";
-            options.option_main_order = "pid";
-            return db = new MSSQL();
+            lock (typeof(EngineTests))
+            {
+                if (db != null) return db;
+                string dir = Path.Combine(Path.GetTempPath(), "tw_engine_" + Environment.UserName);
+                Directory.CreateDirectory(Path.Combine(dir, "Connection"));
+                string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433";
+                File.WriteAllText(Path.Combine(dir, "Connection", "1.txt"), "127.0.0.1," + port + ";timework;timework;timework\n");
+                Program.path = dir;
+                options.option_per_id_all = "select * from people where [row] = ";
+                options.option_main_order = "pid";
+                return db = new MSSQL();
+            }
         }
 
         // tv of a solar date's midnight: minutes since 2000-01-01.
