@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -26,6 +27,14 @@ namespace TimeWork
         public bool select_on_focus { get; set; }
         public bool trim { get; set; }
         public bool _row_key { get; set; }
+
+        string _title = "";
+        /// <summary>What the box asks for, shown greyed inside it while it is empty and not focused.</summary>
+        public string title
+        {
+            get { return _title; }
+            set { _title = value ?? ""; Invalidate(); }
+        }
 
         public int max_len
         {
@@ -81,10 +90,26 @@ namespace TimeWork
             base.OnKeyPress(e);
         }
 
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg == 0xF && _title != "" && Text.Length == 0 && !Focused)  // WM_PAINT
+                using (Graphics g = CreateGraphics())
+                    TextRenderer.DrawText(g, _title, Font, ClientRectangle, SystemColors.GrayText,
+                        RightToLeft == RightToLeft.Yes ? TextFormatFlags.Right | TextFormatFlags.RightToLeft : TextFormatFlags.Left);
+        }
+
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);
+            Invalidate();
             if (select_on_focus) BeginInvoke((Action)SelectAll);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            Invalidate();
         }
 
         protected override void OnTextChanged(EventArgs e)

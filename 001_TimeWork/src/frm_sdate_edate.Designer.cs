@@ -36,42 +36,41 @@ namespace TimeWork
             //This call is required by the designer.
             this.components = null;
             InitializeComponent();
-            Program.TranslateForm(this);
         }
 
         private void Form_Load(object sender, EventArgs e)
         {
-            _tb_pid_start.TitleText = "از شماره پرسنل";
-            _tb_pid_end.TitleText = "تا شماره پرسنل";
+            _tb_pid_start.title = "از شماره پرسنل";
+            _tb_pid_end.title = "تا شماره پرسنل";
             _tb_pid_start.Visible = view_pid;
             _tb_pid_end.Visible = view_pid;
-            cal1.SelectedDate = sdate;
-            cal2.SelectedDate = edate;
+            cal1.value = sdate;
+            cal2.value = edate;
         }
 
         private void btn_ok_Click(object sender, EventArgs e)
         {
-            if (cal1.IsEmpty(true))
+            if (cal1.is_empty(true))
             {
             }
-            else if (cal2.IsEmpty(true))
+            else if (cal2.is_empty(true))
             {
             }
-            else if (cal1.SelectedDate == cal2.SelectedDate)
+            else if (cal1.value == cal2.value)
             {
                 MessageBoxEx.Show("تاریخ شروع و پایان نامعتبر می باشد");
             }
             else
             {
-                sdate = cal1.SelectedDate;
-                edate = cal2.SelectedDate;
+                sdate = cal1.value;
+                edate = cal2.value;
                 if (view_pid)
                 {
-                    if (_tb_pid_start.IsEmpty(true))
+                    if (_tb_pid_start.is_empty(true))
                     {
                         return;
                     }
-                    else if (_tb_pid_end.IsEmpty(true))
+                    else if (_tb_pid_end.is_empty(true))
                     {
                         return;
                     }
@@ -177,8 +176,6 @@ namespace TimeWork
             // 
             // cal2
             // 
-            this.cal2.AddCustomDateButton = false;
-            this.cal2.AddCustomTimeButton = false;
             this.cal2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cal2.Font = new System.Drawing.Font("b titr", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.cal2.Location = new System.Drawing.Point(111, 28);
@@ -190,8 +187,6 @@ namespace TimeWork
             // 
             // cal1
             // 
-            this.cal1.AddCustomDateButton = false;
-            this.cal1.AddCustomTimeButton = false;
             this.cal1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cal1.Font = new System.Drawing.Font("b titr", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.cal1.Location = new System.Drawing.Point(26, 28);
@@ -203,7 +198,7 @@ namespace TimeWork
             // 
             // _tb_pid_start
             // 
-            this._tb_pid_start.TitleText = "";
+            this._tb_pid_start.title = "";
             this._tb_pid_start.Font = new System.Drawing.Font("b titr", 10.2f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(177)));
             this._tb_pid_start.Location = new System.Drawing.Point(26, 87);
             this._tb_pid_start.Name = "_tb_pid_start";
@@ -214,7 +209,7 @@ namespace TimeWork
             // 
             // _tb_pid_end
             // 
-            this._tb_pid_end.TitleText = "";
+            this._tb_pid_end.title = "";
             this._tb_pid_end.Font = new System.Drawing.Font("b titr", 10.2f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(177)));
             this._tb_pid_end.Location = new System.Drawing.Point(111, 87);
             this._tb_pid_end.Name = "_tb_pid_end";
