@@ -51,7 +51,7 @@ public class uctr_year_month : UserControl {
                 en_date += "/" + eday.ToString();
                 if(options.start_month > 0)
                 {//روز شروع ماه متفاوت
-                    st_date = DateTool.prev_month(st_date);
+                    st_date = fnc.pre_month(st_date);
                     // Rolls the range back to start in the previous month on day
                     // options.start_month and end in this month on the day before it. With
                     // start_month 16 and month 1402/05, this gives 1402/04/16 to 1402/05/15.
@@ -118,7 +118,6 @@ public class uctr_year_month : UserControl {
     
     public uctr_year_month() {
         InitializeComponent();
-        FormTools.apply(this);
     }
 
      public void _initial(string date) {              
@@ -192,7 +191,7 @@ public class uctr_year_month : UserControl {
         _month = cmb_month.SelectedIndex + 1 ;
         _month_name = cmb_month.Text;
         _title = cmb_month.Text + " " + year_input.Value.ToString();
-        _day_of_month = DateTool.GetDaysInMonth(_year, _month);
+        _day_of_month = fnc.month_days(_year, _month);
         // Month is zero-padded while the year is not padded, for example 1402/05/01.
         _sdate = _year + "/" + _month.ToString().PadLeft(2, '0') + "/01";
         // The end day comes straight from the month length, 29 to 31, so it is always two digits.
@@ -406,7 +405,7 @@ public class uctr_year_month : UserControl {
         this.prv.ColorTable = DevComponents.DotNetBar.eButtonColor.BrushedSteel;
         this.prv.DisabledBackColor = System.Drawing.Color.White;
         this.prv.FocusCuesEnabled = false;
-        this.prv.Image = global::TimeWork.i.west_32;
+        this.prv.Image = global::TimeWork.Properties.Resources.west_32;
         this.prv.Location = new System.Drawing.Point(0, 5);
         this.prv.Name = "prv";
         this.prv.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor();
@@ -423,7 +422,7 @@ public class uctr_year_month : UserControl {
         this.next.ColorTable = DevComponents.DotNetBar.eButtonColor.BrushedSteel;
         this.next.DisabledBackColor = System.Drawing.Color.White;
         this.next.FocusCuesEnabled = false;
-        this.next.Image = global::TimeWork.i.west1;
+        this.next.Image = global::TimeWork.Properties.Resources.west1;
         this.next.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
         this.next.Location = new System.Drawing.Point(451, 5);
         this.next.Name = "next";

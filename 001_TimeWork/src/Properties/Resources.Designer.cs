@@ -111,5 +111,17 @@ namespace TimeWork.Properties
                 return new global::System.Drawing.Bitmap(16, 16);
             }
         }
+        
+        internal static global::System.Drawing.Bitmap west_32 {
+            get {
+                return new global::System.Drawing.Bitmap(16, 16);
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap west1 {
+            get {
+                return new global::System.Drawing.Bitmap(16, 16);
+            }
+        }
     }
 }
