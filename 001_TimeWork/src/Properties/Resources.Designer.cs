@@ -123,5 +123,17 @@ namespace TimeWork.Properties
                 return new global::System.Drawing.Bitmap(16, 16);
             }
         }
+        
+        internal static global::System.Drawing.Bitmap check {
+            get {
+                return new global::System.Drawing.Bitmap(16, 16);
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap uncheck {
+            get {
+                return new global::System.Drawing.Bitmap(16, 16);
+            }
+        }
     }
 }

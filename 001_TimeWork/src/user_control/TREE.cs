@@ -40,8 +40,8 @@ namespace TimeWork.user_control
             DataColumn column_parent = filter_list.Columns.Add("id");
             DataColumn column_code = filter_list.Columns.Add("name");
 
-            DataClass dc = new DataClass();
-            DataTable dt = dc.GetData(query);
+            MSSQL dc = new MSSQL();
+            DataTable dt = dc.Select(query);
             treeView1.Nodes.Clear();
             string SelectedIds = parent_id;
             string[] spl = SelectedIds.Split(new char[] { ',' });
@@ -101,7 +101,7 @@ namespace TimeWork.user_control
         /// </summary>
         void MakeEntryNode(DataRow[] dr, TreeNode branch, DataTable dt)
         {
-            DataClass dc = new DataClass();
+            MSSQL dc = new MSSQL();
             for (int i = 0; i < dr.Length; i++)
             {
                 TreeNode child = new TreeNode();
@@ -133,6 +133,17 @@ namespace TimeWork.user_control
                     Nodes[i].Checked = false;
                 SetTreeViewCheckedState(Nodes[i].Nodes, SelectedValue);
             }
+        }
+        /// <summary>The ids (Tag) of the ticked nodes, each followed by a comma (set_checked's list).</summary>
+        private string GetTreeViewCheckedState(TreeNodeCollection Nodes)
+        {
+            string ids = "";
+            for (int i = 0; i < Nodes.Count; i++)
+            {
+                if (Nodes[i].Checked) ids += Nodes[i].Tag + ",";
+                ids += GetTreeViewCheckedState(Nodes[i].Nodes);
+            }
+            return ids;
         }
         private void checkBranchMenuItem_Click(object sender, System.EventArgs e)
         {
