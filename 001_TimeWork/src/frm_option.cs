@@ -112,7 +112,6 @@ namespace TimeWork
         public frm_option()
         {
             InitializeComponent();
-            system.FormLanguageSET(this);
         }
 
         
@@ -207,21 +206,21 @@ namespace TimeWork
             //--
             cb_alarm_l_month.Checked = (options.alarm_l_month);
             cb_alarm_committed_month.Checked = (options.alarm_lid_month);
-            ti_alarm_l_month.Value = options.alarm_l_month_time;
-            dt_a_time_lid_month.Value = options.alarm_lid_month_time;
+            ti_alarm_l_month.value = options.alarm_l_month_time.ToString("HH:mm");
+            dt_a_time_lid_month.value = options.alarm_lid_month_time.ToString("HH:mm");
             cb_alarm_l_day.Checked = options.alarm_l_day;
-            ti_alarm_l_day.Value = options.alarm_l_day_time;
+            ti_alarm_l_day.value = options.alarm_l_day_time.ToString("HH:mm");
             // Colours are stored as the signed 32-bit ARGB integer from ToArgb, so FromArgb
             // reverses it. For example, opaque red is stored as -65536.
             StColorAlarmLDay.SelectedColor = Color.FromArgb(options.alarm_l_day_color);
             cb_alarm_m_day.Checked = options.alarm_m_day;
-            ti_alarm_m_day.Value = options.alarm_m_day_time;
+            ti_alarm_m_day.value = options.alarm_m_day_time.ToString("HH:mm");
             StColorAlarmMDay.SelectedColor = Color.FromArgb(options.alarm_m_day_color);
             cb_alarm_ot.Checked = options.alarm_ot;
-            ti_alarm_ot.Value = options.alarm_ot_time;
+            ti_alarm_ot.value = options.alarm_ot_time.ToString("HH:mm");
             StColorAlarmOT.SelectedColor = Color.FromArgb(options.alarm_ot_color);
             cb_alarm_kasr_all.Checked = options.alarm_kasr_all;
-            ti_alarm_kasr_all.Value = options.alarm_kasr_all_time;
+            ti_alarm_kasr_all.value = options.alarm_kasr_all_time.ToString("HH:mm");
             StColorAlarmKasrAll.SelectedColor = Color.FromArgb(options.alarm_kasr_all_color);
             cb_alarm_tn.Checked = options.alarm_tn;
             StColorAlarmTN.SelectedColor = Color.FromArgb(options.alarm_tn_color);
@@ -235,12 +234,12 @@ namespace TimeWork
             // allowed.
             if (cb_refresh_time.Checked && tb_BackupPath.TextLength == 0)
             {
-                AccessState.MessageShow(AccessState.questionaction_warning, "مسیر پشتیبان گیری خالی است");
+                MessageBox.Show("مسیر پشتیبان گیری خالی است");
                 return;
             }
             // An empty start-month box becomes "01" before parsing, so an empty entry saves as
             // month 1 without any warning.
-            if (tb_s_month.IsEmpty(false)) { tb_s_month.Text = "01"; }
+            if (tb_s_month.is_empty(false)) { tb_s_month.Text = "01"; }
             int month;
             // TryParse leaves month at 0 on non-numeric text, so text such as "ab" falls into the
             // range check below and is reset like any out-of-range month.
@@ -249,28 +248,28 @@ namespace TimeWork
             // shown, and saving carries on with "01".
             if (month < 1 || month > 12)
             {
-                AccessState.MessageShow(AccessState.messageshow_shodl, "ماه شروع معتبر نیست");
+                MessageBox.Show("ماه شروع معتبر نیست");
                 tb_s_month.Text = "01";
             }
-            if (ti_alarm_l_month.IsEmpty(false))
+            if (ti_alarm_l_month.is_empty(false))
             {
-                AccessState.MessageShow(AccessState.questionaction_warning, "زمان زنگ عدم ثبت ماهانه در حد مجاز نیست");
+                MessageBox.Show("زمان زنگ عدم ثبت ماهانه در حد مجاز نیست");
                 return;
             }
-            if (dt_a_time_lid_month.IsEmpty(false))
+            if (dt_a_time_lid_month.is_empty(false))
             {
-                AccessState.MessageShow(AccessState.questionaction_warning, "زمان زنگ تایید ماهانه در حد مجاز نیست");
+                MessageBox.Show("زمان زنگ تایید ماهانه در حد مجاز نیست");
                 return;
             }
-            if (ti_alarm_l_day.IsEmpty(false))
+            if (ti_alarm_l_day.is_empty(false))
             {
-                AccessState.MessageShow(AccessState.questionaction_warning, "زمان بازه زنگ عدم ثبت روزانه در حد مجاز نیست");
+                MessageBox.Show("زمان بازه زنگ عدم ثبت روزانه در حد مجاز نیست");
                 return;
             }
             // An empty organisation name or text_char ends the save silently. No message is shown
             // and nothing is written.
-            if (tb_org_name.IsEmpty(false)) { return; }
-            if (tb_tor.IsEmpty(false)) { return; }
+            if (tb_org_name.is_empty(false)) { return; }
+            if (tb_tor.is_empty(false)) { return; }
 
             // Every check above returns before the connection is opened. Once writing starts, each
             // setting is sent as its own update statement, so a failure partway leaves earlier
@@ -316,20 +315,20 @@ namespace TimeWork
             SaveSetting(db, "main_zero_view", cb_viewzero.Checked);
             SaveSetting(db, "main_shortcut_shift", cb_poss.Checked);
             SaveSetting(db, "alarm_l_month", cb_alarm_l_month.Checked);
-            SaveSetting(db, "alarm_l_month_time", ti_alarm_l_month.Value);
+            SaveSetting(db, "alarm_l_month_time", ti_alarm_l_month.value);
             SaveSetting(db, "alarm_lid_month", cb_alarm_committed_month.Checked);
-            SaveSetting(db, "alarm_lid_month_time", dt_a_time_lid_month.Value);
+            SaveSetting(db, "alarm_lid_month_time", dt_a_time_lid_month.value);
             SaveSetting(db, "alarm_l_day", cb_alarm_l_day.Checked);
-            SaveSetting(db, "alarm_l_day_time", ti_alarm_l_day.Value);
+            SaveSetting(db, "alarm_l_day_time", ti_alarm_l_day.value);
             SaveSetting(db, "alarm_l_day_color", StColorAlarmLDay.SelectedColor.ToArgb());
             SaveSetting(db, "alarm_m_day", cb_alarm_m_day.Checked);
-            SaveSetting(db, "alarm_m_day_time", ti_alarm_m_day.Value);
+            SaveSetting(db, "alarm_m_day_time", ti_alarm_m_day.value);
             SaveSetting(db, "alarm_m_day_color", StColorAlarmMDay.SelectedColor.ToArgb());
             SaveSetting(db, "alarm_ot", cb_alarm_ot.Checked);
-            SaveSetting(db, "alarm_ot_time", ti_alarm_ot.Value);
+            SaveSetting(db, "alarm_ot_time", ti_alarm_ot.value);
             SaveSetting(db, "alarm_ot_color", StColorAlarmOT.SelectedColor.ToArgb());
             SaveSetting(db, "alarm_kasr_all", cb_alarm_kasr_all.Checked);
-            SaveSetting(db, "alarm_kasr_all_time", ti_alarm_kasr_all.Value);
+            SaveSetting(db, "alarm_kasr_all_time", ti_alarm_kasr_all.value);
             SaveSetting(db, "alarm_kasr_all_color", StColorAlarmKasrAll.SelectedColor.ToArgb());
             SaveSetting(db, "alarm_tn", cb_alarm_tn.Checked);
             SaveSetting(db, "alarm_tn_color", StColorAlarmTN.SelectedColor.ToArgb());
@@ -367,9 +366,9 @@ namespace TimeWork
             // The options are re-read from the database before ApplyOptions runs, so the
             // application works from the values just stored, not from what is in the form.
             options.load_options();
-            bool applied = system.ApplyOptions();
+            options.apply_options();
             this.Close();
-            AccessState.MessageShow(AccessState.messageshow_shodl, "به روز رسانی انجام شده");
+            MessageBox.Show("به روز رسانی انجام شده");
         }
 
         /// <summary>
@@ -1360,7 +1359,7 @@ namespace TimeWork
             this.dt_a_time_lid_month.RightToLeft = RightToLeft.No;
             this.dt_a_time_lid_month.Size = new Size(80, 22);
             this.dt_a_time_lid_month.TabIndex = 4;
-            this.dt_a_time_lid_month.Value = 0;
+            this.dt_a_time_lid_month.minutes = 0;
             // 
             // cb_alarm_m_day
             // 
@@ -1382,7 +1381,7 @@ namespace TimeWork
             this.ti_alarm_l_month.RightToLeft = RightToLeft.No;
             this.ti_alarm_l_month.Size = new Size(80, 22);
             this.ti_alarm_l_month.TabIndex = 2;
-            this.ti_alarm_l_month.Value = 0;
+            this.ti_alarm_l_month.minutes = 0;
             // 
             // TxMinFull
             // 
@@ -1392,7 +1391,7 @@ namespace TimeWork
             this.TxMinFull.RightToLeft = RightToLeft.No;
             this.TxMinFull.Size = new Size(80, 22);
             this.TxMinFull.TabIndex = 22;
-            this.TxMinFull.Value = 0;
+            this.TxMinFull.minutes = 0;
             // 
             // ti_alarm_kasr_all
             // 
@@ -1402,7 +1401,7 @@ namespace TimeWork
             this.ti_alarm_kasr_all.RightToLeft = RightToLeft.No;
             this.ti_alarm_kasr_all.Size = new Size(80, 22);
             this.ti_alarm_kasr_all.TabIndex = 16;
-            this.ti_alarm_kasr_all.Value = 0;
+            this.ti_alarm_kasr_all.minutes = 0;
             // 
             // ti_alarm_l_day
             // 
@@ -1412,7 +1411,7 @@ namespace TimeWork
             this.ti_alarm_l_day.RightToLeft = RightToLeft.No;
             this.ti_alarm_l_day.Size = new Size(80, 22);
             this.ti_alarm_l_day.TabIndex = 7;
-            this.ti_alarm_l_day.Value = 0;
+            this.ti_alarm_l_day.minutes = 0;
             // 
             // ti_alarm_ot
             // 
@@ -1422,7 +1421,7 @@ namespace TimeWork
             this.ti_alarm_ot.RightToLeft = RightToLeft.No;
             this.ti_alarm_ot.Size = new Size(80, 22);
             this.ti_alarm_ot.TabIndex = 13;
-            this.ti_alarm_ot.Value = 0;
+            this.ti_alarm_ot.minutes = 0;
             // 
             // ti_alarm_m_day
             // 
@@ -1432,7 +1431,7 @@ namespace TimeWork
             this.ti_alarm_m_day.RightToLeft = RightToLeft.No;
             this.ti_alarm_m_day.Size = new Size(80, 22);
             this.ti_alarm_m_day.TabIndex = 10;
-            this.ti_alarm_m_day.Value = 0;
+            this.ti_alarm_m_day.minutes = 0;
             // 
             // tabItemAlarm
             // 
