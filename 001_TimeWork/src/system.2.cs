@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+
 namespace TimeWork
 {
     /// <summary>The members of system that the personnel pages call: the database, today and the admin check.</summary>
