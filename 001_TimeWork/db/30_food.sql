@@ -18,3 +18,42 @@ CREATE TABLE tbl_Food (
     Disable nvarchar(1) NULL
 )
 GO
+-- page_food_menu: each food of a day's menu (one row a food: its diet meal_type 1..6, the meal of tb_food_meal,
+-- the food_meal_menu item, sides, cost and price, the season and complex (kala_location) it belongs to), and the
+-- diets, states and seasons the page lists. save_meal writes the posted fields' keys as columns.
+CREATE TABLE food_meal (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    location int NULL,
+    sdate nvarchar(10) NULL,
+    meal_type int NULL,
+    meal int NULL,
+    menu int NULL,
+    material1 nvarchar(200) NULL,
+    material2 nvarchar(200) NULL,
+    material3 nvarchar(200) NULL,
+    for_person int NULL,
+    cost int NULL,
+    price int NULL,
+    status int NULL,
+    season int NULL,
+    active int NULL
+)
+GO
+CREATE TABLE food_meal_type (
+    code int NOT NULL PRIMARY KEY,
+    name nvarchar(100) NULL
+)
+GO
+CREATE TABLE food_status (
+    code int NOT NULL PRIMARY KEY,
+    name nvarchar(100) NULL
+)
+GO
+CREATE TABLE food_season (
+    code int NOT NULL PRIMARY KEY,
+    name nvarchar(100) NULL,
+    year int NULL,
+    month int NULL,
+    day int NULL
+)
+GO

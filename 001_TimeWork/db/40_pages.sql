@@ -699,3 +699,48 @@ GO
 CREATE PROCEDURE sp_get_stop_work_list_new(fdate varchar(10), tdate varchar(10), pdebug varchar(100)) READS SQL DATA
 SELECT s.prow, s.tdate, s.detail FROM garleren_staffstatus s WHERE s.tdate >= fdate AND s.tdate <= tdate ORDER BY s.tdate, s.id
 GO
+-- page_food_menu: the complexes a menu is kept for (kala_location), which menu items are offered (active 1),
+-- and the day's food (food_meal.code) a row of cook_material belongs to.
+IF OBJECT_ID(N'kala_location') IS NULL
+CREATE TABLE kala_location (
+    code int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF COL_LENGTH(N'food_meal_menu', N'active') IS NULL
+ALTER TABLE food_meal_menu ADD active int NULL
+GO
+IF COL_LENGTH(N'cook_material', N'food_menu') IS NULL
+ALTER TABLE cook_material ADD food_menu int NULL
+GO
+-- page_efficient_course_property.save: who (employee_id; null for everyone) a course's field is given to, by kind;
+-- fn_current_datetime, the time it is given (MariaDB's dialect, as the stand-in passes functions).
+IF OBJECT_ID(N'tb_efficient_course_field_assign') IS NULL
+CREATE TABLE tb_efficient_course_field_assign (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    course_id int NULL,
+    field_id int NULL,
+    kind_id int NULL,
+    employee_id bigint NULL,
+    user_create bigint NULL,
+    date_create datetime NULL
+)
+GO
+CREATE FUNCTION fn_current_datetime() RETURNS datetime NOT DETERMINISTIC
+RETURN NOW()
+GO
+-- page_employment_list: employment spans by code and the detail (title) each names, in the schema sys_adv.
+CREATE SCHEMA sys_adv
+GO
+IF OBJECT_ID(N'sys_adv.details') IS NULL
+CREATE TABLE sys_adv.details (
+    code int NOT NULL PRIMARY KEY,
+    title nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'sys_adv.employments') IS NULL
+CREATE TABLE sys_adv.employments (
+    code int NOT NULL PRIMARY KEY,
+    detail_id int NULL
+)
+GO

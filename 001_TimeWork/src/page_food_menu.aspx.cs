@@ -46,8 +46,8 @@ namespace TimeWork
             string s = "";
             string day = sdate;
             string[] sql = new string[7];
-            sql[0] = "select a.code,a.sdate,a.meal_type,a.for_person,b.name as location,a.status, 0 as cnt,a.location as location_code,c.year,c.month,c.day from food_meal as a inner join kala_location as b on a.location=b.code   " +
-                "inner join food_season as c on a.season=c.code where" +
+            sql[0] = "select a.code,a.sdate,a.meal_type,a.for_person,a.meal,a.menu,a.material1,a.material2,a.material3,a.cost,a.active,m.name,m.type,m.kama,m.unit,b.name as location,a.status, 0 as cnt,a.location as location_code,c.year,c.month,c.day from food_meal as a inner join kala_location as b on a.location=b.code   " +
+                "inner join food_season as c on a.season=c.code left join food_meal_menu as m on a.menu=m.code where" +
                 " a.location=";
             sql[1] = location_id.ToString();
             sql[2] = " and a.sdate>='";

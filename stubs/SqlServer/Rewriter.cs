@@ -71,6 +71,7 @@ namespace TimeWork.SqlServer
                         string what = toks.Count > j ? toks[j].up : "";
                         if (what == "PROCEDURE" || what == "PROC" || what == "FUNCTION" || what == "TRIGGER")
                             return new Step { sql = Regex.Replace(raw, @"(\[dbo\]|\bdbo)\s*\.\s*", "", RegexOptions.IgnoreCase), ddl = true };
+                        if (k == "CREATE" && what == "SCHEMA") return new Step();   // a schema is a prefix of its tables' names (schema_table)
                         if (k == "CREATE" && what == "TABLE") return new Step { sql = Tsql.emit(create_table(toks)), ddl = true };
                         if (k == "ALTER" && what == "TABLE") return alter_table(toks);
                         if (k == "CREATE" && (what == "INDEX" || what == "UNIQUE" || what == "CLUSTERED" || what == "NONCLUSTERED")) return new Step { sql = Tsql.emit(index(rw(toks))), ddl = true };
@@ -228,6 +229,7 @@ namespace TimeWork.SqlServer
         }
 
         static string clean(string name) => Regex.Replace(name, @"^\s*(\[?dbo\]?\.)", "", RegexOptions.IgnoreCase).Replace("[", "").Replace("]", "").Trim();
+        static string object_name(string name) => clean(name).Replace('.', '_');   // schema.table: the table schema_table
 
         // ---------------- DDL ----------------
 
@@ -478,6 +480,9 @@ namespace TimeWork.SqlServer
                     if (after == null || !(after.Is("AS") || after.kind == 'q' || after.kind == 'w' && !Keywords.Contains(after.text))) { o.Add(W("AS")); o.Add(new Tok('q', view)); }
                     continue;
                 }
+                if (t.IsName && next != null && next.IsOp(".") && next2 != null && next2.IsName && !(i + 3 < l.Count && l[i + 3].IsOp(".")) && table_place(o)
+                    && !t.text.Equals("information_schema", StringComparison.OrdinalIgnoreCase))
+                { o.Add(new Tok('q', t.text + "_" + next2.text)); i += 2; continue; }  // schema.table (other than dbo): the table schema_table
                 if (t.Is("WITH") && next != null && next.kind == 'g' && next.items.Count > 0 && next.items.All(x => x.IsOp(",") || x.kind == 'w' && Hints.Contains(x.text) || x.kind == 'g')) { i++; continue; }
                 if (t.kind == 'g' && t.items.Count == 1 && t.items[0].kind == 'w' && Hints.Contains(t.items[0].text) && o.Count > 0 && o[o.Count - 1].IsName) continue;
                 if (t.IsName && next != null && next.kind == 'g' && next.items.Count == 0 && o.Count > 0 && (o[o.Count - 1].Is("FROM") || o[o.Count - 1].Is("JOIN")))
@@ -495,6 +500,19 @@ namespace TimeWork.SqlServer
             o = top(o);
             o = concat(o);
             return o;
+        }
+
+        /// <summary>Whether a name written next stands where a table is named: after FROM, JOIN, UPDATE, INTO, TABLE,
+        /// or after a comma in a FROM list.</summary>
+        static bool table_place(List<Tok> o)
+        {
+            for (int j = o.Count - 1; j >= 0; j--)
+            {
+                var p = o[j];
+                if (p.Is("FROM") || p.Is("JOIN") || p.Is("UPDATE") || p.Is("INTO") || p.Is("TABLE")) return j == o.Count - 1 || o[o.Count - 1].IsOp(",") && p.Is("FROM");
+                if (j == o.Count - 1 ? !p.IsOp(",") : p.kind == 'w' && Keywords.Contains(p.text) && !p.Is("AS")) return false;
+            }
+            return false;
         }
 
         static readonly HashSet<string> Keywords = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
@@ -574,7 +592,7 @@ namespace TimeWork.SqlServer
             if (f == "OBJECT_ID")
             {
                 var p = Tsql.split(rw(items));
-                var n = p[0].Count == 1 && p[0][0].kind == 's' ? L(S(clean(p[0][0].text))) : p[0];
+                var n = p[0].Count == 1 && p[0][0].kind == 's' ? L(S(object_name(p[0][0].text))) : p[0];
                 var q = L(W("SELECT"), W("id"), W("FROM"), W("sysobjects"), W("WHERE"), W("name"), Tok.O("="));
                 q.AddRange(n); q.AddRange(L(W("LIMIT"), W("1")));
                 return L(Tok.G(q));
@@ -583,7 +601,7 @@ namespace TimeWork.SqlServer
             {
                 var p = Tsql.split(rw(items));
                 var q = Tsql.tokenize("SELECT COALESCE(CHARACTER_OCTET_LENGTH, 4) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME =");
-                q.Add(p[0].Count == 1 && p[0][0].kind == 's' ? S(clean(p[0][0].text)) : Tok.G(p[0]));
+                q.Add(p[0].Count == 1 && p[0][0].kind == 's' ? S(object_name(p[0][0].text)) : Tok.G(p[0]));
                 q.Add(W("AND")); q.Add(W("COLUMN_NAME")); q.Add(Tok.O("=")); q.AddRange(p[1]);
                 return L(Tok.G(q));
             }
@@ -591,7 +609,7 @@ namespace TimeWork.SqlServer
             {
                 var p = rw(items);
                 var q = Tsql.tokenize("SELECT AUTO_INCREMENT - 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME =");
-                q.Add(p.Count == 1 && p[0].kind == 's' ? S(clean(p[0].text)) : Tok.G(p));
+                q.Add(p.Count == 1 && p[0].kind == 's' ? S(object_name(p[0].text)) : Tok.G(p));
                 return L(Tok.G(q));
             }
             var args = rw(items);
