@@ -56,5 +56,28 @@ namespace TimeWork.Tests
                 Assert.Contains("\"08:30\"", LoginTests.post(c, "page_edit_time.aspx/load", "{\"hrow\":\"" + hrow + "\"}"));
             }
         }
+
+        [Fact]
+        public void a_days_meal_saved_on_the_food_menu_is_shown_on_that_day()
+        {
+            LoginTests.ensure_started();
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            int code = 100000 + new Random().Next(800000);
+            var db = new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+            db.DoCommand("INSERT INTO kala_location (code, name) VALUES (@p, N'complex')", "@p", code);
+            db.DoCommand("INSERT INTO food_season (code, name, year, month, day) VALUES (@p, N'spring', 1402, 2, 1)", "@p", code);
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                string data = "[{\\\"str1\\\":\\\"sdate\\\",\\\"str2\\\":\\\"1402/02/10\\\"},{\\\"str1\\\":\\\"meal_type\\\",\\\"str2\\\":\\\"1\\\"}," +
+                    "{\\\"str1\\\":\\\"season\\\",\\\"str2\\\":\\\"" + code + "\\\"},{\\\"str1\\\":\\\"material1\\\",\\\"str2\\\":\\\"side" + code + "\\\"}]";
+                Assert.Equal("{\"d\":[\"ok\",null,null]}", LoginTests.post(c, "page_food_menu.aspx/save_meal",
+                    "{\"code\":0,\"location_id\":" + code + ",\"force\":0,\"data\":\"" + data + "\"}"));
+                string month = LoginTests.post(c, "page_food_menu.aspx/search", "{\"location_id\":" + code + ",\"sdate\":\"1402/02/01\"}");
+                // the food is in its day's row (after that day, before the next)
+                int day = month.IndexOf("1402/02/10\\u0027"), food = month.IndexOf("side" + code);
+                Assert.True(day > 0 && food > day && month.IndexOf("1402/02/11\\u0027") > food, month);
+            }
+        }
     }
 }
