@@ -120,9 +120,19 @@ namespace TimeWork.Tests
         public void save_exception_without_a_database_returns_false()
         {
             MSSQL.msg = "";
-
-            Assert.False(MSSQL.save_exception("test", 1));
-            Assert.NotEqual("", MSSQL.msg);
+            string saved = Program.path;
+            Program.path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tw_no_database");
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Program.path, "Connection"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(Program.path, "Connection", "1.txt"), "127.0.0.1," + (Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433") + ";no_such_database;timework;timework\n");
+            try
+            {
+                Assert.False(MSSQL.save_exception("test", 1));
+                Assert.NotEqual("", MSSQL.msg);
+            }
+            finally
+            {
+                Program.path = saved;
+            }
         }
     }
 }

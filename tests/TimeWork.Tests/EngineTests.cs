@@ -3,6 +3,10 @@ using System.IO;
 using TimeWork;
 using Xunit;
 
+// The tests share the program's static state (Program.path, options, the configuration Mono loads on first
+// use, the stand-in's tables), so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TimeWork.Tests
 {
     // The attendance engine (report_.run) against the SQL Server stand-in that tools/test.sh starts:
@@ -11,7 +15,7 @@ namespace TimeWork.Tests
     {
         static MSSQL db;
 
-        // One connection file for every test class that reaches the engine's tables (they run in parallel).
+        // One connection file for every test class that reaches the engine's tables.
         internal static MSSQL connect()
         {
             lock (typeof(EngineTests))
