@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 
 namespace TimeWork
 {
@@ -40,16 +39,6 @@ namespace TimeWork
             }
         }
 
-        public static void load()
-        {
-            load_food_meal();
-        }
-
-        public static void refresh()
-        {
-            load_food_meal();
-        }
-
         public static void load_food_meal()
         {
             DataTable dt = new MSSQL().Select("select * from tb_food_meal order by id");
@@ -66,14 +55,14 @@ namespace TimeWork
                 dic[m.id] = m;
             }
             dt.TableName = "food_meal";
-            xml_food_meal = to_xml(dt);
+            xml_food_meal = dt_cls.to_xml(dt, "");
             DataTable dt_all = dt.Clone();
             DataRow all = dt_all.NewRow();
             all["id"] = 0;
             all["title"] = "همه";
             dt_all.Rows.Add(all);
             foreach (DataRow r in dt.Rows) dt_all.ImportRow(r);
-            xml_food_meal_all = to_xml(dt_all);
+            xml_food_meal_all = dt_cls.to_xml(dt_all, "");
             dt_food_meal = dt;
             dic_food_meal = dic;
         }
@@ -81,13 +70,6 @@ namespace TimeWork
         static int column_int(DataRow r, string column)
         {
             return r.Table.Columns.Contains(column) ? fnc.cint(r[column]) : 0;
-        }
-
-        static string to_xml(DataTable dt)
-        {
-            StringWriter sw = new StringWriter();
-            dt.WriteXml(sw);
-            return sw.ToString();
         }
     }
 }

@@ -85,7 +85,7 @@ namespace TimeWork
                     }
                 }
             }
-            cls_food_meal.refresh();
+            cls_food_meal.load_food_meal();
             bool save_on_sql_server = cls_food.refresh();
             return "ok();";
 

@@ -85,7 +85,7 @@ namespace ZalleRex
             System.Data.DataTable dt_jetton_shift = msu.Select("select * from zmeal_shift where zcancel=0");
             string[] credit = new string[3] { "", "", "" };
             int cell_index = 0;
-            cls_food_meal.load();
+            cls_food_meal.load_food_meal();
             List<string> list_food = new List<string>();
 
             for (int i = 0; i < options.reserve_cnt_day; i += 1)
