@@ -249,8 +249,8 @@ namespace TimeWork
 
                 byte[] fsb = wfnc.dt_to_bytes(rp.dt_mah);
 
-                string file_adr = "UPDATE course SET file_data = @file_data WHERE course_id = " + code.ToString();
-                rfs.CommandStoreImage(file_adr, "@file_data", fsb);
+                string file_adr = "UPDATE course SET file_data = @file_data WHERE course_id = @course_id";
+                rfs.DoCommand(file_adr, "@file_data", fsb, "@course_id", code);
 
                 i = rfs.DoCommand("delete from course_member where course_id = " + code.ToString(), true);
 
