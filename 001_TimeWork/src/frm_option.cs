@@ -363,7 +363,7 @@ namespace TimeWork
             // OK is set only after all writes succeed and the connection is closed, so callers can
             // tell a completed save from Close or an early return.
             this.OK = true;
-            // The options are re-read from the database before ApplyOptions runs, so the
+            // The options are re-read from the database before apply_options runs, so the
             // application works from the values just stored, not from what is in the form.
             options.load_options();
             options.apply_options();

@@ -21,7 +21,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string get_date()
         {
-            // Returns the current date as produced by CFarsiDate, so the client can preselect a
+            // Returns the current date (Persian), so the client can preselect a
             // year.
             return fnc.date_shamsi();
         }
