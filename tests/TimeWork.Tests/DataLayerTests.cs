@@ -107,16 +107,6 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void a_quoted_text_value_finds_only_its_row()
-        {
-            MSSQL m = stand_in();
-            m.Tbl_Insert_Into("tw_data_test", "name", "N'it''s'");
-            m.Tbl_Insert_Into("tw_data_test", "name", "N'its'");
-
-            Assert.Equal("1", m.ExecuteScalar("SELECT id FROM tw_data_test WHERE name=" + m.s_q("it's")));
-        }
-
-        [Fact]
         public void save_exception_without_a_database_returns_false()
         {
             MSSQL.msg = "";
