@@ -149,13 +149,13 @@ namespace TimeWork
             result = string.Empty;
             try
             {
-                if (string.IsNullOrWhiteSpace(this.ProjectSite))
+                if (string.IsNullOrWhiteSpace(this.ApiResponse))
                 {
                     result = "خطا در دریافت پاسخ سرور.";
                     return false;
                 }
 
-                var response = JObject.Parse(this.ProjectSite);
+                var response = JObject.Parse(this.ApiResponse);
 
                 // Unlike the credit and send parsers, this one indexes without null checks, so a
                 // body missing "return" ends in the catch below with the exception text instead of
@@ -195,32 +195,32 @@ namespace TimeWork
                             case 2:
                             case 5:
                             case 10:
-                                mappedStatus = MessageStatus.SentToMobile;
+                                mappedStatus = MessageStatus.Telecommunications;
                                 break;
                             case 3:
                             case 4:
-                                mappedStatus = MessageStatus.ReceivedByMobile;
+                                mappedStatus = MessageStatus.Deliveried;
                                 break;
                             case 6:
-                                mappedStatus = MessageStatus.FailedNotDelivered;
+                                mappedStatus = MessageStatus.NotSent;
                                 break;
                             case 11:
                             case 13:
-                                mappedStatus = MessageStatus.Failed;
+                                mappedStatus = MessageStatus.NotSent;
                                 break;
                             case 100:
-                                mappedStatus = MessageStatus.InSentObject;
+                                mappedStatus = MessageStatus.Telecommunications;
                                 break;
                             // Any gateway code not listed here, including ones added later, is
-                            // reported as Error.
+                            // reported as Unknown.
                             default:
-                                mappedStatus = MessageStatus.Error;
+                                mappedStatus = MessageStatus.Unknown;
                                 break;
                         }
 
                         // Each item reports the local MessageStatus as its integer value, not the
                         // gateway code; for example gateway status 4 is reported as the number of
-                        // ReceivedByMobile. Items are joined with commas, so callers split on ",".
+                        // Deliveried. Items are joined with commas, so callers split on ",".
                         finalStatuses.Add($"شماره پیام: {messageId.Value} | وضعیت: {(int)mappedStatus}");
                     }
                 }
@@ -240,13 +240,13 @@ namespace TimeWork
             result = string.Empty;
             try
             {
-                if (string.IsNullOrWhiteSpace(this.ProjectSite))
+                if (string.IsNullOrWhiteSpace(this.ApiResponse))
                 {
                     result = "خطا در دریافت پاسخ سرور.";
                     return false;
                 }
 
-                var response = JObject.Parse(this.ProjectSite);
+                var response = JObject.Parse(this.ApiResponse);
                 var status = response["return"]?["status"]?.Value<int>();
 
                 // A missing status gives null, and null != 200 is true in C#, so a body without
@@ -291,13 +291,13 @@ namespace TimeWork
             result = string.Empty;
             try
             {
-                if (string.IsNullOrWhiteSpace(this.ProjectSite))
+                if (string.IsNullOrWhiteSpace(this.ApiResponse))
                 {
                     result = "خطا در دریافت پاسخ سرور.";
                     return false;
                 }
 
-                var response = JObject.Parse(this.ProjectSite);
+                var response = JObject.Parse(this.ApiResponse);
                 var status = response["return"]?["status"]?.Value<int>();
 
                 if (status != 200)
@@ -364,16 +364,16 @@ namespace TimeWork
                     var response = _httpClient.SendAsync(message).ConfigureAwait(false).GetAwaiter().GetResult();
                     if (response.IsSuccessStatusCode)
                     {
-                        // The raw response body is kept in the inherited ProjectSite field, and
+                        // The raw response body is kept in the inherited ApiResponse property, and
                         // every Parse helper reads it from there, so a Parse call must come right
                         // after the request that filled it. Two calls running at once on the same
                         // instance can overwrite each other's body.
-                        this.ProjectSite = response.Content.ReadAsStringAsync().ConfigureAwait(false).GetAwaiter().GetResult();
+                        this.ApiResponse = response.Content.ReadAsStringAsync().ConfigureAwait(false).GetAwaiter().GetResult();
                         return true;
                     }
                     else
                     {
-                        // Non-2xx replies leave ProjectSite untouched, so its previous content
+                        // Non-2xx replies leave ApiResponse untouched, so its previous content
                         // must not be parsed after this returns false.
                         error = "خطا در ارتباط با سرور: " + response.StatusCode;
                         return false;

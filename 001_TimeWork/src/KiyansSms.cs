@@ -67,9 +67,9 @@ namespace TimeWork
             {
                 result = ex.ToString();
                 string traceLog = string.Concat("Exception caught. Error Message: ", ex.Message, Environment.NewLine, "StackTrace: ", ex.StackTrace);
-                // Every public method logs exceptions the same way, to the current directory, and
+                // Every public method logs exceptions the same way, to the site's log file, and
                 // returns false with the full exception text.
-                Logs(".\\", traceLog);
+                fnc.log("KiyansSms", traceLog);
                 return false;
             }
         }
@@ -86,7 +86,7 @@ namespace TimeWork
                 statusMsg = string.Empty;
                 var readyMobile = mobile_no.ToArray();
                 var readyMessage = messages.ToArray();
-                var s = _smsServer.SendMultiMsg(_smsNumber, readyMobile, readyMessage, _username, _password);
+                var s = _smsServer.SendMultipleSMS(_smsNumber, readyMobile, readyMessage, _username, _password);
                 var jResult = JObject.Parse(s);
                 // When Data reads false, its text is returned with success true, so callers cannot
                 // tell this case apart by the return value alone.
@@ -120,7 +120,7 @@ namespace TimeWork
             {
                 result = ex.ToString();
                 string traceLog = string.Concat("Exception caught. Error Message: ", ex.Message, Environment.NewLine, "StackTrace: ", ex.StackTrace);
-                Logs(".\\", traceLog);
+                fnc.log("KiyansSms", traceLog);
                 return false;
             }
         }
@@ -145,7 +145,7 @@ namespace TimeWork
             {
                 result = ex.ToString();
                 string traceLog = string.Concat("Exception caught. Error Message: ", ex.Message, Environment.NewLine, "StackTrace: ", ex.StackTrace);
-                Logs(".\\", traceLog);
+                fnc.log("KiyansSms", traceLog);
                 return false;
             }
         }
@@ -164,7 +164,7 @@ namespace TimeWork
                 var count = smsIDs.Count;
                 var recIds = new string[count];
                 for (var i = 0; i < count; i++) recIds[i] = smsIDs[i].ToString();
-                var readyResults = _smsServer.GetDeliveriesByID(_username, _password,recIds ,string.Empty);
+                var readyResults = _smsServer.GetStatus(_username, _password,recIds ,string.Empty);
                 var jResult = JObject.Parse(readyResults);
                 // Data here is read as a boolean before being read as an object of per-ID codes;
                 // when it reads false, it holds the provider's error text instead.
@@ -184,13 +184,13 @@ namespace TimeWork
                             case 0:
                             case 3:
                             case 4:
-                                sendStatus = MessageStatus.PendingMobile;
+                                sendStatus = MessageStatus.Telecommunications;
                                 break;
                             case 1:
-                                sendStatus = MessageStatus.DeliveredMobile;
+                                sendStatus = MessageStatus.Deliveried;
                                 break;
                             case 2:
-                                sendStatus = MessageStatus.Failed;
+                                sendStatus = MessageStatus.NotSent;
                                 break;
                             default:
                                 sendStatus = MessageStatus.Unknown;
@@ -212,7 +212,7 @@ namespace TimeWork
             {
                 result = ex.ToString();
                 string traceLog = string.Concat("Exception caught. Error Message: ", ex.Message, Environment.NewLine, "StackTrace: ", ex.StackTrace);
-                Logs(".\\", traceLog);
+                fnc.log("KiyansSms", traceLog);
                 return false;
             }
         }
@@ -230,7 +230,7 @@ namespace TimeWork
 
             // The address is static, so every instance shares it, while each instance keeps its
             // own last-contact minute.
-            var resultAvailable = Ping(KiyansSms._serverAddress, out msg);
+            var resultAvailable = IsAddressAvailable(KiyansSms._serverAddress, out msg);
             if (resultAvailable) _lastContactValue = nowDt;
             return resultAvailable;
         }

@@ -60,7 +60,7 @@ namespace TimeWork
             try
             {
                 string query = "SELECT * FROM EmailConfig";
-                DataTable dtConfig = GetData(query);
+                DataTable dtConfig = new MSSQL().Select(query);
            
                 foreach (DataRow row in dtConfig.Rows)
                 {
@@ -94,7 +94,7 @@ namespace TimeWork
                 if (IsValidEmail(EmailAddress) == false)
                 {
                     Status = ConfigStatus.NotValid;
-                    Messager.ShowError("Email Error", "General.IsValidEmail");
+                    options.ShowError("Email Error", "General.IsValidEmail");
                     return;
                 }
 
@@ -119,7 +119,7 @@ namespace TimeWork
                 else
                 {
                     Status = ConfigStatus.NotValid;
-                    Messager.ShowError("Email Error");
+                    options.ShowError("Email Error");
                     return;
                 }
 
@@ -142,7 +142,7 @@ namespace TimeWork
                 if (ConnectionNotOk)
                 {
                     Status = ConfigStatus.NotValid;
-                    Messager.ShowError("Email Error", "General.ConnectControlError");
+                    options.ShowError("Email Error", "General.ConnectControlError");
                     return;
                 }
 
@@ -161,7 +161,7 @@ namespace TimeWork
                 // Any exception, including a failed database read, ends as NotValid with the
                 // exception text shown. EmailGateway keeps whatever client it held before.
                 Status = ConfigStatus.NotValid;
-                Messager.ShowError("Email Error", ex.Message);
+                options.ShowError("Email Error", ex.Message);
             }
         }
 

@@ -8,8 +8,8 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Session[GlobalData.Sec_SessionKey] == null)
-                Redirect();
+            if (Session["uid"] == null)
+                user.check_login();
         }
 
         private static string EscapeSql(string value)
@@ -41,7 +41,8 @@ namespace TimeWork
             string queryString = (range == "0") ? "SELECT TOP (1000000) [SMS].ID, [Type] ,[Status] ,[Content] ,[Receiver] ,[LogDate] ,[LogMessage], [ResponseValue] FROM [SMS] ORDER BY LogDate DESC" : range;
 
             DataTable resultTable = new MSSQL().Select(queryString);
-            DataTable statusTable = GlobalFunction.GridColumnsTable();
+            DataTable statusTable = functions.gcDataTable();
+            statusTable.Columns.Add("visible");
 
             statusTable.Rows.Add(new object[] { "ID", "ردیف", "60", "center", "true" });
             statusTable.Rows.Add(new object[] { "Receiver", "گیرنده", "60", "center", "true" });
@@ -54,7 +55,7 @@ namespace TimeWork
             for (int i = 0; i < resultTable.Rows.Count; i++)
                 resultTable.Rows[i]["ID"] = i + 1;
 
-            return resultTable.GridJson(statusTable);
+            return fnc.dt_and_dtl_To_String(resultTable, "", statusTable);
         }
 
         [WebMethod(EnableSession = true)]
@@ -66,7 +67,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string GetDetailedReport(string type, string startDate, string endDate, string userData)
         {
-            return new MSSQL().Select(GetFilteredQuery(type, startDate, endDate, userData)).Json();
+            return MSSQL.fn_convert_datatableToJson(new MSSQL().Select(GetFilteredQuery(type, startDate, endDate, userData)));
         }
 
         [WebMethod(EnableSession = true)]

@@ -8,8 +8,8 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Session[GlobalData.Sec_SessionKey] == null)
-                Redirect();
+            if (Session["uid"] == null)
+                user.check_login();
         }
 
         [WebMethod(EnableSession = true)]
@@ -19,7 +19,8 @@ namespace TimeWork
             queryString = string.Format("SELECT TOP 1000 * FROM ({0}) AS result ORDER BY LogDate DESC", queryString);
 
             DataTable resultTable = new MSSQL().Select(queryString);
-            DataTable statusTable = GlobalFunction.GridColumnsTable();
+            DataTable statusTable = functions.gcDataTable();
+            statusTable.Columns.Add("visible");
 
             statusTable.Rows.Add(new object[] { "ID", "ردیف", "200", "center", "true" });
             statusTable.Rows.Add(new object[] { "Receiver", "گیرنده", "60", "center", "true" });
@@ -31,7 +32,7 @@ namespace TimeWork
             for (int i = 0; i < resultTable.Rows.Count; i++)
                 resultTable.Rows[i]["ID"] = i + 1;
 
-            return resultTable.GridJson(statusTable);
+            return fnc.dt_and_dtl_To_String(resultTable, "", statusTable);
         }
     }
 }

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="smsMakerLog.aspx.cs" Inherits="TimeWork.SmsMakerLog" %>
