@@ -39,7 +39,7 @@ namespace TimeWork
                 // appears twice, the later row wins. Unknown keys are ignored.
                 string query = "SELECT * FROM [dbo].[mySms_tbl] WHERE isUse = 1";
 
-                DataTable dt = SQLConn.GetDataSet(query);
+                DataTable dt = new MSSQL().Select(query);
 
                 string key = string.Empty;
                 for (int i = 0; i < dt.Rows.Count; i++)
@@ -141,7 +141,7 @@ namespace TimeWork
                 // Faied is set only when an exception is thrown, e.g. from the query or a provider
                 // constructor.
                 Status = ConfigStatus.Faied;
-                HelpService.LogSave("ChangeConfig", "Err:" + e.ToMess());
+                fnc.log("ChangeConfig", "Err:" + e.Message);
             }
         }
         #endregion
