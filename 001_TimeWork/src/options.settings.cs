@@ -447,6 +447,12 @@ namespace TimeWork
             MessageBox.Show(text, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
+        /// <summary>An error message box with its own title (EmailConfig's mail errors).</summary>
+        public static void ShowError(string title, string text)
+        {
+            MessageBox.Show(text, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
         public static void ShowMessage(string text)
         {
             MessageBox.Show(text, "پیام", MessageBoxButtons.OK, MessageBoxIcon.Information);
