@@ -435,14 +435,13 @@ namespace TimeWork {
             }
             if (!fnc.is_date(date) || !fnc.is_time(time)) return false;
 
-            DateTime origin = new DateTime(2000, 1, 1);
-            int tv = (int)(fnc.to_miladi(date) - origin).TotalDays * 1440 + fnc.time_to_minute(time);
+            int tv = report_.date_to_tv(date, "yyyy/MM/dd") + fnc.time_to_minute(time);
             if (db.Select("select id from history where person_id = @pid and time = @tv", "@pid", pid, "@tv", tv).Rows.Count > 0) return false;
 
             int machine;
             int.TryParse(device, out machine);
             string source = device ?? "";
-            int sys_time = (int)(DateTime.Now - origin).TotalMinutes;
+            int sys_time = (int)(DateTime.Now - report_.tv_origin).TotalMinutes;
             return db.DoCommand("insert into history (person_id, action, date, machine_id, time, source, sys_time, detail) values (@pid, @action, @date, @machine, @tv, @source, @sys, @detail)",
                 "@pid", pid, "@action", action ?? "", "@date", date, "@machine", machine, "@tv", tv,
                 "@source", source.Length > 20 ? source.Substring(0, 20) : source, "@sys", sys_time, "@detail", detail ?? "") == 1;

@@ -17,7 +17,7 @@ namespace TimeWork
         /// <summary>Per-person totals of request kinds and rule fields, keyed by field name.</summary>
         public class variable : Dictionary<string, int> { }
 
-        static readonly DateTime tv_origin = new DateTime(2000, 1, 1);
+        internal static readonly DateTime tv_origin = new DateTime(2000, 1, 1);
 
         /// <summary>Columns of dt_mah the engine writes: the person (run) and the month totals (copy_SUMmah_to_datatable).</summary>
         static readonly string[] mah_columns = (
@@ -319,12 +319,12 @@ namespace TimeWork
         }
 
         /// <summary>Minutes at midnight of date since 2000-01-01; date is solar yyyy/MM/dd, or Gregorian yyyyMMdd.</summary>
-        public int date_to_tv(string date, string format)
+        public static int date_to_tv(string date, string format)
         {
             DateTime g;
             if (fnc.is_date(date)) g = fnc.to_miladi(date);
             else if (!DateTime.TryParseExact(date, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out g)) return 0;
-            return (int)(g.Date - tv_origin).TotalDays * _24h;
+            return (int)(g.Date - tv_origin).TotalMinutes;
         }
 
         void timevalue_2_date_time(int tv, out string date, out string time)

@@ -99,12 +99,12 @@ namespace TimeWork
             int shag = objReport.day_of_week(date);
             int shag_y = objReport.day_of_week(y_date);
             int shag_pre = objReport.day_of_week(pre_date);
-            int sh_mil_day = objReport.date_to_tv(date, "yyyy/MM/dd");
-            int sh_mil_in = objReport.date_to_tv(date, "yyyy/MM/dd") + fnc.time_to_minute(time);
+            int sh_mil_day = report_.date_to_tv(date, "yyyy/MM/dd");
+            int sh_mil_in = report_.date_to_tv(date, "yyyy/MM/dd") + fnc.time_to_minute(time);
             // With no end time, exit equals entry, and the second set of status columns is left
             // blank.
             if (end_time == "") { end_time = time; }
-            int sh_mil_out = objReport.date_to_tv(date, "yyyy/MM/dd") + fnc.time_to_minute(end_time);
+            int sh_mil_out = report_.date_to_tv(date, "yyyy/MM/dd") + fnc.time_to_minute(end_time);
 
             // An empty or non-numeric person list returns the empty table with its columns. Only
             // digits, commas and whitespace may reach the queries below.
