@@ -27,7 +27,7 @@ namespace TimeWork
         }
         private static string GetSimpleData(string query)
         {
-          return  x_serialize(query);
+          return  sql_to_json(query);
            
         }
         
@@ -36,7 +36,7 @@ namespace TimeWork
         {
             string[] resArray = new string[2];
 
-            resArray[0] = x_serialize("select personel_id,personel_name from tbl_personel where company_id=" + current_company_id() + " and section_id in (" + current_section_ids() + "," + access_filter(user.access_kind.view) + ")"); //person names
+            resArray[0] = sql_to_json("select personel_id,personel_name from tbl_personel where company_id=" + current_company_id() + " and section_id in (" + current_section_ids() + "," + access_filter(user.access_kind.view) + ")"); //person names
             resArray[1] = get_tree_names(1, "tbl_post_type", "name", lc_personel_power());            // Category
 
             return resArray;
@@ -128,7 +128,7 @@ namespace TimeWork
                 }
             }
 
-            dataset_to_json_one_table(ref s_result, one_doc_dt, "dt");
+            dtToJSON(ref s_result, one_doc_dt, "dt");
             one_doc_dt.Dispose();
 
             return s_result;
@@ -223,12 +223,12 @@ namespace TimeWork
                         }
                     }
 
-                res = _xq(db, string.Format("delete FROM Tbl_sand_docs where doc_id={0}", id), false) > 0;
+                res = db.DoCommand(string.Format("delete FROM Tbl_sand_docs where doc_id={0}", id), false) > 0;
 
             }
             catch (Exception ex)
             {
-                res = wfnc.ExceptionFormat(ex).Length == 0;
+                res = wfnc.DBS_ASP_Error(ex).Length == 0;
             }
 
             return res;

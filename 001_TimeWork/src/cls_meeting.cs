@@ -78,7 +78,7 @@ namespace TimeWork
             string part6 = "";
             int memberCount = 0;
 
-            wfnc.array_struct[] ary = wfnc.getParameters(data);
+            wfnc.array_struct[] ary = wfnc.get_array(data);
             string inserts = "";
             for (int i = 0; i < ary.Count(); i++)
             {
@@ -173,7 +173,7 @@ namespace TimeWork
             {
                 return UI.FUN(1067428) + dt.Rows[0][UI.FUN(9097)].ToString() + UI.FUN(1067487);
             }
-            wfnc.array_struct[] ary = wfnc.getParameters(data);
+            wfnc.array_struct[] ary = wfnc.get_array(data);
             string inserts = "";
             for (int i = 0; i < ary.Count(); i++)
             {
@@ -189,7 +189,7 @@ namespace TimeWork
         public static string ack(int row, int meet_id, int ack, string data)
         {
             MSSQL sql = new MSSQL();
-            wfnc.array_struct[] ary = wfnc.getParameters(data);
+            wfnc.array_struct[] ary = wfnc.get_array(data);
             string inserts = "";
             for (int i = 0; i < ary.Count(); i++)
             {
@@ -205,7 +205,7 @@ namespace TimeWork
         public static string exit(int row, string data)
         {
             MSSQL sql = new MSSQL();
-            wfnc.array_struct[] ary = wfnc.getParameters(data);
+            wfnc.array_struct[] ary = wfnc.get_array(data);
             string inserts = "";
             for (int i = 0; i < ary.Count(); i++)
             {

@@ -4,7 +4,7 @@ using System.Data;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using wfnc;
+using static TimeWork.wfnc;
 
 namespace TimeWork
 {

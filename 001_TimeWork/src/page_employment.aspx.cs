@@ -71,7 +71,7 @@ namespace TimeWork
                     switch (name)
                     {
                         case "pro_product_code":
-                            if (wfnc.fn_toInt(value) <= 0)
+                            if (fnc.cint(value) <= 0)
                             {
                                 err += "2";                               
                             }
@@ -178,7 +178,7 @@ namespace TimeWork
             MSSQL mssql = new MSSQL();
             if (code == "" || code == "0")
             {
-                code = wfnc.fn_intToStr(mssql.fn_enCode(wfnc.sql_auto_increament, "pro_product", "pro_product_code", "", false));
+                code = wfnc.ConvIntToStr(mssql.GetMaximumCode("pro_product", "pro_product_code"));
             }
 
             long code_value;

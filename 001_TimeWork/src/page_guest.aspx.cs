@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using nc;
-using wfnc;
+using static TimeWork.wfnc;
 using Newtonsoft.Json;
 
 

@@ -5,7 +5,7 @@ using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Services;
-using fns = wfnc.CFunctions;
+using fns = TimeWork.wfnc;
 
 
 namespace TimeWork
@@ -136,9 +136,9 @@ namespace TimeWork
             string meal_name = meal.name;
             bool printed = true;
             string title = options.name_org;
-            for (; wfnc.date_less_equal(date, to); date = wfnc.date_next_day(date))
+            for (; fnc.date_le(date, to); date = fnc.NextDay(date))
             {
-                string date_day = date + " " + wfnc.date_day_name(date);
+                string date_day = date + " " + fnc.DayNames[fnc.get_week_day(date)];
                 string pid = "";
                 string pname = "";
                 string count_text = "";

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Web;
 using System.Web.Services;
-using fns = wfnc.CFunctions;
+using fns = TimeWork.wfnc;
 
 namespace TimeWork
 {

@@ -31,7 +31,7 @@ namespace TimeWork
             string filter_device = "";
             string filter_string = "";
             string cmd_grp = "";
-            wfnc.array_struct[] json_items = wfnc.json_array_group_process(data);
+            wfnc.array_struct[] json_items = wfnc.get_array(data);
             string msg;
             MSSQL dbs;
 
@@ -80,7 +80,7 @@ namespace TimeWork
                     {
                         if (code == 0)
                         {
-                            code = Convert.ToInt32(wfnc.max_id(dbs, string.Concat("insert into performance_course(title,state) output inserted.code values('", filter_organ.Replace("'", "''"), "','0')"), "code", false));
+                            code = Convert.ToInt32(MSSQL.insert(dbs, string.Concat("insert into performance_course(title,state) output inserted.code values('", filter_organ.Replace("'", "''"), "','0')"), "code", false));
                         }
                         dbs.DoCommand(string.Concat("update performance_course set ", cmd_grp, " where code=", code.ToString()), false);
                         return new string[] { "ok", code.ToString() };

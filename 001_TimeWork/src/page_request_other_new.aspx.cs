@@ -36,7 +36,7 @@ namespace TimeWork
 
             string notes = "";
 
-            wfnc.array_struct[] ds_data = data.parse();
+            wfnc.array_struct[] ds_data = wfnc.get_array(data);
 
             string d2 = "";
 

@@ -44,9 +44,9 @@ namespace TimeWork
             str[2] = "";
             str[3] = "";
 
-            wfnc.array_struct[] main = wfnc.json_parse<wfnc.array_struct[]>(data);
-            wfnc.array_struct[] input_array = wfnc.json_parse<wfnc.array_struct[]>(data1);
-            wfnc.array_struct[] output_array = wfnc.json_parse<wfnc.array_struct[]>(data2);
+            wfnc.array_struct[] main = wfnc.get_array(data);
+            wfnc.array_struct[] input_array = wfnc.get_array(data1);
+            wfnc.array_struct[] output_array = wfnc.get_array(data2);
 
             string name1_1 = "";
             string name1_2 = "";
@@ -817,7 +817,7 @@ namespace TimeWork
             MSSQL ms = new MSSQL();
             if (code == -1)
             {
-                code = wfnc.int_parse(ms.select_where("shift_code", "worktype = " + wgid).Rows[0][0]);
+                code = fnc.cint(ms.select_where("shift_code", "worktype = " + wgid).Rows[0][0]);
 
                 DataTable dt_code = ms.select_where("shift_data", "shcode like '" + wgid + "-%'");
                 if (dt_code.Rows.Count > 0)
@@ -842,12 +842,9 @@ namespace TimeWork
                     ms.row_add("shift_data", shupdate);
                 }
 
-                string query = ms.query_update("shift_data", arr_str(data), "shift = " + code + " AND company_code = " + MySession.company_code);
-                ms.DoCommand(query);
-                query = ms.query_update("shift_data", arr_str(data1), "shift = " + code + " AND company_code = " + MySession.company_code);
-                ms.DoCommand(query);
-                query = ms.query_update("shift_data", arr_str(data2), "shift = " + code + " AND company_code = " + MySession.company_code);
-                ms.DoCommand(query);
+                ms.query_update("shift_data", arr_str(data), "shift = " + code + " AND company_code = " + MySession.company_code);
+                ms.query_update("shift_data", arr_str(data1), "shift = " + code + " AND company_code = " + MySession.company_code);
+                ms.query_update("shift_data", arr_str(data2), "shift = " + code + " AND company_code = " + MySession.company_code);
             }
 
             ms.Disconnect();
@@ -863,10 +860,10 @@ namespace TimeWork
                     return false;
             }
 
-            string showtime = wfnc.sum(val, "-" + maxlate);
-            if (wfnc.timetonumber(showtime) < 0)
+            string showtime = fnc.sum_time(val, "-" + maxlate);
+            if (fnc.time_to_minute(showtime) < 0)
             {
-                if (wfnc.timetonumber(wfnc.sum(val, "-" + maxlate + "0")) > 0)
+                if (fnc.time_to_minute(fnc.sum_time(val, "-" + maxlate + "0")) > 0)
                     return true;
                 return false;
             }

@@ -96,7 +96,7 @@ select details.pos from sys_adv.details details where details.employment_id = @p
 
             MSSQL ms = new MSSQL();
 
-            wfnc.array_struct[] ds_data = data.parse();
+            wfnc.array_struct[] ds_data = wfnc.get_array(data);
 
             int c;
 
@@ -122,7 +122,7 @@ select details.pos from sys_adv.details details where details.employment_id = @p
                         return "به علت اشغال این تعداد توسط یک ردیف بودجه دیگر لطفا از تعداد دیگر استفاده نمایید";
 
                 }
-                else if(!value.Match(@"^[a-zA-Z0-9-. /]*$"))
+                else if(!Regex.IsMatch(value, @"^[a-zA-Z0-9-. /]*$"))
                     return "عنوان نا معتبر";
 
                 d2 += JALDALIX.GenerateTSQL.generate

@@ -244,7 +244,7 @@ namespace TimeWork
             string per_day = c_data.Split(new char[] { '#' })[2];
             string per_limit = c_data.Split(new char[] { '#' })[3];
             string comment = "";
-            wfnc.array_struct[] data_row = wfnc.array_f(data);
+            wfnc.array_struct[] data_row = wfnc.get_array(data);
             int i;
             for (i = 0; i < data_row.Length; i++)
             {

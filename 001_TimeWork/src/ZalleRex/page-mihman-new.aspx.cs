@@ -60,7 +60,7 @@ namespace ZalleRex
                 {
                     case "mobile":
                         if (wfnc.isnumeric(str2, false, false, false, false, false, 10, 12))
-                        { mobile = str2; str2 = wfnc.replace_numbers(str2); if (wfnc.isnumeric(str2, false, false, false, false, false, 11, 11) == false) return "قالب تلفن همراه نامعتبر است یک نمونه درست: 09122222222"; }
+                        { mobile = str2; str2 = fnc.fa_to_en(str2); if (wfnc.isnumeric(str2, false, false, false, false, false, 11, 11) == false) return "قالب تلفن همراه نامعتبر است یک نمونه درست: 09122222222"; }
                         else str2 = "";
                         break;
                     case "about": about = str2; break;
@@ -86,7 +86,7 @@ namespace ZalleRex
 
             result = "";
             result += "متن پیامک " + (code == 0 ? "ثبت" : "ویرایش") + " درخواست مهمان اتاقی تحت وب";
-            result += "<br>تاریخ: " + Calendar_fa.PersianCalenderServerDateString();
+            result += "<br>تاریخ: " + fnc.date_shamsi();
             result += "<br>موبایل: " + mobile;
             result += "<br>توضیحات: " + about;
             result += "<br>گزارش: " + desc;
@@ -165,7 +165,7 @@ namespace ZalleRex
             result += "<TR><TD colspan=2 bgcolor=#F6F6F6>Name1:   " + Records1.Rows[0]["fname"] + "   nname:   " + Records1.Rows[0]["lname"] + "</TD></TR>";
 
             result += "</Table></center>";
-            result += "<BR><BR>" + Calendar_fa.PersianCalenderServerDateTimeString() + "";
+            result += "<BR><BR>" + fnc.date_shamsi() + " " + fnc.FTime() + "";
 
             msSQL.DoCommand("update other_rooyakardha set akharin_ersal=getdate(),body='" + result.Replace("'", "''") + "' where code='" + code + "'");
 
