@@ -842,9 +842,12 @@ namespace TimeWork
                     ms.row_add("shift_data", shupdate);
                 }
 
-                ms.query_update("shift_data", arr_str(data), "shift = " + code + " AND company_code = " + MySession.company_code);
-                ms.query_update("shift_data", arr_str(data1), "shift = " + code + " AND company_code = " + MySession.company_code);
-                ms.query_update("shift_data", arr_str(data2), "shift = " + code + " AND company_code = " + MySession.company_code);
+                string query = ms.query_update("shift_data", arr_str(data), "shift = " + code + " AND company_code = " + MySession.company_code);
+                ms.DoCommand(query);
+                query = ms.query_update("shift_data", arr_str(data1), "shift = " + code + " AND company_code = " + MySession.company_code);
+                ms.DoCommand(query);
+                query = ms.query_update("shift_data", arr_str(data2), "shift = " + code + " AND company_code = " + MySession.company_code);
+                ms.DoCommand(query);
             }
 
             ms.Disconnect();
