@@ -153,7 +153,7 @@ namespace TimeWork
                 report_ rep = new report_();
                 emp_ids = emp_ids.Remove(0, 1);
                 rep.load_shift();
-                rep.load_holiday(date_start, date_end);
+                rep.load_tables(date_start, date_end);
                 rep.load_leave(date_start, date_end);
                 int day_diff = cls_date.diff_day(date_end, date_start);
                 string[] textArray8 = new string[] { cls_strings.get(1075082), emp_ids, cls_strings.get(1075556), date_end, cls_strings.get(1075595), date_start, cls_strings.get(1075634) };
@@ -181,7 +181,7 @@ namespace TimeWork
                         days[d].po = cls_strings.get(1237);
                         days[d].se = cls_strings.get(1237);
                     }
-                    rep.get_day_shift(false, section_id, emp_id, cls_date.prev_day(date_start), cls_date.next_day(date_end), ref days);
+                    rep.da_permission_day(false, section_id, emp_id, cls_date.prev_day(date_start), cls_date.next_day(date_end), ref days);
                     rep.date_start = date_start;
                     rep.date_end = date_end;
                     if (!show_shift)
@@ -252,7 +252,7 @@ namespace TimeWork
                             day_no += 1;
                             int shift_kind = 0;
                             bool skip = false;
-                            rep.set_employ(days[day_index].em);
+                            rep.get_employment(days[day_index].em);
                             DataRow[] dr_day = dt_emp_sections.Select(cls_strings.get(30345) + cur_date + cls_strings.get(3937));
                             if (dr_day.Length != 0)
                             {
@@ -490,7 +490,7 @@ namespace TimeWork
                 report_ rep = new report_();
                 emp_ids = emp_ids.Remove(0, 1);
                 rep.load_shift();
-                rep.load_holiday(date_start, date_end);
+                rep.load_tables(date_start, date_end);
                 rep.load_leave(date_start, date_end);
                 int day_diff = cls_date.diff_day(date_end, date_start);
                 string[] textArray8 = new string[] { cls_strings.get(1077478), emp_ids, cls_strings.get(1078048), date_end, cls_strings.get(1078077), date_start, cls_strings.get(1078106) };
@@ -525,7 +525,7 @@ namespace TimeWork
                         days[d].po = cls_strings.get(1237);
                         days[d].se = cls_strings.get(1237);
                     }
-                    rep.get_day_shift(false, section_id, emp_id, cls_date.prev_day(date_start), cls_date.next_day(date_end), ref days);
+                    rep.da_permission_day(false, section_id, emp_id, cls_date.prev_day(date_start), cls_date.next_day(date_end), ref days);
                     rep.date_start = date_start;
                     rep.date_end = date_end;
                     if (!show_shift)
@@ -570,7 +570,7 @@ namespace TimeWork
                         while (string.CompareOrdinal(cur_date, date_end) <= 0)
                         {
                             day_no += 1;
-                            rep.set_employ(days[day_index].em);
+                            rep.get_employment(days[day_index].em);
                             string cell = "";
                             if (string.CompareOrdinal(date_employ, cur_date) <= 0)
                             {

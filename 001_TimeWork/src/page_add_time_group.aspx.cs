@@ -108,7 +108,7 @@ namespace TimeWork
                 case 3:
                     r.get_shifts();
                     r.get_holidays();
-                    r.get_calendar(dt_, dt_tr_);
+                    r.load_tables(dt_, dt_tr_);
                     break;
                 default:break;
             }
@@ -124,7 +124,7 @@ namespace TimeWork
                 if (htype == 3)
                 {
                     r.load_employee(prows_[p], dt_, dt_tr_);
-                    bool property_ = r.get_day_properties(options.multi_section, "addold", prows_[p], dt_, dt_tr_, ref ds);
+                    bool property_ = r.da_permission_day(options.multi_section, "addold", prows_[p], dt_, dt_tr_, ref ds);
                 }
                 string kind_ = "";
                 int i_ = 0;
@@ -137,7 +137,7 @@ namespace TimeWork
                     }
                     else
                     {
-                        if (d_prow_ == "true" && htype != 3 && r.is_holiday(day_))
+                        if (d_prow_ == "true" && htype != 3 && r.check_free_day_rasmi(day_))
                         {
                             day_ = new func.date_time().nextday(day_);
                             continue;
@@ -159,7 +159,7 @@ namespace TimeWork
                             {
                                 for (int x = 1; x <= ds[i_ - 1].nobat; x = x + 1)
                                 {
-                                    report_.shift s_t = r.get_batch_details(ds[i_ - 1].sh, x - 1, new func.date_time().date_to_day_num(day_), r.get_day_kind(day_) == 1, day_, true);
+                                    report_.shift s_t = r.get_shift(ds[i_ - 1].sh, x - 1, new func.date_time().date_to_day_num(day_), r.check_ramezan_range(day_) == 1, day_, true);
                                     string date_ = day_;
                                     if (s_t.start_in_preday) date_ = new func.date_time().prevday(day_);
                                     new func.time_log().write_time_log_new(enm, date_, new func.conv().int2time(s_t.daily_start), "", "", "1");

@@ -36,7 +36,7 @@ namespace TimeWork
             edate = sql_text(edate);
             MSSQL dbc = new MSSQL();
             report_ rep = new report_();
-            rep.TableQuery();
+            rep.load_tables(fnc.PrevDay(sdate), edate);
             rep.dt_freeDay = dbc.Select(err.d160 + MyDate.prev_day(sdate) + err.d161 + edate + err.d162);
             if (prow == 0)
             {
@@ -54,7 +54,7 @@ namespace TimeWork
                 dt_f[c].po = err.d168;
                 dt_f[c].se = err.d168;
             }
-            if (!rep.fill_shift(false, err.d168, prow.ToString(), MyDate.prev_day(sdate), edate, ref dt_f))
+            if (!rep.da_permission_day(false, err.d168, prow.ToString(), MyDate.prev_day(sdate), edate, ref dt_f))
             {
                 dt_f = new report_.day_shift_[options.reserve_cnt_day + 1];
             }
@@ -96,8 +96,8 @@ namespace TimeWork
                     shift2 = dt_f[day + 1].sh.ToString();
                 }
                 string shift_title = "";
-                shift_kind1 = rep.shift_kind(shift1, 0, out shift_title);
-                shift_kind2 = rep.shift_kind(shift2, 1, out shift_title);
+                shift_kind1 = rep.get_shift_kind(shift1, 0, out shift_title);
+                shift_kind2 = rep.get_shift_kind(shift2, 1, out shift_title);
                 if (!options.jetton_reserve_by_shift | no_shift)
                 {
                     shift1 = err.d5;
@@ -107,7 +107,7 @@ namespace TimeWork
                 }
                 day_title = MyDate.ShamsiInEnglish(date);
                 string holiday = "";
-                if (rep.is_free_day(date))
+                if (rep.check_free_day(date))
                 {
                     holiday = err.d188;
                 }
@@ -368,8 +368,8 @@ namespace TimeWork
             if (options.jetton_reserve_by_taradod)
             {
                 report_moment AA = new report_moment();
-                AA.TableQuery();
-                DataTable dt_taradod = AA.user_info(prow.ToString(), today, now_time.Substring(0, 5));
+                AA.initialize();
+                DataTable dt_taradod = AA.CheckShift(prow.ToString(), today, now_time.Substring(0, 5));
                 if (!(dt_taradod.Rows[0][err.d51].ToString() == "y" || dt_taradod.Rows[0][err.d51].ToString() == "sh"))
                 {
                     res[2] = err.d52;
@@ -464,7 +464,7 @@ namespace TimeWork
             dt_food.Dispose();
             res[0] = err.d88;
             report_ rep = new report_();
-            rep.TableQuery();
+            rep.load_tables(fnc.PrevDay(date1), date1);
             rep.dt_freeDay = dbc.Select(err.d160 + MyDate.prev_day(date1) + err.d161 + date1 + err.d162);
             rep.dt_day_option = dbc.Select(err.d163 + prow + err.d164 + MyDate.prev_day(date1) + err.d161 + date1 + err.d162);
             DataTable dt_user = dbc.Select(err.d165 + prow);
@@ -478,7 +478,7 @@ namespace TimeWork
                 dt_f[c].po = err.d168;
                 dt_f[c].se = err.d168;
             }
-            if (!rep.fill_shift(false, err.d168, prow.ToString(), MyDate.prev_day(date1), date1, ref dt_f))
+            if (!rep.da_permission_day(false, err.d168, prow.ToString(), MyDate.prev_day(date1), date1, ref dt_f))
             {
                 dt_f = new report_.day_shift_[options.reserve_cnt_day + 1];
             }
@@ -497,8 +497,8 @@ namespace TimeWork
             string shift_title = "";
             if (!options.jetton_kind_in_shift)
             {
-                shift_kind1 = rep.shift_kind(shift1, 0, out shift_title);
-                shift_kind2 = rep.shift_kind(shift2, 1, out shift_title);
+                shift_kind1 = rep.get_shift_kind(shift1, 0, out shift_title);
+                shift_kind2 = rep.get_shift_kind(shift2, 1, out shift_title);
             }
             if (!options.jetton_reserve_by_shift | no_shift)
             {
@@ -581,7 +581,7 @@ namespace TimeWork
                 res[0] = err.d88;
             }
             report_ rep = new report_();
-            rep.TableQuery();
+            rep.load_tables(fnc.PrevDay(date), date);
             rep.dt_freeDay = dbc.Select(err.d160 + MyDate.prev_day(date) + err.d161 + date + err.d162);
             rep.dt_day_option = dbc.Select(err.d163 + prow + err.d164 + MyDate.prev_day(date) + err.d161 + date + err.d162);
             DataTable dt_user = dbc.Select(err.d165 + prow);
@@ -595,7 +595,7 @@ namespace TimeWork
                 dt_f[c].po = err.d168;
                 dt_f[c].se = err.d168;
             }
-            if (!rep.fill_shift(false, err.d168, prow, MyDate.prev_day(date), date, ref dt_f))
+            if (!rep.da_permission_day(false, err.d168, prow, MyDate.prev_day(date), date, ref dt_f))
             {
                 dt_f = new report_.day_shift_[options.reserve_cnt_day + 1];
             }
@@ -614,8 +614,8 @@ namespace TimeWork
             string shift_title = "";
             if (!options.jetton_kind_in_shift)
             {
-                shift_kind1 = rep.shift_kind(shift1, 0, out shift_title);
-                shift_kind2 = rep.shift_kind(shift2, 1, out shift_title);
+                shift_kind1 = rep.get_shift_kind(shift1, 0, out shift_title);
+                shift_kind2 = rep.get_shift_kind(shift2, 1, out shift_title);
             }
             if (!options.jetton_reserve_by_shift | no_shift)
             {

@@ -37,7 +37,7 @@ namespace TimeWork
             DataTable d1 = CMD.Select("select * from food_reserves where fdate>=dbo.miladi_date('" + edate1 + "') and fdate<=dbo.miladi_date('" + edate + "') order by 1 ");
             DataTable d2 = CMD.Select("select [id],food_code,meal_name,count=(food_count-ret_count),isatoms,[lock],[row],pdate=dbo.shamsi_date(fdate) from food_reserve where personnel_code=" + prow.ToString() + " and fdate>=dbo.miladi_date('" + edate1 + "') and is_delete=0 and fdate<=dbo.miladi_date('" + edate + "') order by meal_name desc");
             report_ n = new report_();
-            n.get_off_date(edate1, edate);
+            n.initial_free_day(edate1, edate);
             bool[] m = new bool[6];
             string pdate = edate;
             int pday = publicfunctions.GetDayofWeek(pdate);
@@ -45,7 +45,7 @@ namespace TimeWork
             {
                 etitle = fnc.DayNames[pday];
                 v = v + "<tr>";
-                if (n.get_flag(pdate) || pday == 5)
+                if (n.check_free_day_rasmi(pdate) || pday == 5)
                 {
                     v = v + "<td class=\"holiday\">" + pdate + "<br />" + etitle + "</td>";
                 }

@@ -60,7 +60,7 @@ namespace TimeWork
             {
                 report_ rp = new report_();
                 rp.da_today = options.current_day_taradod_naghes;
-                rp.load_options();
+                options.load_options();
                 // The end date is cut to today only when today lies inside the period, so a
                 // running month is reported up to today and past months in full.
                 if (mod_prj.date_before(from_date, mod_prj.today()))
@@ -70,10 +70,10 @@ namespace TimeWork
                         to_date = mod_prj.today();
                     }
                 }
-                // prepare_show fills dt_mah with one summary row and dt_sub_rep with detail rows;
-                // both are read below. Row 0 of dt_mah is read without a check, so prepare_show
+                // run fills dt_mah with one summary row and dt_sub_rep with detail rows;
+                // both are read below. Row 0 of dt_mah is read without a check, so run
                 // must always give at least one row.
-                rp.prepare_show(special_mask_id, from_date, to_date, null, false, false, false);
+                rp.run(special_mask_id, from_date, to_date, null, false, false, false);
                 DataTable dt_mah = rp.dt_mah;
                 DataTable dt_sub_rep = rp.dt_sub_rep;
                 MSSQL cmd = new MSSQL();

@@ -69,7 +69,7 @@ namespace TimeWork
                 + " from CHECKINOUT inner join TB_I_person on CHECKINOUT.PersonnelID=TB_I_person.FingerKey inner join TB_reserve_meal on TB_reserve_meal.personel_prow=TB_I_person.prow inner join TB_event on TB_event.event_id=CHECKINOUT.Checktype"
                 + " where " + sql_where + " and TB_I_person.emp_status=1 and CHECKINOUT.att_date>='" + date1 + "' and CHECKINOUT.att_date<='" + date2 + "' order by CHECKINOUT.att_date ,CHECKINOUT.att_time ");
             report_ rep = new report_();
-            rep.FormatBookmark(date1, date2);
+            rep.initial_free_day(date1, date2);
             string HTML = "<html><body>";
             string date = date1;
             int count_day = fnc.get_week_day(date);

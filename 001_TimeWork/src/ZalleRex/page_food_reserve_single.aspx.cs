@@ -40,7 +40,7 @@ namespace ZalleRex
             string cnt_day = fnc.add_days(sdate, options.reserve_cnt_day);
             MSSQL msu = new MSSQL();
             report_ rpt = new report_();
-            rpt.initial();
+            rpt.load_tables(fnc.PrevDay(sdate), cnt_day);
             rpt.dt_freeDay = msu.Select("select * from zmeal where zkind=3 and zcancel=0 and zdate>='" + fnc.PrevDay(sdate) + "' and zdate<='" + cnt_day + "'");
             rpt.dt_day_option = msu.Select("select * from zmeal where zkind=4 and zcancel=0 and zdate>='" + fnc.PrevDay(sdate) + "' and zdate<='" + cnt_day + "'");
 
@@ -59,7 +59,7 @@ namespace ZalleRex
                 day_role[i].se = ""; 
             }
             
-            if (!rpt.get_day_shift(true, "", prow.ToString(), fnc.PrevDay(sdate), cnt_day, ref day_role))
+            if (!rpt.da_permission_day(true, "", prow.ToString(), fnc.PrevDay(sdate), cnt_day, ref day_role))
             {
                 day_role = new report_.day_shift_[options.reserve_cnt_day + 1];
             }
@@ -101,8 +101,8 @@ namespace ZalleRex
                     sh2 = tools.i2s(day_role[i + 1].sh);
                 }
                 string shift_title = "";
-                shift1_kind = rpt.get_shift_id(sh1, 1, out shift_title);
-                shift2_kind = rpt.get_shift_id(sh2, 2, out shift_title);
+                shift1_kind = rpt.get_shift_kind(sh1, 1, out shift_title);
+                shift2_kind = rpt.get_shift_kind(sh2, 2, out shift_title);
                 if (options.jetton_reserve_by_shift == false | credit_account)
                 {
                     sh1 = "1111";
@@ -112,7 +112,7 @@ namespace ZalleRex
                 }
                 s_day = tools.day_name(day_date);
                 string sb = "";
-                if (rpt.is_free_day(day_date))
+                if (rpt.check_free_day(day_date))
                 {
                     sb = "background-color:khaki;";
                 }
@@ -463,8 +463,8 @@ namespace ZalleRex
             if (options.jetton_reserve_by_taradod)
             {
                 report_moment rm = new report_moment();
-                rm.out_taradod();
-                if (rm.get_taradod(prow.ToString(), cur_d, cur_t.Substring(0, 5)).Rows[0]["zstatus"].ToString() != "IN")
+                rm.initialize();
+                if (rm.CheckShift(prow.ToString(), cur_d, cur_t.Substring(0, 5)).Rows[0]["zstatus"].ToString() != "IN")
                 {
                     out_[0] = "سیستم تردد مشخص نشده. با نمایندگی شرکت تماس بگیرید";
                     return out_;
@@ -580,7 +580,7 @@ namespace ZalleRex
             dt.Dispose();
             out_[2] = "غذا ";
             report_ rpt = new report_();
-            rpt.initial();
+            rpt.load_tables(fnc.PrevDay(date), date);
             rpt.dt_freeDay = msu.Select("select * from zmeal where zkind=3 and zcancel=0 and zdate>='" + fnc.PrevDay(date) + "' and zdate<='" + date + "'");
             rpt.dt_day_option = msu.Select("select * from zmeal where zkind=4 and zcancel=0 and zrow=" + person + " and zdate>='" + fnc.PrevDay(date) + "' and zdate<='" + date + "'");
             System.Data.DataTable dt_person = msu.Select("select * from ztanzimat where zrow=" + person);
@@ -595,7 +595,7 @@ namespace ZalleRex
                 day_role[i].se = "";
             }
             
-            if (!rpt.get_day_shift(true, "", person, fnc.PrevDay(date), date, ref day_role))
+            if (!rpt.da_permission_day(true, "", person, fnc.PrevDay(date), date, ref day_role))
             {
                 day_role = new report_.day_shift_[options.reserve_cnt_day + 1];
             }
@@ -614,8 +614,8 @@ namespace ZalleRex
             string shift_title = "";
             if (!options.jetton_kind_in_shift)
             {
-                shift1_kind = rpt.get_shift_id(sh1, 1, out shift_title);
-                shift2_kind = rpt.get_shift_id(sh2, 2, out shift_title);
+                shift1_kind = rpt.get_shift_kind(sh1, 1, out shift_title);
+                shift2_kind = rpt.get_shift_kind(sh2, 2, out shift_title);
             }
             if (options.jetton_reserve_by_shift == false | credit_account)
             {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Web.Services;
 using System.Data.SqlClient;
 using TimeWork;
+using w = TimeWork.web_config;
 namespace ZalleRex
 {
     public class page_personnel_program_shift : Page
@@ -28,7 +29,7 @@ namespace ZalleRex
                 new SqlFilter("personnels.id=" + person_id));
 
             if (dt.Rows.Count > 0)
-                result[3] = w.date2str(w.str2date(dt.Rows[0]["start_date_str"].ToString()));
+                result[3] = fnc.to_shamsi(fnc.to_miladi(dt.Rows[0]["start_date_str"].ToString()));
             else
                 result[0] = "You don't have permission to use this operation.";
 
@@ -41,7 +42,7 @@ namespace ZalleRex
 
             string str_from, str_to;
 
-            w.all_days_in_shamsi(year, month, out str_from, out str_to);
+            fnc.get_month_range(year, month, out str_from, out str_to);
             string prows = w_option.list_prow(str_to, "", code.ToString(),
                 user.access_kind.program_shift);
             if (prows == "") prows = "0";
@@ -58,10 +59,10 @@ namespace ZalleRex
 
             dr = rows.Add("3", "educational_leave", "1", "special_shift");
 
-            result[0] = w.DataTable2Json(dt, "list");
+            result[0] = fnc.JsonTable(dt, "list");
 
-            w.Sql2Json(ref result[2], "SELECT * FROM personnels WHERE personnels.start_date_str<='" + str_from +
-                "' AND personnels.id IN (" + prows + ")");
+            fnc.JsonTable(ref result[2], new MSSQL().Select("SELECT * FROM personnels WHERE personnels.start_date_str<='" + str_from +
+                "' AND personnels.id IN (" + prows + ")"), "");
 
             string filter = w_detail.active;
 
@@ -81,13 +82,13 @@ namespace ZalleRex
 
             string str_from, str_to;
 
-            w.all_days_in_shamsi(year, month, out str_from, out str_to);
+            fnc.get_month_range(year, month, out str_from, out str_to);
 
             string calendar = "[";
 
-            int day = w.day_of_week(str_from);
-            report_ report = w.new_report();
-            report.InsertBookmark(str_from, str_to);
+            int day = fnc.get_week_day(str_from);
+            report_ report = new report_();
+            report.initial_free_day(str_from, str_to);
 
             int day_of_week = day, i;
 
@@ -96,24 +97,24 @@ namespace ZalleRex
 
             int byDay = 1;
             string date = str_from;
-            while (w.str_less_or_equal(date, str_to))
+            while (fnc.date_le(date, str_to))
             {
                 calendar += "{";
 
                 string holiday = "";
                 if (day_of_week == 6) //جمعه
                     holiday = "\"is_holiday\":true,";
-                else if (report.IsBookmark(date))
+                else if (report.check_free_day_rasmi(date))
                     holiday = "\"is_holiday\":true,";
 
                 calendar += holiday + "\"byDay\":" + byDay + "" +
                     ",\"date\":\"" + date + "\"" +
-                    ",\"weekDay\":\"" + (day_of_week == 6 ? w.get_day_name(day_of_week) : report.GetWeekName(day_of_week)) + "\"" +
+                    ",\"weekDay\":\"" + (day_of_week == 6 ? fnc.DayNames[day_of_week] : fnc.DayNames[day_of_week]) + "\"" +
                     ",\"hours_active\":\"" + w.dt_get_value(w_detail.hours_active, "active", "date",
                     date, "hours_active") + "\"" +
                     "}";
 
-                date = w.next_day(date);
+                date = fnc.NextDay(date);
                 day_of_week += 1;
                 if (day_of_week >= 7)
                 {
@@ -125,7 +126,7 @@ namespace ZalleRex
 
             calendar += "]";
 
-            string person_filter = w_detail.active + " AND person_code=" + w.integer(prow);
+            string person_filter = w_detail.active + " AND person_code=" + fnc.cint(prow);
             result[1] = "{\"calendar\":" + calendar + ",\"program_shifts\":" + cls_program_shift.all_program_shifts(true, "", person_filter, str_from, str_to).ToJson() + ",\"option_weekend\":" + (options.kindorg).ToString().ToLower() + "}";
 
             return result;
@@ -136,10 +137,10 @@ namespace ZalleRex
             if (date == null || date.Length == 0) return "Alert" + "|" + "please_select_day";
 
             string str_from, str_to;
-            w.all_days_in_shamsi(year, month, out str_from, out str_to);
+            fnc.get_month_range(year, month, out str_from, out str_to);
 
             string error_mes;
-            if (!w_user.IsPrivilege(w.integer(prow), "", str_from, out error_mes))
+            if (!w_user.IsPrivilege(fnc.cint(prow), "", str_from, out error_mes))
                 return error_mes;
 
             string m1 = "Allow_last_month_basic_information",
@@ -155,7 +156,7 @@ namespace ZalleRex
                     new SqlFilter(ConstantName.personId, prow),
                     new SqlFilter(ConstantName.sectionId, section_id));
                 if (dt.Rows.Count > 0) section_id = 0;
-                return cls_program_shift.set_program_shift(w.integer(prow), w.integer(section_id),
+                return cls_program_shift.set_program_shift(fnc.cint(prow), fnc.cint(section_id),
                 date, shifts, shifts_old, options.pre_month_program_shift);
             }
             else

@@ -1,5 +1,6 @@
 using System;
 using System.Web.UI;
+using w = TimeWork.web_config;
 
 using System.Web.Services;
 

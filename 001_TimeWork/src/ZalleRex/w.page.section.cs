@@ -5,6 +5,7 @@ using System.Web.Services;
 using System.Data;
 
 using TimeWork;
+using w = TimeWork.web_config;
 namespace ZalleRex
 {
     #region Page
@@ -24,8 +25,8 @@ namespace ZalleRex
                 (section_id == 0 && position_id == 0) ? "تخصیص چارت سازمانی" : person_provider.position_type(position_id),
                 out error_mes);
 
-            result[5] = "group_options=" + cls_person.option_profile(w.integer(position_id)) +
-             "&can_add="+(w.integer(w_manage.dt_section.
+            result[5] = "group_options=" + cls_person.option_profile(fnc.cint(position_id)) +
+             "&can_add="+(fnc.cint(w_manage.dt_section.
              Select(ConstantName.id+"=" + position_id).GetValue(0, ConstantName.generalCanAdd)
              ) == 1 ? true : false).ToString().ToLower();
             
