@@ -65,17 +65,17 @@ namespace TimeWork
             if (tiTime.IsEmpty(true))
                 return;
 
-            if (!main.check_time(tiTime.Value, false))
+            if (!fnc.is_time(tiTime.Value))
                 return;
 
             if (chkTransfer.Checked)
             {
-                if (!main.check_time(tiTransferTime.Value, false))
+                if (!fnc.is_time(tiTransferTime.Value))
                     return;
 
                 if (chkTransferTime.Checked)
                 {
-                    save(pid, last_time, main.next_date(date), tiTransferTime.Value, "خروج انتقال");
+                    save(pid, last_time, fnc.NextDay(date), tiTransferTime.Value, "خروج انتقال");
                 }
                 else
                 {
@@ -85,7 +85,7 @@ namespace TimeWork
                         return;
                     }
 
-                    if (!main.time_greater(tiTime.Value, tiTransferTime.Value))
+                    if (!fnc.time_greater(tiTime.Value, tiTransferTime.Value))
                     {
                         MessageBox.Show("خطا در ساعات وارد شده");
                         return;
@@ -111,7 +111,7 @@ namespace TimeWork
             db.connect();
             string name = db.select("select name from personel where pid=" + sql_value(pid_)).Rows[0][0].ToString();
 
-            log.add(name, log.log_kind.add_time, date_, "ساعت " + time_);
+            log.create(name, log.log_kind.time, date_, "ساعت " + time_);
 
             DataTable table = db.select("select * from times where pid=" + sql_value(pid_) + " and time=" + sql_value(time_) + " and date=" + sql_value(date_) + " order by id");
 

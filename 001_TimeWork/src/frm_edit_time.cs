@@ -103,11 +103,11 @@ public partial class frm_edit_time : Form
 			// is entered again later.
 			userSqliteLog.Execute("UPDATE personel_attendance SET deleted=1, disc='" + Sql(dataTable.Rows[0]["disc"].ToString()) + "' WHERE id=" + Sql(dataTable.Rows[0]["id"].ToString()), true);
 			userSqliteLog.Execute("INSERT INTO action_log (user_, time_action, date_action, record_id, table_name, desc_) VALUES ('" + Sql(user.prow) + "','" + Sql(main.FTime) + "','" + Sql(main.FDate) + "','" + Sql(dataTable.Rows[0]["id"].ToString()) + "','personel_attendance','" + Sql(dataTable.Rows[0]["disc"].ToString()) + "')", true);
-			log.add(text, log.log_kind.edit, date_, "Time " + dataTable.Rows[0]["time_"].ToString() + " changed to " + time_);
+			log.create(text, log.log_kind.edit, date_, "Time " + dataTable.Rows[0]["time_"].ToString() + " changed to " + time_);
 		}
 		else
 		{
-			log.add(text, log.log_kind.Add, date_, "New time: " + time_);
+			log.create(text, log.log_kind.insert, date_, "New time: " + time_);
 		}
 		// This lookup does not filter on deleted, so a row that was deleted earlier for the same
 		// pid, date and time is restored rather than duplicated.

@@ -305,8 +305,8 @@ namespace TimeWork
 				if (general.IsValidTime(dataGridView_campus[e.ColumnIndex, e.RowIndex].Value.ToString(), true) == false) dataGridView_campus[e.ColumnIndex, e.RowIndex].Value = "00:00";
 				return;
 			}
-			if (general.IsValidTime(t) == false) dataGridView_campus[e.ColumnIndex, e.RowIndex].Value = oldCellValue;
-			if (general.IsValidTime(dataGridView_campus[e.ColumnIndex, e.RowIndex].Value.ToString()) == false) dataGridView_campus[e.ColumnIndex, e.RowIndex].Value = "00:00";
+			if (fnc.is_time(t) == false) dataGridView_campus[e.ColumnIndex, e.RowIndex].Value = oldCellValue;
+			if (fnc.is_time(dataGridView_campus[e.ColumnIndex, e.RowIndex].Value.ToString()) == false) dataGridView_campus[e.ColumnIndex, e.RowIndex].Value = "00:00";
 		}
 
 		private void dataGridView_campus_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)

@@ -111,14 +111,14 @@ namespace TimeWork
             {
 
                 que.Execute(string.Format(QR.new_overtime, main.personel_.prow, this.cal_date.strDate, this.inputTime3.time, this.inputTime2.time, this.inputTime1.time, this.cmb_driver.EditValue.ToString(), desc, from, to), true);
-                log.LOG.write(main.personel_.prow.ToString(), log.log_kind.write, this.cal_date.strDate, dic.save + QR.space + dic.overtime + QR.space + this.cmb_driver.Text + QR.space + dic.for_lenght + QR.space + this.inputTime3.time);
+                log.LOG.write(main.personel_.prow.ToString(), log.log_kind.overtime, this.cal_date.strDate, dic.save + QR.space + dic.overtime + QR.space + this.cmb_driver.Text + QR.space + dic.for_lenght + QR.space + this.inputTime3.time);
                 tool.UT.show(dic.overtime_saved);
             }
             else
             {
 
                 que.Execute(string.Format(QR.update_overtime, this.cal_date.strDate, this.inputTime3.time, this.inputTime2.time, this.inputTime1.time, this.cmb_driver.EditValue.ToString(), desc, from, to, this.edit_row), true);
-                log.LOG.write(main.personel_.prow.ToString(), log.log_kind.write, this.cal_date.strDate, dic.edit + QR.space + dic.overtime + QR.space + this.cmb_driver.Text + QR.space + dic.for_lenght + QR.space + this.inputTime3.time);
+                log.LOG.write(main.personel_.prow.ToString(), log.log_kind.overtime, this.cal_date.strDate, dic.edit + QR.space + dic.overtime + QR.space + this.cmb_driver.Text + QR.space + dic.for_lenght + QR.space + this.inputTime3.time);
                 tool.UT.show(dic.overtime_edited);
             }
             #endregion

@@ -316,7 +316,7 @@ namespace TimeWork
                         }
                         // Photos go through main.GetThumbnail with 100. When it returns false, the
                         // row is left unchanged.
-                        if (main.GetThumbnail(image, 100, out thumbPicture))
+                        if (system.ResizeImage(image, 100, out thumbPicture))
                         {
                             ImageConverter converter = new ImageConverter();
                             mybyte = (byte[])converter.ConvertTo(thumbPicture, typeof(byte[]));

@@ -18,7 +18,7 @@ namespace TimeWork
         public frm_report_create()
         {
             InitializeComponent();
-            Utility.EnableDoubleBuffered(this);
+            utility.EnableDoubleBuffered(this);
         }
 
         private void dgv_fields_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

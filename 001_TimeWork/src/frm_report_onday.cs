@@ -178,7 +178,7 @@ namespace TimeWork
         /// </summary>
         public void tsb_print_priview_Click(object sender, EventArgs e)
         {
-            int selrow = fnc.DayIndex(dateselect.Value);
+            int selrow = fnc.get_week_day(dateselect.Value);
             string tarihs = StringTable.Get(34618);
             string sub = StringTable.Get(1417648) + fnc.DayNames[selrow] + StringTable.Get(59694) + dateselect.Value;
             if (dateselect.Value != todate.Value) sub = StringTable.Get(3625) + dateselect.Value + StringTable.Get(3644) + todate.Value;

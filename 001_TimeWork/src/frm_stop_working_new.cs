@@ -50,7 +50,7 @@ namespace TimeWork
 			
 			ss = dt.Rows[0][0].ToString();
 			ee = dt.Rows[0][1].ToString().Trim();
-			if(!system.IsDateBetween(ss,ee,tb_sdate.Text.Replace("/","")))
+			if(!fnc.date_in_range(ss,ee,tb_sdate.Text.Replace("/","")))
 			{
 				MessageBox.Show("تاريخ خروج بايد بيشتر از تاريخ ورود باشند");
 				return;

@@ -65,7 +65,7 @@ namespace TimeWork
             {
                 string mtime = Convert.ToInt64(date).ToString(CultureInfo.InvariantCulture);
                 h = xdb.OpDataTable("insert into lp_time2 (tcode,mtime,et_low_id,time_status_id,mins,acc_chk_ok,vcounter) values(" + main.personel_.prow + "," + mtime + ",2,3," + minsText + ",0,'" + counter + "')", false);
-                log.newLog(main.personel_.prow.ToString(), log.log_kind.tatilkari_station, date, "تغییر زمان به مدت " + ti_time.Value);
+                log.newLog(main.personel_.prow.ToString(), log.log_kind.tatilkari, date, "تغییر زمان به مدت " + ti_time.Value);
                 ArazAlert.showMSG("ثبت با موفقیت انجام شد");
             }
             else
@@ -74,13 +74,13 @@ namespace TimeWork
                 if (mins != 0)
                 {
                     h = xdb.OpDataTable("update lp_time2 set mins=" + minsText + ",vcounter='" + counter + "' where row_id=" + rowId, false);
-                    log.newLog(main.personel_.prow.ToString(), log.log_kind.tatilkari_station, date, "تغییر زمان به مدت " + ti_time.Value);
+                    log.newLog(main.personel_.prow.ToString(), log.log_kind.tatilkari, date, "تغییر زمان به مدت " + ti_time.Value);
                     ArazAlert.showMSG("ثبت با موفقیت انجام شد");
                 }
                 else
                 {
                     h = xdb.OpDataTable("update lp_time2 set time_status_id=-20 where row_id=" + rowId, false);
-                    log.newLog(main.personel_.prow.ToString(), log.log_kind.tatilkari_station, date, "حذف زمان به مدت " + old_time);
+                    log.newLog(main.personel_.prow.ToString(), log.log_kind.tatilkari, date, "حذف زمان به مدت " + old_time);
                     ArazAlert.showMSG("حذف با موفقیت انجام شد");
                 }
             }

@@ -42,12 +42,12 @@ namespace TimeWork
         {
             // This button steps back one day and the other button steps forward; the grid reloads
             // through the calendar's date_changed event.
-            calendar_uctr.fdateD = main.previous_day(calendar_uctr.fdateD);
+            calendar_uctr.fdateD = fnc.PrevDay(calendar_uctr.fdateD);
         }
 
         private void colorListStripButton_Click(object sender, EventArgs e)
         {
-            calendar_uctr.fdateD = main.next_day(calendar_uctr.fdateD);
+            calendar_uctr.fdateD = fnc.NextDay(calendar_uctr.fdateD);
         }
 
         private void dgv_time_day_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
@@ -237,7 +237,7 @@ namespace TimeWork
 
                                 if (drw.Length == 0)
                                 {
-                                    int mosh_ko = main.time_to_minute(code, time_out);
+                                    int mosh_ko = main.time_code(code, time_out);
                                     string mosh_ko_1 = mosh_ko.ToString();
 
                                     business.execute("insert into tbl_time_log (person_code, time_log, date_log, minute_log) values ('" + sql_text(update) + "', '" + sql_text(time_out) + "', '" + sql_text(code) + "', " + mosh_ko_1 + ")", true);
@@ -250,7 +250,7 @@ namespace TimeWork
 
                                     business.execute("insert into tbl_time_log_change (user_row, change_time, change_date, log_id, old_time) values ('" + user.prow + "', '" + main.FTime + "', '" + main.FDate + "', " + (net_mosh - 1).ToString() + ", '')", true);
 
-                                    log.write(dgv_time_day["card_no", row].Value.ToString(), log.log_kind.insert, code, "ثبت ساعت " + time_out);
+                                    log.create(dgv_time_day["card_no", row].Value.ToString(), log.log_kind.insert, code, "ثبت ساعت " + time_out);
                                 }
                                 else
                                 {
@@ -261,7 +261,7 @@ namespace TimeWork
 
                                     business.execute("update tbl_time_log set time_log='" + sql_text(drw[0]["time_log"].ToString().Substring(drw[0]["time_log"].ToString().Length - 5, 5)) + "' where id=" + drw[0]["id"].ToString(), true);
 
-                                    log.write(dgv_time_day["card_no", row].Value.ToString(), log.log_kind.update, code, "ویرایش ساعت " + time_out);
+                                    log.create(dgv_time_day["card_no", row].Value.ToString(), log.log_kind.edit, code, "ویرایش ساعت " + time_out);
                                 }
 
                                 if (time_in != "")
@@ -278,7 +278,7 @@ namespace TimeWork
 
                                         business.execute("insert into tbl_time_log_change (user_row, change_time, change_date, log_id, old_time) values ('" + user.prow + "', '" + main.FTime + "', '" + main.FDate + "', " + drw[0]["id"].ToString() + ", '" + sql_text(drw[0]["time_log"].ToString()) + "')", true);
 
-                                        log.write(dgv_time_day["card_no", row].Value.ToString(), log.log_kind.delete, code, "حذف ساعت " + time_in);
+                                        log.create(dgv_time_day["card_no", row].Value.ToString(), log.log_kind.delete, code, "حذف ساعت " + time_in);
                                     }
                                     else
                                         ready = false;
@@ -302,7 +302,7 @@ namespace TimeWork
 
                                     business.execute("insert into tbl_time_log_edit (user_row, edit_time, edit_date, log_id, old_time) values ('" + user.prow + "', '" + main.FTime + "', '" + main.FDate + "', " + drw[0]["id"].ToString() + ", '" + sql_text(drw[0]["time_log"].ToString()) + "')", true);
 
-                                    log.write(dgv_time_day["card_no", row].Value.ToString(), log.log_kind.delete, code, "حذف ساعت " + time_in);
+                                    log.create(dgv_time_day["card_no", row].Value.ToString(), log.log_kind.delete, code, "حذف ساعت " + time_in);
                                 }
                                 else
                                     ready = false;
@@ -321,7 +321,7 @@ namespace TimeWork
             pb_2.Value = 100;
 
             Application.DoEvents();
-            main.show_message("اطلاعات با موفقیت ذخیره شد");
+            MessageBox.Show("اطلاعات با موفقیت ذخیره شد");
             pb_2.Visible = false;
 
             tsb_excel.Enabled = false;

@@ -4,7 +4,7 @@ using System.Data;
 using System.Web;
 namespace TimeWork
 {
-    public class user
+    public partial class user
     {
         public user()
         {

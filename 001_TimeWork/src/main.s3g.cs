@@ -1,0 +1,62 @@
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace TimeWork
+{
+    /// <summary>The program-wide state and date/time helpers that the desktop forms read from main.</summary>
+    public partial class main
+    {
+        /// <summary>The person the forms work on: row (people.row), personnel number, name and section.</summary>
+        public class str_personel
+        {
+            public int prow;
+            public string pid = "";
+            public string pname = "";
+            public string section_id = "";
+        }
+
+        /// <summary>The currently selected person; a form that picks someone sets it for the next one.</summary>
+        public static str_personel personel_ = new str_personel();
+
+        /// <summary>The answer of a picking form: whether a row was chosen, its person row and its year/month.</summary>
+        public static bool select_ok;
+        public static int select_prow;
+        public static int select_year;
+        public static int select_month;
+
+        /// <summary>This Persian month as yyyyMM (year in the first four characters, month in the next two).</summary>
+        public static string YearMonth
+        {
+            get { return fnc.fa_to_en(FDate).Replace("/", "").Substring(0, 6); }
+        }
+
+        /// <summary>The time value of a clock record: minutes of the date since 2000-01-01 (report_.date_to_tv) plus the time's minutes.</summary>
+        public static int time_code(string date, string time)
+        {
+            return report_.date_to_tv(date, "yyyy/MM/dd") + fnc.time_to_minute(time);
+        }
+
+        /// <summary>The date in the other calendar: a Gregorian yyyy/MM/dd (year above 1500) as solar, a solar one as Gregorian.</summary>
+        public static string change_date(string date)
+        {
+            string d = fnc.fa_to_en(date ?? "").Trim();
+            DateTime g;
+            if (d.Length >= 4 && int.TryParse(d.Substring(0, 4), out int year) && year > 1500)
+                return DateTime.TryParse(d, CultureInfo.InvariantCulture, DateTimeStyles.None, out g) ? fnc.to_shamsi(g) : "";
+            return fnc.is_date(d) ? fnc.to_miladi(d).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) : "";
+        }
+
+        /// <summary>True for a real solar date; otherwise the box it was typed in gets the focus with its text selected.</summary>
+        public static bool check_date(string date, MaskedTextBox box)
+        {
+            if (fnc.is_date(date)) return true;
+            if (box != null)
+            {
+                box.Focus();
+                box.SelectAll();
+            }
+            return false;
+        }
+    }
+}
