@@ -122,7 +122,7 @@ namespace TimeWork
             monthDays = 0;
             components = null;
             InitializeComponent();
-            if (user.access_object.pc("1505272"))
+            if (user.check_access_object("1505272"))
             {
                 hasFullAccess = true;
             }

@@ -24,8 +24,8 @@ namespace TimeWork
         {
             // Both save and cancel are hidden without edit access, and both start disabled until a
             // cell changes.
-            tsb_excel.Visible = user.access_object.check_access("time_day_edit");
-            tsb_print.Visible = user.access_object.check_access("time_day_edit");
+            tsb_excel.Visible = user.check_access_object("time_day_edit");
+            tsb_print.Visible = user.check_access_object("time_day_edit");
             show_time_day(main.FDate);
             calendar_uctr.fdateD = main.FDate;
         }
@@ -53,7 +53,7 @@ namespace TimeWork
         private void dgv_time_day_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             // Without edit access the edit is cancelled, but the value is still captured below.
-            if (!user.access_object.check_access("time_day_edit"))
+            if (!user.check_access_object("time_day_edit"))
                 e.Cancel = true;
 
             if (e.ColumnIndex >= 3)
@@ -74,7 +74,7 @@ namespace TimeWork
 
         private void dgv_time_day_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            if (!user.access_object.check_access("time_day_edit"))
+            if (!user.check_access_object("time_day_edit"))
                 return;
 
             string time_in = "";
