@@ -1,3 +1,5 @@
+using System.Reflection;
+using System.Windows.Forms;
 using System;
 using System.Collections;
 using System.Globalization;
@@ -54,6 +56,13 @@ namespace TimeWork
         {
             HttpContext c = HttpContext.Current;
             return c == null ? "" : VirtualPathUtility.GetFileName(c.Request.AppRelativeCurrentExecutionFilePath);
+        }
+
+        /// <summary>Turns on the control's protected DoubleBuffered property, so it paints without flicker.</summary>
+        public static void EnableDoubleBuffered(Control control)
+        {
+            PropertyInfo info = typeof(Control).GetProperty("DoubleBuffered", BindingFlags.Instance | BindingFlags.NonPublic);
+            info.SetValue(control, true, null);
         }
     }
 }

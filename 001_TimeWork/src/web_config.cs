@@ -1,3 +1,4 @@
+using System.Data;
 using System.Web;
 
 namespace TimeWork
@@ -30,6 +31,17 @@ namespace TimeWork
             HttpContext c = HttpContext.Current;
             if (c != null && c.Session != null && fnc.cstr(c.Session["uid"]) == "")
                 c.Response.Redirect("~/page_null.aspx", end_response);
+        }
+
+        /// <summary>
+        /// JSON of rows picked with DataTable.Select, in the form fnc.JsonTable gives a whole table
+        /// (an object keyed by name, or the bare rows when name is empty).
+        /// </summary>
+        public static string DataTable2Json(DataRow[] rows, string name)
+        {
+            DataTable dt = rows.Length > 0 ? rows[0].Table.Clone() : new DataTable();
+            foreach (DataRow r in rows) dt.ImportRow(r);
+            return fnc.JsonTable(dt, name);
         }
     }
 }
