@@ -145,7 +145,7 @@ namespace TimeWork
                     // a row written by an earlier run is found again here.
                     string Command_StrSql = Cls.MyConcat("Select ", Cls.field_auto, " from ", Cls.tbl_overTime, " where ", Cls.field_employeeAuto, "=N'", escape_sql(employeeAuto),
                         "' and ", Cls.field_workGroupOvertimeDefineAuto, "=N'", escape_sql(workGroupOvertimeDefineAuto), "' and ", Cls.field_kind, "=N'", escape_sql(kind),  "' and ", Cls.field_dateShamsi, " =N'", escape_sql_value(Cls.shamsi_to_num(dateShamsi)), "' ");
-                    string d_value = Cls.get_one_item(Command_StrSql);
+                    string d_value = DBMain.ExecuteScalar(Command_StrSql);
 
                     double val_double = 0;
 
@@ -424,7 +424,7 @@ namespace TimeWork
                                 escape_sql(employeeAuto), "' and ", Cls.field_workGroupOvertimeDefineAuto, " = N'", escape_sql(workGroupOvertimeDefineAuto), "' and ",
                                 Cls.field_kind, " = N'", escape_sql(kind), "' and "+Cls.field_dateShamsi+" =N'",
                                 escape_sql_value(Cls.shamsi_to_num(dateShamsi)), "' ");
-                            string autodd = Cls.get_one_item(command_stradr);
+                            string autodd = DBMain.ExecuteScalar(command_stradr);
                             // An empty result leaves the check at 0, so the record is treated as
                             // new.
                             if (autodd != "")
@@ -625,7 +625,7 @@ namespace TimeWork
                             string command_stradr = Cls.MyConcat("Select count(", Cls.field_auto, ") from ", Cls.tbl_overTime, " where ", Cls.field_employeeAuto, "= N'",
                                 escape_sql(employeeAuto), "' and ", Cls.field_workGroupOvertimeDefineAuto, " = N'", escape_sql(workGroupOvertimeDefineAuto), "' and ", Cls.field_kind, " = N'",
                                 escape_sql(kind), "' and " + Cls.field_dateShamsi + " =N'", escape_sql_value(Cls.shamsi_to_num(dateShamsi)), "' ");
-                            string autodd = Cls.get_one_item(command_stradr);
+                            string autodd = DBMain.ExecuteScalar(command_stradr);
                             if (autodd != "")
                             {
                                 valDayMeli_check = Convert.ToInt32(autodd);
@@ -694,7 +694,7 @@ namespace TimeWork
                             // work-group define key. This matches the column this method fills in
                             // the insert below.
                             string command_stradr = "Select count(" + Cls.field_auto + ") from " + Cls.tbl_overTime + " where " + Cls.field_employeeAuto + "= N'" + escape_sql(employeeAuto) + "' and " + Cls.field_overTimeDefineAuto + " = N'" + escape_sql(overTimeDefineAuto) + "' and " + Cls.field_kind + " =N'" + escape_sql(kind) + "' and " + Cls.field_dateShamsi + " =N'" + escape_sql_value(Cls.shamsi_to_num(dateShamsi)) + "' ";
-                            string autodd = Cls.get_one_item(command_stradr);
+                            string autodd = DBMain.ExecuteScalar(command_stradr);
 
 
                             if (autodd != "")

@@ -240,7 +240,7 @@ namespace TimeWork
                     // 2020-05-0614:30:00, so time is Substring(10, 5), giving "14:30".
                     datetime = raden_users.Rows[log_index]["datetime"].ToString().Replace("QUOTE", "").Replace("T", "");
                     time = datetime.Substring(10, 5);
-                    date = Jalali.to_jalali(new DateTime(
+                    date = fnc.to_shamsi(new DateTime(
                         Convert.ToInt32(datetime.Substring(0, 4)),
                         Convert.ToInt32(datetime.Substring(5, 2)),
                         Convert.ToInt32(datetime.Substring(8, 2))
@@ -250,7 +250,7 @@ namespace TimeWork
                     device = raden_users.Rows[log_index]["device"].ToString().Replace("QUOTE", "");
                     ip = host;
 
-                    bool ack = DB.insert_log(user_id, date, time, device, ip, "raden");
+                    bool ack = main.InsertMyEntranceC(user_id, date, time, "", device, ip);
                     // Pumps the message loop between inserts, which only has an effect when this
                     // runs on the UI thread.
                     Application.DoEvents();

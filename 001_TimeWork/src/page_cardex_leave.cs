@@ -138,7 +138,7 @@ namespace TimeWork
             string cur_year, cur_month;
             fnc.current_year_month(fnc.cstr(year) + "/01/01", out cur_year, out cur_month);
 
-            MSSQL sql = cms.db;
+            MSSQL sql = new MSSQL();
 
             report_.employment ep = report_.employment.find(fnc.cstr(prow), cur_month);
 

@@ -154,7 +154,7 @@ namespace TimeWork
                     break;
                 }
                 string pk = data.Rows[i]["PersonKeyCode"].ToString();
-                int atttime = DB.ToInt(data.Rows[i]["time_transfer"]);
+                int atttime = fnc.cint(data.Rows[i]["time_transfer"]);
 
                 if (kind == "0")
                     atttime += Work.TimeDivision_f(lenght);

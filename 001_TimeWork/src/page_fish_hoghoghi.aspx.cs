@@ -10,7 +10,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            check.check();
+            user.check_login();
         }
 
         [System.Web.Services.WebMethod]

@@ -12,7 +12,7 @@ namespace TimeWork
 {
     public class page_message_new : System.Web.UI.Page
     {
-        protected void Page_Load(object sender, EventArgs e) { dbl.connect(dbl.connection.statistic); }
+        protected void Page_Load(object sender, EventArgs e) { new MSSQL().connection_test(); }
 
 
         [System.Web.Services.WebMethod(EnableSession = true)]

@@ -9,7 +9,7 @@ namespace TimeWork
 {
     public class page_payroll : System.Web.UI.Page
     {
-        protected void Page_Load(object sender, EventArgs e) { dbl.connect(dbl.connection.statistic); }
+        protected void Page_Load(object sender, EventArgs e) { new MSSQL().connection_test(); }
 
         [System.Web.Services.WebMethod]
         public static string load()
@@ -43,7 +43,7 @@ namespace TimeWork
                 new sms_sender().send(options.name_org + " : " + verify_code, number, out status, out message);
                 res[0] = verify_code;
                 res[1] = message;
-                user.set_verify_code(verify_code);
+                user.sms_code = verify_code;
             }
 
             print = new cls_print();

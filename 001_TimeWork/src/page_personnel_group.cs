@@ -68,7 +68,7 @@ namespace TimeWork
             res[0] = "با موفقیت انجام شد";
             if (take == "")
             {
-                take = user.get_code_person(user.access_kind.person_data_info);
+                take = user.getWorkerIds(user.access_kind.person_data_info);
             }
             if (pid != "")
             {

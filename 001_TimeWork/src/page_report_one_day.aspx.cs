@@ -12,14 +12,14 @@ namespace TimeWork
         protected TimeWork.user_control.wuc_btn_select_person wuc_btn_select_person1;
         protected TimeWork.user_control.wuc_sdate_edate wuc_sdate_edate;
 
-        protected void Page_Load(object sender, EventArgs e) { dbl.connect(dbl.connection.statistic); }
+        protected void Page_Load(object sender, EventArgs e) { new MSSQL().connection_test(); }
         
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] loading()
         {
             string[] res = new string[3];
             res[1] = box.get_html_levels_exceptions1();
-            if (user.code() == "0" || user.can_do("report"))
+            if (user.code() == "0" || user.check_user(user.access_kind.report))
             {
                 res[2] = "1";
             }
@@ -35,7 +35,7 @@ namespace TimeWork
         public static string load_reports()
         {
             string child_not_in = "";
-            if (user.code() == "0" || user.can_do("report"))
+            if (user.code() == "0" || user.check_user(user.access_kind.report))
             {
                 child_not_in = " and v.status > 0 ";
             }
