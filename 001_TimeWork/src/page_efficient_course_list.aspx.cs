@@ -62,10 +62,10 @@ namespace TimeWork
             obj5[3] = 5121;
             DataRow re5 = dt.Rows.Find(obj5);
 
-            q[0] = MSSQL.db.num2fa("سنندج");
+            q[0] = fnc.num2fa("سنندج");
             // q[1] is passed by ref so convert_mount can write its result straight into the
             // returned array.
-            MSSQL.db.convert_mount(ref q[1], dt, "course");
+            fnc.JsonTable(ref q[1], dt, "course");
 
             return q;
 

@@ -11,7 +11,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            Page_life.check_access("page_access(" + this.Title + ")");
+            functions.check_access("page_access(" + this.Title + ")");
         }
         [WebMethod(true)]
         public static string[] loading(int code)
@@ -20,7 +20,7 @@ namespace TimeWork
             MSSQL objSQL = new MSSQL();
             result[0] = Page_life.get_json("--انتخاب--");
             result[1] = Page_life.food_kind_list();
-            DataTable dt_Column = Page_life.column_table();
+            DataTable dt_Column = wfnc.dt_col();
             object[] col_code = { "ID_Material", "کد", "50", "1" };
             dt_Column.Rows.Add(col_code);
             object[] col_name = { "NameMaterial", "نام جنس", "200", "1" };
@@ -35,11 +35,11 @@ namespace TimeWork
             {
                 result[2] = Page_life.get_json("select * from tbl_Food where ID_Food =" + Convert.ToString(code));
                 DataTable dt_material = objSQL.Select("select * from tbl_Food_Material where ID_Food =" + Convert.ToString(code) + " order by ID_Food_Material desc");
-                result[3] = Page_life.foundtable(dt_material, dt_Column);
+                result[3] = functions.returnTable(dt_material, dt_Column);
             }
             else
             {
-                result[3] = Page_life.foundtable(dt_Column, "tbl_material");
+                result[3] = functions.returnTable(dt_Column, "tbl_material");
             }
             return result;
         }

@@ -25,22 +25,22 @@ namespace TimeWork
         [WebMethod]
         public static string[] loading(int prow, string sdate)
         {
-            return publicfunctions.loading(prow, sdate, 1);
+            return ZalleRex.page_food_reserve_single.loading(prow, sdate, 1);
         }
         [WebMethod]
         public static string[] get_credit(int prow)
         {
-            return publicfunctions.get_credit(prow);
+            return ZalleRex.page_food_reserve_single.get_credit(prow);
         }
         [WebMethod]
         public static string[] save_reserve(int prow, int code, int index)
         {
-            return publicfunctions.save_reserve(prow, code, index, "1");
+            return ZalleRex.page_food_reserve_single.save_reserve(prow, code, index, "1");
         }
         [WebMethod]
         public static string[] cancel_reserve(int row, int index)
         {
-            return publicfunctions.cancel_reserve(row, index, 1);
+            return ZalleRex.page_food_reserve_single.cancel_reserve(row, index, 1);
         }
     }
 }

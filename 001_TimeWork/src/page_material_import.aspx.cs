@@ -11,7 +11,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            Page_life.check_access("page_access(" + this.Title + ")");
+            functions.check_access("page_access(" + this.Title + ")");
         }
         [WebMethod(EnableSession = true)]
         public static string[] load(int code)
@@ -35,7 +35,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string save(int code, string name, int measure_id, string price, string store_code)
         {
-            if (Alvilin.SafeForSQL(name) == "")
+            if (fnc.fix_sql(name) == "")
             {
                 return "نام جنس را درج نمایید!";
             }

@@ -21,11 +21,11 @@ namespace TimeWork {
                 return tmp;
             }
             MSSQL obj_sql = new MSSQL();
-            DataTable dt = obj_sql.Select("SELECT * FROM Staff WHERE ID=" + GF_F.null_num(row));
+            DataTable dt = obj_sql.Select("SELECT * FROM Staff WHERE ID=" + fnc.cint(row));
             tmp[1] = GF_F.num(dt.Rows[0]["parvande"].ToString());
             tmp[2] = GF_F.num(dt.Rows[0]["name"].ToString());
-            tmp[3] = GF_F.null_text((GF_F.num_int(dt.Rows[0]["Iscan"]) > 0));
-            tmp[4] = GF_F.null_text(dt.Rows[0]["sex"].ToString());
+            tmp[3] = fnc.cstr((fnc.cint(dt.Rows[0]["Iscan"]) > 0));
+            tmp[4] = fnc.cstr(dt.Rows[0]["sex"].ToString());
             return tmp;
         }
 
@@ -33,23 +33,23 @@ namespace TimeWork {
         public static string get_replace(int row, int prow, int kind) {
             MSSQL obj_sql = new MSSQL();
             DataTable dt = obj_sql.Select("SELECT ID FROM ID_User WHERE Mokan_ID=" + row + " AND OperatorID=" + prow + " AND BranchID=" + kind);
-            if (GF_F.num_int(dt.Rows.Count) > 0) {
+            if (fnc.cint(dt.Rows.Count) > 0) {
                 return GF_F.num(dt.Rows[0]["ID"].ToString());
             } else {
-                return GF_F.sql_num(0);
+                return fnc.cstr(0);
             }
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(int row, int prow, int kind, string detail, string assign, string unassign, string replace) {
-            if (GF_F.null_text(assign) == "") {
+            if (fnc.cstr(assign) == "") {
                 return GF_F.perO("O41");
             }
             MSSQL obj_sql = new MSSQL();
             MSSQL dodel = obj_sql;
             DataTable dt = dodel.Select("SELECT ID,[Assign],[UnAssign] FROM ID_User WHERE Mokan_ID=" + row + " AND OperatorID=" + prow + " AND BranchID=" + kind);
-            if (GF_F.num_int(dt.Rows.Count) > 0) {
-                if (GF_F.null_text(replace) == GF_F.sql_num(0)) {
+            if (fnc.cint(dt.Rows.Count) > 0) {
+                if (fnc.cstr(replace) == fnc.cstr(0)) {
                     string[] astrarr = Convert.ToString(dt.Rows[0]["Assign"]).Split(',');
                     int g = 0;
                     while (g < astrarr.Length) {
@@ -79,7 +79,7 @@ namespace TimeWork {
                 MSSQL dodel2 = obj_sql;
                 int okdo = dodel2.DoCommand("UPDATE ID_User SET OperatorID=" + prow + ",BranchID=" + kind + ",[Detail]='" + sql_text(detail) + "',[Assign]='" + sql_text(assign) + "',[UnAssign]='" + sql_text(unassign) + "' WHERE ID=" + row, false);
             }
-            return GF_F.sql_num(1);
+            return fnc.cstr(1);
         }
 
     }

@@ -30,7 +30,7 @@ namespace TimeWork {
 
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(string prow, string by_io) {
-            if (GF_F.null_text(prow) == "") {
+            if (fnc.cstr(prow) == "") {
                 return GF_F.perO("O43");
             }
             MSSQL obj_sql = new MSSQL();
@@ -48,7 +48,7 @@ namespace TimeWork {
             }
             string do_sql = "INSERT INTO Staff_Delete (Staff_ID,code,fname,lname,Detail,Date_Del,User_Del,IP_Del) VALUES ('" + sql_text(Convert.ToString(dt.Rows[0]["ID"]));
             do_sql = do_sql + "','" + sql_text(Convert.ToString(dt.Rows[0]["code"])) + "','" + sql_text(Convert.ToString(dt.Rows[0]["fname"])) + "','" + sql_text(Convert.ToString(dt.Rows[0]["lname"]));
-            do_sql = do_sql + "','" + sql_text(rezerved) + "','" + GF_F.calServer() + "','" + GF_F.user_name() + "','" + GF_F.ip_Address() + "')";
+            do_sql = do_sql + "','" + sql_text(rezerved) + "','" + fnc.date_shamsi() + "','" + GF_F.user_name() + "','" + GF_F.ip_Address() + "')";
             string new_id = obj_sql.ExecuteScalar(do_sql, "ID", false);
             try {
                 byte[] zip_pic = (byte[])dt.Rows[0]["pic"];
@@ -63,12 +63,12 @@ namespace TimeWork {
             } catch {
             }
             int okdo = obj_sql.DoCommand("DELETE FROM Staff WHERE ID=" + sql_id(prow) + "", false);
-            if (GF_F.null_text(by_io) == GF_F.perO("O58")) {
+            if (fnc.cstr(by_io) == GF_F.perO("O58")) {
                 int okio = obj_sql.DoCommand("DELETE FROM Staff_Report WHERE Mokan_ID=" + Convert.ToString(dt.Rows[0]["code"]) + " AND (But=0 OR But IS NULL)", false);
                 int okio1 = obj_sql.DoCommand("DELETE FROM ID_User WHERE Mokan_ID=" + Convert.ToString(dt.Rows[0]["code"]) + "", false);
             }
             obj_sql.Disconnect();
-            return GF_F.sql_num(1);
+            return fnc.cstr(1);
         }
 
     }

@@ -15,12 +15,12 @@ namespace TimeWork {
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] load(int code) {
             string[] tmp = {"", "", "", "", "", "", "", "", "", ""};
-            tmp[0] = GF_F.null_text(GF_F.perO("O44") + sys_adv.not_objects);
+            tmp[0] = fnc.cstr(GF_F.perO("O44") + sys_adv.not_objects);
             if (code != 0) {
                 MSSQL obj_sql = new MSSQL();
-                DataTable dt = obj_sql.Select("SELECT * FROM Staff_report WHERE ID=" + GF_F.null_num(code) + "");
+                DataTable dt = obj_sql.Select("SELECT * FROM Staff_report WHERE ID=" + fnc.cint(code) + "");
                 tmp[1] = GF_F.num(dt.Rows[0]["Detail"].ToString());
-                tmp[3] = GF_F.null_text(dt.Rows[0]["Amount"].ToString());
+                tmp[3] = fnc.cstr(dt.Rows[0]["Amount"].ToString());
             }
             return tmp;
         }
@@ -30,7 +30,7 @@ namespace TimeWork {
             MSSQL obj_sql = new MSSQL();
             MSSQL dodel = obj_sql;
             DataTable dt = dodel.Select("SELECT ID FROM Staff_report WHERE Detail='" + sql_text(title) + "' AND (ID<>" + code + ")");
-            if (GF_F.num_int(dt.Rows.Count) > 0) {
+            if (fnc.cint(dt.Rows.Count) > 0) {
                 return GF_F.perO("O45");
             }
             if (code == 0) {
@@ -42,8 +42,8 @@ namespace TimeWork {
                     code = code + 1;
                 }
             }
-            GF_F.sqldo(GF_F.null_num(code), group_id, "", title, "", "", "", "", GF_F.proID, code, GF_F.com_ID, "", "", "", GF_F.sql_num(0), "", "");
-            return GF_F.sql_num(1);
+            GF_F.sqldo(fnc.cint(code), group_id, "", title, "", "", "", "", GF_F.proID, code, GF_F.com_ID, "", "", "", fnc.cstr(0), "", "");
+            return fnc.cstr(1);
         }
 
     }

@@ -21,7 +21,7 @@ namespace TimeWork {
 
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete(int code) {
-            return GF_F.sqldel(GF_F.null_num(code), false);
+            return GF_F.sqldel(fnc.cint(code), false);
         }
 
     }

@@ -1,0 +1,21 @@
+using System.Globalization;
+
+namespace TimeWork
+{
+    public partial class general
+    {
+        /// <summary>Whether lang names a language (a culture name such as "FA" or "en-US"); pages fall back to "FA" when not.</summary>
+        public static bool lang_check(string lang)
+        {
+            if (string.IsNullOrEmpty(lang)) return false;
+            try
+            {
+                return CultureInfo.GetCultureInfo(lang.Trim()).Name != "";
+            }
+            catch (CultureNotFoundException)
+            {
+                return false;
+            }
+        }
+    }
+}
