@@ -744,3 +744,26 @@ CREATE TABLE sys_adv.employments (
     detail_id int NULL
 )
 GO
+-- s3c
+-- page_food_list: the foods of the reservation (name, kind, cost, status), listed, deleted and copied by code.
+IF OBJECT_ID(N'food_list') IS NULL
+CREATE TABLE food_list (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    kind int NULL,
+    cost int NULL,
+    status int NULL
+)
+GO
+-- page_food_list.delete also removes the food's menu days and reservations (by food_code); the reservation
+-- pages read more columns of these two, to be added when they come in.
+IF OBJECT_ID(N'food_reserves') IS NULL
+CREATE TABLE food_reserves (
+    food_code int NULL
+)
+GO
+IF OBJECT_ID(N'food_reserve') IS NULL
+CREATE TABLE food_reserve (
+    food_code int NULL
+)
+GO
