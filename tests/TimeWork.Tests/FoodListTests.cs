@@ -6,7 +6,7 @@ using Xunit;
 namespace TimeWork.Tests
 {
     // page_food_list through the running program: a food is listed by code, and delete removes it with its reservations.
-    public class S3cTests
+    public class FoodListTests
     {
         [Fact]
         public void a_deleted_food_is_no_longer_listed()
