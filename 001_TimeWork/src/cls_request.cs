@@ -147,7 +147,7 @@ namespace TimeWork
 
                 string receive_mode = Convert.ToString(dt.Rows[0]["receive_mode"]);
                 int day_minute = Convert.ToInt32(Convert.ToString(dt.Rows[0]["day_minute"]));
-                report_.employment counterEmployment = cls_emulator.determine_employment(prow, edate);
+                report_.employment counterEmployment = report_.get_employment_date(prow, edate);
                 if (receive_mode == "E")
                 {
                     day_minute = 0;
@@ -168,11 +168,11 @@ namespace TimeWork
                         }
                     }
                 }
-                cls_log.write_log(prow, log.log_kind.request, sdate, "ثبت درخواست : " + request_name);
+                log.save_sql(prow, log.log_kind.request, sdate, "ثبت درخواست : " + request_name);
             }
             else
             {
-                cls_log.write_log(prow, log.log_kind.insert, sdate, "ثبت درخواست : " + request_name);
+                log.save_sql(prow, log.log_kind.insert, sdate, "ثبت درخواست : " + request_name);
             }
             if (detail == "")
                 detail = request_name + " " + shamsi_date + " -";
@@ -247,11 +247,11 @@ namespace TimeWork
             if (row <= 0)
             {
                 row = Convert.ToInt32(sql.ExecuteScalar("insert into [dbo].[t_lady_minus] ([PerCode],[register_date]) values " + "('" + sql_text(prow) + "'," + MSSQL.C_current_Date + ")", "arow"));
-                cls_log.write_log(prow, log.log_kind.insert, date, "ثبت درخواست : " + ret + " مقدار : " + lenght);
+                log.save_sql(prow, log.log_kind.insert, date, "ثبت درخواست : " + ret + " مقدار : " + lenght);
             }
             else
             {
-                cls_log.write_log(prow, log.log_kind.edit, date, "ويرايش : " + ret + " مقدار : " + lenght);
+                log.save_sql(prow, log.log_kind.edit, date, "ويرايش : " + ret + " مقدار : " + lenght);
             }
             string cmd = "UPDATE [dbo].[t_lady_minus] SET " + "[Date] = '" + sql_text(date) + "', " +
             "[Separation_Kind] = '" + sql_text(leave_incdec_kind_id) + "'" + "," +
@@ -271,7 +271,7 @@ namespace TimeWork
             sql.DoCommand("delete from [dbo].[t_lady_minus] where [arow] = '" + sql_text(row) + "'");
             DataRow[] drs = dt_leave_incdec.Select("code=" + Convert.ToString(rs.Rows[0]["Separation_Kind"]));
             if (drs.Length != 0)
-                cls_log.write_log(pers, log.log_kind.delete, Convert.ToString(rs.Rows[0]["Date"]), "حذف دست خور : " +
+                log.save_sql(pers, log.log_kind.delete, Convert.ToString(rs.Rows[0]["Date"]), "حذف دست خور : " +
                     Convert.ToString(drs[0]["name"]) + " مقدار : " + Convert.ToString(rs.Rows[0]["lenght"])); 
             return "OK";
         }
@@ -287,7 +287,7 @@ namespace TimeWork
             sql.DoCommand("update [dbo].[t_lady_request] set Deleted = 1 where [arow] = '" + sql_text(row) + "'");
             DataRow[] drs = dt_request.Select("code=" + Convert.ToString(rs.Rows[0]["id_requests"]));
             if (drs.Length != 0)
-                cls_log.write_log(pers, log.log_kind.delete, Convert.ToString(rs.Rows[0]["date"]), "حذف مرخصي : " +
+                log.save_sql(pers, log.log_kind.delete, Convert.ToString(rs.Rows[0]["date"]), "حذف مرخصي : " +
                     Convert.ToString(drs[0]["name"]) + " مقدار : " + Convert.ToString(rs.Rows[0]["lenght"]));
             return "OK";
         }
@@ -303,10 +303,10 @@ namespace TimeWork
                     return pers;
                 sql.DoCommand("update [dbo].[t_lady_request] set Deleted = 1 where [arow] = '" + sql_text(Convert.ToString(rs.Rows[0]["arow"])) + "'");
                 if (Convert.ToString(rs.Rows[0]["kind"]) == "daily")
-                    cls_log.write_log(prow, log.log_kind.delete, date, "حذف مرخصي روزانه : "
+                    log.save_sql(prow, log.log_kind.delete, date, "حذف مرخصي روزانه : "
                     + Convert.ToString(rs.Rows[0]["name"]));
                 else
-                    cls_log.write_log(prow, log.log_kind.delete, date, "حذف مرخصي ساعتي : "
+                    log.save_sql(prow, log.log_kind.delete, date, "حذف مرخصي ساعتي : "
                     + Convert.ToString(rs.Rows[0]["name"]));
                 return "OK";
             }
@@ -442,7 +442,7 @@ namespace TimeWork
             sql.DoCommand("update [dbo].[t_lady_TimePermit] set Deleted = 1 where [arow] = '" + sql_text(row) + "'");
             DataRow[] drs = dt_request.Select("code=" + Convert.ToString(rs.Rows[0]["id_requests"]));
             if (drs.Length != 0)
-                cls_log.write_log(pers, log.log_kind.delete, Convert.ToString(rs.Rows[0]["Date"]), "حذف مرخصي ساعتي : " +
+                log.save_sql(pers, log.log_kind.delete, Convert.ToString(rs.Rows[0]["Date"]), "حذف مرخصي ساعتي : " +
                     Convert.ToString(drs[0]["name"]) + " مقدار : " + Convert.ToString(rs.Rows[0]["lenght"]));
             return "OK";
         }

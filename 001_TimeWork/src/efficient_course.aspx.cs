@@ -49,7 +49,7 @@ namespace TimeWork
 
             arrReturn[0] = wfnc.dtToJSON(dt, "rows");
             arrReturn[1] = MSSQL.fn_convert_datatableToJson(new MSSQL().Select("select pattern_field_code from pattern_fields where pattern_id = 1"));
-            arrReturn[2] = wfnc.flt_str(code);
+            arrReturn[2] = fnc.cstr(code);
 
             string course_p1 = "";
             if (code > 0)
@@ -95,7 +95,7 @@ namespace TimeWork
             dr = dtReturn.Rows.Add("پايگاه علمي پاسخگو", My.str_under, My.str_under, "0", My.str_under);
             dr = dtReturn.Rows.Add("وضعيت عضويت در هيات علمي", My.str_under, My.str_under, "0");
 
-            return wfnc.convert_table_to_array(dtProperty, dtReturn);
+            return wfnc.tables_to_json(dtProperty, dtReturn);
         }
 
         [WebMethod(EnableSession = true)]
@@ -115,7 +115,7 @@ namespace TimeWork
         public static string[] save_course(int code, string data)
         {
             string describe1 = "", describe2 = "";
-            wfnc.array_struct[] arOBJ = wfnc.convert_str_to_array_2part_split(data);
+            wfnc.array_struct[] arOBJ = wfnc.get_array(data);
 
             string describe = "";
 
@@ -129,7 +129,7 @@ namespace TimeWork
                 if (control == "course_level")
                 {
                     describe1 = val.Substring(0, 2);
-                    int ss = wfnc.flt_num(val.Substring(2, 2));
+                    int ss = fnc.cint(val.Substring(2, 2));
                     describe2 = ss.ToString();
                 }
                 else
@@ -142,7 +142,7 @@ namespace TimeWork
 
             if (code < 1)
             {
-                code = wfnc.flt_num(rfs.ExecuteScalar("INSERT INTO course(\n" +
+                code = fnc.cint(rfs.ExecuteScalar("INSERT INTO course(\n" +
                       "            course_level, course_kind\n" +
                       "            ) VALUES (\n" +
                       "            " + describe1 + ", " + describe2 + "\n" +
@@ -227,9 +227,9 @@ namespace TimeWork
             string start_date, end_date;
             int day_count;
             string people;
-            int ms = wfnc.flt_num(year_month.Substring(4, 2));
+            int ms = fnc.cint(year_month.Substring(4, 2));
             string month = ms.ToString();
-            wfnc.month_range(year.ToString() + "/" + month.ToString().PadLeft(2, '0') + "/01", out start_date, out end_date, out day_count);
+            fnc.extract_date_part(year.ToString() + "/" + month.ToString().PadLeft(2, '0') + "/01", out start_date, out end_date, out day_count);
             people = My.people_list(start_date, end_date, sql_id_list(sections), user.access_kind.all);
 
             DataTable dtp = rfs.Select("select * from course_export_field where course_id = " + pattern_id.ToString());
@@ -244,8 +244,8 @@ namespace TimeWork
             {
 
                 report_ rp = new report_();
-                rp.initialize();
-                rp.calculate(people, start_date, end_date, null, false, false, false);
+                rp.init();
+                rp.run(people, start_date, end_date, null, false, false, false);
 
                 byte[] fsb = wfnc.dt_to_bytes(rp.dt_mah);
 
@@ -447,7 +447,7 @@ namespace TimeWork
 
             arReturn[0] = My.ajax_ok;
 
-            arReturn[2] = wfnc.flt_str(code);
+            arReturn[2] = fnc.cstr(code);
 
             return arReturn;
         }

@@ -67,11 +67,11 @@ namespace TimeWork
 
 
 
-            report_service.array_roftegary();
+            report_service.init();
 
             DataTable dt_roftegary = new MSSQL().dt_opt("" + prow_);
 
-            report_service.Report("", sdate_, edate_, dt_roftegary, false, false, false);
+            report_service.run("", sdate_, edate_, dt_roftegary, false, false, false);
 
             dt = report_service.dt_mah.Copy();
             return get_header(report_id_);

@@ -70,8 +70,8 @@ namespace TimeWork
 				functions.getTime(yy_st, yy_en, out sdate, out edate);
 			}
 			report_ function_var = new report_();
-			function_att.addReport(function_var);
-			function_att.runReport(function_var, prow, sdate, edate, null, function_var.reports_are.no_page_break > 0, function_var.reports_are.rozane > 0, function_var.reports_are.records_per_page > 0);
+			function_var.init();
+			function_var.run(prow, sdate, edate, null, function_var.reports_are.no_page_break > 0, function_var.reports_are.rozane > 0, function_var.reports_are.records_per_page > 0);
 			array[2] = "false";
 			array[3] = decrypt.Encrypt(function_var.dt_mah.Rows.Count.ToString());
 			string[] array2 = table.Split(new char[] { '_' });
@@ -137,7 +137,7 @@ namespace TimeWork
 				functions.setReportResources(ref array[8], dtr, array2[j]);
 				array[12] = array[12] + dtr.Length.ToString() + "_";
 			}
-			function_var.Dispose();
+			function_var.dispose();
 			return array;
 		}
 	}

@@ -77,8 +77,8 @@ namespace TimeWork
             }
             #endregion
 
-            report_ x = report_.fill_dt_data();
-            report_.init(x);
+            report_ x = new report_();
+            x.init();
             report_.set_section(x, section_options, date_min, date_max, null, options.attendance_report_use_section_hierarchy, options.attendance_show_ot_discount, options.attendance_sum_ot_discount_in_one_column);
 
             #region <table_dt>

@@ -59,7 +59,7 @@ namespace TimeWork
             string start_date, end_date;
             fnc.SolarFomretedDate(year.ToString() + "/01/01", out start_date, out end_date);
             MSSQL db = new MSSQL();
-            report_.employment e = new report_.employment(fnc.clear_str(prow), end_date);
+            report_.employment e = report_.get_employment_date(fnc.clear_str(prow), end_date);
             string[] report = new string[10];
 
             //----header of leave list----
@@ -215,7 +215,7 @@ namespace TimeWork
 
             //----------------------------  months   --------------------------------------
             report_ sql = new report_();
-            sql.read();
+            sql.init();
             int month = options.start_year;
             if (options.start_year > 1)
             {
@@ -240,8 +240,8 @@ namespace TimeWork
                         {
                             month_start = options.calc_mande_start_date;
                         }
-                        sql.clear();
-                        sql.calc_permission(prow, month_start, month_end, null, true, false, false);
+                        sql.init();
+                        sql.run(prow, month_start, month_end, null, true, false, false);
 
                         //----leave details of month----
                         DataRow[] dr_rep = sql.dt_sub_rep.Select("outinreport=1");
@@ -445,7 +445,7 @@ namespace TimeWork
 
             fnc.exec_sql(db, "UPDATE [personnel_incdec] SET [del] = 1 WHERE [row] = " + row.ToString(), false);
 
-            tmp.insert_log(fnc.clear_str(dt.Rows[0]["prow"]), log.log_kind.delete, fnc.clear_str(dt.Rows[0]["date"]), "type_name=" + fnc.clear_str(dt.Rows[0]["type_name"]) + " time_taken=" + fnc.clear_str(dt.Rows[0]["time_taken"]));
+            log.save_sql(fnc.clear_str(dt.Rows[0]["prow"]), log.log_kind.delete, fnc.clear_str(dt.Rows[0]["date"]), "type_name=" + fnc.clear_str(dt.Rows[0]["type_name"]) + " time_taken=" + fnc.clear_str(dt.Rows[0]["time_taken"]));
 
             return "";
         }

@@ -32,9 +32,9 @@ namespace TimeWork
 
             if ((request_kind_id == request_kind.Morakhasi_Hasti) || (request_kind_id == request_kind.Morakhasi_Ezterari) || (request_kind_id == request_kind.work_mission))
             {
-                report_ obj_rep = PrintClick.get_rep();
+                report_ obj_rep = new report_();
                 obj_rep.init();
-                obj_rep.set_paramaters(prow, sdate, sdate, null, true, true, true);
+                obj_rep.run(prow, sdate, sdate, null, true, true, true);
                 // Compares the end time with the first shift start of the day (row 0, column 3 of
                 // dt_roz). If the request ends before that start, it is moved to the work day
                 // given by shift_date. Rows[0] assumes the report returned at least one row.
@@ -96,7 +96,7 @@ namespace TimeWork
 
             if ((request_kind_id == request_kind.Morakhasi_Hasti) || (request_kind_id == request_kind.Morakhasi_Ezterari) || (request_kind_id == request_kind.work_mission))
             {
-                report_ rep = PrintClick.get_rep();
+                report_ rep = new report_();
                 int i_round = 0;
 
                 // day range
@@ -104,7 +104,7 @@ namespace TimeWork
                 // The day window is taken from the work schedule: the first shift start and the
                 // last shift end. If there is no schedule, it runs from the start of sdate to
                 // 24:00 on the same date.
-                rep.set_paramaters(prow, sdate, sdate, null, true, true, true);
+                rep.run(prow, sdate, sdate, null, true, true, true);
                 string day_start, day_end;
                 if (rep.dt_roz.Rows.Count > 0 && data_board.get_optext(rep.dt_roz.Rows[0][3]) != "")
                 {
@@ -152,7 +152,7 @@ namespace TimeWork
                 rep.init();
                 // The month window starts at the first shift of sd, or at the plain date when
                 // there is no schedule.
-                rep.set_paramaters(prow, sd, sd, null, true, true, true);
+                rep.run(prow, sd, sd, null, true, true, true);
                 if (rep.dt_roz.Rows.Count > 0 && data_board.get_optext(rep.dt_roz.Rows[0][3]) != "")
                 {
                     month_start = data_board.get_optext(rep.dt_roz.Rows[0][3]);
@@ -166,7 +166,7 @@ namespace TimeWork
                 rep.init();
                 // The month window ends at the last shift end of sm, or at the plain date when
                 // there is no schedule.
-                rep.set_paramaters(prow, sm, sm, null, true, true, true);
+                rep.run(prow, sm, sm, null, true, true, true);
                 if (rep.dt_roz.Rows.Count > 0 && data_board.get_optext(rep.dt_roz.Rows[rep.dt_roz.Rows.Count - 1][4]) != "")
                 {
                     month_end = data_board.get_optext(rep.dt_roz.Rows[rep.dt_roz.Rows.Count - 1][4]);
@@ -194,7 +194,7 @@ namespace TimeWork
                 // year range
                 string year_start, year_end = "";
                 rep.init();
-                rep.set_paramaters(prow, ed, ed, null, true, true, true);
+                rep.run(prow, ed, ed, null, true, true, true);
                 if (rep.dt_roz.Rows.Count > 0 && data_board.get_optext(rep.dt_roz.Rows[0][3]) != "")
                 {
                     year_start = data_board.get_optext(rep.dt_roz.Rows[0][3]);
@@ -206,7 +206,7 @@ namespace TimeWork
                 }
 
                 rep.init();
-                rep.set_paramaters(prow, em, em, null, true, true, true);
+                rep.run(prow, em, em, null, true, true, true);
                 if (rep.dt_roz.Rows.Count > 0 && data_board.get_optext(rep.dt_roz.Rows[rep.dt_roz.Rows.Count - 1][4]) != "")
                 {
                     year_end = data_board.get_optext(rep.dt_roz.Rows[rep.dt_roz.Rows.Count - 1][4]);

@@ -28,15 +28,15 @@ namespace TimeWork
             {
                 result.Columns.Add("message");
                 result.Rows.Add("package id is not valid (" + package_id + ")");
-                return json_functions.json_DataTable_to_string(result);
+                return MSSQL.fn_convert_datatableToJson(result);
             }
-            MSSQL db = optimum_factory.get_db();
+            MSSQL db = new MSSQL();
             DataTable dt_this_package_id = db.Select("" + package_id);
             if (dt_this_package_id.AsEnumerable().Count() == 0)
             {
                 result.Columns.Add("message");
                 result.Rows.Add("package not found (" + package_id + ")");
-                return json_functions.json_DataTable_to_string(result);
+                return MSSQL.fn_convert_datatableToJson(result);
             }
 
             string chart_type = dt_this_package_id.Rows[0]["type"].ToString();
@@ -47,14 +47,14 @@ namespace TimeWork
                 if (chart_type == "chart")
                 {
                     report_moment m = new report_moment();
-                    m.Constractor();
-                    result = m.get_data(prow, date_functions.get_sdate(), date_functions.get_edate(), "", false);
+                    m.initialize();
+                    result = m.CheckShift(prow, date_functions.get_sdate(), date_functions.get_edate(), "", false);
                 }
                 else
                 {
                     result.Columns.Add("message");
                     result.Rows.Add("package type is not valid (" + package_id + ")");
-                    return json_functions.json_DataTable_to_string(result);
+                    return MSSQL.fn_convert_datatableToJson(result);
                 }
             }
             catch (Exception ex)
@@ -62,7 +62,7 @@ namespace TimeWork
                 result.Columns.Add("message");
                 result.Rows.Add("package data could not be read (" + package_id + ")" + ex.Message);
 
-                return json_functions.json_DataTable_to_string(result);
+                return MSSQL.fn_convert_datatableToJson(result);
             }
             try
             {
@@ -86,7 +86,7 @@ namespace TimeWork
                             }
                         }
 
-                        wfnc.array_struct[] parameters = wfnc.get_array_struct(chart_package_description);
+                        wfnc.array_struct[] parameters = wfnc.get_array(chart_package_description);
                         for (int index = 0; index < parameters.Length; index++)
                         {
                             filter = filter.Replace("@" + parameters[index].str1 + "@", parameters[index].str2);
@@ -99,10 +99,10 @@ namespace TimeWork
             {
                 result.Columns.Add("message");
                 result.Rows.Add("package filter is not valid (" + package_id + ")" + ex.Message);
-                return json_functions.json_DataTable_to_string(result);
+                return MSSQL.fn_convert_datatableToJson(result);
             }
 
-            return json_functions.json_DataTable_to_string(result);
+            return MSSQL.fn_convert_datatableToJson(result);
 
         }
         [WebMethod(EnableSession = true)]
@@ -129,11 +129,11 @@ namespace TimeWork
                     }
                     else if (report_functions.ToolType(type) == "characteristic")
                     {
-                        result_string[index] = json_functions.json_DataTable_to_string(dt_report);
+                        result_string[index] = MSSQL.fn_convert_datatableToJson(dt_report);
                     }
                     else if (report_functions.ToolType(type) == "table")
                     {
-                        result_string[index] = json_functions.json_table(dt_report, "table");
+                        result_string[index] = fnc.JsonTable(dt_report, "table");
                     }
                     else
                     {
@@ -166,11 +166,11 @@ namespace TimeWork
                 }
                 else if (report_functions.ToolType(type) == "characteristic")
                 {
-                    return json_functions.json_DataTable_to_string(dt_report);
+                    return MSSQL.fn_convert_datatableToJson(dt_report);
                 }
                 else if (report_functions.ToolType(type) == "table")
                 {
-                    return json_functions.json_table(dt_report, "table");
+                    return fnc.JsonTable(dt_report, "table");
                 }
                 else
                 {
@@ -207,7 +207,7 @@ namespace TimeWork
                 return false;
             }
             pid = "(" + pid + ")";
-            MSSQL db = optimum_factory.get_db();
+            MSSQL db = new MSSQL();
             DataTable dt_user = db.Select("" + pid);
             string pidStr = "";
             for (int i = 0; i < dt_user.Rows.Count; i++)
@@ -221,10 +221,10 @@ namespace TimeWork
             }
             pidStr = pidStr.Remove(0, 1);
             report_ report_service = new report_();
-            report_service.array_roftegary();
-            report_service.Report(pidStr, sdate, edate, null, false, false, false);
+            report_service.init();
+            report_service.run(pidStr, sdate, edate, null, false, false, false);
             dt_report.Columns.Add("shenaseh");
-            bool bol = optimum_factory.open_db(db);
+            bool bol = db.Connect();
             DataTable dt_report_list = db.Select("" + report_id);
 
             if (dt_report_list.Rows.Count == 0)
@@ -233,7 +233,7 @@ namespace TimeWork
                 return false;
             }
             DataTable dt_header = new DataTable();
-            optimum_factory.close_db(db);
+            db.Disconnect();
             DataTable dt_source = new DataTable();
             string report_type = dt_report_list.Rows[0]["report_type"].ToString();
             if (report_type == "month")

@@ -101,9 +101,9 @@ namespace ZalleRex
             int last_day = int.Parse(date_to);
             mssqlOperator = fn_public.MssqlNewConnection();
             dataTable1 = fn_public.GetDataTable(mssqlOperator, "select * from tb_tmmshindr where prw=" + prow.ToString());
-            dat.InitiateData();
+            dat.init();
             dat.da_today = options.current_day_taradod_naghes;
-            dat.BuildReport("", date_from, date_to, dataTable1, false, false, false);
+            dat.run("", date_from, date_to, dataTable1, false, false, false);
             if (dat.dt_roz == null)
             {
                 string[] res0 = new string[2];
