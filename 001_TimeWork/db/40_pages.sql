@@ -744,3 +744,22 @@ CREATE TABLE sys_adv.employments (
     detail_id int NULL
 )
 GO
+-- s3b
+-- page/page_set_alarm: the days marked in the calendar (tblAssignment.date), and each computer's alarm note
+-- of a day (read by position: the text is the fourth column; is_show 1 once it has been seen).
+IF OBJECT_ID(N'tblAssignment') IS NULL
+CREATE TABLE tblAssignment (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    date nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'tblAlarm') IS NULL
+CREATE TABLE tblAlarm (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ip_computer nvarchar(50) NULL,
+    user_id nvarchar(50) NULL,
+    text nvarchar(500) NULL,
+    date nvarchar(10) NULL,
+    is_show bit NULL DEFAULT 0
+)
+GO
