@@ -10,7 +10,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            Program.security("user" + Title + "user");
+            functions.check_access("user" + Title + "user");
         }
 
         [WebMethod(EnableSession = true)]
@@ -22,7 +22,7 @@ namespace TimeWork
             {
                 MSSQL ms = new MSSQL();
                 DataTable dtw = ms.Select("select * from TBL_WorkRule where ID_WorkRule=" + code.ToString());
-                result[1] = Program.table_to_json(dtw, "data");
+                result[1] = fnc.JsonTable(dtw, "data");
 
                 DataTable dt_office = new DataTable();
                 DataColumn dc_office_key = dt_office.Columns.Add("key");
@@ -51,7 +51,7 @@ namespace TimeWork
                         rows_office[0]["value_" + j[1]] = Person_Card;
                     }
                 }
-                result[2] = Program.table_to_json(dt_office, "data");
+                result[2] = fnc.JsonTable(dt_office, "data");
                 result[3] = Program.rule_items(dtw.Rows[0]["rule_item"].ToString());
                 result[4] = Program.rule_items(dtw.Rows[0]["rule_allow"].ToString());
             }
@@ -95,7 +95,7 @@ namespace TimeWork
             }
 
             string zp;
-            if (!Program.check_dates(sdate, edate, out zp))
+            if (!functions.IsValidPersianDates(sdate, edate, out zp))
             {
                 return (zp);
             }
@@ -141,7 +141,7 @@ namespace TimeWork
                     }
                     else if (person_card == "3")
                     {
-                        if (!Program.is_date(y))
+                        if (!fnc.is_date(y))
                         {
                             return ("مدت تردد نامعتبر است");
                         }
@@ -150,7 +150,7 @@ namespace TimeWork
                     }
                     else if (person_card == "2")
                     {
-                        if (!Program.is_time(y))
+                        if (!fnc.is_time(y))
                         {
                             return ("مدت تردد نامعتبر است");
                         }

@@ -76,7 +76,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string data_load(string code)
         {
-            System.Data.DataTable tbl_info = fnc.getcon().query_table("SELECT * FROM e43020 WHERE code = '" + sql_text(code) + "'");
+            System.Data.DataTable tbl_info = fnc.getcon().Select("SELECT * FROM e43020 WHERE code = '" + sql_text(code) + "'");
             string[] output = new string[9];
             output[0] = tbl_info.Rows[0].ItemArray[1]?.ToString();
             output[1] = "|";
