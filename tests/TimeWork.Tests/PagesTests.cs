@@ -79,5 +79,43 @@ namespace TimeWork.Tests
                 Assert.True(day > 0 && food > day && month.IndexOf("1402/02/11\\u0027") > food, month);
             }
         }
+
+        [Fact]
+        public void alarm_saved_for_a_day_is_shown_then_deleted()
+        {
+            LoginTests.ensure_started();
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                Assert.Equal("{\"d\":\"alarm_insert\"}", LoginTests.post(c, "page/page_set_alarm.aspx/save_alarm", "{\"date\":\"1390/02/07\",\"message\":\"a" + mark + "\"}"));
+                Assert.Equal("{\"d\":\"alarm_ok\"}", LoginTests.post(c, "page/page_set_alarm.aspx/save_alarm", "{\"date\":\"1390/02/07\",\"message\":\"b" + mark + "\"}"));
+                string month = LoginTests.post(c, "page/page_set_alarm.aspx/load_calendar", "{\"year\":1390,\"month\":2}");
+                Assert.Contains("bell_0207", month);
+                Assert.Contains("b" + mark, month);
+                Assert.DoesNotContain("a" + mark, month);
+                Assert.Equal("{\"d\":\"delete_ok\"}", LoginTests.post(c, "page/page_set_alarm.aspx/delete_alarm", "{\"date\":\"1390/02/07\"}"));
+                Assert.DoesNotContain("bell_0207", LoginTests.post(c, "page/page_set_alarm.aspx/load_calendar", "{\"year\":1390,\"month\":2}"));
+            }
+        }
+
+        [Fact]
+        public void a_deleted_food_is_no_longer_listed()
+        {
+            LoginTests.ensure_started();
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            var db = new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+            string name = "food" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string code = db.ExecuteScalar("INSERT INTO food_list (name, kind, cost, status) VALUES (N'" + name + "', 1, 100, 1)", "code");
+            db.DoCommand("INSERT INTO food_reserve (food_code) VALUES (@c)", "@c", int.Parse(code));
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                Assert.Contains(name, LoginTests.post(c, "page_food_list.aspx/load_food", "{\"code\":" + code + "}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_food_list.aspx/delete", "{\"code\":" + code + "}"));
+                Assert.DoesNotContain(name, LoginTests.post(c, "page_food_list.aspx/load_food", "{\"code\":" + code + "}"));
+            }
+            Assert.Equal("0", db.ExecuteScalar("SELECT COUNT(*) FROM food_reserve WHERE food_code = " + code));
+        }
     }
 }
