@@ -445,6 +445,14 @@ namespace TimeWork
             return sb.Append(']').ToString();
         }
 
+        /// <summary>A table of the given rows (rows picked with DataTable.Select), empty when there are none.</summary>
+        public static DataTable rows_table(DataRow[] rows)
+        {
+            DataTable dt = rows.Length > 0 ? rows[0].Table.Clone() : new DataTable();
+            foreach (DataRow r in rows) dt.ImportRow(r);
+            return dt;
+        }
+
         /// <summary>{"name":[rows]}, or the bare array when name is empty.</summary>
         public static string JsonTable(DataTable dt, string name)
         {

@@ -27,11 +27,7 @@ namespace TimeWork
         {
             DataTable dt = data as DataTable;
             DataRow[] rows = data as DataRow[];
-            if (rows != null)
-            {
-                dt = rows.Length > 0 ? rows[0].Table.Clone() : new DataTable();
-                foreach (DataRow r in rows) dt.ImportRow(r);
-            }
+            if (rows != null) dt = fnc.rows_table(rows);
             if (dt != null) return fnc.rows_json(dt);
             return JsonConvert.ToString(fnc.cstr(data));
         }

@@ -77,16 +77,6 @@ namespace TimeWork
             return fnc.rows_json(dt);
         }
 
-        public static string DataTable2Json(DataTable dt)
-        {
-            return JsonConvert.SerializeObject(dt);
-        }
-
-        public static string array2json(DataTable dt)
-        {
-            return JsonConvert.SerializeObject(dt);
-        }
-
         public static DataTable JsonToDataTable(string json)
         {
             return JsonConvert.DeserializeObject<DataTable>(json);

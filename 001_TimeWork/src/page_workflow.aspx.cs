@@ -38,7 +38,7 @@ namespace TimeWork
             values_4[3] = "1";
 
             System.Data.DataRow row_4 = rows_4.Add(values_4);
-            result[0] = functions.DataTable2Json(dt);
+            result[0] = MSSQL.fn_convert_datatableToJson(dt);
             result[1] = functions.JsonCombo(dt);
 
             if (options.opt_workflow)

@@ -61,7 +61,7 @@ namespace TimeWork
 
                 System.Data.DataTable dt_detail = dbClass.Select("select * from tbl_workflow where code=" + code.ToString());
 
-                result[2] = functions.DataTable2Json(dt_detail);
+                result[2] = MSSQL.fn_convert_datatableToJson(dt_detail);
 
 
 
@@ -78,7 +78,7 @@ namespace TimeWork
         public static string load_list(string data)
         {
 
-            return functions.array2json(Json2DataTable(data));
+            return MSSQL.fn_convert_datatableToJson(Json2DataTable(data));
         }
 
 

@@ -59,7 +59,7 @@ namespace TimeWork
             System.Data.DataRow row_3 = rows_3.Add(values_3);
 
 
-            result[1] = functions.DataTable2Json(dt);
+            result[1] = MSSQL.fn_convert_datatableToJson(dt);
             result[2] = functions.JsonCombo(dt_pos);
             return result;
         }

@@ -39,9 +39,7 @@ namespace TimeWork
         /// </summary>
         public static string DataTable2Json(DataRow[] rows, string name)
         {
-            DataTable dt = rows.Length > 0 ? rows[0].Table.Clone() : new DataTable();
-            foreach (DataRow r in rows) dt.ImportRow(r);
-            return fnc.JsonTable(dt, name);
+            return fnc.JsonTable(fnc.rows_table(rows), name);
         }
     }
 }
