@@ -27,7 +27,7 @@ namespace TimeWork
             if (prow == "")
                 return "0";
 
-            if (option.date_valid_check(date) == false)
+            if (fnc.is_date(date) == false)
                 return "-12";
 
             detail = (detail ?? "").Replace("'", "''");

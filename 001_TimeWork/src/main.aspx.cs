@@ -35,6 +35,7 @@ namespace TimeWork {
                 return info;
             }
             info[3] = Global.user_login(str);
+            if (info[3] == "1") keep_access(options.user_id);
             info[4] = "1";
             info[5] = options.cid;
 

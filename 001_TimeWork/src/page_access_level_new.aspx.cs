@@ -9,7 +9,7 @@ namespace TimeWork
    {
        protected void Page_Load(object sender, EventArgs e)
        {
-           check_access();
+           user.check_login();
        }
        [System.Web.Services.WebMethod]
        public static string[] load_object(string code)
@@ -41,7 +41,7 @@ namespace TimeWork
            {
                string code1 = dt1.Rows[i]["code"].ToString();
                string name1 = dt1.Rows[i]["name"].ToString();
-               DataRow[] rows1 = dt2.Select("parent=" + code1, "name");
+               DataRow[] rows1 = dt2.Select("[parent]=" + code1, "name");
                if(rows1.Length != 0 )
                {
                    n = "";
@@ -84,7 +84,7 @@ namespace TimeWork
        }
        private static string view_node(DataTable dt, string parent_id, string tag, string object_str)
        {
-           DataRow[] rows = dt.Select("parent=" + parent_id);
+           DataRow[] rows = dt.Select("[parent]=" + parent_id);
            if(rows.Length == 0 ) { return "" ; }
            for (int i = 0; i < rows.Length; i++)
            {

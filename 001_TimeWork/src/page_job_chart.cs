@@ -6,7 +6,7 @@ namespace TimeWork
 {
     public class page_job_chart : System.Web.UI.Page
     {
-        protected void Page_Load(object sender, EventArgs e) { page_header.load(this); }
+        protected void Page_Load(object sender, EventArgs e) { user.check_login(); }
 
         [WebMethod(EnableSession = true)]
         public static string[] load(int code)
@@ -25,7 +25,7 @@ namespace TimeWork
                 cnd_view = dbs.Select("select filter_core from system_copywriting_view where code=" + view_code.ToString()).Rows[0][0].ToString();
             }
             DataTable dt = dbs.Select(string.Concat(new string[] { "select code,title,id from system_copywriting_center where tp='center' and state='0'", cnd_view, " and (", view_code.ToString(), "=0 or code in (select cen_code from system_copywriting_view_list where state=0 and view_code=", view_code.ToString(), ")) order by sort" }));
-            DataTable dt_person = dbs.Select(string.Concat(new string[] { "select code,name,family from system_personal_list where state=0", cnd_view, " and (", view_code.ToString(), "=0 or cen_code in (select cen_code from system_copywriting_view_list where state=0 and view_code=", view_code.ToString(), ")) and cmp_code='", Str.ReqSsidFld(), "'" }));
+            DataTable dt_person = dbs.Select(string.Concat(new string[] { "select code,name,family from system_personal_list where state=0", cnd_view, " and (", view_code.ToString(), "=0 or cen_code in (select cen_code from system_copywriting_view_list where state=0 and view_code=", view_code.ToString(), ")) and cmp_code='", options.cid, "'" }));
             return string.Concat("{'rows':[", load_child(dt, dt_person, "0", "0").Remove(0, 1), "]}");
         }
 

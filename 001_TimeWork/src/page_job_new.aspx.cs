@@ -133,7 +133,7 @@ namespace TimeWork
             {
                 code = cls.check_intnull(d.ExecuteScalar("insert into job(name,unit_id) values('" + sql_text(name) + "',"
                     + unit_id.ToString() + ")", "id", false));
-                string unit = cls.wbsunit();
+                string unit = cls.wbsunit(unit_id);
                 if (unit != "NULL")
                 {
                     DataTable dt = d.Select("select name from unit where id=" + unit);

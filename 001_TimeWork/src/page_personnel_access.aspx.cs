@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Data;
 using System.Web.Services;
 using System.Web.Script.Services;
-using library;
 
 namespace TimeWork
 {

@@ -161,7 +161,7 @@ namespace TimeWork
             #endregion
 
             #region ===== make table =====
-            DataTable d_columns = VariousQuery.new_columns_table();
+            DataTable d_columns = fun.translate();
             d_columns.Rows.Add(new object[] { "start_date", "تاریخ شروع", "text", "0" });
             d_columns.Rows.Add(new object[] { "end_date", "تاریخ پایان", "number", "0" });
             d_columns.Rows.Add(new object[] { "name", "نام", "number", "1" });
@@ -172,8 +172,8 @@ namespace TimeWork
             d_columns.Rows.Add(new object[] { "dtl", "توضیحات", "number", "1" });
             d_columns.Rows.Add(new object[] { "approve_title", "وضعیت", "date", "1" });
 
-            VariousQuery.make_table(ref result[1], d_columns, "personnel_exp");
-            VariousQuery.make_table(ref result[2], d_personnel, "");
+            result[1] = fun.JSON(d_columns, fun.JT_dataTable);
+            result[2] = fun.JSON(d_personnel, fun.JT_dataTable);
             #endregion
 
             return result;

@@ -18,11 +18,13 @@ namespace TimeWork
         public static string[] load()
         {
             string[] res = new string[4];
-            res[0] = user.get_level_back(user.access_kind.person_data_info);
+            res[0] = user.get_access_prow(user.access_kind.person_data_info);
             string begin_date;
             string end_date;
             int i;
-            Work.get_first_last_date(Work.get_now_by_minus_day(0), out begin_date, out end_date, out i);
+            int year;
+            fnc.current_year_month(fnc.date_shamsi(), out year, out i);
+            fnc.get_month_range(year, i, out begin_date, out end_date);
             res[1] = begin_date;
             res[2] = end_date;
             return res;
@@ -31,7 +33,7 @@ namespace TimeWork
         public static string[] search(string data)
         {
             string take = "";
-            string begin_date = Work.get_now_by_minus_day(0);
+            string begin_date = fnc.date_shamsi();
             string end_date = begin_date;
             string pid = "";
             if (data != "")
@@ -72,17 +74,17 @@ namespace TimeWork
             }
             if (pid != "")
             {
-                pid = "and pid=@" + pid.Replace("'", "''") + "";
+                pid = "and pid='" + pid.Replace("'", "''") + "'";
             }
             string er;
-            if (!check.check_date(begin_date, end_date, out er))
+            if (!functions.IsValidPersianDates(begin_date, end_date, out er))
             {
                 res[2] = er;
                 return res;
             }
             MSSQL my_sql = new MSSQL();
-            DataTable detail = my_sql.Select("select group_access_item.*,tbl_person.name,tbl_person.family,tbl_person.Cartable from group_access_item inner join tbl_person on person_id=pid where grp_access in (select grp_access from group_access_member where pid=@" + take.Replace("'", "''") + ") " + pid + " and begin_date<=@" + end_date + " and end_date>=@" + begin_date + " order by name,family");
-            DataTable columns = Work.create_header_table();
+            DataTable detail = my_sql.Select("select group_access_item.*,tbl_person.name,tbl_person.family,tbl_person.Cartable from group_access_item inner join tbl_person on person_id=pid where grp_access in (select grp_access from group_access_member where pid='" + take.Replace("'", "''") + "') " + pid + " and begin_date<='" + end_date + "' and end_date>='" + begin_date + "' order by name,family");
+            DataTable columns = fun.translate();
             columns.Rows.Add(new object[] { "pid", "شناسه پرسنلی", "int", "true" });
             columns.Rows.Add(new object[] { "name", "نام", "string", "true" });
             columns.Rows.Add(new object[] { "grp_name", "گروه", "string", "true" });
@@ -90,8 +92,8 @@ namespace TimeWork
             columns.Rows.Add(new object[] { "begin_date", "از تاریخ", "date", "true" });
             columns.Rows.Add(new object[] { "end_date", "تا تاریخ", "date", "true" });
             columns.Rows.Add(new object[] { "id", "حذف", "button", "true" });
-            Work.table_to_json(ref res[1], columns, "header");
-            Work.table_to_json(ref res[2], detail, "");
+            res[1] = fun.JSON(columns, fun.JT_dataTable);
+            res[2] = fun.JSON(detail, fun.JT_dataTable);
             return res;
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -102,7 +104,7 @@ namespace TimeWork
                 return "شماره مدرک خالی است";
             }
             MSSQL my_sql = new MSSQL();
-            int a = my_sql.DoCommand("delete from group_access_item where grp_access=@" + code.Replace("'", "''") + "");
+            int a = my_sql.DoCommand("delete from group_access_item where grp_access='" + code.Replace("'", "''") + "'");
             return "با موفقیت حذف شد";
         }
     }

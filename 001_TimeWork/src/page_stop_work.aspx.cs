@@ -24,8 +24,8 @@ namespace TimeWork
 
             DataTable d = new MSSQL().Select("select * from stop_works where prow=@prow", "@prow", prow);
 
-            result[0] = d.Rows[0]["start_date"].ToString();
-            result[1] = d.Rows[0]["end_date"].ToString();
+            result[0] = d.Rows[0]["sdate"].ToString();
+            result[1] = d.Rows[0]["edate"].ToString();
             result[2] = d.Rows[0]["status"].ToString();
             result[3] = d.Rows[0]["dtl"].ToString();
 

@@ -65,6 +65,15 @@ namespace TimeWork
             return ret;
         }
 
+        // The grid of the page: row, pos, idate, fdate (the columns of page_taskwork_new's grid).
+        private static DataTable load_table()
+        {
+            DataTable dt = new DataTable();
+            foreach (string c in new[] { "row", "pos", "idate", "fdate" })
+                dt.Columns.Add(c);
+            return dt;
+        }
+
         [WebMethod(true)]
         public static string delete(int row)
         {

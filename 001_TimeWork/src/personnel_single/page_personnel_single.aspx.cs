@@ -4,7 +4,6 @@ namespace TimeWork.personnel_single
     using System.Data;
     using System.Web.Services;
     using System.Web.UI;
-    using TB;
 
     public partial class page_personnel_single : Page
     {

@@ -1,0 +1,250 @@
+-- People and organisation (issue 12): the tables the people pages read and write, in the plainest form that lets
+-- their own SQL run; dates as the Persian 'yyyy/MM/dd' text the pages write. No seed rows.
+
+-- Personnel: one row a person (prow); the work-stoppage pages (fname, lname, org_organ), the person's line of
+-- information (cls_person_info), the single-location record (personnel_guid, personnel_location_guid).
+IF OBJECT_ID(N'personnel') IS NULL
+CREATE TABLE personnel (
+    prow int NOT NULL PRIMARY KEY,
+    pid nvarchar(50) NULL,
+    fname nvarchar(100) NULL,
+    lname nvarchar(100) NULL,
+    org_organ nvarchar(200) NULL,
+    is_active int NOT NULL DEFAULT 1,
+    section_name1 nvarchar(200) NULL,
+    post_title nvarchar(200) NULL,
+    rotatory nvarchar(200) NULL,
+    employment_status nvarchar(200) NULL,
+    personnel_guid nvarchar(50) NULL,
+    personnel_location_guid nvarchar(50) NULL
+)
+GO
+-- page_personnel_single: a person's stay at a location (sdate..edate) and the locations.
+IF OBJECT_ID(N'personnel_single') IS NULL
+CREATE TABLE personnel_single (
+    personnel_single_guid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personnel_guid nvarchar(50) NULL,
+    personnel_location_guid nvarchar(50) NULL,
+    prow nvarchar(50) NULL,
+    location_guid nvarchar(50) NULL,
+    sdate nvarchar(10) NULL,
+    edate nvarchar(10) NULL,
+    enable nvarchar(10) NULL,
+    disable int NOT NULL DEFAULT 0,
+    detail nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'location') IS NULL
+CREATE TABLE location (
+    location_guid nvarchar(50) NOT NULL PRIMARY KEY,
+    prow nvarchar(50) NULL,
+    name nvarchar(200) NULL
+)
+GO
+-- personnel_list: the staff file, its other list (OVERTIME) and contacts, by ID.
+IF OBJECT_ID(N'STAFF') IS NULL
+CREATE TABLE STAFF (
+    ID int NOT NULL PRIMARY KEY,
+    DISPLAY_NAME nvarchar(200) NULL,
+    NAME_NAME nvarchar(100) NULL,
+    FAMILY nvarchar(100) NULL,
+    COMPESTITION nvarchar(200) NULL,
+    POSITION nvarchar(200) NULL,
+    JOB nvarchar(200) NULL,
+    SERVICE nvarchar(200) NULL,
+    JOB_STATUS nvarchar(100) NULL,
+    FATHER_NAME nvarchar(100) NULL,
+    STATUS nvarchar(400) NULL,
+    FIN nvarchar(50) NULL,
+    B_YEAR nvarchar(10) NULL,
+    PLACE_OF_BIRTH nvarchar(100) NULL,
+    SEX nvarchar(10) NULL,
+    MARITAL_STATUS nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'OVERTIME') IS NULL
+CREATE TABLE OVERTIME (
+    ID int NOT NULL PRIMARY KEY,
+    DISPLAY_NAME nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'STAFF_CONTACT') IS NULL
+CREATE TABLE STAFF_CONTACT (
+    ID int NOT NULL PRIMARY KEY,
+    ADDRESS nvarchar(400) NULL,
+    KINSHIP nvarchar(100) NULL,
+    MOBILE_NUMBER nvarchar(20) NULL,
+    PHONE_NUMBER_HOME nvarchar(20) NULL
+)
+GO
+-- page_stop_work, page_personnel_exp: work stoppages (kind daily/absent/hourly/stop, cause, approval, who made it)
+-- and the approved work days they may not reach back into.
+IF OBJECT_ID(N'stop_works') IS NULL
+CREATE TABLE stop_works (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow nvarchar(50) NOT NULL,
+    sdate nvarchar(10) NULL,
+    edate nvarchar(10) NULL,
+    start_date nvarchar(10) NULL,
+    end_date nvarchar(10) NULL,
+    status int NOT NULL DEFAULT 0,
+    dtl nvarchar(4000) NULL,
+    sdate_new datetime NULL,
+    approved int NOT NULL DEFAULT 0,
+    kind nvarchar(20) NULL,
+    cause int NULL,
+    stime nvarchar(5) NULL,
+    etime nvarchar(5) NULL,
+    by_user_id nvarchar(50) NULL,
+    by_hr_id nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'personnel_day_report') IS NULL
+CREATE TABLE personnel_day_report (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow nvarchar(50) NOT NULL,
+    work_date nvarchar(10) NOT NULL,
+    edit_prow nvarchar(50) NULL,
+    edit_date nvarchar(10) NULL,
+    edit_time nvarchar(8) NULL
+)
+GO
+-- personnel_add, page_person_job: who holds which section and position (post) from start_date until end_date.
+IF OBJECT_ID(N'hrm_job_person') IS NULL
+CREATE TABLE hrm_job_person (
+    row_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person_id int NOT NULL,
+    section_id int NULL,
+    position_id int NULL,
+    job_title nvarchar(200) NULL,
+    start_date nvarchar(10) NULL,
+    end_date nvarchar(10) NULL,
+    detail nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'base_select') IS NULL
+CREATE TABLE base_select (
+    code_select int NOT NULL,
+    code_kind int NOT NULL,
+    name_kind nvarchar(200) NULL
+)
+GO
+-- page_job_new, page_job_unit_new: jobs and units as trees (parent_id, path ",1,5,"); their save writes each
+-- posted field under its own key (i the name, e the parent, o and c the job's other two choices).
+IF OBJECT_ID(N'job') IS NULL
+CREATE TABLE job (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    parent_id int NULL,
+    path nvarchar(4000) NULL,
+    unit_id int NULL,
+    unit_name nvarchar(200) NULL,
+    i nvarchar(200) NULL,
+    e nvarchar(50) NULL,
+    o nvarchar(50) NULL,
+    c nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'unit') IS NULL
+CREATE TABLE unit (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    parent_id int NULL,
+    path nvarchar(4000) NULL,
+    i nvarchar(200) NULL,
+    e nvarchar(50) NULL
+)
+GO
+-- page_access_level_new: access levels (the objects and shifts granted, the clock-in access group), the groups
+-- of searchable structure and the objects (pages) a level may be given. The page asks for the groups "where type
+-- in (" + sys_adv.not_objects + ")", and not_objects is "activity" (main's table of activities), so a group's
+-- activity column names the type it stands for in that list.
+IF OBJECT_ID(N'tbl_access_groups') IS NULL
+CREATE TABLE tbl_access_groups (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    type nvarchar(10) NULL,
+    detail nvarchar(4000) NULL,
+    objects nvarchar(4000) NULL,
+    shifts nvarchar(4000) NULL,
+    [default] nvarchar(1) NULL,
+    disable nvarchar(1) NULL,
+    not_objects nvarchar(4000) NULL,
+    access_attendance nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_struct_groups') IS NULL
+CREATE TABLE tbl_struct_groups (
+    code int NOT NULL PRIMARY KEY,
+    parent int NOT NULL DEFAULT 0,
+    type nvarchar(200) NULL,
+    activity nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_objects') IS NULL
+CREATE TABLE tbl_objects (
+    code int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    parent int NOT NULL DEFAULT 0,
+    status int NOT NULL DEFAULT 10
+)
+GO
+-- page_personnel_access: the personnel numbers a user may see, by kind (find_mahiyat 1..5).
+IF OBJECT_ID(N'permission_persannel_shomare') IS NULL
+CREATE TABLE permission_persannel_shomare (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    shomare_personali nvarchar(50) NULL,
+    nam nvarchar(100) NULL,
+    nam_khanvadegi nvarchar(100) NULL,
+    find_mahiyat int NULL,
+    personal_id int NULL
+)
+GO
+-- page_personnel_group: access groups, the people in them (group_access_item, from begin_date to end_date)
+-- and who may see each group (group_access_member).
+IF OBJECT_ID(N'group_access_item') IS NULL
+CREATE TABLE group_access_item (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    grp_access nvarchar(50) NULL,
+    grp_name nvarchar(200) NULL,
+    pid nvarchar(50) NULL,
+    begin_date nvarchar(10) NULL,
+    end_date nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'group_access_member') IS NULL
+CREATE TABLE group_access_member (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    grp_access nvarchar(50) NULL,
+    pid nvarchar(50) NULL
+)
+GO
+IF COL_LENGTH('tbl_person','family') IS NULL ALTER TABLE tbl_person ADD family nvarchar(200) NULL
+GO
+IF COL_LENGTH('tbl_person','Cartable') IS NULL ALTER TABLE tbl_person ADD Cartable nvarchar(50) NULL
+GO
+-- employment_add: the kind of employment a span is and when it was entered; page_taskwork: the kinds.
+IF COL_LENGTH('employment','employment_id') IS NULL ALTER TABLE employment ADD employment_id int NULL
+GO
+IF COL_LENGTH('employment','edit_date') IS NULL ALTER TABLE employment ADD edit_date datetime NULL
+GO
+IF OBJECT_ID(N'employment_kind') IS NULL
+CREATE TABLE employment_kind (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+-- Login (main.keep_access): a user's kinds of access, as Session["dt_access"] holds them: tab (a user.access_kind
+-- name), owner (the prow whose people it covers, 0 all) and sid (the comma list of sections, '' none). Seed: the
+-- first user (admin) may read and edit people and sections.
+IF OBJECT_ID(N'user_access') IS NULL
+CREATE TABLE user_access (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    user_id int NOT NULL,
+    tab nvarchar(50) NOT NULL,
+    owner nvarchar(50) NOT NULL DEFAULT '0',
+    sid nvarchar(4000) NOT NULL DEFAULT ''
+)
+GO
+INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'read', N'0', N''), (1, N'person_data_info', N'0', N''), (1, N'section', N'0', N'')
+GO

@@ -1,0 +1,19 @@
+using System.Data;
+
+namespace TimeWork
+{
+    public partial class MSSQL
+    {
+        /// <summary>The rows of a select (page_personnel_single's name for Select).</summary>
+        public DataTable dataBinder(string sql)
+        {
+            return Select(sql);
+        }
+
+        /// <summary>Runs a command; the number of rows it changed (page_personnel_single's name for DoCommand).</summary>
+        public int intRunner(string sql)
+        {
+            return DoCommand(sql);
+        }
+    }
+}

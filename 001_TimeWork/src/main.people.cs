@@ -1,0 +1,21 @@
+using System.Data;
+using System.Web;
+
+namespace TimeWork
+{
+    public partial class main
+    {
+        /// <summary>
+        /// At login: the user's kinds of access (user_access: tab, the owner whose people they cover, sid the comma
+        /// list of sections) become Session["dt_access"], which user.get_access_* read, and the sections of the
+        /// 'section' kind become Session["select_sections"] ("0" when none), which ws_main.load_section lists.
+        /// </summary>
+        public static void keep_access(string user_id)
+        {
+            DataTable dt = new MSSQL().Select("select tab, owner, sid from user_access where user_id=@u order by id", "@u", fnc.cint(user_id));
+            user.dt_access = dt;
+            string sections = user.get_access_section(user.access_kind.section);
+            HttpContext.Current.Session["select_sections"] = sections == "" ? "0" : sections;
+        }
+    }
+}
