@@ -50,7 +50,7 @@ namespace TimeWork
                 (
 
                     a.ToString(),
-                    fnc.MonthNames[a],
+                    fnc.MonthNames[a - 1],
                     "",
                     ""
 

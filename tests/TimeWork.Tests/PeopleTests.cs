@@ -1,0 +1,128 @@
+using System;
+using System.Data;
+using System.Net;
+using System.Net.Http;
+using Xunit;
+
+namespace TimeWork.Tests
+{
+    // The people pages through the running program, on the tables of db/50_people.sql.
+    public class PeopleTests
+    {
+        static MSSQL db()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            return new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+        }
+
+        static HttpClient admin()
+        {
+            LoginTests.ensure_started();
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+            return c;
+        }
+
+        [Fact]
+        public void a_work_stoppage_saved_is_listed_in_its_month_and_can_be_deleted()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO personnel (prow, pid, fname, lname, org_organ) VALUES (@p, @p, N'stop', N'person', N'')", "@p", prow);
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_stop_work.aspx/save",
+                    "{\"prow\":\"" + prow + "\",\"sdate\":\"1402/03/10\",\"edate\":\"\",\"back\":false,\"detail\":\"sick\",\"by_reserve\":false}"));
+                Assert.Contains("\"1402/03/10\"", LoginTests.post(c, "page_stop_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
+                db().DoCommand("UPDATE stop_works SET edate='1402/03/20' WHERE prow=@p", "@p", prow);
+                string month = LoginTests.post(c, "page_personnel_exp.aspx/search", "{\"data\":\"start=1402/03/01,end=1402/03/31,prow=" + prow + "\"}");
+                Assert.Contains("sick", month);
+
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_personnel_exp.aspx/delete", "{\"code\":\"" + prow + "\"}"));
+                Assert.DoesNotContain("sick", LoginTests.post(c, "page_personnel_exp.aspx/search", "{\"data\":\"start=1402/03/01,end=1402/03/31,prow=" + prow + "\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_work_stoppage_needs_a_valid_start_after_the_approved_days()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO personnel_day_report (prow, work_date) VALUES (@p, '1402/04/15')", "@p", prow);
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"تاریخ شروع نامعتبر است\"}", LoginTests.post(c, "page_stop_work.aspx/save",
+                    "{\"prow\":\"" + prow + "\",\"sdate\":\"1402/13/10\",\"edate\":\"\",\"back\":false,\"detail\":\"\",\"by_reserve\":false}"));
+                Assert.Contains("روزانه کاری تایید شده", LoginTests.post(c, "page_stop_work.aspx/save",
+                    "{\"prow\":\"" + prow + "\",\"sdate\":\"1402/04/10\",\"edate\":\"\",\"back\":false,\"detail\":\"\",\"by_reserve\":false}"));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_stop_work.aspx/save",
+                    "{\"prow\":\"" + prow + "\",\"sdate\":\"1402/04/16\",\"edate\":\"\",\"back\":false,\"detail\":\"\",\"by_reserve\":false}"));
+                Assert.Contains("بعد از تاریخ پایان", LoginTests.post(c, "page_personnel_exp.aspx/search", "{\"data\":\"start=1402/04/20,end=1402/04/01\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_person_placed_in_a_section_keeps_it_unless_replaced()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string add = "{\"prow\":\"" + prow + "\",\"section_id\":2,\"position_id\":0,\"job_title\":\"t\",\"date\":\"{0}\",\"detail\":\"\",\"replace\":\"{1}\",\"replace_position\":\"false\",\"multi\":\"false\"}";
+            using (var c = admin())
+            {
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", add.Replace("{0}", "1402/01/01").Replace("{1}", "false")));
+                Assert.Contains("\"0\"", LoginTests.post(c, "personnel_add.aspx/add", add.Replace("{0}", "1402/05/01").Replace("{1}", "false")));
+                Assert.Contains("تاریخ معتبر نیست", LoginTests.post(c, "personnel_add.aspx/add", add.Replace("{0}", "1402/05/41").Replace("{1}", "true")));
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", add.Replace("{0}", "1402/05/01").Replace("{1}", "true")));
+            }
+            DataTable rows = db().Select("SELECT start_date, end_date FROM hrm_job_person WHERE person_id=@p ORDER BY row_id", "@p", prow);
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.Equal("1402/04/31", rows.Rows[0]["end_date"].ToString());
+            Assert.Equal("", rows.Rows[1]["end_date"].ToString());
+        }
+
+        [Fact]
+        public void the_access_read_at_login_opens_the_personnel_page_only_to_users_given_it()
+        {
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, user_acts) VALUES (@i, @n, N'pw', N'plain', N'')", "@i", id, "@n", "u" + id);
+            using (var c = admin())
+                Assert.Contains("[\"1\",\"\"", LoginTests.post(c, "personnel_add.aspx/load", "{\"rows\":\"\"}"));
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"u" + id + ";pw\"}");
+                Assert.Contains("[\"0\",\"شما به این صفحه دسترسی ندارید\"", LoginTests.post(c, "personnel_add.aspx/load", "{\"rows\":\"\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_new_employment_completes_the_open_one_only_when_replacing()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string add = "{\"prow\":\"" + prow + "\",\"employment_id\":{0},\"date\":\"1402/02/01\",\"detail\":\"\",\"replaced\":\"{1}\"}";
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"-12\"}", LoginTests.post(c, "employment_add.aspx/add", add.Replace("{0}", "1").Replace("{1}", "").Replace("1402/02/01", "1402/02/33")));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "employment_add.aspx/add", add.Replace("{0}", "1").Replace("{1}", "")));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "employment_add.aspx/add", add.Replace("{0}", "2").Replace("{1}", "")));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "employment_add.aspx/add", add.Replace("{0}", "3").Replace("{1}", "777")));
+            }
+            DataTable rows = db().Select("SELECT employment_id, complete FROM employment WHERE year=7 AND station_id=@p ORDER BY id", "@p", prow);
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.Equal("1", rows.Rows[0]["complete"].ToString());
+            Assert.Equal("3", rows.Rows[1]["employment_id"].ToString());
+        }
+
+        [Fact]
+        public void an_access_level_is_saved_with_a_name_and_read_back()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_access_level_new.aspx/save",
+                    "{\"code\":\"\",\"name\":\" \",\"detail\":\"\",\"object_str\":\"\",\"shift_str\":\"\",\"default_\":\"false\",\"disable\":\"false\",\"access_attendance_id\":0}"));
+                string code = LoginTests.post(c, "page_access_level_new.aspx/save",
+                    "{\"code\":\"\",\"name\":\"L" + mark + "\",\"detail\":\"d" + mark + "\",\"object_str\":\"1,2\",\"shift_str\":\"\",\"default_\":\"true\",\"disable\":\"false\",\"access_attendance_id\":0}");
+                code = code.Substring(6, code.Length - 8);
+                string level = LoginTests.post(c, "page_access_level_new.aspx/load_object", "{\"code\":\"" + code + "\"}");
+                Assert.Contains("\"L" + mark + "\",\"d" + mark + "\",\"1,2\",\"\",\"1\"", level);
+            }
+        }
+    }
+}
