@@ -81,9 +81,9 @@ namespace TimeWork
             #endregion
 
             #region === insert/update ===
-            int res = mssql.DoCommand("insert into stop_works (prow,sdate,status,dtl,sdate_new) " +
-                "values (@prow,@sdate,0,@dtl,getdate())",
-                "@prow", prow, "@sdate", sdate, "@edate", sdate, "@dtl", detail);
+            int res = mssql.DoCommand("insert into stop_works (prow,sdate,status,dtl,sdate_new,by_user_id) " +
+                "values (@prow,@sdate,0,@dtl,getdate(),@by_user_id)",
+                "@prow", prow, "@sdate", sdate, "@edate", sdate, "@dtl", detail, "@by_user_id", options.user_id);
             if (by_reserve)
             {
                 if (gdmo.date_less(gdmo.get_date_now(), sdate))

@@ -37,6 +37,13 @@ namespace TimeWork.Tests
                 string month = LoginTests.post(c, "page_personnel_exp.aspx/search", "{\"data\":\"start=1402/03/01,end=1402/03/31,prow=" + prow + "\"}");
                 Assert.Contains("sick", month);
 
+                // only the user who entered it may delete it
+                db().DoCommand("INSERT INTO users (user_id, user_name, password, name, user_acts) VALUES (@i, @n, N'pw', N'other', N'')", "@i", prow, "@n", "s" + prow);
+                using (var other = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                {
+                    LoginTests.post(other, "main.aspx/login_check", "{\"str\":\"s" + prow + ";pw\"}");
+                    Assert.Contains("مجاز به تغییر", LoginTests.post(other, "page_personnel_exp.aspx/delete", "{\"code\":\"" + prow + "\"}"));
+                }
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_personnel_exp.aspx/delete", "{\"code\":\"" + prow + "\"}"));
                 Assert.DoesNotContain("sick", LoginTests.post(c, "page_personnel_exp.aspx/search", "{\"data\":\"start=1402/03/01,end=1402/03/31,prow=" + prow + "\"}"));
             }
@@ -107,6 +114,22 @@ namespace TimeWork.Tests
             Assert.Equal(2, rows.Rows.Count);
             Assert.Equal("1", rows.Rows[0]["complete"].ToString());
             Assert.Equal("3", rows.Rows[1]["employment_id"].ToString());
+        }
+
+        [Fact]
+        public void a_job_saved_under_a_unit_takes_its_name_and_is_listed()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string name = "[{\\\"str1\\\":\\\"i\\\",\\\"str2\\\":\\\"{0}\\\"},{\\\"str1\\\":\\\"e\\\",\\\"str2\\\":\\\"\\\"}]";
+            using (var c = admin())
+            {
+                Assert.Contains("\"error\"", LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + name.Replace("{0}", " ") + "\"}"));
+                string unit = LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + name.Replace("{0}", "U" + mark) + "\"}");
+                string unit_id = unit.Substring(unit.LastIndexOf(',') + 2).TrimEnd('}', ']', '"');
+                Assert.Contains("\"save unit\"", LoginTests.post(c, "page_job_new.aspx/save", "{\"code\":1,\"unit_id\":" + unit_id + ",\"data\":\"" + name.Replace("{0}", "J" + mark) + "\"}"));
+                Assert.Contains("J" + mark, LoginTests.post(c, "page_job_new.aspx/load", "{\"code\":1,\"parent_id\":0}"));
+            }
+            Assert.Equal("U" + mark, db().Select("SELECT unit_name FROM job WHERE name=@n", "@n", "J" + mark).Rows[0][0].ToString());
         }
 
         [Fact]
