@@ -24,8 +24,8 @@ namespace TimeWork
 
             DataTable d = new MSSQL().Select("select * from stop_works where prow=@prow", "@prow", prow);
 
-            result[0] = d.Rows[0]["start_date"].ToString();
-            result[1] = d.Rows[0]["end_date"].ToString();
+            result[0] = d.Rows[0]["sdate"].ToString();
+            result[1] = d.Rows[0]["edate"].ToString();
             result[2] = d.Rows[0]["status"].ToString();
             result[3] = d.Rows[0]["dtl"].ToString();
 
@@ -81,9 +81,9 @@ namespace TimeWork
             #endregion
 
             #region === insert/update ===
-            int res = mssql.DoCommand("insert into stop_works (prow,sdate,status,dtl,sdate_new) " +
-                "values (@prow,@sdate,0,@dtl,getdate())",
-                "@prow", prow, "@sdate", sdate, "@edate", sdate, "@dtl", detail);
+            int res = mssql.DoCommand("insert into stop_works (prow,sdate,status,dtl,sdate_new,by_user_id) " +
+                "values (@prow,@sdate,0,@dtl,getdate(),@by_user_id)",
+                "@prow", prow, "@sdate", sdate, "@edate", sdate, "@dtl", detail, "@by_user_id", options.user_id);
             if (by_reserve)
             {
                 if (gdmo.date_less(gdmo.get_date_now(), sdate))

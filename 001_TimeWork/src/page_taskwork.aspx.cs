@@ -50,7 +50,7 @@ namespace TimeWork
                 (
 
                     a.ToString(),
-                    fnc.MonthNames[a],
+                    fnc.MonthNames[a - 1],
                     "",
                     ""
 
@@ -63,6 +63,15 @@ namespace TimeWork
             ret[1] = ret[1].Replace("\"row\":\"0\"", "\"row\":0");
 
             return ret;
+        }
+
+        // The grid of the page: row, pos, idate, fdate (the columns of page_taskwork_new's grid).
+        private static DataTable load_table()
+        {
+            DataTable dt = new DataTable();
+            foreach (string c in new[] { "row", "pos", "idate", "fdate" })
+                dt.Columns.Add(c);
+            return dt;
         }
 
         [WebMethod(true)]
