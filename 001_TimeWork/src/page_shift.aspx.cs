@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -842,12 +842,9 @@ namespace TimeWork
                     ms.row_add("shift_data", shupdate);
                 }
 
-                string query = ms.query_update("shift_data", arr_str(data), "shift = " + code + " AND company_code = " + MySession.company_code);
-                ms.DoCommand(query);
-                query = ms.query_update("shift_data", arr_str(data1), "shift = " + code + " AND company_code = " + MySession.company_code);
-                ms.DoCommand(query);
-                query = ms.query_update("shift_data", arr_str(data2), "shift = " + code + " AND company_code = " + MySession.company_code);
-                ms.DoCommand(query);
+                ms.query_update("shift_data", arr_str(data), "shift = " + code + " AND company_code = " + MySession.company_code);
+                ms.query_update("shift_data", arr_str(data1), "shift = " + code + " AND company_code = " + MySession.company_code);
+                ms.query_update("shift_data", arr_str(data2), "shift = " + code + " AND company_code = " + MySession.company_code);
             }
 
             ms.Disconnect();
@@ -874,5 +871,18 @@ namespace TimeWork
         }
 
         const string maxlate = "05";
+
+        // the posted rows {str1: column, str2: value} as column, value pairs (rows without a column are left out)
+        static string[] arr_str(string data)
+        {
+            System.Collections.Generic.List<string> pairs = new System.Collections.Generic.List<string>();
+            foreach (wfnc.array_struct r in wfnc.get_array(data))
+                if (!string.IsNullOrEmpty(r.str1))
+                {
+                    pairs.Add(r.str1);
+                    pairs.Add(r.str2);
+                }
+            return pairs.ToArray();
+        }
     }
 }
