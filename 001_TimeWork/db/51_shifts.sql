@@ -54,3 +54,101 @@ CREATE TABLE SERVER_REG_EVENTS_ITEM (
     remove int NOT NULL DEFAULT 0
 )
 GO
+-- page_workgroup_shift: a shift's settings kept on the engine's shift table (code is the number the page gives
+-- a new shift), the work groups and rotations, and the tables that tell whether a shift or rotation is in use.
+IF COL_LENGTH('shift','code') IS NULL ALTER TABLE shift ADD code int IDENTITY(1,1) NOT NULL UNIQUE
+GO
+IF COL_LENGTH('shift','enter_minute') IS NULL ALTER TABLE shift ADD enter_minute int NULL
+GO
+IF COL_LENGTH('shift','leave_minute') IS NULL ALTER TABLE shift ADD leave_minute int NULL
+GO
+IF COL_LENGTH('shift','delay_enter') IS NULL ALTER TABLE shift ADD delay_enter int NULL
+GO
+IF COL_LENGTH('shift','hurry_leave') IS NULL ALTER TABLE shift ADD hurry_leave int NULL
+GO
+IF COL_LENGTH('shift','float_time') IS NULL ALTER TABLE shift ADD float_time int NULL
+GO
+IF COL_LENGTH('shift','break_time') IS NULL ALTER TABLE shift ADD break_time int NULL
+GO
+IF COL_LENGTH('shift','overtime') IS NULL ALTER TABLE shift ADD overtime int NULL
+GO
+IF COL_LENGTH('shift','holiday') IS NULL ALTER TABLE shift ADD holiday int NULL
+GO
+IF COL_LENGTH('shift','night_working') IS NULL ALTER TABLE shift ADD night_working int NULL
+GO
+IF COL_LENGTH('shift','auto_overtime') IS NULL ALTER TABLE shift ADD auto_overtime int NULL
+GO
+IF COL_LENGTH('shift','overtime_holiday') IS NULL ALTER TABLE shift ADD overtime_holiday int NULL
+GO
+IF COL_LENGTH('shift','absent_deduction') IS NULL ALTER TABLE shift ADD absent_deduction int NULL
+GO
+IF COL_LENGTH('shift','overtime_before_shift') IS NULL ALTER TABLE shift ADD overtime_before_shift int NULL
+GO
+IF COL_LENGTH('shift','overtime_after_shift') IS NULL ALTER TABLE shift ADD overtime_after_shift int NULL
+GO
+IF OBJECT_ID(N'Workgroup') IS NULL
+CREATE TABLE Workgroup (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    rotatory nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'Workgroup_Shift') IS NULL
+CREATE TABLE Workgroup_Shift (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    workgroup int NULL,
+    shift nvarchar(50) NULL,
+    rotatory nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'Workgroup_Shift_Column') IS NULL
+CREATE TABLE Workgroup_Shift_Column (
+    code_column nvarchar(50) NULL,
+    value nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'Workgroup_Shift_Combine') IS NULL
+CREATE TABLE Workgroup_Shift_Combine (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    combine int NOT NULL,
+    workgroup int NULL,
+    name nvarchar(200) NULL,
+    shift nvarchar(50) NULL,
+    start_date nvarchar(10) NULL,
+    end_date nvarchar(10) NULL,
+    days nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'Employee_Shift_Column') IS NULL
+CREATE TABLE Employee_Shift_Column (
+    code nvarchar(50) NULL,
+    value nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'Setting_Employee') IS NULL
+CREATE TABLE Setting_Employee (
+    code nvarchar(50) NULL,
+    shift_on nvarchar(50) NULL,
+    shift_off nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'Employee_Date') IS NULL
+CREATE TABLE Employee_Date (
+    code nvarchar(50) NULL,
+    date nvarchar(10) NULL,
+    type nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'Rotatory') IS NULL
+CREATE TABLE Rotatory (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'Rotatory_Column') IS NULL
+CREATE TABLE Rotatory_Column (
+    code int NOT NULL,
+    day int NULL,
+    shift nvarchar(50) NULL
+)
+GO

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Web.Security;
 using System.Web;
@@ -17,7 +17,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load()
         {
-            DataTable columns_tbl = HTML.column_table();
+            DataTable columns_tbl = fnc.columns_table();
             columns_tbl.Rows.Add("code", "کد", "number", "1");
             columns_tbl.Rows.Add("name", "نام", "", "1");
 
@@ -30,21 +30,21 @@ namespace TimeWork
         public static string[] load_workgroup(int code)
         {
             string[] results = new string[6];
-            DataTable tmp_tbl = HTML.column_table();
+            DataTable tmp_tbl = fnc.columns_table();
             tmp_tbl.Rows.Add("code", "کد", "number", "1");
             tmp_tbl.Rows.Add("name", "نام", "", "1");
             tmp_tbl.Rows.Add("shift", "شیفت", "text", "1");
             results[0] = HTML.tbl_datatable(tmp_tbl, "rtl");
             Public.ButtonTag(ref results[1], "", "<button class=\"workgroup_shift_add\" data-code=\"" + code + "\"></button>");
 
-            tmp_tbl = HTML.column_table();
+            tmp_tbl = fnc.columns_table();
             tmp_tbl.Rows.Add("code", "کد", "number", "1");
             tmp_tbl.Rows.Add("name", "نام", "", "1");
             tmp_tbl.Rows.Add("rotatory", "چرخشی", "text", "1");
             results[2] = HTML.tbl_datatable(tmp_tbl, "rtl");
             Public.ButtonTag(ref results[3], "", "<button class=\"rotatory_add\" data-code=\"" + code + "\"></button>");
 
-            tmp_tbl = HTML.column_table();
+            tmp_tbl = fnc.columns_table();
             tmp_tbl.Rows.Add("name", "نام ترکیب", "text", "1", "100");
             tmp_tbl.Rows.Add("shift", "شیفت", "select", "1", "100");
             tmp_tbl.Rows.Add("start_date", "از تاریخ", "text", "1", "100");
@@ -135,17 +135,17 @@ namespace TimeWork
                             value = "N'" + value.Replace("'", "''") + "'";
                             break;
                         case "enter_minute":
-                            if (!Public.is_time(value))
+                            if (!fnc.is_time(value))
                                 errors = errors + title + " نامعتبر است<br/>";
-                            min = Public.to_int(value);
-                            number = Public.to_int(value);
+                            min = fnc.time_to_minute(value);
+                            number = fnc.time_to_minute(value);
                             value = number.ToString();
                             break;
                         case "leave_minute":
-                            if (!Public.is_time(value))
+                            if (!fnc.is_time(value))
                                 errors = errors + title + " نامعتبر است<br/>";
-                            max = Public.to_int(value);
-                            number = Public.to_int(value);
+                            max = fnc.time_to_minute(value);
+                            number = fnc.time_to_minute(value);
                             value = number.ToString();
                             break;
                         case "delay_enter":
@@ -154,7 +154,7 @@ namespace TimeWork
                         case "break_time":
                             if (!Public.is_number(value))
                                 errors = errors + title + " نامعتبر است<br/>";
-                            number = Public.to_int(value);
+                            number = fnc.time_to_minute(value);
                             value = number.ToString();
                             break;
                         case "overtime":
