@@ -152,3 +152,23 @@ CREATE TABLE Rotatory_Column (
     shift nvarchar(50) NULL
 )
 GO
+-- page_calendar: the days of each person's zone (ztag a Persian date, its colour and note; year is the date's
+-- year, so the rows a file upload adds are found under it) and the terms (events) of a year.
+IF OBJECT_ID(N'users_zoon') IS NULL
+CREATE TABLE users_zoon (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    user_id nvarchar(50) NULL,
+    ztag nvarchar(10) NULL,
+    zcolor nvarchar(20) NULL,
+    znote nvarchar(200) NULL,
+    [year] int GENERATED ALWAYS AS (CAST(LEFT(ztag, 4) AS int)) VIRTUAL
+)
+GO
+IF OBJECT_ID(N'event') IS NULL
+CREATE TABLE event (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [year] nvarchar(4) NULL,
+    sdate nvarchar(10) NULL,
+    edate nvarchar(10) NULL
+)
+GO

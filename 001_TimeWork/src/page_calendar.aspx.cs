@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -11,11 +11,19 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            check.check_valid(tsession.valid(this));
+            user.check_login();
         }
 
 
         
+        // the tags of a day's cell: in a term (wt), a day of the zone (ok), a week's end (ev); chosen by the program
+        static class cal_col
+        {
+            public const string wt = "wt ";
+            public const string ok = "ok ";
+            public const string ev = "ev ";
+        }
+
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string get_date()
         {
@@ -146,7 +154,7 @@ namespace TimeWork
                 cl = "9191a5";
             }
 
-            return "style='background-color:" + "#" + cl;
+            return "style='background-color:" + "#" + cl + "'";
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(int year,string free_day,string sdate1,string edate1,string sdate2,string edate2)
@@ -183,7 +191,7 @@ namespace TimeWork
                                             group by sowahel_id,between,sdate
                                             order by amin                                
                                             )
-                                    ", is_more_param: true);
+                                    ", true);
                 if (sdate2 != "")
                 { 
 
@@ -198,20 +206,20 @@ namespace TimeWork
                                             group by sowahel_id,between,sdate
                                             order by amin                                
                                             ) 
-                                        ",is_more_param : true);
+                                        ", true);
 
                 }
             }
 
             int length4 = db.DoCommand(@" delete from users_zoon where year=" + year + " and zcolor <> 17;" 
-                ,is_more_param:true);
+                , true);
 
             string[] arr_zoon = free_day.Split('|');
 
             for (int i =0 ; i < arr_zoon.Length -1; i++)
             {
                 string zoon = arr_zoon[i].Replace("'", "''");
-                int length3 = db.DoCommand(@" update users_zoon set zcolor ='" + zoon + "' where ztag = '" + zoon + "' and year=" + year + ";",is_more_param:true);
+                int length3 = db.DoCommand(@" update users_zoon set zcolor ='" + zoon + "' where ztag = '" + zoon + "' and year=" + year + ";", true);
             }
 
             db.TransactionCommit();
@@ -221,13 +229,13 @@ namespace TimeWork
         public static string upload(string val)
         {
            
-            byte[] data =enc.base64_to_byte( functions.find_str(val, "base64,", ""));
-            string[] tag = functions.splite(tord.read_from_ord(data, 0, data.Length - 13), "@");
+            byte[] data =Convert.FromBase64String(functions.find_str(val, "base64,", ""));
+            string[] tag = functions.splite(System.Text.Encoding.UTF8.GetString(data, 0, data.Length - 13), "@");
             MSSQL db = functions.globalsql();
             string id = tag[0];
             string vaz = tag[1];
             string color = tag[2];
-            DataTable db_data = db.DoCommand(@"select * from users_zoon where user_id=" + functions.equal(id) + " and year=" + functions.equal(vaz));
+            DataTable db_data = db.Select(@"select * from users_zoon where user_id=" + functions.equal(id) + " and year=" + functions.equal(vaz));
             int length1 = db.DoCommand(@" delete from users_zoon where user_id=" + functions.equal(id) + " and year=" + functions.equal(vaz));
                 
             for (int i = 4; i < tag.Length - 1; i += 2)
