@@ -172,3 +172,54 @@ CREATE TABLE event (
     edate nvarchar(10) NULL
 )
 GO
+-- cls_shift: the shifts it loads (initial), a rotation's shifts in turn, each person's shift of a day
+-- (tbl_absent: comment is the shift id) and the log of its changes.
+IF OBJECT_ID(N'tbl_shift') IS NULL
+CREATE TABLE tbl_shift (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    shift_name nvarchar(200) NULL,
+    active int NOT NULL DEFAULT 1,
+    wg_id int NULL,
+    wgid int NULL,
+    access int NOT NULL DEFAULT 0,
+    comment nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_shift_rotatory') IS NULL
+CREATE TABLE tbl_shift_rotatory (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    rotatory_id int NOT NULL,
+    shift_id int NOT NULL,
+    shift_name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_absent') IS NULL
+CREATE TABLE tbl_absent (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    per_id int NOT NULL,
+    date_ nvarchar(10) NOT NULL,
+    comment int NULL,
+    section_id int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_absent_edit') IS NULL
+CREATE TABLE tbl_absent_edit (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    login_id nvarchar(50) NULL,
+    moments nvarchar(30) NULL,
+    per_id int NULL,
+    date_ nvarchar(10) NULL,
+    shift_from int NULL,
+    shift_to int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_workgroup_person_values') IS NULL
+CREATE TABLE tbl_workgroup_person_values (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    per_id int NULL,
+    date_ nvarchar(10) NULL,
+    comment int NULL
+)
+GO
+IF COL_LENGTH('tbl_workgroup','wg_shift_id') IS NULL ALTER TABLE tbl_workgroup ADD wg_shift_id int NULL
+GO

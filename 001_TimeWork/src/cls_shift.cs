@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -39,28 +39,28 @@ namespace TimeWork
                 if (wgid == 0)
                 {
                     if (active_only)
-                        return clss.dt2xml(clss.select_rows(dt_all_shift, " (comment <> " + clss.bk_shifts + ")"), "");
+                        return clss.dt2xml(dt_all_shift.Select(" (comment <> " + clss.bk_shifts + ")"), "");
                     else
-                        return clss.dt2xml(clss.select_rows(dt_all_shift, "(comment <> " + clss.bk_shifts + ") and (access=1)"), "");
+                        return clss.dt2xml(dt_all_shift.Select("(comment <> " + clss.bk_shifts + ") and (access=1)"), "");
                 }
                 else
                 {
                     if (active_only)
-                        return clss.dt2xml(clss.select_rows(dt_all_shift, "(comment <> " + clss.bk_shifts + ") and (access=1 or wgid=" + wgid + ") " + active + " "), "");
+                        return clss.dt2xml(dt_all_shift.Select("(comment <> " + clss.bk_shifts + ") and (access=1 or wgid=" + wgid + ") " + active + " "), "");
                     else
-                        return clss.dt2xml(clss.select_rows(dt_all_shift, "(comment <> " + clss.bk_shifts + ") and (access=1 or wgid=" + wgid + ") " + active + "  "), "");
+                        return clss.dt2xml(dt_all_shift.Select("(comment <> " + clss.bk_shifts + ") and (access=1 or wgid=" + wgid + ") " + active + "  "), "");
                 }
             }
             else
             {
                 if (wgid == 0)
-                    return clss.dt2xml(clss.select_rows(dt_all_shift, "1=1"), "");
+                    return clss.dt2xml(dt_all_shift.Select("1=1"), "");
                 else
                 {
                     if (active_only)
-                        return clss.dt2xml(clss.select_rows(dt_all_shift, " (wgid=" + wgid + " )  " + active + " "), "");
+                        return clss.dt2xml(dt_all_shift.Select(" (wgid=" + wgid + " )  " + active + " "), "");
                     else
-                        return clss.dt2xml(clss.select_rows(dt_all_shift, "(wgid=" + wgid + " )  " + active + " "), "");
+                        return clss.dt2xml(dt_all_shift.Select("(wgid=" + wgid + " )  " + active + " "), "");
                 }
 
             }
@@ -158,17 +158,17 @@ namespace TimeWork
                 {
                     t.DoCommand(" update tbl_absent set comment=" + shid + "  where (date_=" + date + ") and (per_id=" + prow + ") and (section_id=" + section_id + ")", true);
                     t.DoCommand(" insert into tbl_absent_edit (login_id,moments,per_id,date_,shift_from,shift_to) values ("
-                        + cls_user.cur_login_id.ToString() + ",'" + clss.Date() + " " + clss.Time() + "'," + prow + "," + date + "," + old_shid + "," + shid + ")", true);
+                        + fnc.getuser() + ",'" + fnc.date_shamsi() + " " + fnc.FTime() + "'," + prow + "," + date + "," + old_shid + "," + shid + ")", true);
                 }
                 else
                 {
                     t.DoCommand(" insert into tbl_absent (comment,date_,per_id,section_id) values ("
                         + shid + "," + date + "," + prow + "," + section_id + ")", true);
                     t.DoCommand(" insert into tbl_absent_edit (login_id,moments,per_id,date_,shift_from,shift_to) values ("
-                        + cls_user.cur_login_id.ToString() + ",'" + clss.Date() + " " + clss.Time() + "'," + prow + "," + date + "," + old_shid + "," + shid + ")", true);
+                        + fnc.getuser() + ",'" + fnc.date_shamsi() + " " + fnc.FTime() + "'," + prow + "," + date + "," + old_shid + "," + shid + ")", true);
                 }
-                string shift_name2 = clss.select_rows(dt_all_shift, "id=" + shid)[0]["shift_name"].ToString();
-                string shift_name1 = clss.select_rows(dt_all_shift, "id=" + old_shid)[0]["shift_name"].ToString();
+                string shift_name2 = dt_all_shift.Select("id=" + shid)[0]["shift_name"].ToString();
+                string shift_name1 = dt_all_shift.Select("id=" + old_shid)[0]["shift_name"].ToString();
                 log.create(prow.ToString(), log.log_kind.change_shift, date, "جابجایی , شیفت قبلی=(" + shift_name1 + "), شیفت جدید=" + shift_name2);
             }
             t.TransactionCommit();
@@ -188,8 +188,8 @@ namespace TimeWork
             if (ro_id != "-1")
             {
                 report_ cl = new report_();
-                cl.initial();
-                cl.set_filter("", "");
+                cl.init();
+                // no filter: the engine takes its people per run, so set_filter("", "") has nothing to clear
                 vm = cl.get_variable(ro_id, sdate, edate);
             }
 
@@ -199,7 +199,7 @@ namespace TimeWork
                 i = 0;
                 string code = row[m];
                 string d;
-                for (string d1s = sdate; clss.PersianCompare(d1s, edate); d1s = clss.next_day(d1s))
+                for (string d1s = sdate; fnc.date_le(d1s, edate); d1s = fnc.NextDay(d1s))
                 {
                     d = "";
                     if (ro_id != "-1")
@@ -209,7 +209,7 @@ namespace TimeWork
                     else
                     {
 
-                        switch (clss.GetTimeZone(d1s))
+                        switch (fnc.get_week_day(d1s))
                         {
                             case 0:
                                 d = d0;
@@ -234,8 +234,8 @@ namespace TimeWork
                                 break;
                         }
                         bool skip = false;
-                        if (clss.select_rows(dt_absen, " (date_=" + d1s + ")").Length == 0)
-                            if (clss.select_rows(dt_workgroup, " (per_id=" + code + ") and (date_>=" + d1s + ") and (date_<=" + d1s + ")").Length == 0)
+                        if (dt_absen.Select(" (date_=" + d1s + ")").Length == 0)
+                            if (dt_workgroup.Select(" (per_id=" + code + ") and (date_>=" + d1s + ") and (date_<=" + d1s + ")").Length == 0)
                                 skip = true;
                         if (!skip && d7 != "none")
                         {
@@ -254,7 +254,7 @@ namespace TimeWork
                                 b.DoCommand(" update tbl_absent set comment=" + d + " where id=" + dtr.Rows[0]["id"].ToString(), true);
                                 if (dtr.Rows[0]["comment"].ToString() != d)
                                     b.DoCommand(" insert into tbl_absent_edit (login_id,moments,per_id,date_,shift_from,shift_to) values ("
-                                          + cls_user.cur_login_id.ToString() + ",'" + clss.Date() + " " + clss.Time() + "'," + code + "," + d1s + "," + dtr.Rows[0]["comment"].ToString() + "," + d + ")", true);
+                                          + fnc.getuser() + ",'" + fnc.date_shamsi() + " " + fnc.FTime() + "'," + code + "," + d1s + "," + dtr.Rows[0]["comment"].ToString() + "," + d + ")", true);
                             }
                         }
                     }
