@@ -223,3 +223,27 @@ CREATE TABLE tbl_workgroup_person_values (
 GO
 IF COL_LENGTH('tbl_workgroup','wg_shift_id') IS NULL ALTER TABLE tbl_workgroup ADD wg_shift_id int NULL
 GO
+-- page_rull_new: the rules (procedures) with their formula, the grades and the step kinds a formula names.
+IF OBJECT_ID(N'T64530_Proced') IS NULL
+CREATE TABLE T64530_Proced (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    rull_step_no int NULL,
+    MethodDescription nvarchar(1000) NULL,
+    formula nvarchar(4000) NULL,
+    smarty_formula nvarchar(4000) NULL,
+    flag_active int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'T41642_GradeProc') IS NULL
+CREATE TABLE T41642_GradeProc (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'TStep_') IS NULL
+CREATE TABLE TStep_ (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NULL
+)
+GO

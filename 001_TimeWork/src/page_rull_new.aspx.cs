@@ -1,4 +1,4 @@
-using Kavenegar;
+﻿using Kavenegar;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -26,7 +26,7 @@ namespace TimeWork
         public static string[] load(int code)
         {
             string[] result = new string[5];
-            result[4] = new Classes().TimeNow();
+            result[4] = fnc.FTime();
             if (code != 0)
             {
                 MSSQL my_db = new MSSQL();
@@ -100,7 +100,7 @@ namespace TimeWork
                     }
                 }
                 dtRI.Rows[0]["formula"] = lview;
-                result[0] = Tools.DataTableToJSON(dtRI, "rull");
+                result[0] = fnc.JsonTable(dtRI, "rull");
             }
             return result;
         }
@@ -149,11 +149,11 @@ namespace TimeWork
                     int no1 = Convert.ToInt32(k[1].Substring(7, k[1].Length - 7));
                     int no2 = Convert.ToInt32(k[2].Substring(5, k[2].Length - 5));
                     if (k[3] == "CF")
-                        formul += "«" + new Classes().No_tag(formul_xml.Substring(no1, no2 - no1)) + "«";
+                        formul += "«" + functions.clean_html(formul_xml.Substring(no1, no2 - no1)) + "«";
                     else if (k[3] == "CC")
-                        formul += "°" + new Classes().No_tag(formul_xml.Substring(no1, no2 - no1)) + "°";
+                        formul += "°" + functions.clean_html(formul_xml.Substring(no1, no2 - no1)) + "°";
                     else
-                        formul += "‌" + new Classes().No_tag(formul_xml.Substring(no1, no2 - no1)) + "‌";
+                        formul += "‌" + functions.clean_html(formul_xml.Substring(no1, no2 - no1)) + "‌";
                 }
                 else
                     formul += formul_xml_seprate[i];
