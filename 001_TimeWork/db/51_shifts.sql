@@ -247,3 +247,42 @@ CREATE TABLE TStep_ (
     Name nvarchar(200) NULL
 )
 GO
+-- page_rull_events_new: the work rules (rule_item holds "code#value" items; Rule_Detail names items as $code$),
+-- the rule items (tbl_personal: Person_Card is the item's kind) and the forms.
+IF OBJECT_ID(N'tbl_WorkRule') IS NULL
+CREATE TABLE tbl_WorkRule (
+    ID_WorkRule int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Rule_ID int NULL,
+    Ordered int NULL,
+    Name_WorkRule nvarchar(200) NULL,
+    SDate nvarchar(10) NULL,
+    EDate nvarchar(10) NULL,
+    Description nvarchar(1000) NULL,
+    Active nvarchar(1) NULL,
+    present nvarchar(1) NOT NULL DEFAULT '1',
+    rule_item nvarchar(4000) NULL,
+    rule_allow nvarchar(4000) NULL,
+    Rule_Detail nvarchar(4000) NULL,
+    OfficeRule_Detail nvarchar(4000) NULL,
+    Assign_Code nvarchar(1) NULL,
+    Unassign_Code nvarchar(1) NULL,
+    Assign_Name nvarchar(200) NULL,
+    Unassign_Name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_personal') IS NULL
+CREATE TABLE tbl_personal (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personal_code int NOT NULL,
+    Person_Name nvarchar(200) NULL,
+    Person_Card nvarchar(10) NULL,
+    present nvarchar(1) NOT NULL DEFAULT '1',
+    red_access int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'tbl_Pforms') IS NULL
+CREATE TABLE tbl_Pforms (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Web.Services;
@@ -211,7 +211,7 @@ namespace TimeWork
             {
                 int count = 0;
                 bool parsed = int.TryParse(ms.Select("select count(*) from tbl_WorkRule").Rows[0][0].ToString(), out count);
-                cod = ms.ExecuteScalar("insert into tbl_WorkRule(Rule_ID,Ordered) values(" + rull_id.ToString() + "," + (count + 1).ToString() + ")", "ID", true);
+                cod = ms.ExecuteScalar("insert into tbl_WorkRule(Rule_ID,Ordered) values(" + rull_id.ToString() + "," + (count + 1).ToString() + ")", "ID_WorkRule", true);
             }
 
             int a = ms.DoCommand("update tbl_WorkRule set Name_WorkRule=N'" + sql_text(name) +
