@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Web;
 
 namespace TimeWork
@@ -9,7 +9,8 @@ namespace TimeWork
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            check_page_accessed(user.access_kind.shift, Request);
+            if (!user.check_user(user.access_kind.shift))
+                return;
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -37,13 +38,13 @@ namespace TimeWork
 
             string ws_err;
 
-            if (!scope_designer.change_colrow_order(wcol, wrow, out ws_err))
+            if (!check.check_date(wcol, wrow, out ws_err))
                 return ws_err;
 
             if (prow == "")
                 return "task_prow_null_error";
 
-            station_program_shift.refill_columns_from_prow(prow, wcol, wrow);
+            cls_shift.reset_shift_group(prow, wcol, wrow);
 
             return "ok";
         }
