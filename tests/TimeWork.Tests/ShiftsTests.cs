@@ -1,0 +1,175 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using Xunit;
+
+namespace TimeWork.Tests
+{
+    // The shifts area's pages through the running program, on the tables of db/51_shifts.sql.
+    public class ShiftsTests
+    {
+        static MSSQL db()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            return new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+        }
+
+        static HttpClient login()
+        {
+            LoginTests.ensure_started();
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+            return c;
+        }
+
+        static string rows(params string[] pairs)
+        {
+            string s = "";
+            for (int i = 0; i + 1 < pairs.Length; i += 2)
+                s += (s == "" ? "" : ",") + "{\\\"str1\\\":\\\"" + pairs[i] + "\\\",\\\"str2\\\":\\\"" + pairs[i + 1] + "\\\"}";
+            return "\"[" + s + "]\"";
+        }
+
+        [Fact]
+        public void a_shift_saved_with_its_times_is_loaded_back_and_a_bad_day_part_is_named()
+        {
+            int code = 100000 + new Random().Next(800000);
+            using (var c = login())
+            {
+                string save = "{\"code\":" + code + ",\"wgid\":7,\"data\":" + rows("in1a", "08:00", "out1a", "16:00") +
+                    ",\"data1\":" + rows("in1b", "normal") + ",\"data2\":" + rows("out1b", "normal") + "}";
+                Assert.Equal("{\"d\":[\"success\",\"\",\"\",\"\"]}", LoginTests.post(c, "page_shift.aspx/save", save));
+                Assert.Contains("\"" + code + "\",\"7-" + code + "\"", LoginTests.post(c, "page_shift.aspx/load_shift", "{\"code\":" + code + "}"));
+                Assert.Equal("08:00", db().Select("select in1a from shift_data where shift = @c", "@c", code).Rows[0][0]);
+
+                // a time whose day part (before '&') is not a day before is refused, named by its key
+                string bad = "{\"code\":" + code + ",\"wgid\":7,\"data\":" + rows("in1a", "1&08:00") +
+                    ",\"data1\":" + rows("in1b", "normal") + ",\"data2\":" + rows("out1b", "normal") + "}";
+                Assert.Equal("{\"d\":[\"hour\",\"in1a\\u003cbr/\\u003e\",\"\",\"\"]}", LoginTests.post(c, "page_shift.aspx/save", bad));
+            }
+        }
+
+        [Fact]
+        public void a_work_groups_shift_is_refused_without_a_name_or_with_its_leave_before_its_enter()
+        {
+            using (var c = login())
+            {
+                Assert.Contains("نام وارد نشده است", LoginTests.post(c, "page_workgroup_shift.aspx/save",
+                    "{\"code\":\"0\",\"str\":\"نام:机name机 |\"}"));
+                Assert.Contains("زمان ورود از زمان خروج بیشتر است", LoginTests.post(c, "page_workgroup_shift.aspx/save",
+                    "{\"code\":\"0\",\"str\":\"نام:机name机عصر|ورود:机enter_minute机17:00|خروج:机leave_minute机16:00|\"}"));
+                Assert.Contains("تاخیر نامعتبر است", LoginTests.post(c, "page_workgroup_shift.aspx/save",
+                    "{\"code\":\"0\",\"str\":\"نام:机name机عصر|تاخیر:机delay_enter机ده|\"}"));
+            }
+        }
+
+        [Fact]
+        public void resetting_a_group_clears_only_that_persons_days_in_the_range()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            var d = db();
+            foreach (string date in new[] { "1402/01/01", "1402/01/20", "1402/02/01" })
+                d.DoCommand("insert into tbl_absent (per_id, date_, comment) values (@p, @d, 1)", "@p", prow, "@d", date);
+            d.DoCommand("insert into tbl_absent (per_id, date_, comment) values (@p, '1402/01/05', 1)", "@p", prow + 1);
+            using (var c = login())
+            {
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_reset_shift_group.aspx/save",
+                    "{\"prow\":\"" + prow + "\",\"data\":\"nodec1_1402/01/01,nodec2_1402/01/31\"}"));
+                Assert.Equal("1", d.Select("select count(*) from tbl_absent where per_id = @p", "@p", prow).Rows[0][0].ToString());
+                Assert.Equal("1", d.Select("select count(*) from tbl_absent where per_id = @p", "@p", prow + 1).Rows[0][0].ToString());
+
+                Assert.Equal("{\"d\":\"تاریخ شروع بعد از تاریخ پایان است\"}", LoginTests.post(c, "page_reset_shift_group.aspx/save",
+                    "{\"prow\":\"" + prow + "\",\"data\":\"nodec1_1402/02/01,nodec2_1402/01/31\"}"));
+                Assert.Equal("{\"d\":\"task_prow_null_error\"}", LoginTests.post(c, "page_reset_shift_group.aspx/save",
+                    "{\"prow\":\"\",\"data\":\"nodec1_1402/01/01,nodec2_1402/01/31\"}"));
+            }
+        }
+
+        [Fact]
+        public void days_uploaded_to_the_calendar_are_shown_in_their_year()
+        {
+            int year = 1300 + new Random().Next(100);
+            string file = "7@" + year + "@5@x@" + year + "/01/05@3@" + year + "/01/06@4@" + new string('-', 13);
+            using (var c = login())
+            {
+                Assert.Equal("{\"d\":\"7\"}", LoginTests.post(c, "page_calendar.aspx/upload",
+                    "{\"val\":\"data:application/octet-stream;base64," + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(file)) + "\"}"));
+                string cal = LoginTests.post(c, "page_calendar.aspx/get_clendar", "{\"year\":" + year + "}");
+                Assert.Contains("tag=\\u0027" + year + "/01/05\\u0027 cl=\\u0027ok \\u0027", cal);
+                Assert.Contains("zcolor=\\u00274\\u0027", cal);
+
+                Assert.Equal("{\"d\":\"تاریخ شروع بعد از تاریخ پایان است\"}", LoginTests.post(c, "page_calendar.aspx/save",
+                    "{\"year\":" + year + ",\"free_day\":\"\",\"sdate1\":\"" + year + "/02/01\",\"edate1\":\"" + year + "/01/01\",\"sdate2\":\"\",\"edate2\":\"\"}"));
+            }
+        }
+
+        [Fact]
+        public void rules_are_listed_until_deleted_and_events_move_in_priority()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int p = 1000 + new Random().Next(1000000) * 10;
+            var d = db();
+            string rule = d.ExecuteScalar("insert into SERVER_REG_RULL (name) values (N'r" + mark + "')", "id_rull");
+            string used = d.ExecuteScalar("insert into SERVER_REG_RULL (name) values (N'u" + mark + "')", "id_rull");
+            d.DoCommand("insert into SERVER_REG_RULL_LINE (id_rull, name) values (@r, N'line')", "@r", used);
+            string e1 = d.ExecuteScalar("insert into SERVER_REG_EVENTS_ITEM (name, priority) values (N'a" + mark + "', " + p + ")", "id");
+            d.ExecuteScalar("insert into SERVER_REG_EVENTS_ITEM (name, priority) values (N'b" + mark + "', " + (p + 1) + ")", "id");
+            using (var c = login())
+            {
+                Assert.Contains("r" + mark, LoginTests.post(c, "page_rulls.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_rulls.aspx/delete", "{\"code\":" + rule + "}"));
+                Assert.DoesNotContain("r" + mark, LoginTests.post(c, "page_rulls.aspx/load", "{}"));
+                Assert.Contains("ابتدا ایتم های داخل قانون را پاک کنید", LoginTests.post(c, "page_rulls.aspx/delete", "{\"code\":" + used + "}"));
+
+                string before = LoginTests.post(c, "page_rll_events.aspx/load_step", "{\"step_id\":0}");
+                Assert.True(before.IndexOf("a" + mark) < before.IndexOf("b" + mark), before);
+                LoginTests.post(c, "page_rll_events.aspx/row_down", "{\"code\":" + e1 + "}");
+                string after = LoginTests.post(c, "page_rll_events.aspx/load_step", "{\"step_id\":0}");
+                Assert.True(after.IndexOf("b" + mark) < after.IndexOf("a" + mark), after);
+                Assert.DoesNotContain("a" + mark, LoginTests.post(c, "page_rll_events.aspx/load_step", "{\"step_id\":" + e1 + "}"));
+            }
+        }
+
+        [Fact]
+        public void a_rule_event_is_saved_with_its_items_and_refused_for_a_bad_name_date_or_item()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int item = 100000 + new Random().Next(800000);
+            var d = db();
+            d.DoCommand("insert into tbl_personal (personal_code, Person_Name, Person_Card) values (@a, N'delay', '2'), (@b, N'start', '3')", "@a", item, "@b", item + 1);
+            string save = "{\"code\":0,\"name\":\"{0}\",\"sdate\":\"{1}\",\"edate\":\"1402/12/29\",\"detail\":\"d\",\"rull_id\":3,\"rull_item\":\"{2}\"," +
+                "\"active\":\"true\",\"assign\":\"false,a,true\",\"unassign\":\"x,b,false\"}";
+            using (var c = login())
+            {
+                Assert.Equal("{\"d\":\"ثبت شد.\"}", LoginTests.post(c, "page_rull_events_new.aspx/save",
+                    save.Replace("{0}", "e" + mark).Replace("{1}", "1402/01/01").Replace("{2}", "it" + item + "#2#00:10,it" + (item + 1) + "#3#1402/02/01")));
+                string code = d.Select("select ID_WorkRule from tbl_WorkRule where Name_WorkRule = @n", "@n", "e" + mark).Rows[0][0].ToString();
+                string loaded = LoginTests.post(c, "page_rull_events_new.aspx/load", "{\"code\":" + code + "}");
+                Assert.Contains(item + "#00:10," + (item + 1) + "#14020201", loaded);
+                Assert.Contains("\\\"name\\\":\\\"start\\\",\\\"card\\\":\\\"3\\\",\\\"value\\\":\\\"14020201\\\"", loaded);
+
+                Assert.Equal("{\"d\":\"برای رول یک نام وارد کنید\"}", LoginTests.post(c, "page_rull_events_new.aspx/save",
+                    save.Replace("{0}", " ").Replace("{1}", "1402/01/01").Replace("{2}", "")));
+                Assert.Equal("{\"d\":\"تاریخ شروع معتبر نیست\"}", LoginTests.post(c, "page_rull_events_new.aspx/save",
+                    save.Replace("{0}", "n").Replace("{1}", "1402/13/01").Replace("{2}", "")));
+                Assert.Equal("{\"d\":\"مدت تردد نامعتبر است\"}", LoginTests.post(c, "page_rull_events_new.aspx/save",
+                    save.Replace("{0}", "n").Replace("{1}", "1402/01/01").Replace("{2}", "it" + item + "#2#ten")));
+            }
+        }
+
+        [Fact]
+        public void a_rule_formula_is_saved_and_an_empty_one_refused()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = login())
+            {
+                Assert.Equal("{\"d\":\"با موفقیت ذخیره شد\"}", LoginTests.post(c, "page_rull_new.aspx/save",
+                    "{\"code\":0,\"rull_step_id\":11,\"name\":\"f" + mark + "\",\"detail\":\"d\",\"formul_xml\":\"1 + 5\",\"active\":\"true\"}"));
+                string code = db().Select("select id from T64530_Proced where name = @n", "@n", "f" + mark).Rows[0][0].ToString();
+                Assert.Contains("\\\"formula\\\":\\\"1 + 5\\\"", LoginTests.post(c, "page_rull_new.aspx/load", "{\"code\":" + code + "}"));
+                Assert.Equal("{\"d\":\"فرمول معتبر نیست\"}", LoginTests.post(c, "page_rull_new.aspx/save",
+                    "{\"code\":0,\"rull_step_id\":11,\"name\":\"g" + mark + "\",\"detail\":\"d\",\"formul_xml\":\"\",\"active\":\"true\"}"));
+            }
+        }
+    }
+}
