@@ -286,3 +286,27 @@ CREATE TABLE tbl_Pforms (
     name nvarchar(200) NULL
 )
 GO
+-- condition (page_exp_condition): the exception conditions of each person (type: the operation kind; the two
+-- condition lines' field, form, digit and check value; rassign: the assignments "name-value|...").
+IF OBJECT_ID(N'tb_exp_condition') IS NULL
+CREATE TABLE tb_exp_condition (
+    [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow nvarchar(50) NULL,
+    personnel nvarchar(200) NULL,
+    [type] int NULL,
+    cond nvarchar(255) NULL,
+    or_txt1 nvarchar(1000) NULL,
+    last_fld_par nvarchar(100) NULL,
+    last_fld_form nvarchar(100) NULL,
+    last_fld_digit nvarchar(100) NULL,
+    last_fld_chk nvarchar(100) NULL,
+    or1 nvarchar(255) NULL,
+    last_par nvarchar(100) NULL,
+    last_form nvarchar(100) NULL,
+    last_digit nvarchar(100) NULL,
+    last_chk nvarchar(100) NULL,
+    or2 nvarchar(255) NULL,
+    last_and nvarchar(100) NULL,
+    rassign nvarchar(4000) NULL
+)
+GO

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
@@ -516,18 +516,18 @@ namespace TimeWork
 
                     if (row < 0) //ثبت جدید
                     {
-                        d.Select(new object[] {
+                        d.Select(string.Join(" ", new object[] {
                         "insert into tb_exp_condition(or_txt1,cond,type,last_fld_par,last_fld_form,last_fld_digit,last_fld_chk,or1,last_par,last_form,last_digit,last_chk,or2,last_and,rassign,prow)",
                         "values" + "('" + sql_str(dis_cond(orr1)) + "','" + sql_str(orr1) + "'," + objfunc.ToNum(last_op) + ",'" + sql_str(fld_par) + "','" + sql_str(fld_form) + "','" + sql_str(fld_digit) + "','" + sql_str(fld_chk) + "','" + sql_str(orr1) + "','" + sql_str(last_par) + "','" + sql_str(last_form) + "','" + sql_str(last_digit) + "','" + sql_str(last_chk) + "','" + sql_str(orr2) + "','" + sql_str(last_and) + "','" + ass.TrimStart('|').Replace("'", "") + "','" + sql_str(t_prow[i]) + "')"
-                        });
+                        }));
                         band += order_historyfunc.language("انجام مراحل", "<font color=\"#009933\">اضافه کردن رکورد با m</font>", t_prow[i]);
                     }
                     else //ویرایش
                     {
-                        d.Select(new object[] {
+                        d.Select(string.Join(" ", new object[] {
                         "update tb_exp_condition set or_txt1='" + sql_str(dis_cond(orr1)) + "',cond='" + sql_str(orr1) + "',last_fld_par='" + sql_str(fld_par) + "',last_fld_form='" + sql_str(fld_form) + "',last_fld_digit='" + sql_str(fld_digit) + "',last_fld_chk='" + sql_str(fld_chk) + "',or1='" + sql_str(orr1) + "',last_par='" + sql_str(last_par) + "',last_form='" + sql_str(last_form) + "',last_digit='" + sql_str(last_digit) + "',last_chk='" + sql_str(last_chk) + "',or2='" + sql_str(orr2) + "',last_and='" + sql_str(last_and) + "',type=" + objfunc.ToNum(last_op) + "," + string.Format("rassign=N'{0}'", ass.TrimStart('|').Replace("'", "")) + "",
                         "where row=" + row
-                        });
+                        }));
                         band += order_historyfunc.language("انجام مراحل", "<font color=\"#009933\">ویرایش رکورد با m</font>", t_prow[i]);
 
                     }
@@ -558,6 +558,21 @@ namespace TimeWork
         private static string sql_str(string s)
         {
             return s == null ? "" : s.Replace("'", "''");
+        }
+
+        // true when the first line of the condition is whole: no field, or a field with the value it is checked against
+        private static bool or_to_db(string fld_par, string fld_chk, out string message)
+        {
+            message = "";
+            if (fld_par != "" && fld_par != "0" && fld_chk == "")
+                message = msglog.badordata;
+            return message == "";
+        }
+
+        // the condition as it is shown in lists (or_txt1): its '|' alternatives joined by "یا"
+        private static string dis_cond(string cond)
+        {
+            return (cond ?? "").Replace("|", " یا ");
         }
 
         private static string js_str(string s)

@@ -6,7 +6,7 @@ using System.Threading;
 
 namespace TimeWork
 {
-    public class log
+    public partial class log
     {
         private struct str_log
         {

@@ -171,5 +171,24 @@ namespace TimeWork.Tests
                     "{\"code\":0,\"rull_step_id\":11,\"name\":\"g" + mark + "\",\"detail\":\"d\",\"formul_xml\":\"\",\"active\":\"true\"}"));
             }
         }
+        [Fact]
+        public void an_exception_condition_is_saved_once_per_person_and_loaded_back()
+        {
+            string prow = (100000 + new Random().Next(800000)).ToString();
+            string data = "cmbKind-1|cmb_valid_0-3|txt_chk_0-5|txt_or1-a|cmb_last_valid-2|txt_last_chk-7|4-1";
+            using (var c = login())
+            {
+                Assert.Contains("اضافه کردن رکورد با " + prow, LoginTests.post(c, "condition.aspx/save", "{\"row\":-1,\"prow\":\"" + prow + "\",\"data\":\"" + data + "\"}"));
+                Assert.Contains("قبلا در همین پایگاه و واحد تعریف شده است", LoginTests.post(c, "condition.aspx/save", "{\"row\":-1,\"prow\":\"" + prow + "\",\"data\":\"" + data + "\"}"));
+                // a field chosen without the value it is checked against
+                Assert.Equal("{\"d\":[\"err\",\"اطلاعات وارد شده نادرست است\"]}", LoginTests.post(c, "condition.aspx/save",
+                    "{\"row\":-1,\"prow\":\"" + prow + "\",\"data\":\"cmbKind-1|cmb_valid_0-3|txt_chk_0-|txt_last_chk-7\"}"));
+
+                string row = db().Select("select [row] from tb_exp_condition where prow = @p", "@p", prow).Rows[0][0].ToString();
+                string loaded = LoginTests.post(c, "condition.aspx/load", "{\"row\":\"" + row + "\"}");
+                Assert.Contains("txtSetValue(\\u00270,txt_last_chk\\u0027,\\u00277\\u0027)", loaded);
+                Assert.Contains("$(\\u0027#chk_a_4\\u0027).prop(\\u0027checked\\u0027,true)", loaded);
+            }
+        }
     }
 }
