@@ -310,3 +310,10 @@ CREATE TABLE tb_exp_condition (
     rassign nvarchar(4000) NULL
 )
 GO
+-- page_workflow_rull: the shortcodes a workflow formula names (|code|) and their Persian names.
+IF OBJECT_ID(N'workflow_shortcode') IS NULL
+CREATE TABLE workflow_shortcode (
+    shortcode nvarchar(50) NOT NULL PRIMARY KEY,
+    shortcode_fa nvarchar(200) NULL
+)
+GO

@@ -190,5 +190,14 @@ namespace TimeWork.Tests
                 Assert.Contains("$(\\u0027#chk_a_4\\u0027).prop(\\u0027checked\\u0027,true)", loaded);
             }
         }
+        [Fact]
+        public void a_workflow_formula_of_whole_blocks_passes_the_check_and_plain_text_does_not()
+        {
+            using (var c = login())
+            {
+                Assert.Equal("{\"d\":[\"\",\"1\",\"==(|lv|)(1):=(2)\"]}", LoginTests.post(c, "page_workflow_rull.aspx/check", "{\"formul_xml\":\"==(|lv|)(1):=(2)\"}"));
+                Assert.Contains("فرمول نادرست است", LoginTests.post(c, "page_workflow_rull.aspx/check", "{\"formul_xml\":\"abc\"}"));
+            }
+        }
     }
 }
