@@ -17,7 +17,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string loading()
         {
-            DataTable dt = new MSSQL().Select("SELECT * FROM tblMonthSalaryLimit ORDER BY MonthNo");
+            DataTable dt = new MSSQL().Select("SELECT * FROM tblLimitCheckDate ORDER BY MonthNo");
             
             DataTable dtnews = new DataTable();
             DataColumn dc0 = dtnews.Columns.Add("year_no");

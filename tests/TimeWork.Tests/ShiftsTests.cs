@@ -199,5 +199,25 @@ namespace TimeWork.Tests
                 Assert.Contains("فرمول نادرست است", LoginTests.post(c, "page_workflow_rull.aspx/check", "{\"formul_xml\":\"abc\"}"));
             }
         }
+        [Fact]
+        public void a_months_limits_saved_are_shown_open_for_that_month()
+        {
+            using (var c = login())
+            {
+                string today = LoginTests.post(c, "page_calendar.aspx/get_date", "{}");
+                string year = int.Parse(today.Substring(6, 4)).ToString(), month = int.Parse(today.Substring(11, 2)).ToString();
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_month_limit.aspx/save", "{\"data\":\"" + year + "," + month + ",1,0,1,0\"}"));
+                var rows = Newtonsoft.Json.Linq.JObject.Parse((string)Newtonsoft.Json.Linq.JObject.Parse(LoginTests.post(c, "page_month_limit.aspx/loading", "{}"))["d"])["tblMonthLimit"];
+                foreach (var r in rows)
+                    if ((string)r["year_no"] == year && (string)r["month_no"] == month)
+                    {
+                        Assert.Equal("", (string)r["date1"]);
+                        Assert.Equal("disabled", (string)r["date2"]);
+                        Assert.Equal("0100", (string)r["color1"]);
+                        return;
+                    }
+                Assert.True(false, "this month is not listed");
+            }
+        }
     }
 }
