@@ -317,3 +317,31 @@ CREATE TABLE workflow_shortcode (
     shortcode_fa nvarchar(200) NULL
 )
 GO
+-- page_exp_condition_list: the conditions of each person by section (noe: the kind; meghdar: its state;
+-- az_saat/ta_saat: the hours of kind 3) and the sections to choose from.
+IF OBJECT_ID(N'condition') IS NULL
+CREATE TABLE [condition] (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personal_id nvarchar(50) NULL,
+    shomare_personali nvarchar(50) NULL,
+    nam nvarchar(100) NULL,
+    nam_khanvadegi nvarchar(100) NULL,
+    code_bakhsh nvarchar(50) NULL,
+    shorh nvarchar(500) NULL,
+    begin_tarikh nvarchar(10) NULL,
+    end_tarikh nvarchar(10) NULL,
+    from_tarikh nvarchar(10) NULL,
+    to_tarikh nvarchar(10) NULL,
+    noe int NULL,
+    meghdar int NULL,
+    az_saat nvarchar(5) NULL,
+    ta_saat nvarchar(5) NULL,
+    active int NOT NULL DEFAULT 1
+)
+GO
+IF OBJECT_ID(N'shobe_or_bakhshha') IS NULL
+CREATE TABLE shobe_or_bakhshha (
+    code_sh_b nvarchar(50) NOT NULL PRIMARY KEY,
+    name_bakhsh nvarchar(200) NULL
+)
+GO

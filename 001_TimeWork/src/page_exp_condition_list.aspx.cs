@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
@@ -12,21 +12,28 @@ namespace TimeWork
 {
     public class page_exp_condition_list : System.Web.UI.Page
     {
+        // the parts of the posted search: fields apart by splitter_h1, a field's name and value by splitter_h2 (chosen by the program)
+        const char splitter_h1 = '|', splitter_h2 = ':';
+
+        // the answer to a delete by the rows it removed
+        static string Message(int rows)
+        {
+            return rows > 0 ? "با موفقیت انجام شد" : "رکوردی یافت نشد";
+        }
+
         protected TimeWork.user_control.wuc_btn_select_person wuc_btn_select_person;
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            li.Set_Message_Page(this);
+            user.check_login();
         }
 
         [WebMethod(EnableSession = true)]
         public static string[] load()
         {
             string[] re = new string[4];
-            re[0] = li.Fill_Combo("select code_sh_b, name_bakhsh from shobe_or_bakhshha");
-            string day_name, month_name;
-            int day;
-            myLib.Get_Tarikh_Info(li.tarikh_jari(), out day_name, out month_name, out day);
+            re[0] = functions.JsonCombo(new MSSQL().Select("select code_sh_b, name_bakhsh from shobe_or_bakhshha"));
+            string day_name = fnc.DayNames[fnc.get_week_day(fnc.date_shamsi())], month_name = wfnc.month_name(fnc.date_shamsi());
             re[1] = day_name;
             re[2] = month_name;
             return re;
@@ -36,16 +43,16 @@ namespace TimeWork
         public static string[] search(string data)
         {
             string personal_id = "";//شماره شناسایی پرسنل
-            string from_tarikh = li.tarikh_jari();//از تاریخ
+            string from_tarikh = fnc.date_shamsi();//از تاریخ
             string to_tarikh = from_tarikh;//تا تاریخ
             string code_bakhsh = "";//کد بخش
             //-------------------------------------------
             if (data != "")
             {
-                string[] srch_kol = data.Split(li.splitter_h1);
+                string[] srch_kol = data.Split(splitter_h1);
                 for (int i = 0; i < srch_kol.Length; i++)
                 {
-                    string[] tmp = srch_kol[i].Split(li.splitter_h2);
+                    string[] tmp = srch_kol[i].Split(splitter_h2);
                     string coulmn_name = tmp[0];
                     string value = tmp[1].Replace("'", "''");
                     switch (coulmn_name)
@@ -70,12 +77,12 @@ namespace TimeWork
             //-------------------------------------
             if (personal_id == "")
             {
-                personal_id = li.access_kind(user.access_kind.shomare_personali);
+                personal_id = user.getWorkerIds(user.access_kind.shomare_personali);
             }
             if (code_bakhsh != "")
                 code_bakhsh = " and code_bakhsh='" + code_bakhsh + "'";
             string message;
-            if (!li.check_tarikh(from_tarikh, to_tarikh, out message))
+            if (!check.check_date(from_tarikh, to_tarikh, out message))
             {
                 re[0] = message;
                 return re;
@@ -104,7 +111,7 @@ namespace TimeWork
                 }
                 else if (noe == "3")
                 {
-                    dt.Rows[i]["modat"] = li.time_diff(dt.Rows[i]["az_saat"].ToString(), dt.Rows[i]["ta_saat"].ToString());
+                    dt.Rows[i]["modat"] = fnc.sub_time(dt.Rows[i]["az_saat"].ToString(), dt.Rows[i]["ta_saat"].ToString());
                     dt.Rows[i]["shorh_noe"] = dt.Rows[i]["az_saat"].ToString() + " تا " + dt.Rows[i]["ta_saat"].ToString();
                 }
                 else if (noe == "4")
@@ -114,7 +121,7 @@ namespace TimeWork
                 }
             }
             //---------------- ستون های جدول ------------------
-            DataTable column = li.column_table();
+            DataTable column = fnc.columns_table();
             column.Rows.Add("shomare_personali", "شماره پرسنلی", "80", "1");
             column.Rows.Add("nam", "نام", "100", "1");
             column.Rows.Add("shorh", "شرح", "100", "1");
@@ -124,8 +131,8 @@ namespace TimeWork
             column.Rows.Add("modat", "مدت", "120", "1");
             column.Rows.Add("nam_khanvadegi", "نام خانوادگی", "200", "1");
             column.Rows.Add("vaziyat", "وضعیت", "120", "1");
-            li.Table_To_Json(ref re[1], column, "column");
-            li.Table_To_Json(ref re[2], dt, "");
+            fnc.table_to_string(ref re[1], column, "column");
+            fnc.table_to_string(ref re[2], dt, "");
             return re;
         }
 
@@ -133,9 +140,9 @@ namespace TimeWork
         public static string delete(string code)//حذف رکورد
         {
             if (code == "")
-                return li.Message("سطری برای حذف انتخاب نشده است");
+                return "سطری برای حذف انتخاب نشده است";
             MSSQL DB = new MSSQL();
-            return li.Message(DB.DoCommand("delete from condition where code='" + code.Replace("'", "''") + "'"));
+            return Message(DB.DoCommand("delete from condition where code='" + code.Replace("'", "''") + "'"));
         }
     }
 }

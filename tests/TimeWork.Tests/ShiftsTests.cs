@@ -219,5 +219,12 @@ namespace TimeWork.Tests
                 Assert.True(false, "this month is not listed");
             }
         }
+        [Fact]
+        public void the_condition_search_refuses_a_range_that_ends_before_it_starts()
+        {
+            using (var c = login())
+                Assert.Equal("{\"d\":[\"تاریخ شروع بعد از تاریخ پایان است\",null,null]}", LoginTests.post(c, "page_exp_condition_list.aspx/search",
+                    "{\"data\":\"personal_id:12|from_tarikh:1402/02/01|to_tarikh:1402/01/29\"}"));
+        }
     }
 }
