@@ -3,8 +3,8 @@ using System.Web.UI;
 
 namespace TimeWork
 {
-    /// <summary>Small helpers of the pages: tags added to an answer, the version label, number checks.</summary>
-    public static class Public
+    // page_workgroup_shift's helpers: tags added to an answer, the version label, number checks.
+    public static partial class Public
     {
         /// <summary>Writes the program's version into the page's text control of that id, when the page has one.</summary>
         public static void version(string id, Page page)
