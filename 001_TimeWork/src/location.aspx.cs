@@ -56,7 +56,7 @@ namespace TimeWork
             data1[2] = ", id_device = id_device ";
             data1[3] = "WHERE guid= " + guid;
             data1[4] = "COMMIT";
-            int update = msSQL.DoCommand(string.Concat(data1), true);
+            int update = msSQL.DoCommand(string.Join(" ", data1), true);
             string[] result = new string[2];
             result[0] = cls_tran.save;
             result[1] = update == 1 ? "true" : "false";
@@ -103,7 +103,7 @@ namespace TimeWork
             query[12] = "WHERE pers " + updates; 
             query[13] = "SELECT * FROM " + cls_device.tb_device_location; 
             query[14] = "commit ";
-            DataTable dt = msSQL1.select_where(string.Concat(query));
+            DataTable dt = msSQL1.Select(string.Join(" ", query));
             string result = cls_helper.Datatablejson(dt);
             string[] msg = new string[2];
             msg[0] = cls_tran.save;
@@ -139,7 +139,7 @@ namespace TimeWork
         public static string getLocations()
         {
             MSSQL msSQL = new MSSQL();
-            DataTable dt = msSQL.select_where("select * from " + cls_device.tb_device_location);
+            DataTable dt = msSQL.Select("select * from " + cls_device.tb_device_location);
             return cls_helper.Datatablejson(dt);
         }
         public static string ConvertDataTabletoString(DataTable dt)

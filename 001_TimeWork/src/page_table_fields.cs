@@ -9,7 +9,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            UF.check_permission("" + UF.PageName(this) + "");
+            functions.check_access("" + wfnc.page_name(this) + "");
         }
 
         [WebMethod(EnableSession = true)]//بازخوانی فرم و ست کردن مقادیر پس پیشفرض

@@ -76,7 +76,7 @@ namespace TimeWork
                 arr[7] = fn.DBS_ASPTOJSON(cmd);
 
             }
-            catch (Exception e) { arr[1] = "1"; arr[3] = fn.DBS_ASP_Error(e); }
+            catch (Exception e) { arr[1] = "1"; arr[3] = wfnc.DBS_ASP_Error(e); }
 
             return arr;
         }
@@ -119,7 +119,7 @@ namespace TimeWork
                 catch (Exception e) {
                     int k = mssql.DoCommand("DELETE FROM  " + fn.AppCodeName + "_data WHERE data_code='" + code + "'");
                     arr[1] = "1"; 
-                    arr[2] = "خطا در برنامه نویسی : " + fn.DBS_ASP_Error(e); 
+                    arr[2] = "خطا در برنامه نویسی : " + wfnc.DBS_ASP_Error(e); 
                 }
             }
             else
@@ -135,7 +135,7 @@ namespace TimeWork
                 }
                 catch (Exception e) {
                     arr[1] = "1"; 
-                    arr[2] = "خطا در برنامه نویسی : " + fn.DBS_ASP_Error(e); 
+                    arr[2] = "خطا در برنامه نویسی : " + wfnc.DBS_ASP_Error(e); 
                 }
             }
 

@@ -10,7 +10,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            dbo.check_access("poll_event_view(" + this.AppRelativeVirtualPath + ")");
+            functions.check_access("poll_event_view(" + this.AppRelativeVirtualPath + ")");
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -39,7 +39,7 @@ namespace TimeWork
             DataColumn attr_text = dt_query_ctrls.Columns.Add("text");
             DataColumn attr_value = dt_query_ctrls.Columns.Add("value");
 
-            DataTable dt_ctrls = dbo.GetGridColumns();
+            DataTable dt_ctrls = functions.gcDataTable();
             dt_ctrls.Rows.Add(new object[] { "name", "Code", "100", "txt" });
             dt_ctrls.Rows.Add(new object[] { "text", "Title", "200", "txt" });
             dt_ctrls.Rows.Add(new object[] { "value", "Value", "300", "txt" });
@@ -154,7 +154,7 @@ namespace TimeWork
                 }
             }
 
-            return dbo.JsonDT(dt_query_ctrls, dt_ctrls);
+            return fnc.dt_and_dtl_To_String(dt_query_ctrls, "", dt_ctrls);
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]

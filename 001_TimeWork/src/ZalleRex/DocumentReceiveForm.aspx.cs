@@ -113,7 +113,7 @@ namespace ZalleRex
                     dt.Rows[0]["DocumentImageFileName"] = 1;
                 }
             }
-            Private.DataRow_To_PostData(ref details, dt, "Document");
+            fnc.JsonTable(ref details, dt, "Document");
             dt.Dispose();
 
             return details;

@@ -13,7 +13,7 @@ namespace ZalleRex
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            Class_checkLocation.check_page_load("page_name = '" + this.AppRelativeVirtualPath + "'");
+            functions.check_access("page_name = '" + this.AppRelativeVirtualPath + "'");
         }
 
         private static string sql_text(string value)
@@ -30,7 +30,7 @@ namespace ZalleRex
 
             DataTable tbtype = mssql.Select("select IdComp , Title from General_Structure.dbo.TB_CounMapAll Where PayTypephp = '0' AND IdComp!=''");
 
-            DataTable tb = FnTromePayroll.alsptbl();
+            DataTable tb = fnc.columns_table();
             tb.Rows.Add("RowNo", "شماره", "int", "0");
             tb.Rows.Add("PrsPersonalCode", "کد", "string", "0");
             tb.Rows.Add("cr", "مرکز", "", "0");
@@ -38,14 +38,14 @@ namespace ZalleRex
             tb.Rows.Add("Title", "مأخذ", "", "0");
             tb.Rows.Add("Places", "منطقه", "int", "0");
 
-            FnDatatable.TableToJsonString(ref myResult[1], tb, "table");
-            FnDatatable.TableToJsonString(ref myResult[2], tbtype, "table");
+            fnc.JsonTable(ref myResult[1], tb, "table");
+            fnc.JsonTable(ref myResult[2], tbtype, "table");
             return myResult;
         }
         [WebMethod(EnableSession = true)]
         public static string getPersonnelSingle(string guid)
         {
-            return FnDatatable.TableToJsonString(new MSSQL().Select("select PrsPersonalCode,PrsSmCode,PrsFirstname,PrsLastname from TBPersonalInfo where PrsUID = '" + sql_text(guid) + "'"));
+            return fnc.rows_json(new MSSQL().Select("select PrsPersonalCode,PrsSmCode,PrsFirstname,PrsLastname from TBPersonalInfo where PrsUID = '" + sql_text(guid) + "'"));
         }
         [WebMethod(EnableSession = true)]
         public static string delete(string code)
@@ -56,7 +56,7 @@ namespace ZalleRex
                 return FnString.GST("کد ردیف  مشخص نیست");
             }
             code = code.Replace(FnString.GST_FarsiAlphabit(","), "-");
-            int resp_del = FnMssql.DeleteMssql("Delete From FreePersonnelLocation Where Uid ='" + sql_text(code) + "'");
+            int resp_del = mssql.DoCommand("Delete From FreePersonnelLocation Where Uid ='" + sql_text(code) + "'");
             string resMess = FnProgram.PopupMessage(ref resp_del);
 
             return FnString.GST("عملیات با موفقیت انجام شد");

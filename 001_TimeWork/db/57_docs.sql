@@ -1,0 +1,112 @@
+-- Tables of the docs area's pages (locations, the document archive, the report view), in the plainest form
+-- that lets each page's own SQL run: the columns the page reads and writes. No seed rows.
+
+-- location, location_events, location_event_view: the locations (a tree by parent; pers: the people, id_device:
+-- the devices of the location), the people placed on a location and the location events.
+IF OBJECT_ID(N'device_location') IS NULL
+CREATE TABLE device_location (
+    guid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    parent int NOT NULL DEFAULT 0,
+    name nvarchar(200) NULL,
+    pers nvarchar(4000) NULL,
+    id_device nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'device_location_person') IS NULL
+CREATE TABLE device_location_person (
+    person_guid int NOT NULL,
+    location int NOT NULL
+)
+GO
+IF OBJECT_ID(N'device_event') IS NULL
+CREATE TABLE device_event (
+    [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    location int NULL,
+    person int NULL,
+    edate nvarchar(10) NULL,
+    etime nvarchar(8) NULL,
+    enabled int NOT NULL DEFAULT 1,
+    source_device nvarchar(100) NULL,
+    image nvarchar(400) NULL,
+    image_start nvarchar(400) NULL,
+    image_end nvarchar(400) NULL,
+    image_rule nvarchar(400) NULL
+)
+GO
+-- ZalleRex/page_personnel_location_free: the pay map kinds and the free locations of people.
+IF OBJECT_ID(N'TB_CounMapAll') IS NULL
+CREATE TABLE TB_CounMapAll (
+    IdComp nvarchar(50) NOT NULL,
+    Title nvarchar(200) NULL,
+    PayTypephp nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'FreePersonnelLocation') IS NULL
+CREATE TABLE FreePersonnelLocation (
+    Uid nvarchar(50) NOT NULL PRIMARY KEY,
+    PrsUID nvarchar(50) NULL
+)
+GO
+-- page/set_document_example: the sub-categories of a document category (the examples are category 1).
+IF OBJECT_ID(N'cat_docs') IS NULL
+CREATE TABLE cat_docs (
+    id_sub_cat_doc int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    id_cat_doc nvarchar(50) NOT NULL,
+    name_sub_cat_doc nvarchar(200) NULL,
+    note_sub_cat_doc nvarchar(4000) NULL,
+    archived_cat_docs nvarchar(10) NOT NULL DEFAULT '0'
+)
+GO
+-- ZalleRex/DocumentReceiveForm: received documents and their categories.
+IF OBJECT_ID(N'TbDocumentCategory') IS NULL
+CREATE TABLE TbDocumentCategory (
+    Code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Title nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'TbDocument') IS NULL
+CREATE TABLE TbDocument (
+    Code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CategoryCode int NULL, Title nvarchar(400) NULL, Description nvarchar(4000) NULL,
+    DocumentImageFileName int NOT NULL DEFAULT 0, DateApstr nvarchar(20) NULL,
+    ShomarehPishnahadiMojavezTasvib nvarchar(100) NULL, TashkilatSodor nvarchar(200) NULL, TarikhSodor nvarchar(10) NULL,
+    OnvaneTasvib nvarchar(400) NULL, MogheiatOjraee nvarchar(200) NULL, NoeEjra nvarchar(100) NULL, OnvanMosavab nvarchar(400) NULL,
+    BudgetCode nvarchar(50) NULL, CodeOmore nvarchar(50) NULL, CodeZirCodeOmore nvarchar(50) NULL, TarikheJalaseh nvarchar(10) NULL,
+    TarikheTasvib nvarchar(10) NULL, ShomareSodour nvarchar(50) NULL, NoeSanad nvarchar(100) NULL, ShomarehMojavezTasib nvarchar(50) NULL,
+    TarikheSanad nvarchar(10) NULL, TarikheErsal nvarchar(10) NULL, TarikheVosolEslah nvarchar(10) NULL, ErsalKonandeh nvarchar(200) NULL,
+    DarYekSatrNavisiShodKhFa nvarchar(400) NULL, NamayandeGirandehSanadVafa nvarchar(200) NULL, ObjectMosavab nvarchar(400) NULL,
+    LetterStatus nvarchar(50) NULL, LetterActionStatus nvarchar(50) NULL, LetterNo nvarchar(50) NULL, LetterFromDocDate nvarchar(10) NULL,
+    LetterReferenceNo nvarchar(50) NULL, LetterToPerTypeCode nvarchar(50) NULL, LetterToPerCode nvarchar(50) NULL, LetterSubject nvarchar(400) NULL
+)
+GO
+IF OBJECT_ID(N'View_Personellinfo') IS NULL
+CREATE TABLE View_Personellinfo (
+    Perid int NOT NULL PRIMARY KEY,
+    Name nvarchar(100) NULL,
+    FamilyName nvarchar(100) NULL
+)
+GO
+-- page_report_view: a report (its page and its query) and the fields of its form.
+IF OBJECT_ID(N'report') IS NULL
+CREATE TABLE report (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    query nvarchar(4000) NULL,
+    width nvarchar(10) NULL, height nvarchar(10) NULL,
+    margin_top nvarchar(10) NULL, margin_bottom nvarchar(10) NULL, margin_left nvarchar(10) NULL, margin_right nvarchar(10) NULL,
+    landscape nvarchar(1) NOT NULL DEFAULT '0'
+)
+GO
+IF OBJECT_ID(N'report_detail') IS NULL
+CREATE TABLE report_detail (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    report int NOT NULL,
+    name nvarchar(200) NULL,
+    bookmark nvarchar(10) NULL,
+    code nvarchar(50) NULL,
+    width nvarchar(10) NULL,
+    col_span nvarchar(4000) NULL,
+    show_column_text nvarchar(1) NOT NULL DEFAULT '0',
+    show_order int NOT NULL DEFAULT 0
+)
+GO

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="DocumentReceiveForm.aspx.cs" Inherits="ZalleRex.DocumentReceiveForm" %>

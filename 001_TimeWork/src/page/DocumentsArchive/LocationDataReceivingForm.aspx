@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="LocationDataReceivingForm.cs" Inherits="TimeWork.page.DocumentsArchive.LocationDataReceivingForm" %>
