@@ -110,3 +110,8 @@ CREATE TABLE report_detail (
     show_order int NOT NULL DEFAULT 0
 )
 GO
+-- ZalleRex/page_personnel_location_free reads a person's codes.
+IF COL_LENGTH('TBPersonalInfo', 'PrsPersonalCode') IS NULL ALTER TABLE TBPersonalInfo ADD PrsPersonalCode nvarchar(50) NULL
+GO
+IF COL_LENGTH('TBPersonalInfo', 'PrsSmCode') IS NULL ALTER TABLE TBPersonalInfo ADD PrsSmCode nvarchar(50) NULL
+GO

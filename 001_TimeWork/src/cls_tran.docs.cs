@@ -9,12 +9,12 @@ namespace TimeWork
         public const string alert_save = "اطلاعات ذخیره شد";
         public const string delete_query = "حذف شد";
 
-        /// <summary>The text cut from the rear down to length characters.</summary>
+        /// <summary>The rear of the text: its last length characters.</summary>
         public static string cut_rear(string text, int length)
         {
             text = text ?? "";
             if (length < 0) length = 0;
-            return text.Length > length ? text.Substring(0, length) : text;
+            return text.Length > length ? text.Substring(text.Length - length) : text;
         }
 
         /// <summary>The text with its first count characters replaced by with (an id without its one-letter mark).</summary>
