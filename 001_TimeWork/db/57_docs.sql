@@ -115,3 +115,42 @@ IF COL_LENGTH('TBPersonalInfo', 'PrsPersonalCode') IS NULL ALTER TABLE TBPersona
 GO
 IF COL_LENGTH('TBPersonalInfo', 'PrsSmCode') IS NULL ALTER TABLE TBPersonalInfo ADD PrsSmCode nvarchar(50) NULL
 GO
+-- page/search_document: the filed documents (general.gagrm_file_upload_content, which the SQL Server stand-in
+-- names general_gagrm_file_upload_content; delete_doc and set_title name it without its schema, so that name
+-- is a view of the same rows), their categories and their exits.
+IF OBJECT_ID(N'general_gagrm_file_upload_content') IS NULL
+CREATE TABLE general_gagrm_file_upload_content (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    file_cat_id int NULL,
+    title nvarchar(400) NULL,
+    tags nvarchar(4000) NULL,
+    topics nvarchar(4000) NULL,
+    files nvarchar(4000) NULL,
+    main_type nvarchar(10) NULL,
+    discription nvarchar(4000) NULL,
+    ins_date nvarchar(20) NULL,
+    is_active int NOT NULL DEFAULT 1
+)
+GO
+IF OBJECT_ID(N'gagrm_file_upload_content') IS NULL
+CREATE VIEW gagrm_file_upload_content AS SELECT * FROM general_gagrm_file_upload_content
+GO
+IF OBJECT_ID(N'general_gagrm_file_upload_table') IS NULL
+CREATE TABLE general_gagrm_file_upload_table (
+    category_id int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'general_gagrm_file_upload_khrooji') IS NULL
+CREATE TABLE general_gagrm_file_upload_khrooji (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    main_id int NULL,
+    modir int NULL
+)
+GO
+IF OBJECT_ID(N'bases_in_users_Access_grp') IS NULL
+CREATE TABLE bases_in_users_Access_grp (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    topic nvarchar(200) NULL
+)
+GO
