@@ -154,3 +154,53 @@ CREATE TABLE bases_in_users_Access_grp (
     topic nvarchar(200) NULL
 )
 GO
+-- ws_app (the client API): the places the app sends (location), the places a person may clock in from, in
+-- a date range (location_place: a point and a radius in metres), the missions that count as places, and who
+-- may read whose mail (permision_mail).
+IF OBJECT_ID(N'location') IS NULL
+CREATE TABLE location (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow nvarchar(50) NULL,
+    pid nvarchar(50) NULL,
+    place nvarchar(50) NULL,
+    lat nvarchar(30) NULL,
+    lon nvarchar(30) NULL,
+    img nvarchar(400) NULL,
+    datek nvarchar(10) NULL,
+    timek nvarchar(8) NULL,
+    logtype nvarchar(20) NULL,
+    phonemodel nvarchar(100) NULL,
+    chargetype nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'location_place') IS NULL
+CREATE TABLE location_place (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow nvarchar(50) NOT NULL,
+    name nvarchar(200) NULL,
+    lat nvarchar(30) NOT NULL,
+    lon nvarchar(30) NOT NULL,
+    radius nvarchar(20) NOT NULL,
+    date1 nvarchar(10) NOT NULL,
+    date2 nvarchar(10) NOT NULL
+)
+GO
+IF OBJECT_ID(N'mission') IS NULL
+CREATE TABLE mission (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow nvarchar(50) NOT NULL,
+    date1 nvarchar(10) NOT NULL,
+    date2 nvarchar(10) NOT NULL
+)
+GO
+IF OBJECT_ID(N'permision_mail') IS NULL
+CREATE TABLE permision_mail (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pid nvarchar(50) NOT NULL,
+    manager int NOT NULL DEFAULT 0,
+    admin int NOT NULL DEFAULT 0,
+    delete1 int NOT NULL DEFAULT 0,
+    write1 int NOT NULL DEFAULT 0,
+    read1 int NOT NULL DEFAULT 0
+)
+GO
