@@ -204,3 +204,32 @@ CREATE TABLE permision_mail (
     read1 int NOT NULL DEFAULT 0
 )
 GO
+-- DocumentsViewForm: the people and the documents sent for them (a document's file is docs/<sent_id>/<doc_id>.<doc_ext>),
+-- and the tree of document kinds.
+IF OBJECT_ID(N'tbl_personel') IS NULL
+CREATE TABLE tbl_personel (
+    personel_id int NOT NULL PRIMARY KEY,
+    personel_name nvarchar(200) NULL,
+    company_id int NOT NULL DEFAULT 0,
+    section_id int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'tbl_post_type') IS NULL
+CREATE TABLE tbl_post_type (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    parent int NOT NULL DEFAULT 0,
+    level int NOT NULL DEFAULT 1
+)
+GO
+IF OBJECT_ID(N'Tbl_sand_docs') IS NULL
+CREATE TABLE Tbl_sand_docs (
+    doc_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    sent_id int NOT NULL,
+    personel_power int NULL,
+    is_proposal int NOT NULL DEFAULT 0,
+    doc_name nvarchar(400) NULL,
+    doc_ext nvarchar(20) NULL,
+    doc_dir nvarchar(400) NULL
+)
+GO

@@ -36,7 +36,7 @@ namespace TimeWork
         {
             string[] resArray = new string[2];
 
-            resArray[0] = sql_to_json("select personel_id,personel_name from tbl_personel where company_id=" + current_company_id() + " and section_id in (" + current_section_ids() + "," + access_filter(user.access_kind.view) + ")"); //person names
+            resArray[0] = sql_to_json("select personel_id,personel_name from tbl_personel where company_id=" + current_company_id() + " and section_id in (" + current_section_ids() + "," + user.get_access_section(user.access_kind.view) + ")"); //person names
             resArray[1] = get_tree_names(1, "tbl_post_type", "name", lc_personel_power());            // Category
 
             return resArray;
