@@ -233,3 +233,43 @@ CREATE TABLE Tbl_sand_docs (
     doc_dir nvarchar(400) NULL
 )
 GO
+-- Draft_List, Draft_Generate: the drafts (letters made from a view's columns) and their columns; a column is
+-- one of the system's columns (sys_columns). Draft_Generate inserts a draft's columns by position (the first
+-- eight columns).
+IF OBJECT_ID(N'drafts') IS NULL
+CREATE TABLE drafts (
+    draft_code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    caption nvarchar(200) NULL,
+    message nvarchar(4000) NULL,
+    detail nvarchar(4000) NULL,
+    detail_color nvarchar(4000) NULL,
+    table_id nvarchar(50) NULL,
+    deleteAccess int NOT NULL DEFAULT 1,
+    editAccess int NOT NULL DEFAULT 1,
+    delete_code int NULL
+)
+GO
+IF OBJECT_ID(N'drafts_columns') IS NULL
+CREATE TABLE drafts_columns (
+    draft_code int NOT NULL,
+    column_name nvarchar(200) NULL,
+    caption nvarchar(200) NULL,
+    operation nvarchar(50) NULL,
+    value nvarchar(400) NULL,
+    format nvarchar(50) NULL,
+    system_column_code int NULL,
+    order_row int NULL,
+    delete_code int NULL
+)
+GO
+IF OBJECT_ID(N'sys_columns') IS NULL
+CREATE TABLE sys_columns (
+    column_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    column_name nvarchar(200) NULL,
+    caption nvarchar(200) NULL,
+    system_column_type nvarchar(50) NULL,
+    format nvarchar(50) NULL,
+    arabize int NOT NULL DEFAULT 0,
+    is_null int NOT NULL DEFAULT 1
+)
+GO

@@ -10,7 +10,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            login.checkLogin(this, "");
+            functions.CheckAccess(AppRelativeVirtualPath, this);
         }
 
         private static string SqlText(string value)
@@ -193,7 +193,7 @@ namespace TimeWork
             classSql.DoCommand("delete from drafts_columns where draft_code=" + _draft_code, false);
             if (filter != "")
             {
-                wfnc.array_struct[] ret = filter.SetMultiDimensionalQuery();
+                wfnc.array_struct[] ret = wfnc.get_array(filter);
                 for (int i = 0; i < ret.Length; i++)
                 {
                     int str6_value = ret[i].str6.Int();
@@ -233,7 +233,7 @@ namespace TimeWork
             catch (Exception ex)
             {
                 _result[1] = "error";
-                _result[3] = MyException.Set(ex);
+                _result[3] = wfnc.DBS_ASP_Error(ex);
             }
             return _result;
         }

@@ -11,7 +11,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            login.checkLogin(this, "");
+            functions.CheckAccess(AppRelativeVirtualPath, this);
         }
         [WebMethod(EnableSession = true)]
         public static string[] load()
@@ -43,12 +43,12 @@ namespace TimeWork
         {
             MSSQL _sql = new MSSQL();
             String _new_data_code;
-            if (!HelperMethod.CopyBaseTable(_sql, "drafts", "draft_code", "caption", name, code.ToString(), out _new_data_code))
+            if (!_sql.copy_row("drafts", "draft_code", "caption", name, code.ToString(), out _new_data_code))
             {
                 return "get_data_error" + _new_data_code;
             }
             Dictionary<string, string> dic_copy_field;
-            HelperMethod.CopyTableManagement(_sql, "drafts_columns", "select", "draft_code", code.ToString(), _new_data_code, out dic_copy_field);
+            _sql.copy_row_sub("drafts_columns", "select", "draft_code", code.ToString(), _new_data_code, out dic_copy_field);
 
             return "true";
         }
