@@ -234,8 +234,8 @@ CREATE TABLE Tbl_sand_docs (
 )
 GO
 -- Draft_List, Draft_Generate: the drafts (letters made from a view's columns) and their columns; a column is
--- one of the system's columns (sys_columns). Draft_Generate inserts a draft's columns by position (the first
--- eight columns).
+-- one of the system's columns (sys_columns). Draft_Generate inserts a draft's columns by position, eight
+-- values, so drafts_columns has those eight columns (Draft_List's update of its delete_code finds none).
 IF OBJECT_ID(N'drafts') IS NULL
 CREATE TABLE drafts (
     draft_code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -258,8 +258,7 @@ CREATE TABLE drafts_columns (
     value nvarchar(400) NULL,
     format nvarchar(50) NULL,
     system_column_code int NULL,
-    order_row int NULL,
-    delete_code int NULL
+    order_row int NULL
 )
 GO
 IF OBJECT_ID(N'sys_columns') IS NULL
@@ -271,5 +270,31 @@ CREATE TABLE sys_columns (
     format nvarchar(50) NULL,
     arabize int NOT NULL DEFAULT 0,
     is_null int NOT NULL DEFAULT 1
+)
+GO
+-- page_report_create: a user's reports (the people, prow_other, and the variables shown, columns_list, as
+-- comma lists), the variables a report may show and the report sets.
+IF OBJECT_ID(N'reports_header') IS NULL
+CREATE TABLE reports_header (
+    prow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    usname nvarchar(50) NULL,
+    name nvarchar(200) NULL,
+    kind nvarchar(50) NULL,
+    prow_other nvarchar(4000) NULL,
+    columns_list nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'reports_variable') IS NULL
+CREATE TABLE reports_variable (
+    prow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    field_name nvarchar(100) NULL,
+    byuhgalter_field_name nvarchar(100) NOT NULL DEFAULT ''
+)
+GO
+IF OBJECT_ID(N'reports_set') IS NULL
+CREATE TABLE reports_set (
+    prow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
 )
 GO

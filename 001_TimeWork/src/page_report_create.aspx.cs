@@ -12,7 +12,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            cls_service.check_page("page_" + Title + "_load");
+            functions.check_access("page_" + Title + "_load");
         }
 
         private static string sql_text(string value)
@@ -25,16 +25,16 @@ namespace TimeWork
         public static string[] loading(string kind)
         {
             string[] ret = new string[3];
-            ret[0] = cls_report_create.get_json("select * from reports_header where usname='" + cls_service.get_user() + "' and kind='" + sql_text(kind) + "'");
+            ret[0] = functions.returnTable("select * from reports_header where usname='" + fnc.getuser() + "' and kind='" + sql_text(kind) + "'");
             if (kind == "kind1")
             {
-                ret[1] = cls_report_create.get_json("select * from reports_variable order by name");
+                ret[1] = functions.returnTable("select * from reports_variable order by name");
             }
             else if (kind == "kind2")
             {
-                ret[1] = cls_report_create.get_json("select * from reports_variable where byuhgalter_field_name<>'' order by name");
+                ret[1] = functions.returnTable("select * from reports_variable where byuhgalter_field_name<>'' order by name");
             }
-            ret[2] = cls_report_create.get_json("select * from reports_set");
+            ret[2] = functions.returnTable("select * from reports_set");
             return ret;
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -71,7 +71,7 @@ namespace TimeWork
             MSSQL msql = new MSSQL();
 
             if (code == 0) {
-                code = Convert.ToInt32(msql.ExecuteScalar("insert into reports_header (usname,name,kind) values ('" + sql_text(cls_service.get_user()) + "','" + sql_text(name) + "','" + sql_text(kind) + "')", "prow", false));
+                code = Convert.ToInt32(msql.ExecuteScalar("insert into reports_header (usname,name,kind) values ('" + sql_text(fnc.getuser()) + "','" + sql_text(name) + "','" + sql_text(kind) + "')", "prow", false));
             };
             
                 int has_bdate = msql.DoCommand("update reports_header set  " +
@@ -97,7 +97,7 @@ namespace TimeWork
         #region get_header_for_print
         public static string[] get_header_report_columns(int code)
         {
-            DataTable dt_result = cls_report_create.get_result();
+            DataTable dt_result = fnc.columns_table();
 
             MSSQL msql = new MSSQL();
             DataTable dt_columns = msql.Select("select * from reports_header where prow=" + code.ToString());
@@ -131,7 +131,7 @@ namespace TimeWork
             };
             print_columns = print_columns + ".";
             string txt_print_columns = "";
-            cls_formatting.table_to_json(ref txt_print_columns, dt_result, "columns");
+            fnc.table_to_string(ref txt_print_columns, dt_result, "columns");
             return new string[] { "", "", txt_print_columns, print_columns };
 
         }
@@ -140,7 +140,7 @@ namespace TimeWork
         #region get_header_for_print
         public static string[] get_header_rull_field(int code)
         {
-            DataTable dt_result = cls_report_create.get_result();
+            DataTable dt_result = fnc.columns_table();
 
             MSSQL msql = new MSSQL();
             DataTable dt_columns = msql.Select("select * from reports_header where prow=" + code.ToString());
@@ -174,7 +174,7 @@ namespace TimeWork
             };
             print_columns = print_columns + ".";
             string txt_print_columns = "";
-            cls_formatting.table_to_json(ref txt_print_columns, dt_result, "columns");
+            fnc.table_to_string(ref txt_print_columns, dt_result, "columns");
             return new string[] { "", "", txt_print_columns, print_columns };
 
         }
