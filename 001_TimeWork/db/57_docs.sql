@@ -86,12 +86,12 @@ CREATE TABLE View_Personellinfo (
     FamilyName nvarchar(100) NULL
 )
 GO
--- page_report_view: a report (its page and its query) and the fields of its form.
+-- page_report_view: a report (its page) and the fields of its form; it runs and exports the dynamic reports
+-- (cls_report_dynamic): a report's query (the state 1 row), and its exports.
 IF OBJECT_ID(N'report') IS NULL
 CREATE TABLE report (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(200) NULL,
-    query nvarchar(4000) NULL,
     width nvarchar(10) NULL, height nvarchar(10) NULL,
     margin_top nvarchar(10) NULL, margin_bottom nvarchar(10) NULL, margin_left nvarchar(10) NULL, margin_right nvarchar(10) NULL,
     landscape nvarchar(1) NOT NULL DEFAULT '0'
@@ -296,5 +296,31 @@ IF OBJECT_ID(N'reports_set') IS NULL
 CREATE TABLE reports_set (
     prow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'x_report_dynamic') IS NULL
+CREATE TABLE x_report_dynamic (
+    x_report_dynamic_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    report_cartabl_id nvarchar(50) NULL,
+    query_text nvarchar(4000) NULL,
+    state int NOT NULL DEFAULT 1
+)
+GO
+IF OBJECT_ID(N'x_report_dynamic_execute') IS NULL
+CREATE TABLE x_report_dynamic_execute (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    report_dynamic_id int NOT NULL,
+    query_text nvarchar(4000) NULL,
+    state int NOT NULL DEFAULT 1
+)
+GO
+IF OBJECT_ID(N'x_report_export') IS NULL
+CREATE TABLE x_report_export (
+    x_report_export_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    report_path nvarchar(200) NULL,
+    report_cartabl_id nvarchar(50) NULL,
+    header_footer_show_controller nvarchar(4000) NULL,
+    footer_path nvarchar(400) NULL,
+    state int NOT NULL DEFAULT 1
 )
 GO

@@ -158,14 +158,14 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] run(int code, string data, int test)
         {
-            return _Day.runIt(code, data, test == 1);
+            return cls_report_dynamic.run_report(code, data, test == 1);
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] export(int code, int export_id, string data)
         {
 
-            return _Day.export(code.ToString(), export_id.ToString(), data);
+            return cls_report_dynamic.export_report(code.ToString(), export_id.ToString(), data);
         }
 
     }
