@@ -324,3 +324,25 @@ CREATE TABLE x_report_export (
     state int NOT NULL DEFAULT 1
 )
 GO
+-- edit (page_efficient_course_property_edit): a course property's programming (fk_code: the person, fk_lesson:
+-- the lesson), its type (the kind digit, then the code of the item) and object; the people and online lessons.
+IF COL_LENGTH('course_property', 'fk_code') IS NULL ALTER TABLE course_property ADD fk_code nvarchar(50) NULL
+GO
+IF COL_LENGTH('course_property', 'fk_lesson') IS NULL ALTER TABLE course_property ADD fk_lesson nvarchar(50) NULL
+GO
+IF COL_LENGTH('course_property', 'type') IS NULL ALTER TABLE course_property ADD [type] nvarchar(50) NULL
+GO
+IF COL_LENGTH('course_property', 'object') IS NULL ALTER TABLE course_property ADD [object] nvarchar(200) NULL
+GO
+IF OBJECT_ID(N'person') IS NULL
+CREATE TABLE person (
+    code nvarchar(50) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'lesson_online') IS NULL
+CREATE TABLE lesson_online (
+    code nvarchar(50) NOT NULL PRIMARY KEY,
+    topic nvarchar(200) NULL
+)
+GO

@@ -9,7 +9,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            Helpers.Check_Access("page='" + Helpers.Page_Route(this) + "'");
+            functions.check_access("page='" + wfnc.page_name(this) + "'");
         }
 
         private static string Sql_Text(string value)
@@ -26,14 +26,14 @@ namespace TimeWork
             string[] resault = new string[2];
             MSSQL msSQL = new MSSQL();
             DataTable dt = msSQL.Select("SELECT name FROM person WHERE code='" + Sql_Text(programming[0]) + "'");
-            resault[0] = Databese.Replace_Null(dt.Rows[0]["name"]);
+            resault[0] = fnc.cstr(dt.Rows[0]["name"]);
             dt = msSQL.Select("SELECT topic FROM lesson_online WHERE code='" + Sql_Text(programming[1]) + "'");
-            resault[1] = Databese.Replace_Null(dt.Rows[0]["topic"]);
-            dt = msSQL.DoCommand("SELECT * FROM course_property WHERE fk_course_id='" + Sql_Text(Databese.Replace_Null(course_id)) + "' AND fk_code<>'" + Sql_Text(programming[0]) + "' AND fk_lesson='" + Sql_Text(programming[1]) + "'");
+            resault[1] = fnc.cstr(dt.Rows[0]["topic"]);
+            dt = msSQL.Select("SELECT * FROM course_property WHERE fk_course_id='" + Sql_Text(fnc.cstr(course_id)) + "' AND fk_code<>'" + Sql_Text(programming[0]) + "' AND fk_lesson='" + Sql_Text(programming[1]) + "'");
             DataTable property_info;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                string property_type = Databese.Replace_Null(dt.Rows[i]["type"]);
+                string property_type = fnc.cstr(dt.Rows[i]["type"]);
                 char type_char = property_type[0];
                 string temp1 = type_char.ToString();
                 string temp2 = Functions.String_Cut(property_type, 0, 2);
@@ -99,7 +99,7 @@ namespace TimeWork
                 {
                     if (property_info.Rows.Count != 0)
                     {
-                        dt.Rows[i]["name"] = Databese.Replace_Null(property_info.Rows[0]["topic"]);
+                        dt.Rows[i]["name"] = fnc.cstr(property_info.Rows[0]["topic"]);
                     }
                 }
             }
