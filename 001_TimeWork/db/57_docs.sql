@@ -346,3 +346,101 @@ CREATE TABLE lesson_online (
     topic nvarchar(200) NULL
 )
 GO
+-- list (page_performance_list): the performance courses (fld_status: 1 made, 2 started, 3 stopped) and their
+-- view, the course tree, the class hours of a course with their days and holidays, the people of a course,
+-- the exam numbers of an exam model and the runs of a course's exams.
+IF OBJECT_ID(N'tbl_perf_course') IS NULL
+CREATE TABLE tbl_perf_course (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fld_name nvarchar(200) NULL,
+    fld_desc nvarchar(4000) NULL,
+    fld_date nvarchar(10) NULL,
+    fld_date_start nvarchar(10) NULL,
+    fld_date_finish nvarchar(10) NULL,
+    fld_action nvarchar(4000) NULL,
+    fld_status int NOT NULL DEFAULT 1,
+    fld_exm_md nvarchar(50) NULL,
+    fld_exm_md_version nvarchar(50) NULL,
+    fld_conf_sch int NULL,
+    fld_distributed int NOT NULL DEFAULT 0,
+    fld_started int NOT NULL DEFAULT 0,
+    fld_stoped int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'view_perf_course') IS NULL
+CREATE VIEW view_perf_course AS SELECT * FROM tbl_perf_course
+GO
+IF OBJECT_ID(N'tbl_perf_tree') IS NULL
+CREATE TABLE tbl_perf_tree (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fld_name nvarchar(200) NULL,
+    parent int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'tbl_conf_cal_sch') IS NULL
+CREATE TABLE tbl_conf_cal_sch (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fld_name nvarchar(200) NULL,
+    fld_perf_course int NULL,
+    fld_active int NOT NULL DEFAULT 1,
+    fld_exm_md nvarchar(50) NULL,
+    fld_exm_md_version nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_conf_cal_wth_sch') IS NULL
+CREATE TABLE tbl_conf_cal_wth_sch (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fld_schtbl int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_conf_cal_hol_sch') IS NULL
+CREATE TABLE tbl_conf_cal_hol_sch (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fld_schtbl int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_perf_course_person') IS NULL
+CREATE TABLE tbl_perf_course_person (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fld_perf int NULL,
+    fld_person nvarchar(50) NULL,
+    fld_schema nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_exm_num') IS NULL
+CREATE TABLE tbl_exm_num (
+    fld_code nvarchar(50) NOT NULL PRIMARY KEY,
+    fld_exm_md nvarchar(50) NULL,
+    fld_version nvarchar(50) NULL,
+    fld_group nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_perf_cbi_term') IS NULL
+CREATE TABLE tbl_perf_cbi_term (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fld_perf int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_run_perf_course') IS NULL
+CREATE TABLE tbl_run_perf_course (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fld_is_group int NOT NULL DEFAULT 0,
+    fld_exm_num nvarchar(50) NULL,
+    fld_group nvarchar(50) NULL,
+    fld_perf nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_run_perf_exam') IS NULL
+CREATE TABLE tbl_run_perf_exam (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fld_run nvarchar(50) NULL,
+    fld_person nvarchar(50) NULL,
+    fld_perf_exam int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_run_perf_prof') IS NULL
+CREATE TABLE tbl_run_perf_prof (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fld_perf int NULL
+)
+GO

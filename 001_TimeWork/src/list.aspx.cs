@@ -17,7 +17,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load()
         {
-            DataTable dt_col = pub.column_table();
+            DataTable dt_col = fnc.columns_table();
             dt_col.Rows.Add(new object[] { "fld_action", "", "action", "1", "120" });
             dt_col.Rows.Add(new object[] { "fld_name", "نام دوره", "text", "1" });
             dt_col.Rows.Add(new object[] { "fld_date_start", "تاریخ شروع", "date", "1" });
@@ -26,10 +26,10 @@ namespace TimeWork
             dt_col.Rows.Add(new object[] { "fld_desc", "توضیحات", "memo", "1" });
 
             DataTable dt_result = new MSSQL().Select("SELECT * FROM tbl_perf_course ORDER BY fld_date DESC;");
-            string date = pub.to_day();
+            string date = fnc.date_shamsi();
             for (int i = 0; i < dt_result.Rows.Count; i++)
             {
-                if (!pub.is_between(dt_result.Rows[i]["fld_date_start"].to_str(), dt_result.Rows[i]["fld_date_finish"].to_str(), date))
+                if (!fnc.date_in_range(dt_result.Rows[i]["fld_date_start"].to_str(), dt_result.Rows[i]["fld_date_finish"].to_str(), date))
                 {
                     dt_result.Rows[i]["fld_action"] = dt_result.Rows[i]["fld_action"].to_str().Replace("btn_prepare", "btn_disabled");
                     dt_result.Rows[i]["fld_action"] = dt_result.Rows[i]["fld_action"].to_str().Replace("btn_distribute", "btn_disabled");
@@ -48,9 +48,9 @@ namespace TimeWork
         public static string change_status(int course_id)
         {
             DataTable dt_result = new MSSQL().Select("SELECT * FROM tbl_perf_course WHERE id=" + course_id.ToString());
-            string date = pub.to_day();
+            string date = fnc.date_shamsi();
 
-            if (!pub.is_between(dt_result.Rows[0]["fld_date_start"].to_str(), dt_result.Rows[0]["fld_date_finish"].to_str(), date))
+            if (!fnc.date_in_range(dt_result.Rows[0]["fld_date_start"].to_str(), dt_result.Rows[0]["fld_date_finish"].to_str(), date))
             {
                 dt_result.Rows[0]["fld_action"] = dt_result.Rows[0]["fld_action"].to_str().Replace("btn_prepare", "btn_disabled");
                 dt_result.Rows[0]["fld_action"] = dt_result.Rows[0]["fld_action"].to_str().Replace("btn_distribute", "btn_disabled");
@@ -67,7 +67,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] load_performance(int code)
         {
-            DataTable dt_col = pub.column_table();
+            DataTable dt_col = fnc.columns_table();
             MSSQL db = new MSSQL();
             dt_col.Rows.Add(new object[] { "fld_name", "عنوان", "text", "1" });
             dt_col.Rows.Add(new object[] { "fld_desc", "توضیحات", "memo", "1" });
@@ -79,7 +79,7 @@ namespace TimeWork
             dt_result = db.Select("SELECT * FROM view_perf_course WHERE id='" + code.ToString() + "';");
             arr[1] = dt_result.Rows[0]["fld_status"].to_str();
 
-            if (pub.is_before(pub.to_day(), dt_result.Rows[0]["fld_date_finish"].to_str()))
+            if (pub.is_before(fnc.date_shamsi(), dt_result.Rows[0]["fld_date_finish"].to_str()))
             {
                 arr[2] = arr[2] + "<button class='btn_prepare' onclick='prepare()'>آماده سازی</button>";
                 if (arr[1] == "1")
@@ -187,7 +187,7 @@ namespace TimeWork
             for (int r = 0; r < dt_person.Rows.Count; r++)
             {
                 string person_id = dt_person.Rows[r]["id"].to_str();
-                wfnc.array_struct[] arr_mdsc = file.schema_read(dt_person.Rows[r]["fld_schema"].to_str());
+                wfnc.array_struct[] arr_mdsc = wfnc.get_array(dt_person.Rows[r]["fld_schema"].to_str());
                 bool changed = false;
 
                 for (int v = 0; v < dt_exmnm.Rows.Count; v++)
@@ -302,7 +302,7 @@ namespace TimeWork
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                string decs = file.delete_dir_with_file(int.Parse(dt.Rows[i]["id"].to_str()));
+                string decs = wfnc.delete_dir_with_file(int.Parse(dt.Rows[i]["id"].to_str()));
             }
 
             int result = db.DoCommand("DELETE FROM tbl_perf_course WHERE id=" + code.ToString(), true);
@@ -339,7 +339,7 @@ namespace TimeWork
         {
             MSSQL db = new MSSQL();
             string new_id;
-            if (!page_tree.copy(db, "tbl_conf_cal_sch", "id", "fld_name", name, code.ToString(), out new_id))
+            if (!db.copy_row("tbl_conf_cal_sch", "id", "fld_name", name, code.ToString(), out new_id))
             {
                 return "خطا : " + new_id;
             }
@@ -359,7 +359,7 @@ namespace TimeWork
         {
             MSSQL db = new MSSQL();
             string new_id;
-            if (!page_tree.copy(db, "tbl_perf_tree", "id", "fld_name", name, code.ToString(), out new_id))
+            if (!db.copy_row("tbl_perf_tree", "id", "fld_name", name, code.ToString(), out new_id))
             {
                 return "خطا : " + new_id;
             }

@@ -59,5 +59,19 @@ namespace TimeWork
             File.Copy(source, folder + id + "_view.pdf", true);
             return true;
         }
+        /// <summary>Deletes the folder of the files of a class hour (files/&lt;id&gt; of the site) with its files; "" or why not.</summary>
+        public static string delete_dir_with_file(int id)
+        {
+            try
+            {
+                string dir = Path.Combine(HttpRuntime.AppDomainAppPath ?? Program.path ?? "", "files", id.ToString());
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
+                return "";
+            }
+            catch (System.Exception ex)
+            {
+                return ex.Message;
+            }
+        }
     }
 }
