@@ -444,3 +444,35 @@ CREATE TABLE tbl_run_perf_prof (
     fld_perf int NULL
 )
 GO
+-- 92-code (page_employment_new): outside job titles, their settings kept as ~name=value# pairs (conf); one is active.
+IF OBJECT_ID(N'tbl_salary_external_job_title_without_basecode') IS NULL
+CREATE TABLE tbl_salary_external_job_title_without_basecode (
+    cod int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    conf nvarchar(4000) NULL,
+    active int NOT NULL DEFAULT 0
+)
+GO
+-- 93-code (page_section_new): sections (a tree: parent, and path, the comma list of the sections above),
+-- their settings as ~name=value# pairs, the natures a section may have, and the users' section access.
+IF OBJECT_ID(N'tbl_section') IS NULL
+CREATE TABLE tbl_section (
+    cod int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    parent int NOT NULL DEFAULT 0,
+    path nvarchar(4000) NULL,
+    conf nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_section_nature') IS NULL
+CREATE TABLE tbl_section_nature (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_user') IS NULL
+CREATE TABLE tbl_user (
+    cod int NOT NULL PRIMARY KEY,
+    access nvarchar(4000) NULL
+)
+GO

@@ -14,7 +14,7 @@ namespace TimeWork
         public static int new_code = 90000;
         protected void Page_Load(object sender, EventArgs e)
         {
-            opt.link_onclick("page_load('" + AppRelativeVirtualPath + "');");
+            fnc.set_page_script("page_load('" + AppRelativeVirtualPath + "');");
         }
         #region webmethod
         [WebMethod(EnableSession = true)]
@@ -29,7 +29,7 @@ namespace TimeWork
             string[] res = new string[10];
 
             res[1] = code.ToString();
-            res[0] = opt.datatable_tojson(dt, "cod");
+            res[0] = fnc.JsonTable(dt, "cod");
             return res;
         }
         [WebMethod(EnableSession = true)]
@@ -37,8 +37,7 @@ namespace TimeWork
         {
             string code_parent = "";
             string code_item = "";
-            wfnc.array_struct[] dt1 = Json.JsonDeserialize<wfnc.array_struct[]>
-                (data);
+            wfnc.array_struct[] dt1 = wfnc.get_array(data);
             string str = "";
             MSSQL con;
 
@@ -58,21 +57,21 @@ namespace TimeWork
                         code_item = value;
                         break;
                     case "cnumber":
-                        if (!opt.is_number(value) || value == "-")
+                        if (!wfnc.IsDecimal(value) || value == "-")
                             return "ورود کد شغل ی عددی تنها بکار میرود";
-                        value = opt.val_int(value).ToString();
+                        value = fnc.cint(value).ToString();
                         break;
                     case "cnum1":
                     case "cnum2":
                     case "cnum3":
                     case "cnum4":
-                        if (!opt.is_number(value))
+                        if (!wfnc.IsDecimal(value))
                             return "ورود مقدار عددی الزامی میباشد";
                         break;
                     case "cint":
-                        if (!opt.is_int(value, false))
+                        if (!wfnc.IsNumber(value, false))
                             return "ورود عدد صحیح الزامی میباشد";
-                        value = opt.val_int(value).ToString();
+                        value = fnc.cint(value).ToString();
                         break;
                     case "ccheck1":
                     case "ccheck2":
@@ -82,7 +81,7 @@ namespace TimeWork
                             value = "0";
                         break;
                     case "cdate":
-                        if (!opt.is_date(value, false))
+                        if (!fnc.is_date(value))
                             return "تاریخ وارد شده معتبر نمیباشد";
                         break;
                 }

@@ -14,7 +14,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            opt.link_onclick("page_load('" + AppRelativeVirtualPath + "');");
+            fnc.set_page_script("page_load('" + AppRelativeVirtualPath + "');");
         }
         #region webmethod
         [WebMethod(EnableSession = true)]
@@ -23,7 +23,7 @@ namespace TimeWork
             string[] res = new string[4];
             string elements;
             res[1] = user_define.load_create_elements(sqlite_db_struct.type.section, true, "section"
-                , options.name_org, page_security.user_access(user.access_kind.view), "cod", out elements);
+                , options.name_org, user.get_access_section(user.access_kind.view), "cod", out elements);
             res[0] = user_define.load_nature();
             res[3] = MSSQL.fn_convert_datatableToJson(new MSSQL().Select("select * from tbl_section_nature"));
             if (code != -1)
@@ -37,8 +37,7 @@ namespace TimeWork
         {
             string code_parent = "";
             string parent = "";
-            wfnc.array_struct[] dt1 = Json.JsonDeserialize<wfnc.array_struct[]>
-                (data);
+            wfnc.array_struct[] dt1 = wfnc.get_array(data);
             string str = "";
             string msg;
             MSSQL con;
@@ -94,8 +93,8 @@ namespace TimeWork
             {
                 code = Convert.ToInt32(con.ExecuteScalar("insert into tbl_section(name) values('"
                     + sql_text(code_parent) + "') select scope_identity()", "cod", false));
-                string user_code = page_security.get_user_code();
-                page_security.add_access(user.access_kind.section, code.ToString());
+                string user_code = fnc.getuser();
+                user.add_access_section(user.access_kind.section, code.ToString());
                 if (user_code != "0")
                 {
                     DataTable dt = con.Select("select access from tbl_user where cod=" + user_code);
