@@ -476,3 +476,51 @@ CREATE TABLE tbl_user (
     access nvarchar(4000) NULL
 )
 GO
+-- page_report_dynamic: the companies (user groups; one is the administrator's), their users, log and reader
+-- settings, and the address settings a company's copy takes along.
+IF OBJECT_ID(N'tbl_companies') IS NULL
+CREATE TABLE tbl_companies (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    is_admin int NOT NULL DEFAULT 0,
+    group_code int NOT NULL DEFAULT 0,
+    reader_setting_code int NULL,
+    mails_setting nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_users') IS NULL
+CREATE TABLE tbl_users (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    is_admin int NOT NULL DEFAULT 0,
+    group_code int NOT NULL DEFAULT 0,
+    company_code int NULL
+)
+GO
+IF OBJECT_ID(N'tbl_log') IS NULL
+CREATE TABLE tbl_log (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    company_code int NULL,
+    text nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_reader_setting') IS NULL
+CREATE TABLE tbl_reader_setting (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_ips_setting') IS NULL
+CREATE TABLE tbl_ips_setting (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    parent_company int NULL,
+    ip nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_ips_setting_user') IS NULL
+CREATE TABLE tbl_ips_setting_user (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    parent_company int NULL,
+    ip nvarchar(50) NULL
+)
+GO

@@ -34,7 +34,7 @@ namespace TimeWork
 
             resetRow = orders.Rows.Add( new object[] { "-2", "ادارة النظام", "0", "0" } );
 
-            ret[0] = StringEditor.Restrid( orders, "معالج حركة الموظف" );
+            ret[0] = fnc.JsonTable( orders, "معالج حركة الموظف" );
 
             DataTable users = new MSSQL().Select( "SELECT code, name, is_admin FROM tbl_users WHERE group_code = 0 " + sys_adv.not_objects );
 
@@ -46,7 +46,7 @@ namespace TimeWork
                 }
             }
 
-            MatrixProcessor.Restrid( ref ret[1], users, "بلا مجموعة" );
+            fnc.JsonTable( ref ret[1], users, "بلا مجموعة" );
 
             ret[2] = new MSSQL().ExecuteScalar( "SELECT COUNT(*) FROM tbl_users WHERE group_code = 0 " + sys_adv.not_objects );
 
@@ -110,9 +110,9 @@ namespace TimeWork
             }
 
             Dictionary<string, string> ips_target;
-            QuerySolution.CopyRows(C, "tbl_ips_setting", "code", "parent_company", code.ToString(), orgereader, out ips_target);
+            C.copy_row_sub("tbl_ips_setting", "code", "parent_company", code.ToString(), orgereader, out ips_target);
             Dictionary<string, string> ips_user;
-            QuerySolution.CopyRows(C, "tbl_ips_setting_user", "code", "parent_company", code.ToString(), orgereader, out ips_user);
+            C.copy_row_sub("tbl_ips_setting_user", "code", "parent_company", code.ToString(), orgereader, out ips_user);
 
             dr = C.Select("SELECT name FROM tbl_companies WHERE code=" + orgereader);
 
