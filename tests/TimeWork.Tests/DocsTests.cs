@@ -1,0 +1,126 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using Xunit;
+
+namespace TimeWork.Tests
+{
+    // The docs area's jobs through the running program: locations and the app's clock-in by place, the document
+    // archive, the report designer, the client API's sign-in. Rows no page of the area makes are inserted here.
+    public class DocsTests
+    {
+        static MSSQL db()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            return new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+        }
+
+        static HttpClient signed_in()
+        {
+            LoginTests.ensure_started();
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+            return c;
+        }
+
+        [Fact]
+        public void a_location_is_listed_and_deleted_and_its_event_is_shown()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var d = db();
+            string guid = MSSQL.insert(d, "INSERT INTO device_location (parent, name, pers, id_device) VALUES (0, @0, '', '')", "guid", false, "loc" + mark);
+            string row = d.ExecuteScalar("INSERT INTO device_event (location, person, edate, etime, image) VALUES (" + guid + ", 1, '1402/01/05', '08:00', 'e" + mark + ".jpg')", "row", false);
+            using (var c = signed_in())
+            {
+                Assert.Contains("loc" + mark, LoginTests.post(c, "location.aspx/getLocations", "{}"));
+                // an event's pictures default to its own picture; a disabled or missing event gives nothing
+                string ev = LoginTests.post(c, "location_event_view.aspx/load", "{\"row\":" + row + "}");
+                Assert.Contains("\\\"image_start\\\":\\\"e" + mark + ".jpg\\\"", ev);
+                Assert.Equal("{\"d\":[null,null,null,null]}", LoginTests.post(c, "location_event_view.aspx/load", "{\"row\":-1}"));
+
+                Assert.Equal("{\"d\":\"حذف شد\"}", LoginTests.post(c, "location.aspx/deleteLocation", "{\"guid\":\"" + guid + "\"}"));
+                Assert.DoesNotContain("loc" + mark, LoginTests.post(c, "location.aspx/getLocations", "{}"));
+            }
+        }
+
+        [Fact]
+        public void the_app_clocks_in_only_within_a_place_given_to_the_person()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            var d = db();
+            d.DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@p, @p, N'app')", "@p", prow);
+            LoginTests.ensure_started();
+            using (var c = new HttpClient())
+            {
+                string body = "{\"prow\":\"" + prow + "\",\"pid\":\"" + prow + "\",\"lat\":\"35.7005\",\"lon\":\"51.4\",\"img\":\"\",\"other\":\"{\\\"phonemodel\\\":\\\"X1\\\"}\"}";
+                Assert.Equal("{\"d\":\"محلی برای این کاربر تعریف نشده\"}", LoginTests.post(c, "ws_app.asmx/save_location", body));
+
+                d.DoCommand("INSERT INTO location_place (prow, name, lat, lon, radius, date1, date2) VALUES (@p, N'office', '35.7', '51.4', '200', '1300/01/01', '1499/12/29')", "@p", prow.ToString());
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "ws_app.asmx/save_location", body));
+                Assert.Equal("1", d.ExecuteScalar("SELECT count(*) FROM tbl_history WHERE prow = " + prow + " AND htype = 'G*'"));
+
+                string far = LoginTests.post(c, "ws_app.asmx/save_location", body.Replace("35.7005", "35.8"));
+                Assert.Contains("خارج از محدوده", far);
+                Assert.Contains("کیلومتر", far);
+            }
+        }
+
+        [Fact]
+        public void documents_are_found_by_tag_and_a_deleted_one_is_kept_inactive()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var d = db();
+            d.DoCommand("IF NOT EXISTS (SELECT 1 FROM general_gagrm_file_upload_table WHERE category_id = 1) INSERT INTO general_gagrm_file_upload_table (category_id, name) VALUES (1, N'docs')");
+            string id = MSSQL.insert(d, "INSERT INTO general_gagrm_file_upload_content (file_cat_id, title, tags, topics, files, main_type, ins_date) VALUES (1, @0, @1, N'contracts', N'a.pdf', '1', '1402/01/05')", "id", false,
+                "lease" + mark, "legal" + mark);
+            using (var c = signed_in())
+            {
+                string found = LoginTests.post(c, "page/search_document.aspx/search_doc",
+                    "{\"tags\":\"legal" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}");
+                Assert.Contains("lease" + mark, found);
+                Assert.DoesNotContain("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
+                    "{\"tags\":\"other" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
+                Assert.Equal("{\"d\":\"lease" + mark + "\"}", LoginTests.post(c, "page/search_document.aspx/set_title", "{\"code\":\"" + id + "\"}"));
+
+                LoginTests.post(c, "page/search_document.aspx/delete_doc", "{\"doc_id\":\"" + id + "\"}");
+                Assert.Equal("0", d.ExecuteScalar("SELECT is_active FROM general_gagrm_file_upload_content WHERE id = " + id));
+
+                // a document example is a sub-category of category 1; a second of the same name is refused
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page/set_document_example.aspx/insertdata", "{\"new_item\":\"ex" + mark + "\",\"message\":\"m\"}"));
+                Assert.Contains("ex" + mark, LoginTests.post(c, "page/set_document_example.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"already\"}", LoginTests.post(c, "page/set_document_example.aspx/insertdata", "{\"new_item\":\"ex" + mark + "\",\"message\":\"m\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_designed_report_is_saved_listed_and_read_back_and_an_incomplete_one_is_refused()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = signed_in())
+            {
+                Assert.Contains("Необходимо заполнить", LoginTests.post(c, "page_report_create.aspx/save",
+                    "{\"code\":0,\"name\":\" \",\"prow_other\":\"\",\"columns\":\"1,\",\"kind\":\"kind1\"}"));
+                Assert.Contains("хотябы одно значение", LoginTests.post(c, "page_report_create.aspx/save",
+                    "{\"code\":0,\"name\":\"r" + mark + "\",\"prow_other\":\"\",\"columns\":\"\",\"kind\":\"kind1\"}"));
+
+                string saved = LoginTests.post(c, "page_report_create.aspx/save",
+                    "{\"code\":0,\"name\":\"r" + mark + "\",\"prow_other\":\"5,6,\",\"columns\":\"1,2,\",\"kind\":\"kind1\"}");
+                string code = System.Text.RegularExpressions.Regex.Match(saved, "\"\\+\\+\\+\",null,\"(\\d+)\"").Groups[1].Value;
+                Assert.NotEqual("", code);
+                Assert.Contains("r" + mark, LoginTests.post(c, "page_report_create.aspx/loading", "{\"kind\":\"kind1\"}"));
+                Assert.Equal("{\"d\":[\"r" + mark + "\",\"5,6\",\"1,2,\"]}", LoginTests.post(c, "page_report_create.aspx/load_report", "{\"code\":" + code + "}"));
+            }
+        }
+
+        [Fact]
+        public void the_client_api_signs_in_a_user_and_refuses_a_wrong_password()
+        {
+            LoginTests.ensure_started();
+            using (var c = new HttpClient())
+            {
+                Assert.StartsWith("{\"d\":[\"ok\",", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"admin\",\"pass\":\"admin\"}"));
+                Assert.Equal("{\"d\":[\"no\",\"NONAME\"]}", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"admin\",\"pass\":\"wrong\"}"));
+            }
+        }
+    }
+}
