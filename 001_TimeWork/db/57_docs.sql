@@ -524,3 +524,40 @@ CREATE TABLE tbl_ips_setting_user (
     ip nvarchar(50) NULL
 )
 GO
+-- page/set_document: a filed document (its tags and files as '$' lists of ids; assign/unassign: who may see it),
+-- the links of documents to their tags (the tags of page/set_document_tags), and the files (content_data).
+IF OBJECT_ID(N'document') IS NULL
+CREATE TABLE document (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    user_id nvarchar(50) NULL,
+    rdate nvarchar(10) NULL,
+    rtime nvarchar(8) NULL,
+    subject nvarchar(400) NULL,
+    description nvarchar(4000) NULL,
+    topic_id nvarchar(50) NULL,
+    tags nvarchar(4000) NULL,
+    content_id nvarchar(4000) NULL,
+    is_disable nvarchar(1) NOT NULL DEFAULT '0',
+    is_force nvarchar(1) NOT NULL DEFAULT '0',
+    sdate nvarchar(10) NULL,
+    edate nvarchar(10) NULL,
+    assign nvarchar(4000) NULL,
+    unassign nvarchar(4000) NULL,
+    isdel nvarchar(1) NOT NULL DEFAULT '0'
+)
+GO
+IF OBJECT_ID(N'document_tag_rel') IS NULL
+CREATE TABLE document_tag_rel (
+    tag_id int NOT NULL,
+    doc_id int NOT NULL
+)
+GO
+IF OBJECT_ID(N'content_data') IS NULL
+CREATE TABLE content_data (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    d_type nvarchar(50) NULL,
+    d_id nvarchar(100) NULL,
+    d_ext nvarchar(20) NULL,
+    code nvarchar(10) NULL
+)
+GO

@@ -21,7 +21,7 @@ namespace TimeWork.page
         public static string[] get_tags()
         {
             string[] ar = new string[2];
-            DataTable sdt = WU.get_data(new MSSQL(), "select id, title from document_tag");
+            DataTable sdt = WU.get_data(new MSSQL(), "select id, label as title from tags");
             ar[0] = sdt.JsonTable();
             string error = "";
             ar[1] = TW.write_log_server(1, false, "load document tags", "", "private", "", out error);
@@ -43,12 +43,12 @@ namespace TimeWork.page
             DataTable dt = WU.get_data(db, $"select * from document where id = '{esc(code)}'");
             if (dt.Rows[0]["id"].ToString().Length > 0)
             {
-                sdt = WU.get_data(db, $"select * from document_tag where id in (select tag_id from document_tag_rel where doc_id = '{dt.Rows[0]["id"]}')");
+                sdt = WU.get_data(db, $"select * from tags where id in (select tag_id from document_tag_rel where doc_id = '{dt.Rows[0]["id"]}')");
                 for (int i = 0; i < sdt.Rows.Count; i++)
                 {
                     tags += $"{sdt.Rows[i].ItemArray[0]}$";
                 }
-                tags = tags.Substring(0, tags.Length - 1);
+                if (tags.Length > 0) tags = tags.Substring(0, tags.Length - 1);
             }
             if (dt.Rows[0]["content_id"].ToString().Length > 0)
             {
@@ -111,6 +111,7 @@ namespace TimeWork.page
                 foreach (DataRow row in tdt.Rows)
                 {
                     tids += $"{row[0]}$";
+                    db.DoCommand("insert into document_tag_rel (tag_id, doc_id) values (@tag, @doc)", "@tag", fnc.cint(row[0]), "@doc", fnc.cint(id));
                 }
                 tids = tids.Remove(tids.Length - 1);
             }
