@@ -6,7 +6,6 @@ namespace TimeWork
     public partial class cls_tran
     {
         public const string save = "ذخیره شد";
-        public const string alert_save = "اطلاعات ذخیره شد";
         public const string delete_query = "حذف شد";
 
         /// <summary>The rear of the text: its last length characters.</summary>
