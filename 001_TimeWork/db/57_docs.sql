@@ -234,7 +234,8 @@ CREATE TABLE Tbl_sand_docs (
 )
 GO
 -- Draft_List, Draft_Generate: the drafts (letters made from a view's columns) and their columns; a column is
--- one of the system's columns (sys_columns). Draft_Generate inserts a draft's columns by position, eight
+-- one of the system's columns (the pages' own table sys_columns, which is not made here: the SQL Server
+-- stand-in already gives that name to its view of SQL Server's sys.columns). Draft_Generate inserts a draft's columns by position, eight
 -- values, so drafts_columns has those eight columns (Draft_List's update of its delete_code finds none).
 IF OBJECT_ID(N'drafts') IS NULL
 CREATE TABLE drafts (
@@ -259,17 +260,6 @@ CREATE TABLE drafts_columns (
     format nvarchar(50) NULL,
     system_column_code int NULL,
     order_row int NULL
-)
-GO
-IF OBJECT_ID(N'sys_columns') IS NULL
-CREATE TABLE sys_columns (
-    column_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    column_name nvarchar(200) NULL,
-    caption nvarchar(200) NULL,
-    system_column_type nvarchar(50) NULL,
-    format nvarchar(50) NULL,
-    arabize int NOT NULL DEFAULT 0,
-    is_null int NOT NULL DEFAULT 1
 )
 GO
 -- page_report_create: a user's reports (the people, prow_other, and the variables shown, columns_list, as
@@ -559,5 +549,46 @@ CREATE TABLE content_data (
     d_id nvarchar(100) NULL,
     d_ext nvarchar(20) NULL,
     code nvarchar(10) NULL
+)
+GO
+-- chart (page_section_mail_chart): request functions under a root, the requests and their hours, the users'
+-- request classes, the mail classes of a section and the mails sent to a class.
+IF COL_LENGTH('request_fnc', 'root') IS NULL ALTER TABLE request_fnc ADD root nvarchar(50) NOT NULL DEFAULT ''
+GO
+IF COL_LENGTH('user', 'request_class') IS NULL ALTER TABLE [user] ADD request_class nvarchar(100) NULL
+GO
+IF COL_LENGTH('user', 'request_name') IS NULL ALTER TABLE [user] ADD request_name nvarchar(100) NULL
+GO
+IF COL_LENGTH('user', 'request_hour') IS NULL ALTER TABLE [user] ADD request_hour nvarchar(10) NULL
+GO
+IF COL_LENGTH('mail_class_sec', 'class_1') IS NULL ALTER TABLE mail_class_sec ADD class_1 nvarchar(100) NULL
+GO
+IF COL_LENGTH('mail_class_sec', 'class_2') IS NULL ALTER TABLE mail_class_sec ADD class_2 nvarchar(100) NULL
+GO
+IF COL_LENGTH('mail_class_sec', 'class_3') IS NULL ALTER TABLE mail_class_sec ADD class_3 nvarchar(100) NULL
+GO
+IF OBJECT_ID(N'mail') IS NULL
+CREATE TABLE mail (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    at_class nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID(N'user_req_fnc_lv2') IS NULL
+CREATE TABLE user_req_fnc_lv2 (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    root nvarchar(50) NULL,
+    request_fnc nvarchar(100) NULL,
+    sdate nvarchar(10) NULL,
+    edate nvarchar(10) NULL,
+    apply_status nvarchar(10) NULL,
+    mtime nvarchar(20) NULL
+)
+GO
+IF OBJECT_ID(N'user_req_js') IS NULL
+CREATE TABLE user_req_js (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    root nvarchar(50) NULL,
+    request_fnc nvarchar(100) NULL,
+    request_hour nvarchar(10) NULL
 )
 GO
