@@ -592,3 +592,32 @@ CREATE TABLE user_req_js (
     request_hour nvarchar(10) NULL
 )
 GO
+-- table_columns: the columns chosen for a report in a year (the rows of earlier choices are kept, deleted '1'),
+-- and the log of the pages opened.
+IF OBJECT_ID(N'T3Reports') IS NULL
+CREATE TABLE T3Reports (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    report_id nvarchar(50) NULL,
+    title nvarchar(200) NULL,
+    f_y_id nvarchar(4) NULL,
+    type nvarchar(10) NULL,
+    deleted nvarchar(1) NOT NULL DEFAULT '0'
+)
+GO
+IF OBJECT_ID(N'T3PageLog') IS NULL
+CREATE TABLE T3PageLog (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    page nvarchar(400) NULL
+)
+GO
+-- page_table_fields: the fields of a designed table (and its sub-table), in their order.
+IF OBJECT_ID(N'tb_field') IS NULL
+CREATE TABLE tb_field (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    table_id int NULL,
+    table_sub_id int NULL,
+    name nvarchar(200) NULL,
+    title nvarchar(200) NULL,
+    sort int NOT NULL DEFAULT 0
+)
+GO

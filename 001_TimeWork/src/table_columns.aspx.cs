@@ -22,7 +22,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string loading(string d, string rep_id)
         {
-            DataTable dt = new MSSQL().Select("Select * from T3Reports where id = '" + (rep_id ?? "").Replace("'", "''") + "' and deleted = '0' and f_y_id = " + AddinModule.CurrentYear);
+            DataTable dt = new MSSQL().Select("Select * from T3Reports where report_id = '" + (rep_id ?? "").Replace("'", "''") + "' and deleted = '0' and f_y_id = " + AddinModule.CurrentYear);
 
             string f = "";
 
@@ -64,7 +64,7 @@ namespace TimeWork
         {
             string data = "";
 
-            DataTable dt = new MSSQL().Select("Select * from T3Reports where id = '" + (rep_id ?? "").Replace("'", "''") + "' and deleted = '0' and f_y_id = " + AddinModule.CurrentYear);
+            DataTable dt = new MSSQL().Select("Select * from T3Reports where report_id = '" + (rep_id ?? "").Replace("'", "''") + "' and deleted = '0' and f_y_id = " + AddinModule.CurrentYear);
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {

@@ -109,6 +109,10 @@ namespace TimeWork.Tests
                 Assert.NotEqual("", code);
                 Assert.Contains("r" + mark, LoginTests.post(c, "page_report_create.aspx/loading", "{\"kind\":\"kind1\"}"));
                 Assert.Equal("{\"d\":[\"r" + mark + "\",\"5,6\",\"1,2,\"]}", LoginTests.post(c, "page_report_create.aspx/load_report", "{\"code\":" + code + "}"));
+
+                // the columns chosen for a report are read back by the report
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "table_columns.aspx/save", "{\"d\":\"w1*w2\",\"rep_id\":\"" + mark + "\"}"));
+                Assert.Equal("{\"d\":\"w1*w2\"}", LoginTests.post(c, "table_columns.aspx/get_columns", "{\"rep_id\":\"" + mark + "\"}"));
             }
         }
 
