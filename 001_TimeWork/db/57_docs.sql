@@ -621,3 +621,52 @@ CREATE TABLE tb_field (
     sort int NOT NULL DEFAULT 0
 )
 GO
+-- page_export_create, view_list: the export formats (a user's named list of columns, '|' separated ids of
+-- export_create_column) and the columns an export may have, by kind (the kinds report_kind_change offers);
+-- the pages call them through their procedures (MariaDB's dialect, as the stand-in passes procedures).
+IF OBJECT_ID(N'export_create') IS NULL
+CREATE TABLE export_create (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    usname nvarchar(50) NULL,
+    name nvarchar(200) NULL,
+    kind nvarchar(50) NULL,
+    active int NOT NULL DEFAULT 1,
+    prow_other nvarchar(4000) NULL,
+    columns nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'export_create_column') IS NULL
+CREATE TABLE export_create_column (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(100) NULL,
+    top_name nvarchar(100) NULL,
+    help nvarchar(200) NULL
+)
+GO
+CREATE PROCEDURE export_create_kind() READS SQL DATA
+SELECT 'attend' AS id, N'حضور و غیاب' AS name UNION ALL SELECT 'other', N'سایر'
+GO
+CREATE PROCEDURE export_create_add(p_user varchar(50), p_name varchar(200), p_kind varchar(50), p_active int) MODIFIES SQL DATA
+BEGIN
+INSERT INTO export_create (usname, name, kind, active) VALUES (p_user, p_name, p_kind, p_active);
+SELECT LAST_INSERT_ID() AS id;
+END
+GO
+CREATE PROCEDURE export_create_edit(p_code int, p_name varchar(200), p_x varchar(10), p_prow_other varchar(4000), p_y int, p_columns varchar(4000), p_z int) MODIFIES SQL DATA
+UPDATE export_create SET name = p_name, prow_other = p_prow_other, columns = p_columns WHERE id = p_code
+GO
+CREATE PROCEDURE export_create_delete(p_code int) MODIFIES SQL DATA
+DELETE FROM export_create WHERE id = p_code
+GO
+CREATE PROCEDURE export_create_get(p_code int) READS SQL DATA
+SELECT * FROM export_create WHERE id = p_code
+GO
+CREATE PROCEDURE export_create_get_tbl() READS SQL DATA
+SELECT * FROM export_create_column ORDER BY id
+GO
+CREATE PROCEDURE export_create_columns() READS SQL DATA
+SELECT id, name, top_name, help FROM export_create_column ORDER BY id
+GO
+CREATE PROCEDURE export_create_list() READS SQL DATA
+SELECT id, name, kind, usname FROM export_create ORDER BY id
+GO

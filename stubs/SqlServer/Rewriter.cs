@@ -79,8 +79,10 @@ namespace TimeWork.SqlServer
                     }
                 case "DROP": case "TRUNCATE": return new Step { sql = Tsql.emit(rw(toks)), ddl = true };
             }
-            // A statement that is only a procedure's name runs it, as EXEC would.
-            if (a.IsName && !Keywords.Contains(a.text) && (toks.Count == 1 || toks.Count == 3 && toks[1].IsOp(".") && toks[2].IsName))
+            // A statement that is only a procedure's name runs it, as EXEC would; so does a schema's procedure
+            // (dbo.p) and its arguments (a literal or a variable first), as the first statement of a batch may be.
+            int n = toks.Count >= 3 && toks[1].IsOp(".") && toks[2].IsName ? 3 : 1;
+            if (a.IsName && !Keywords.Contains(a.text) && (toks.Count == n || n == 3 && toks.Count > n && "snvx".IndexOf(toks[n].kind) >= 0))
                 return exec(L(W("EXEC")).Concat(toks).ToList());
             return new Step { sql = Tsql.emit(rw(toks)) };
         }

@@ -117,6 +117,25 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void an_export_format_is_saved_listed_read_back_and_deleted()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":[null,\"ستونی را انتخاب کنید\",null]}", LoginTests.post(c, "page_export_create.aspx/save",
+                    "{\"code\":0,\"name\":\"x" + mark + "\",\"prow_other\":\"\",\"columns\":\"\",\"kind\":\"attend\"}"));
+                string saved = LoginTests.post(c, "page_export_create.aspx/save",
+                    "{\"code\":0,\"name\":\"x" + mark + "\",\"prow_other\":\"1\",\"columns\":\"1|2|\",\"kind\":\"attend\"}");
+                string code = System.Text.RegularExpressions.Regex.Match(saved, "\"1\",\"(\\d+)\"").Groups[1].Value;
+                Assert.Contains("x" + mark, LoginTests.post(c, "view_list.aspx/load", "{}"));
+                Assert.Contains("\"x" + mark + "\",\"1|2|\"", LoginTests.post(c, "page_export_create.aspx/load_report", "{\"code\":" + code + "}"));
+
+                LoginTests.post(c, "page_export_create.aspx/delete", "{\"code\":" + code + "}");
+                Assert.DoesNotContain("x" + mark, LoginTests.post(c, "view_list.aspx/load", "{}"));
+            }
+        }
+
+        [Fact]
         public void the_client_api_signs_in_a_user_and_refuses_a_wrong_password()
         {
             LoginTests.ensure_started();
