@@ -670,3 +670,17 @@ GO
 CREATE PROCEDURE export_create_list() READS SQL DATA
 SELECT id, name, kind, usname FROM export_create ORDER BY id
 GO
+-- page_options: the organisation's settings that the page lists and saves (save changes only the settings that
+-- have a row here; datatype says how a value is checked).
+IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'organization_n')
+INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
+    ('organization_n', N'', N'نام سازمان', 'text', N'نام سازمان'),
+    ('organization_e', N'', N'نام لاتین سازمان', 'text', N'نام لاتین سازمان'),
+    ('organization_tell', N'', N'تلفن', 'text', N'تلفن'),
+    ('organization_addr', N'', N'نشانی', 'text', N'نشانی'),
+    ('organization_form', N'', N'فرم سازمان', 'text', N'فرم سازمان'),
+    ('organization_co_n', N'', N'نام شرکت', 'text', N'نام شرکت'),
+    ('organization_Prg', N'', N'نام برنامه', 'text', N'نام برنامه'),
+    ('dateday', N'1', N'روز شروع ماه', 'number', N'روز شروع ماه'),
+    ('admin_organization_n', N'', N'نام مدیر سازمان', 'text', N'نام مدیر سازمان')
+GO

@@ -136,6 +136,22 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void an_organisation_setting_is_saved_and_listed_and_a_wrong_value_is_refused()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"تنظیمات با موفقیت ذخیره شد\"}", LoginTests.post(c, "page_options.aspx/save",
+                    "{\"data\":\"[{\\\"str1\\\":\\\"organization_tell\\\",\\\"str2\\\":\\\"t" + mark + "\\\"}]\"}"));
+                Assert.Contains("\"t" + mark + "\"", LoginTests.post(c, "page_options.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"لطفا مقدار صحیح برای روز شروع ماه وارد کنید\"}", LoginTests.post(c, "page_options.aspx/save",
+                    "{\"data\":\"[{\\\"str1\\\":\\\"dateday\\\",\\\"str2\\\":\\\"x\\\"}]\"}"));
+                Assert.Equal("{\"d\":\"نام سازمان نمی تواند خالی باشد\"}", LoginTests.post(c, "page_options.aspx/save",
+                    "{\"data\":\"[{\\\"str1\\\":\\\"organization_n\\\",\\\"str2\\\":\\\" \\\"}]\"}"));
+            }
+        }
+
+        [Fact]
         public void the_client_api_signs_in_a_user_and_refuses_a_wrong_password()
         {
             LoginTests.ensure_started();
