@@ -568,9 +568,9 @@ namespace TimeWork
             hDevice = 0;
             Connected = false;
 
-            // A true result from CheckIpValidity makes this method stop before any socket is
+            // An address that is not an IP makes this method stop before any socket is
             // opened.
-            if (class_BasicOperation.CheckIpValidity(ip_address, ""))
+            if (!System.Net.IPAddress.TryParse(ip_address, out _))
             {
                 message = "    ";
                 return false;
@@ -681,12 +681,12 @@ namespace TimeWork
 
             // The start and end dates are converted to seconds since 1970 the same way setTime
             // writes the clock, so both sides use the same local-time seconds.
-            DateTime d = persianDate.to_dateGeorgian(sdate, "");
+            DateTime d = fnc.to_miladi(sdate);
             long min2mil_start = d.Ticks;
             int mtemp_start = (int)((min2mil_start -
                 new DateTime(1970, 1, 1).Ticks) / TimeSpan.TicksPerSecond);
 
-            d = persianDate.to_dateGeorgian(edate, "");
+            d = fnc.to_miladi(edate);
             long min2mil_end = d.Ticks;
             int mtemp_end = (int)((min2mil_end -
                 new DateTime(1970, 1, 1).Ticks) / TimeSpan.TicksPerSecond);
@@ -760,7 +760,7 @@ namespace TimeWork
 
                 // Only the first 10 characters of the Persian date are kept, which drops any time
                 // part FarsiDate adds.
-                string date_text = class_BasicOperation.FarsiDate(log_date).Substring(0, 10);
+                string date_text = fnc.to_shamsi(log_date).Substring(0, 10);
 
                 // Hour and minute are each padded to two digits. For example, 7:05 gives "07" and
                 // "05" joined by separator.
@@ -791,12 +791,12 @@ namespace TimeWork
         {
             IntPtr read_ptr = IntPtr.Zero;
 
-            DateTime d = persianDate.to_dateGeorgian(sdate, "");
+            DateTime d = fnc.to_miladi(sdate);
             long min2mil_start = d.Ticks;
             int mtemp_start = (int)((min2mil_start -
                 new DateTime(1970, 1, 1).Ticks) / TimeSpan.TicksPerSecond);
 
-            d = persianDate.to_dateGeorgian(edate, "");
+            d = fnc.to_miladi(edate);
             long min2mil_end = d.Ticks;
             int mtemp_end = (int)((min2mil_end -
                 new DateTime(1970, 1, 1).Ticks) / TimeSpan.TicksPerSecond);
@@ -915,8 +915,49 @@ namespace TimeWork
             string desc = dr.desc;
             string msg;
 
-            bool b = class_basic.set_offline(pid, date, time, key, ip_address,
-                desc, out msg);
+            bool b = main.InsertMyEntranceC(pid, date, time, key, ip_address, desc);
+        }
+
+        /// <summary>
+        /// Reads a log that the terminal exported to an .xml file: each record is a row with the fields of
+        /// the terminal's log record (user_id, event_time in seconds since 1970, event_type); the records of
+        /// the log events between sdate and edate whose user is in pid_start..pid_end are stored as the
+        /// terminal's are.
+        /// </summary>
+        void set_offline_com2(string file_name, string sdate, string edate, long pid_start, long pid_end)
+        {
+            try
+            {
+                System.Data.DataSet ds = new System.Data.DataSet();
+                ds.ReadXml(file_name);
+                DateTime start = fnc.to_miladi(sdate);
+                DateTime end = fnc.to_miladi(edate).AddDays(1);
+                log_count = ds.Tables.Count == 0 ? 0 : ds.Tables[0].Rows.Count;
+                for (log_index = 0; log_index < log_count && !stop; log_index++)
+                {
+                    System.Data.DataRow row = ds.Tables[0].Rows[log_index];
+                    long user_id = Convert.ToInt64(row["user_id"]);
+                    DateTime log_date = new DateTime(1970, 1, 1).AddSeconds(Convert.ToInt64(row["event_time"]));
+                    if (Array.IndexOf(log_events, Convert.ToInt32(row["event_type"])) < 0) continue;
+                    if (user_id < pid_start || user_id > pid_end || log_date < start || log_date >= end) continue;
+
+                    data_io dr = new data_io();
+                    dr.pid = user_id.ToString();
+                    dr.date = fnc.to_shamsi(log_date).Substring(0, 10);
+                    dr.time = log_date.ToString("HH:mm");
+                    dr.key = "";
+                    dr.place = ip_address;
+                    dr.desc = "";
+                    check_and_store(dr);
+                    cnt++;
+                }
+                ok = !stop;
+            }
+            catch (Exception ex)
+            {
+                message = ex.Message;
+                ok = false;
+            }
         }
 
         //################################################################
@@ -955,7 +996,7 @@ namespace TimeWork
 
             session.file_name = folderBrowserDialog1.FileName;
 
-            if (class_BasicOperation.CheckFile(session.file_name, ""))
+            if (System.IO.File.Exists(session.file_name))
                 cThread = new Thread(new ThreadStart(session.run));
             else
                 return false;

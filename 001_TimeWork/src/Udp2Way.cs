@@ -16,7 +16,7 @@ namespace TimeWork
             channel = new UdpClient(iPort);
             ep = new IPEndPoint(IPAddress.Parse(ip), uPort);
             channel.Connect(ep); //otherwise SendData wont work
-            IAsyncResult ar = channel.BeginReceive(new AsyncCallback(Listening), Constant.handlerLength);
+            IAsyncResult ar = channel.BeginReceive(new AsyncCallback(Listening), null); // the state object, which Listening does not read
         }
         public void Disconnect()
         {
@@ -51,7 +51,7 @@ namespace TimeWork
             {
                 try
                 {
-                    IAsyncResult ar2 = channel.BeginReceive(new AsyncCallback(Listening), Constant.handlerLength);
+                    IAsyncResult ar2 = channel.BeginReceive(new AsyncCallback(Listening), null); // the state object, which Listening does not read
                 }
                 catch (ObjectDisposedException)
                 {

@@ -48,6 +48,7 @@ namespace TimeWork
             // A closed or cancelled range dialog leaves b.ok false, and nothing is started.
             if (b.ok == false) return false;
             string fileName = opd.FileName;
+#if OBFUSCATED_LOOKUPS
             if (fileName != "")
             {
                 // The lambda reads b's dates and personnel range when the thread runs. The thread
@@ -56,6 +57,7 @@ namespace TimeWork
                 ir.Start();
                 return true;
             }
+#endif
             return false;
         }
     }

@@ -292,6 +292,36 @@ namespace TimeWork
                 return false;
         }
 
+        /// <summary>
+        /// The file that the device writes to a USB stick holds its log as the list get_att_log answers:
+        /// its records between sdate and edate (yyyy/MM/dd, Persian) are stored as the device's are.
+        /// </summary>
+        private void read_usb_thread(string file_name, string sdate, string edate)
+        {
+            try
+            {
+                DataTable table = this.read_xml(File.ReadAllText(file_name, Encoding.UTF8));
+                this.raden_users = table.Clone();
+                foreach (DataRow row in table.Rows)
+                {
+                    string datetime = row["datetime"].ToString().Replace("QUOTE", "");
+                    string date = fnc.to_shamsi(new DateTime(
+                        Convert.ToInt32(datetime.Substring(0, 4)),
+                        Convert.ToInt32(datetime.Substring(5, 2)),
+                        Convert.ToInt32(datetime.Substring(8, 2)))).Substring(0, 10);
+                    if (string.Compare(date, sdate) >= 0 && string.Compare(date, edate) <= 0)
+                        this.raden_users.ImportRow(row);
+                }
+                this.process_raden_data();
+                ok = true;
+            }
+            catch (Exception ex)
+            {
+                message = ex.Message;
+                ok = false;
+            }
+        }
+
         private sealed class ReadUsbTask
         {
             public cls_raden owner;

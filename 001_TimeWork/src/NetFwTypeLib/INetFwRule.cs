@@ -113,6 +113,20 @@ namespace NetFwTypeLib
 			set;
 		}
 
+		[DispId(15)]
+		string Grouping
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(15)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(15)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
 		/// <summary>
 		/// Holds NET_FW_ACTION_BLOCK or NET_FW_ACTION_ALLOW; MAX is only a count and never a valid
 		/// action.

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="DeviceDefinitionForm.aspx.cs" Inherits="TimeWork.DeviceDefinitionForm" %>

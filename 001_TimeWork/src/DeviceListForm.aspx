@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="DeviceListForm.aspx.cs" Inherits="TimeWork.DeviceListForm" %>
