@@ -417,14 +417,14 @@ namespace TimeWork {
         /// <summary>
         /// One clock record read from a device: personnel is the person's number on the device (people.pid),
         /// date solar yyyy/MM/dd (a Gregorian yyyy/MM/dd, year above 1500, is turned to solar), time HH:mm.
-        /// It goes to the engine's history table (time: minutes since 2000-01-01 plus the time's minutes).
+        /// It goes to the engine's history table (time: minutes since 2000-01-01 plus the time's minutes), and to
+        /// the pages' tbl_history for the person whose device id it is in tbl_person.
         /// False when no person has that number, the date or time is not one, or the record is already there.
         /// </summary>
         public static bool InsertMyEntranceC(string personnel, string date, string time, string action, string device, string detail)
         {
             string pid = (personnel ?? "").Trim();
             MSSQL db = new MSSQL();
-            if (pid == "" || db.Select("select [row] from people where pid = @pid", "@pid", pid).Rows.Count == 0) return false;
 
             date = fnc.fa_to_en(date ?? "").Trim().Replace('-', '/');
             if (date.Length >= 10 && int.TryParse(date.Substring(0, 4), out int year) && year > 1500)
@@ -435,8 +435,18 @@ namespace TimeWork {
             }
             if (!fnc.is_date(date) || !fnc.is_time(time)) return false;
 
+            // The pages' clock records (tbl_history, which page_time_month shows) file it under the tag prow
+            // of the person whose device id (tbl_person.person_id) it is, once.
+            bool filed = false;
+            if (pid != "")
+                foreach (DataRow p in db.Select("select tag_prow from tbl_person where person_id = @pid", "@pid", pid).Rows)
+                    if (db.Select("select hrow from tbl_history where prow = @prow and hdate = @date and htime = @time", "@prow", p["tag_prow"], "@date", date, "@time", time).Rows.Count == 0)
+                        filed |= MSSQL.insert_instant_history(fnc.cstr(p["tag_prow"]), date, time, action ?? "", device ?? "") == 1;
+
+            if (pid == "" || db.Select("select [row] from people where pid = @pid", "@pid", pid).Rows.Count == 0) return filed;
+
             int tv = report_.date_to_tv(date, "yyyy/MM/dd") + fnc.time_to_minute(time);
-            if (db.Select("select id from history where person_id = @pid and time = @tv", "@pid", pid, "@tv", tv).Rows.Count > 0) return false;
+            if (db.Select("select id from history where person_id = @pid and time = @tv", "@pid", pid, "@tv", tv).Rows.Count > 0) return filed;
 
             int machine;
             int.TryParse(device, out machine);
@@ -444,7 +454,7 @@ namespace TimeWork {
             int sys_time = (int)(DateTime.Now - report_.tv_origin).TotalMinutes;
             return db.DoCommand("insert into history (person_id, action, date, machine_id, time, source, sys_time, detail) values (@pid, @action, @date, @machine, @tv, @source, @sys, @detail)",
                 "@pid", pid, "@action", action ?? "", "@date", date, "@machine", machine, "@tv", tv,
-                "@source", source.Length > 20 ? source.Substring(0, 20) : source, "@sys", sys_time, "@detail", detail ?? "") == 1;
+                "@source", source.Length > 20 ? source.Substring(0, 20) : source, "@sys", sys_time, "@detail", detail ?? "") == 1 || filed;
         }
     }
 }

@@ -1,12 +1,93 @@
 using System;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
 using TimeWork;
 using Xunit;
 
 namespace TimeWork.Tests
 {
-    // A device's clock record stored by personnel number (main.InsertMyEntranceC) against the SQL Server stand-in.
+    // Devices: defining and listing clocks through the running program; a clock's records read by its driver
+    // from the clock stand-in (stubs/PalizClock, 127.0.0.1:PALIZ_PORT) into the clock-record tables.
     public class DevicesTests
     {
+        static readonly int paliz_port = int.Parse(Environment.GetEnvironmentVariable("PALIZ_PORT") ?? "5005");
+
+        static string device_json(int code, int number, string ip, string detail)
+        {
+            return "{\"deviceInfo\":\"{\\\"deviceCode\\\":" + code + ",\\\"number\\\":" + number + ",\\\"location\\\":\\\"gate\\\",\\\"device_kind_id\\\":1," +
+                "\\\"ip_address\\\":\\\"" + ip + "\\\",\\\"port_address\\\":\\\"" + paliz_port + "\\\",\\\"skip_attendance\\\":1,\\\"detail\\\":\\\"" + detail + "\\\"}\"}";
+        }
+
+        [Fact]
+        public void a_device_saved_is_listed_edited_and_deleted()
+        {
+            LoginTests.ensure_started();
+            int number = 100000 + new Random().Next(800000);
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "DeviceDefinitionForm.aspx/SaveDeviceInfo", device_json(0, number, "127.0.0.1", "d" + number)));
+                Assert.Contains("d" + number, LoginTests.post(c, "DeviceListForm.aspx/load", "{}"));
+
+                // a second device with the same number is refused with the page's message
+                Assert.Equal("{\"d\":\"invalidData\"}", LoginTests.post(c, "DeviceDefinitionForm.aspx/SaveDeviceInfo", device_json(0, number, "127.0.0.1", "x")));
+
+                string code = EngineTests.connect().ExecuteScalar("select code from device where number = " + number);
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "DeviceDefinitionForm.aspx/SaveDeviceInfo", device_json(int.Parse(code), number, "127.0.0.1", "e" + number)));
+                string loaded = LoginTests.post(c, "DeviceDefinitionForm.aspx/LoadData", "{\"deviceCode\":" + code + "}");
+                Assert.Contains("e" + number, loaded);
+                Assert.Contains("127.0.0.1", loaded);
+
+                Assert.Equal("{\"d\":\"AccessSubmitted\"}", LoginTests.post(c, "DeviceListForm.aspx/delete", "{\"code\":" + code + "}"));
+                Assert.DoesNotContain("e" + number, LoginTests.post(c, "DeviceListForm.aspx/load", "{}"));
+            }
+        }
+
+        // a record as a person clocking at the stand-in makes it (its packet code 200)
+        static void clock_in(string record)
+        {
+            byte[] data = Encoding.UTF8.GetBytes(record);
+            byte[] p = new byte[20 + data.Length];
+            for (int i = 0; i < 9; i++) p[i] = (byte)i;
+            p[9] = 200;
+            p[11] = (byte)data.Length;
+            data.CopyTo(p, 20);
+            using (var u = new UdpClient())
+            {
+                u.Client.ReceiveTimeout = 3000;
+                u.Send(p, p.Length, "127.0.0.1", paliz_port);
+                IPEndPoint from = null;
+                Assert.Equal(0, u.Receive(ref from)[14]);
+            }
+        }
+
+        [Fact]
+        public void a_record_read_from_the_clock_shows_on_the_month_page_once()
+        {
+            LoginTests.ensure_started();
+            MSSQL m = EngineTests.connect();
+            int prow = 100000 + new Random().Next(800000);
+            m.DoCommand("INSERT INTO tbl_person (prow, person_id, name, tag_prow) VALUES (@p, @p, N'clock', @p)", "@p", prow);
+            clock_in(prow + "|08:05:10|2024-09-22|0|1");
+            clock_in(prow + "|17:20:00|2024-09-23|0|1");   // the next day: outside the dates asked
+
+            var paliz = new cls_paliz { ip = "127.0.0.1", port = (short)paliz_port };
+            paliz.initialaiz(true);
+            Assert.True(paliz.get_offline(true, "2024/09/22", "2024/09/22"));
+            Assert.True(paliz.get_offline(false, "2024/09/22", "2024/09/22"));   // read again: filed once
+
+            var h = m.Select("select hdate, htime from tbl_history where prow = @p", "@p", prow);
+            Assert.Single(h.Rows);
+            Assert.Equal("1403/07/01", h.Rows[0]["hdate"].ToString());
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                Assert.Contains("08:05", LoginTests.post(c, "page_time_month.aspx/load_prow", "{\"date\":\"1403/07/01\",\"prow\":" + prow + "}"));
+            }
+        }
+
         [Fact]
         public void device_record_goes_to_history_for_the_person_once()
         {
@@ -18,6 +99,7 @@ namespace TimeWork.Tests
             Assert.True(main.InsertMyEntranceC("d_t1", "2024/09/22", "08:05", "ورود", "3", ""));   // Gregorian: 1403/07/01
             Assert.False(main.InsertMyEntranceC("d_t1", "1403/07/01", "08:05", "", "3", ""));     // already there
             Assert.False(main.InsertMyEntranceC("d_none", "1403/07/01", "08:05", "", "3", ""));   // no such person
+            Assert.False(main.InsertMyEntranceC("d_t1", "1403/07/01", "25:05", "", "3", ""));     // no such time
 
             var h = m.Select("select date, time, machine_id from history where person_id = 'd_t1'");
             Assert.Single(h.Rows);
