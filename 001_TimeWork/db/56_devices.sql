@@ -41,3 +41,38 @@ GO
 CREATE PROCEDURE deviceLoad() READS SQL DATA
 SELECT code, number, name, ip_address, port_address, detail FROM device WHERE isDelete = 0 ORDER BY number
 GO
+-- page/DeviceConnection/CameraCropWelnebex: the people's id and device (c7) beside their code and name.
+IF COL_LENGTH('employees','id') IS NULL ALTER TABLE employees ADD id int NULL
+GO
+IF COL_LENGTH('employees','c7') IS NULL ALTER TABLE employees ADD c7 nvarchar(200) NULL
+GO
+-- page_device_monitoring, page_device_monitoring_new (fn.AppCodeName is "tw"): the devices' data records, the
+-- search fields of each (tblfieldsql_tblfield_id is its data_code) and the fields a record may use.
+IF OBJECT_ID(N'tw_data') IS NULL
+CREATE TABLE tw_data (
+    data_template int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    data_code int NOT NULL DEFAULT 0,
+    data_name nvarchar(200) NULL,
+    tblfieldsql_name nvarchar(200) NULL,
+    data_style nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tw_data_sql') IS NULL
+CREATE TABLE tw_data_sql (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tblfieldsql_tblfield_id int NULL,
+    tblfieldsql_tblfield_name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'tw_field') IS NULL
+CREATE TABLE tw_field (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    field_name nvarchar(200) NULL,
+    field_type nvarchar(50) NULL,
+    indata_defined varchar(1) NOT NULL DEFAULT '0'
+)
+GO
+-- page_device_monitoring.copy: the copied record takes the name given.
+CREATE PROCEDURE engine_tw_data_insert(p_data_template int, p_data_name varchar(200)) MODIFIES SQL DATA
+UPDATE tw_data SET data_name = p_data_name WHERE data_template = p_data_template
+GO

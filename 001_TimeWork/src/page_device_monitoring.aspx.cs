@@ -79,7 +79,7 @@ namespace TimeWork
             string gz;
             if (!fn.DBS_DBN_IncludeField(mssql, "data", "data_name", "data_template", name, fn.DBS_PSTR_Numeric(code), out gz)) return fn.DBS_ASP_Error(gz);
 
-            int f = mssql.DoCommand("engine_" + fn.AppCodeName + "_data_insert", "@data_template=" + gz + "&@data_name=" + gz );
+            int f = mssql.DoCommand("engine_" + fn.AppCodeName + "_data_insert", "@data_template", gz, "@data_name", name);
      
 
             return fn.DBS_ASP_Timestamp();

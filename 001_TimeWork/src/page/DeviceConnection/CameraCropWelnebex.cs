@@ -90,6 +90,7 @@ namespace TimeWork.page.DeviceConnection
                 }
 
                 System.Data.DataTable resoult = new System.Data.DataTable();
+                for (int c = 0; c < 5; c++) resoult.Columns.Add(); // its rows have five values
                 System.Data.DataRowCollection resoultRows = resoult.Rows;
                 System.Data.DataRow defaultDevice = resoultRows.Add(new object[] { "0", "لطفا یک گزینه را انتخاب کنید", f.value, f.ok, w.ln });
 

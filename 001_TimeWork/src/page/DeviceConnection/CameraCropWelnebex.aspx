@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="CameraCropWelnebex.cs" Inherits="TimeWork.page.DeviceConnection.CameraCropWelnebex" %>
