@@ -76,3 +76,28 @@ GO
 CREATE PROCEDURE engine_tw_data_insert(p_data_template int, p_data_name varchar(200)) MODIFIES SQL DATA
 UPDATE tw_data SET data_name = p_data_name WHERE data_template = p_data_template
 GO
+-- ZalleRex/io-monitoring1 (Site/page_io-monitoring): the building-control projects, their controllers'
+-- addresses, and the I/O devices.
+IF OBJECT_ID(N'Projects') IS NULL
+CREATE TABLE Projects (
+    ID_onany int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Title nvarchar(200) NULL,
+    Code_Dastgah nvarchar(50) NULL,
+    Name_Sherkat nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'Project_Devices') IS NULL
+CREATE TABLE Project_Devices (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_Project int NULL,
+    Ip varchar(50) NULL,
+    Port varchar(10) NULL,
+    Remarks nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'EqDevices') IS NULL
+CREATE TABLE EqDevices (
+    Code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID nvarchar(200) NULL
+)
+GO

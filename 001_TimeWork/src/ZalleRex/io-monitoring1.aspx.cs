@@ -74,7 +74,7 @@ namespace ZalleRex
         {
             MSSQL db = new MSSQL();
             string msg;
-            if (db.copy_row("EqDevices", "Code", "ID", name, code.ToString(), out msg))
+            if (DBLayerChasht2.localdb.DB_Insert_From_Select("EqDevices", "Code", "ID", name, code.ToString(), out msg))
             {
                 return "success";
             } else
