@@ -478,26 +478,10 @@ namespace TimeWork
             return fnc.to_shamsi(new DateTime(year, month, day)).Substring(0, 10);
         }
 
-        /// <summary>
-        /// Reads a log the device wrote to a USB stick: a record a line, its enroll number and date-time
-        /// (yyyy-MM-dd HH:mm[:ss], the device's Gregorian time) separated by a tab, comma or blanks (the program
-        /// chose this form); the records from sdate to edate (Persian yyyy/MM/dd) are stored, until stop_usb.
-        /// </summary>
+        /// <summary>Reads a log the device wrote to a USB stick (fnc.usb_log), until stop_usb.</summary>
         private void Read(string file_name, string sdate, string edate)
         {
-            string[] lines = System.IO.File.ReadAllLines(file_name);
-            log_count = lines.Length;
-            for (log_index = 0; log_index < log_count && !stop_usb; log_index++)
-            {
-                string[] f = lines[log_index].Split(new char[] { '\t', ',', ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                DateTime t;
-                if (f.Length < 3 || !DateTime.TryParse(f[1] + " " + f[2], System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out t))
-                    continue;
-                string date = FormatDate(t.Year, t.Month, t.Day);
-                if (fnc.date_in_range(sdate, edate, date))
-                    main.InsertMyEntranceC(f[0], date, t.ToString("HH:mm"), "", ip, "SBXPC");
-            }
-            message = stop_usb ? "" : "OK";
+            message = fnc.usb_log(file_name, sdate, edate, ip, "SBXPC", ref log_index, ref log_count, () => stop_usb) ? "OK" : "";
         }
 
         private void GetOperationReport()

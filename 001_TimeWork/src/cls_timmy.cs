@@ -334,6 +334,12 @@ namespace TimeWork
 			return false;
 		}
 
+		/// <summary>Reads a log the clock wrote to a USB stick (fnc.usb_log), until stop_usb.</summary>
+		private void USB_download(string file_name, string sdate, string edate)
+		{
+			message = fnc.usb_log(file_name, sdate, edate, iMachineNumber.ToString(), "timmy", ref log_index, ref log_count, () => stop_usb) ? "OK" : "";
+		}
+
 		private void GetError()
 		{
 			// The code is reset first so an old value is not reported if the call leaves it
