@@ -1,9 +1,12 @@
 // Stand-in for TimeAttendanceDLL, the Pishgaman clock SDK (used by Cls_pishgaman), which cannot be had here.
-// It holds only the members Cls_pishgaman calls. The wrapper answers as a clock that is not connected:
-// Connect_TCPIP and every device call give Common.ERROR_NO_CONNECT and read nothing. The helpers
+// It holds only the members Cls_pishgaman calls. Its clock is a plain one that is there at every TCP/IP
+// address (Connect_TCPIP opens it) and holds what it is handed: the users (by personnel ID) with their
+// fingerprint data, its setting and its clock. Its event log is empty (no one clocks at it). The helpers
 // (Cryptography, Utility, DateTimeHelper) do their work on this machine.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 namespace TimeAttendanceDLL
 {
@@ -45,6 +48,14 @@ namespace TimeAttendanceDLL
         public byte exp_date_day;
         public byte enabled;
         public byte night;
+
+        // what the clock keeps of a user handed to it (no caller's member)
+        internal CUserToken Copy()
+        {
+            CUserToken c = (CUserToken)MemberwiseClone();
+            c.password = password == null ? null : (byte[])password.Clone();
+            return c;
+        }
     }
 
     public class CSettingToken
@@ -72,31 +83,166 @@ namespace TimeAttendanceDLL
 
     public class TimeAttendanceWrapper : IDisposable
     {
-        const int none = Common.ERROR_NO_CONNECT;
+        class Clock
+        {
+            public readonly SortedDictionary<int, CUserToken> users = new SortedDictionary<int, CUserToken>();
+            public readonly Dictionary<uint, List<byte>> fingerprints = new Dictionary<uint, List<byte>>();
+            public CSettingToken setting = new CSettingToken { password = new byte[6] };
+            public CDateTimeToken time;
+            public bool enabled = true;
+        }
 
-        public int Connect_TCPIP(string ip, int port, ref Exception error) { return none; }
-        public int SetCommunicationPassword(string password) { return none; }
-        public int DisConnect() { return none; }
-        public void Dispose() { }
+        static readonly Dictionary<string, Clock> clocks = new Dictionary<string, Clock>();
+        Clock clock;
 
-        public int DisEnableDevice() { return none; }
-        public int EnableDevice() { return none; }
-        public int GetDeviceSetting(ref CSettingToken setting) { return none; }
-        public int SetDeviceSetting(CSettingToken setting) { return none; }
-        public int SetDateTime(CDateTimeToken token) { return none; }
+        int Open(Func<int> work)
+        {
+            if (clock == null) return Common.ERROR_NO_CONNECT;
+            lock (clock) return work();
+        }
 
-        public int GetLogQueueCounts(ref int count) { return none; }
-        public int ReadFromEventQueue(int tag, int count, ref CEvent[] events, ref int read) { return none; }
-        public int DeleteLogBeforeDate(int year, int month, int day) { return none; }
+        public int Connect_TCPIP(string ip, int port, ref Exception error)
+        {
+            lock (clocks)
+            {
+                string key = ip + ":" + port;
+                if (!clocks.TryGetValue(key, out clock)) clocks[key] = clock = new Clock();
+            }
+            return Common.SUCCESS;
+        }
 
-        public int GetDeviceUserCount(ref int count) { return none; }
-        public int GetUserData(int id, ref CUserToken user) { return none; }
-        public int GetUserDataAt(int index, ref CUserToken user) { return none; }
-        public int SetUserData(int id, CUserToken user) { return none; }
-        public int DeleteOneUserData(int id) { return none; }
-        public int GetFPDataById(uint id, ref int count, byte[] buffer, ref int size) { return none; }
-        public int SetFPData(uint id, byte[] data, int size, ref int status) { return none; }
-        public int DeleteFPData(int id, bool all) { return none; }
+        public int SetCommunicationPassword(string password) { return Open(() => Common.SUCCESS); }
+
+        public int DisConnect()
+        {
+            int r = Open(() => Common.SUCCESS);
+            clock = null;
+            return r;
+        }
+
+        public void Dispose() { clock = null; }
+
+        public int DisEnableDevice() { return Open(() => { clock.enabled = false; return Common.SUCCESS; }); }
+        public int EnableDevice() { return Open(() => { clock.enabled = true; return Common.SUCCESS; }); }
+
+        public int GetDeviceSetting(ref CSettingToken setting)
+        {
+            CSettingToken s = null;
+            int r = Open(() => { s = new CSettingToken { password = (byte[])clock.setting.password.Clone() }; return Common.SUCCESS; });
+            if (r == Common.SUCCESS) setting = s;
+            return r;
+        }
+
+        public int SetDeviceSetting(CSettingToken setting)
+        {
+            return Open(() => { clock.setting = new CSettingToken { password = (byte[])setting.password.Clone() }; return Common.SUCCESS; });
+        }
+
+        public int SetDateTime(CDateTimeToken token) { return Open(() => { clock.time = token; return Common.SUCCESS; }); }
+
+        public int GetLogQueueCounts(ref int count)
+        {
+            int r = Open(() => Common.SUCCESS);
+            if (r == Common.SUCCESS) count = 0;
+            return r;
+        }
+
+        public int ReadFromEventQueue(int tag, int count, ref CEvent[] events, ref int read)
+        {
+            int r = Open(() => Common.SUCCESS);
+            if (r == Common.SUCCESS) { events = new CEvent[0]; read = 0; }
+            return r;
+        }
+
+        public int DeleteLogBeforeDate(int year, int month, int day) { return Open(() => Common.SUCCESS); }
+
+        public int GetDeviceUserCount(ref int count)
+        {
+            int n = 0;
+            int r = Open(() => { n = clock.users.Count; return Common.SUCCESS; });
+            if (r == Common.SUCCESS) count = n;
+            return r;
+        }
+
+        static CUserToken Copy(CUserToken u)
+        {
+            return u.Copy();
+        }
+
+        public int GetUserData(int id, ref CUserToken user)
+        {
+            CUserToken u = null;
+            int r = Open(() => clock.users.TryGetValue(id, out u) ? Common.SUCCESS : Common.ERROR_USERID);
+            if (r == Common.SUCCESS) user = Copy(u);
+            return r;
+        }
+
+        public int GetUserDataAt(int index, ref CUserToken user)
+        {
+            CUserToken u = null;
+            int r = Open(() =>
+            {
+                if (index < 0 || index >= clock.users.Count) return Common.ERROR_PARAMETER;
+                u = clock.users.Values.ElementAt(index);
+                return Common.SUCCESS;
+            });
+            if (r == Common.SUCCESS) user = Copy(u);
+            return r;
+        }
+
+        public int SetUserData(int id, CUserToken user)
+        {
+            return Open(() =>
+            {
+                if (user == null) return Common.ERROR_PARAMETER;
+                if (!clock.users.ContainsKey(id) && clock.users.Count >= Common.MAX_USERS) return Common.ERROR_FULL;
+                clock.users[id] = Copy(user);
+                return Common.SUCCESS;
+            });
+        }
+
+        public int DeleteOneUserData(int id)
+        {
+            return Open(() =>
+            {
+                clock.fingerprints.Remove((uint)id);
+                return clock.users.Remove(id) ? Common.SUCCESS : Common.ERROR_USERID;
+            });
+        }
+
+        /// <summary>Copies the user's fingerprint data into buffer; size is its length in bytes, count its pieces of 128.</summary>
+        public int GetFPDataById(uint id, ref int count, byte[] buffer, ref int size)
+        {
+            byte[] data = null;
+            int r = Open(() => clock.fingerprints.TryGetValue(id, out List<byte> fp) && fp.Count > 0 && (data = fp.ToArray()) != null
+                ? (data.Length > buffer.Length ? Common.ERROR_MEMORY : Common.SUCCESS) : Common.FAIL);
+            if (r == Common.SUCCESS)
+            {
+                data.CopyTo(buffer, 0);
+                size = data.Length;
+                count = (data.Length + 127) / 128;
+            }
+            return r;
+        }
+
+        /// <summary>Adds a piece of the user's fingerprint data.</summary>
+        public int SetFPData(uint id, byte[] data, int size, ref int status)
+        {
+            int r = Open(() =>
+            {
+                if (!clock.users.ContainsKey((int)id)) return Common.ERROR_USERID;
+                if (!clock.fingerprints.TryGetValue(id, out List<byte> fp)) clock.fingerprints[id] = fp = new List<byte>();
+                fp.AddRange(data.Take(size));
+                return Common.SUCCESS;
+            });
+            status = r;
+            return r;
+        }
+
+        public int DeleteFPData(int id, bool all)
+        {
+            return Open(() => { clock.fingerprints.Remove((uint)id); return Common.SUCCESS; });
+        }
     }
 
     public static class Cryptography

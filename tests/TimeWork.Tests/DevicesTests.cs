@@ -89,6 +89,46 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_key_used_at_an_araz_reader_is_filed_for_its_person_in_the_dates_asked()
+        {
+            MSSQL m = EngineTests.connect();
+            int prow = 100000 + new Random().Next(800000);
+            m.DoCommand("INSERT INTO tbl_person (prow, person_id, name, tag_prow) VALUES (@p, @p, N'key', @p)", "@p", prow);
+            var reader = new IPEndPoint(IPAddress.Loopback, 4001);
+            ArazBroker.IPDevice.Use(reader, new ArazBroker.AccessRecord { KeyId = prow, DateTime = new DateTime(2024, 9, 22, 7, 55, 0), Conditions = "in" });
+            ArazBroker.IPDevice.Use(reader, new ArazBroker.AccessRecord { KeyId = prow, DateTime = new DateTime(2024, 9, 25, 7, 50, 0), Conditions = "in" });
+
+            var araz = new cls_araz();
+            araz.initial("127.0.0.1", 4001);
+            Assert.True(araz.get_data_offline("2024/09/22", "2024/09/23", prow.ToString()));
+            var h = m.Select("select hdate, htime from tbl_history where prow = @p", "@p", prow);
+            Assert.Single(h.Rows);
+            Assert.Equal("1403/07/01", h.Rows[0]["hdate"].ToString());
+            Assert.Equal("07:55", h.Rows[0]["htime"].ToString());
+        }
+
+        [Fact]
+        public void a_person_sent_to_a_pishgaman_clock_is_read_back_and_deleted()
+        {
+            int id = 1000 + new Random().Next(800000);
+            var clock = new cls_pishgaman();
+            Assert.True(clock.connect("127.0.0.1", 4002, "0"));
+            Assert.True(clock.send_user_data(id, "Ali", "Rahimi", "", 0));
+
+            System.Data.DataTable users = null;
+            Assert.True(clock.get_all_user_data(ref users));
+            var row = users.Select("id = '" + id + "'");
+            Assert.Single(row);
+            Assert.Equal("Ali - Rahimi", row[0]["lname"]);
+
+            Assert.True(clock.delete_user(id.ToString()));
+            Assert.False(clock.delete_user(id.ToString()));     // no longer on the clock
+            Assert.False(clock.delete_user("x" + id));          // not a personnel ID
+            Assert.True(clock.get_all_user_data(ref users));
+            Assert.Empty(users.Select("id = '" + id + "'"));
+        }
+
+        [Fact]
         public void device_record_goes_to_history_for_the_person_once()
         {
             MSSQL m = EngineTests.connect();
