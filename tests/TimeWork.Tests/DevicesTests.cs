@@ -45,6 +45,47 @@ namespace TimeWork.Tests
             }
         }
 
+        [Fact]
+        public void a_monitored_device_saved_is_listed_copied_and_its_name_checked()
+        {
+            LoginTests.ensure_started();
+            string mark = "m" + new Random().Next(100000, 999999);
+            Func<string, string, string> data = (name, field) => "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"data_name\\\",\\\"str2\\\":\\\"" + name +
+                "\\\"},{\\\"str1\\\":\\\"tblfieldsql_name\\\",\\\"str2\\\":\\\"" + field + "\\\"}]\"}";
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_device_monitoring_new.aspx/save", data(mark, "f" + mark)));
+                Assert.Contains("خالی", LoginTests.post(c, "page_device_monitoring_new.aspx/save", data(" ", "g" + mark)));
+                Assert.Contains("تکراری", LoginTests.post(c, "page_device_monitoring_new.aspx/save", data(mark, "g" + mark)));
+                Assert.Contains(mark, LoginTests.post(c, "page_device_monitoring.aspx/load", "{}"));
+
+                string code = EngineTests.connect().ExecuteScalar("select data_template from tw_data where data_name = '" + mark + "'");
+                Assert.DoesNotContain("خطا", LoginTests.post(c, "page_device_monitoring.aspx/copy", "{\"code\":" + code + ",\"name\":\"c" + mark + "\"}"));
+                Assert.Contains("تکراری", LoginTests.post(c, "page_device_monitoring.aspx/copy", "{\"code\":" + code + ",\"name\":\"c" + mark + "\"}"));
+                Assert.Contains("c" + mark, LoginTests.post(c, "page_device_monitoring.aspx/load", "{}"));
+            }
+        }
+
+        [Fact]
+        public void io_monitoring_lists_each_project_with_its_controllers()
+        {
+            LoginTests.ensure_started();
+            string mark = "p" + new Random().Next(100000, 999999);
+            MSSQL m = EngineTests.connect();
+            m.DoCommand("INSERT INTO Projects (Title, Code_Dastgah, Name_Sherkat) VALUES (@t, 'D1', N'co')", "@t", mark);
+            string id = m.ExecuteScalar("select ID_onany from Projects where Title = '" + mark + "'");
+            m.DoCommand("INSERT INTO Project_Devices (ID_Project, Ip, Port) VALUES (@p, '127.0.0.1', '502'), (@p, '', '503')", "@p", id);
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                string list = LoginTests.post(c, "Site/page_io-monitoring.aspx/load", "{}");
+                Assert.Contains(mark, list);
+                Assert.Contains("502", list);
+                Assert.DoesNotContain("503", list);     // a controller with no address is left out
+            }
+        }
+
         // a record as a person clocking at the stand-in makes it (its packet code 200)
         static void clock_in(string record)
         {
