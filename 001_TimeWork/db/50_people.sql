@@ -34,13 +34,6 @@ CREATE TABLE personnel_single (
     detail nvarchar(4000) NULL
 )
 GO
-IF OBJECT_ID(N'location') IS NULL
-CREATE TABLE location (
-    location_guid nvarchar(50) NOT NULL PRIMARY KEY,
-    prow nvarchar(50) NULL,
-    name nvarchar(200) NULL
-)
-GO
 -- personnel_list: the staff file, its other list (OVERTIME) and contacts, by ID.
 IF OBJECT_ID(N'STAFF') IS NULL
 CREATE TABLE STAFF (

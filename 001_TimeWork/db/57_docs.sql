@@ -173,6 +173,10 @@ CREATE TABLE location (
     chargetype nvarchar(50) NULL
 )
 GO
+-- page_personnel_single reads a location's prow by its location_guid.
+IF COL_LENGTH('location', 'location_guid') IS NULL
+ALTER TABLE location ADD location_guid nvarchar(50) NULL, name nvarchar(200) NULL
+GO
 IF OBJECT_ID(N'location_place') IS NULL
 CREATE TABLE location_place (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -472,6 +472,18 @@ namespace TimeWork
         }
 
 
+        // the device's Gregorian date as the program's Persian yyyy/MM/dd
+        private static string FormatDate(int year, int month, int day)
+        {
+            return fnc.to_shamsi(new DateTime(year, month, day)).Substring(0, 10);
+        }
+
+        /// <summary>Reads a log the device wrote to a USB stick (fnc.usb_log), until stop_usb.</summary>
+        private void Read(string file_name, string sdate, string edate)
+        {
+            message = fnc.usb_log(file_name, sdate, edate, ip, "SBXPC", ref log_index, ref log_count, () => stop_usb) ? "OK" : "";
+        }
+
         private void GetOperationReport()
         {
             int RecoverError = 0;
