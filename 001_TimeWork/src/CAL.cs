@@ -8,7 +8,7 @@ namespace TimeWork
     /// <summary>The desktop forms' Persian (Jalali) date box, yyyy/MM/dd through fnc's PersianCalendar
     /// helpers: value is the date as typed, date its Gregorian day; a date before min_year or not a real
     /// Persian date is invalid. With show_time the text carries " HH:mm" after the date.</summary>
-    public class CAL : TextBox
+    public partial class CAL : TextBox
     {
         public bool show_time { get; set; }
         public bool is_jalali { get; set; } = true;

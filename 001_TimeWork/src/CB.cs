@@ -8,7 +8,7 @@ namespace TimeWork
     /// <summary>The desktop forms' combo box: fill lists the rows of a query (first column the value,
     /// second the text) or a list of items, allow_empty puts an empty first row, changed tells the
     /// chosen row, load_value/save read and write its own column (FieldBinding).</summary>
-    public class CB : ComboBox
+    public partial class CB : ComboBox
     {
         public enum _type { normal }
 

@@ -9,7 +9,7 @@ namespace TimeWork
     /// <summary>The desktop forms' text box: value is the text as stored (no group separators, trimmed
     /// when trim is set), only_number/is_money/allow_* filter the keys, load_value/save read and write
     /// its own column (FieldBinding).</summary>
-    public class TB : TextBox
+    public partial class TB : TextBox
     {
         public event EventHandler<_EventArgs> _TextChanged;
 

@@ -7,7 +7,7 @@ namespace TimeWork
     /// <summary>The desktop forms' time box, hh:mm (hh:mm:ss with show_seconds): only digits, ':' and,
     /// with allow_negative, a leading '-' are typed; on leaving, a time is written back as hh:mm
     /// (fnc.time_to_minute/minute_to_time), hours limited by hour_type.</summary>
-    public class TI : TextBox
+    public partial class TI : TextBox
     {
         /// <summary>How many hours a value may hold: normal is a time of day (up to 23:59), none has
         /// no limit (a duration).</summary>
