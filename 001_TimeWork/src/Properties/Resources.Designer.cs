@@ -3,7 +3,7 @@ namespace TimeWork.Properties
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "18.0.0.0")]
-    internal class Resources
+    internal partial class Resources
     {
         
         private static global::System.Resources.ResourceManager resourceMan;
