@@ -11,7 +11,7 @@ using Kavenegar;
 
 namespace TimeWork
 {
-    public class Program
+    public partial class Program
     {
 
         public static string path;

@@ -39,7 +39,7 @@ namespace TimeWork
             if(feedback_kind != "")
             {
                 string kinds = id_list(feedback_kind);
-                feedback_kind = kinds == "" ? @"1 = 0 AND " : @"feedback_kind IN (" + kinds + @") AND ";
+                feedback_kind = kinds == "" ? @"1 = 0 AND " : @"kind_id IN (" + kinds + @") AND ";
             }
 
             DataTable dt = Program.access_detail_all();

@@ -74,7 +74,7 @@ namespace TimeWork
             {
                 string creator = user.code();
 
-                mcode = gdc.DoCommand(" insert into tbl_message_new(" +
+                mcode = gdc.insert_get_id(" insert into tbl_message_new(" +
                 "[code_for_create],[title],[count],[message_kind_id],[start_date],[end_date],[comment],[reciver_code],[enable],[login_date],[login_time])" +
                 "values(" + creator + ",'" + subject + "'," + count + "," + message_kind_id + ",'" + sdate + "','" + edate + "','" + comment + "','" +
                     recivers + "'," + enable + ",N'" + fnc.date_shamsi() + "','" + tools.get_time() + "')", "code");

@@ -54,13 +54,13 @@ namespace TimeWork
             // Deletion is refused while any linked pattern has used=1 and a pattern_id not
             // starting with '-'.
             dt = cb.Select(Class_SQLBuilder.PollSetting("",
-                            "where code in ( select pattern_id from Poll_Event where event_code=" + code + ")",
+                            "where code in ( select pattern_id from Poll_Event where code=" + code + ")",
                             " and used=1 and pattern_id not like'-%' "));
             if (dt.Rows.Count > 0)
                 return "Event_Can_Not_Deleted";
             // Answers are removed before their event.
             int output = cb.DoCommand(Class_SQLBuilder.PollAns("", "where event_code=" + code));
-            int output2 = cb.DoCommand(Class_SQLBuilder.PollEvent("", "where event_code=" + code));
+            int output2 = cb.DoCommand(Class_SQLBuilder.PollEvent("", "where code=" + code));
             dt.Dispose();
             return "0";
         }

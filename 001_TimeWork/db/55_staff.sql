@@ -1,0 +1,228 @@
+-- Tables of the staff area's pages (meetings, polls, performance, feedback, salary slips, internal messages,
+-- SMS log), each in the plainest form that lets the page's own SQL run: the columns the page reads and writes,
+-- ids as int IDENTITY where the page inserts without one, dates as the Persian 'yyyy/MM/dd' text the pages write.
+
+-- page_message, page_message_new: internal messages, the receivers of a message sent to many (one row each),
+-- the message kinds (a code table the page's combo lists) and the view the search reads.
+IF OBJECT_ID(N'tbl_message_new') IS NULL
+CREATE TABLE tbl_message_new (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code_for_create int NULL,
+    title nvarchar(200) NULL,
+    count int NULL,
+    message_kind_id int NULL,
+    start_date nvarchar(10) NULL,
+    end_date nvarchar(10) NULL,
+    comment nvarchar(4000) NULL,
+    reciver_code nvarchar(4000) NULL,
+    enable int NOT NULL DEFAULT 1,
+    login_date nvarchar(10) NULL,
+    login_time nvarchar(8) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_message_many') IS NULL
+CREATE TABLE tbl_message_many (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code int NOT NULL,
+    one_to_many_code int NOT NULL
+)
+GO
+IF OBJECT_ID(N'tbl_message_kind') IS NULL
+CREATE TABLE tbl_message_kind (
+    id int NOT NULL PRIMARY KEY,
+    title nvarchar(100) NOT NULL
+)
+GO
+IF NOT EXISTS (SELECT 1 FROM tbl_message_kind)
+INSERT INTO tbl_message_kind (id, title) VALUES (1, N'عادی'), (2, N'فوری'), (3, N'اطلاعیه')
+GO
+CREATE VIEW v_message AS
+SELECT m.code, m.code_for_create, m.title, m.count, m.message_kind_id, k.title AS kind_title,
+       m.start_date AS sdate, m.end_date AS edate, m.comment, m.reciver_code, m.enable, m.login_date, m.login_time
+FROM tbl_message_new m LEFT JOIN tbl_message_kind k ON k.id = m.message_kind_id
+GO
+-- page_message_new.save: a message's receivers' rows, written again from its comma list (reciver_code) when it
+-- has more than one receiver (page_message_new writes the single receiver's row itself). MariaDB's dialect.
+CREATE PROCEDURE make_message_one_row_to_many_rows(pcode int) MODIFIES SQL DATA
+BEGIN
+    DECLARE list text;
+    DECLARE item text;
+    DELETE FROM tbl_message_many WHERE code = pcode;
+    SELECT reciver_code INTO list FROM tbl_message_new WHERE code = pcode;
+    IF list LIKE '%,%' THEN
+        WHILE list IS NOT NULL AND list <> '' DO
+            SET item = TRIM(SUBSTRING_INDEX(list, ',', 1));
+            IF item REGEXP '^[0-9]+$' THEN
+                INSERT INTO tbl_message_many (code, one_to_many_code) VALUES (pcode, CAST(item AS INT));
+            END IF;
+            SET list = IF(LOCATE(',', list) > 0, SUBSTRING(list, LOCATE(',', list) + 1), '');
+        END WHILE;
+    END IF;
+END
+GO
+-- page_message_new.loading reads dbo.shamsi(start_date): the dates are kept as the Persian text already.
+CREATE FUNCTION shamsi(d varchar(50)) RETURNS varchar(50) DETERMINISTIC
+RETURN d
+GO
+-- page_feedback, page_feedback_list: the feedback sent (its code is the row's id and a random part), the
+-- reply and who sent it (tb_meta type 11, code 6).
+IF OBJECT_ID(N'tb_efficient_course') IS NULL
+CREATE TABLE tb_efficient_course (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code bigint NULL,
+    check_view int NOT NULL DEFAULT 0,
+    check_seen int NOT NULL DEFAULT 0,
+    agent nvarchar(500) NULL,
+    kind_id int NULL,
+    name nvarchar(200) NULL,
+    mobile nvarchar(20) NULL,
+    detail nvarchar(4000) NULL,
+    time nvarchar(8) NULL,
+    date nvarchar(10) NULL,
+    upload nvarchar(500) NULL,
+    reply nvarchar(4000) NULL,
+    reply_sender int NULL,
+    reply_date nvarchar(10) NULL,
+    reply_time nvarchar(8) NULL
+)
+GO
+IF OBJECT_ID(N'tb_meta') IS NULL
+CREATE TABLE tb_meta (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    type int NULL,
+    code int NULL,
+    title nvarchar(200) NULL
+)
+GO
+-- page_poll_event, page_poll_event_list: an event's choices ("label!!value!*" each) for a poll setting
+-- (pattern_id), the poll settings and the answers given to an event.
+-- poll_event is page_poll's table (40_pages.sql); page_poll_event's event rows share it with columns of their own.
+IF COL_LENGTH(N'poll_event', N'code') IS NULL
+ALTER TABLE poll_event ADD code int NULL
+GO
+IF COL_LENGTH(N'poll_event', N'pattern_id') IS NULL
+ALTER TABLE poll_event ADD pattern_id bigint NULL
+GO
+IF COL_LENGTH(N'poll_event', N'choices') IS NULL
+ALTER TABLE poll_event ADD choices nvarchar(4000) NULL
+GO
+IF OBJECT_ID(N'Poll_Setting') IS NULL
+CREATE TABLE Poll_Setting (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pattern_id nvarchar(50) NULL,
+    title nvarchar(200) NULL,
+    used int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'Poll_Ans') IS NULL
+CREATE TABLE Poll_Ans (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    event_code int NOT NULL,
+    prow int NULL,
+    answer nvarchar(4000) NULL
+)
+GO
+-- page_performance_course_new: who a course is for (juicity_prw) and about (subject_prw), person rows.
+IF COL_LENGTH(N'performance_course', N'juicity_prw') IS NULL
+ALTER TABLE performance_course ADD juicity_prw nvarchar(4000) NULL
+GO
+IF COL_LENGTH(N'performance_course', N'subject_prw') IS NULL
+ALTER TABLE performance_course ADD subject_prw nvarchar(4000) NULL
+GO
+-- page_meet, page_meet_ack, page_meet_enter, page_meet_exit, page_meet_view: meetings, their guests (the
+-- answer to the invitation, coming in and going out) and the guests' list by kind; page_meet_view names the
+-- guests through users.id and users.family.
+IF OBJECT_ID(N'meet') IS NULL
+CREATE TABLE meet (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    user_id nvarchar(50) NULL,
+    login_date nvarchar(10) NULL,
+    login_time nvarchar(8) NULL,
+    title nvarchar(200) NULL,
+    date nvarchar(10) NULL,
+    time nvarchar(8) NULL,
+    place nvarchar(200) NULL,
+    todo nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'meet_detail') IS NULL
+CREATE TABLE meet_detail (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    meet_id int NOT NULL,
+    guest_id int NULL,
+    guest_kind int NULL,
+    guest_policy nvarchar(500) NULL,
+    ack int NULL,
+    ack_date nvarchar(10) NULL,
+    ack_time nvarchar(8) NULL,
+    comment nvarchar(4000) NULL,
+    enter_user nvarchar(50) NULL,
+    enter_date nvarchar(10) NULL,
+    enter_time nvarchar(8) NULL,
+    exit_user nvarchar(50) NULL,
+    exit_date nvarchar(10) NULL,
+    exit_time nvarchar(8) NULL
+)
+GO
+IF OBJECT_ID(N'guest') IS NULL
+CREATE TABLE guest (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    kind nvarchar(100) NULL,
+    prow int NULL,
+    name nvarchar(200) NULL,
+    post nvarchar(200) NULL,
+    tel nvarchar(50) NULL
+)
+GO
+IF COL_LENGTH(N'users', N'id') IS NULL
+ALTER TABLE users ADD id int NULL
+GO
+IF COL_LENGTH(N'users', N'family') IS NULL
+ALTER TABLE users ADD family nvarchar(100) NULL
+GO
+-- page_fish_hoghoghi: the salary slip rows of a month (log_in_sal_mah 'yyyyMM'), one row an item, kept for a
+-- person (log_in_prow: options.curent), and the organisation's name.
+IF OBJECT_ID(N'log_in') IS NULL
+CREATE TABLE log_in (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    log_in_prow int NULL,
+    log_in_sal_mah nvarchar(6) NULL,
+    log_in_fish_hoghoghi nvarchar(200) NULL,
+    log_in_kss_asl_hoghoghi nvarchar(50) NULL,
+    log_in_sobt nvarchar(50) NULL,
+    log_in_ezafe nvarchar(50) NULL,
+    log_in_tatil nvarchar(50) NULL,
+    log_in_kasr_kar nvarchar(50) NULL,
+    log_in_mazaya nvarchar(50) NULL,
+    log_in_flh_hoghoghi nvarchar(50) NULL,
+    log_in_kod_wel_1 nvarchar(20) NULL,
+    log_in_kod_wel_2 nvarchar(20) NULL,
+    log_in_kod_wel_3 nvarchar(20) NULL,
+    log_in_kod_kol int NULL,
+    log_in_name_flh nvarchar(200) NULL,
+    log_in_tedad_adadi nvarchar(50) NULL,
+    log_in_ez_qabl nvarchar(50) NULL,
+    log_in_ez_vaqee nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'org') IS NULL
+CREATE TABLE org (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    org_name nvarchar(200) NULL
+)
+GO
+-- smsLog: the text messages sent and what the gateway answered.
+IF OBJECT_ID(N'SMS') IS NULL
+CREATE TABLE SMS (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Type nvarchar(50) NULL,
+    Status nvarchar(50) NULL,
+    Content nvarchar(4000) NULL,
+    Receiver nvarchar(50) NULL,
+    LogDate nvarchar(20) NULL,
+    LogMessage nvarchar(4000) NULL,
+    ResponseValue int NULL,
+    LogerUsername nvarchar(50) NULL,
+    Username nvarchar(50) NULL
+)
+GO

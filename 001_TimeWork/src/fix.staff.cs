@@ -1,0 +1,13 @@
+using System.Data;
+using System.Linq;
+
+namespace TimeWork
+{
+    public static partial class fix
+    {
+        public static string trim(string text)
+        {
+            return (text ?? "").Trim();
+        }
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="page_poll_event.aspx.cs" Inherits="TimeWork.page_poll_event" %>

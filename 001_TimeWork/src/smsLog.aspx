@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="smsLog.aspx.cs" Inherits="TimeWork.SmsLogForm" %>
