@@ -226,3 +226,19 @@ CREATE TABLE SMS (
     Username nvarchar(50) NULL
 )
 GO
+-- smsLog names the sender (LogerUsername) and the account (Username) through users' columns of its own.
+IF COL_LENGTH(N'users', N'Username') IS NULL
+ALTER TABLE users ADD Username nvarchar(50) NULL
+GO
+IF COL_LENGTH(N'users', N'FirstName') IS NULL
+ALTER TABLE users ADD FirstName nvarchar(100) NULL
+GO
+IF COL_LENGTH(N'users', N'LastName') IS NULL
+ALTER TABLE users ADD LastName nvarchar(100) NULL
+GO
+IF COL_LENGTH(N'users', N'UserType') IS NULL
+ALTER TABLE users ADD UserType nvarchar(50) NULL
+GO
+IF COL_LENGTH(N'users', N'Balance') IS NULL
+ALTER TABLE users ADD Balance int NULL
+GO

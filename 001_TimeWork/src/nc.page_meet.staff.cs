@@ -35,13 +35,13 @@ namespace nc
 
             MSSQL sql = new MSSQL();
             if (code <= 0)
-                code = Convert.ToInt32(MSSQL.insert(sql, "insert into meet(user_id, login_date, login_time) values(@1, @2, @3)", "id", false,
+                code = Convert.ToInt32(MSSQL.insert(sql, "insert into meet(user_id, login_date, login_time) values(@0, @1, @2)", "id", false,
                     user.code(), fnc.date_shamsi(), tools.get_time()));
             foreach (var r in columns)
-                sql.DoCommand("update meet set [" + r.str1 + "] = @1 where id = @2", r.str2 == "null" ? "" : r.str2 ?? "", code);
-            sql.DoCommand("delete from meet_detail where meet_id = @1", code);
+                sql.ExceuteQuery("update meet set [" + r.str1 + "] = @1 where id = @2", r.str2 == "null" ? "" : r.str2 ?? "", code);
+            sql.ExceuteQuery("delete from meet_detail where meet_id = @1", code);
             foreach (var g in guests)
-                sql.DoCommand("insert into meet_detail(meet_id, guest_id, guest_kind, guest_policy) values(@1, @2, @3, @4)",
+                sql.ExceuteQuery("insert into meet_detail(meet_id, guest_id, guest_kind, guest_policy) values(@1, @2, @3, @4)",
                     code, g.str2, string.IsNullOrEmpty(g.str3) ? "1" : g.str3, g.str4 ?? "");
             return ok;
         }
@@ -56,9 +56,9 @@ namespace nc
         public static string save_ack(int row, int meet_id, int ack, string data)
         {
             MSSQL sql = new MSSQL();
-            if (sql.Select("select id from meet_detail where id = @1 and meet_id = @2", row, meet_id).Rows.Count == 0)
+            if (sql.Select("select id from meet_detail where id = @1 and meet_id = @2", "@1", row, "@2", meet_id).Rows.Count == 0)
                 return "دعوت نامه یافت نشد";
-            sql.DoCommand("update meet_detail set ack = @1, ack_date = @2, ack_time = @3 where id = @4", ack, fnc.date_shamsi(), tools.get_time(), row);
+            sql.ExceuteQuery("update meet_detail set ack = @1, ack_date = @2, ack_time = @3 where id = @4", ack, fnc.date_shamsi(), tools.get_time(), row);
             set_columns(sql, row, data);
             return ok;
         }
@@ -78,9 +78,9 @@ namespace nc
         static string stamp(int row, string what, string data)
         {
             MSSQL sql = new MSSQL();
-            if (sql.Select("select id from meet_detail where id = @1", row).Rows.Count == 0)
+            if (sql.Select("select id from meet_detail where id = @1", "@1", row).Rows.Count == 0)
                 return "عضو جلسه یافت نشد";
-            sql.DoCommand("update meet_detail set " + what + "_user = @1, " + what + "_date = @2, " + what + "_time = @3 where id = @4",
+            sql.ExceuteQuery("update meet_detail set " + what + "_user = @1, " + what + "_date = @2, " + what + "_time = @3 where id = @4",
                 user.code(), fnc.date_shamsi(), tools.get_time(), row);
             set_columns(sql, row, data);
             return ok;
@@ -89,7 +89,7 @@ namespace nc
         static void set_columns(MSSQL sql, int row, string data)
         {
             foreach (var r in wfnc.get_array(data).Where(r => is_column(r.str1)))
-                sql.DoCommand("update meet_detail set [" + r.str1 + "] = @1 where id = @2", r.str2 ?? "", row);
+                sql.ExceuteQuery("update meet_detail set [" + r.str1 + "] = @1 where id = @2", r.str2 ?? "", row);
         }
     }
 
@@ -105,7 +105,7 @@ namespace nc
                 return fnc.JsonTable(sql.Select(text), "");
             string[] p = text.Split(',');
             string prows = string.Join(",", p.Skip(1).Where(x => wfnc.IsNumber(x.Trim(), false)).Select(x => x.Trim()));
-            return fnc.JsonTable(sql.Select("select * from guest where kind = @1" + (prows == "" ? "" : " and prow in (" + prows + ")"), p[0]), "");
+            return fnc.JsonTable(sql.Select("select * from guest where kind = @1" + (prows == "" ? "" : " and prow in (" + prows + ")"), "@1", p[0]), "");
         }
     }
 }

@@ -25,7 +25,7 @@ namespace TimeWork
             res[1] = nc.page_guest.list_combo("عضو اصلی");
             res[2] = nc.page_guest.list_combo("عضو افتخاری");
             res[3] = nc.page_guest.list_combo("عضو حقوقی," +
-                user.get_access_prow(user.access_kind.met) + ",");
+                wfnc.user.access(wfnc.user.access_kind.user_family3) + ",");
             res[4] = welnofen.Meet_report.template_todo();
             if (code > 0)
             {

@@ -1,0 +1,22 @@
+namespace TimeWork
+{
+    public partial class wfnc
+    {
+        // page_meet's access of the signed-in user, on top of TimeWork.user.
+        public static class user
+        {
+            public enum access_kind
+            {
+                /// <summary>The people whose meetings the user may plan (the user's access of kind met).</summary>
+                user_family3
+            }
+
+            /// <summary>The person rows the user's access of that kind covers; "0" (nobody) when the session holds
+            /// no access rows (Session["dt_access"]) of it.</summary>
+            public static string access(access_kind kind)
+            {
+                return TimeWork.user.check_user(TimeWork.user.access_kind.met) ? TimeWork.user.get_access_prow(TimeWork.user.access_kind.met) : "0";
+            }
+        }
+    }
+}
