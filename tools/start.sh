@@ -30,6 +30,7 @@ if [ -n "$need" ]; then
 fi
 
 bash stubs/SqlServer/start.sh
+bash stubs/Gateway/start.sh
 (cd 001_TimeWork && dotnet build -nologo -v:q -clp:NoSummary)
 
 stop

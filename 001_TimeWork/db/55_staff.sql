@@ -211,7 +211,8 @@ CREATE TABLE org (
     org_name nvarchar(200) NULL
 )
 GO
--- smsLog: the text messages sent and what the gateway answered.
+-- smsLog, QuickSmsForm (DbMain): every message sent (Type: sms, a bot's key, email, alarm) and what the gateway
+-- answered: its id there (MessageId) and the delivery status (ResponseValue, MessageStatus).
 IF OBJECT_ID(N'SMS') IS NULL
 CREATE TABLE SMS (
     ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -223,7 +224,11 @@ CREATE TABLE SMS (
     LogMessage nvarchar(4000) NULL,
     ResponseValue int NULL,
     LogerUsername nvarchar(50) NULL,
-    Username nvarchar(50) NULL
+    Username nvarchar(50) NULL,
+    MessageId bigint NULL,
+    Prow int NULL,
+    LineNumber nvarchar(50) NULL,
+    SenderName nvarchar(100) NULL
 )
 GO
 -- smsLog names the sender (LogerUsername) and the account (Username) through users' columns of its own.
@@ -241,4 +246,30 @@ ALTER TABLE users ADD UserType nvarchar(50) NULL
 GO
 IF COL_LENGTH(N'users', N'Balance') IS NULL
 ALTER TABLE users ADD Balance int NULL
+GO
+-- smsConfig, DbMain.LoadSettings: the messaging settings, one row a key (the fifth column after id) and its value
+-- (NAME, username, password, apiKey, smsNumber; a bot's token as telegramtoken), rows in use with isUse 1.
+IF OBJECT_ID(N'mySms_tbl') IS NULL
+CREATE TABLE mySms_tbl (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    isUse int NOT NULL DEFAULT 1,
+    groupName nvarchar(50) NULL,
+    title nvarchar(100) NULL,
+    description nvarchar(200) NULL,
+    keyName nvarchar(50) NOT NULL,
+    keyValue nvarchar(500) NULL
+)
+GO
+-- QuickSmsForm (Stream.PrepareJsonString): a person's mobile number, mail address and bot chat ids.
+IF COL_LENGTH(N'tbl_person', N'mobile') IS NULL
+ALTER TABLE tbl_person ADD mobile nvarchar(20) NULL
+GO
+IF COL_LENGTH(N'tbl_person', N'email') IS NULL
+ALTER TABLE tbl_person ADD email nvarchar(200) NULL
+GO
+IF COL_LENGTH(N'tbl_person', N'telegramchatid') IS NULL
+ALTER TABLE tbl_person ADD telegramchatid nvarchar(50) NULL
+GO
+IF COL_LENGTH(N'tbl_person', N'gapchatid') IS NULL
+ALTER TABLE tbl_person ADD gapchatid nvarchar(50) NULL
 GO

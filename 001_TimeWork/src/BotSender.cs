@@ -13,8 +13,9 @@ namespace TimeWork
     /// <summary>
     /// ارسال پیام به تلگرام و ایتا
     /// </summary>
-    public class BotSender
+    public partial class BotSender
     {
+        // The platform's bot API address comes from web.config appSettings (TelegramApiUrl, EitaaApiUrl).
         private readonly string _apiUrl;
         public bool IsReady { get; private set; }
         public string BotUsername { get; private set; } = string.Empty;
@@ -33,10 +34,10 @@ namespace TimeWork
             switch (type)
             {
                 case BotType.Telegram:
-                    _apiUrl = "https://api.telegram.org/bot" + token + "/";
+                    _apiUrl = System.Configuration.ConfigurationManager.AppSettings["TelegramApiUrl"] + token + "/";
                     break;
                 case BotType.Eitaa:
-                    _apiUrl = "https://eitaayar.ir/api/" + token+ "/";
+                    _apiUrl = System.Configuration.ConfigurationManager.AppSettings["EitaaApiUrl"] + token+ "/";
                     break; 
             } 
         }
@@ -70,8 +71,16 @@ namespace TimeWork
 
             // The work item is tied to the ASP.NET host, which passes ct when it shuts down. Chat
             // ids not yet reached at that point are skipped.
-            HostingEnvironment.QueueBackgroundWorkItem(ct =>
-                ProcessMessageAsync(queuedMessage, ct));
+            try
+            {
+                HostingEnvironment.QueueBackgroundWorkItem(ct =>
+                    ProcessMessageAsync(queuedMessage, ct));
+            }
+            catch (InvalidOperationException)
+            {
+                // Mono's host takes no background work items: the loop runs on the thread pool instead.
+                Task.Run(() => ProcessMessageAsync(queuedMessage));
+            }
         }
 
         private async Task ProcessMessageAsync(QueuedMessage msg, CancellationToken ct = default)
@@ -85,9 +94,11 @@ namespace TimeWork
                     if (ct.IsCancellationRequested)
                         break;
 
-                    // The result is not used. Failures reach the caller only through OnError, and
-                    // then only when an exception was thrown.
+                    // A message the platform took goes to the sent callback; failures reach the caller
+                    // only through OnError, and then only when an exception was thrown.
                     bool result = await TrySendMessageAsync(client, id, msg.Message, ct).ConfigureAwait(false);
+                    if (result)
+                        _sentCallback?.Invoke(id, msg.Message);
                 }
             }
         }

@@ -11,6 +11,8 @@ namespace TimeWork
     public class KavenegarSms : SmsCenter
     {
         private static readonly HttpClient _httpClient;
+        // The service's address (web.config appSettings KavenegarApiUrl).
+        private static readonly string _apiUrl = System.Configuration.ConfigurationManager.AppSettings["KavenegarApiUrl"];
         private string _apiKey = string.Empty;
         private string _smsNumber = string.Empty;
 
@@ -37,7 +39,7 @@ namespace TimeWork
         public override bool Credit(out string result)
         {
             result = string.Empty;
-            var url = $"https://api.kavenegar.com/v1/{_apiKey}/account/info.json";
+            var url = $"{_apiUrl}{_apiKey}/account/info.json";
             if (!SendKavenegarRequest(url, HttpMethod.Get, out var error))
             {
                 result = error;
@@ -56,7 +58,7 @@ namespace TimeWork
             // The ids are joined with commas into one query value; an empty list produces an empty
             // messageids parameter.
             var smsIdStr = string.Join(",", smsID);
-            var url = $"https://api.kavenegar.com/v1/{_apiKey}/sms/status.json?messageids={smsIdStr}";
+            var url = $"{_apiUrl}{_apiKey}/sms/status.json?messageids={smsIdStr}";
 
             if (!SendKavenegarRequest(url, HttpMethod.Get, out var error))
             {
@@ -78,7 +80,7 @@ namespace TimeWork
             var receptorStr = string.Join(",", mobile_no);
             var messageEncoded = Uri.EscapeDataString(message);
 
-            var url = $"https://api.kavenegar.com/v1/{_apiKey}/sms/send.json?receptor={receptorStr}&message={messageEncoded}&sender={_smsNumber}";
+            var url = $"{_apiUrl}{_apiKey}/sms/send.json?receptor={receptorStr}&message={messageEncoded}&sender={_smsNumber}";
             if (!SendKavenegarRequest(url, HttpMethod.Post, out var error))
             {
                 result = error;
@@ -125,7 +127,7 @@ namespace TimeWork
                 var sendersEncoded = Uri.EscapeDataString(sendersConcatenated);
 
                 //  استفاده از API ارسال پیام گروهی با روش POST
-                var url = $"https://api.kavenegar.com/v1/{_apiKey}/sms/sendarray.json?receptor={receptorsEncoded}&message={messagesEncoded}&sender={sendersEncoded}";
+                var url = $"{_apiUrl}{_apiKey}/sms/sendarray.json?receptor={receptorsEncoded}&message={messagesEncoded}&sender={sendersEncoded}";
 
                 if (!SendKavenegarRequest(url, HttpMethod.Post, out var error))
                 {

@@ -19,6 +19,8 @@ namespace TimeWork
         }
 
         private readonly HttpClient _httpClient;
+        // The panel's address (web.config appSettings MeliPayamakApiUrl).
+        private static readonly string _apiUrl = System.Configuration.ConfigurationManager.AppSettings["MeliPayamakApiUrl"];
         private readonly Random _random;
         private string _username = string.Empty;
         private string _password = string.Empty;
@@ -72,7 +74,7 @@ namespace TimeWork
         {
             try
             {
-                string apiURL = $"https://api.payamak-panel.com/post/send.asmx/GetCredit?username={_username}&password={_password}";
+                string apiURL = $"{_apiUrl}post/send.asmx/GetCredit?username={_username}&password={_password}";
                 var response = await _httpClient.GetAsync(apiURL);
                 // Every element in the response XML is flattened into a list of values. Index 0 is
                 // the root element's value, which holds the returned number.
@@ -139,7 +141,7 @@ namespace TimeWork
             {
                 // Message IDs are joined with semicolons in the query string, for example
                 // 11;12;13.
-                string apiURL = $"https://api.payamak-panel.com/post/send.asmx/GetRecStatus2?username={_username}&password={_password}&recIds={String.Join(";", smsIDs)}";
+                string apiURL = $"{_apiUrl}post/send.asmx/GetRecStatus2?username={_username}&password={_password}&recIds={String.Join(";", smsIDs)}";
                 var response = await _httpClient.GetAsync(apiURL);
                 string[] smsResponse = XDocument.Parse(await response.Content.ReadAsStringAsync()).Descendants().Select(d => d.Value).ToArray();
                 string statuses = smsResponse[0];
@@ -196,13 +198,13 @@ namespace TimeWork
                                     case SmsStatusCodes.DeliverError:
                                     case SmsStatusCodes.InSufficentOrNotRemainingCredit:
                                     case SmsStatusCodes.NotAcceptable:
-                                        status = MessageStatus.Failed; break;
+                                        status = MessageStatus.NotSent; break;
                                     case SmsStatusCodes.SendedFromCorporateNumber:
                                     case SmsStatusCodes.ProblemInNumber:
                                     case SmsStatusCodes.UserStop:
-                                        status = MessageStatus.Success; break;
+                                        status = MessageStatus.Deliveried; break;
                                     case SmsStatusCodes.WaitTimeout:
-                                        status = MessageStatus.ThresholdError; break;
+                                        status = MessageStatus.Telecommunications; break;
                                 }
                             }
                             // The output is a comma-separated list of objects. For example, IDs 11
@@ -233,7 +235,7 @@ namespace TimeWork
             {
                 // Only the message text is escaped. The mobiles string is added as is, already
                 // joined with commas by the caller.
-                string apiURL = $"https://api.payamak-panel.com/post/Send.asmx/SendByBaseNumber2?username={_username}&password={_password}&text={Uri.EscapeDataString(message ?? string.Empty)}&to={mobiles}&bodyId={_smsNumber}";
+                string apiURL = $"{_apiUrl}post/Send.asmx/SendByBaseNumber2?username={_username}&password={_password}&text={Uri.EscapeDataString(message ?? string.Empty)}&to={mobiles}&bodyId={_smsNumber}";
                 var response = await _httpClient.GetAsync(apiURL).ConfigureAwait(false);
                 string[] smsResponse = XDocument.Parse(await response.Content.ReadAsStringAsync().ConfigureAwait(false)).Descendants().Select(d => d.Value).ToArray();
                 string responseId = smsResponse[0];
@@ -296,7 +298,7 @@ namespace TimeWork
         {
             try
             {
-                string apiURL = $@"https://api.payamak-panel.com/api/v2/batch?username={_username}&password={_password}&bodyId={_smsNumber}&from={_smsNumber}&sendDateInUnix=0";
+                string apiURL = $@"{_apiUrl}api/v2/batch?username={_username}&password={_password}&bodyId={_smsNumber}&from={_smsNumber}&sendDateInUnix=0";
                 var paramsCol = new Dictionary<string, string>();
                 // Recipients are joined with commas. Messages are joined with '^', and message i
                 // goes to recipient i, so neither list's items may contain their own separator.
@@ -372,6 +374,7 @@ namespace TimeWork
                 // This builds the error text from translated labels, each followed by the
                 // translated exception, its message and its inner message. The inner message is
                 // null when there is no inner exception.
+#if OBFUSCATED_LOOKUPS
                 result = new String[]
                            {
                                 DbRes.T("RecordSetInputID","Database"),
@@ -381,6 +384,9 @@ namespace TimeWork
                                 DbRes.T("MemberInputID","Database"),
                                 ex.InnerException != null ? ex.InnerException.Message : null
                            }.Combine();
+#else
+                result = ex.Message;
+#endif
                 return false;
             }
         }

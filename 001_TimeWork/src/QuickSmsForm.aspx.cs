@@ -8,6 +8,7 @@ using System.Web.Services;
 using System.Data.SqlClient;
 using System.IO;
 using System.Net.Mail;
+using Stream = TimeWork.Messenger.Stream;
 
 namespace TimeWork
 {
@@ -109,7 +110,7 @@ namespace TimeWork
                     }
                 }
 
-                if (SmsCenter.Current.Send(currentReceiverPart, string.Format(ConstantWebservice.smsTextFormat, message), out localLog))
+                if (SmsCenter.Current.SendMessage(currentReceiverPart, string.Format(ConstantWebservice.smsTextFormat, message), out localLog))
                 {
                     try
                     {
@@ -427,7 +428,7 @@ namespace TimeWork
                 for (int i = 0; i < idParts.Length; i++)
                 {
                     List<long> idPack = idParts[i];
-                    if (SmsCenter.Current.GetDeliveryReport(idPack, out temp))
+                    if (SmsCenter.Current.GetStatus(idPack, out temp))
                     {
                         Dictionary<long, byte> reports = SmsCenter.ParseDeliveryReport(temp);
                         if (reports.Count > 0)
@@ -473,7 +474,7 @@ namespace TimeWork
             }
 
             string temp = string.Empty;
-            if (SmsCenter.Current.GetCredit(out temp))
+            if (SmsCenter.Current.Credit(out temp))
                 return ConstantWebservice.logAccountCreditIs + temp;
             LogFile.AddToLog(ConstantConfigs.messengerLogId, temp);
             return ConstantWebservice.errCheckingStatus + temp;

@@ -16,6 +16,8 @@ namespace TimeWork
         private string _username = string.Empty;
         private string _password = string.Empty;
         private string _smsNumber = string.Empty;
+        // The panel's address (web.config appSettings SolrirexApiUrl); a panel that speaks the same API sets its own.
+        protected string ApiUrl = System.Configuration.ConfigurationManager.AppSettings["SolrirexApiUrl"];
         #endregion
 
         #region Constructor
@@ -66,7 +68,7 @@ namespace TimeWork
             //https://sms.solrirex.io/api/getCredit?username=USERNAME&password=PASSWORD
             result = string.Empty;
 
-            string url = "https://sms.solrirex.io/api/getCredit";
+            string url = ApiUrl + "getCredit";
             string content = $"username={_username}&password={_password}";
 
             // Passing false makes the body be read even on a non-success HTTP status, so the
@@ -81,7 +83,7 @@ namespace TimeWork
             result = string.Empty;
             string response = string.Empty;
 
-            string url = "https://sms.solrirex.io/api/getReport";
+            string url = ApiUrl + "getReport";
 
             // Ids are comma-joined, e.g. [11, 12] becomes "11,12".
             string id_sms = string.Join(",", smsID);
@@ -157,7 +159,7 @@ namespace TimeWork
             result = string.Empty;
 
             //https://sms.solrirex.io/api/send?username=USER&password=PASS&sms=LINENUMBER&to=RECEIVER&text=MESSAGE
-            string url = "https://sms.solrirex.io/api/send";
+            string url = ApiUrl + "send";
 
             // Every recipient gets the same text.
             string smsNumbers = string.Join(",", mobile_no);
@@ -174,7 +176,7 @@ namespace TimeWork
             bool response = false;
             result = string.Empty;
 
-            string url = "https://sms.solrirex.io/api/sendOW";
+            string url = ApiUrl + "sendOW";
 
             // sendOW pairs the nth number with the nth text, so both lists must have the same
             // length and order.

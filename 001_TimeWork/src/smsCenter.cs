@@ -10,7 +10,7 @@ namespace TimeWork
     /// Base for all providers. Subclasses call SendRequestApi and then read ApiResponse, which
     /// holds only the latest reply.
     /// </summary>
-    public abstract class SmsCenter
+    public abstract partial class SmsCenter
     {
         #region Property
         protected string ApiResponse { get; set; } = string.Empty;

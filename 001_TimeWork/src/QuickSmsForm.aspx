@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="QuickSmsForm.aspx.cs" Inherits="TimeWork.QuickSmsForm" %>

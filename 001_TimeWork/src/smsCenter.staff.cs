@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+
+namespace TimeWork
+{
+    public enum SmsCenterState
+    {
+        NotChecked,
+        Connected,
+        KavenegarOffline,
+        Offline
+    }
+
+    // QuickSmsForm's view of the text-message gateway: the provider SmsConfig builds from mySms_tbl.
+    public abstract partial class SmsCenter
+    {
+        public static SmsCenterState State { get; private set; } = SmsCenterState.NotChecked;
+
+        /// <summary>The provider in use (SmsConfig.SmsService).</summary>
+        public static SmsCenter Current
+        {
+            get { return SmsConfig.SmsService; }
+        }
+
+        public static string LineNumber
+        {
+            get { return SmsConfig.SmsNumber; }
+        }
+
+        public static string SenderName
+        {
+            get { return SmsConfig.ServiceName; }
+        }
+
+        /// <summary>Builds the provider from the settings and asks the gateway for the credit: Connected when it
+        /// answers, else KavenegarOffline (for Kavenegar) or Offline.</summary>
+        public static void CheckConnection()
+        {
+            SmsConfig.ChangeConfig();
+            string result;
+            if (SmsConfig.Status == ConfigStatus.Done && SmsConfig.SmsService != null && SmsConfig.SmsService.Credit(out result))
+                State = SmsCenterState.Connected;
+            else
+                State = SmsConfig.SmsService is KavenegarSms ? SmsCenterState.KavenegarOffline : SmsCenterState.Offline;
+        }
+
+        /// <summary>The message ids of a provider's send answer (a comma list of numbers).</summary>
+        public static List<long> ParseMessageIds(string text)
+        {
+            var ids = new List<long>();
+            foreach (string part in (text ?? "").Split(','))
+            {
+                long id;
+                if (long.TryParse(part.Trim(), out id) && id > 0) ids.Add(id);
+            }
+            return ids;
+        }
+
+        /// <summary>The delivery status (MessageStatus) by message id of a provider's status answer: comma parts
+        /// each holding the id first and the status last ("id:n", or Kavenegar's "شماره پیام: id | وضعیت: n").</summary>
+        public static Dictionary<long, byte> ParseDeliveryReport(string text)
+        {
+            var report = new Dictionary<long, byte>();
+            foreach (string part in (text ?? "").Split(','))
+            {
+                var numbers = Regex.Matches(part, "[0-9]+").Cast<Match>().Select(m => m.Value).ToList();
+                long id;
+                byte status;
+                if (numbers.Count >= 2 && long.TryParse(numbers[0], out id) && byte.TryParse(numbers[numbers.Count - 1], out status))
+                    report[id] = status;
+            }
+            return report;
+        }
+    }
+}
