@@ -1,0 +1,197 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using Xunit;
+
+namespace TimeWork.Tests
+{
+    // The staff area's jobs through the running program (db/55_staff.sql): meetings, internal messages, feedback,
+    // poll events, performance courses and the messages sent through the gateway stand-in (stubs/Gateway).
+    public class StaffTests
+    {
+        static readonly string gateway = Environment.GetEnvironmentVariable("GATEWAY_URL") ?? "http://127.0.0.1:8025/";
+
+        static MSSQL db()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            return new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+        }
+
+        // A user of its own with a person row (the message and meeting pages file what they save under user.code(),
+        // the person row), signed in.
+        static HttpClient sign_in(out int prow, out string mark)
+        {
+            LoginTests.ensure_started();
+            mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            prow = 100000 + new Random().Next(800000);
+            var d = db();
+            d.DoCommand("INSERT INTO tbl_person (prow, person_id, name, mobile, email, telegramchatid) VALUES (@p, @p, @n, @m, @e, @p)",
+                "@p", prow, "@n", "p" + mark, "@m", "0912" + prow.ToString().PadLeft(7, '0'), "@e", "p" + mark + "@example.com");
+            d.DoCommand("INSERT INTO users (user_id, user_name, password, name, org_name, prow, user_acts) VALUES (@p, @u, @u, @u, N'', @p, N';1;2;')",
+                "@p", prow, "@u", "u" + mark);
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            Assert.Contains("\"0\",\"1\",\"1\"", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"u" + mark + ";u" + mark + "\"}"));
+            return c;
+        }
+
+        static string rows(params string[] pairs)
+        {
+            var s = "";
+            for (int i = 0; i < pairs.Length; i += 2)
+                s += ",{\\\"str1\\\":\\\"" + pairs[i] + "\\\",\\\"str2\\\":\\\"" + pairs[i + 1] + "\\\"}";
+            return "[" + s.Substring(1) + "]";
+        }
+
+        [Fact]
+        public void a_message_to_many_is_listed_and_its_receivers_kept()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                Assert.Equal("{\"d\":\"save\"}", LoginTests.post(c, "page_message_new.aspx/save",
+                    "{\"code\":0,\"subject\":\"s" + mark + "\",\"recivers\":\"" + prow + ",1\",\"count\":1,\"message_kind_id\":1,\"sdate\":\"1403/01/01\",\"edate\":\"1403/02/01\",\"enable\":\"فعال\",\"comment\":\"c\"}"));
+                string list = LoginTests.post(c, "page_message.aspx/search", "{\"data\":\"" + rows("sdate", "1403/01/01") + "\"}");
+                Assert.Contains("s" + mark, list);
+                string code = System.Text.RegularExpressions.Regex.Match(list, "\\\\\"code\\\\\":\\\\\"([0-9]+)\\\\\",\\\\\"code_for_create\\\\\":\\\\\"" + prow).Groups[1].Value;
+                Assert.Equal("2", db().Select("select count(*) from tbl_message_many where code = @c", "@c", code).Rows[0][0].ToString());
+
+                // a deleted message is no longer listed
+                Assert.Equal("{\"d\":\"delete\"}", LoginTests.post(c, "page_message.aspx/delete", "{\"code\":" + code + "}"));
+                Assert.DoesNotContain("s" + mark, LoginTests.post(c, "page_message.aspx/search", "{\"data\":\"[]\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_message_needs_its_text_and_a_date_range_in_order()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                string save = "{\"code\":0,\"subject\":\"s\",\"recivers\":\"1\",\"count\":1,\"message_kind_id\":1,\"sdate\":\"{0}\",\"edate\":\"1403/02/01\",\"enable\":\"فعال\",\"comment\":\"{1}\"}";
+                Assert.Equal("{\"d\":\"لطفا توضیحات را بنویسید.\"}", LoginTests.post(c, "page_message_new.aspx/save", save.Replace("{0}", "1403/01/01").Replace("{1}", " ")));
+                Assert.Equal("{\"d\":\"تاریخ شروع بعد از تاریخ پایان است\"}", LoginTests.post(c, "page_message_new.aspx/save", save.Replace("{0}", "1403/03/01").Replace("{1}", "c")));
+                Assert.Equal("{\"d\":\"بازه تاریخ معتبر نیست\"}", LoginTests.post(c, "page_message_new.aspx/save", save.Replace("{0}", "1403/13/40").Replace("{1}", "c")));
+            }
+        }
+
+        [Fact]
+        public void a_meeting_is_planned_answered_and_attended()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                string data = "[{\\\"str1\\\":\\\"title\\\",\\\"str2\\\":\\\"m" + mark + "\\\"},{\\\"str1\\\":\\\"date\\\",\\\"str2\\\":\\\"1403/05/01\\\"},{\\\"str1\\\":\\\"todo\\\",\\\"str2\\\":\\\"t" + mark + "\\\"}," +
+                    "{\\\"str1\\\":\\\"guest\\\",\\\"str2\\\":\\\"" + prow + "\\\",\\\"str3\\\":\\\"1\\\"},{\\\"str1\\\":\\\"guest\\\",\\\"str2\\\":\\\"7\\\",\\\"str3\\\":\\\"8\\\",\\\"str4\\\":\\\"g" + mark + "\\\"}]";
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_meet.aspx/save", "{\"code\":0,\"data\":\"" + data + "\"}"));
+                var meet = db().Select("select id from meet where title = @t", "@t", "m" + mark);
+                string id = meet.Rows[0][0].ToString();
+                string view = LoginTests.post(c, "page_meet_view.aspx/load", "{\"row\":" + id + "}");
+                Assert.Contains("t" + mark, view);
+                Assert.Contains("g" + mark, view);
+                Assert.Contains("p" + mark, LoginTests.post(c, "page_meet.aspx/load", "{\"code\":" + id + "}"));
+
+                string row = db().Select("select id from meet_detail where meet_id = @m and guest_id = @g", "@m", id, "@g", prow).Rows[0][0].ToString();
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_meet_ack.aspx/save", "{\"row\":" + row + ",\"meet_id\":" + id + ",\"ack\":1,\"data\":\"\"}"));
+                Assert.Equal("{\"d\":\"دعوت نامه یافت نشد\"}", LoginTests.post(c, "page_meet_ack.aspx/save", "{\"row\":" + row + ",\"meet_id\":0,\"ack\":1,\"data\":\"\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_meet_enter.aspx/save", "{\"row\":" + row + ",\"data\":\"\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_meet_exit.aspx/save", "{\"row\":" + row + ",\"data\":\"\"}"));
+                var detail = db().Select("select ack, enter_user, exit_user from meet_detail where id = @r", "@r", row).Rows[0];
+                Assert.Equal("1", detail["ack"].ToString());
+                Assert.Equal(prow.ToString(), detail["enter_user"].ToString());
+                Assert.Equal(prow.ToString(), detail["exit_user"].ToString());
+            }
+        }
+
+        [Fact]
+        public void a_meeting_needs_a_valid_date_and_a_guest()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                Assert.Equal("{\"d\":\"تاریخ جلسه معتبر نیست\"}", LoginTests.post(c, "page_meet.aspx/save", "{\"code\":0,\"data\":\"" + rows("title", "x", "date", "1403/13/01") + "\"}"));
+                Assert.Equal("{\"d\":\"اعضای جلسه را انتخاب کنید\"}", LoginTests.post(c, "page_meet.aspx/save", "{\"code\":0,\"data\":\"" + rows("title", "x", "date", "1403/01/01") + "\"}"));
+                Assert.Equal("{\"d\":\"عضو جلسه یافت نشد\"}", LoginTests.post(c, "page_meet_enter.aspx/save", "{\"row\":0,\"data\":\"\"}"));
+            }
+        }
+
+        [Fact]
+        public void feedback_is_listed_by_kind_and_replied()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                string saved = LoginTests.post(c, "page_feedback.aspx/save", "{\"kind_id\":\"7\",\"name\":\"n" + mark + "\",\"mobile\":\"0912\",\"detail\":\"d" + mark + "\",\"path\":\"\"}");
+                Assert.StartsWith("{\"d\":[\"200\",\"", saved);
+                string code = saved.Split('"')[5];
+                Assert.Contains("d" + mark, LoginTests.post(c, "page_feedback_list.aspx/search", "{\"sdate\":\"1300/01/01\",\"edate\":\"1500/01/01\",\"feedback_kind\":\"7\"}"));
+                Assert.DoesNotContain("d" + mark, LoginTests.post(c, "page_feedback_list.aspx/search", "{\"sdate\":\"1300/01/01\",\"edate\":\"1500/01/01\",\"feedback_kind\":\"8\"}"));
+                Assert.Contains("r" + mark, LoginTests.post(c, "page_feedback_list.aspx/reply_report", "{\"code\":\"" + code + "\",\"new_reply\":\"r" + mark + "\"}"));
+                Assert.Equal("r" + mark, db().Select("select reply from tb_efficient_course where code = @c", "@c", code).Rows[0][0].ToString());
+
+                // no kind, or no text, gets the page's message; an unknown code is refused
+                Assert.Contains("اطلاعات وارد شده کامل نیست", LoginTests.post(c, "page_feedback.aspx/save", "{\"kind_id\":\"0\",\"name\":\"n\",\"mobile\":\"\",\"detail\":\"d\",\"path\":\"\"}"));
+                Assert.Contains("اطلاعات وارد شده کامل نیست", LoginTests.post(c, "page_feedback.aspx/save", "{\"kind_id\":\"7\",\"name\":\"n\",\"mobile\":\"\",\"detail\":\"\",\"path\":\"\"}"));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_feedback_list.aspx/reply_report", "{\"code\":\"1\",\"new_reply\":\"r\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_poll_event_keeps_its_choices_until_deleted()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                int code = 100000 + new Random().Next(800000);
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_poll_event.aspx/save", "{\"code\":\"" + code + "\",\"data\":\"Question*3,x,Question_Type*q" + mark + ",y\",\"assign\":\"\"}"));
+                string load = LoginTests.post(c, "page_poll_event.aspx/load", "{\"code\":" + code + "}");
+                Assert.Contains("[\\\"Question_Type\\\",\\\"q" + mark + "\\\"]", load);
+                Assert.Equal("{\"d\":\"Invalid_Question\"}", LoginTests.post(c, "page_poll_event.aspx/save", "{\"code\":\"0\",\"data\":\"Question*0,x,Question_Type*t,y\",\"assign\":\"\"}"));
+                Assert.Equal("{\"d\":\"Invalid_Question_Type\"}", LoginTests.post(c, "page_poll_event.aspx/save", "{\"code\":\"0\",\"data\":\"Question*2,x,Question_Type*,y\",\"assign\":\"\"}"));
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_poll_event_list.aspx/delete_event", "{\"code\":\"" + code + "\"}"));
+                Assert.Equal("0", db().Select("select count(*) from poll_event where code = @c", "@c", code).Rows[0][0].ToString());
+            }
+        }
+
+        [Fact]
+        public void a_performance_course_title_is_unique_and_its_person_lists_numeric()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                string save = "{\"code\":0,\"data\":\"" + rows("title", "c" + mark, "juicity_prw", prow + ",1") + "\"}";
+                Assert.StartsWith("{\"d\":[\"ok\",\"", LoginTests.post(c, "page_performance_course_new.aspx/save", save));
+                Assert.Equal("{\"d\":[\"نام دوره تکراری است\",\"\"]}", LoginTests.post(c, "page_performance_course_new.aspx/save", save));
+                Assert.Equal("{\"d\":[\"فهرست افراد معتبر نیست\",\"\"]}", LoginTests.post(c, "page_performance_course_new.aspx/save", "{\"code\":0,\"data\":\"" + rows("title", "d" + mark, "subject_prw", "x") + "\"}"));
+                Assert.Equal("{\"d\":[\"سازمان را وارد کنید\",\"\"]}", LoginTests.post(c, "page_performance_course_new.aspx/save", "{\"code\":0,\"data\":\"" + rows("title", " ") + "\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_text_message_reaches_the_gateway_and_the_sms_log()
+        {
+            int prow; string mark;
+            db().DoCommand("INSERT INTO mySms_tbl (isUse, keyName, keyValue) VALUES (1, N'NAME', N'Kavenegar'), (1, N'apiKey', N'key'), (1, N'smsNumber', N'10004346'), (1, N'telegramtoken', N'token')");
+            using (var c = sign_in(out prow, out mark))
+            using (var g = new HttpClient())
+            {
+                string number = "0935" + new Random().Next(1000000, 9999999);
+                Assert.Equal("{\"d\":[\"2 پیام ارسال شد\",\"#" + prow + "#\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"" + number + "\",\"message\":\"t" + mark + "\",\"prow\":\"" + prow + "\"}"));
+                string kept = g.GetStringAsync(gateway).Result;
+                Assert.Contains(number, kept);
+                Assert.Contains("t" + mark, kept);
+                Assert.Contains("t" + mark, LoginTests.post(c, "smsLog.aspx/GetSmsList", "{\"range\":\"0\"}"));
+                Assert.Equal("1", db().Select("select count(*) from SMS where Receiver = @r and Status = N'ارسال شده'", "@r", number).Rows[0][0].ToString());
+
+                // the delivery report marks it delivered (MessageStatus.Deliveried)
+                Assert.Equal("{\"d\":\"0 پیامک تحویل نشد\"}", LoginTests.post(c, "QuickSmsForm.aspx/GetStatus", "{}"));
+                Assert.Equal("1", db().Select("select ResponseValue from SMS where Receiver = @r", "@r", number).Rows[0][0].ToString());
+
+                // a mail and a bot message reach it too; neither a receiver nor a known bot is refused
+                LoginTests.post(c, "QuickSmsForm.aspx/SendEmail", "{\"receiverEmail\":\"\",\"message\":\"e" + mark + "\",\"prow\":\"" + prow + "\"}");
+                Assert.Contains("p" + mark + "@example.com", g.GetStringAsync(gateway).Result);
+                Assert.Equal("{\"d\":[\"شماره گیرنده یا فرد گیرنده را وارد کنید\",\"\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"\",\"message\":\"x\",\"prow\":\"\"}"));
+                Assert.Equal("{\"d\":[\"گیرنده را وارد کنید\",\"سرویس ربات انتخاب شده پشتیبانی نمی شود\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"other\",\"message\":\"x\",\"prow\":\"" + prow + "\"}"));
+            }
+        }
+    }
+}
