@@ -273,3 +273,136 @@ GO
 IF COL_LENGTH(N'tbl_person', N'gapchatid') IS NULL
 ALTER TABLE tbl_person ADD gapchatid nvarchar(50) NULL
 GO
+-- efficient_course: the efficiency courses of a month (course is view.aspx's table, 40_pages.sql; the course
+-- page's columns are added to it), the pattern fields a course exports and the report column each is read from,
+-- the course's members and their evaluators, and the people and sections (another version's tables) it draws on.
+IF COL_LENGTH(N'course', N'course_id') IS NULL
+ALTER TABLE course ADD course_id int NULL
+GO
+IF COL_LENGTH(N'course', N'course_name') IS NULL
+ALTER TABLE course ADD course_name nvarchar(200) NULL
+GO
+IF COL_LENGTH(N'course', N'course_level') IS NULL
+ALTER TABLE course ADD course_level int NULL
+GO
+IF COL_LENGTH(N'course', N'course_kind') IS NULL
+ALTER TABLE course ADD course_kind int NULL
+GO
+IF COL_LENGTH(N'course', N'course_year_month') IS NULL
+ALTER TABLE course ADD course_year_month nvarchar(6) NULL
+GO
+IF COL_LENGTH(N'course', N'pattern_id') IS NULL
+ALTER TABLE course ADD pattern_id int NULL
+GO
+IF COL_LENGTH(N'course', N'calc_att') IS NULL
+ALTER TABLE course ADD calc_att int NULL
+GO
+IF COL_LENGTH(N'course', N'sections') IS NULL
+ALTER TABLE course ADD sections nvarchar(4000) NULL
+GO
+IF COL_LENGTH(N'course', N'create_date') IS NULL
+ALTER TABLE course ADD create_date nvarchar(10) NULL
+GO
+IF COL_LENGTH(N'course', N'user_name') IS NULL
+ALTER TABLE course ADD user_name nvarchar(100) NULL
+GO
+IF COL_LENGTH(N'course', N'file_data') IS NULL
+ALTER TABLE course ADD file_data varbinary(max) NULL
+GO
+IF COL_LENGTH(N'course', N'file_adr') IS NULL
+ALTER TABLE course ADD file_adr nvarchar(500) NULL
+GO
+IF COL_LENGTH(N'course', N'assigned') IS NULL
+ALTER TABLE course ADD assigned bit NULL
+GO
+IF COL_LENGTH(N'course', N'att_saved') IS NULL
+ALTER TABLE course ADD att_saved int NULL
+GO
+IF COL_LENGTH(N'course', N'box_saved') IS NULL
+ALTER TABLE course ADD box_saved int NULL
+GO
+IF COL_LENGTH(N'course', N'finished') IS NULL
+ALTER TABLE course ADD finished int NULL
+GO
+IF COL_LENGTH(N'course', N'distribute') IS NULL
+ALTER TABLE course ADD distribute nvarchar(10) NULL
+GO
+IF COL_LENGTH(N'course_property', N'course_id') IS NULL
+ALTER TABLE course_property ADD course_id int NULL
+GO
+IF COL_LENGTH(N'course_property', N'property_id') IS NULL
+ALTER TABLE course_property ADD property_id int NULL
+GO
+IF COL_LENGTH(N'course_property', N'order_no') IS NULL
+ALTER TABLE course_property ADD order_no int NULL
+GO
+IF COL_LENGTH(N'course_property', N'value') IS NULL
+ALTER TABLE course_property ADD value nvarchar(4000) NULL
+GO
+IF OBJECT_ID(N'pattern_fields') IS NULL
+CREATE TABLE pattern_fields (
+    pattern_field_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pattern_id int NULL,
+    pattern_field_code nvarchar(100) NULL,
+    is_breaking int NULL,
+    order_no int NULL,
+    assign nvarchar(4000) NULL,
+    unassign nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'course_export_field') IS NULL
+CREATE TABLE course_export_field (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    course_id int NULL,
+    pattern_field_code nvarchar(100) NULL,
+    report_column nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID(N'course_member') IS NULL
+CREATE TABLE course_member (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    course_member_id int NULL,
+    people_id int NULL,
+    course_id int NULL,
+    section_id nvarchar(50) NULL,
+    personnel_code nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'course_member_5_teach') IS NULL
+CREATE TABLE course_member_5_teach (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    course_member_id int NULL,
+    course_id int NULL,
+    people_id int NULL,
+    is_next int NULL
+)
+GO
+IF OBJECT_ID(N'course_member_out') IS NULL
+CREATE TABLE course_member_out (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    course_id int NULL,
+    people_id int NULL,
+    section_id int NULL,
+    section_parent int NULL,
+    sub_sections nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'people') IS NULL
+CREATE TABLE people (
+    people_id int NOT NULL PRIMARY KEY,
+    section_id int NULL,
+    personnel_code nvarchar(50) NULL,
+    hire_date nvarchar(10) NULL,
+    leave_date nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'section') IS NULL
+CREATE TABLE section (
+    section_id int NOT NULL PRIMARY KEY,
+    people_id int NULL,
+    section_parent int NULL,
+    section_parents nvarchar(4000) NULL,
+    have_qualification int NULL,
+    is_active int NOT NULL DEFAULT 1
+)
+GO

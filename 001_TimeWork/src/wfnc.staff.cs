@@ -2,6 +2,13 @@ namespace TimeWork
 {
     public partial class wfnc
     {
+        /// <summary>A value as a JavaScript (JSON) literal for the page's script: efficient_course gives a course's
+        /// calc_att (kind 1, a number) this way; name is the variable the script keeps it in.</summary>
+        public static string convert_dt_to_js(int kind, string value, string name)
+        {
+            return Newtonsoft.Json.JsonConvert.ToString(value ?? "");
+        }
+
         // page_meet's access of the signed-in user, on top of TimeWork.user.
         public static class user
         {
