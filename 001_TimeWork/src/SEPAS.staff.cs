@@ -7,16 +7,10 @@ namespace TimeWork
     /// <summary>page_performance_new's helpers: the grid's columns and the rows' JSON, the packed teacher lists.</summary>
     public static partial class SEPAS
     {
-        /// <summary>A new table of grid columns, filled by position: field, title, width, visible, type, group.</summary>
+        /// <summary>A new table of grid columns (wfnc.dt_col), filled by position.</summary>
         public static DataTable ColumnList
         {
-            get
-            {
-                DataTable dt = new DataTable();
-                foreach (string c in new[] { "field", "title", "width", "visible", "type", "group" })
-                    dt.Columns.Add(c);
-                return dt;
-            }
+            get { return wfnc.dt_col(); }
         }
 
         /// <summary>The JSON of the rows under name.</summary>
