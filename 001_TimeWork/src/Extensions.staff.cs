@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Net.Mail;
 
 namespace TimeWork
 {
@@ -13,27 +12,26 @@ namespace TimeWork
             return string.Join(separator, items);
         }
 
-        /// <summary>The list cut into parts of at most size items (one part for a size below 1).</summary>
-        public static List<T>[] ToParts<T>(this List<T> items, int size)
+        /// <summary>The list cut into parts of at most size items (ComFncSms.Packing).</summary>
+        public static List<string>[] ToParts(this List<string> items, int size)
         {
-            if (size < 1) size = items.Count > 0 ? items.Count : 1;
-            var parts = new List<List<T>>();
-            for (int i = 0; i < items.Count; i += size)
-                parts.Add(items.GetRange(i, System.Math.Min(size, items.Count - i)));
-            return parts.ToArray();
+            return ComFncSms.Packing(items, (byte)System.Math.Min(size, 255));
         }
 
-        /// <summary>True for an address MailAddress reads back unchanged.</summary>
+        public static List<int>[] ToParts(this List<int> items, int size)
+        {
+            return ComFncSms.Packing(items, (byte)System.Math.Min(size, 255));
+        }
+
+        public static List<long>[] ToParts(this List<long> items, int size)
+        {
+            return ComFncSms.Packing(items, (byte)System.Math.Min(size, 255));
+        }
+
+        /// <summary>A well-formed mail address (EmailConfig.IsValidEmail).</summary>
         public static bool IsValidMail(this string address)
         {
-            try
-            {
-                return new MailAddress(address).Address == address;
-            }
-            catch
-            {
-                return false;
-            }
+            return EmailConfig.IsValidEmail(address);
         }
     }
 }
