@@ -4,6 +4,7 @@
 cd "$(dirname "$0")/../.."
 RUN=$(pwd)/run
 mkdir -p "$RUN/gateway"
+command -v python3 >/dev/null || { apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq python3-minimal >/dev/null; }
 [ -f "$RUN/gateway.pid" ] && kill "$(cat "$RUN/gateway.pid")" 2>/dev/null && sleep 0.5
 rm -f "$RUN/gateway.pid"
 [ "$1" = stop ] && exit 0
