@@ -31,6 +31,7 @@ fi
 
 bash stubs/SqlServer/start.sh
 bash stubs/PalizClock/start.sh
+bash stubs/Gateway/start.sh
 (cd 001_TimeWork && dotnet build -nologo -v:q -clp:NoSummary)
 
 stop
