@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Collections.Generic;
-using util; // Library
 using MSCaptcha;
 using System.Data;
 

@@ -5,7 +5,7 @@ namespace TimeWork
     /// <summary>
     /// Shared Persian interface texts and dialog helpers, all static.
     /// </summary>
-    public class dic
+    public partial class dic
     {
         public dic() { }
 

@@ -37,7 +37,7 @@ namespace TimeWork
             "output_time3 output_time4 output_time5 comment alarm bahrevari").Split(' ');
 
         /// <summary>Columns of dt_roz, one row a person a day.</summary>
-        static readonly string[] roz_columns = ("prow pid name date dow shift_id shift_name free_day times presence presence_in_shift da se gheybat " +
+        static readonly string[] roz_columns = ("prow pid name date dow shift_id shift_name free_day times presence presence_in_shift da se gheybat otall " +
             "tatilkari jomekari memo_day_ cname_day_").Split(' ');
 
         private DataTable dt_person_shift = new DataTable();
@@ -105,7 +105,19 @@ namespace TimeWork
                 "@edate", edate, "@sdate", sdate);
             dt_history_ = sql.Select("select * from history where time >= @st and time < @en order by time",
                 "@st", date_to_tv(sdate, "yyyy/MM/dd"), "@en", date_to_tv(edate, "yyyy/MM/dd") + _24h);
-            dt_history = dt_history_.Copy();
+            // The records the pages enter (tbl_history, filed under the tag prow of tbl_person, whose
+            // person_id is the people's pid) join the devices' records; deleted ones are left out.
+            foreach (DataRow dr in sql.Select("select p.person_id, h.hdate, h.htime from tbl_history h join tbl_person p on p.prow = h.prow " +
+                "where h.hdeleted = 0 and h.hdate >= @sdate and h.hdate <= @edate", "@sdate", sdate, "@edate", edate).Rows)
+            {
+                DataRow r = dt_history_.NewRow();
+                r["person_id"] = dr["person_id"];
+                r["date"] = dr["hdate"];
+                r["time"] = date_to_tv(fnc.cstr(dr["hdate"]), "yyyy/MM/dd") + fnc.time_to_minute(fnc.cstr(dr["htime"]));
+                dt_history_.Rows.Add(r);
+            }
+            dt_history_.DefaultView.Sort = "time";
+            dt_history = dt_history_.DefaultView.ToTable();
 
             // Request kinds and rule fields get a month column each.
             foreach (DataRow dr in dt_all_request.Rows)
@@ -132,7 +144,7 @@ namespace TimeWork
         /// One person's period, date_start to date_end: for each day the shift in force, whether
         /// the day is free (official holiday, Friday, no shift or a free shift), the clock records
         /// taken in pairs (in, out), presence, presence inside the shift, late arrival beyond the
-        /// shift's allowance, early exit, absence; the totals go to PsumMonth, the days to dt_roz.
+        /// shift's allowance, early exit, absence, overtime (presence outside the shift on a work day); the totals go to PsumMonth, the days to dt_roz.
         /// </summary>
         void calc_row()
         {
@@ -220,6 +232,8 @@ namespace TimeWork
                         pday.se -= grace;
                         pday.bakhshodegi += grace;
                     }
+                    // On a work day the presence outside the shift's hours is overtime.
+                    pday.otall = pday.presence_all - pday.presence_in_shift;
                 }
 
                 PsumMonth.presence_all += pday.presence_all;
@@ -233,13 +247,14 @@ namespace TimeWork
                 PsumMonth.bakhshodegi += pday.bakhshodegi;
                 PsumMonth.tatilkari += pday.tatilkari;
                 PsumMonth.jomekari += pday.jomekari;
+                PsumMonth.otall += pday.otall;
                 PsumMonth.karkerd_kole_hozor += pday.presence_all;
                 PsumMonth.cnt_day++;
                 PsumMonth.cnt_month_day++;
                 if (rec.Length > 0) PsumMonth.cnt_day_taradod++;
 
                 roz_rows.Add(new object[] { prow, pid, dr_mah["name"], d, pday.dow, shid, shift_.name, free ? 1 : 0, times,
-                    pday.presence_all, pday.presence_in_shift, pday.da, pday.se, pday.gheybat, pday.tatilkari, pday.jomekari, "", "" });
+                    pday.presence_all, pday.presence_in_shift, pday.da, pday.se, pday.gheybat, pday.otall, pday.tatilkari, pday.jomekari, "", "" });
             }
         }
 
@@ -300,7 +315,7 @@ namespace TimeWork
             total["name"] = "جمع";
             foreach (string c in mah_columns)
             {
-                if (!c.StartsWith("cnt_") && Array.IndexOf(new[] { "presence_all", "presence_in_shift", "presence", "da", "se", "kasr", "kasrall", "kasr_gheybat", "tatilkari", "jomekari", "bakhshodegi" }, c) < 0)
+                if (!c.StartsWith("cnt_") && Array.IndexOf(new[] { "presence_all", "presence_in_shift", "presence", "da", "se", "kasr", "kasrall", "kasr_gheybat", "tatilkari", "jomekari", "bakhshodegi", "otall" }, c) < 0)
                     continue;
                 int sum = 0;
                 foreach (DataRow r in dt_mah.Rows)

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="ws_report.asmx.cs" Class="TimeWork.ws_report" %>
