@@ -1,0 +1,99 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace TimeWork.Tests
+{
+    // Attendance jobs through the running program: clock records entered by the pages, the month's
+    // report of the engine over them, deleting a record.
+    public class AttendanceTests
+    {
+        static MSSQL db()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            return new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+        }
+
+        // A person with a shift of 08:00-16:00 from 1405/01/01: the engine's people row (returned) and the pages' tbl_person row prow.
+        static string person(int prow)
+        {
+            MSSQL m = db();
+            int shift = prow % 100000 + 1000;
+            m.DoCommand("insert into shift (id, name, daily_start, daily_time) values (@id, N'day', 480, 480)", "@id", shift);
+            m.DoCommand("insert into people (pid, pcode, fname, lname, name) values (@p, @p, N'Ali', N'Rad', N'Ali Rad')", "@p", prow.ToString());
+            string row = m.Select("select [row] from people where pid=@p", "@p", prow.ToString()).Rows[0][0].ToString();
+            m.DoCommand("insert into person_shift (prow, shift_id, sdate) values (@r, @s, '1405/01/01')", "@r", int.Parse(row), "@s", shift);
+            m.DoCommand("insert into tbl_person (prow, person_id, name, tag_prow) values (@p, @p, N'Ali Rad', @p)", "@p", prow);
+            return row;
+        }
+
+        static HttpClient login()
+        {
+            LoginTests.ensure_started();
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+            return c;
+        }
+
+        static string add(HttpClient c, int prow, string date, string time1, string time2)
+        {
+            return LoginTests.post(c, "page_add_time.aspx/save", "{\"prow\":" + prow + ",\"date\":\"" + date + "\",\"time1\":\"" + time1 + "\",\"time2\":\"" + time2 + "\",\"next_day\":\"0\"}");
+        }
+
+        static string field(string json, string name)
+        {
+            return Regex.Match(json, "\\\\\"" + name + "\\\\\":\\\\\"([^\\\\]*)\\\\\"").Groups[1].Value;
+        }
+
+        [Fact]
+        public void month_report_shows_late_absent_and_overtime_minutes_of_entered_records()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string row = person(prow);
+            using (HttpClient c = login())
+            {
+                Assert.Equal("{\"d\":\"1\"}", add(c, prow, "1405/02/01", "08:30", "16:00"));   // late 30 minutes
+                                                                                               // 1405/02/02: absent
+                Assert.Equal("{\"d\":\"1\"}", add(c, prow, "1405/02/03", "08:00", "18:00"));   // two hours past the shift
+                string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/03\",\"prow\":\"" + row + "\"}");
+
+                Assert.Equal("17:30", field(rep, "presence_all"));
+                Assert.Equal("00:30", field(rep, "da"));
+                Assert.Equal("08:00", field(rep, "kasr_gheybat"));
+                Assert.Equal("1", field(rep, "cnt_gheybat"));
+                Assert.Equal("02:00", field(rep, "otall"));
+            }
+        }
+
+        [Fact]
+        public void month_report_refuses_a_wrong_range_and_no_person()
+        {
+            using (HttpClient c = login())
+            {
+                Assert.Contains("بازه تاریخ معتبر نیست", LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/13/01-1405/02/03\",\"prow\":\"1\"}"));
+                Assert.Contains("لطفا فردی را سرچ نمایید", LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/03\",\"prow\":\"\"}"));
+            }
+        }
+
+        [Fact]
+        public void deleted_record_leaves_the_report_and_cannot_be_deleted_twice()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string row = person(prow);
+            using (HttpClient c = login())
+            {
+                add(c, prow, "1405/02/01", "08:00", "16:00");
+                string hrow = db().Select("select max(hrow) from tbl_history where prow=@p", "@p", prow).Rows[0][0].ToString();
+                Assert.Contains("\"1\",\"1405/02/01\"", LoginTests.post(c, "page_delete_time.aspx/get_time", "{\"hrow\":" + hrow + "}"));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_delete_time.aspx/save", "{\"hrow\":" + hrow + "}"));
+                Assert.Contains("مشخصات تاریخچه", LoginTests.post(c, "page_delete_time.aspx/save", "{\"hrow\":" + hrow + "}"));
+
+                string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/01\",\"prow\":\"" + row + "\"}");
+                Assert.Equal("00:00", field(rep, "presence_all"));   // the 16:00 record alone is an open day
+                Assert.Equal("1", field(rep, "cnt_taradod_naghes"));
+            }
+        }
+    }
+}
