@@ -46,3 +46,46 @@ CREATE TABLE _overtime_kind (
     title nvarchar(100) NOT NULL
 )
 GO
+-- overtime a manager enters (page_overtime, cls_overtime.fun_save_add; status 0 not confirmed, 1 confirmed)
+-- and the office quotas of personnel_overtime, which read the same table under its upper-case name
+IF OBJECT_ID(N'overtime') IS NULL
+CREATE TABLE overtime (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personnel_id nvarchar(20) NULL,
+    date nvarchar(10) NULL,
+    hours nvarchar(10) NULL,
+    from_time nvarchar(5) NULL,
+    to_time nvarchar(5) NULL,
+    title nvarchar(200) NULL,
+    overtime_kind_id int NULL,
+    cost_center nvarchar(50) NULL,
+    status int NOT NULL DEFAULT 0,
+    COUNT_OF_PEOPLE int NULL,
+    OFFICE_TYPE nvarchar(50) NULL,
+    OFFICE nvarchar(50) NULL,
+    OFFICE_NUMBER nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'OVERTIME_OFFICE') IS NULL
+CREATE TABLE OVERTIME_OFFICE (
+    NUMBER nvarchar(50) NOT NULL PRIMARY KEY,
+    PEOPLE int NOT NULL DEFAULT 0
+)
+GO
+IF COL_LENGTH('users', 'office_type') IS NULL ALTER TABLE users ADD office_type nvarchar(50) NOT NULL DEFAULT ''
+GO
+IF COL_LENGTH('users', 'office') IS NULL ALTER TABLE users ADD office nvarchar(50) NOT NULL DEFAULT '0'
+GO
+-- the persons of each section (page_overtime_list's section filter)
+IF OBJECT_ID(N'pr_unit_personnel') IS NULL
+CREATE TABLE pr_unit_personnel (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pr_unit_id int NOT NULL,
+    personnel_id nvarchar(20) NOT NULL
+)
+GO
+CREATE VIEW view_personnel AS SELECT person_id AS id, prow, name AS full_name FROM tbl_person
+GO
+CREATE VIEW view_overtime AS SELECT o.id, o.personnel_id, o.date, o.hours, o.from_time, o.to_time, o.title, o.status, o.overtime_kind_id,
+    k.title AS overtime_kind_title, '' AS time FROM overtime o LEFT JOIN _overtime_kind k ON k.item_id = o.overtime_kind_id
+GO

@@ -7,7 +7,7 @@ using System.Data;
 
 namespace TimeWork
 {
-   public class cls_overtime
+   public partial class cls_overtime
     {
         public cls_overtime()
         {
