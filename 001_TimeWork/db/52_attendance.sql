@@ -89,3 +89,80 @@ GO
 CREATE VIEW view_overtime AS SELECT o.id, o.personnel_id, o.date, o.hours, o.from_time, o.to_time, o.title, o.status, o.overtime_kind_id,
     k.title AS overtime_kind_title, '' AS time FROM overtime o LEFT JOIN _overtime_kind k ON k.item_id = o.overtime_kind_id
 GO
+-- delay forgiveness (page_delay_snap, page_delay_snap_list): a late arrival (kind, the minutes stime, the
+-- date) forgiven for people row prow until edate; emp_name, who entered it. The procedures are in
+-- MariaDB's dialect, as the stand-in passes procedures.
+IF OBJECT_ID(N'delay_snap') IS NULL
+CREATE TABLE delay_snap (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NOT NULL,
+    kind nvarchar(20) NULL,
+    stime int NOT NULL DEFAULT 0,
+    date nvarchar(10) NULL,
+    edate nvarchar(10) NULL,
+    emp_name nvarchar(100) NULL,
+    detail nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'delay_snap_group') IS NULL
+CREATE TABLE delay_snap_group (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prows nvarchar(4000) NOT NULL,
+    kind nvarchar(20) NULL,
+    edate nvarchar(10) NULL
+)
+GO
+CREATE PROCEDURE get_delay_snap(pprow varchar(20), pdate varchar(10), pkind varchar(20)) READS SQL DATA
+SELECT d.*, d.id AS r FROM delay_snap d WHERE d.prow = pprow AND d.date = pdate AND d.kind = pkind ORDER BY d.id
+GO
+CREATE PROCEDURE delay_snap_check(pid int, pprow varchar(20), pkind varchar(20), pedate varchar(10)) READS SQL DATA
+SELECT d.id FROM delay_snap d WHERE d.id <> pid AND d.prow = pprow AND d.kind = pkind AND d.edate = pedate
+GO
+CREATE PROCEDURE delay_snap_update(pkind varchar(20), pstime int, pdate varchar(10), pedate varchar(10), pid int) MODIFIES SQL DATA
+UPDATE delay_snap SET kind = pkind, stime = pstime, date = pdate, edate = pedate WHERE id = pid
+GO
+CREATE PROCEDURE emp_name_list() READS SQL DATA
+SELECT COUNT(*) AS an_r, MAX(u.name) AS emp_name FROM users u WHERE u.deleted = 0
+GO
+CREATE PROCEDURE delay_snap_insert(pprows varchar(4000), pkind varchar(20), pedate varchar(10)) MODIFIES SQL DATA
+INSERT INTO delay_snap_group (prows, kind, edate) VALUES (pprows, pkind, pedate)
+GO
+CREATE PROCEDURE delay_snap_insert_emp(pprow varchar(20), pkind varchar(20), pstime int, pdate varchar(10), pedate varchar(10), pemp varchar(100)) MODIFIES SQL DATA
+INSERT INTO delay_snap (prow, kind, stime, date, edate, emp_name) VALUES (pprow, pkind, pstime, pdate, pedate, pemp)
+GO
+-- page_change_time: the attendance records it moves (date_int, the time value of the record; time_transfer,
+-- its minutes; Isvalid 1 for a valid record) and the persons' codes
+IF OBJECT_ID(N'tblAtt') IS NULL
+CREATE TABLE tblAtt (
+    PersonKeyCode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personcode nvarchar(20) NOT NULL,
+    fullname nvarchar(200) NULL,
+    date_attend nvarchar(10) NULL,
+    date_int int NOT NULL DEFAULT 0,
+    time_in nvarchar(5) NULL,
+    time_out nvarchar(5) NULL,
+    time_work nvarchar(5) NULL,
+    time_transfer int NOT NULL DEFAULT 0,
+    Isvalid int NOT NULL DEFAULT 1,
+    edit_lock int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'tblAttSchedulePerson') IS NULL
+CREATE TABLE tblAttSchedulePerson (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pcode nvarchar(20) NOT NULL,
+    code nvarchar(50) NULL
+)
+GO
+-- page_add_time_group: the persons by file number (Parvandeh, the pages' prow) and name, and their clock
+-- records by day, both over the pages' own tables
+CREATE VIEW employee_list AS SELECT prow AS Parvandeh, name AS ename, tag_prow FROM tbl_person
+GO
+CREATE VIEW time_log AS SELECT prow AS Parvandeh, hdate AS date_, htime AS time_ FROM tbl_history WHERE hdeleted = 0
+GO
+-- page_time_unknown: the days of the period on which a person's clock records (tbl_history) are left
+-- without their pair, an entry with no exit
+CREATE PROCEDURE get_emp_latei_normali_nulvaghteveroodi_bedoone_morkhasi_new(psdate varchar(10), pedate varchar(10)) READS SQL DATA
+SELECT p.prow, p.name, h.hdate, COUNT(*) AS cnt FROM tbl_history h JOIN tbl_person p ON p.prow = h.prow
+WHERE h.hdeleted = 0 AND h.hdate >= psdate AND h.hdate <= pedate GROUP BY p.prow, p.name, h.hdate HAVING COUNT(*) % 2 = 1 ORDER BY h.hdate, p.prow
+GO

@@ -19,6 +19,16 @@ namespace TimeWork
 
         internal static readonly DateTime tv_origin = new DateTime(2000, 1, 1);
 
+        /// <summary>How a report page asks for the month (page_attendance_month): above 0 turns each on.</summary>
+        public class report_kinds
+        {
+            public int no_page_break;
+            public int rozane;
+            public int records_per_page;
+        }
+
+        public report_kinds reports_are = new report_kinds();
+
         /// <summary>Columns of dt_mah the engine writes: the person (run) and the month totals (copy_SUMmah_to_datatable).</summary>
         static readonly string[] mah_columns = (
             "row prow pid pcode name fname lname fname_lname sex startdate enddate date_organ_end org_start_date date_organ_start " +
@@ -77,29 +87,7 @@ namespace TimeWork
             initial_free_day(sdate, edate);
             initial_ramezan_day(sdate, edate);
 
-            shifts.Clear();
-            shift none = new shift();
-            none.name = "";
-            none.shiftkind = none.shiftkind_ = "1000";
-            shifts["00000"] = none;
-            foreach (DataRow dr in sql.Select("select * from shift").Rows)
-            {
-                shift s = new shift();
-                s.id = fnc.cint(dr["id"]);
-                s.name = fnc.cstr(dr["name"]);
-                s.shiftkind = s.shiftkind_ = fnc.cstr(dr["shiftkind"]);
-                s.daily_start = fnc.cint(dr["daily_start"]);
-                s.daily_time = fnc.cint(dr["daily_time"]);
-                // A shift with no Thursday/Friday hours of its own keeps its daily hours on that day.
-                s.daily_p_start = fnc.cint(dr["daily_p_time"]) == 0 ? s.daily_start : fnc.cint(dr["daily_p_start"]);
-                s.daily_p_time = fnc.cint(dr["daily_p_time"]) == 0 ? s.daily_time : fnc.cint(dr["daily_p_time"]);
-                s.ramezan_start = s.ramezan_p_start = s.daily_start;
-                s.ramezan_time = s.ramezan_p_time = s.daily_time;
-                s.max_delay_arrival_ = s.ramezan_max_delay_arrival = fnc.cint(dr["max_delay_arrival"]);
-                s.max_snap_exit_ = s.ramezan_max_snap_exit = fnc.cint(dr["max_snap_exit"]);
-                s.free_shift = fnc.cint(dr["free_shift"]) == 1;
-                shifts[s.id + "|0"] = s;
-            }
+            get_shifts();
 
             dt_person_shift = sql.Select("select * from person_shift where sdate <= @edate and (edate is null or edate = '' or edate >= @sdate)",
                 "@edate", edate, "@sdate", sdate);
@@ -125,6 +113,56 @@ namespace TimeWork
             foreach (DataRow dr in dt_rull_field_dynamic.Rows)
                 if (!dt_mah.Columns.Contains(fnc.cstr(dr["col_name"]))) dt_mah.Columns.Add(fnc.cstr(dr["col_name"]));
             return true;
+        }
+
+        /// <summary>The shifts by "id|0" (and "00000", the day without a shift), from table shift.</summary>
+        public void get_shifts()
+        {
+            shifts.Clear();
+            shift none = new shift();
+            none.name = "";
+            none.shiftkind = none.shiftkind_ = "1000";
+            shifts["00000"] = none;
+            foreach (DataRow dr in sql.Select("select * from shift").Rows)
+            {
+                shift s = new shift();
+                s.id = fnc.cint(dr["id"]);
+                s.name = fnc.cstr(dr["name"]);
+                s.shiftkind = s.shiftkind_ = fnc.cstr(dr["shiftkind"]);
+                s.daily_start = fnc.cint(dr["daily_start"]);
+                s.daily_time = fnc.cint(dr["daily_time"]);
+                // A shift with no Thursday/Friday hours of its own keeps its daily hours on that day.
+                s.daily_p_start = fnc.cint(dr["daily_p_time"]) == 0 ? s.daily_start : fnc.cint(dr["daily_p_start"]);
+                s.daily_p_time = fnc.cint(dr["daily_p_time"]) == 0 ? s.daily_time : fnc.cint(dr["daily_p_time"]);
+                s.ramezan_start = s.ramezan_p_start = s.daily_start;
+                s.ramezan_time = s.ramezan_p_time = s.daily_time;
+                s.max_delay_arrival_ = s.ramezan_max_delay_arrival = fnc.cint(dr["max_delay_arrival"]);
+                s.max_snap_exit_ = s.ramezan_max_snap_exit = fnc.cint(dr["max_snap_exit"]);
+                s.free_shift = fnc.cint(dr["free_shift"]) == 1;
+                shifts[s.id + "|0"] = s;
+            }
+        }
+
+        /// <summary>The period the engine's day loops run: date_start to date_end.</summary>
+        public void get_begin_finish_date(string sdate, string edate)
+        {
+            date_start = sdate;
+            date_end = edate;
+        }
+
+        /// <summary>The official holidays of the period set by get_begin_finish_date.</summary>
+        public void get_holidays()
+        {
+            initial_free_day(date_start, date_end);
+        }
+
+        /// <summary>Makes people row prow_ the person the engine works on (pid from people) for sdate to edate.</summary>
+        public void load_employee(string prow_, string sdate, string edate)
+        {
+            prow = prow_;
+            DataTable dt = sql.Select("select pid from people where [row] = @row", "@row", fnc.cint(prow_));
+            pid = dt.Rows.Count == 0 ? "" : fnc.cstr(dt.Rows[0]["pid"]);
+            get_begin_finish_date(sdate, edate);
         }
 
         /// <summary>The request kinds whose totals each person's month row carries.</summary>

@@ -79,8 +79,8 @@ namespace TimeWork.SqlServer
                     }
                 case "DROP": case "TRUNCATE": return new Step { sql = Tsql.emit(rw(toks)), ddl = true };
             }
-            // A statement that is only a procedure's name runs it, as EXEC would.
-            if (a.IsName && !Keywords.Contains(a.text) && (toks.Count == 1 || toks.Count == 3 && toks[1].IsOp(".") && toks[2].IsName))
+            // A statement that is only a procedure's name, or its name and text arguments, runs it, as EXEC would.
+            if (a.IsName && !Keywords.Contains(a.text) && (toks.Count == 1 || toks.Count == 3 && toks[1].IsOp(".") && toks[2].IsName || toks[1].kind == 's'))
                 return exec(L(W("EXEC")).Concat(toks).ToList());
             return new Step { sql = Tsql.emit(rw(toks)) };
         }
