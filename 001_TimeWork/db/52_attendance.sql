@@ -166,3 +166,40 @@ CREATE PROCEDURE get_emp_latei_normali_nulvaghteveroodi_bedoone_morkhasi_new(psd
 SELECT p.prow, p.name, h.hdate, COUNT(*) AS cnt FROM tbl_history h JOIN tbl_person p ON p.prow = h.prow
 WHERE h.hdeleted = 0 AND h.hdate >= psdate AND h.hdate <= pedate GROUP BY p.prow, p.name, h.hdate HAVING COUNT(*) % 2 = 1 ORDER BY h.hdate, p.prow
 GO
+-- page_report_one_day: the access-control records (code: people row; date_time, Gregorian) and the
+-- codes a user may report on (col_27, the user's person row), with shamsi(), a Gregorian date as
+-- solar yyyy/MM/dd (MariaDB's dialect, as the stand-in passes functions)
+IF OBJECT_ID(N'tbl_access_control') IS NULL
+CREATE TABLE tbl_access_control (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code int NOT NULL,
+    date_time datetime NOT NULL,
+    shift nvarchar(50) NULL,
+    hoz nvarchar(50) NULL,
+    in_out nvarchar(10) NULL,
+    time nvarchar(5) NULL,
+    pdate nvarchar(10) NULL
+)
+GO
+CREATE VIEW v_old_new_codes AS SELECT prow AS code, 1 AS status, prow AS col_27 FROM tbl_person
+GO
+CREATE FUNCTION shamsi(d datetime) RETURNS varchar(10) DETERMINISTIC
+BEGIN
+    DECLARE gy, gm, gd, gy2, days, jy, jm, jd INT;
+    SET gy = YEAR(d), gm = MONTH(d), gd = DAY(d);
+    SET gy2 = IF(gm > 2, gy + 1, gy);
+    SET days = 355666 + 365 * gy + FLOOR((gy2 + 3) / 4) - FLOOR((gy2 + 99) / 100) + FLOOR((gy2 + 399) / 400) + gd
+        + ELT(gm, 0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334);
+    SET jy = -1595 + 33 * FLOOR(days / 12053), days = days MOD 12053;
+    SET jy = jy + 4 * FLOOR(days / 1461), days = days MOD 1461;
+    IF days > 365 THEN
+        SET jy = jy + FLOOR((days - 1) / 365), days = (days - 1) MOD 365;
+    END IF;
+    IF days < 186 THEN
+        SET jm = 1 + FLOOR(days / 31), jd = 1 + days MOD 31;
+    ELSE
+        SET jm = 7 + FLOOR((days - 186) / 30), jd = 1 + (days - 186) MOD 30;
+    END IF;
+    RETURN CONCAT(LPAD(jy, 4, '0'), '/', LPAD(jm, 2, '0'), '/', LPAD(jd, 2, '0'));
+END
+GO

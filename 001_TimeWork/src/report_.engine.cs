@@ -165,6 +165,13 @@ namespace TimeWork
             get_begin_finish_date(sdate, edate);
         }
 
+        /// <summary>The clock records of date (the devices' and the pages'), by time: person_id, time.</summary>
+        public DataTable records_of_day(string date)
+        {
+            load_tables(date, date);
+            return dt_history;
+        }
+
         /// <summary>The request kinds whose totals each person's month row carries.</summary>
         void get_cartable_summary(string sdate, string edate)
         {

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using System.Data;
+
+namespace TimeWork
+{
+    /// <summary>Who is present at a moment (page_attendance_realtime).</summary>
+    public static partial class report2
+    {
+        /// <summary>
+        /// The people of sections (a comma list of sections of pr_unit_personnel; "" or "0" all people)
+        /// with their clock records of date up to time: an odd count is present ("in"), an even one
+        /// has left ("out"), none is absent. [0] the number present, [1] the rows as JSON
+        /// (pid, name, status, last).
+        /// </summary>
+        public static string[] get_array_four(MSSQL db, string sections, string date, string time)
+        {
+            List<string> ids = new List<string>();
+            foreach (string s in (sections ?? "").Split(','))
+                if (util.validation.is_number(s) && s.Trim() != "0") ids.Add(s.Trim());
+            DataTable people = db.Select("select [row], pid, name from people" +
+                (ids.Count == 0 ? "" : " where pid in (select personnel_id from pr_unit_personnel where pr_unit_id in (" + string.Join(",", ids) + "))") + " order by pid");
+
+            DataTable records = new report_().records_of_day(date);
+            int until = report_.date_to_tv(date, "yyyy/MM/dd") + fnc.time_to_minute(time);
+            DataTable dt = new DataTable();
+            foreach (string c in new[] { "pid", "name", "status", "last" }) dt.Columns.Add(c);
+            int present = 0;
+            foreach (DataRow p in people.Rows)
+            {
+                DataRow[] rec = records.Select("person_id = '" + fnc.cstr(p["pid"]).Replace("'", "''") + "' AND time <= " + until, "time");
+                string status = rec.Length == 0 ? "absent" : rec.Length % 2 == 1 ? "in" : "out";
+                if (status == "in") present++;
+                dt.Rows.Add(p["pid"], p["name"], status, rec.Length == 0 ? "" : fnc.minute_to_time(fnc.cint(rec[rec.Length - 1]["time"]) - report_.date_to_tv(date, "yyyy/MM/dd")));
+            }
+            return new[] { present.ToString(), MSSQL.fn_convert_datatableToJson(dt) };
+        }
+    }
+}
