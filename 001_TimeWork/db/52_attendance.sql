@@ -203,3 +203,39 @@ BEGIN
     RETURN CONCAT(LPAD(jy, 4, '0'), '/', LPAD(jm, 2, '0'), '/', LPAD(jd, 2, '0'));
 END
 GO
+-- page_timesheet: the timesheet rows entered for a person (ptzm/puzm), the people they name, and the log of
+-- their changes
+IF OBJECT_ID(N'personeltimework') IS NULL
+CREATE TABLE personeltimework (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    year_work nvarchar(10) NULL,
+    ptzm nvarchar(20) NULL,
+    puzm nvarchar(20) NULL,
+    date_work nvarchar(10) NULL,
+    soat_time1 nvarchar(5) NULL,
+    soat_time2 nvarchar(5) NULL,
+    time nvarchar(5) NULL,
+    time_int int NOT NULL DEFAULT 0,
+    type_taradod nvarchar(2) NULL,
+    status nvarchar(2) NOT NULL DEFAULT '0',
+    comment nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'personel') IS NULL
+CREATE TABLE personel (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ptzm nvarchar(20) NULL,
+    puzm nvarchar(20) NULL,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'log_user') IS NULL
+CREATE TABLE log_user (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    username nvarchar(100) NULL,
+    time_log nvarchar(10) NULL,
+    date_log nvarchar(10) NULL,
+    row_id nvarchar(20) NULL,
+    comment nvarchar(500) NULL
+)
+GO

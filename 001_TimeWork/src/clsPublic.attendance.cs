@@ -24,6 +24,23 @@ namespace TimeWork
             return options.user_name == name;
         }
 
+        /// <summary>The column table of a grid: field, title, width, visible (1 unless given).</summary>
+        public static System.Data.DataTable new_columns_table()
+        {
+            System.Data.DataTable dt = new System.Data.DataTable();
+            dt.Columns.Add("name");
+            dt.Columns.Add("title");
+            dt.Columns.Add("width");
+            dt.Columns.Add("visible").DefaultValue = "1";
+            return dt;
+        }
+
+        /// <summary>json (a grid's columns) and the rows of dt as one JSON array of the two.</summary>
+        public static void append_JSON(ref string json, System.Data.DataTable dt)
+        {
+            json = "[" + json + "," + MSSQL.fn_convert_datatableToJson(dt) + "]";
+        }
+
         public static string get_json(string sql)
         {
             return MSSQL.fn_convert_datatableToJson(new MSSQL().Select(sql));

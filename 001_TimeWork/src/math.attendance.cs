@@ -23,5 +23,25 @@ namespace TimeWork
         {
             return fnc.check_valid_date_range(range, out date1, out date2, out title);
         }
+
+        /// <summary>Minutes from time2 to time1 (HH:mm), past midnight when time1 is earlier.</summary>
+        public static int time_diff(string time1, string time2)
+        {
+            int d = fnc.time_to_minute(time1) - fnc.time_to_minute(time2);
+            return d < 0 ? d + 1440 : d;
+        }
+
+        /// <summary>The length from start to end as HH:mm.</summary>
+        public static string get_duration(string start, string end)
+        {
+            return fnc.minute_to_time(time_diff(end, start));
+        }
+
+        /// <summary>A time HH:mm in words: hours and minutes.</summary>
+        public static string time_to_text(string time)
+        {
+            int m = fnc.time_to_minute(time);
+            return (m / 60) + " ساعت و " + (m % 60) + " دقیقه";
+        }
     }
 }

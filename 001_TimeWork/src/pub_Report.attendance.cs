@@ -20,6 +20,12 @@ namespace TimeWork
             return string.Join(",", ids);
         }
 
+        /// <summary>The condition (" and ...") that narrows a list to what access of kind reaches: the whole list ("").</summary>
+        public static string get_access_filter(user.access_kind kind)
+        {
+            return "";
+        }
+
         /// <summary>The title [0] and the columns [1] of report code from tbl_report_list.</summary>
         public static string[] get_header(int code)
         {

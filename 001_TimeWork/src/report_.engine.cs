@@ -143,6 +143,25 @@ namespace TimeWork
             }
         }
 
+        /// <summary>The shifts whose hours is_out_of_shift checks a time against (the columns that hold the times: in_column, out_column).</summary>
+        public void load_shift_times(string in_column, string out_column)
+        {
+            get_shifts();
+        }
+
+        /// <summary>Whether time (HH:mm) lies outside the hours of every shift load_shift_times loaded.</summary>
+        public bool is_out_of_shift(string time)
+        {
+            int t = fnc.time_to_minute(time);
+            foreach (KeyValuePair<string, shift> s in shifts)
+            {
+                if (s.Key == "00000") continue;
+                int st = s.Value.daily_start, en = st + s.Value.daily_time;
+                if (t >= st && t <= en || en > 1440 && t + 1440 <= en) return false;
+            }
+            return true;
+        }
+
         /// <summary>The period the engine's day loops run: date_start to date_end.</summary>
         public void get_begin_finish_date(string sdate, string edate)
         {
