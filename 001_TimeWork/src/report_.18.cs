@@ -29,8 +29,8 @@ namespace TimeWork
                 item_del.no_add_list = false;
                 item_add.no_add_list = false;
 
-                item_del.rest_list = new List<int>();
-                item_add.rest_list = new List<int>();
+                item_del.rest_list = new List<int[]>();
+                item_add.rest_list = new List<int[]>();
 
                 string kind = v.kind;
 
