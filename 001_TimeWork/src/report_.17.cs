@@ -280,7 +280,9 @@ namespace TimeWork
                         }
                         else if (in_out2 == "4")
                         {
+#if OBFUSCATED_LOOKUPS
                             dr_day["out" + ic] = ActivitySettings.handlerLength;
+#endif
                         }
                         timelist.Add(timelist_1);
                         timelist.Add(timelist_2);
@@ -469,7 +471,7 @@ namespace TimeWork
                             tt.block = B12;
                             tt.len = len;
 
-                            tt.rest_list = new List<report_.timerange>();
+                            tt.rest_list = new List<int[]>();
 
                             // A segment inside a pair but outside an allowed window is ordinary
                             // work (order 1). Inside a window it is overtime (order 0). Segments
@@ -500,7 +502,7 @@ namespace TimeWork
                                 tt3.order = 0;
                                 tt3.kind = "میان ماموریت آزاد";
                                 tt3.detail = "میان ماموریت آزاد بعضا مبدا مکرر دارد که الگوریتم آن متفاوت است";
-                                tt3.rest_list = new List<report_.timerange>();
+                                tt3.rest_list = new List<int[]>();
                                 timelist2.Add(tt3);
                             }
                             // Touching segments of the same kind are joined into one. Example:
@@ -577,7 +579,7 @@ namespace TimeWork
                                     t_.detail = "مازاد اضافه‌کاری مجاز";
                                     t_.kind = "اضافه کار";
                                     t_.len = pday.max_overtime_day;
-                                    t_.rest_list = new List<report_.timerange>();
+                                    t_.rest_list = new List<int[]>();
                                     // The split-off part is appended to timelist2, so this loop
                                     // reaches it later as overtime.
                                     timelist2.Add(t_);
