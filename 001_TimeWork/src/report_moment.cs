@@ -430,12 +430,10 @@ namespace TimeWork
                         continue;
                     }
                     // auto_shift is in report_v0.cs (another version's report_, out of the build); kept as written until it joins.
-#if REPORT_V0_AUTO_SHIFT
                     if (options.opt_auto_shift)
                     {
                         objReport.auto_shift(pcode, objReport.start_date_pre, m_date, ref day_shifts);
                     }
-#endif
                     // Neither yesterday nor today has any shift, so nothing can be split. The row
                     // is reported as a schedule problem.
                     if (day_shifts[1].sh == -1 && day_shifts[2].sh == -1)
