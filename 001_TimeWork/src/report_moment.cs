@@ -31,7 +31,7 @@ namespace TimeWork
         public void initialize()
         {
             MSSQL TempData = new MSSQL();
-            dt_all_shifts = TempData.Select("SELECT DISTINCT * from tblShiftKind");
+            dt_all_shifts = TempData.Select("SELECT DISTINCT * from shift");
         }
         //فراخوانی جزیی
         public DataTable CheckShift(string sprow, string date, string time)
@@ -112,13 +112,13 @@ namespace TimeWork
             if (sprow == null || !Regex.IsMatch(sprow, @"^[0-9,\s]+$")) { return dt_result; }
             MSSQL D = new MSSQL();
             MSSQL d = D;
+            // The people of the engine's own table (people), under the column names this report reads.
             DataTable dt_perseon = d.Select(
-                            " select tblPerson.*,tblpost.cl_post,tblPersonWorkPlace.cl_work_place " + "\n" +
-                            " ,tblPersonWorkPlace.cl_head_unit_code " + "\n" +
-                            " from tblPerson  " + "\n" +
-                            " LEFT JOIN tblpost ON tblPerson.cl_post_code = tblpost.cl_post_code  " + "\n" +
-                            " LEFT JOIN tblPersonWorkPlace ON tblPerson.cl_work_place_code = tblPersonWorkPlace.cl_work_place_code  " + "\n" +
-                            " where tblPerson.cl_humanCode = " + sprow + "");
+                            " select [row] as cl_humanCode, pid as cl_persnlc, pcode as cl_pcode, name as cl_pname, fname as cl_name, lname as cl_family, " + "\n" +
+                            " '' as cl_post, '' as cl_work_place, '' as cl_head_unit_code, '' as cl_group_code, " + "\n" +
+                            " org_start_date as cl_start_date, org_end_date as cl_end_date " + "\n" +
+                            " from people " + "\n" +
+                            " where [row] in (" + sprow + ")");
             if (progress_max != null)
             {
                 _EventArgs args = new _EventArgs();

@@ -16,16 +16,16 @@ namespace TimeWork.Tests
             return new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
         }
 
-        // A person with a shift of 08:00-16:00 from 1405/01/01: the engine's people row (returned) and the pages' tbl_person row prow.
+        // A person "Ali <prow>" with a shift of 08:00-16:00 from 1405/01/01: the engine's people row (returned) and the pages' tbl_person row prow.
         static string person(int prow)
         {
             MSSQL m = db();
             int shift = prow % 100000 + 1000;
             m.DoCommand("insert into shift (id, name, daily_start, daily_time) values (@id, N'day', 480, 480)", "@id", shift);
-            m.DoCommand("insert into people (pid, pcode, fname, lname, name) values (@p, @p, N'Ali', N'Rad', N'Ali Rad')", "@p", prow.ToString());
+            m.DoCommand("insert into people (pid, pcode, fname, lname, name) values (@p, @p, N'Ali', @p, @n)", "@p", prow.ToString(), "@n", "Ali " + prow);
             string row = m.Select("select [row] from people where pid=@p", "@p", prow.ToString()).Rows[0][0].ToString();
             m.DoCommand("insert into person_shift (prow, shift_id, sdate) values (@r, @s, '1405/01/01')", "@r", int.Parse(row), "@s", shift);
-            m.DoCommand("insert into tbl_person (prow, person_id, name, tag_prow) values (@p, @p, N'Ali Rad', @p)", "@p", prow);
+            m.DoCommand("insert into tbl_person (prow, person_id, name, tag_prow) values (@p, @p, @n, @p)", "@p", prow, "@n", "Ali " + prow);
             return row;
         }
 
@@ -93,6 +93,57 @@ namespace TimeWork.Tests
                 string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/01\",\"prow\":\"" + row + "\"}");
                 Assert.Equal("00:00", field(rep, "presence_all"));   // the 16:00 record alone is an open day
                 Assert.Equal("1", field(rep, "cnt_taradod_naghes"));
+            }
+        }
+    
+        [Fact]
+        public void entered_records_show_who_is_present_at_a_moment()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            person(prow);
+            using (HttpClient c = login())
+            {
+                add(c, prow, "1405/02/05", "08:30", "");
+                string at = "{\"code\":\"0\",\"by_child\":0,\"manual\":true,\"date\":\"1405/02/05\",\"time\":\"";
+                Assert.Contains("{\\\"pid\\\":\\\"" + prow + "\\\",\\\"name\\\":\\\"Ali " + prow + "\\\",\\\"status\\\":\\\"in\\\",\\\"last\\\":\\\"08:30\\\"}",
+                    LoginTests.post(c, "page_attendance_realtime.aspx/refresh", at + "10:00\"}"));
+                Assert.Contains("\\\"" + prow + "\\\",\\\"name\\\":\\\"Ali " + prow + "\\\",\\\"status\\\":\\\"absent\\\"",
+                    LoginTests.post(c, "page_attendance_realtime.aspx/refresh", at + "08:00\"}"));
+                Assert.Contains("لطفا زمان را به صورت صحیح", LoginTests.post(c, "page_attendance_realtime.aspx/refresh", at + "25:00\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_group_entry_leaves_days_with_an_unpaired_record_among_the_unknown()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            person(prow);
+            using (HttpClient c = login())
+            {
+                Assert.Contains("1|", LoginTests.post(c, "page_add_time_group.aspx/save", "{\"prow\":\"" + prow + "\",\"data\":\"dt=1405/03/01;td=1405/03/02;st=08:00;htype=1\"}"));
+                string unknown = LoginTests.post(c, "page_time_unknown.aspx/get_reports", "{\"custom\":\"1\",\"sdate\":\"1405/03/01\",\"edate\":\"1405/03/05\"}");
+                Assert.Contains(prow + "|Ali " + prow + "|1405/03/01|1", unknown);
+                Assert.Contains(prow + "|Ali " + prow + "|1405/03/02|1", unknown);
+                Assert.Contains("[\"2\",", LoginTests.post(c, "page_add_time_group.aspx/save", "{\"prow\":\"" + prow + "\",\"data\":\"dt=1405/03/09;td=1405/03/02;st=08:00;htype=1\"}"));
+            }
+        }
+
+        [Fact]
+        public void saved_overtime_and_forgiven_delay_are_listed()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string row = person(prow);
+            using (HttpClient c = login())
+            {
+                Assert.Contains("\"1\"", LoginTests.post(c, "page_overtime.aspx/save", "{\"row\":0,\"prow\":\"" + prow + "\",\"data\":\"" + prow +
+                    "@personnel_id|x|2:00@hours|x|3@overtime_kind_id|x|t" + prow + "@title|x|1405/02/01@date\",\"mode\":\"\"}"));
+                Assert.Contains("t" + prow, LoginTests.post(c, "page_overtime_list.aspx/search", "{\"data\":\"" + prow + "@timework_personnel_id\"}"));
+                Assert.Contains("تمامی فیلد های الزامی", LoginTests.post(c, "page_overtime.aspx/save", "{\"row\":0,\"prow\":\"" + prow + "\",\"data\":\"" + prow + "@personnel_id|x|1405/02/01@date\",\"mode\":\"\"}"));
+
+                Assert.Equal("{\"d\":\"1|\"}", LoginTests.post(c, "page_delay_snap.aspx/save", "{\"row\":0,\"prow\":\"" + row + "\",\"data\":\"s=1;st=00:20;en=1405/04/10;dt=1405/04/01\"}"));
+                Assert.Contains("\\\"pcode\\\":\\\"" + prow + "\\\",\\\"pname\\\":\\\"Ali " + prow + "\\\",\\\"date\\\":\\\"1405/04/01\\\",\\\"time\\\":20",
+                    LoginTests.post(c, "page_delay_snap_list.aspx/search", "{\"data\":\"from:1405/04/01;to:1405/04/30\"}"));
+                Assert.Contains("تاریخ", LoginTests.post(c, "page_delay_snap_list.aspx/search", "{\"data\":\"from:1405/04/30;to:1405/04/01\"}"));
             }
         }
     }
