@@ -27,11 +27,8 @@ namespace TimeWork
         /// <summary>The column table of a grid: field, title, width, visible (1 unless given).</summary>
         public static System.Data.DataTable new_columns_table()
         {
-            System.Data.DataTable dt = new System.Data.DataTable();
-            dt.Columns.Add("name");
-            dt.Columns.Add("title");
-            dt.Columns.Add("width");
-            dt.Columns.Add("visible").DefaultValue = "1";
+            System.Data.DataTable dt = cls_libs.dt_columns();
+            dt.Columns["visible"].DefaultValue = "1";
             return dt;
         }
 
