@@ -2,7 +2,10 @@
 -- selects through options.option_per_id_all), shift and person_shift (the shift in force on each day),
 -- history (clock records: time is minutes since 2000-01-01 at midnight plus the minutes of the time,
 -- action in/out), TF_FreeDay (official holidays, solar yyyy/MM/dd), x_ramezan (fasting-month ranges),
--- request_kind (request kinds summed per person), cnt_leave (daily leave counted by calc_mande's helpers).
+-- request_kind (request kinds summed per person), cnt_leave (daily leave counted by calc_mande's helpers);
+-- report_.11 (report_.mail.cs's map): permission_hour, permission_day and mail_confirm, the approved
+-- requests it turns into permissions and clock records (history.detail marks a record with its request,
+-- flow "M" one a request changed).
 -- No seed.
 CREATE TABLE people (
     [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -49,7 +52,8 @@ CREATE TABLE history (
     time int NOT NULL,
     source nvarchar(20) NOT NULL DEFAULT '',
     sys_time int NOT NULL DEFAULT 0,
-    detail nvarchar(200) NOT NULL DEFAULT ''
+    detail nvarchar(200) NOT NULL DEFAULT '',
+    flow nvarchar(5) NOT NULL DEFAULT ''
 )
 GO
 CREATE TABLE TF_FreeDay (
@@ -79,5 +83,60 @@ CREATE TABLE cnt_leave (
     sdate nvarchar(10) NOT NULL,
     edate nvarchar(10) NOT NULL,
     holi_value int NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE permission_hour (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow nvarchar(20) NOT NULL,
+    date nvarchar(10) NULL,
+    h1 nvarchar(5) NULL,
+    h2 nvarchar(5) NULL,
+    request nvarchar(20) NULL,
+    detail nvarchar(500) NULL,
+    tv1 int NOT NULL DEFAULT 0,
+    tv2 int NOT NULL DEFAULT 0,
+    mail_id nvarchar(20) NULL,
+    lenght nvarchar(10) NULL
+)
+GO
+CREATE TABLE permission_day (
+    prow nvarchar(20) NOT NULL,
+    sdate nvarchar(10) NOT NULL,
+    edate nvarchar(10) NOT NULL,
+    days int NOT NULL,
+    h1 nvarchar(5) NULL,
+    h2 nvarchar(5) NULL,
+    hours nvarchar(10) NULL,
+    detail nvarchar(500) NULL,
+    request nvarchar(20) NULL,
+    mail_id nvarchar(20) NULL,
+    has_hours nvarchar(2) NULL
+)
+GO
+-- check_mail reads an approved request's values by position: 17 mail_id, 18 request_row, 21 date1, 22 h1,
+-- 23 date2, 24 h2, 26 tv1, 27 tv2, 28 request, 29 kind (1-2 hourly, 3-5 daily, 7 mission), 30 mission_mark,
+-- 32 text; ch is 'done' once it is applied.
+CREATE TABLE mail_confirm (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow nvarchar(20) NOT NULL,
+    f2 nvarchar(10) NULL, f3 nvarchar(10) NULL, f4 nvarchar(10) NULL, f5 nvarchar(10) NULL, f6 nvarchar(10) NULL,
+    f7 nvarchar(10) NULL, f8 nvarchar(10) NULL, f9 nvarchar(10) NULL, f10 nvarchar(10) NULL, f11 nvarchar(10) NULL,
+    f12 nvarchar(10) NULL, f13 nvarchar(10) NULL, f14 nvarchar(10) NULL, f15 nvarchar(10) NULL, f16 nvarchar(10) NULL,
+    mail_id nvarchar(20) NOT NULL,
+    request_row nvarchar(20) NULL,
+    f19 nvarchar(10) NULL, f20 nvarchar(10) NULL,
+    date1 nvarchar(10) NULL,
+    h1 nvarchar(5) NULL,
+    date2 nvarchar(10) NULL,
+    h2 nvarchar(5) NULL,
+    f25 nvarchar(10) NULL,
+    tv1 nvarchar(12) NULL,
+    tv2 nvarchar(12) NULL,
+    request nvarchar(20) NULL,
+    kind nvarchar(2) NULL,
+    mission_mark nvarchar(2) NULL,
+    f31 nvarchar(10) NULL,
+    text nvarchar(500) NULL,
+    ch nvarchar(10) NOT NULL DEFAULT ''
 )
 GO
