@@ -239,3 +239,88 @@ CREATE TABLE log_user (
     comment nvarchar(500) NULL
 )
 GO
+-- daily review (ZalleRex/page_attendance): the persons the month runs for (tb_tmmshindr, over the engine's
+-- people), days off and daily permissions (tb_days_off_per; tbl_days_off_per is the same rows), hourly
+-- permissions (st_tbl_per_hour_of_prw), devices, the user's report columns, the kinds of permission, the
+-- kind of each clock record (t_att_perdayhour) and the options of a day and their values
+CREATE VIEW tb_tmmshindr AS SELECT [row] AS prw, [row] AS prow, pid FROM people
+GO
+IF OBJECT_ID(N'tb_days_off_per') IS NULL
+CREATE TABLE tb_days_off_per (
+    rowid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prw int NOT NULL,
+    date_off nvarchar(10) NULL,
+    date_on nvarchar(10) NULL,
+    kind_off int NOT NULL DEFAULT 0,
+    title nvarchar(200) NULL
+)
+GO
+CREATE VIEW tbl_days_off_per AS SELECT * FROM tb_days_off_per
+GO
+IF OBJECT_ID(N'st_tbl_per_hour_of_prw') IS NULL
+CREATE TABLE st_tbl_per_hour_of_prw (
+    rowid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    hrow int NULL,
+    prw int NOT NULL,
+    from_date nvarchar(10) NULL,
+    to_date nvarchar(10) NULL,
+    date_per nvarchar(10) NULL,
+    date_of int NOT NULL DEFAULT 0,
+    kind int NOT NULL DEFAULT 0,
+    type nvarchar(2) NULL,
+    code nvarchar(20) NULL,
+    hm nvarchar(10) NULL,
+    title nvarchar(200) NULL,
+    day_kind int NOT NULL DEFAULT 0,
+    ghshift int NOT NULL DEFAULT 0,
+    from_time int NOT NULL DEFAULT 0,
+    to_time int NOT NULL DEFAULT 0,
+    pr_type_in nvarchar(2) NULL,
+    [8prt_hm] nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_devices') IS NULL
+CREATE TABLE tbl_devices (
+    dev_code nvarchar(20) NOT NULL PRIMARY KEY,
+    dev_name nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_user_report') IS NULL
+CREATE TABLE tbl_user_report (
+    user_name nvarchar(100) NOT NULL PRIMARY KEY,
+    sub_cols nvarchar(1000) NULL,
+    sum_cols nvarchar(1000) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_short_mession') IS NULL
+CREATE TABLE tbl_short_mession (
+    code int NOT NULL PRIMARY KEY,
+    type nvarchar(2) NOT NULL,
+    title nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID(N't_att_perdayhour') IS NULL
+CREATE TABLE t_att_perdayhour (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prw int NOT NULL,
+    time_tr int NOT NULL,
+    kind_tr int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'tbl_day_option') IS NULL
+CREATE TABLE tbl_day_option (
+    code nvarchar(50) NOT NULL PRIMARY KEY,
+    ctype nvarchar(10) NOT NULL DEFAULT 'text',
+    title nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_day_option_value') IS NULL
+CREATE TABLE tbl_day_option_value (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prw int NOT NULL,
+    date_of nvarchar(10) NOT NULL,
+    gh int NOT NULL DEFAULT 0,
+    day_kind nvarchar(10) NULL,
+    end_min int NULL
+)
+GO
