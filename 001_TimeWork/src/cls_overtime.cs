@@ -2,13 +2,12 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Collections.Generic;
-using util; // Library
 using MSCaptcha;
 using System.Data;
 
 namespace TimeWork
 {
-   public class cls_overtime
+   public partial class cls_overtime
     {
         public cls_overtime()
         {

@@ -2,15 +2,6 @@ using System.Data;
 
 namespace TimeWork
 {
-    /// <summary>The signed-in check of page_person_job (and page_report_option).</summary>
-    public static partial class auth
-    {
-        public static bool permission_page()
-        {
-            return user.signed_in;
-        }
-    }
-
     /// <summary>The people who hold a job now (hrm_job_person, position_id), as JSON.</summary>
     public static partial class persons
     {

@@ -19,6 +19,16 @@ namespace TimeWork
 
         internal static readonly DateTime tv_origin = new DateTime(2000, 1, 1);
 
+        /// <summary>How a report page asks for the month (page_attendance_month): above 0 turns each on.</summary>
+        public class report_kinds
+        {
+            public int no_page_break;
+            public int rozane;
+            public int records_per_page;
+        }
+
+        public report_kinds reports_are = new report_kinds();
+
         /// <summary>Columns of dt_mah the engine writes: the person (run) and the month totals (copy_SUMmah_to_datatable).</summary>
         static readonly string[] mah_columns = (
             "row prow pid pcode name fname lname fname_lname sex startdate enddate date_organ_end org_start_date date_organ_start " +
@@ -37,7 +47,7 @@ namespace TimeWork
             "output_time3 output_time4 output_time5 comment alarm bahrevari").Split(' ');
 
         /// <summary>Columns of dt_roz, one row a person a day.</summary>
-        static readonly string[] roz_columns = ("prow pid name date dow shift_id shift_name free_day times presence presence_in_shift da se gheybat " +
+        static readonly string[] roz_columns = ("prow pid name date dow shift_id shift_name free_day times presence presence_in_shift da se gheybat otall " +
             "tatilkari jomekari memo_day_ cname_day_").Split(' ');
 
         private DataTable dt_person_shift = new DataTable();
@@ -77,6 +87,37 @@ namespace TimeWork
             initial_free_day(sdate, edate);
             initial_ramezan_day(sdate, edate);
 
+            get_shifts();
+
+            dt_person_shift = sql.Select("select * from person_shift where sdate <= @edate and (edate is null or edate = '' or edate >= @sdate)",
+                "@edate", edate, "@sdate", sdate);
+            dt_history_ = sql.Select("select * from history where time >= @st and time < @en order by time",
+                "@st", date_to_tv(sdate, "yyyy/MM/dd"), "@en", date_to_tv(edate, "yyyy/MM/dd") + _24h);
+            // The records the pages enter (tbl_history, filed under the tag prow of tbl_person, whose
+            // person_id is the people's pid) join the devices' records; deleted ones are left out.
+            foreach (DataRow dr in sql.Select("select p.person_id, h.hdate, h.htime from tbl_history h join tbl_person p on p.prow = h.prow " +
+                "where h.hdeleted = 0 and h.hdate >= @sdate and h.hdate <= @edate", "@sdate", sdate, "@edate", edate).Rows)
+            {
+                DataRow r = dt_history_.NewRow();
+                r["person_id"] = dr["person_id"];
+                r["date"] = dr["hdate"];
+                r["time"] = date_to_tv(fnc.cstr(dr["hdate"]), "yyyy/MM/dd") + fnc.time_to_minute(fnc.cstr(dr["htime"]));
+                dt_history_.Rows.Add(r);
+            }
+            dt_history_.DefaultView.Sort = "time";
+            dt_history = dt_history_.DefaultView.ToTable();
+
+            // Request kinds and rule fields get a month column each.
+            foreach (DataRow dr in dt_all_request.Rows)
+                if (!dt_mah.Columns.Contains("req_" + dr["name"])) dt_mah.Columns.Add("req_" + dr["name"]);
+            foreach (DataRow dr in dt_rull_field_dynamic.Rows)
+                if (!dt_mah.Columns.Contains(fnc.cstr(dr["col_name"]))) dt_mah.Columns.Add(fnc.cstr(dr["col_name"]));
+            return true;
+        }
+
+        /// <summary>The shifts by "id|0" (and "00000", the day without a shift), from table shift.</summary>
+        public void get_shifts()
+        {
             shifts.Clear();
             shift none = new shift();
             none.name = "";
@@ -100,19 +141,54 @@ namespace TimeWork
                 s.free_shift = fnc.cint(dr["free_shift"]) == 1;
                 shifts[s.id + "|0"] = s;
             }
+        }
 
-            dt_person_shift = sql.Select("select * from person_shift where sdate <= @edate and (edate is null or edate = '' or edate >= @sdate)",
-                "@edate", edate, "@sdate", sdate);
-            dt_history_ = sql.Select("select * from history where time >= @st and time < @en order by time",
-                "@st", date_to_tv(sdate, "yyyy/MM/dd"), "@en", date_to_tv(edate, "yyyy/MM/dd") + _24h);
-            dt_history = dt_history_.Copy();
+        /// <summary>The shifts whose hours is_out_of_shift checks a time against (the columns that hold the times: in_column, out_column).</summary>
+        public void load_shift_times(string in_column, string out_column)
+        {
+            get_shifts();
+        }
 
-            // Request kinds and rule fields get a month column each.
-            foreach (DataRow dr in dt_all_request.Rows)
-                if (!dt_mah.Columns.Contains("req_" + dr["name"])) dt_mah.Columns.Add("req_" + dr["name"]);
-            foreach (DataRow dr in dt_rull_field_dynamic.Rows)
-                if (!dt_mah.Columns.Contains(fnc.cstr(dr["col_name"]))) dt_mah.Columns.Add(fnc.cstr(dr["col_name"]));
+        /// <summary>Whether time (HH:mm) lies outside the hours of every shift load_shift_times loaded.</summary>
+        public bool is_out_of_shift(string time)
+        {
+            int t = fnc.time_to_minute(time);
+            foreach (KeyValuePair<string, shift> s in shifts)
+            {
+                if (s.Key == "00000") continue;
+                int st = s.Value.daily_start, en = st + s.Value.daily_time;
+                if (t >= st && t <= en || en > 1440 && t + 1440 <= en) return false;
+            }
             return true;
+        }
+
+        /// <summary>The period the engine's day loops run: date_start to date_end.</summary>
+        public void get_begin_finish_date(string sdate, string edate)
+        {
+            date_start = sdate;
+            date_end = edate;
+        }
+
+        /// <summary>The official holidays of the period set by get_begin_finish_date.</summary>
+        public void get_holidays()
+        {
+            initial_free_day(date_start, date_end);
+        }
+
+        /// <summary>Makes people row prow_ the person the engine works on (pid from people) for sdate to edate.</summary>
+        public void load_employee(string prow_, string sdate, string edate)
+        {
+            prow = prow_;
+            DataTable dt = sql.Select("select pid from people where [row] = @row", "@row", fnc.cint(prow_));
+            pid = dt.Rows.Count == 0 ? "" : fnc.cstr(dt.Rows[0]["pid"]);
+            get_begin_finish_date(sdate, edate);
+        }
+
+        /// <summary>The clock records of date (the devices' and the pages'), by time: person_id, time.</summary>
+        public DataTable records_of_day(string date)
+        {
+            load_tables(date, date);
+            return dt_history;
         }
 
         /// <summary>The request kinds whose totals each person's month row carries.</summary>
@@ -132,7 +208,7 @@ namespace TimeWork
         /// One person's period, date_start to date_end: for each day the shift in force, whether
         /// the day is free (official holiday, Friday, no shift or a free shift), the clock records
         /// taken in pairs (in, out), presence, presence inside the shift, late arrival beyond the
-        /// shift's allowance, early exit, absence; the totals go to PsumMonth, the days to dt_roz.
+        /// shift's allowance, early exit, absence, overtime (presence outside the shift on a work day); the totals go to PsumMonth, the days to dt_roz.
         /// </summary>
         void calc_row()
         {
@@ -220,6 +296,8 @@ namespace TimeWork
                         pday.se -= grace;
                         pday.bakhshodegi += grace;
                     }
+                    // On a work day the presence outside the shift's hours is overtime.
+                    pday.otall = pday.presence_all - pday.presence_in_shift;
                 }
 
                 PsumMonth.presence_all += pday.presence_all;
@@ -233,13 +311,14 @@ namespace TimeWork
                 PsumMonth.bakhshodegi += pday.bakhshodegi;
                 PsumMonth.tatilkari += pday.tatilkari;
                 PsumMonth.jomekari += pday.jomekari;
+                PsumMonth.otall += pday.otall;
                 PsumMonth.karkerd_kole_hozor += pday.presence_all;
                 PsumMonth.cnt_day++;
                 PsumMonth.cnt_month_day++;
                 if (rec.Length > 0) PsumMonth.cnt_day_taradod++;
 
                 roz_rows.Add(new object[] { prow, pid, dr_mah["name"], d, pday.dow, shid, shift_.name, free ? 1 : 0, times,
-                    pday.presence_all, pday.presence_in_shift, pday.da, pday.se, pday.gheybat, pday.tatilkari, pday.jomekari, "", "" });
+                    pday.presence_all, pday.presence_in_shift, pday.da, pday.se, pday.gheybat, pday.otall, pday.tatilkari, pday.jomekari, "", "" });
             }
         }
 
@@ -300,7 +379,7 @@ namespace TimeWork
             total["name"] = "جمع";
             foreach (string c in mah_columns)
             {
-                if (!c.StartsWith("cnt_") && Array.IndexOf(new[] { "presence_all", "presence_in_shift", "presence", "da", "se", "kasr", "kasrall", "kasr_gheybat", "tatilkari", "jomekari", "bakhshodegi" }, c) < 0)
+                if (!c.StartsWith("cnt_") && Array.IndexOf(new[] { "presence_all", "presence_in_shift", "presence", "da", "se", "kasr", "kasrall", "kasr_gheybat", "tatilkari", "jomekari", "bakhshodegi", "otall" }, c) < 0)
                     continue;
                 int sum = 0;
                 foreach (DataRow r in dt_mah.Rows)

@@ -79,10 +79,11 @@ namespace TimeWork.SqlServer
                     }
                 case "DROP": case "TRUNCATE": return new Step { sql = Tsql.emit(rw(toks)), ddl = true };
             }
-            // A statement that is only a procedure's name runs it, as EXEC would; so does a schema's procedure
-            // (dbo.p) and its arguments (a literal or a variable first), as the first statement of a batch may be.
+            // A statement that is only a procedure's name runs it, as EXEC would; so does a procedure's name and its
+            // text arguments, and a schema's procedure (dbo.p) and its arguments (a literal or a variable first), as
+            // the first statement of a batch may be.
             int n = toks.Count >= 3 && toks[1].IsOp(".") && toks[2].IsName ? 3 : 1;
-            if (a.IsName && !Keywords.Contains(a.text) && (toks.Count == n || n == 3 && toks.Count > n && "snvx".IndexOf(toks[n].kind) >= 0))
+            if (a.IsName && !Keywords.Contains(a.text) && (toks.Count == n || toks.Count > n && (n == 3 ? "snvx" : "s").IndexOf(toks[n].kind) >= 0))
                 return exec(L(W("EXEC")).Concat(toks).ToList());
             return new Step { sql = Tsql.emit(rw(toks)) };
         }
