@@ -187,9 +187,12 @@ CREATE TABLE tbl_access_control (
 GO
 CREATE VIEW v_old_new_codes AS SELECT prow AS code, 1 AS status, prow AS col_27 FROM tbl_person
 GO
-CREATE FUNCTION shamsi(d datetime) RETURNS varchar(10) DETERMINISTIC
+-- shamsi(d): the Persian date (yyyy/MM/dd) of a day; a date kept as Persian text already (page_message_new's
+-- start_date) is given back as it is.
+CREATE FUNCTION shamsi(d varchar(50)) RETURNS varchar(50) DETERMINISTIC
 BEGIN
     DECLARE gy, gm, gd, gy2, days, jy, jm, jd INT;
+    IF d IS NULL OR LEFT(d, 2) IN ('13', '14') THEN RETURN d; END IF;
     SET gy = YEAR(d), gm = MONTH(d), gd = DAY(d);
     SET gy2 = IF(gm > 2, gy + 1, gy);
     SET days = 355666 + 365 * gy + FLOOR((gy2 + 3) / 4) - FLOOR((gy2 + 99) / 100) + FLOOR((gy2 + 399) / 400) + gd

@@ -60,10 +60,6 @@ BEGIN
     END IF;
 END
 GO
--- page_message_new.loading reads dbo.shamsi(start_date): the dates are kept as the Persian text already.
-CREATE FUNCTION shamsi(d varchar(50)) RETURNS varchar(50) DETERMINISTIC
-RETURN d
-GO
 -- page_feedback, page_feedback_list: the feedback sent (its code is the row's id and a random part), the
 -- reply and who sent it (tb_meta type 11, code 6).
 IF OBJECT_ID(N'tb_efficient_course') IS NULL
