@@ -57,3 +57,37 @@ CREATE TABLE food_season (
     day int NULL
 )
 GO
+GO
+-- page_food, page_material (and its copies page_food_material, page_material_import): the food kinds page_food
+-- offers (a code table this program chose; tbl_Food.TypeFood holds the kind's code), the materials, and each
+-- food's materials (tbl_Food_Material, in 54_food.sql).
+IF OBJECT_ID('tbl_Food_Kind') IS NULL
+CREATE TABLE tbl_Food_Kind (
+    ID_Food_Kind int NOT NULL PRIMARY KEY,
+    NameFoodKind nvarchar(100) NOT NULL
+)
+GO
+IF NOT EXISTS (SELECT * FROM tbl_Food_Kind)
+INSERT INTO tbl_Food_Kind (ID_Food_Kind, NameFoodKind) VALUES (1, N'غذای اصلی'), (2, N'پیش غذا'), (3, N'دسر'), (4, N'نوشیدنی')
+GO
+IF OBJECT_ID('tbl_Material') IS NULL
+CREATE TABLE tbl_Material (
+    ID_Material int NOT NULL PRIMARY KEY,
+    NameMaterial nvarchar(200) NOT NULL,
+    ID_Measure int NULL,
+    Price nvarchar(50) NULL,
+    Store_code nvarchar(50) NULL
+)
+GO
+-- page_guest, page_guest_list: the guests (the posted columns of page_guest are written by name).
+IF OBJECT_ID('guest') IS NULL
+CREATE TABLE guest (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    kind nvarchar(100) NULL,
+    name nvarchar(200) NULL,
+    post nvarchar(200) NULL,
+    organization nvarchar(200) NULL,
+    phone nvarchar(50) NULL,
+    description nvarchar(500) NULL
+)
+GO

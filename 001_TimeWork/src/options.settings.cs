@@ -67,7 +67,7 @@ namespace TimeWork
         public static bool multi_section;
         public static bool multi_database;
         public static string sort_mode = "";
-        public static string kama = "";
+        public static string kama = "٬"; // the thousands separator the money fields show (page_food strips the same)
         public static string text_char = "";
         public static bool opt_workflow;
         public static bool opt_rull;

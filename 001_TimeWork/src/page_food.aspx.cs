@@ -75,7 +75,7 @@ namespace TimeWork
             MSSQL objSQL = new MSSQL();//فراخوانی کلاس ارتباط با پایگاه داده
             if (code == 0)
             {
-                code = Convert.ToInt32(objSQL.ExecuteScalar("insert into tbl_Food(ID_Food,NameFood,TypeFood,Price,CookPrice,Disable) values((select Max(ID_Food)+1 from tbl_Food),N'" + (name ?? "").Replace("'", "''") + "',N'" + Convert.ToString(food_kind) + "',N'" + Convert.ToString(pr) + "',N'" + Convert.ToString(cook) + "',N'" + disable + "')", "ID_Food"));
+                code = Convert.ToInt32(objSQL.ExecuteScalar("insert into tbl_Food(ID_Food,NameFood,TypeFood,Price,CookPrice,Disable) values((select isnull(Max(ID_Food),0)+1 from tbl_Food),N'" + (name ?? "").Replace("'", "''") + "',N'" + Convert.ToString(food_kind) + "',N'" + Convert.ToString(pr) + "',N'" + Convert.ToString(cook) + "',N'" + disable + "')", "ID_Food"));
             }
             else
             {

@@ -22,7 +22,7 @@ namespace TimeWork
             if (code > 0)
             {
                 MSSQL objSQL = new MSSQL();
-                DataTable objds = objSQL.Select("select * from tbl_Eneasar where ID_Eneasar=" + Convert.ToString(code) + "");
+                DataTable objds = objSQL.Select("select * from tbl_Material where ID_Material=" + Convert.ToString(code) + "");
                 if (objds.Rows.Count > 0)
                 {
                     result[1] = objds.Rows[0]["NameMaterial"].ToString();
@@ -63,7 +63,7 @@ namespace TimeWork
             }
             if (code <= 0)
             {
-                objSQL.DoCommand("insert into tbl_Material(ID_Material,NameMaterial,ID_Measure,Price,Store_code) values((select Max(ID_Material)+1 from tbl_Material),N'" + (name ?? "").Replace("'", "''") + "',N'" + Convert.ToString(measure_id) + "',N'" + price + "',N'" + (store_code ?? "").Replace("'", "''") + "')");
+                objSQL.DoCommand("insert into tbl_Material(ID_Material,NameMaterial,ID_Measure,Price,Store_code) values((select isnull(Max(ID_Material),0)+1 from tbl_Material),N'" + (name ?? "").Replace("'", "''") + "',N'" + Convert.ToString(measure_id) + "',N'" + price + "',N'" + (store_code ?? "").Replace("'", "''") + "')");
             }
             else
             {

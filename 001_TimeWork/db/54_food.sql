@@ -1,0 +1,26 @@
+-- page_food: each food's materials. On SQL Server, whose names are not case-sensitive, tbl_Food_Material is
+-- tbl_food_material of page_food_table (40_pages.sql), so its columns are added to that table.
+IF OBJECT_ID('tbl_Food_Material') IS NULL
+CREATE TABLE tbl_Food_Material (
+    ID_Food_Material int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+IF COL_LENGTH('tbl_Food_Material','ID_Food_Material') IS NULL ALTER TABLE tbl_Food_Material ADD ID_Food_Material int NULL
+GO
+IF COL_LENGTH('tbl_Food_Material','ID_Food') IS NULL ALTER TABLE tbl_Food_Material ADD ID_Food int NULL
+GO
+IF COL_LENGTH('tbl_Food_Material','ID_Material') IS NULL ALTER TABLE tbl_Food_Material ADD ID_Material int NULL
+GO
+IF COL_LENGTH('tbl_Food_Material','Quantiy') IS NULL ALTER TABLE tbl_Food_Material ADD Quantiy nvarchar(50) NULL
+GO
+IF COL_LENGTH('tbl_Food_Material','Radif') IS NULL ALTER TABLE tbl_Food_Material ADD Radif int NULL
+GO
+-- page_food_list.copy: the new food (new_code, a copy of old_code's row) takes a copy of old_code's menu days.
+CREATE PROCEDURE copy_food(new_code int, old_code int) MODIFIES SQL DATA
+BEGIN
+    CREATE TEMPORARY TABLE copy_food_rows AS SELECT * FROM food_reserves WHERE food_code = old_code;
+    UPDATE copy_food_rows SET food_code = new_code;
+    INSERT INTO food_reserves SELECT * FROM copy_food_rows;
+    DROP TEMPORARY TABLE copy_food_rows;
+END
+GO
