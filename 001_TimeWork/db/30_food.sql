@@ -91,3 +91,50 @@ CREATE TABLE guest (
     description nvarchar(500) NULL
 )
 GO
+GO
+-- page_items: item groups and their items (name, value, order), the locks list it loads, document groups, and
+-- the units its group delete and sort write.
+IF OBJECT_ID('tb_item_group') IS NULL
+CREATE TABLE tb_item_group (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    sort int NULL
+)
+GO
+IF OBJECT_ID('tb_item') IS NULL
+CREATE TABLE tb_item (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    item_group_id int NULL,
+    name nvarchar(200) NULL,
+    value nvarchar(200) NULL,
+    sort nvarchar(20) NULL,
+    off int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('tb_lock') IS NULL
+CREATE TABLE tb_lock (
+    record_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    val1 nvarchar(200) NULL,
+    val2 nvarchar(200) NULL,
+    val3 nvarchar(200) NULL,
+    off int NOT NULL DEFAULT 0,
+    onoff_id int NULL
+)
+GO
+IF OBJECT_ID('tb_document_group') IS NULL
+CREATE TABLE tb_document_group (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID('tb_content_unit') IS NULL
+CREATE TABLE tb_content_unit (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+IF OBJECT_ID('tb_document_unit') IS NULL
+CREATE TABLE tb_document_unit (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    sort int NULL
+)
+GO

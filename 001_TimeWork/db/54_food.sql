@@ -24,3 +24,24 @@ BEGIN
     DROP TEMPORARY TABLE copy_food_rows;
 END
 GO
+-- report_reserve_meal: the clock records of the people who reserve (by their finger key), with the record's
+-- event title, and a reservation's manual flag.
+IF OBJECT_ID('CHECKINOUT') IS NULL
+CREATE TABLE CHECKINOUT (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PersonnelID nvarchar(50) NULL,
+    att_date nvarchar(10) NULL,
+    att_time nvarchar(8) NULL,
+    Checktype int NULL
+)
+GO
+IF OBJECT_ID('TB_event') IS NULL
+CREATE TABLE TB_event (
+    event_id int NOT NULL PRIMARY KEY,
+    title nvarchar(100) NULL
+)
+GO
+IF COL_LENGTH('TB_I_person','FingerKey') IS NULL ALTER TABLE TB_I_person ADD FingerKey nvarchar(50) NULL
+GO
+IF COL_LENGTH('TB_reserve_meal','is_manual') IS NULL ALTER TABLE TB_reserve_meal ADD is_manual bit NOT NULL DEFAULT 0
+GO

@@ -9,14 +9,14 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            UF.check_permission("" + UF.PageName(this) + "");
+            functions.check_access("" + this.Title + "");
         }
 
         [WebMethod(EnableSession = true)]//بازخوانی فرم و ست کردن مقادیر پس پیشفرض
         public static string load()
         {
             string hasError = "";
-            UF.ResumeForm_Data(ref hasError, "", "select val1,val2,val3,top 25 record_id FROM tb_lock WHERE off=0 and (onoff_id=0 OR onoff_id is NULL) order by record_id asc");
+            fnc.JsonTable(ref hasError, new MSSQL().Select("select top 25 val1,val2,val3,record_id FROM tb_lock WHERE off=0 and (onoff_id=0 OR onoff_id is NULL) order by record_id asc"), "");
             return hasError;
         }
 
@@ -24,7 +24,7 @@ namespace TimeWork
         public static string load_item(int code)
         {
             string hasError = "";
-            UF.ResumeForm_Data(ref hasError, "tb_item", "SELECT * from tb_item WHERE off=0 and code = " + code + " order by sort");
+            fnc.JsonTable(ref hasError, new MSSQL().Select("SELECT * from tb_item WHERE off=0 and code = " + code + " order by sort"), "tb_item");
             return hasError;
         }
         [WebMethod(EnableSession = true)]//اصلاح آیتم
@@ -40,10 +40,10 @@ namespace TimeWork
                 DataTable dataTable = mssql.Select("SELECT * FROM tb_item WHERE value = '" + sql_text(value) + "' and item_group_id = " + item_group_id + " and code <> " + code);
                 if (dataTable.Rows.Count > 0)
                 {
-                    CRUD.HandleLeftUsers(dataTable);
+                    dataTable.Dispose();
                     return "چنین نامی وجود داشته است";
                 }
-                CRUD.HandleLeftUsers(dataTable);
+                dataTable.Dispose();
             }
             else if (name == "تردد بیومتریک: نمایش در سیستم")
             {
