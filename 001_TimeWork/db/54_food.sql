@@ -45,3 +45,30 @@ IF COL_LENGTH('TB_I_person','FingerKey') IS NULL ALTER TABLE TB_I_person ADD Fin
 GO
 IF COL_LENGTH('TB_reserve_meal','is_manual') IS NULL ALTER TABLE TB_reserve_meal ADD is_manual bit NOT NULL DEFAULT 0
 GO
+-- reserve_food, reserve_person: the meals (cen_id, name, start time), each day's menu items (food_map: the
+-- food_list food of a meal on a date id yyyyMMdd, free 1 out of the programme) and their reservations
+-- (food_schema: a person's count of a menu item).
+IF OBJECT_ID('food_meals') IS NULL
+CREATE TABLE food_meals (
+    cen_id int NOT NULL PRIMARY KEY,
+    cen_name nvarchar(100) NULL,
+    time_start nvarchar(5) NULL
+)
+GO
+IF OBJECT_ID('food_map') IS NULL
+CREATE TABLE food_map (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    food_id int NULL,
+    food_meal_id int NULL,
+    tarikh_id int NULL,
+    free int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('food_schema') IS NULL
+CREATE TABLE food_schema (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tip_id int NULL,
+    prow int NULL,
+    food_count int NULL
+)
+GO

@@ -12,7 +12,7 @@ namespace TimeWork
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            SYS.set_handlers("page_report_reserve_food");
+            functions.check_access("page_report_reserve_food");
         }
 
         [WebMethod(EnableSession = true)] //محاسبات مربوط به فرم های نمایش اطلاعات بن
@@ -35,7 +35,7 @@ namespace TimeWork
             dt.Rows[0]["food_meal_id"] = "0";
             dt.Rows[0]["cen_name"] = "همه وعده ها";
 
-          result[5] = SYS.getTB_json(dt, "table");
+          result[5] = fnc.JsonTable(dt, "table");
        
         return result;
         }
@@ -58,7 +58,7 @@ namespace TimeWork
             dt_columns.Rows.Add("row_count", "تعداد رزرو", "int", "center");
 
             string query_food_meal_id = "";
-            if(food_meal_id != 0) query_food_meal_id = "and fm.food_meal_id="+ food_meal_id + " ";
+            if(food_meal_id != 0) query_food_meal_id = "and m.food_meal_id="+ food_meal_id + " ";
             else query_food_meal_id="";
 
             string query_food_id1 = "";
@@ -70,11 +70,11 @@ namespace TimeWork
             MSSQL cnn = new MSSQL();
 
             DataTable dt = cnn.Select(
-                "select isnull(m.food_id,0) food_id,f.food_name,cen.cen_name food_meal_name,AVG(fs.food_count) food_count,SUM(fs.food_count) food_sum_count,MIN(fs.food_count) food_min_count,MAX(fs.food_count) food_max_count,COUNT(fs.id) row_count" +
-                " from food_map m inner join food_schema fs on m.id=fs.tip_id left join food_list f on m.food_id=f.food_id inner join food_meals cen on cen.cen_id=fm.food_meal_id" +
-                " where fm.tarikh_id between " + sdate + " and " + edate + " " +
+                "select isnull(m.food_id,0) food_id,f.name food_name,cen.cen_name food_meal_name,AVG(fs.food_count) food_count,SUM(fs.food_count) food_sum_count,MIN(fs.food_count) food_min_count,MAX(fs.food_count) food_max_count,COUNT(fs.id) row_count" +
+                " from food_map m inner join food_schema fs on m.id=fs.tip_id left join food_list f on m.food_id=f.code inner join food_meals cen on cen.cen_id=m.food_meal_id" +
+                " where m.tarikh_id between " + sdate + " and " + edate + " " +
                 query_food_meal_id + query_food_id1 + query_food_id2 +
-                " group by m.food_id,f.food_name,cen.cen_name,cen.time_start order by f.food_name,cen.time_start");
+                " group by m.food_id,f.name,cen.cen_name,cen.time_start order by f.name,cen.time_start");
 
             int row_count = 0;
             for (int i = 0; i < dt.Rows.Count; i++)
@@ -82,12 +82,12 @@ namespace TimeWork
                 if (dt.Rows[i]["food_id"].ToString() == "0") dt.Rows[i]["food_name"] = "خارج برنامه";
                 else dt.Rows[i]["food_name"] = dt.Rows[i]["food_name"].ToString() + "," + dt.Rows[i]["food_meal_name"].ToString() + "," + dt.Rows[i]["food_count"].ToString() + "," + dt.Rows[i]["food_sum_count"].ToString() + "," + dt.Rows[i]["food_min_count"].ToString() + "," + dt.Rows[i]["food_max_count"].ToString();
 
-                row_count += CFN.int32(dt.Rows[i]["row_count"]);
+                row_count += fnc.cint(dt.Rows[i]["row_count"]);
             }
             
             result[1] = "ok";
-            result[2] = SYS.getTB_json(dt_columns, "table");
-            SYS.getTB_json(ref result[3], dt, "table");
+            result[2] = fnc.JsonTable(dt_columns, "table");
+            fnc.JsonTable(ref result[3], dt, "table");
             result[4] = row_count.ToString();
             
             dt.Dispose();

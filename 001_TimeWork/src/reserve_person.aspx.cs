@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Web.Services;
 using System.Web;
 using System.Web.UI;
@@ -13,7 +14,7 @@ namespace TimeWork
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            SYS.set_handlers("page_report_reserve_person");
+            functions.check_access("page_report_reserve_person");
         }
 
         [WebMethod(EnableSession = true)] //محاسبات مربوط به فرم های نمایش اطلاعات بن
@@ -38,6 +39,7 @@ namespace TimeWork
             if (res != "") { result[0] = res; return result; }
 
             if (prow == "") { result[1] = "prow"; return result; }
+            prow = "fs.prow in (" + string.Join(",", prow.Split(',').Select(fnc.cint)) + ")";
 
             if (food_meal_id != "0")
             {
@@ -58,19 +60,19 @@ namespace TimeWork
 
             DataTable dt_sum = new DataTable();
             for (int i = 0; i < dt_columns.Rows.Count; i++)
-                dt_sum.Columns.Add(dt_columns.Rows[i]["cen_name"].ToString());
+                dt_sum.Columns.Add(dt_columns.Rows[i]["field"].ToString());
 
             DataTable dt = cnn.Select(
-                "select f.food_name,cen.cen_name food_meal_name,cast(sum(fs.food_count) as nvarchar(20)) food_count,count(fs.id) row_count" +
-                " from food_map m inner join food_schema fs on m.id=fs.tip_id inner join food_list f on m.food_id=f.food_id inner join food_meals cen on cen.cen_id=fm.food_meal_id" +
-                " where fm.tarikh_id between " + sdate + " and " + edate + " " + food_meal_id + " and " + prow +
-                " group by f.food_name,cen.cen_name,cen.time_start order by cen.time_start,f.food_name");
+                "select f.name food_name,cen.cen_name food_meal_name,cast(sum(fs.food_count) as nvarchar(20)) food_count,count(fs.id) row_count" +
+                " from food_map m inner join food_schema fs on m.id=fs.tip_id inner join food_list f on m.food_id=f.code inner join food_meals cen on cen.cen_id=m.food_meal_id" +
+                " where m.tarikh_id between " + sdate + " and " + edate + " " + food_meal_id + " and " + prow +
+                " group by f.name,cen.cen_name,cen.time_start order by cen.time_start,f.name");
 
             int person = 0;
             long food_count = 0;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                person += CFN.int32(dt.Rows[i]["row_count"]);
+                person += fnc.cint(dt.Rows[i]["row_count"]);
                 long l;
                 if (long.TryParse(dt.Rows[i]["food_count"].ToString(), out l) == true)
                 {
@@ -85,9 +87,9 @@ namespace TimeWork
             dt_sum.Rows[0]["food_count"] = food_count.ToString("N0");
 
             result[1] = "ok";
-            result[2] = SYS.getTB_json(dt_columns, "table");
-            SYS.getTB_json(ref result[3], dt, "table");
-            SYS.getTB_json(ref result[4], dt_sum, "row");
+            result[2] = fnc.JsonTable(dt_columns, "table");
+            fnc.JsonTable(ref result[3], dt, "table");
+            fnc.JsonTable(ref result[4], dt_sum, "row");
             result[5] = "از " + sdate + " تا " + edate;
 
             dt.Dispose();
