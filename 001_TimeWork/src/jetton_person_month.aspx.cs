@@ -10,7 +10,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            function.check_login("page:" + this.AppRelativeVirtualPath + ";");
+            functions.check_access("page:" + this.AppRelativeVirtualPath + ";");
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -34,7 +34,7 @@ namespace TimeWork
             string edate = "";
             string hdate = "";
 
-            errr = function.check_date(range, out sdate, out edate, out hdate);
+            errr = fnc.check_valid_date_range(range, out sdate, out edate, out hdate);
 
             if (errr != "")
             {
@@ -63,13 +63,13 @@ namespace TimeWork
             String xxxn = "";
             String date1 = sdate;
             int cafeiness_num = 200;
-            while (date1 != edate)
+            while (date1 != fnc.NextDay(edate))
             {
                                 
                 xxxn += ",(select count(*) from cafeines_orders where date='" + date1 + "' and value=1 "+ food_meal_id + ") ds" + cafeiness_num + " ";
                 fds.Rows.Add(new object[] { "ds" + cafeiness_num, date1.Substring(8, 2), "35", "center", "ds" });
                 cafeiness_num++;
-                date1 = model_mycls.edit_day(date1);
+                date1 = fnc.NextDay(date1);
             }
             cafeiness_num = cafeiness_num - 1;
             int[] cafeines_total = new int[cafeiness_num];
@@ -101,11 +101,11 @@ namespace TimeWork
                 {
                     if (rpt_tafzily.Rows[i]["ds" + ay2].ToString() != "")
                     {
-                        cafeines_total[ay2 - 200] += function.null_to_num(rpt_tafzily.Rows[i]["ds" + ay2].ToString());
+                        cafeines_total[ay2 - 200] += fnc.cint(rpt_tafzily.Rows[i]["ds" + ay2].ToString());
                     }
                     ay2++;
                 }
-                cafeines_total2 += function.null_to_num(rpt_tafzily.Rows[i]["total"].ToString());
+                cafeines_total2 += fnc.cint(rpt_tafzily.Rows[i]["total"].ToString());
                  
                 i++;
             }
@@ -121,11 +121,11 @@ namespace TimeWork
             rpt_person.Rows[0]["total"] = cafeines_total2;
 
             retrunStr[3] = "1";
-            retrunStr[4] = showform.cafeines_rpt_tafzily(fds, "tbl_rpt");
-            showform.cafeines_rpt_rows(ref retrunStr[5], rpt_tafzily, "tbl_rpt");
-            showform.cafeines_rpt_rows(ref retrunStr[6], rpt_person, "tbl_rpt_total");
+            retrunStr[4] = fnc.JsonTable(fds, "tbl_rpt");
+            fnc.JsonTable(ref retrunStr[5], rpt_tafzily, "tbl_rpt");
+            fnc.JsonTable(ref retrunStr[6], rpt_person, "tbl_rpt_total");
             retrunStr[7] = "از تاریخ " + sdate + " تا " + edate;
-            function.DataTable_Columns_Dispose(rpt_tafzily);
+            rpt_tafzily.Dispose();
             return retrunStr;
         }
     }

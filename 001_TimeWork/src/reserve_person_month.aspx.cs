@@ -10,7 +10,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            function.check_login("page:" + this.AppRelativeVirtualPath + ";");
+            functions.check_access("page:" + this.AppRelativeVirtualPath + ";");
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -34,7 +34,7 @@ namespace TimeWork
             string edate = "";
             string hdate = "";
 
-            errr = function.check_date(range, out sdate, out edate, out hdate);
+            errr = fnc.check_valid_date_range(range, out sdate, out edate, out hdate);
 
             if (errr != "")
             {
@@ -63,14 +63,14 @@ namespace TimeWork
             String date1 = sdate;
             long ct = 0;
             int cafeiness_num = 200;
-            while (date1 != edate)
+            while (date1 != fnc.NextDay(edate))
             {
 
                 xxxn += ",(select count(row_id) from cafeines_orders" +
                     " where date='" + date1 + "' and value=-1 " + food_meal_id + ") as ds" + cafeiness_num + " ";
                 fds.Rows.Add(new object[] { "ds" + cafeiness_num, date1.Substring(8, 2), "35", "center", "ds" });
                 cafeiness_num++;
-                date1 = model_mycls.edit_day(date1);
+                date1 = fnc.NextDay(date1);
             }
             cafeiness_num = cafeiness_num - 1;
             int[] cafeines_total = new int[cafeiness_num];
@@ -79,7 +79,7 @@ namespace TimeWork
             fds.Rows.Add(new object[] { "total", "تعداد رزرو", "60", "center" });
             fds.Rows.Add(new object[] { "sc", "مبلغ", "100", "center" });
 
-            string sql_rpt_tafzily = "select *" + xxxn + ",(select sum(o.charge) from cafeines_orders o" +
+            string sql_rpt_tafzily = "select *" + xxxn + ",(select cast(sum(o.charge) as nvarchar(20)) from cafeines_orders o" +
                 " where o.date>='" + sdate + "' and o.date<='" + edate + "' and o.value=-1" + food_meal_id + ") sc from cafeines_persons where row_id='" + (prow ?? "").Replace("'", "''") + "'";
 
 
@@ -104,12 +104,12 @@ namespace TimeWork
                 {
                     if (rpt_tafzily.Rows[i]["ds" + ay2].ToString() != "")
                     {
-                        cafeines_total[ay2 - 200] += function.null_to_num(rpt_tafzily.Rows[i]["ds" + ay2].ToString());
+                        cafeines_total[ay2 - 200] += fnc.cint(rpt_tafzily.Rows[i]["ds" + ay2].ToString());
                        
                     }
                     ay2++;
                 }
-                cafeines_total2 += function.null_to_num(rpt_tafzily.Rows[i]["total"].ToString());
+                cafeines_total2 += fnc.cint(rpt_tafzily.Rows[i]["total"].ToString());
                 if (rpt_tafzily.Rows[i]["sc"].ToString() != "" && long.TryParse(rpt_tafzily.Rows[i]["sc"].ToString(), out chargex))
                 {
                     ct += chargex;
@@ -136,11 +136,11 @@ namespace TimeWork
             
            
             retrunStr[3] = "1";
-            retrunStr[4] = showform.cafeines_rpt_tafzily(fds, "tbl_rpt");
-            showform.cafeines_rpt_rows(ref retrunStr[5], rpt_tafzily, "tbl_rpt");
-            showform.cafeines_rpt_rows(ref retrunStr[6], rpt_person, "tbl_rpt_total");
+            retrunStr[4] = fnc.JsonTable(fds, "tbl_rpt");
+            fnc.JsonTable(ref retrunStr[5], rpt_tafzily, "tbl_rpt");
+            fnc.JsonTable(ref retrunStr[6], rpt_person, "tbl_rpt_total");
             retrunStr[7] = "از تاریخ " + sdate + " تا " + edate;
-            function.DataTable_Columns_Dispose(rpt_tafzily);
+            rpt_tafzily.Dispose();
             return retrunStr;
         }
 
