@@ -1,8 +1,8 @@
 -- Food: the meals cls_food_meal keeps in memory (times in minutes: reserve before, distribution and token
 -- start/end), and the foods cls_food keeps. No seed: the meal and food pages fill them.
 CREATE TABLE tb_food_meal (
-    id int NOT NULL PRIMARY KEY,
-    title nvarchar(100) NOT NULL,
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(100) NULL,
     resere_before_time int NOT NULL DEFAULT 0,
     distribution_start int NOT NULL DEFAULT 0,
     jetton_start int NOT NULL DEFAULT 0,
@@ -136,5 +136,53 @@ IF OBJECT_ID('tb_document_unit') IS NULL
 CREATE TABLE tb_document_unit (
     code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     sort int NULL
+)
+GO
+GO
+-- page_jetton_options: each meal's card (no, card_no), its lunch/dinner amounts, staff purchase and budget
+-- options; the locks of a card's option column; the salon's payment switches and the tab options (tb_tab rows of
+-- ch_type 71) the page writes by key_id.
+IF COL_LENGTH('tb_food_meal','no') IS NULL ALTER TABLE tb_food_meal ADD [no] int NULL
+GO
+IF COL_LENGTH('tb_food_meal','card_no') IS NULL ALTER TABLE tb_food_meal ADD card_no nvarchar(50) NULL
+GO
+IF COL_LENGTH('tb_food_meal','meal_lunch') IS NULL ALTER TABLE tb_food_meal ADD meal_lunch nvarchar(50) NULL
+GO
+IF COL_LENGTH('tb_food_meal','meal_dinner') IS NULL ALTER TABLE tb_food_meal ADD meal_dinner nvarchar(50) NULL
+GO
+IF COL_LENGTH('tb_food_meal','off_meal') IS NULL ALTER TABLE tb_food_meal ADD off_meal nvarchar(50) NULL
+GO
+IF COL_LENGTH('tb_food_meal','off_meal_budget') IS NULL ALTER TABLE tb_food_meal ADD off_meal_budget nvarchar(50) NULL
+GO
+IF COL_LENGTH('tb_food_meal','off_person_budget') IS NULL ALTER TABLE tb_food_meal ADD off_person_budget nvarchar(50) NULL
+GO
+IF COL_LENGTH('tb_food_meal','off_setup') IS NULL ALTER TABLE tb_food_meal ADD off_setup nvarchar(50) NULL
+GO
+IF COL_LENGTH('tb_food_meal','off_date') IS NULL ALTER TABLE tb_food_meal ADD off_date nvarchar(10) NULL
+GO
+IF OBJECT_ID('tb_food_meal_lock') IS NULL
+CREATE TABLE tb_food_meal_lock (
+    col nvarchar(10) NULL,
+    [no] nvarchar(20) NULL
+)
+GO
+IF OBJECT_ID('tb_salon_info') IS NULL
+CREATE TABLE tb_salon_info (
+    to_bank int NULL,
+    to_cart int NULL,
+    to_chk int NULL
+)
+GO
+IF OBJECT_ID('tb_tab') IS NULL
+CREATE TABLE tb_tab (
+    wid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ch_type int NULL,
+    [no] nvarchar(20) NULL,
+    key_id nvarchar(50) NULL,
+    val nvarchar(200) NULL,
+    type nvarchar(20) NULL,
+    lbl nvarchar(100) NULL,
+    array nvarchar(500) NULL,
+    bg nvarchar(20) NULL
 )
 GO

@@ -238,7 +238,7 @@ namespace TimeWork
                         {
                             if (val == "") val = "0";
 
-                            if (!Func.is_number(val, false))
+                            if (!wfnc.IsNumber(val, false))
                             {
                                 DataRow[] dr = cls_food_meal.dt_food_meal.Select("no = " + sp[2]);
                                 return "مقدار وارد شده برای کارت " + dr[0]["card_no"].ToString() + " (" + val + ") معتبر نیست";
@@ -284,7 +284,7 @@ namespace TimeWork
                         }
                         else if (type == "money")
                         {
-                            if (!Func.is_number(val, false))
+                            if (!wfnc.IsNumber(val, false))
                             {
                                 return "مقدار " + dr[0]["lbl"].ToString() + " معتبر نیست";
                             }
@@ -298,7 +298,7 @@ namespace TimeWork
                         }
                         else if (type == "date")
                         {
-                            if (!Func.is_date(val))
+                            if (!fnc.is_date(val))
                             {
                                 return "تاریخ " + dr[0]["lbl"].ToString() + " معتبر نیست";
                             }
