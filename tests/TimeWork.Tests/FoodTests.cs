@@ -1,0 +1,126 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace TimeWork.Tests
+{
+    // The food, material, guest and reservation report pages through the running program (db/30_food.sql, db/54_food.sql).
+    public class FoodTests
+    {
+        static HttpClient signed_in()
+        {
+            LoginTests.ensure_started();
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+            return c;
+        }
+
+        static MSSQL db()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            return new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+        }
+
+        static string mark()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        [Fact]
+        public void a_material_and_a_food_made_of_it_are_read_back()
+        {
+            string m = mark();
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_material.aspx/save",
+                    "{\"code\":0,\"name\":\"rice" + m + "\",\"measure_id\":1,\"price\":\"12٬500\",\"store_code\":\"s" + m + "\"}"));
+                string id = db().Select("select ID_Material from tbl_Material where NameMaterial = @n", "@n", "rice" + m).Rows[0][0].ToString();
+                Assert.Equal("{\"d\":[\"[]\",\"rice" + m + "\",\"1\",\"12500\",\"s" + m + "\"]}",
+                    LoginTests.post(c, "page_material.aspx/load", "{\"code\":" + id + "}"));
+
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_food.aspx/save",
+                    "{\"code\":0,\"name\":\"food" + m + "\",\"price\":\"30,000\",\"cook_price\":\"\",\"food_kind\":2,\"material\":\"" + id + "_250@\",\"disable\":\"true\"}"));
+                string food = db().Select("select ID_Food from tbl_Food where NameFood = @n", "@n", "food" + m).Rows[0][0].ToString();
+                string loaded = LoginTests.post(c, "page_food.aspx/loading", "{\"code\":" + food + "}");
+                Assert.Contains("\\\"NameFood\\\":\\\"food" + m + "\\\",\\\"TypeFood\\\":\\\"2\\\",\\\"Price\\\":\\\"30000\\\",\\\"CookPrice\\\":\\\"0\\\",\\\"Disable\\\":\\\"1\\\"", loaded);
+                Assert.Contains("\\\"ID_Material\\\":\\\"" + id + "\\\",\\\"Quantiy\\\":\\\"250\\\"", loaded);
+            }
+        }
+
+        [Fact]
+        public void a_material_without_a_name_or_with_a_taken_name_or_store_code_is_refused()
+        {
+            string m = mark();
+            using (var c = signed_in())
+            {
+                string save = "{\"code\":0,\"name\":\"{0}\",\"measure_id\":1,\"price\":\"x\",\"store_code\":\"{1}\"}";
+                Assert.Equal("{\"d\":\"نام جنس را درج نمایید!\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "").Replace("{1}", "")));
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "oil" + m).Replace("{1}", "k" + m)));
+                Assert.Equal("{\"d\":\"جنس با این نام موجود است!\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "oil" + m).Replace("{1}", "")));
+                Assert.Equal("{\"d\":\"کد تکراری! oil" + m + " جنس با این کد متعلق است!\"}",
+                    LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "salt" + m).Replace("{1}", "k" + m)));
+            }
+        }
+
+        [Fact]
+        public void a_copied_food_takes_the_new_name_and_the_menu_days_once()
+        {
+            string m = mark();
+            var d = db();
+            string code = d.ExecuteScalar("insert into food_list (name, kind, cost, status) values (N'lunch" + m + "', 3, 700, 1)", "code");
+            d.DoCommand("insert into food_reserves (food_code) values (@c)", "@c", code);
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_food_list.aspx/copy", "{\"code\":" + code + ",\"name\":\"dinner" + m + "\"}"));
+                var copy = d.Select("select code, kind, cost from food_list where name = @n", "@n", "dinner" + m);
+                Assert.Equal("3", copy.Rows[0]["kind"].ToString());
+                Assert.Equal("700", copy.Rows[0]["cost"].ToString());
+                Assert.Equal(1, d.Select("select * from food_reserves where food_code = @c", "@c", copy.Rows[0]["code"]).Rows.Count);
+                Assert.Equal(1, d.Select("select * from food_reserves where food_code = @c", "@c", code).Rows.Count);
+
+                Assert.Equal("{\"d\":\"کد خدمت جدید تعریف نشده است\"}", LoginTests.post(c, "page_food_list.aspx/copy", "{\"code\":" + code + ",\"name\":\"dinner" + m + "\"}"));
+                Assert.Equal(1, d.Select("select * from food_list where name = @n", "@n", "dinner" + m).Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void a_guest_saved_is_listed_until_deleted_and_needs_a_name()
+        {
+            string m = mark();
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"نام مهمان را وارد کنید\"}", LoginTests.post(c, "page_guest.aspx/save",
+                    "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"phone\\\",\\\"str2\\\":\\\"0912\\\"}]\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_guest.aspx/save",
+                    "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"guest" + m + "\\\"},{\\\"str1\\\":\\\"phone\\\",\\\"str2\\\":\\\"0912" + m + "\\\"}]\"}"));
+                string id = Regex.Match(LoginTests.post(c, "page_guest_list.aspx/load", "{}"), "\\\\\"id\\\\\":(\\d+),[^}]*guest" + m).Groups[1].Value;
+                Assert.Contains("0912" + m, LoginTests.post(c, "page_guest.aspx/load", "{\"code\":" + id + "}"));
+
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_guest_list.aspx/delete", "{\"code\":" + id + "}"));
+                Assert.DoesNotContain("guest" + m, LoginTests.post(c, "page_guest_list.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"مهمان یافت نشد\"}", LoginTests.post(c, "page_guest.aspx/save",
+                    "{\"code\":" + id + ",\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"x\\\"}]\"}"));
+            }
+        }
+
+        [Fact]
+        public void the_monthly_reservation_report_counts_each_day_to_the_last()
+        {
+            var d = db();
+            string year = (1300 + new Random().Next(99)).ToString();
+            string person = d.ExecuteScalar("insert into cafeines_persons (code, name) values (N'c', N'month" + mark() + "')", "row_id");
+            foreach (string day in new[] { year + "/01/01", year + "/01/03" })
+                d.DoCommand("insert into cafeines_orders (row_id, person_id, date, food_meal_id, value, charge) values (@p, @p, @d, N'1', -1, 1500)", "@p", person, "@d", day);
+            using (var c = signed_in())
+            {
+                string report = LoginTests.post(c, "reserve_person_month.aspx/search", "{\"prow\":\"" + person + "\",\"range\":\"" + year + "/01/01-" + year + "/01/03\",\"food_meal_id\":\"*\"}");
+                Assert.Contains("\\\"ds202\\\":\\\"1\\\"", report);
+                Assert.Contains("\\\"total\\\":\\\"2\\\",\\\"sc\\\":\\\"3,000\\\"", report);
+                Assert.Contains("پرسنل گزارش را انتخاب کنید", LoginTests.post(c, "reserve_person_month.aspx/search", "{\"prow\":\"\",\"range\":\"1399/01/01-1399/01/03\",\"food_meal_id\":\"*\"}"));
+                Assert.Contains("تاریخ شروع بعد از تاریخ پایان است", LoginTests.post(c, "reserve_food.aspx/search", "{\"range\":\"1399/01/05-1399/01/03\",\"food_meal_id\":0,\"food_id\":0}"));
+            }
+        }
+    }
+}
