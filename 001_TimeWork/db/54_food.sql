@@ -91,3 +91,23 @@ CREATE TABLE cafeines_orders (
     charge bigint NULL
 )
 GO
+-- page_jetton_mihman: the guests' tokens (rows, listed while visible), their payments and their entries.
+IF OBJECT_ID('jetton_mihmanan') IS NULL
+CREATE TABLE jetton_mihmanan (
+    [rows] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    visible int NOT NULL DEFAULT 1
+)
+GO
+IF OBJECT_ID('jetton_paymants') IS NULL
+CREATE TABLE jetton_paymants (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    jetton_row int NULL,
+    prow int NULL
+)
+GO
+IF OBJECT_ID('jetton_ins') IS NULL
+CREATE TABLE jetton_ins (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    jetton_row int NULL
+)
+GO

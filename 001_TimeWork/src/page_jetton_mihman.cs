@@ -10,7 +10,6 @@ namespace TimeWork
     using System.Data;
 
 
-    using TimeWork.AppCode;
     using System.Data.SqlClient;
     using Kavenegar;
     using Newtonsoft.Json;
@@ -22,7 +21,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            wpage.PrepPage(this);
+            functions.check_access(this.Title);
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -45,9 +44,9 @@ namespace TimeWork
             DataRow _delete = DRows.Add("", "حذف", 255 , -1 );
 
 
-            result[0] = wfunc.grid_header(Dt, "Mihman-Jettons");
+            result[0] = fnc.JsonTable(Dt, "Mihman-Jettons");
             // Only visible tokens are listed, in insertion order.
-            wfunc.grid_rows(ref result[1], "select * from jetton_mihmanan where visible = 1 order by rows");
+            fnc.JsonTable(ref result[1], new MSSQL().Select("select * from jetton_mihmanan where visible = 1 order by [rows]"), "");
 
             return result;
         }
@@ -68,7 +67,7 @@ namespace TimeWork
 
             // The token is deleted before its jetton_ins rows; the two deletes are separate calls,
             // so the second can fail after the first has run.
-            int exec = ms.DoCommand("delete from [jetton_mihmanan] where rows = " + code, false);
+            int exec = ms.DoCommand("delete from [jetton_mihmanan] where [rows] = " + code, false);
 
             int exec2 = ms.DoCommand("delete from [jetton_ins] where jetton_row = " + code, false);
 

@@ -1,0 +1,17 @@
+using System.Data;
+
+namespace TimeWork
+{
+    /// <summary>The guest tokens page's grid columns (page_jetton_mihman).</summary>
+    public static class wfunc
+    {
+        /// <summary>The grid's column table: field, title, width, sort (-1 not sorted).</summary>
+        public static DataTable grid_table()
+        {
+            DataTable dt = new DataTable();
+            foreach (string c in new[] { "field", "title", "width", "sort" })
+                dt.Columns.Add(c);
+            return dt;
+        }
+    }
+}
