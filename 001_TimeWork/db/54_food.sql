@@ -111,3 +111,69 @@ CREATE TABLE jetton_ins (
     jetton_row int NULL
 )
 GO
+-- page_food_reserve_poll: a Persian date 'yyyy/MM/dd' as a date (NULL when it is none) and a date as a Persian
+-- date (MariaDB's dialect, as the stand-in passes functions as written; the 33-year cycle arithmetic).
+CREATE FUNCTION miladi_date(p VARCHAR(20)) RETURNS DATE DETERMINISTIC
+BEGIN
+    DECLARE jy INT;
+    DECLARE jm INT;
+    DECLARE jd INT;
+    IF p IS NULL OR p NOT REGEXP '^[0-9]{4}/[0-9]{1,2}/[0-9]{1,2}$' THEN RETURN NULL; END IF;
+    SET jy = SUBSTRING_INDEX(p, '/', 1) + 1595;
+    SET jm = SUBSTRING_INDEX(SUBSTRING_INDEX(p, '/', 2), '/', -1);
+    SET jd = SUBSTRING_INDEX(p, '/', -1);
+    IF jm < 1 OR jm > 12 OR jd < 1 OR jd > 31 THEN RETURN NULL; END IF;
+    RETURN FROM_DAYS(-355668 + 365 * jy + (jy DIV 33) * 8 + ((jy MOD 33) + 3) DIV 4 + jd + IF(jm < 7, (jm - 1) * 31, (jm - 7) * 30 + 186));
+END
+GO
+CREATE FUNCTION shamsi_date(d DATETIME) RETURNS VARCHAR(10) DETERMINISTIC
+BEGIN
+    DECLARE days INT;
+    DECLARE jy INT;
+    DECLARE jm INT;
+    DECLARE jd INT;
+    IF d IS NULL THEN RETURN NULL; END IF;
+    SET days = TO_DAYS(d) + 355667;
+    SET jy = -1595 + 33 * (days DIV 12053);
+    SET days = days MOD 12053;
+    SET jy = jy + 4 * (days DIV 1461);
+    SET days = days MOD 1461;
+    IF days > 365 THEN
+        SET jy = jy + (days - 1) DIV 365;
+        SET days = (days - 1) MOD 365;
+    END IF;
+    IF days < 186 THEN
+        SET jm = 1 + days DIV 31;
+        SET jd = 1 + days MOD 31;
+    ELSE
+        SET jm = 7 + (days - 186) DIV 30;
+        SET jd = 1 + (days - 186) MOD 30;
+    END IF;
+    RETURN CONCAT(jy, '/', LPAD(jm, 2, '0'), '/', LPAD(jd, 2, '0'));
+END
+GO
+-- page_food_reserve_poll: a food's menu days (food_reserves: the date, its Persian date, the meal 1..6, the
+-- title and up to five sides) and each person's reservations of a day's meal (food_reserve: the count, the
+-- returned and polled counts, the side choice, the lock and the row it was reserved under).
+IF COL_LENGTH('food_reserves','fdate') IS NULL ALTER TABLE food_reserves ADD fdate date NULL
+GO
+IF COL_LENGTH('food_reserves','pdate') IS NULL ALTER TABLE food_reserves ADD pdate nvarchar(10) NULL
+GO
+IF COL_LENGTH('food_reserves','meal') IS NULL ALTER TABLE food_reserves ADD meal int NULL
+GO
+IF COL_LENGTH('food_reserves','name') IS NULL ALTER TABLE food_reserves ADD name nvarchar(200) NULL
+GO
+IF COL_LENGTH('food_reserves','f1') IS NULL ALTER TABLE food_reserves ADD f1 nvarchar(100) NULL, f2 nvarchar(100) NULL, f3 nvarchar(100) NULL, f4 nvarchar(100) NULL, f5 nvarchar(100) NULL
+GO
+IF COL_LENGTH('food_reserve','id') IS NULL ALTER TABLE food_reserve ADD id int NULL
+GO
+IF COL_LENGTH('food_reserve','personnel_code') IS NULL ALTER TABLE food_reserve ADD personnel_code int NULL
+GO
+IF COL_LENGTH('food_reserve','fdate') IS NULL ALTER TABLE food_reserve ADD fdate date NULL
+GO
+IF COL_LENGTH('food_reserve','meal_name') IS NULL ALTER TABLE food_reserve ADD meal_name int NULL
+GO
+IF COL_LENGTH('food_reserve','food_count') IS NULL ALTER TABLE food_reserve ADD food_count int NOT NULL DEFAULT 1, ret_count int NOT NULL DEFAULT 0, poll_count int NOT NULL DEFAULT 0, fpoll_check int NOT NULL DEFAULT 0
+GO
+IF COL_LENGTH('food_reserve','isatoms') IS NULL ALTER TABLE food_reserve ADD isatoms nvarchar(50) NULL, [lock] nvarchar(50) NULL, [row] int NULL, is_delete int NOT NULL DEFAULT 0
+GO

@@ -27,8 +27,8 @@ namespace TimeWork
         public static string[] loading(int prow, string edate)
         {
             if (edate != null) edate = new string(edate.Where(ch => char.IsDigit(ch) || ch == '/').ToArray());
-            if (edate == "") edate = publicfunctions.return_next_day();
-            string edate1 = publicfunctions.add_days(edate, -19);
+            if (edate == "") edate = fnc.NextDay(fnc.date_shamsi());
+            string edate1 = fnc.add_days(edate, -19);
             MSSQL CMD = new MSSQL();
             if (prow == 0) prow = Convert.ToInt32(fnc.getuser());
             string v = "";
@@ -40,7 +40,7 @@ namespace TimeWork
             n.initial_free_day(edate1, edate);
             bool[] m = new bool[6];
             string pdate = edate;
-            int pday = publicfunctions.GetDayofWeek(pdate);
+            int pday = fnc.get_week_day(pdate);
             for (int i = 0; i < 20; i++)
             {
                 etitle = fnc.DayNames[pday];
@@ -81,7 +81,7 @@ namespace TimeWork
                         }
                         if (title != "")
                         {
-                            string click = "show_poll('" + pdate + "','" + publicfunctions.convert_pdate_miladi(pdate) + "','" + title + "')";
+                            string click = "show_poll('" + pdate + "','" + fnc.to_miladi(pdate).ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture) + "','" + title + "')";
                             if (id == rows[0]["row"].ToString()) title = title + "<br />" + lck + " - " + meal_name + "</span>";
                             t = "<td id=\"m" + meal + "\">" + title + "<br />";
                             if (atoms == "" || atoms == "0")
@@ -100,7 +100,7 @@ namespace TimeWork
                 }
                 v = v + "<td></td>";
                 v = v + "</tr>";
-                pdate = publicfunctions.pardate(pdate);
+                pdate = fnc.PrevDay(pdate);
                 pday--;
                 if (pday < 0) pday = 6;
             }
