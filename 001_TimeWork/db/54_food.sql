@@ -177,3 +177,87 @@ IF COL_LENGTH('food_reserve','food_count') IS NULL ALTER TABLE food_reserve ADD 
 GO
 IF COL_LENGTH('food_reserve','isatoms') IS NULL ALTER TABLE food_reserve ADD isatoms nvarchar(50) NULL, [lock] nvarchar(50) NULL, [row] int NULL, is_delete int NOT NULL DEFAULT 0
 GO
+-- ZalleRex/page_food_reserve_single (and page_food_reserve_single_daily): a day's foods of a meal (zfood: zdescription
+-- the meal, zcredit/zprice its price, zremain what is left, zreserved how many are reserved, zdaily_only offered to
+-- the daily page), the reservations (zmeal zkind 1: zrow the reservation, zperson the person, zpaseuno the zfood;
+-- zkind 3 free days, 4 day options), the meal permissions and shifts, each person's credit settings and its log.
+IF OBJECT_ID('zfood') IS NULL
+CREATE TABLE zfood (
+    zid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    zcode nvarchar(50) NULL,
+    znam nvarchar(200) NULL,
+    zdate nvarchar(10) NULL,
+    zdescription nvarchar(20) NULL,
+    zvazeyat nvarchar(100) NULL,
+    zp1 nvarchar(100) NULL,
+    zp2 nvarchar(100) NULL,
+    zp3 nvarchar(100) NULL,
+    zdaily_only int NOT NULL DEFAULT 0,
+    zshift_before_time int NOT NULL DEFAULT 0,
+    zcredit bigint NULL,
+    zprice bigint NULL,
+    zremain int NOT NULL DEFAULT 0,
+    zreserved int NOT NULL DEFAULT 0,
+    zokno_control nvarchar(20) NULL,
+    zactive1 nvarchar(20) NULL,
+    zcancel int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('zmeal') IS NULL
+CREATE TABLE zmeal (
+    zrow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    zperson int NULL,
+    zkind int NOT NULL DEFAULT 1,
+    zpaseuno int NULL,
+    zdate nvarchar(10) NULL,
+    zdescription nvarchar(20) NULL,
+    zuser nvarchar(20) NULL,
+    zreserve_date nvarchar(10) NULL,
+    zreserve_time nvarchar(8) NULL,
+    zcount int NOT NULL DEFAULT 1,
+    zprice bigint NOT NULL DEFAULT 0,
+    zgroup nvarchar(20) NULL,
+    zextra_permit int NOT NULL DEFAULT 0,
+    zcancel int NOT NULL DEFAULT 0,
+    zcancel_user nvarchar(20) NULL,
+    zcancel_date nvarchar(10) NULL,
+    zcancel_time nvarchar(8) NULL
+)
+GO
+IF OBJECT_ID('zmeal_permission') IS NULL
+CREATE TABLE zmeal_permission (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    zrow int NULL,
+    zkind int NULL,
+    zshift nvarchar(20) NULL,
+    zdescription int NULL,
+    zdate1 nvarchar(10) NULL,
+    zdate2 nvarchar(10) NULL,
+    zrejectable int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('zmeal_shift') IS NULL
+CREATE TABLE zmeal_shift (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    zshift nvarchar(20) NULL,
+    zdescription int NULL,
+    zcancel int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('ztanzimat') IS NULL
+CREATE TABLE ztanzimat (
+    zrow int NOT NULL PRIMARY KEY,
+    zcredit_account int NOT NULL DEFAULT 0,
+    zcredit bigint NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('zcredit_log') IS NULL
+CREATE TABLE zcredit_log (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    zrow int NULL,
+    zdate nvarchar(10) NULL,
+    ztime nvarchar(8) NULL,
+    zprice bigint NULL,
+    zreserve int NULL
+)
+GO

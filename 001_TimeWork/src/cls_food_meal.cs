@@ -9,7 +9,7 @@ namespace TimeWork
     /// the menu, reservation, delivery and report pages, and loaded again after the meal pages change them.
     /// A meal's times (reserve before, distribution and token start/end) are minutes.
     /// </summary>
-    public class cls_food_meal
+    public partial class cls_food_meal
     {
         public struct meal
         {

@@ -11,7 +11,7 @@ namespace ZalleRex
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            server.check_page("page_food_reserve_single(" + this.Title + ")");
+            functions.check_access("page_food_reserve_single(" + this.Title + ")");
         }
 
         [System.Web.Services.WebMethod]
@@ -21,7 +21,7 @@ namespace ZalleRex
 
             if (user.check_access_object("food_reserve_single"))
             {
-                out_[0] = string.Concat(new string[] { "init_page('", server.get_cur_date(), "','", server.get_cur_person_id(), "',", cls_food_meal.get_food_meal_json((user.access_kind)user.access_web), ")" });
+                out_[0] = string.Concat(new string[] { "init_page('", fnc.date_shamsi(), "','", server.get_cur_person_id(), "',", cls_food_meal.get_food_meal_json((user.access_kind)user.access_web), ")" });
             }
             return out_;
         }
@@ -31,7 +31,7 @@ namespace ZalleRex
         {
             if (sdate == "")
             {
-                sdate = server.get_cur_date();
+                sdate = fnc.date_shamsi();
             }
             if (sdate != null)
             {
@@ -81,7 +81,7 @@ namespace ZalleRex
             string shift2_kind = "";
             System.Data.DataTable dt_food = msu.Select("select * from zfood where zcancel=0 and zdate>='" + sdate + "' and zdate<='" + cnt_day + "'");
             System.Data.DataTable dt_permission = msu.Select("select * from zmeal_permission where zrejectable=0 and zrow=" + prow.ToString() + " and zdate2>='" + sdate + "' and zdate1<='" + cnt_day + "'");
-            System.Data.DataTable dt_reserve = msu.Select("select * from zmeal where zkind=1 and zcancel=0 and zrow=" + prow.ToString() + " and zdate>='" + sdate + "' and zdate<='" + cnt_day + "'");
+            System.Data.DataTable dt_reserve = msu.Select("select * from zmeal where zkind=1 and zcancel=0 and zperson=" + prow.ToString() + " and zdate>='" + sdate + "' and zdate<='" + cnt_day + "'");
             System.Data.DataTable dt_jetton_shift = msu.Select("select * from zmeal_shift where zcancel=0");
             string[] credit = new string[3] { "", "", "" };
             int cell_index = 0;
@@ -124,7 +124,7 @@ namespace ZalleRex
                 }
                 for (int j = 0; j < cls_food_meal.dt_food_meal.Rows.Count; j += 1)
                 {
-                    string meal_id = cls_food_meal.dt_food_meal.Rows[j]["zid"].ToString();
+                    string meal_id = cls_food_meal.dt_food_meal.Rows[j]["id"].ToString();
                     bool b;
                     s_content = s_content + get_food(prow.ToString(), cell_index++, dt_jetton_shift, dt_permission, dt_food, dt_reserve, meal_id, day_date, sh1, sh2, shift1_kind, shift2_kind, daily == 1, out b);
                     if (b)
@@ -167,11 +167,11 @@ namespace ZalleRex
                 }
                 string cn, cp;
                 int row;
-                cls_config.get_config2(server.get_cur_date(), out cn, out cp, out row);
+                cls_config.get_config2(fnc.date_shamsi(), out cn, out cp, out row);
                 MSSQL msu = new MSSQL();
                 bool xx = long.TryParse(msu.Select("select zcredit from ztanzimat where zrow=" + tools.i2s(prow)).Rows[0][0].ToString(), out credit);
                 out_[0] = credit.ToString("#,##0");
-                xx = long.TryParse(msu.Select("select isnull(sum(zprice),0) from zmeal where zcancel=0 and zdate>='" + cn + "' and zdate<='" + cp + "' and zrow=" + tools.i2s(prow)).Rows[0][0].ToString(), out credit);
+                xx = long.TryParse(msu.Select("select isnull(sum(zprice),0) from zmeal where zcancel=0 and zdate>='" + cn + "' and zdate<='" + cp + "' and zperson=" + tools.i2s(prow)).Rows[0][0].ToString(), out credit);
                 out_[1] = (-credit).ToString("#,##0");
             }
             else
@@ -183,8 +183,8 @@ namespace ZalleRex
 
         private static string get_food(string prow, int index, System.Data.DataTable dt_jetton_shift, System.Data.DataTable dt_permission, System.Data.DataTable dt_food, System.Data.DataTable dt_reserve, string food_meal_id, string date, string shift_id1, string shift_id2, string shift_kind1, string shift_kind2, bool daily_only, out bool ok)
         {
-            string cur_d = server.get_cur_date();
-            string cur_t = server.get_cur_time();
+            string cur_d = fnc.date_shamsi();
+            string cur_t = tools.get_time();
             long cur_date = tools.get_datinteger_ofString(cur_d, cur_t);
             long dateinteger = tools.get_datinteger_ofString(date, "00:00");
             string my_style = "";
@@ -458,8 +458,8 @@ namespace ZalleRex
             string food_meal_id = dt.Rows[0]["zdescription"].ToString();
             string food_code = dt.Rows[0]["zcode"].ToString();
             string food_title = dt.Rows[0]["znam"].ToString();
-            string cur_d = server.get_cur_date();
-            string cur_t = server.get_cur_time();
+            string cur_d = fnc.date_shamsi();
+            string cur_t = tools.get_time();
             if (options.jetton_reserve_by_taradod)
             {
                 report_moment rm = new report_moment();
@@ -478,7 +478,7 @@ namespace ZalleRex
                     return out_;
                 }
             }
-            dt = msu.Select("select * from zmeal where zkind=1 and zcancel=0 and zrow=" + prow.ToString() + " and zdescription='" + food_meal_id + "' and zdate='" + date + "'");
+            dt = msu.Select("select * from zmeal where zkind=1 and zcancel=0 and zperson=" + prow.ToString() + " and zdescription='" + food_meal_id + "' and zdate='" + date + "'");
             string sdescription = "";
             long price = 0;
             long credit;
@@ -507,7 +507,7 @@ namespace ZalleRex
                 out_[0] = "مانده اعتبار شما " + credit.ToString("#,##0") + " ریال می باشد ";
                 return out_;
             }
-            string id = msu.ExecuteScalar("insert into zmeal (zrow, zpaseuno, zdate, zdescription, zuser, zreserve_date, zreserve_time) output inserted.zrow values(" + prow.ToString() + "," + code.ToString() + ",'" + date + "','" + food_meal_id + "'," + server.get_cur_person_id() + ",'" + cur_d + "','" + cur_t + "')", "zrow", false);
+            string id = msu.ExecuteScalar("insert into zmeal (zperson, zpaseuno, zdate, zdescription, zuser, zreserve_date, zreserve_time) output inserted.zrow values(" + prow.ToString() + "," + code.ToString() + ",'" + date + "','" + food_meal_id + "'," + server.get_cur_person_id() + ",'" + cur_d + "','" + cur_t + "')", "zrow", false);
             int x = msu.DoCommand("update zfood set zreserved=zreserved+1 where zid=" + code.ToString(), false);
             if (price != 0L)
             {
@@ -552,8 +552,8 @@ namespace ZalleRex
             string sdesc = dt.Rows[0]["zdescription"].ToString();
             string count = dt.Rows[0]["zcount"].ToString();
             string person = dt.Rows[0]["zperson"].ToString();
-            string cur_d = server.get_cur_date();
-            string cur_t = server.get_cur_time();
+            string cur_d = fnc.date_shamsi();
+            string cur_t = tools.get_time();
             if (!user.check_access_object("food_reserve_admin"))
             {
                 if (!server.checking_date_allowed(date, fnc.cint(sdesc), food_id))
@@ -582,7 +582,7 @@ namespace ZalleRex
             report_ rpt = new report_();
             rpt.load_tables(fnc.PrevDay(date), date);
             rpt.dt_freeDay = msu.Select("select * from zmeal where zkind=3 and zcancel=0 and zdate>='" + fnc.PrevDay(date) + "' and zdate<='" + date + "'");
-            rpt.dt_day_option = msu.Select("select * from zmeal where zkind=4 and zcancel=0 and zrow=" + person + " and zdate>='" + fnc.PrevDay(date) + "' and zdate<='" + date + "'");
+            rpt.dt_day_option = msu.Select("select * from zmeal where zkind=4 and zcancel=0 and zperson=" + person + " and zdate>='" + fnc.PrevDay(date) + "' and zdate<='" + date + "'");
             System.Data.DataTable dt_person = msu.Select("select * from ztanzimat where zrow=" + person);
             bool credit_account = (dt_person.Rows[0]["zcredit_account"].ToString() == "1");
 
