@@ -1,5 +1,5 @@
 -- Food: the meals cls_food_meal keeps in memory (times in minutes: reserve before, distribution and token
--- start/end), and the foods cls_food keeps. No seed: the meal and food pages fill them.
+-- start/end), and the foods cls_food keeps. The six meals are seeded below (the reports look them up by title).
 CREATE TABLE tb_food_meal (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     title nvarchar(100) NULL,
@@ -185,4 +185,14 @@ CREATE TABLE tb_tab (
     array nvarchar(500) NULL,
     bg nvarchar(20) NULL
 )
+GO
+GO
+-- The six meals the reservation reports and pages count (page_report_reserve looks them up by these titles,
+-- page_food_menu and page_food_reserve_poll by the numbers 1..6); their times are set on page_food_meal.
+IF NOT EXISTS (SELECT * FROM tb_food_meal)
+BEGIN
+    SET IDENTITY_INSERT tb_food_meal ON
+    INSERT INTO tb_food_meal (id, title, [no]) VALUES (1, N'صبحانه', 1), (2, N'شیفت کاری 1', 2), (3, N'شیفت کاری 2', 3), (4, N'شیفت شب', 4), (5, N'شیفت کاری 3', 5), (6, N'وعده چهارم', 6)
+    SET IDENTITY_INSERT tb_food_meal OFF
+END
 GO

@@ -37,9 +37,9 @@ namespace TimeWork
             string title = "";
             string current_food_meal = "";
             if (reserve_id == 0)
-                current_food_meal = "cur_menu-food_meal_name";
+                current_food_meal = "";
             else if (reserve_id == 1)
-                current_food_meal = "cur_menu-food_meal_name";
+                current_food_meal = "";
             DataTable dt_title = new DataTable();
             dt_title.Columns.Add("id");
             dt_title.Columns.Add("row_index");
@@ -93,7 +93,7 @@ namespace TimeWork
                     dt_dgv.Rows[0][cname] = dt_dgv.Rows[0][cname].ToString() + " '" + food_extra + "'";
                 }
             }
-            return title;
+            return wfnc.tables_to_json(dt_title, dt_dgv);
         }
 
 
