@@ -261,3 +261,83 @@ CREATE TABLE zcredit_log (
     zreserve int NULL
 )
 GO
+-- ZalleRex/page_food_reserve_group: the self-service places, each day's food plan of a place and meal (its
+-- title, the count left and the price, and the plan of each meal it belongs to), the group reservations and
+-- their rows (a person, or a guest, its food and count), and the credit each row takes from a person.
+IF OBJECT_ID('food_location') IS NULL
+CREATE TABLE food_location (
+    code_food_location int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name_food_location nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID('food_plan') IS NULL
+CREATE TABLE food_plan (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    food_location_id int NULL,
+    date nvarchar(10) NULL,
+    meal_id int NULL,
+    title nvarchar(200) NULL,
+    remain_count int NOT NULL DEFAULT 0,
+    price nvarchar(20) NULL,
+    morning_plan nvarchar(50) NULL,
+    lunch_plan nvarchar(50) NULL,
+    evening_or_dinner_plan nvarchar(50) NULL,
+    supper_plan nvarchar(50) NULL,
+    before_supper_plan nvarchar(50) NULL,
+    germ_foodstuff_plan nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID('food_reserve_group') IS NULL
+CREATE TABLE food_reserve_group (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    date nvarchar(10) NULL,
+    food_location_id int NULL,
+    meal_id int NULL,
+    reserve_count int NULL,
+    detail nvarchar(500) NULL,
+    cancel int NOT NULL DEFAULT 0,
+    insert_user int NULL,
+    insert_date nvarchar(10) NULL,
+    insert_time nvarchar(8) NULL,
+    edit_user int NULL,
+    edit_date nvarchar(10) NULL,
+    edit_time nvarchar(8) NULL
+)
+GO
+IF OBJECT_ID('food_reserve_group_detail') IS NULL
+CREATE TABLE food_reserve_group_detail (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    food_reserve_group int NULL,
+    personel_code int NULL,
+    guest_code int NULL,
+    food_id int NULL,
+    date nvarchar(10) NULL,
+    meal_id int NULL,
+    reserve_count int NULL,
+    detail nvarchar(500) NULL,
+    cancel int NOT NULL DEFAULT 0,
+    insert_user int NULL,
+    insert_date nvarchar(10) NULL,
+    insert_time nvarchar(8) NULL,
+    cancel_user int NULL,
+    cancel_date nvarchar(10) NULL,
+    cancel_time nvarchar(8) NULL,
+    edit_user int NULL,
+    edit_date nvarchar(10) NULL,
+    edit_time nvarchar(8) NULL
+)
+GO
+IF OBJECT_ID('personel_credit') IS NULL
+CREATE TABLE personel_credit (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personel_code int NULL,
+    insert_date nvarchar(10) NULL,
+    insert_time nvarchar(8) NULL,
+    amount bigint NULL,
+    food_reserve_group_detail int NULL
+)
+GO
+-- The food plan of a place on a date, with the color mark the page fills (td_color).
+CREATE PROCEDURE prg_load_food(food_location_id int, date varchar(10)) READS SQL DATA
+SELECT p.*, CAST('' AS CHAR(200)) AS td_color FROM food_plan p WHERE p.food_location_id = food_location_id AND p.date = date ORDER BY p.meal_id, p.code
+GO

@@ -89,7 +89,7 @@ public class page_food_reserve_group : System.Web.UI.Page
         string[] MyOut = new string[5];
         MyOut[0] = "0";
         //-------------------فرمت تاریخ
-        if (!ReportConvertor.check_date(date))
+        if (!fnc.is_date(date))
         {
             //******************خطا
             MyOut[1] = "خطای فرمت تاریخ";//--پیغام را در این متغیر قرار می دهیم
@@ -118,14 +118,14 @@ public class page_food_reserve_group : System.Web.UI.Page
         cls_food_meal.meal meal2 = cls_food_meal.dic_food_meal[Convert.ToInt32(meal_id)];
         if (serv_date2 + meal2.resere_before_time >= serv_date1)
         {
-            if(!xfood.access_always())//----ادمین و کاربر تدارکات همیشه ثبت رزرو فعال باشد
+            if(!user.check_access_object("food_reserve_admin"))//----ادمین و کاربر تدارکات همیشه ثبت رزرو فعال باشد
             {
                 //******************خطا
                 MyOut[1] = "امکان درخواست در این زمان وجود ندارد";//--پیغام را در این متغیر قرار می دهیم
                 return MyOut;
             }
         }
-        wfnc.array_struct[] bb = md3.convert_str_to_array_struct(data);
+        wfnc.array_struct[] bb = wfnc.get_array(data);
         MSSQL select_db = new MSSQL();
         string error_list = "";
         string insert_date = InitializeCalendar.today();
@@ -150,7 +150,7 @@ public class page_food_reserve_group : System.Web.UI.Page
                                             + "' and personel_code in (0" + list
                                             + ") and meal_id=" + sql_number(meal_id)
                                             + " and cancel=0 and food_reserve_group<>" + sql_number(code));
-        if (md3.convert_str_to_int(code) > 0)//---------ویرایش
+        if (fnc.cint(code) > 0)//---------ویرایش
         {
             DataTable t3 = select_db.Select("select reserve_count,food_id from food_reserve_group_detail where cancel=0 and food_reserve_group=" + sql_number(code));
             for (int i = 0; i < t3.Rows.Count; i++)
@@ -159,7 +159,7 @@ public class page_food_reserve_group : System.Web.UI.Page
                 string food_id = Convert.ToString(t3.Rows[i]["food_id"]);
                 int r = select_db.DoCommand("update food_plan set remain_count=remain_count+" + sql_number(count) + " where code=" + sql_number(food_id), false);
             }
-            int r2 = select_db.DoCommand("update food_reserve_group_detail set cancel=1,cancel_user=" + Convert.ToString(atn.get_session("user_code"))
+            int r2 = select_db.DoCommand("update food_reserve_group_detail set cancel=1,cancel_user=" + server.get_cur_person_id()
                                     + ",cancel_time='" + insert_time
                                     + "',cancel_date='" + insert_date
                                     + "' where food_reserve_group=" + sql_number(code), false);
@@ -173,8 +173,8 @@ public class page_food_reserve_group : System.Web.UI.Page
             string prow = bb[i].str1.Remove(0, 1);
             string food_id = bb[i].str3;
             string count = bb[i].str4;
-            add_count += md3.convert_str_to_int(count);
-            if (md3.convert_str_to_int(count) < 0)
+            add_count += fnc.cint(count);
+            if (fnc.cint(count) < 0)
             {
                 error_list += "," + bb[i].str1 + " (تعداد نامعتبر)";
                 continue;
@@ -188,9 +188,9 @@ public class page_food_reserve_group : System.Web.UI.Page
                 }
             }
             DataRow[] plan_rows = food_plan.Select("code=" + sql_number(food_id));
-            if (Convert.ToInt32(plan_rows[0]["remain_count"]) >= md3.convert_str_to_int(count))
+            if (Convert.ToInt32(plan_rows[0]["remain_count"]) >= fnc.cint(count))
             {
-                plan_rows[0]["remain_count"] = Convert.ToInt32(plan_rows[0]["remain_count"]) - md3.convert_str_to_int(count);
+                plan_rows[0]["remain_count"] = Convert.ToInt32(plan_rows[0]["remain_count"]) - fnc.cint(count);
             }
             else
             {
@@ -208,7 +208,7 @@ public class page_food_reserve_group : System.Web.UI.Page
                 string food_id = Convert.ToString(t4.Rows[i]["food_id"]);
                 int r = select_db.DoCommand("update food_plan set remain_count=remain_count-" + sql_number(count) + " where code=" + sql_number(food_id), false);
             }
-            int r3 = select_db.DoCommand("update food_reserve_group_detail set cancel=0,edit_user=" + Convert.ToString(atn.get_session("user_code"))
+            int r3 = select_db.DoCommand("update food_reserve_group_detail set cancel=0,edit_user=" + server.get_cur_person_id()
                                     + ",edit_time='" + insert_time
                                     + "',edit_date='" + insert_date
                                     + "' where food_reserve_group=" + sql_number(code), false);
@@ -222,7 +222,7 @@ public class page_food_reserve_group : System.Web.UI.Page
         if (code == "0" || code == "")
         {
             code = select_db.ExecuteScalar("insert into food_reserve_group(date,insert_user,food_location_id,meal_id,reserve_count,detail,insert_date,insert_time) values('" + sql_text(date)
-                                    + "'," + Convert.ToString(atn.get_session("user_code"))
+                                    + "'," + server.get_cur_person_id()
                                     + "," + sql_number(food_location_id)
                                     + "," + sql_number(meal_id)
                                     + "," + add_count.ToString()
@@ -236,7 +236,7 @@ public class page_food_reserve_group : System.Web.UI.Page
             int r4 = select_db.DoCommand("update food_reserve_group set reserve_count=" + add_count.ToString()
                                     + ",detail='" + sql_text(detail)
                                     + "' where code=" + sql_number(code), false);
-            int r5 = select_db.DoCommand("update food_reserve_group set edit_user=" + Convert.ToString(atn.get_session("user_code"))
+            int r5 = select_db.DoCommand("update food_reserve_group set edit_user=" + server.get_cur_person_id()
                                     + ",edit_time='" + insert_time
                                     + "',edit_date='" + insert_date
                                     + "' where code=" + sql_number(code), false);
@@ -262,7 +262,7 @@ public class page_food_reserve_group : System.Web.UI.Page
                                     + "," + sql_number(food_id)
                                     + ",'" + sql_text(date)
                                     + "'," + sql_number(meal_id)
-                                    + "," + Convert.ToString(atn.get_session("user_code"))
+                                    + "," + server.get_cur_person_id()
                                     + ",'" + insert_date
                                     + "','" + insert_time
                                     + "'," + sql_number(count)
@@ -279,7 +279,7 @@ public class page_food_reserve_group : System.Web.UI.Page
             {
                 if (price != 0L)
                 {
-                    price = -price * md3.convert_str_to_int(count);
+                    price = -price * fnc.cint(count);
                 }
                 int r7 = select_db.DoCommand("insert into personel_credit(personel_code,insert_date,insert_time,amount,food_reserve_group_detail) values(" + sql_number(personel_code)
                                     + ",'" + insert_date
