@@ -122,5 +122,35 @@ namespace TimeWork.Tests
                 Assert.Contains("تاریخ شروع بعد از تاریخ پایان است", LoginTests.post(c, "reserve_food.aspx/search", "{\"range\":\"1399/01/05-1399/01/03\",\"food_meal_id\":0,\"food_id\":0}"));
             }
         }
+        [Fact]
+        public void a_group_reservation_takes_its_foods_from_the_plan_once_and_gives_them_back_when_edited()
+        {
+            var d = db();
+            string date = fnc.add_days(fnc.date_shamsi(), 3);
+            string place = d.ExecuteScalar("insert into food_location (name_food_location) values (N'self')", "code_food_location");
+            string rice = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'rice', 5, N'1000')", "code");
+            string stew = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'stew', 1, N'')", "code");
+            string person = (100000 + new Random().Next(800000)).ToString();
+            Func<string, string, string, string> save = (code, rows, day) => "{\"code\":\"" + code + "\",\"food_location_id\":\"" + place + "\",\"date\":\"" + day +
+                "\",\"meal_id\":\"2\",\"detail\":\"\",\"data\":\"[" + rows + "]\"}";
+            Func<string, string, string, string> row = (who, food, count) => "{\\\"str1\\\":\\\"" + who + "\\\",\\\"str3\\\":\\\"" + food + "\\\",\\\"str4\\\":\\\"" + count + "\\\"}";
+            Func<string, string> left = food => d.Select("select remain_count from food_plan where code = @c", "@c", food).Rows[0][0].ToString();
+            using (var c = signed_in())
+            {
+                Assert.Contains("خطای فرمت تاریخ", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", save("0", row("c" + person, rice, "2"), "1400/13/01")));
+                Assert.Contains("(موجودی کافی نیست)", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", save("0", row("g7", stew, "2"), date)));
+
+                Assert.Contains("ثبت گردید", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", save("0", row("c" + person, rice, "2") + "," + row("g7", stew, "1"), date)));
+                Assert.Equal("3", left(rice));
+                Assert.Equal("0", left(stew));
+                string code = d.Select("select code from food_reserve_group where food_location_id = @p", "@p", place).Rows[0][0].ToString();
+                Assert.Contains("قبلا درخواست غذای گروهی ثبت", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", save("0", row("c" + person, rice, "1"), date)));
+
+                Assert.Contains("ثبت گردید", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", save(code, row("c" + person, rice, "1"), date)));
+                Assert.Equal("4", left(rice));
+                Assert.Equal("1", left(stew));
+                Assert.Contains("\\\"personel_code\\\":\\\"" + person + "\\\"", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/load", "{\"code\":" + code + "}"));
+            }
+        }
     }
 }
