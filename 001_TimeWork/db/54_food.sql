@@ -341,3 +341,66 @@ GO
 CREATE PROCEDURE prg_load_food(food_location_id int, date varchar(10)) READS SQL DATA
 SELECT p.*, CAST('' AS CHAR(200)) AS td_color FROM food_plan p WHERE p.food_location_id = food_location_id AND p.date = date ORDER BY p.meal_id, p.code
 GO
+-- ZalleRex/request_food_reserve: a person's shift for a date, from the person's shift periods (a fixed shift, its
+-- week days off as a 0/1 text from Saturday, or a rotation), a day's access shift, the rotations (the shift of
+-- each cycle day, comma lists), the shifts, the holidays, and the periods in which other tokens are given.
+IF OBJECT_ID('p_prs_shift') IS NULL
+CREATE TABLE p_prs_shift (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    shift_code int NULL,
+    shift_name nvarchar(100) NULL,
+    rotation_id int NULL,
+    week_off nvarchar(7) NULL,
+    off_in_holiday int NOT NULL DEFAULT 0,
+    start_date nvarchar(10) NULL,
+    end_date nvarchar(10) NULL,
+    cancel int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('p_access') IS NULL
+CREATE TABLE p_access (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    date nvarchar(10) NULL,
+    shift_code int NULL,
+    shift_name nvarchar(100) NULL,
+    Cancel int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('p_shift') IS NULL
+CREATE TABLE p_shift (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    shift_name nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID('p_holiday') IS NULL
+CREATE TABLE p_holiday (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    date nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID('p_shift_rotation') IS NULL
+CREATE TABLE p_shift_rotation (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    holiday_off nvarchar(1) NULL,
+    start_date nvarchar(10) NULL,
+    days_cycle int NULL,
+    shifts nvarchar(200) NULL,
+    dow0 nvarchar(200) NULL,
+    dow1 nvarchar(200) NULL,
+    dow2 nvarchar(200) NULL,
+    dow3 nvarchar(200) NULL,
+    dow4 nvarchar(200) NULL,
+    dow5 nvarchar(200) NULL,
+    dow6 nvarchar(200) NULL,
+    dow7 nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID('p_jetton_other') IS NULL
+CREATE TABLE p_jetton_other (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    start_date nvarchar(10) NULL,
+    end_date nvarchar(10) NULL
+)
+GO

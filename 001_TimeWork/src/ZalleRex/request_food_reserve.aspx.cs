@@ -19,7 +19,7 @@ namespace ZalleRex
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            load_page_info("", log.log_kind.WEB_ENTRANCE, "",req_server_data(this));
+            log.create("", log.log_kind.WEB_ENTRANCE, "", Request.RawUrl);
         }
         [WebMethod]
         public static string[] load()
@@ -27,7 +27,7 @@ namespace ZalleRex
             string[] result = new string[3];
             result[0] = "";
             result[1] = "";
-            result[2] = StringToLiteral("load.title");
+            result[2] = HttpUtility.JavaScriptStringEncode("load.title");
             return result;
         }
         [WebMethod]
@@ -35,7 +35,7 @@ namespace ZalleRex
         {
             string[] result = new string[10];
             
-            if (!check_date(date)) { date = get_date(); }
+            if (!fnc.is_date(date)) { date = fnc.date_shamsi(); }
             string sql_date = (date ?? "").Replace("'", "''");
             MSSQL dbms = new MSSQL();
             DataTable dt = dbms.Select("SELECT shift_code,shift_name,rotation_id,week_off,off_in_holiday FROM p_prs_shift WHERE prow = " + prow.ToString()
@@ -55,7 +55,7 @@ namespace ZalleRex
                    close = "load_validation.ramezan_close";
                 }
             }
-            result[3] = StringToLiteral("<div class='row'>" + close + "</div>");
+            result[3] = HttpUtility.JavaScriptStringEncode("<div class='row'>" + close + "</div>");
             DataTable dt_access = dbms.Select("SELECT shift_code,shift_name FROM p_access WHERE prow = " + prow.ToString()
                 + " AND date = '" + sql_date + "' AND Cancel = 0");
             if (dt_access.Rows.Count != 0)
@@ -82,7 +82,7 @@ namespace ZalleRex
                 DataTable dt_shifts = dbms.Select("SELECT id,shift_name FROM p_shift");
                 DataTable dt_holiday = dbms.Select("SELECT id FROM p_holiday WHERE date = '" + sql_date + "'");
                 DataTable dt_rotation = dbms.Select("SELECT * FROM p_shift_rotation WHERE id = " + rotation_id);
-                bool holiday_off = my_string_compare(dt_rotation.Rows[0]["holiday_off"].ToString(), "1");
+                bool holiday_off = fnc.IsEqual(dt_rotation.Rows[0]["holiday_off"].ToString(), "1");
                 string start_date = dt_rotation.Rows[0]["start_date"].ToString();
                 int days_cycle = Convert.ToInt32(dt_rotation.Rows[0]["days_cycle"].ToString());
                 string[] shifts = dt_rotation.Rows[0]["shifts"].ToString().Split(new char[] { ',' });
@@ -94,8 +94,8 @@ namespace ZalleRex
                 string[] dow5 = dt_rotation.Rows[0]["dow5"].ToString().Split(new char[] { ',' });
                 string[] dow6 = dt_rotation.Rows[0]["dow6"].ToString().Split(new char[] { ',' });
                 string[] dow7 = dt_rotation.Rows[0]["dow7"].ToString().Split(new char[] { ',' });
-                int dow = day_of_week(date);
-                long day_diff = DifferenceDate(date, start_date);
+                int dow = fnc.get_week_day(date);
+                long day_diff = fnc.get2dateToDay(date, start_date);
                 int cycle;
                 if (day_diff >= 0)
                 {
@@ -157,7 +157,7 @@ namespace ZalleRex
                 return result;
             }
             string week_off = dt.Rows[0]["week_off"].ToString();
-            int dow_today = day_of_week(date);
+            int dow_today = fnc.get_week_day(date);
             DataTable dt_today_holiday = dbms.Select("SELECT id FROM p_holiday WHERE date = '" + sql_date + "'");
             if ((dt_today_holiday.Rows.Count > 0 && dt.Rows[0]["off_in_holiday"].ToString() == "1") || week_off[dow_today] == '1')
             {

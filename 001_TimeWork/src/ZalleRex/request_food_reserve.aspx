@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="request_food_reserve.aspx.cs" Inherits="ZalleRex.page_request_food_reserve" %>
