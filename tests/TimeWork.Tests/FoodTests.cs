@@ -152,5 +152,21 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"personel_code\\\":\\\"" + person + "\\\"", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/load", "{\"code\":" + code + "}"));
             }
         }
+        [Fact]
+        public void the_poll_table_shows_a_reserved_meal_on_its_persian_day_with_the_count_left()
+        {
+            var d = db();
+            int person = 100000 + new Random().Next(800000);
+            // 1403/12/30 is 2025-03-20, the last day of a leap year
+            d.DoCommand("insert into food_reserves (food_code, fdate, pdate, meal, name, f1) values (@p, '2025-03-20', N'1403/12/30', 3, N'kebab', N'yogurt')", "@p", person);
+            d.DoCommand("insert into food_reserve (id, personnel_code, fdate, meal_name, food_code, food_count, ret_count, isatoms, [row]) values (@p, @p, '2025-03-20', 3, @p, 3, 1, N'0', 0)", "@p", person);
+            using (var c = signed_in())
+            {
+                string table = LoginTests.post(c, "page_food_reserve_poll.aspx/loading", "{\"prow\":" + person + ",\"edate\":\"1403/12/30\"}");
+                Assert.Contains("show_poll(\\u00271403/12/30\\u0027,\\u00272025/03/20\\u0027,\\u0027kebab,yogurt\\u0027)\\\" value=\\\"2\\\"", table);
+                Assert.Contains("\"001000\"", table);
+                Assert.Equal("{\"d\":[\"1\",\"(2,0)\"]}", LoginTests.post(c, "page_food_reserve_poll.aspx/get_refresh", "{\"reserve_id\":" + person + "}"));
+            }
+        }
     }
 }
