@@ -60,15 +60,15 @@ namespace TimeWork
                 DataRow[] saray_other_date = table_dt_huquq2.Select("date='" + date + "'");
                 if (saray_other_date.Length != 0)
                 {
-                    if (Convert.ToString(saray_other_date[0]["total_supply_jetton"]) != "0") { row[1]["visible"] = "1"; }
-                    if (Convert.ToString(saray_other_date[0]["total_breakfast_jetton"]) != "0") { row[2]["visible"] = "1"; }
-                    if (Convert.ToString(saray_other_date[0]["total_lunch_jetton"]) != "0") { row[3]["visible"] = "1"; }
-                    if (Convert.ToString(saray_other_date[0]["total_dinner_jetton"]) != "0") { row[4]["visible"] = "1"; }
-                    if (Convert.ToString(saray_other_date[0]["total_punishment_jetton"]) != "0") { row[5]["visible"] = "1"; }
-                    if (Convert.ToString(saray_other_date[0]["total_gift_jetton"]) != "0") { row[6]["visible"] = "1"; }
+                    if (Convert.ToString(saray_other_date[0][1]) != "0") { row[1]["visible"] = "1"; }
+                    if (Convert.ToString(saray_other_date[0][2]) != "0") { row[2]["visible"] = "1"; }
+                    if (Convert.ToString(saray_other_date[0][3]) != "0") { row[3]["visible"] = "1"; }
+                    if (Convert.ToString(saray_other_date[0][4]) != "0") { row[4]["visible"] = "1"; }
+                    if (Convert.ToString(saray_other_date[0][5]) != "0") { row[5]["visible"] = "1"; }
+                    if (Convert.ToString(saray_other_date[0][6]) != "0") { row[6]["visible"] = "1"; }
 
                     dt_value.Rows.Add(date, date
-                        , Convert.ToString(saray_other_date[0]["total_supply_jetton"]), Convert.ToString(saray_other_date[0]["total_breakfast_jetton"]), Convert.ToString(saray_other_date[0]["total_lunch_jetton"]), Convert.ToString(saray_other_date[0]["total_dinner_jetton"]), Convert.ToString(saray_other_date[0]["total_punishment_jetton"]), Convert.ToString(saray_other_date[0]["total_gift_jetton"]));
+                        , Convert.ToString(saray_other_date[0][1]), Convert.ToString(saray_other_date[0][2]), Convert.ToString(saray_other_date[0][3]), Convert.ToString(saray_other_date[0][4]), Convert.ToString(saray_other_date[0][5]), Convert.ToString(saray_other_date[0][6]));
                 }
                 else
                 {
@@ -79,15 +79,15 @@ namespace TimeWork
                 DataRow[] huquq_date = table_dt_huquq.Select("date='" + date + "'");
                 if (huquq_date.Length != 0)
                 {
-                    if (Convert.ToString(huquq_date[0]["total_supply_jetton"]) != "0") { row2[1]["visible"] = "1"; }
-                    if (Convert.ToString(huquq_date[0]["total_breakfast_jetton"]) != "0") { row2[2]["visible"] = "1"; }
-                    if (Convert.ToString(huquq_date[0]["total_lunch_jetton"]) != "0") { row2[3]["visible"] = "1"; }
-                    if (Convert.ToString(huquq_date[0]["total_dinner_jetton"]) != "0") { row2[4]["visible"] = "1"; }
-                    if (Convert.ToString(huquq_date[0]["total_punishment_jetton"]) != "0") { row2[5]["visible"] = "1"; }
-                    if (Convert.ToString(huquq_date[0]["total_gift_jetton"]) != "0") { row2[6]["visible"] = "1"; }
+                    if (Convert.ToString(huquq_date[0][1]) != "0") { row2[1]["visible"] = "1"; }
+                    if (Convert.ToString(huquq_date[0][2]) != "0") { row2[2]["visible"] = "1"; }
+                    if (Convert.ToString(huquq_date[0][3]) != "0") { row2[3]["visible"] = "1"; }
+                    if (Convert.ToString(huquq_date[0][4]) != "0") { row2[4]["visible"] = "1"; }
+                    if (Convert.ToString(huquq_date[0][5]) != "0") { row2[5]["visible"] = "1"; }
+                    if (Convert.ToString(huquq_date[0][6]) != "0") { row2[6]["visible"] = "1"; }
 
                     dt_value2.Rows.Add(date, date
-                        , Convert.ToString(huquq_date[0]["total_supply_jetton"]), Convert.ToString(huquq_date[0]["total_breakfast_jetton"]), Convert.ToString(huquq_date[0]["total_lunch_jetton"]), Convert.ToString(huquq_date[0]["total_dinner_jetton"]), Convert.ToString(huquq_date[0]["total_punishment_jetton"]), Convert.ToString(huquq_date[0]["total_gift_jetton"]));
+                        , Convert.ToString(huquq_date[0][1]), Convert.ToString(huquq_date[0][2]), Convert.ToString(huquq_date[0][3]), Convert.ToString(huquq_date[0][4]), Convert.ToString(huquq_date[0][5]), Convert.ToString(huquq_date[0][6]));
                 }
                 else
                 {

@@ -168,5 +168,18 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":[\"1\",\"(2,0)\"]}", LoginTests.post(c, "page_food_reserve_poll.aspx/get_refresh", "{\"reserve_id\":" + person + "}"));
             }
         }
+        [Fact]
+        public void the_token_report_sums_a_days_tokens_under_their_meal()
+        {
+            var d = db();
+            string year = (1300 + new Random().Next(99)).ToString();
+            d.DoCommand("insert into heyati_prs_tbl (prs_date, meal, factor) values (@d, 3, 2), (@d, 3, 1)", "@d", year + "/01/01");
+            using (var c = signed_in())
+            {
+                string report = LoginTests.post(c, "page_report_jettons.aspx/search", "{\"range\":\"" + year + "/01/01-" + year + "/01/02\"}");
+                Assert.Contains("\\\"date\\\":\\\"" + year + "/01/01\\\",\\\"F1\\\":\\\"0\\\",\\\"F2\\\":\\\"0\\\",\\\"F3\\\":\\\"3\\\"", report);
+                Assert.Contains("\\\"field\\\":\\\"F3\\\",\\\"title\\\":\\\"شیفت کاری 2\\\",\\\"type\\\":\\\"text\\\",\\\"visible\\\":\\\"1\\\"", report);
+            }
+        }
     }
 }
