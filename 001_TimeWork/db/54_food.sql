@@ -404,3 +404,52 @@ CREATE TABLE p_jetton_other (
     end_date nvarchar(10) NULL
 )
 GO
+-- page_report_food_poll: the code lists (tb_misc_code: the meals of domain students), the people polled and their
+-- class (tb_stuff; each class answers in a table tb_food_poll_<class_id> of its own, one row a person's answers
+-- by food_code), the poll's questions (tb_a_value: shamsi 0 a free answer, else a choice of tb_misc_code), the
+-- foods served (tb_food_obj: a food of a meal on a date, by the person's food_code) and the foods.
+IF OBJECT_ID('tb_misc_code') IS NULL
+CREATE TABLE tb_misc_code (
+    misc_code_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    domain_name nvarchar(50) NULL,
+    category nvarchar(50) NULL,
+    name nvarchar(200) NULL,
+    serial int NULL
+)
+GO
+IF OBJECT_ID('tb_stuff') IS NULL
+CREATE TABLE tb_stuff (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    coding_code nvarchar(50) NULL,
+    class_id int NULL,
+    name nvarchar(100) NULL,
+    family nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID('tb_a_value') IS NULL
+CREATE TABLE tb_a_value (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(50) NULL,
+    title nvarchar(200) NULL,
+    shamsi nvarchar(1) NULL
+)
+GO
+IF OBJECT_ID('tb_food_obj') IS NULL
+CREATE TABLE tb_food_obj (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    food_code nvarchar(50) NULL,
+    food_id int NULL,
+    food_meal_id int NULL,
+    date1 datetime NULL
+)
+GO
+IF OBJECT_ID('tb_food') IS NULL
+CREATE TABLE tb_food (
+    food_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(200) NULL
+)
+GO
+-- The Persian date of a date (page_report_food_poll), as shamsi_date gives it.
+CREATE FUNCTION persianDate(d DATETIME) RETURNS VARCHAR(10) DETERMINISTIC
+RETURN shamsi_date(d)
+GO

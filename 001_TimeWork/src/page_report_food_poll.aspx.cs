@@ -14,7 +14,7 @@ namespace TimeWork
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            mylib.check_access("page:" + AppRelativeVirtualPath + ";");
+            functions.check_access("page:" + AppRelativeVirtualPath + ";");
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -27,7 +27,7 @@ namespace TimeWork
             dt.Rows.InsertAt(dt.NewRow(), 0);
             dt.Rows[0]["misc_code_id"] = "0";
             dt.Rows[0]["name"] = "all";
-            outp[4] = MyLib.ToJson(dt, "ddl_food_meal");
+            outp[4] = fnc.JsonTable(dt, "ddl_food_meal");
             return outp;
         }
 
@@ -43,7 +43,7 @@ namespace TimeWork
         {
             string[] outp = { "", "", "", "" };
             string date1, date2, range_text;
-            outp[0] = mylib.makdate(range, out date1, out date2, out range_text);
+            outp[0] = fnc.check_valid_date_range(range, out date1, out date2, out range_text);
             if (outp[0] != "")
                 return outp;
             outp[1] = "گزارش نظرسنجی غذا";
@@ -62,7 +62,7 @@ namespace TimeWork
             }
             else
                 outp[1] = outp[1] + "<br>" + range_text;
-            DataTable dt_col = mylib.makkarbar_columns();
+            DataTable dt_col = MyLib.makkarbar_columns();
             DataTable dt_value = ms.Select("SELECT * FROM tb_a_value WHERE name='" + field_name + "'");
             if (dt_value.Rows[0]["shamsi"].ToString() == "0")
             {
@@ -73,11 +73,11 @@ namespace TimeWork
             {
                 dt_col.Rows.Add("name", "پاسخ", "150", "center");
                 dt_col.Rows.Add("c", "تعداد", "60", "center");
-                dt = ms.Select("SELECT " + tbl + "." + field_name + " AS name,COUNT(*) AS c FROM tb_food_obj o INNER JOIN " + tbl + " ON o.food_code=" + tbl + " INNER JOIN tb_stuff st ON st.coding_code=" + tbl + ".food_code WHERE st.class_id=(SELECT class_id FROM tb_stuff WHERE coding_code='" + sql_str(code) + "') AND '" + date1 + "' <= o.date1 AND o.date1 <= '" + date2 + "'" + food_meal + title + " GROUP BY " + tbl + "." + field_name + " ORDER BY c DESC");
+                dt = ms.Select("SELECT " + tbl + "." + field_name + " AS name,COUNT(*) AS c FROM tb_food_obj o INNER JOIN " + tbl + " ON o.food_code=" + tbl + ".food_code INNER JOIN tb_stuff st ON st.coding_code=" + tbl + ".food_code WHERE st.class_id=(SELECT class_id FROM tb_stuff WHERE coding_code='" + sql_str(code) + "') AND '" + date1 + "' <= dbo.persianDate(o.date1) AND dbo.persianDate(o.date1) <= '" + date2 + "'" + food_meal + title + " GROUP BY " + tbl + "." + field_name + " ORDER BY c DESC");
             }
             outp[1] = outp[1] + "<br>" + dt_value.Rows[0]["title"].ToString();
             outp[2] = "table";
-            outp[3] = mylib.makkarbar_table(dt, dt_col);
+            outp[3] = MyLib.makkarbar_table(dt, dt_col);
             outp[3] = "<div>" + outp[3] + "</div>";
             return outp;
         }
@@ -87,7 +87,7 @@ namespace TimeWork
         {
             string[] outp = { "", "", "", "" };
             String date1, date2, range_text;
-            outp[0] = mylib.makdate(range, out date1, out date2, out range_text);
+            outp[0] = fnc.check_valid_date_range(range, out date1, out date2, out range_text);
             if (outp[0] != "")
                 return outp;
             outp[1] = "جزئیات نظرسنجی غذا";
@@ -106,7 +106,7 @@ namespace TimeWork
             }
             else
                 outp[1] = outp[1] + "<br>" + range_text;
-            DataTable dt_col = mylib.makkarbar_columns();
+            DataTable dt_col = MyLib.makkarbar_columns();
             dt_col.Rows.Add("coding_code", "کد", "150", "center");
             dt_col.Rows.Add("full_name", "نام", "100", "center");
             dt_col.Rows.Add("food", "غذا", "100", "center");
@@ -131,7 +131,7 @@ namespace TimeWork
             dt.DefaultView.Sort = "full_name";
             dt = dt.DefaultView.ToTable(false, new string[0]);
             outp[2] = "table";
-            outp[3] = mylib.makkarbar_table(dt, dt_col);
+            outp[3] = MyLib.makkarbar_table(dt, dt_col);
             outp[3] = "<div>" + outp[3] + "</div>";
             return outp;
         }
