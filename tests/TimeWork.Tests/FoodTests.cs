@@ -181,5 +181,25 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"field\\\":\\\"F3\\\",\\\"title\\\":\\\"شیفت کاری 2\\\",\\\"type\\\":\\\"text\\\",\\\"visible\\\":\\\"1\\\"", report);
             }
         }
+        [Fact]
+        public void the_food_poll_counts_a_classes_answers_in_the_date_range()
+        {
+            var d = db();
+            int cls = 100000 + new Random().Next(800000);
+            string who = "p" + cls;
+            d.DoCommand("create table tb_food_poll_" + cls + " (food_code nvarchar(50), q" + cls + " nvarchar(50))");
+            d.DoCommand("insert into tb_food_poll_" + cls + " values (@w, N'7'), (@w2, N'7'), (@w3, N'7')", "@w", who, "@w2", who + "b", "@w3", who + "c");
+            d.DoCommand("insert into tb_stuff (coding_code, class_id, name, family) values (@w, @c, N'n', N'f'), (@w2, @c, N'n2', N'f2'), (@w3, @c, N'n3', N'f3')", "@w", who, "@w2", who + "b", "@w3", who + "c", "@c", cls);
+            d.DoCommand("insert into tb_a_value (name, title, shamsi) values (@q, N'taste', N'1')", "@q", "q" + cls);
+            // 2025-03-19 is 1403/12/29; the third answer's food is served after the range
+            d.DoCommand("insert into tb_food_obj (food_code, food_id, food_meal_id, date1) values (@w, 1, 0, '2025-03-19'), (@w2, 1, 0, '2025-03-19'), (@w3, 1, 0, '2025-03-21')", "@w", who, "@w2", who + "b", "@w3", who + "c");
+            using (var c = signed_in())
+            {
+                string report = LoginTests.post(c, "page_report_food_poll.aspx/search",
+                    "{\"code\":\"" + who + "\",\"field_name\":\"q" + cls + "\",\"food_id\":0,\"food_meal_id\":0,\"range\":\"1403/12/01-1403/12/29\"}");
+                Assert.Contains("\\u003cbr\\u003etaste\"", report);
+                Assert.Contains("\\u003e7\\u003c/td\\u003e\\u003ctd style=\\u0027text-align:center\\u0027\\u003e2\\u003c/td\\u003e", report);
+            }
+        }
     }
 }
