@@ -21,10 +21,7 @@ namespace TimeWork
         /// <summary>The result table's columns: field, title, width, align.</summary>
         public static DataTable makkarbar_columns()
         {
-            DataTable dt = new DataTable();
-            foreach (string c in new[] { "field", "title", "width", "align" })
-                dt.Columns.Add(c);
-            return dt;
+            return fnc.text_table("field", "title", "width", "align");
         }
 
         /// <summary>The rows of dt as an HTML table of the given columns, a header row of their titles first.</summary>

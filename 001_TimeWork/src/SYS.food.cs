@@ -8,10 +8,7 @@ namespace TimeWork
         /// <summary>The report's column table: field, title, type, align.</summary>
         public static DataTable getTB_columns()
         {
-            DataTable dt = new DataTable();
-            foreach (string c in new[] { "field", "title", "type", "align" })
-                dt.Columns.Add(c);
-            return dt;
+            return fnc.text_table("field", "title", "type", "align");
         }
 
         /// <summary>"1" when the user may take the report as an Excel file (the report access), else "0".</summary>

@@ -8,10 +8,7 @@ namespace TimeWork
         /// <summary>The report's columns: dataname (the row's column), title, width, align and kind ("ds" a day).</summary>
         public static DataTable data_file_ds()
         {
-            DataTable dt = new DataTable();
-            foreach (string c in new[] { "dataname", "title", "width", "align", "kind" })
-                dt.Columns.Add(c);
-            return dt;
+            return fnc.text_table("dataname", "title", "width", "align", "kind");
         }
     }
 }

@@ -8,10 +8,7 @@ namespace TimeWork
         /// <summary>The grid's column table: field, title, width, sort (-1 not sorted).</summary>
         public static DataTable grid_table()
         {
-            DataTable dt = new DataTable();
-            foreach (string c in new[] { "field", "title", "width", "sort" })
-                dt.Columns.Add(c);
-            return dt;
+            return fnc.text_table("field", "title", "width", "sort");
         }
     }
 }
