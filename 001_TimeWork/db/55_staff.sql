@@ -160,15 +160,12 @@ CREATE TABLE meet_detail (
     exit_time nvarchar(8) NULL
 )
 GO
-IF OBJECT_ID(N'guest') IS NULL
-CREATE TABLE guest (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    kind nvarchar(100) NULL,
-    prow int NULL,
-    name nvarchar(200) NULL,
-    post nvarchar(200) NULL,
-    tel nvarchar(50) NULL
-)
+-- the guests' table is 30_food.sql's; the meetings add the person a guest is and a phone.
+IF COL_LENGTH(N'guest', N'prow') IS NULL
+ALTER TABLE guest ADD prow int NULL
+GO
+IF COL_LENGTH(N'guest', N'tel') IS NULL
+ALTER TABLE guest ADD tel nvarchar(50) NULL
 GO
 IF COL_LENGTH(N'users', N'id') IS NULL
 ALTER TABLE users ADD id int NULL

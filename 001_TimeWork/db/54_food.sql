@@ -1,0 +1,455 @@
+-- page_food: each food's materials. On SQL Server, whose names are not case-sensitive, tbl_Food_Material is
+-- tbl_food_material of page_food_table (40_pages.sql), so its columns are added to that table.
+IF OBJECT_ID('tbl_Food_Material') IS NULL
+CREATE TABLE tbl_Food_Material (
+    ID_Food_Material int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+IF COL_LENGTH('tbl_Food_Material','ID_Food_Material') IS NULL ALTER TABLE tbl_Food_Material ADD ID_Food_Material int NULL
+GO
+IF COL_LENGTH('tbl_Food_Material','ID_Food') IS NULL ALTER TABLE tbl_Food_Material ADD ID_Food int NULL
+GO
+IF COL_LENGTH('tbl_Food_Material','ID_Material') IS NULL ALTER TABLE tbl_Food_Material ADD ID_Material int NULL
+GO
+IF COL_LENGTH('tbl_Food_Material','Quantiy') IS NULL ALTER TABLE tbl_Food_Material ADD Quantiy nvarchar(50) NULL
+GO
+IF COL_LENGTH('tbl_Food_Material','Radif') IS NULL ALTER TABLE tbl_Food_Material ADD Radif int NULL
+GO
+-- page_food_list.copy: the new food (new_code, a copy of old_code's row) takes a copy of old_code's menu days.
+CREATE PROCEDURE copy_food(new_code int, old_code int) MODIFIES SQL DATA
+BEGIN
+    CREATE TEMPORARY TABLE copy_food_rows AS SELECT * FROM food_reserves WHERE food_code = old_code;
+    UPDATE copy_food_rows SET food_code = new_code;
+    INSERT INTO food_reserves SELECT * FROM copy_food_rows;
+    DROP TEMPORARY TABLE copy_food_rows;
+END
+GO
+-- report_reserve_meal: the clock records of the people who reserve (by their finger key), with the record's
+-- event title, and a reservation's manual flag.
+IF OBJECT_ID('CHECKINOUT') IS NULL
+CREATE TABLE CHECKINOUT (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PersonnelID nvarchar(50) NULL,
+    att_date nvarchar(10) NULL,
+    att_time nvarchar(8) NULL,
+    Checktype int NULL
+)
+GO
+IF OBJECT_ID('TB_event') IS NULL
+CREATE TABLE TB_event (
+    event_id int NOT NULL PRIMARY KEY,
+    title nvarchar(100) NULL
+)
+GO
+IF COL_LENGTH('TB_I_person','FingerKey') IS NULL ALTER TABLE TB_I_person ADD FingerKey nvarchar(50) NULL
+GO
+IF COL_LENGTH('TB_reserve_meal','is_manual') IS NULL ALTER TABLE TB_reserve_meal ADD is_manual bit NOT NULL DEFAULT 0
+GO
+-- reserve_food, reserve_person: the meals (cen_id, name, start time), each day's menu items (food_map: the
+-- food_list food of a meal on a date id yyyyMMdd, free 1 out of the programme) and their reservations
+-- (food_schema: a person's count of a menu item).
+IF OBJECT_ID('food_meals') IS NULL
+CREATE TABLE food_meals (
+    cen_id int NOT NULL PRIMARY KEY,
+    cen_name nvarchar(100) NULL,
+    time_start nvarchar(5) NULL
+)
+GO
+IF OBJECT_ID('food_map') IS NULL
+CREATE TABLE food_map (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    food_id int NULL,
+    food_meal_id int NULL,
+    tarikh_id int NULL,
+    free int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('food_schema') IS NULL
+CREATE TABLE food_schema (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tip_id int NULL,
+    prow int NULL,
+    food_count int NULL
+)
+GO
+-- jetton_person_month, reserve_person_month: the cafeteria's people and their orders (a day's order of a
+-- meal: value 1 its token received, -1 reserved; charge its price).
+IF OBJECT_ID('cafeines_persons') IS NULL
+CREATE TABLE cafeines_persons (
+    row_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code nvarchar(50) NULL,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID('cafeines_orders') IS NULL
+CREATE TABLE cafeines_orders (
+    row_id int NULL,
+    person_id int NULL,
+    date nvarchar(10) NULL,
+    food_meal_id nvarchar(20) NULL,
+    value int NULL,
+    charge bigint NULL
+)
+GO
+-- page_jetton_mihman: the guests' tokens (rows, listed while visible), their payments and their entries.
+IF OBJECT_ID('jetton_mihmanan') IS NULL
+CREATE TABLE jetton_mihmanan (
+    [rows] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    visible int NOT NULL DEFAULT 1
+)
+GO
+IF OBJECT_ID('jetton_paymants') IS NULL
+CREATE TABLE jetton_paymants (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    jetton_row int NULL,
+    prow int NULL
+)
+GO
+IF OBJECT_ID('jetton_ins') IS NULL
+CREATE TABLE jetton_ins (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    jetton_row int NULL
+)
+GO
+-- page_food_reserve_poll: a Persian date 'yyyy/MM/dd' as a date (NULL when it is none) and a date as a Persian
+-- date (MariaDB's dialect, as the stand-in passes functions as written; the 33-year cycle arithmetic).
+CREATE FUNCTION miladi_date(p VARCHAR(20)) RETURNS DATE DETERMINISTIC
+BEGIN
+    DECLARE jy INT;
+    DECLARE jm INT;
+    DECLARE jd INT;
+    IF p IS NULL OR p NOT REGEXP '^[0-9]{4}/[0-9]{1,2}/[0-9]{1,2}$' THEN RETURN NULL; END IF;
+    SET jy = SUBSTRING_INDEX(p, '/', 1) + 1595;
+    SET jm = SUBSTRING_INDEX(SUBSTRING_INDEX(p, '/', 2), '/', -1);
+    SET jd = SUBSTRING_INDEX(p, '/', -1);
+    IF jm < 1 OR jm > 12 OR jd < 1 OR jd > 31 THEN RETURN NULL; END IF;
+    RETURN FROM_DAYS(-355668 + 365 * jy + (jy DIV 33) * 8 + ((jy MOD 33) + 3) DIV 4 + jd + IF(jm < 7, (jm - 1) * 31, (jm - 7) * 30 + 186));
+END
+GO
+CREATE FUNCTION shamsi_date(d DATETIME) RETURNS VARCHAR(10) DETERMINISTIC
+BEGIN
+    DECLARE days INT;
+    DECLARE jy INT;
+    DECLARE jm INT;
+    DECLARE jd INT;
+    IF d IS NULL THEN RETURN NULL; END IF;
+    SET days = TO_DAYS(d) + 355667;
+    SET jy = -1595 + 33 * (days DIV 12053);
+    SET days = days MOD 12053;
+    SET jy = jy + 4 * (days DIV 1461);
+    SET days = days MOD 1461;
+    IF days > 365 THEN
+        SET jy = jy + (days - 1) DIV 365;
+        SET days = (days - 1) MOD 365;
+    END IF;
+    IF days < 186 THEN
+        SET jm = 1 + days DIV 31;
+        SET jd = 1 + days MOD 31;
+    ELSE
+        SET jm = 7 + (days - 186) DIV 30;
+        SET jd = 1 + (days - 186) MOD 30;
+    END IF;
+    RETURN CONCAT(jy, '/', LPAD(jm, 2, '0'), '/', LPAD(jd, 2, '0'));
+END
+GO
+-- page_food_reserve_poll: a food's menu days (food_reserves: the date, its Persian date, the meal 1..6, the
+-- title and up to five sides) and each person's reservations of a day's meal (food_reserve: the count, the
+-- returned and polled counts, the side choice, the lock and the row it was reserved under).
+IF COL_LENGTH('food_reserves','fdate') IS NULL ALTER TABLE food_reserves ADD fdate date NULL
+GO
+IF COL_LENGTH('food_reserves','pdate') IS NULL ALTER TABLE food_reserves ADD pdate nvarchar(10) NULL
+GO
+IF COL_LENGTH('food_reserves','meal') IS NULL ALTER TABLE food_reserves ADD meal int NULL
+GO
+IF COL_LENGTH('food_reserves','name') IS NULL ALTER TABLE food_reserves ADD name nvarchar(200) NULL
+GO
+IF COL_LENGTH('food_reserves','f1') IS NULL ALTER TABLE food_reserves ADD f1 nvarchar(100) NULL, f2 nvarchar(100) NULL, f3 nvarchar(100) NULL, f4 nvarchar(100) NULL, f5 nvarchar(100) NULL
+GO
+IF COL_LENGTH('food_reserve','id') IS NULL ALTER TABLE food_reserve ADD id int NULL
+GO
+IF COL_LENGTH('food_reserve','personnel_code') IS NULL ALTER TABLE food_reserve ADD personnel_code int NULL
+GO
+IF COL_LENGTH('food_reserve','fdate') IS NULL ALTER TABLE food_reserve ADD fdate date NULL
+GO
+IF COL_LENGTH('food_reserve','meal_name') IS NULL ALTER TABLE food_reserve ADD meal_name int NULL
+GO
+IF COL_LENGTH('food_reserve','food_count') IS NULL ALTER TABLE food_reserve ADD food_count int NOT NULL DEFAULT 1, ret_count int NOT NULL DEFAULT 0, poll_count int NOT NULL DEFAULT 0, fpoll_check int NOT NULL DEFAULT 0
+GO
+IF COL_LENGTH('food_reserve','isatoms') IS NULL ALTER TABLE food_reserve ADD isatoms nvarchar(50) NULL, [lock] nvarchar(50) NULL, [row] int NULL, is_delete int NOT NULL DEFAULT 0
+GO
+-- ZalleRex/page_food_reserve_single (and page_food_reserve_single_daily): a day's foods of a meal (zfood: zdescription
+-- the meal, zcredit/zprice its price, zremain what is left, zreserved how many are reserved, zdaily_only offered to
+-- the daily page), the reservations (zmeal zkind 1: zrow the reservation, zperson the person, zpaseuno the zfood;
+-- zkind 3 free days, 4 day options), the meal permissions and shifts, each person's credit settings and its log.
+IF OBJECT_ID('zfood') IS NULL
+CREATE TABLE zfood (
+    zid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    zcode nvarchar(50) NULL,
+    znam nvarchar(200) NULL,
+    zdate nvarchar(10) NULL,
+    zdescription nvarchar(20) NULL,
+    zvazeyat nvarchar(100) NULL,
+    zp1 nvarchar(100) NULL,
+    zp2 nvarchar(100) NULL,
+    zp3 nvarchar(100) NULL,
+    zdaily_only int NOT NULL DEFAULT 0,
+    zshift_before_time int NOT NULL DEFAULT 0,
+    zcredit bigint NULL,
+    zprice bigint NULL,
+    zremain int NOT NULL DEFAULT 0,
+    zreserved int NOT NULL DEFAULT 0,
+    zokno_control nvarchar(20) NULL,
+    zactive1 nvarchar(20) NULL,
+    zcancel int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('zmeal') IS NULL
+CREATE TABLE zmeal (
+    zrow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    zperson int NULL,
+    zkind int NOT NULL DEFAULT 1,
+    zpaseuno int NULL,
+    zdate nvarchar(10) NULL,
+    zdescription nvarchar(20) NULL,
+    zuser nvarchar(20) NULL,
+    zreserve_date nvarchar(10) NULL,
+    zreserve_time nvarchar(8) NULL,
+    zcount int NOT NULL DEFAULT 1,
+    zprice bigint NOT NULL DEFAULT 0,
+    zgroup nvarchar(20) NULL,
+    zextra_permit int NOT NULL DEFAULT 0,
+    zcancel int NOT NULL DEFAULT 0,
+    zcancel_user nvarchar(20) NULL,
+    zcancel_date nvarchar(10) NULL,
+    zcancel_time nvarchar(8) NULL
+)
+GO
+IF OBJECT_ID('zmeal_permission') IS NULL
+CREATE TABLE zmeal_permission (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    zrow int NULL,
+    zkind int NULL,
+    zshift nvarchar(20) NULL,
+    zdescription int NULL,
+    zdate1 nvarchar(10) NULL,
+    zdate2 nvarchar(10) NULL,
+    zrejectable int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('zmeal_shift') IS NULL
+CREATE TABLE zmeal_shift (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    zshift nvarchar(20) NULL,
+    zdescription int NULL,
+    zcancel int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('ztanzimat') IS NULL
+CREATE TABLE ztanzimat (
+    zrow int NOT NULL PRIMARY KEY,
+    zcredit_account int NOT NULL DEFAULT 0,
+    zcredit bigint NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('zcredit_log') IS NULL
+CREATE TABLE zcredit_log (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    zrow int NULL,
+    zdate nvarchar(10) NULL,
+    ztime nvarchar(8) NULL,
+    zprice bigint NULL,
+    zreserve int NULL
+)
+GO
+-- ZalleRex/page_food_reserve_group: the self-service places, each day's food plan of a place and meal (its
+-- title, the count left and the price, and the plan of each meal it belongs to), the group reservations and
+-- their rows (a person, or a guest, its food and count), and the credit each row takes from a person.
+IF OBJECT_ID('food_location') IS NULL
+CREATE TABLE food_location (
+    code_food_location int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name_food_location nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID('food_plan') IS NULL
+CREATE TABLE food_plan (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    food_location_id int NULL,
+    date nvarchar(10) NULL,
+    meal_id int NULL,
+    title nvarchar(200) NULL,
+    remain_count int NOT NULL DEFAULT 0,
+    price nvarchar(20) NULL,
+    morning_plan nvarchar(50) NULL,
+    lunch_plan nvarchar(50) NULL,
+    evening_or_dinner_plan nvarchar(50) NULL,
+    supper_plan nvarchar(50) NULL,
+    before_supper_plan nvarchar(50) NULL,
+    germ_foodstuff_plan nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID('food_reserve_group') IS NULL
+CREATE TABLE food_reserve_group (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    date nvarchar(10) NULL,
+    food_location_id int NULL,
+    meal_id int NULL,
+    reserve_count int NULL,
+    detail nvarchar(500) NULL,
+    cancel int NOT NULL DEFAULT 0,
+    insert_user int NULL,
+    insert_date nvarchar(10) NULL,
+    insert_time nvarchar(8) NULL,
+    edit_user int NULL,
+    edit_date nvarchar(10) NULL,
+    edit_time nvarchar(8) NULL
+)
+GO
+IF OBJECT_ID('food_reserve_group_detail') IS NULL
+CREATE TABLE food_reserve_group_detail (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    food_reserve_group int NULL,
+    personel_code int NULL,
+    guest_code int NULL,
+    food_id int NULL,
+    date nvarchar(10) NULL,
+    meal_id int NULL,
+    reserve_count int NULL,
+    detail nvarchar(500) NULL,
+    cancel int NOT NULL DEFAULT 0,
+    insert_user int NULL,
+    insert_date nvarchar(10) NULL,
+    insert_time nvarchar(8) NULL,
+    cancel_user int NULL,
+    cancel_date nvarchar(10) NULL,
+    cancel_time nvarchar(8) NULL,
+    edit_user int NULL,
+    edit_date nvarchar(10) NULL,
+    edit_time nvarchar(8) NULL
+)
+GO
+IF OBJECT_ID('personel_credit') IS NULL
+CREATE TABLE personel_credit (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personel_code int NULL,
+    insert_date nvarchar(10) NULL,
+    insert_time nvarchar(8) NULL,
+    amount bigint NULL,
+    food_reserve_group_detail int NULL
+)
+GO
+-- The food plan of a place on a date, with the color mark the page fills (td_color).
+CREATE PROCEDURE prg_load_food(food_location_id int, date varchar(10)) READS SQL DATA
+SELECT p.*, CAST('' AS CHAR(200)) AS td_color FROM food_plan p WHERE p.food_location_id = food_location_id AND p.date = date ORDER BY p.meal_id, p.code
+GO
+-- ZalleRex/request_food_reserve: a person's shift for a date, from the person's shift periods (a fixed shift, its
+-- week days off as a 0/1 text from Saturday, or a rotation), a day's access shift, the rotations (the shift of
+-- each cycle day, comma lists), the shifts, the holidays, and the periods in which other tokens are given.
+IF OBJECT_ID('p_prs_shift') IS NULL
+CREATE TABLE p_prs_shift (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    shift_code int NULL,
+    shift_name nvarchar(100) NULL,
+    rotation_id int NULL,
+    week_off nvarchar(7) NULL,
+    off_in_holiday int NOT NULL DEFAULT 0,
+    start_date nvarchar(10) NULL,
+    end_date nvarchar(10) NULL,
+    cancel int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('p_access') IS NULL
+CREATE TABLE p_access (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    date nvarchar(10) NULL,
+    shift_code int NULL,
+    shift_name nvarchar(100) NULL,
+    Cancel int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID('p_shift') IS NULL
+CREATE TABLE p_shift (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    shift_name nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID('p_holiday') IS NULL
+CREATE TABLE p_holiday (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    date nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID('p_shift_rotation') IS NULL
+CREATE TABLE p_shift_rotation (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    holiday_off nvarchar(1) NULL,
+    start_date nvarchar(10) NULL,
+    days_cycle int NULL,
+    shifts nvarchar(200) NULL,
+    dow0 nvarchar(200) NULL,
+    dow1 nvarchar(200) NULL,
+    dow2 nvarchar(200) NULL,
+    dow3 nvarchar(200) NULL,
+    dow4 nvarchar(200) NULL,
+    dow5 nvarchar(200) NULL,
+    dow6 nvarchar(200) NULL,
+    dow7 nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID('p_jetton_other') IS NULL
+CREATE TABLE p_jetton_other (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    start_date nvarchar(10) NULL,
+    end_date nvarchar(10) NULL
+)
+GO
+-- page_report_food_poll: the code lists (tb_misc_code: the meals of domain students), the people polled and their
+-- class (tb_stuff; each class answers in a table tb_food_poll_<class_id> of its own, one row a person's answers
+-- by food_code), the poll's questions (tb_a_value: shamsi 0 a free answer, else a choice of tb_misc_code), the
+-- foods served (tb_food_obj: a food of a meal on a date, by the person's food_code) and the foods.
+IF OBJECT_ID('tb_misc_code') IS NULL
+CREATE TABLE tb_misc_code (
+    misc_code_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    domain_name nvarchar(50) NULL,
+    category nvarchar(50) NULL,
+    name nvarchar(200) NULL,
+    serial int NULL
+)
+GO
+IF OBJECT_ID('tb_stuff') IS NULL
+CREATE TABLE tb_stuff (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    coding_code nvarchar(50) NULL,
+    class_id int NULL,
+    name nvarchar(100) NULL,
+    family nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID('tb_a_value') IS NULL
+CREATE TABLE tb_a_value (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(50) NULL,
+    title nvarchar(200) NULL,
+    shamsi nvarchar(1) NULL
+)
+GO
+IF OBJECT_ID('tb_food_obj') IS NULL
+CREATE TABLE tb_food_obj (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    food_code nvarchar(50) NULL,
+    food_id int NULL,
+    food_meal_id int NULL,
+    date1 datetime NULL
+)
+GO
+IF OBJECT_ID('tb_food') IS NULL
+CREATE TABLE tb_food (
+    food_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(200) NULL
+)
+GO
+-- The Persian date of a date (page_report_food_poll), as shamsi_date gives it.
+CREATE FUNCTION persianDate(d DATETIME) RETURNS VARCHAR(10) DETERMINISTIC
+RETURN shamsi_date(d)
+GO

@@ -1,0 +1,205 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace TimeWork.Tests
+{
+    // The food, material, guest and reservation report pages through the running program (db/30_food.sql, db/54_food.sql).
+    public class FoodTests
+    {
+        static HttpClient signed_in()
+        {
+            LoginTests.ensure_started();
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+            return c;
+        }
+
+        static MSSQL db()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            return new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+        }
+
+        static string mark()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        [Fact]
+        public void a_material_and_a_food_made_of_it_are_read_back()
+        {
+            string m = mark();
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_material.aspx/save",
+                    "{\"code\":0,\"name\":\"rice" + m + "\",\"measure_id\":1,\"price\":\"12٬500\",\"store_code\":\"s" + m + "\"}"));
+                string id = db().Select("select ID_Material from tbl_Material where NameMaterial = @n", "@n", "rice" + m).Rows[0][0].ToString();
+                Assert.Equal("{\"d\":[\"[]\",\"rice" + m + "\",\"1\",\"12500\",\"s" + m + "\"]}",
+                    LoginTests.post(c, "page_material.aspx/load", "{\"code\":" + id + "}"));
+
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_food.aspx/save",
+                    "{\"code\":0,\"name\":\"food" + m + "\",\"price\":\"30,000\",\"cook_price\":\"\",\"food_kind\":2,\"material\":\"" + id + "_250@\",\"disable\":\"true\"}"));
+                string food = db().Select("select ID_Food from tbl_Food where NameFood = @n", "@n", "food" + m).Rows[0][0].ToString();
+                string loaded = LoginTests.post(c, "page_food.aspx/loading", "{\"code\":" + food + "}");
+                Assert.Contains("\\\"NameFood\\\":\\\"food" + m + "\\\",\\\"TypeFood\\\":\\\"2\\\",\\\"Price\\\":\\\"30000\\\",\\\"CookPrice\\\":\\\"0\\\",\\\"Disable\\\":\\\"1\\\"", loaded);
+                Assert.Contains("\\\"ID_Material\\\":\\\"" + id + "\\\",\\\"Quantiy\\\":\\\"250\\\"", loaded);
+            }
+        }
+
+        [Fact]
+        public void a_material_without_a_name_or_with_a_taken_name_or_store_code_is_refused()
+        {
+            string m = mark();
+            using (var c = signed_in())
+            {
+                string save = "{\"code\":0,\"name\":\"{0}\",\"measure_id\":1,\"price\":\"x\",\"store_code\":\"{1}\"}";
+                Assert.Equal("{\"d\":\"نام جنس را درج نمایید!\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "").Replace("{1}", "")));
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "oil" + m).Replace("{1}", "k" + m)));
+                Assert.Equal("{\"d\":\"جنس با این نام موجود است!\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "oil" + m).Replace("{1}", "")));
+                Assert.Equal("{\"d\":\"کد تکراری! oil" + m + " جنس با این کد متعلق است!\"}",
+                    LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "salt" + m).Replace("{1}", "k" + m)));
+            }
+        }
+
+        [Fact]
+        public void a_copied_food_takes_the_new_name_and_the_menu_days_once()
+        {
+            string m = mark();
+            var d = db();
+            string code = d.ExecuteScalar("insert into food_list (name, kind, cost, status) values (N'lunch" + m + "', 3, 700, 1)", "code");
+            d.DoCommand("insert into food_reserves (food_code) values (@c)", "@c", code);
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_food_list.aspx/copy", "{\"code\":" + code + ",\"name\":\"dinner" + m + "\"}"));
+                var copy = d.Select("select code, kind, cost from food_list where name = @n", "@n", "dinner" + m);
+                Assert.Equal("3", copy.Rows[0]["kind"].ToString());
+                Assert.Equal("700", copy.Rows[0]["cost"].ToString());
+                Assert.Equal(1, d.Select("select * from food_reserves where food_code = @c", "@c", copy.Rows[0]["code"]).Rows.Count);
+                Assert.Equal(1, d.Select("select * from food_reserves where food_code = @c", "@c", code).Rows.Count);
+
+                Assert.Equal("{\"d\":\"کد خدمت جدید تعریف نشده است\"}", LoginTests.post(c, "page_food_list.aspx/copy", "{\"code\":" + code + ",\"name\":\"dinner" + m + "\"}"));
+                Assert.Equal(1, d.Select("select * from food_list where name = @n", "@n", "dinner" + m).Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void a_guest_saved_is_listed_until_deleted_and_needs_a_name()
+        {
+            string m = mark();
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"نام مهمان را وارد کنید\"}", LoginTests.post(c, "page_guest.aspx/save",
+                    "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"phone\\\",\\\"str2\\\":\\\"0912\\\"}]\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_guest.aspx/save",
+                    "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"guest" + m + "\\\"},{\\\"str1\\\":\\\"phone\\\",\\\"str2\\\":\\\"0912" + m + "\\\"}]\"}"));
+                string id = Regex.Match(LoginTests.post(c, "page_guest_list.aspx/load", "{}"), "\\\\\"id\\\\\":(\\d+),[^}]*guest" + m).Groups[1].Value;
+                Assert.Contains("0912" + m, LoginTests.post(c, "page_guest.aspx/load", "{\"code\":" + id + "}"));
+
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_guest_list.aspx/delete", "{\"code\":" + id + "}"));
+                Assert.DoesNotContain("guest" + m, LoginTests.post(c, "page_guest_list.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"مهمان یافت نشد\"}", LoginTests.post(c, "page_guest.aspx/save",
+                    "{\"code\":" + id + ",\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"x\\\"}]\"}"));
+            }
+        }
+
+        [Fact]
+        public void the_monthly_reservation_report_counts_each_day_to_the_last()
+        {
+            var d = db();
+            string year = (1300 + new Random().Next(99)).ToString();
+            string person = d.ExecuteScalar("insert into cafeines_persons (code, name) values (N'c', N'month" + mark() + "')", "row_id");
+            foreach (string day in new[] { year + "/01/01", year + "/01/03" })
+                d.DoCommand("insert into cafeines_orders (row_id, person_id, date, food_meal_id, value, charge) values (@p, @p, @d, N'1', -1, 1500)", "@p", person, "@d", day);
+            using (var c = signed_in())
+            {
+                string report = LoginTests.post(c, "reserve_person_month.aspx/search", "{\"prow\":\"" + person + "\",\"range\":\"" + year + "/01/01-" + year + "/01/03\",\"food_meal_id\":\"*\"}");
+                Assert.Contains("\\\"ds202\\\":\\\"1\\\"", report);
+                Assert.Contains("\\\"total\\\":\\\"2\\\",\\\"sc\\\":\\\"3,000\\\"", report);
+                Assert.Contains("پرسنل گزارش را انتخاب کنید", LoginTests.post(c, "reserve_person_month.aspx/search", "{\"prow\":\"\",\"range\":\"1399/01/01-1399/01/03\",\"food_meal_id\":\"*\"}"));
+                Assert.Contains("تاریخ شروع بعد از تاریخ پایان است", LoginTests.post(c, "reserve_food.aspx/search", "{\"range\":\"1399/01/05-1399/01/03\",\"food_meal_id\":0,\"food_id\":0}"));
+            }
+        }
+        [Fact]
+        public void a_group_reservation_takes_its_foods_from_the_plan_once_and_gives_them_back_when_edited()
+        {
+            var d = db();
+            string date = fnc.add_days(fnc.date_shamsi(), 3);
+            string place = d.ExecuteScalar("insert into food_location (name_food_location) values (N'self')", "code_food_location");
+            string rice = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'rice', 5, N'1000')", "code");
+            string stew = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'stew', 1, N'')", "code");
+            string person = (100000 + new Random().Next(800000)).ToString();
+            Func<string, string, string, string> save = (code, rows, day) => "{\"code\":\"" + code + "\",\"food_location_id\":\"" + place + "\",\"date\":\"" + day +
+                "\",\"meal_id\":\"2\",\"detail\":\"\",\"data\":\"[" + rows + "]\"}";
+            Func<string, string, string, string> row = (who, food, count) => "{\\\"str1\\\":\\\"" + who + "\\\",\\\"str3\\\":\\\"" + food + "\\\",\\\"str4\\\":\\\"" + count + "\\\"}";
+            Func<string, string> left = food => d.Select("select remain_count from food_plan where code = @c", "@c", food).Rows[0][0].ToString();
+            using (var c = signed_in())
+            {
+                Assert.Contains("خطای فرمت تاریخ", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", save("0", row("c" + person, rice, "2"), "1400/13/01")));
+                Assert.Contains("(موجودی کافی نیست)", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", save("0", row("g7", stew, "2"), date)));
+
+                Assert.Contains("ثبت گردید", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", save("0", row("c" + person, rice, "2") + "," + row("g7", stew, "1"), date)));
+                Assert.Equal("3", left(rice));
+                Assert.Equal("0", left(stew));
+                string code = d.Select("select code from food_reserve_group where food_location_id = @p", "@p", place).Rows[0][0].ToString();
+                Assert.Contains("قبلا درخواست غذای گروهی ثبت", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", save("0", row("c" + person, rice, "1"), date)));
+
+                Assert.Contains("ثبت گردید", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", save(code, row("c" + person, rice, "1"), date)));
+                Assert.Equal("4", left(rice));
+                Assert.Equal("1", left(stew));
+                Assert.Contains("\\\"personel_code\\\":\\\"" + person + "\\\"", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/load", "{\"code\":" + code + "}"));
+            }
+        }
+        [Fact]
+        public void the_poll_table_shows_a_reserved_meal_on_its_persian_day_with_the_count_left()
+        {
+            var d = db();
+            int person = 100000 + new Random().Next(800000);
+            // 1403/12/30 is 2025-03-20, the last day of a leap year
+            d.DoCommand("insert into food_reserves (food_code, fdate, pdate, meal, name, f1) values (@p, '2025-03-20', N'1403/12/30', 3, N'kebab', N'yogurt')", "@p", person);
+            d.DoCommand("insert into food_reserve (id, personnel_code, fdate, meal_name, food_code, food_count, ret_count, isatoms, [row]) values (@p, @p, '2025-03-20', 3, @p, 3, 1, N'0', 0)", "@p", person);
+            using (var c = signed_in())
+            {
+                string table = LoginTests.post(c, "page_food_reserve_poll.aspx/loading", "{\"prow\":" + person + ",\"edate\":\"1403/12/30\"}");
+                Assert.Contains("show_poll(\\u00271403/12/30\\u0027,\\u00272025/03/20\\u0027,\\u0027kebab,yogurt\\u0027)\\\" value=\\\"2\\\"", table);
+                Assert.Contains("\"001000\"", table);
+                Assert.Equal("{\"d\":[\"1\",\"(2,0)\"]}", LoginTests.post(c, "page_food_reserve_poll.aspx/get_refresh", "{\"reserve_id\":" + person + "}"));
+            }
+        }
+        [Fact]
+        public void the_token_report_sums_a_days_tokens_under_their_meal()
+        {
+            var d = db();
+            string year = (1300 + new Random().Next(99)).ToString();
+            d.DoCommand("insert into heyati_prs_tbl (prs_date, meal, factor) values (@d, 3, 2), (@d, 3, 1)", "@d", year + "/01/01");
+            using (var c = signed_in())
+            {
+                string report = LoginTests.post(c, "page_report_jettons.aspx/search", "{\"range\":\"" + year + "/01/01-" + year + "/01/02\"}");
+                Assert.Contains("\\\"date\\\":\\\"" + year + "/01/01\\\",\\\"F1\\\":\\\"0\\\",\\\"F2\\\":\\\"0\\\",\\\"F3\\\":\\\"3\\\"", report);
+                Assert.Contains("\\\"field\\\":\\\"F3\\\",\\\"title\\\":\\\"شیفت کاری 2\\\",\\\"type\\\":\\\"text\\\",\\\"visible\\\":\\\"1\\\"", report);
+            }
+        }
+        [Fact]
+        public void the_food_poll_counts_a_classes_answers_in_the_date_range()
+        {
+            var d = db();
+            int cls = 100000 + new Random().Next(800000);
+            string who = "p" + cls;
+            d.DoCommand("create table tb_food_poll_" + cls + " (food_code nvarchar(50), q" + cls + " nvarchar(50))");
+            d.DoCommand("insert into tb_food_poll_" + cls + " values (@w, N'7'), (@w2, N'7'), (@w3, N'7')", "@w", who, "@w2", who + "b", "@w3", who + "c");
+            d.DoCommand("insert into tb_stuff (coding_code, class_id, name, family) values (@w, @c, N'n', N'f'), (@w2, @c, N'n2', N'f2'), (@w3, @c, N'n3', N'f3')", "@w", who, "@w2", who + "b", "@w3", who + "c", "@c", cls);
+            d.DoCommand("insert into tb_a_value (name, title, shamsi) values (@q, N'taste', N'1')", "@q", "q" + cls);
+            // 2025-03-19 is 1403/12/29; the third answer's food is served after the range
+            d.DoCommand("insert into tb_food_obj (food_code, food_id, food_meal_id, date1) values (@w, 1, 0, '2025-03-19'), (@w2, 1, 0, '2025-03-19'), (@w3, 1, 0, '2025-03-21')", "@w", who, "@w2", who + "b", "@w3", who + "c");
+            using (var c = signed_in())
+            {
+                string report = LoginTests.post(c, "page_report_food_poll.aspx/search",
+                    "{\"code\":\"" + who + "\",\"field_name\":\"q" + cls + "\",\"food_id\":0,\"food_meal_id\":0,\"range\":\"1403/12/01-1403/12/29\"}");
+                Assert.Contains("\\u003cbr\\u003etaste\"", report);
+                Assert.Contains("\\u003e7\\u003c/td\\u003e\\u003ctd style=\\u0027text-align:center\\u0027\\u003e2\\u003c/td\\u003e", report);
+            }
+        }
+    }
+}
