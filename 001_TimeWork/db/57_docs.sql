@@ -238,9 +238,8 @@ CREATE TABLE Tbl_sand_docs (
 )
 GO
 -- Draft_List, Draft_Generate: the drafts (letters made from a view's columns) and their columns; a column is
--- one of the system's columns (the pages' own table sys_columns, which is not made here: the SQL Server
--- stand-in already gives that name to its view of SQL Server's sys.columns). Draft_Generate inserts a draft's columns by position, eight
--- values, so drafts_columns has those eight columns (Draft_List's update of its delete_code finds none).
+-- one of the system's columns (sys_columns: its id, its type, whether it is shown in Arabic digits and whether
+-- it may be empty). Draft_List marks a deleted draft's columns with delete_code too.
 IF OBJECT_ID(N'drafts') IS NULL
 CREATE TABLE drafts (
     draft_code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -263,7 +262,16 @@ CREATE TABLE drafts_columns (
     value nvarchar(400) NULL,
     format nvarchar(50) NULL,
     system_column_code int NULL,
-    order_row int NULL
+    order_row int NULL,
+    delete_code int NULL
+)
+GO
+IF OBJECT_ID(N'sys_columns') IS NULL
+CREATE TABLE sys_columns (
+    column_id int NOT NULL PRIMARY KEY,
+    system_column_type nvarchar(50) NULL,
+    arabize int NOT NULL DEFAULT 0,
+    is_null int NOT NULL DEFAULT 1
 )
 GO
 -- page_report_create: a user's reports (the people, prow_other, and the variables shown, columns_list, as

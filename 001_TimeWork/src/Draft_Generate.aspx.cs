@@ -197,7 +197,7 @@ namespace TimeWork
                 for (int i = 0; i < ret.Length; i++)
                 {
                     int str6_value = ret[i].str6.Int();
-                    classSql.DoCommand("insert into drafts_columns values("
+                    classSql.DoCommand("insert into drafts_columns (draft_code, column_name, caption, operation, value, format, system_column_code, order_row) values("
                         + _draft_code
                         + ",N'" + SqlText(ret[i].str1)
                         + "',N'" + SqlText(ret[i].str2)

@@ -202,6 +202,7 @@ namespace TimeWork.SqlServer
             if (t.Count == 0) throw Bad("EXEC");
             if (t[0].kind == 'g') return new Step { dynamic = Tsql.emit(t[0].items) };
             if (t[0].kind == 'v' && t.Count > 1 && t[1].IsOp("=")) t.RemoveRange(0, 2);
+            if (t[0].kind == 's') t[0] = new Tok('q', object_name(t[0].text));   // EXEC 'name' args: the name written as a string
             string proc = t[0].text.ToLowerInvariant();
             var args = Tsql.split(t.Skip(1).ToList()).Where(x => x.Count > 0).Select(x => x.Count > 2 && x[0].kind == 'v' && x[1].IsOp("=") ? x.Skip(2).ToList() : x).ToList();
             string lit(int i) => i < args.Count && args[i].Count == 1 && (args[i][0].kind == 's' || args[i][0].IsName) ? args[i][0].text : null;
@@ -274,7 +275,7 @@ namespace TimeWork.SqlServer
             identity = false;
             d = new List<Tok>(d);
             map_type(d, 1, false, out _);
-            var r = L(d[0]);
+            var r = L(d[0].kind == 'w' && Reserved.Contains(d[0].text) ? new Tok('q', d[0].text) : d[0]);
             for (int i = 1; i < d.Count; i++)
             {
                 var x = d[i];
@@ -472,7 +473,7 @@ namespace TimeWork.SqlServer
                 if (t.IsName && next != null && next.IsOp(".") && next2 != null && next2.IsOp(".")) { i += 2; continue; }  // db..table
                 if (t.kind == 'w' && t.text.StartsWith("#")) { o.Add(new Tok('q', t.text)); continue; }
                 if (t.IsName && t.text.Equals("sys", StringComparison.OrdinalIgnoreCase) && next != null && next.IsOp(".") && next2 != null && next2.IsName)
-                { o.Add(new Tok('q', "sys_" + next2.text.ToLowerInvariant())); i += 2; continue; }
+                { o.Add(new Tok('q', "tw_sys_" + next2.text.ToLowerInvariant())); i += 2; continue; }   // sys.X: the catalog view tw_sys_X
                 if (t.IsName && t.text.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase) && next != null && next.IsOp(".") && next2 != null)
                 {
                     var view = next2.text.ToUpperInvariant();
@@ -492,6 +493,8 @@ namespace TimeWork.SqlServer
                 if (t.kind == 'g' && t.items.Count == 1 && t.items[0].kind == 'w' && Hints.Contains(t.items[0].text) && o.Count > 0 && o[o.Count - 1].IsName) continue;
                 if (t.IsName && next != null && next.kind == 'g' && next.items.Count == 0 && o.Count > 0 && (o[o.Count - 1].Is("FROM") || o[o.Count - 1].Is("JOIN")))
                 { o.Add(t); i++; continue; }  // FROM f(): a table-valued function without arguments is read as the view f
+                if (t.kind == 'w' && Reserved.Contains(t.text) && (table_place(o) || next == null || next.kind != 'g') && !syntax(l, i))
+                { o.Add(new Tok('q', t.text)); continue; }  // a name MariaDB reserves and SQL Server does not (a table CONDITION, a column rows)
                 if (t.kind == 'w' && next != null && next.kind == 'g' && !Keywords.Contains(t.text)) { o.AddRange(function(t, next.items)); i++; continue; }
                 if (t.kind == 'g')
                 {
@@ -526,6 +529,33 @@ namespace TimeWork.SqlServer
             "OUTER", "CROSS", "FULL", "TOP", "DISTINCT", "KEY", "PRIMARY", "REFERENCES", "UNIQUE", "INDEX", "CHECK", "DEFAULT", "OVER",
             "INSERT", "UPDATE", "DELETE", "RETURNING", "OUTPUT", "WITH", "IF", "ANY", "SOME", "LIMIT", "ASC", "DESC", "USING", "APPLY",
             "FOREIGN", "CONSTRAINT", "PARTITION", "INCLUDE", "VIEW", "PROCEDURE", "EXEC", "EXECUTE", "COLUMN", "ADD", "MODIFY", "WHILE" };
+
+        /// <summary>Words MariaDB reserves that SQL Server does not, and that T-SQL code may use as plain names
+        /// (MariaDB's own syntax words that a statement in its dialect could hold are left out).</summary>
+        static readonly HashSet<string> Reserved = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
+            "ACCESSIBLE", "ANALYZE", "ASENSITIVE", "BEFORE", "BOTH", "CHANGE", "CONDITION", "CURRENT_ROLE", "DATABASES", "DAY_HOUR",
+            "DAY_MICROSECOND", "DAY_MINUTE", "DAY_SECOND", "DETERMINISTIC", "DISTINCTROW", "EACH", "ELSEIF", "ENCLOSED", "ESCAPED",
+            "FULLTEXT", "HOUR_MICROSECOND", "HOUR_MINUTE", "HOUR_SECOND", "INFILE", "INOUT", "INSENSITIVE", "ITERATE", "KEYS", "LEADING",
+            "LEAVE", "LINEAR", "LINES", "LOCALTIME", "LOCALTIMESTAMP", "LOCK", "LONG", "LOOP", "MATCH", "MAXVALUE", "MIDDLEINT",
+            "MINUTE_MICROSECOND", "MINUTE_SECOND", "MODIFIES", "OFFSET", "OPTIMIZE", "OPTIONALLY", "OUTFILE", "PORTION", "PURGE", "RANGE",
+            "READS", "READ_WRITE", "RECURSIVE", "RELEASE", "RENAME", "REQUIRE", "RESIGNAL", "ROWS", "SCHEMAS", "SECOND_MICROSECOND",
+            "SENSITIVE", "SHOW", "SIGNAL", "SPATIAL", "SPECIFIC", "SQL", "SQLEXCEPTION", "SQLSTATE", "SQLWARNING", "SSL", "STARTING",
+            "TERMINATED", "TRAILING", "UNDO", "USAGE", "UTC_DATE", "UTC_TIME", "VARCHARACTER", "WRITE", "YEAR_MONTH", "ZEROFILL" };
+
+        /// <summary>Whether l[i] (ROWS, RANGE, OFFSET) is T-SQL's syntax here: OFFSET n ROWS, FETCH NEXT n ROWS ONLY, a window's
+        /// ROWS/RANGE BETWEEN ...</summary>
+        static bool syntax(List<Tok> l, int i)
+        {
+            Tok at(int k) => k >= 0 && k < l.Count ? l[k] : null;
+            bool frame = at(i + 1) is Tok f && (f.Is("BETWEEN") || f.Is("UNBOUNDED") || f.Is("CURRENT"));
+            switch (l[i].up)
+            {
+                case "ROWS": return frame || at(i + 1) is Tok n && (n.Is("ONLY") || n.Is("FETCH")) || at(i - 2) is Tok p && (p.Is("OFFSET") || p.Is("NEXT") || p.Is("FIRST"));
+                case "RANGE": return frame;
+                case "OFFSET": return at(i + 2) is Tok r && (r.Is("ROWS") || r.Is("ROW"));
+            }
+            return false;
+        }
 
         Tok literal(object v)
         {
@@ -644,8 +674,41 @@ namespace TimeWork.SqlServer
             return L(name, Tok.G(args));
         }
 
-        /// <summary>SELECT/UPDATE/DELETE TOP n ... becomes ... LIMIT n (a limited IN-subquery gets a derived table).</summary>
+        /// <summary>SELECT/UPDATE/DELETE TOP n ... becomes ... LIMIT n (a limited IN-subquery gets a derived table); in a UNION,
+        /// EXCEPT or INTERSECT each part with a TOP keeps its own LIMIT inside parentheses (an ORDER BY after the last orders them all).</summary>
         List<Tok> top(List<Tok> o)
+        {
+            var parts = new List<List<Tok>> { new List<Tok>() };
+            var seps = new List<List<Tok>>();
+            for (int i = 0; i < o.Count; i++)
+            {
+                if (o[i].Is("UNION") || o[i].Is("EXCEPT") || o[i].Is("INTERSECT"))
+                {
+                    var sep = L(o[i]);
+                    if (i + 1 < o.Count && (o[i + 1].Is("ALL") || o[i + 1].Is("DISTINCT"))) sep.Add(o[++i]);
+                    seps.Add(sep); parts.Add(new List<Tok>()); continue;
+                }
+                parts[parts.Count - 1].Add(o[i]);
+            }
+            if (parts.Count == 1 || !parts.Any(p => p.Any(x => x.Is("TOP")))) return top_part(o);
+            var last = parts[parts.Count - 1];
+            int ob = last.FindIndex(x => x.Is("ORDER"));
+            var order = ob >= 0 ? last.Skip(ob).ToList() : new List<Tok>();
+            if (ob >= 0) last.RemoveRange(ob, last.Count - ob);
+            var r = new List<Tok>();
+            for (int p = 0; p < parts.Count; p++)
+            {
+                if (p > 0) r.AddRange(seps[p - 1]);
+                int s = parts[p].FindIndex(x => x.Is("SELECT"));
+                if (s < 0 || !parts[p].Any(x => x.Is("TOP"))) { r.AddRange(parts[p]); continue; }
+                r.AddRange(parts[p].Take(s));   // INSERT INTO t (..) before the first part
+                r.Add(Tok.G(top_part(parts[p].Skip(s).ToList())));
+            }
+            r.AddRange(order);
+            return r;
+        }
+
+        List<Tok> top_part(List<Tok> o)
         {
             for (int i = 0; i < o.Count; i++)
             {

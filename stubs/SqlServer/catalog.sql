@@ -1,5 +1,6 @@
 -- Stand-in for SQL Server: the catalog views T-SQL code queries (sysobjects, syscolumns, sys.tables, sys.columns,
 -- sys.objects, sys.indexes, sys.types), made from MariaDB's information_schema in each database the stand-in opens.
+-- sys.X is the view tw_sys_X, so that a database's own table named sys_X (the Draft pages' sys_columns) stands beside it.
 -- Object ids are CRC32 of the lower-cased name, so object_id(), sysobjects.id and syscolumns.id agree.
 CREATE OR REPLACE VIEW tw_columns AS SELECT CRC32(LOWER(TABLE_NAME)) & 2147483647 AS object_id, COLUMN_NAME AS name,
   ORDINAL_POSITION AS column_id, IF(IS_NULLABLE = 'YES', 1, 0) AS is_nullable, IF(EXTRA LIKE '%auto_increment%', 1, 0) AS is_identity,
@@ -27,22 +28,22 @@ CREATE OR REPLACE VIEW sysobjects AS
 CREATE OR REPLACE VIEW syscolumns AS SELECT name, object_id AS id, column_id AS colid, system_type_id AS xtype, system_type_id AS type,
   max_length AS length, `precision` AS prec, scale, is_nullable AS isnullable FROM tw_columns;
 
-CREATE OR REPLACE VIEW sys_objects AS SELECT name, id AS object_id, 1 AS schema_id, parent_obj AS parent_object_id, type,
+CREATE OR REPLACE VIEW tw_sys_objects AS SELECT name, id AS object_id, 1 AS schema_id, parent_obj AS parent_object_id, type,
   CASE type WHEN 'U' THEN 'USER_TABLE' WHEN 'V' THEN 'VIEW' WHEN 'P' THEN 'SQL_STORED_PROCEDURE' WHEN 'TR' THEN 'SQL_TRIGGER'
    ELSE 'SQL_SCALAR_FUNCTION' END AS type_desc, crdate AS create_date, crdate AS modify_date, 0 AS is_ms_shipped FROM sysobjects;
 
-CREATE OR REPLACE VIEW sys_tables AS SELECT * FROM sys_objects WHERE type = 'U';
-CREATE OR REPLACE VIEW sys_views AS SELECT * FROM sys_objects WHERE type = 'V';
-CREATE OR REPLACE VIEW sys_procedures AS SELECT * FROM sys_objects WHERE type = 'P';
+CREATE OR REPLACE VIEW tw_sys_tables AS SELECT * FROM tw_sys_objects WHERE type = 'U';
+CREATE OR REPLACE VIEW tw_sys_views AS SELECT * FROM tw_sys_objects WHERE type = 'V';
+CREATE OR REPLACE VIEW tw_sys_procedures AS SELECT * FROM tw_sys_objects WHERE type = 'P';
 
-CREATE OR REPLACE VIEW sys_columns AS SELECT object_id, name, column_id, system_type_id, system_type_id AS user_type_id, max_length,
+CREATE OR REPLACE VIEW tw_sys_columns AS SELECT object_id, name, column_id, system_type_id, system_type_id AS user_type_id, max_length,
   `precision`, scale, is_nullable, is_identity, 0 AS is_computed, 0 AS default_object_id FROM tw_columns;
 
-CREATE OR REPLACE VIEW sys_indexes AS SELECT DISTINCT CRC32(LOWER(TABLE_NAME)) & 2147483647 AS object_id, INDEX_NAME AS name,
+CREATE OR REPLACE VIEW tw_sys_indexes AS SELECT DISTINCT CRC32(LOWER(TABLE_NAME)) & 2147483647 AS object_id, INDEX_NAME AS name,
   IF(INDEX_NAME = 'PRIMARY', 1, 2) AS index_id, IF(INDEX_NAME = 'PRIMARY', 1, 2) AS type, 1 - NON_UNIQUE AS is_unique,
   IF(INDEX_NAME = 'PRIMARY', 1, 0) AS is_primary_key FROM information_schema.STATISTICS WHERE TABLE_SCHEMA = DATABASE();
 
-CREATE OR REPLACE VIEW sys_types AS
+CREATE OR REPLACE VIEW tw_sys_types AS
   SELECT 'int' AS name, 56 AS system_type_id, 56 AS user_type_id, 4 AS max_length UNION ALL SELECT 'bigint', 127, 127, 8
   UNION ALL SELECT 'smallint', 52, 52, 2 UNION ALL SELECT 'tinyint', 48, 48, 1 UNION ALL SELECT 'bit', 104, 104, 1
   UNION ALL SELECT 'decimal', 106, 106, 17 UNION ALL SELECT 'money', 60, 60, 8 UNION ALL SELECT 'float', 62, 62, 8

@@ -142,5 +142,37 @@ namespace TimeWork.Tests
                 Assert.Equal("ba", new SqlCommand("SELECT name FROM tds_post WHERE code = 2", c).ExecuteScalar());
             }
         }
+
+        [Fact]
+        public void union_parts_keep_their_own_top_and_names_mariadb_reserves_are_plain_names()
+        {
+            using (var c = open())
+            {
+                new SqlCommand("IF OBJECT_ID('keys') IS NOT NULL DROP TABLE keys; CREATE TABLE keys (rows int, lock nvarchar(10), range int)", c).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO keys (rows, lock, range) VALUES (1, N'a', 0), (2, N'b', 0), (3, N'c', 0)", c).ExecuteNonQuery();
+                var t = fill(c, "SELECT TOP 1 rows FROM keys WHERE lock = N'a'UNION ALL SELECT TOP 1 rows FROM keys WHERE rows > 2 " +
+                                "UNION ALL SELECT TOP 1 k.rows FROM keys k WHERE k.lock = 'b' ORDER BY rows DESC").Tables[0];
+                Assert.Equal(new object[] { 3, 2, 1 }, new[] { t.Rows[0][0], t.Rows[1][0], t.Rows[2][0] });
+                Assert.Equal(2, new SqlCommand("SELECT rows FROM keys ORDER BY rows OFFSET 1 ROWS FETCH NEXT 1 ROWS ONLY", c).ExecuteScalar());
+                Assert.Equal(1, new SqlCommand("UPDATE keys SET range = rows WHERE rows = 3", c).ExecuteNonQuery());
+            }
+        }
+
+        [Fact]
+        public void catalog_views_stand_beside_a_table_of_the_same_name_and_a_procedure_is_called_by_its_name_in_quotes()
+        {
+            using (var c = open())
+            {
+                // the Draft pages' own table sys_columns (db/57_docs.sql) and SQL Server's sys.columns
+                Assert.Equal(1, Convert.ToInt32(new SqlCommand("SELECT count(*) FROM sys.columns WHERE object_id = OBJECT_ID('sys_columns') AND name = 'is_null'", c).ExecuteScalar()));
+                Assert.Equal(0, Convert.ToInt32(new SqlCommand("SELECT count(*) FROM sys_columns WHERE column_id = -1", c).ExecuteScalar()));
+                new SqlCommand("IF OBJECT_ID('tds_twice') IS NOT NULL DROP PROCEDURE tds_twice", c).ExecuteNonQuery();
+                new SqlCommand("CREATE PROCEDURE tds_twice(IN a int, IN b varchar(10)) SELECT a * 2 AS n, b AS s", c).ExecuteNonQuery();
+                var r = fill(c, "exec 'tds_twice'   '21', 'x'").Tables[0].Rows[0];
+                Assert.Equal(42L, Convert.ToInt64(r["n"]));
+                Assert.Equal("x", r["s"]);
+                Assert.Equal(2812, error(c, "exec 'tds_no_such_proc' 'x'"));
+            }
+        }
     }
 }
