@@ -506,7 +506,28 @@ namespace TimeWork.SqlServer
                 o.Add(t);
             }
             o = top(o);
+            o = aliases(o);
             o = concat(o);
+            return o;
+        }
+
+        /// <summary>SELECT name = expr, ... (T-SQL's column alias) becomes SELECT expr AS name, ...</summary>
+        static List<Tok> aliases(List<Tok> o)
+        {
+            for (int i = 0; i < o.Count; i++)
+            {
+                if (!o[i].Is("SELECT")) continue;
+                int e = i + 1;
+                while (e < o.Count && !(o[e].Is("FROM") || o[e].Is("INTO") || o[e].Is("WHERE") || o[e].Is("GROUP") || o[e].Is("ORDER") || o[e].Is("HAVING")
+                    || o[e].Is("UNION") || o[e].Is("EXCEPT") || o[e].Is("INTERSECT") || o[e].Is("LIMIT") || o[e].Is("FOR"))) e++;
+                var items = Tsql.split(o.GetRange(i + 1, e - i - 1));
+                if (!items.Any(x => x.Count > 2 && x[0].IsName && !Keywords.Contains(x[0].text) && x[1].IsOp("="))) continue;
+                var list = items.Select(x => x.Count > 2 && x[0].IsName && !Keywords.Contains(x[0].text) && x[1].IsOp("=")
+                    ? x.Skip(2).Concat(L(W("AS"), new Tok('q', x[0].text))).ToList() : x).ToList();
+                var joined = Tsql.join(list);
+                o.RemoveRange(i + 1, e - i - 1); o.InsertRange(i + 1, joined);
+                i += joined.Count;
+            }
             return o;
         }
 

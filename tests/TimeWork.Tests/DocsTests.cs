@@ -161,5 +161,27 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":[\"no\",\"NONAME\"]}", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"admin\",\"pass\":\"wrong\"}"));
             }
         }
+
+        [Fact]
+        public void a_draft_saved_with_its_columns_is_read_back_and_deleted_from_the_list()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var d = db();
+            string code = MSSQL.insert(d, "INSERT INTO drafts (caption, detail) VALUES (@0, N'')", "draft_code", false, "d" + mark);
+            int col = 100000 + new Random().Next(800000);
+            d.DoCommand("INSERT INTO sys_columns (column_id, system_column_type, arabize, is_null) VALUES (@c, 'text', 0, 1)", "@c", col);
+            using (var c = signed_in())
+            {
+                string filter = "[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"c" + mark + "\\\",\\\"str3\\\":\\\"=\\\",\\\"str4\\\":\\\"\\\",\\\"str5\\\":\\\"\\\",\\\"str6\\\":\\\"" + col + "\\\"}]";
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "Draft_Generate.aspx/save", "{\"code\":" + code + ",\"message\":\"m\",\"caption\":\"d" + mark +
+                    "\",\"view_id\":\"v\",\"detail\":\"\",\"filter\":\"" + filter + "\",\"formul_xml\":\"\"}"));
+                Assert.Contains("\\\"caption\\\":\\\"c" + mark + "\\\",\\\"column_id\\\":\\\"" + col + "\\\"", LoginTests.post(c, "Draft_Generate.aspx/load", "{\"code\":" + code + "}"));
+                Assert.Contains("d" + mark, LoginTests.post(c, "Draft_List.aspx/load", "{}"));
+
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "Draft_List.aspx/delete", "{\"code\":" + code + "}"));
+                Assert.DoesNotContain("d" + mark, LoginTests.post(c, "Draft_List.aspx/load", "{}"));
+                Assert.Equal("-1", d.ExecuteScalar("SELECT max(delete_code) FROM drafts_columns WHERE draft_code = " + code));
+            }
+        }
     }
 }

@@ -226,5 +226,38 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":[\"تاریخ شروع بعد از تاریخ پایان است\",null,null]}", LoginTests.post(c, "page_exp_condition_list.aspx/search",
                     "{\"data\":\"personal_id:12|from_tarikh:1402/02/01|to_tarikh:1402/01/29\"}"));
         }
+
+        [Fact]
+        public void a_shift_in_use_is_kept_and_an_unused_one_deleted()
+        {
+            using (var c = login())
+            {
+                string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+                string saved = LoginTests.post(c, "page_workgroup_shift.aspx/save", "{\"code\":\"0\",\"str\":\"نام:机name机s" + mark + "|ورود:机enter_minute机08:00|خروج:机leave_minute机16:00|\"}");
+                string code = System.Text.RegularExpressions.Regex.Match(saved, "true(\\d+)").Groups[1].Value;
+                Assert.NotEqual("", code);
+                db().DoCommand("INSERT INTO Employee_Date (code, date, type) VALUES ('1', '1402/01/01', @c)", "@c", code);
+                Assert.Equal("{\"d\":\"استفاده شده است\"}", LoginTests.post(c, "page_workgroup_shift.aspx/delete_shift", "{\"code\":\"" + code + "\"}"));
+                db().DoCommand("DELETE FROM Employee_Date WHERE type = @c", "@c", code);
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_workgroup_shift.aspx/delete_shift", "{\"code\":\"" + code + "\"}"));
+                Assert.Equal("0", db().ExecuteScalar("SELECT count(*) FROM Shift WHERE code = " + code));
+            }
+        }
+
+        [Fact]
+        public void a_persons_condition_is_found_in_its_range_and_deleted_once()
+        {
+            string pid = (100000 + new Random().Next(800000)).ToString();
+            string code = MSSQL.insert(db(), "INSERT INTO condition (personal_id, shomare_personali, nam, begin_tarikh, end_tarikh, from_tarikh, to_tarikh, noe, az_saat, ta_saat) " +
+                "VALUES (@0, @0, N'n', '1402/01/01', '1402/06/31', '1402/01/01', '1402/06/31', 3, '08:00', '10:30')", "code", false, pid);
+            using (var c = login())
+            {
+                string found = LoginTests.post(c, "page_exp_condition_list.aspx/search", "{\"data\":\"personal_id:" + pid + "|from_tarikh:1402/02/01|to_tarikh:1402/02/31\"}");
+                Assert.Contains("\\\"shorh_noe\\\":\\\"08:00 تا 10:30\\\",\\\"modat\\\":\\\"02:30\\\"", found);
+                Assert.DoesNotContain("\\\"personal_id\\\"", LoginTests.post(c, "page_exp_condition_list.aspx/search", "{\"data\":\"personal_id:" + pid + "|from_tarikh:1402/07/01|to_tarikh:1402/07/30\"}"));
+                Assert.Equal("{\"d\":\"با موفقیت انجام شد\"}", LoginTests.post(c, "page_exp_condition_list.aspx/delete", "{\"code\":\"" + code + "\"}"));
+                Assert.Equal("{\"d\":\"رکوردی یافت نشد\"}", LoginTests.post(c, "page_exp_condition_list.aspx/delete", "{\"code\":\"" + code + "\"}"));
+            }
+        }
     }
 }

@@ -144,7 +144,7 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void union_parts_keep_their_own_top_and_names_mariadb_reserves_are_plain_names()
+        public void union_parts_keep_their_own_top_names_mariadb_reserves_are_plain_names_and_name_eq_expr_is_an_alias()
         {
             using (var c = open())
             {
@@ -155,6 +155,9 @@ namespace TimeWork.Tests
                 Assert.Equal(new object[] { 3, 2, 1 }, new[] { t.Rows[0][0], t.Rows[1][0], t.Rows[2][0] });
                 Assert.Equal(2, new SqlCommand("SELECT rows FROM keys ORDER BY rows OFFSET 1 ROWS FETCH NEXT 1 ROWS ONLY", c).ExecuteScalar());
                 Assert.Equal(1, new SqlCommand("UPDATE keys SET range = rows WHERE rows = 3", c).ExecuteNonQuery());
+                var a = fill(c, "SELECT *, twice = rows * 2, note = '' FROM keys WHERE rows = 3").Tables[0].Rows[0];
+                Assert.Equal(6, Convert.ToInt32(a["twice"]));
+                Assert.Equal(3, Convert.ToInt32(a["range"]));
             }
         }
 
