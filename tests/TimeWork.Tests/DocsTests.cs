@@ -183,5 +183,29 @@ namespace TimeWork.Tests
                 Assert.Equal("-1", d.ExecuteScalar("SELECT max(delete_code) FROM drafts_columns WHERE draft_code = " + code));
             }
         }
+
+        [Fact]
+        public void a_location_defined_under_another_is_renamed_and_moves_up_when_its_parent_is_deleted()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = signed_in())
+            {
+                string top = System.Text.RegularExpressions.Regex.Match(LoginTests.post(c, "location/page_upsert_location.aspx/upsert",
+                    "{\"guid\":\"0\",\"parent\":\"0\",\"name\":\"site" + mark + "\"}"), "\\[\"ذخیره شد\",\"(\\d+)\"\\]").Groups[1].Value;
+                Assert.NotEqual("", top);
+                string room = System.Text.RegularExpressions.Regex.Match(LoginTests.post(c, "location/page_upsert_location.aspx/upsert",
+                    "{\"guid\":\"0\",\"parent\":\"" + top + "\",\"name\":\"room\"}"), "\"(\\d+)\"\\]").Groups[1].Value;
+                Assert.Equal("{\"d\":[\"ذخیره شد\",\"" + room + "\"]}", LoginTests.post(c, "location/page_upsert_location.aspx/upsert",
+                    "{\"guid\":\"" + room + "\",\"parent\":\"" + top + "\",\"name\":\"room" + mark + "\"}"));
+                Assert.Equal("{\"d\":[\"نام وارد نشده است\",null]}", LoginTests.post(c, "location/page_upsert_location.aspx/upsert",
+                    "{\"guid\":\"0\",\"parent\":\"0\",\"name\":\" \"}"));
+                Assert.Contains("\\\"guid\\\":\\\"" + room + "\\\",\\\"parent\\\":\\\"" + top + "\\\",\\\"name\\\":\\\"room" + mark, LoginTests.post(c, "location.aspx/getLocations", "{}"));
+
+                LoginTests.post(c, "location.aspx/deleteLocation", "{\"guid\":\"" + top + "\"}");
+                string list = LoginTests.post(c, "location.aspx/getLocations", "{}");
+                Assert.DoesNotContain("site" + mark, list);
+                Assert.Contains("\\\"guid\\\":\\\"" + room + "\\\",\\\"parent\\\":\\\"0\\\"", list);
+            }
+        }
     }
 }
