@@ -207,5 +207,36 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"guid\\\":\\\"" + room + "\\\",\\\"parent\\\":\\\"0\\\"", list);
             }
         }
+
+        [Fact]
+        public void a_section_made_is_read_back_and_a_repeated_or_empty_title_is_refused()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = signed_in())
+            {
+                string data = "{\"code\":-1,\"data\":\"[{\\\"str1\\\":\\\"cname\\\",\\\"str2\\\":\\\"s" + mark + "\\\"},{\\\"str1\\\":\\\"cparent\\\",\\\"str2\\\":\\\"\\\"}]\"}";
+                string code = System.Text.RegularExpressions.Regex.Match(LoginTests.post(c, "93-code.aspx/save", data), "\\[\"0\",\"[^\"]+\",\"(\\d+)\"\\]").Groups[1].Value;
+                Assert.NotEqual("", code);
+                Assert.Contains("\\\"name\\\":\\\"s" + mark + "\\\"", LoginTests.post(c, "93-code.aspx/load", "{\"code\":" + code + "}"));
+                Assert.Equal("{\"d\":[\"عنوان وارد شده تکراری میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data));
+                Assert.Equal("{\"d\":[\"ورود عنوان الزامی میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data.Replace("s" + mark, " ")));
+            }
+        }
+
+        [Fact]
+        public void the_document_view_lists_the_people_of_the_users_own_section_and_the_kinds_of_document()
+        {
+            int id = 100000 + new Random().Next(800000);
+            var d = db();
+            d.DoCommand("INSERT INTO tbl_personel (personel_id, personel_name, company_id, section_id) VALUES (@i, N'own', 0, 0), (@j, N'other', 0, 999999)", "@i", id, "@j", id + 1);
+            d.DoCommand("INSERT INTO tbl_post_type (name, parent, level) VALUES (@n, 0, 1)", "@n", "kind" + id);
+            using (var c = signed_in())
+            {
+                string list = LoginTests.post(c, "DocumentsViewForm.aspx/ReceivePersonNamesAndCategoryNames", "{}");
+                Assert.Contains("\\\"personel_id\\\":\\\"" + id + "\\\"", list);
+                Assert.DoesNotContain("\\\"personel_id\\\":\\\"" + (id + 1) + "\\\"", list);
+                Assert.Contains("kind" + id, list);
+            }
+        }
     }
 }
