@@ -696,3 +696,16 @@ INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
     ('dateday', N'1', N'روز شروع ماه', 'number', N'روز شروع ماه'),
     ('admin_organization_n', N'', N'نام مدیر سازمان', 'text', N'نام مدیر سازمان')
 GO
+-- page/search_document's combos: the branches (their id is text; the first six are listed) and the companies.
+IF OBJECT_ID(N'bases_in_branch') IS NULL
+CREATE TABLE bases_in_branch (
+    branch_id nvarchar(10) NOT NULL PRIMARY KEY,
+    branch_name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'hrmsherkatha') IS NULL
+CREATE TABLE hrmsherkatha (
+    sherkat_id int NOT NULL PRIMARY KEY,
+    sherkat_name nvarchar(200) NULL
+)
+GO

@@ -251,7 +251,7 @@ namespace TimeWork.SqlServer
                 var s = schema[i];
                 var t = r.GetFieldType(i);
                 bool expression = string.IsNullOrEmpty(s.BaseTableName);
-                var c = new TdsColumn { name = expression && (r.GetName(i).Contains('(') || r.GetName(i).All(char.IsDigit)) ? "" : r.GetName(i) };   // SQL Server leaves unnamed expressions unnamed
+                var c = new TdsColumn { name = expression && (r.GetName(i).Contains('(') || r.GetName(i).All(char.IsDigit) || r.GetName(i).StartsWith("@")) ? "" : r.GetName(i) };   // SQL Server leaves unnamed expressions unnamed
                 bool fits_int = rows.All(x => x[i] is DBNull || (x[i] is IConvertible && decimal.TryParse(Convert.ToString(x[i], System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var d) && d == decimal.Truncate(d) && d >= int.MinValue && d <= int.MaxValue));
                 if (t == typeof(bool)) { c.type = TdsWriter.BITN; c.size = 1; }
                 else if (t == typeof(byte)) { c.type = TdsWriter.INTN; c.size = 1; }

@@ -238,5 +238,21 @@ namespace TimeWork.Tests
                 Assert.Contains("kind" + id, list);
             }
         }
+
+        [Fact]
+        public void the_document_search_offers_the_first_six_branches_and_the_companies()
+        {
+            int id = 100000 + new Random().Next(800000);
+            var d = db();
+            d.DoCommand("IF NOT EXISTS (SELECT 1 FROM bases_in_branch WHERE branch_id = '6') INSERT INTO bases_in_branch (branch_id, branch_name) VALUES ('6', N'six'), ('7', N'seven')");
+            d.DoCommand("INSERT INTO hrmsherkatha (sherkat_id, sherkat_name) VALUES (@i, N'co')", "@i", id);
+            using (var c = signed_in())
+            {
+                string combos = LoginTests.post(c, "page/search_document.aspx/load_combo", "{}");
+                Assert.Contains("~six/6", combos);
+                Assert.DoesNotContain("seven", combos);
+                Assert.Contains("~co/" + id, combos);
+            }
+        }
     }
 }

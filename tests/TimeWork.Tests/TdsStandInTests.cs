@@ -158,6 +158,7 @@ namespace TimeWork.Tests
                 var a = fill(c, "SELECT *, twice = rows * 2, note = '' FROM keys WHERE rows = 3").Tables[0].Rows[0];
                 Assert.Equal(6, Convert.ToInt32(a["twice"]));
                 Assert.Equal(3, Convert.ToInt32(a["range"]));
+                Assert.Equal("Column1", fill(c, "DECLARE @s nvarchar(10) = N'a' SELECT @s").Tables[0].Columns[0].ColumnName);   // a variable is an unnamed column
             }
         }
 
