@@ -161,5 +161,98 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":[\"no\",\"NONAME\"]}", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"admin\",\"pass\":\"wrong\"}"));
             }
         }
+
+        [Fact]
+        public void a_draft_saved_with_its_columns_is_read_back_and_deleted_from_the_list()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var d = db();
+            string code = MSSQL.insert(d, "INSERT INTO drafts (caption, detail) VALUES (@0, N'')", "draft_code", false, "d" + mark);
+            int col = 100000 + new Random().Next(800000);
+            d.DoCommand("INSERT INTO sys_columns (column_id, system_column_type, arabize, is_null) VALUES (@c, 'text', 0, 1)", "@c", col);
+            using (var c = signed_in())
+            {
+                string filter = "[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"c" + mark + "\\\",\\\"str3\\\":\\\"=\\\",\\\"str4\\\":\\\"\\\",\\\"str5\\\":\\\"\\\",\\\"str6\\\":\\\"" + col + "\\\"}]";
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "Draft_Generate.aspx/save", "{\"code\":" + code + ",\"message\":\"m\",\"caption\":\"d" + mark +
+                    "\",\"view_id\":\"v\",\"detail\":\"\",\"filter\":\"" + filter + "\",\"formul_xml\":\"\"}"));
+                Assert.Contains("\\\"caption\\\":\\\"c" + mark + "\\\",\\\"column_id\\\":\\\"" + col + "\\\"", LoginTests.post(c, "Draft_Generate.aspx/load", "{\"code\":" + code + "}"));
+                Assert.Contains("d" + mark, LoginTests.post(c, "Draft_List.aspx/load", "{}"));
+
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "Draft_List.aspx/delete", "{\"code\":" + code + "}"));
+                Assert.DoesNotContain("d" + mark, LoginTests.post(c, "Draft_List.aspx/load", "{}"));
+                Assert.Equal("-1", d.ExecuteScalar("SELECT max(delete_code) FROM drafts_columns WHERE draft_code = " + code));
+            }
+        }
+
+        [Fact]
+        public void a_location_defined_under_another_is_renamed_and_moves_up_when_its_parent_is_deleted()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = signed_in())
+            {
+                string top = System.Text.RegularExpressions.Regex.Match(LoginTests.post(c, "location/page_upsert_location.aspx/upsert",
+                    "{\"guid\":\"0\",\"parent\":\"0\",\"name\":\"site" + mark + "\"}"), "\\[\"ذخیره شد\",\"(\\d+)\"\\]").Groups[1].Value;
+                Assert.NotEqual("", top);
+                string room = System.Text.RegularExpressions.Regex.Match(LoginTests.post(c, "location/page_upsert_location.aspx/upsert",
+                    "{\"guid\":\"0\",\"parent\":\"" + top + "\",\"name\":\"room\"}"), "\"(\\d+)\"\\]").Groups[1].Value;
+                Assert.Equal("{\"d\":[\"ذخیره شد\",\"" + room + "\"]}", LoginTests.post(c, "location/page_upsert_location.aspx/upsert",
+                    "{\"guid\":\"" + room + "\",\"parent\":\"" + top + "\",\"name\":\"room" + mark + "\"}"));
+                Assert.Equal("{\"d\":[\"نام وارد نشده است\",null]}", LoginTests.post(c, "location/page_upsert_location.aspx/upsert",
+                    "{\"guid\":\"0\",\"parent\":\"0\",\"name\":\" \"}"));
+                Assert.Contains("\\\"guid\\\":\\\"" + room + "\\\",\\\"parent\\\":\\\"" + top + "\\\",\\\"name\\\":\\\"room" + mark, LoginTests.post(c, "location.aspx/getLocations", "{}"));
+
+                LoginTests.post(c, "location.aspx/deleteLocation", "{\"guid\":\"" + top + "\"}");
+                string list = LoginTests.post(c, "location.aspx/getLocations", "{}");
+                Assert.DoesNotContain("site" + mark, list);
+                Assert.Contains("\\\"guid\\\":\\\"" + room + "\\\",\\\"parent\\\":\\\"0\\\"", list);
+            }
+        }
+
+        [Fact]
+        public void a_section_made_is_read_back_and_a_repeated_or_empty_title_is_refused()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = signed_in())
+            {
+                string data = "{\"code\":-1,\"data\":\"[{\\\"str1\\\":\\\"cname\\\",\\\"str2\\\":\\\"s" + mark + "\\\"},{\\\"str1\\\":\\\"cparent\\\",\\\"str2\\\":\\\"\\\"}]\"}";
+                string code = System.Text.RegularExpressions.Regex.Match(LoginTests.post(c, "93-code.aspx/save", data), "\\[\"0\",\"[^\"]+\",\"(\\d+)\"\\]").Groups[1].Value;
+                Assert.NotEqual("", code);
+                Assert.Contains("\\\"name\\\":\\\"s" + mark + "\\\"", LoginTests.post(c, "93-code.aspx/load", "{\"code\":" + code + "}"));
+                Assert.Equal("{\"d\":[\"عنوان وارد شده تکراری میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data));
+                Assert.Equal("{\"d\":[\"ورود عنوان الزامی میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data.Replace("s" + mark, " ")));
+            }
+        }
+
+        [Fact]
+        public void the_document_view_lists_the_people_of_the_users_own_section_and_the_kinds_of_document()
+        {
+            int id = 100000 + new Random().Next(800000);
+            var d = db();
+            d.DoCommand("INSERT INTO tbl_personel (personel_id, personel_name, company_id, section_id) VALUES (@i, N'own', 0, 0), (@j, N'other', 0, 999999)", "@i", id, "@j", id + 1);
+            d.DoCommand("INSERT INTO tbl_post_type (name, parent, level) VALUES (@n, 0, 1)", "@n", "kind" + id);
+            using (var c = signed_in())
+            {
+                string list = LoginTests.post(c, "DocumentsViewForm.aspx/ReceivePersonNamesAndCategoryNames", "{}");
+                Assert.Contains("\\\"personel_id\\\":\\\"" + id + "\\\"", list);
+                Assert.DoesNotContain("\\\"personel_id\\\":\\\"" + (id + 1) + "\\\"", list);
+                Assert.Contains("kind" + id, list);
+            }
+        }
+
+        [Fact]
+        public void the_document_search_offers_the_first_six_branches_and_the_companies()
+        {
+            int id = 100000 + new Random().Next(800000);
+            var d = db();
+            d.DoCommand("IF NOT EXISTS (SELECT 1 FROM bases_in_branch WHERE branch_id = '6') INSERT INTO bases_in_branch (branch_id, branch_name) VALUES ('6', N'six'), ('7', N'seven')");
+            d.DoCommand("INSERT INTO hrmsherkatha (sherkat_id, sherkat_name) VALUES (@i, N'co')", "@i", id);
+            using (var c = signed_in())
+            {
+                string combos = LoginTests.post(c, "page/search_document.aspx/load_combo", "{}");
+                Assert.Contains("~six/6", combos);
+                Assert.DoesNotContain("seven", combos);
+                Assert.Contains("~co/" + id, combos);
+            }
+        }
     }
 }
