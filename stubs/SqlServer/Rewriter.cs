@@ -116,10 +116,6 @@ namespace TimeWork.SqlServer
                 r.AddRange(t.GetRange(0, e)); r.AddRange(t.Skip(e + 2));
                 return new Step { sql = Tsql.emit(r), ddl = true };
             }
-            // SELECT alias = expr, ... names the column as expr AS alias does
-            Func<List<Tok>, bool> named = i => i.Count > 2 && i[0].IsName && i[1].IsOp("=");
-            if (items.Any(named))
-                t = t.GetRange(0, s).Concat(Tsql.join(items.Select(i => named(i) ? i.Skip(2).Concat(L(W("AS"), i[0])).ToList() : i).ToList())).Concat(t.Skip(e)).ToList();
             return new Step { sql = Tsql.emit(t) };
         }
 
