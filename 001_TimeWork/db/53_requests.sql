@@ -83,3 +83,53 @@ GO
 IF NOT EXISTS (SELECT 1 FROM wf_user_setting WHERE uid = '' AND uc_key = 10)
 INSERT INTO wf_user_setting (uid, oc_column, uc_key, uc_value) VALUES ('', 'system_code', 10, '1'), ('', 'urt_code', 10, '1'), ('', 'unit', 10, '1')
 GO
+-- page_request_others, page_request_other_new: the other requests, their attributes and costs.
+IF OBJECT_ID(N'other_information') IS NULL
+CREATE TABLE other_information (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(200) NULL,
+    detail nvarchar(4000) NULL,
+    icon nvarchar(100) NULL,
+    sort int NULL
+)
+GO
+IF OBJECT_ID(N'other_information_attributes') IS NULL
+CREATE TABLE other_information_attributes (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code int NULL,
+    name nvarchar(200) NULL,
+    value nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'sys_adv.config_cost') IS NULL
+CREATE TABLE sys_adv.config_cost (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    config_cost nvarchar(200) NULL,
+    no_cost_remark nvarchar(4000) NULL,
+    other_title nvarchar(200) NULL
+)
+GO
+-- SendInfoAlarm: the SMS alarms waiting for the sender.
+IF OBJECT_ID(N'tbl_sms_queue') IS NULL
+CREATE TABLE tbl_sms_queue (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    body nvarchar(4000) NULL,
+    kind nvarchar(50) NULL,
+    source nvarchar(100) NULL,
+    sdate nvarchar(10) NULL,
+    stime nvarchar(8) NULL,
+    sent int NOT NULL DEFAULT 0
+)
+GO
+-- page_leave_negative_list: the negative-leave list.
+IF OBJECT_ID(N'tbl_neagtive_list') IS NULL
+CREATE TABLE tbl_neagtive_list (
+    oid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pid nvarchar(50) NULL,
+    name nvarchar(200) NULL,
+    code nvarchar(50) NULL,
+    of_days_from int NULL,
+    of_days_to int NULL,
+    detail nvarchar(4000) NULL
+)
+GO

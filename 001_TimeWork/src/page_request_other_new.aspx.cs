@@ -93,7 +93,7 @@ namespace TimeWork
 
             }
 
-            d2 = d2.RTrim();
+            d2 = d2.TrimEnd(' ', ',');
 
             MSSQL ms = new MSSQL();
 
@@ -167,13 +167,13 @@ VALUES
             if (code == 0)
             {
 
-                code = wfnc.get_first_value(ms.Select(detail_table));
+                code = fnc.cint(wfnc.get_first_value(ms.Select(detail_table)));
 
             }
             else
             {
 
-                code = wfnc.get_first_value(ms.Select(@"UPDATE sys_adv.config_cost SET " + d2 + @"WHERE code = @p1 SELECT @p1;", code));
+                code = fnc.cint(wfnc.get_first_value(ms.Select(@"UPDATE sys_adv.config_cost SET " + d2 + @"WHERE code = @p1 SELECT @p1;", "@p1", code)));
 
             }
 

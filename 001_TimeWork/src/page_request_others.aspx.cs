@@ -69,9 +69,9 @@ namespace TimeWork
             for (int i = 0; i < c.Length; i++)
             {
                 if (c[i] != "")
-                ms.DoCommand
+                wfnc.sql_worl.ex_sql
                 (
-                    @"UPDATE information set sort = @p1 WHERE code = @p2", false,
+                    @"UPDATE other_information set sort = @p1 WHERE code = @p2", false,
                     (i + 1).ToString(),
                     c[i]
                 );
@@ -93,7 +93,7 @@ namespace TimeWork
 
             MSSQL ms = new MSSQL();
 
-            DataTable dt = ms.Select
+            DataTable dt = wfnc.sql_worl.dataTable
             (
                 @"SELECT title from other_information where code = @p1",
                 code
@@ -104,12 +104,12 @@ namespace TimeWork
             if (!JALDALIX.DataValidation.IsDBNull(dt.Rows[0]["title"], out title, ""))
                 return title;
 
-            int r = ms.DoCommand
+            int r = wfnc.sql_worl.ex_sql
             (
                 @"DELETE FROM other_information where code = @p1", false, code.ToString()
             );
 
-            int r2 = ms.DoCommand
+            int r2 = wfnc.sql_worl.ex_sql
             (
                 @"DELETE FROM other_information_attributes where code = @p1", false, code.ToString()
             );

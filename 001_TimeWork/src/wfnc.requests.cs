@@ -379,6 +379,33 @@ namespace TimeWork
             string path = Path.Combine(c.Server.MapPath("~/" + folder), name + ext);
             if (File.Exists(path)) File.Delete(path);
         }
+
+        // ---------------------------------------------------------------- lists of the pages
+
+        /// <summary>
+        /// The HTML table of a list's columns: one header cell per row of dt (field, title, shown "true"/"1",
+        /// width), with the row's field as its data-field and key as the table's key column.
+        /// </summary>
+        public static string CREAT_DT_HTML(DataTable dt, string key)
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("<table class='grid' data-key='").Append(HttpUtility.HtmlAttributeEncode(key)).Append("'><thead><tr>");
+            foreach (DataRow r in dt.Rows)
+            {
+                string shown = fnc.cstr(r[2]);
+                sb.Append("<th data-field='").Append(HttpUtility.HtmlAttributeEncode(fnc.cstr(r[0]))).Append("'")
+                  .Append(shown == "false" ? " style='display:none'" : "")
+                  .Append(">").Append(HttpUtility.HtmlEncode(fnc.cstr(r[1]))).Append("</th>");
+            }
+            sb.Append("</tr></thead><tbody></tbody></table>");
+            return sb.ToString();
+        }
+
+        /// <summary>Adds to html a check box named id (unchecked), as the lists place beside their table.</summary>
+        public static void CHECKBOX_SET_VALUE(ref string html, string id)
+        {
+            html = (html ?? "") + "<input type='checkbox' id='" + HttpUtility.HtmlAttributeEncode(id) + "' />";
+        }
     }
 
     /// <summary>The settings of the workflow pages.</summary>

@@ -1,0 +1,14 @@
+namespace TimeWork
+{
+    /// <summary>The members of report_ that the request pages call.</summary>
+    public partial class report_
+    {
+        /// <summary>The minutes of the in-day permits (t_lady_TimePermit) of the kind request_id the person has on date that begin at or before time.</summary>
+        public int manage_confirm(string prow, string request_id, string date, string time)
+        {
+            return fnc.cint(wfnc.get_first_value(new MSSQL().Select(
+                "select sum(lenght) from t_lady_TimePermit where PerCode = @p and id_requests = @r and [Date] = @d and start_minute <= @m",
+                "@p", prow, "@r", request_id, "@d", date, "@m", util_date.ETS_diff(date, time))));
+        }
+    }
+}
