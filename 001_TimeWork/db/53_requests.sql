@@ -133,3 +133,107 @@ CREATE TABLE tbl_neagtive_list (
     detail nvarchar(4000) NULL
 )
 GO
+-- cls_request: the request kinds (kind is the number the pages filter by: 1 daily, from 2 up the hour kinds)
+-- and the kinds of leave additions and deductions; seeded, since the pages only read them.
+IF OBJECT_ID(N't_lady_request_kind') IS NULL
+CREATE TABLE t_lady_request_kind (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code int NOT NULL,
+    name nvarchar(200) NULL,
+    title nvarchar(200) NULL,
+    kind int NOT NULL,
+    id_register_acc int NULL,
+    id_control_acc int NULL,
+    id_canceled int NULL,
+    have_detail nvarchar(10) NULL,
+    max_impact nvarchar(10) NULL,
+    max_exit int NULL,
+    max_enter int NULL,
+    receive_mode nvarchar(20) NULL,
+    day_minute int NULL,
+    alarm_inc_dec int NULL
+)
+GO
+IF NOT EXISTS (SELECT 1 FROM t_lady_request_kind)
+INSERT INTO t_lady_request_kind (code, name, title, kind, have_detail, max_impact, max_exit, max_enter, receive_mode, day_minute, alarm_inc_dec) VALUES
+ (1, N'مرخصی استحقاقی روزانه', N'مرخصی استحقاقی روزانه', 1, 'Yes', 'Yes', 0, 0, 'daily', 440, 1),
+ (2, N'مرخصی ساعتی', N'مرخصی ساعتی', 2, 'No', 'No', 0, 0, 'E', 0, 0),
+ (3, N'ماموریت ساعتی', N'ماموریت ساعتی', 3, 'No', 'No', 0, 0, 'E', 0, 0)
+GO
+IF OBJECT_ID(N't_lady_minus_kind') IS NULL
+CREATE TABLE t_lady_minus_kind (
+    code int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF NOT EXISTS (SELECT 1 FROM t_lady_minus_kind)
+INSERT INTO t_lady_minus_kind (code, name) VALUES (1, N'افزایش مرخصی'), (2, N'کسر مرخصی')
+GO
+IF OBJECT_ID(N't_lady_TimePermit') IS NULL
+CREATE TABLE t_lady_TimePermit (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PerCode nvarchar(50) NULL,
+    id_requests nvarchar(50) NULL,
+    start_time nvarchar(8) NULL,
+    end_time1 nvarchar(8) NULL,
+    lenght int NULL,
+    [Date] nvarchar(10) NULL,
+    start_minute int NULL,
+    end_minute int NULL,
+    des nvarchar(4000) NULL
+)
+GO
+-- page_permission_daily(_group): daily leave entered by an administrator.
+IF OBJECT_ID(N'Tbl_personal_request') IS NULL
+CREATE TABLE Tbl_personal_request (
+    psrow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personal_code nvarchar(50) NULL,
+    start_date nvarchar(10) NULL,
+    end_date nvarchar(10) NULL,
+    start_time nvarchar(8) NULL,
+    end_time nvarchar(8) NULL,
+    duration int NULL,
+    request_kind nvarchar(20) NULL,
+    description nvarchar(4000) NULL
+)
+GO
+-- page_permission_inday and the lists: permissions of a worker (a person: the view worker over tbl_person).
+IF OBJECT_ID(N'permission') IS NULL
+CREATE TABLE permission (
+    permission_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    worker_id int NULL,
+    [date] nvarchar(10) NULL,
+    sdate nvarchar(10) NULL,
+    edate nvarchar(10) NULL,
+    sday nvarchar(10) NULL,
+    val1 nvarchar(8) NULL,
+    val2 nvarchar(8) NULL,
+    kind int NULL,
+    description nvarchar(4000) NULL,
+    status int NOT NULL DEFAULT 0,
+    source_type int NOT NULL DEFAULT 0,
+    program_id int NOT NULL DEFAULT 0,
+    program_id2 int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'worker') IS NULL
+EXEC('CREATE VIEW worker AS SELECT prow AS worker_id, person_id, name, 0 AS curve_id, 0 AS group_id FROM tbl_person')
+GO
+IF OBJECT_ID(N'curve') IS NULL
+CREATE TABLE curve (
+    i_curve int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'program') IS NULL
+CREATE TABLE program (
+    program_id int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'group') IS NULL
+CREATE TABLE [group] (
+    group_id int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO

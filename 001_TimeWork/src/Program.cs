@@ -61,6 +61,8 @@ namespace TimeWork
                // The command timeout is applied only after the connection test has passed, so the
                // test itself runs under the previous MSSQL.Timeout.
                MSSQL.Timeout = dgfunctions.sql_timeout;
+                // the request kinds the leave and request pages read
+                cls_request.initial();
                 // Creates _options on first run; the identity key means later inserts supply only
                 // the two text columns.
                 if (db.ExecuteScalar("select count(*) from sysobjects where type= 'u' and name= '_options'").ToString() == "0")

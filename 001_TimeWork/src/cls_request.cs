@@ -3,7 +3,7 @@ using System.Data;
 
 namespace TimeWork
 {
-    public class cls_request
+    public partial class cls_request
     {
         public static DataTable dt_request = new DataTable();
         public static DataTable dt_leave_incdec = new DataTable();

@@ -1,0 +1,47 @@
+using System.Data;
+
+namespace TimeWork
+{
+    /// <summary>The in-day permissions (table permission) of page_permission_inday.</summary>
+    public partial class cls_request
+    {
+        /// <summary>The arguments the page's script passes to its save call.</summary>
+        public const string search_args = "row, prow, data";
+
+        /// <summary>
+        /// The request kinds of dt_request that are hour kinds (kind from static_data.in_day.kind_penalty_hours up),
+        /// each with the script to call (script) and the list it belongs to (name).
+        /// </summary>
+        public static DataTable wsr_load_records(DataTable kinds, string script, string name)
+        {
+            DataTable dt = new DataTable(name);
+            foreach (string c in new[] { "kind", "title", "script" })
+                dt.Columns.Add(c);
+            if (kinds.Columns.Contains("kind"))
+                foreach (DataRow r in kinds.Select("kind >= " + (int)static_data.in_day.kind_penalty_hours, "kind"))
+                    dt.Rows.Add(fnc.cstr(r["kind"]), fnc.cstr(r["title"]), script);
+            return dt;
+        }
+
+        /// <summary>
+        /// Saves an in-day permission (row 0 a new one) of the worker prow on day from val1 to val2 (hh:mm) of the kind;
+        /// "true", or the reason it was not saved.
+        /// </summary>
+        public static string wsr_save_modal(ref int row, string prow, string day, string val1, string val2, string kind, string description, string data)
+        {
+            if (!fnc.is_time(val1) || !fnc.is_time(val2)) return "ساعت معتبر نیست";
+            if (fnc.time_to_minute(val2) <= fnc.time_to_minute(val1)) return "ساعت پایان باید بعد از ساعت شروع باشد";
+            MSSQL ms = new MSSQL();
+            if (ms.Select("SELECT permission_id FROM permission WHERE worker_id = @w AND [date] = @d AND permission_id <> @row AND val1 < @v2 AND val2 > @v1",
+                    "@w", prow, "@d", day, "@row", row, "@v1", val1, "@v2", val2).Rows.Count > 0)
+                return "در این ساعت برای این پرسنل مجوز ثبت شده است";
+            if (row > 0)
+                ms.DoCommand("UPDATE permission SET [date] = @d, sdate = @d, edate = @d, val1 = @v1, val2 = @v2, kind = @k, description = @t WHERE permission_id = @row",
+                    "@d", day, "@v1", val1, "@v2", val2, "@k", kind, "@t", description, "@row", row);
+            else
+                row = fnc.cint(MSSQL.insert(ms, "INSERT INTO permission (worker_id, [date], sdate, edate, val1, val2, kind, description, status, source_type, program_id, program_id2) VALUES (@0, @1, @1, @1, @2, @3, @4, @5, @6, @7, 0, 0)",
+                    "permission_id", true, prow, day, val1, val2, kind, description, (int)static_data.calc_in_day_status.customer, (int)static_data.calc_in_day_status.change_status_customer));
+            return "true";
+        }
+    }
+}

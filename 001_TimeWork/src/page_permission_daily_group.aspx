@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="page_permission_daily_group.aspx.cs" Inherits="TimeWork.page_permission_daily_group" %>
