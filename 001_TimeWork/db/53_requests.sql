@@ -150,12 +150,12 @@ CREATE TABLE t_lady_request_kind (
     max_exit int NULL,
     max_enter int NULL,
     receive_mode nvarchar(20) NULL,
-    day_minute int NULL,
+    [day_minute] int NULL,
     alarm_inc_dec int NULL
 )
 GO
 IF NOT EXISTS (SELECT 1 FROM t_lady_request_kind)
-INSERT INTO t_lady_request_kind (code, name, title, kind, have_detail, max_impact, max_exit, max_enter, receive_mode, day_minute, alarm_inc_dec) VALUES
+INSERT INTO t_lady_request_kind (code, name, title, kind, have_detail, max_impact, max_exit, max_enter, receive_mode, [day_minute], alarm_inc_dec) VALUES
  (1, N'مرخصی استحقاقی روزانه', N'مرخصی استحقاقی روزانه', 1, 'Yes', 'Yes', 0, 0, 'daily', 440, 1),
  (2, N'مرخصی ساعتی', N'مرخصی ساعتی', 2, 'No', 'No', 0, 0, 'E', 0, 0),
  (3, N'ماموریت ساعتی', N'ماموریت ساعتی', 3, 'No', 'No', 0, 0, 'E', 0, 0)
@@ -183,21 +183,9 @@ CREATE TABLE t_lady_TimePermit (
     des nvarchar(4000) NULL
 )
 GO
--- page_permission_daily(_group): daily leave entered by an administrator.
-IF OBJECT_ID(N'Tbl_personal_request') IS NULL
-CREATE TABLE Tbl_personal_request (
-    psrow int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    personal_code nvarchar(50) NULL,
-    start_date nvarchar(10) NULL,
-    end_date nvarchar(10) NULL,
-    start_time nvarchar(8) NULL,
-    end_time nvarchar(8) NULL,
-    duration int NULL,
-    request_kind nvarchar(20) NULL,
-    description nvarchar(4000) NULL
-)
-GO
--- page_permission_inday and the lists: permissions of a worker (a person: the view worker over tbl_person).
+-- The leave and permissions of a worker (a person: the view worker over tbl_person). page_permission_inday and
+-- the lists read and write them as permission; page_permission_daily(_group) write the daily ones under the name
+-- Tbl_personal_request (a view of the same rows: kind the request kind, source_type 1 an entry by a user).
 IF OBJECT_ID(N'permission') IS NULL
 CREATE TABLE permission (
     permission_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -208,13 +196,26 @@ CREATE TABLE permission (
     sday nvarchar(10) NULL,
     val1 nvarchar(8) NULL,
     val2 nvarchar(8) NULL,
+    duration int NULL,
     kind int NULL,
     description nvarchar(4000) NULL,
     status int NOT NULL DEFAULT 0,
-    source_type int NOT NULL DEFAULT 0,
+    source_type int NOT NULL DEFAULT 1,
     program_id int NOT NULL DEFAULT 0,
     program_id2 int NOT NULL DEFAULT 0
 )
+GO
+IF OBJECT_ID(N'Tbl_personal_request') IS NULL
+EXEC('CREATE VIEW Tbl_personal_request AS SELECT permission_id AS psrow, worker_id AS personal_code, sdate AS start_date, edate AS end_date, val1 AS start_time, val2 AS end_time, duration, kind AS request_kind, description FROM permission')
+GO
+-- the day of a row is its first day, whichever of the two names wrote it (MariaDB's dialect)
+DROP TRIGGER IF EXISTS permission_day_ins
+GO
+CREATE TRIGGER permission_day_ins BEFORE INSERT ON permission FOR EACH ROW SET NEW.sdate = COALESCE(NEW.sdate, NEW.`date`), NEW.`date` = COALESCE(NEW.`date`, NEW.sdate)
+GO
+DROP TRIGGER IF EXISTS permission_day_upd
+GO
+CREATE TRIGGER permission_day_upd BEFORE UPDATE ON permission FOR EACH ROW SET NEW.`date` = NEW.sdate
 GO
 IF OBJECT_ID(N'worker') IS NULL
 EXEC('CREATE VIEW worker AS SELECT prow AS worker_id, person_id, name, 0 AS curve_id, 0 AS group_id FROM tbl_person')

@@ -36,12 +36,12 @@ namespace TimeWork
             return fnc.cint(value);
         }
 
-        /// <summary>The title of a request kind ("" when unknown).</summary>
+        /// <summary>The title of a request kind: its name in dt_request ("" when unknown).</summary>
         public static string get_request_kind_title(string kind)
         {
             if (!wfnc.IsNumber(kind) || !cls_request.dt_request.Columns.Contains("kind")) return "";
             DataRow[] rows = cls_request.dt_request.Select("kind=" + kind);
-            return rows.Length == 0 ? "" : fnc.cstr(rows[0]["title"]);
+            return rows.Length == 0 ? "" : fnc.cstr(rows[0]["name"]);
         }
     }
 }

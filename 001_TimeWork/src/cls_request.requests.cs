@@ -19,7 +19,7 @@ namespace TimeWork
                 dt.Columns.Add(c);
             if (kinds.Columns.Contains("kind"))
                 foreach (DataRow r in kinds.Select("kind >= " + (int)static_data.in_day.kind_penalty_hours, "kind"))
-                    dt.Rows.Add(fnc.cstr(r["kind"]), fnc.cstr(r["title"]), script);
+                    dt.Rows.Add(fnc.cstr(r["kind"]), fnc.cstr(r["name"]), script);
             return dt;
         }
 
