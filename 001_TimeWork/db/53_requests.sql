@@ -238,3 +238,20 @@ CREATE TABLE [group] (
     name nvarchar(200) NULL
 )
 GO
+-- leave_incdec, cls_leave: additions and deductions of leave (minutes the amount date_out in minutes; del 1 deleted),
+-- and the view page_personnel_permission reads them through.
+IF OBJECT_ID(N'personnel_incdec') IS NULL
+CREATE TABLE personnel_incdec (
+    [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    person_guid nvarchar(50) NULL,
+    reference nvarchar(255) NULL,
+    date1 nvarchar(10) NULL,
+    date_out nvarchar(8) NULL,
+    minutes int NULL,
+    del int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'vw_personnel_incdec') IS NULL
+EXEC('CREATE VIEW vw_personnel_incdec AS SELECT [row], prow, date1 AS [date], person_guid AS kind, reference, date_out, minutes FROM personnel_incdec WHERE del = 0')
+GO
