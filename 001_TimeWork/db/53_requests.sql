@@ -255,3 +255,31 @@ GO
 IF OBJECT_ID(N'vw_personnel_incdec') IS NULL
 EXEC('CREATE VIEW vw_personnel_incdec AS SELECT [row], prow, date1 AS [date], person_guid AS kind, reference, date_out, minutes FROM personnel_incdec WHERE del = 0')
 GO
+-- page_request_fields: the groups of request fields and their fields (row_no their order in the group).
+IF OBJECT_ID(N'request_items_group') IS NULL
+CREATE TABLE request_items_group (
+    [rows] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'request_items') IS NULL
+CREATE TABLE request_items (
+    [rows] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    item_row int NULL,
+    name nvarchar(200) NULL,
+    visible int NOT NULL DEFAULT 1,
+    row_no int NOT NULL DEFAULT 0
+)
+GO
+-- page_agent_new: deputies: the person rprow answers the requests request_id of the person prow from sdate to edate.
+IF OBJECT_ID(N'agents_requests') IS NULL
+CREATE TABLE agents_requests (
+    [rows] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    rprow int NULL,
+    request_id nvarchar(50) NULL,
+    sdate nvarchar(10) NULL,
+    edate nvarchar(10) NULL,
+    detail nvarchar(4000) NULL
+)
+GO

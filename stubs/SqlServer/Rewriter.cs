@@ -495,6 +495,7 @@ namespace TimeWork.SqlServer
                         g = L(W("SELECT"), W("*"), W("FROM"), Tok.G(g), W("AS"), W("t_in"));
                     o.Add(Tok.G(g)); continue;
                 }
+                if (rows_name(o, t, next)) { o.Add(new Tok('q', t.text)); continue; }
                 o.Add(t);
             }
             o = top(o);
@@ -696,6 +697,19 @@ namespace TimeWork.SqlServer
                 i = k;
             }
             return r;
+        }
+
+        /// <summary>
+        /// The word rows as a column's name (where rows = 1, TOP 1 rows): SQL Server takes it as a name, MariaDB as its
+        /// word, so it is quoted; not after a count (OFFSET 5 ROWS) nor before ONLY, BETWEEN or a frame's bound.
+        /// </summary>
+        static bool rows_name(List<Tok> o, Tok t, Tok next)
+        {
+            if (t.kind != 'w' || !t.text.Equals("rows", StringComparison.OrdinalIgnoreCase)) return false;
+            Tok prev = o.Count > 0 ? o[o.Count - 1] : null;
+            bool counted = prev != null && (prev.kind == 'n' || prev.kind == 'v' || prev.kind == 'g') && !(o.Count > 1 && o[o.Count - 2].Is("TOP"));
+            bool frame = next != null && (next.Is("ONLY") || next.Is("BETWEEN") || next.Is("UNBOUNDED") || next.Is("CURRENT") || next.kind == 'n');
+            return !counted && !frame;
         }
 
         /// <summary>End of the operand starting at i: a name, literal, variable, call, group or CASE..END, with * / % factors.</summary>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="page_agent_new.cs" Inherits="TimeWork.page_agent_new" %>
