@@ -1,0 +1,132 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using Xunit;
+
+namespace TimeWork.Tests
+{
+    // Leave, deputies and request fields through the running program, on the tables of db/53_requests.sql.
+    public class RequestsTests
+    {
+        // a posted form of the leave pages: fields parted by char 254, name and value by char 255
+        static string form(params string[] pairs)
+        {
+            string s = "";
+            for (int i = 0; i + 1 < pairs.Length; i += 2)
+                s += (s == "" ? "" : "\u00fe") + pairs[i] + "\u00ff" + pairs[i + 1];
+            return s;
+        }
+
+        static int person(string name)
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            int prow = 100000 + new Random().Next(800000);
+            new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework")
+                .DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@p, @p, @n)", "@p", prow, "@n", name);
+            return prow;
+        }
+
+        static HttpClient admin()
+        {
+            LoginTests.ensure_started();
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            Assert.Contains("\"0\",\"1\",\"1\"", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}"));
+            return c;
+        }
+
+        [Fact]
+        public void daily_leave_of_a_group_is_listed_and_not_entered_twice()
+        {
+            int p1 = person("leave one"), p2 = person("leave two");
+            using (var c = admin())
+            {
+                string data = form("request_kind", "1", "start_date", "1403/02/10", "end_date", "1403/02/12", "description", "trip");
+                Assert.Contains("\"ok\"", LoginTests.post(c, "page_permission_daily_group.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p1 + "," + p2 + "\",\"data\":\"" + data + "\"}"));
+                Assert.Contains(p1 + " : قبلا ثبت شده است", LoginTests.post(c, "page_permission_daily_group.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p1 + "\",\"data\":\"" + data + "\"}"));
+                // one person's leave overlapping the group's is refused
+                Assert.Equal("{\"d\":\"قبلا در این تاریخ برای این پرسنل مرخصی ثبت شده است.\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p2 + "\",\"data\":\"" + form("request_kind", "1", "start_date", "1403/02/12", "end_date", "1403/02/14") + "\"}"));
+
+                string list = LoginTests.post(c, "page_permission_daily_list.aspx/search",
+                    "{\"data\":\"" + form("worker_id", p1 + "," + p2, "sdate", "1403/02/01", "edate", "1403/02/31") + "\"}");
+                Assert.Contains("leave one", list);
+                Assert.Contains("leave two", list);
+                Assert.Contains("1403/02/12", list);
+            }
+        }
+
+        [Fact]
+        public void daily_leave_checks_its_person_and_dates()
+        {
+            int p = person("leave dates");
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"پرسنل انتخاب نشده است.\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
+                    "{\"row\":0,\"prow\":\"\",\"data\":\"" + form("request_kind", "1", "start_date", "1403/03/01", "end_date", "1403/03/02") + "\"}"));
+                Assert.Contains("تاریخ شروع بعد از تاریخ پایان است", LoginTests.post(c, "page_permission_daily_group.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("request_kind", "1", "start_date", "1403/03/05", "end_date", "1403/03/02") + "\"}"));
+                Assert.Equal("{\"d\":\"ساعت شروع معتبر نیست.\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("start_time", "25:90") + "\"}"));
+            }
+        }
+
+        [Fact]
+        public void hourly_permissions_do_not_overlap_and_need_a_kind()
+        {
+            int p = person("hourly");
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/05", "val1", "09:00", "val2", "11:00", "kind", "3", "description", "doctor") + "\"}"));
+                Assert.Equal("{\"d\":\"در این ساعت برای این پرسنل مجوز ثبت شده است\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/05", "val1", "10:30", "val2", "12:00", "kind", "3") + "\"}"));
+                // back to back is no overlap
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/05", "val1", "11:00", "val2", "12:00", "kind", "3") + "\"}"));
+                Assert.Equal("{\"d\":\"نوع ساعت نا مشخص\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/06", "val1", "09:00", "val2", "10:00", "kind", "0") + "\"}"));
+
+                string list = LoginTests.post(c, "page_permission_inday_list.aspx/search",
+                    "{\"data\":\"" + form("worker_id", p.ToString(), "sdate", "1403/04/01", "edate", "1403/04/31") + "\"}");
+                Assert.Contains("doctor", list);
+                Assert.Contains("11:00", list);
+            }
+        }
+
+        [Fact]
+        public void deputy_periods_of_a_request_do_not_overlap()
+        {
+            int p = person("requester"), d = person("deputy");
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_agent_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + p + ",\"rprow\":" + d + ",\"request_id\":\"1,2\",\"sdate\":\"1403/05/01\",\"edate\":\"1403/05/10\",\"detail\":\"x\"}"));
+                Assert.Contains("قبلا ثبت شده است  - 2", LoginTests.post(c, "page_agent_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + p + ",\"rprow\":" + d + ",\"request_id\":\"2\",\"sdate\":\"1403/05/10\",\"edate\":\"1403/05/20\",\"detail\":\"x\"}"));
+                Assert.Equal("{\"d\":\"تاریخ شروع بعد از تاریخ پایان است\"}", LoginTests.post(c, "page_agent_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + p + ",\"rprow\":" + d + ",\"request_id\":\"3\",\"sdate\":\"1403/05/25\",\"edate\":\"1403/05/20\",\"detail\":\"x\"}"));
+                string agents = LoginTests.post(c, "page_agent_new.aspx/load_agent", "{\"prow\":" + p + "}");
+                Assert.Contains("1403/05/10", agents);
+                Assert.DoesNotContain("1403/05/20", agents);
+            }
+        }
+
+        [Fact]
+        public void a_group_of_request_fields_with_fields_is_kept()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_request_fields.aspx/save_group", "{\"name\":\"g" + mark + "\"}"));
+                Assert.Equal("{\"d\":\"عنوان فوق قبلا درج شده است\"}", LoginTests.post(c, "page_request_fields.aspx/save_group", "{\"name\":\"g" + mark + "\"}"));
+                string all = LoginTests.post(c, "page_request_fields.aspx/load", "{}");
+                string group = System.Text.RegularExpressions.Regex.Match(all, "\\\\\"rows\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"name\\\\\":\\\\\"g" + mark).Groups[1].Value;
+                Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_request_fields.aspx/save_item", "{\"item_group_id\":" + group + ",\"name\":\"f" + mark + "\"}"));
+                Assert.Contains("f" + mark, LoginTests.post(c, "page_request_fields.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"امکان حذف فوق وجود ندارد\"}", LoginTests.post(c, "page_request_fields.aspx/delete_group", "{\"code\":" + group + "}"));
+            }
+        }
+    }
+}
