@@ -283,3 +283,54 @@ CREATE TABLE agents_requests (
     detail nvarchar(4000) NULL
 )
 GO
+-- page_cardex_leave: a person's leave carried from the year before (type + remaining, else a debt) and the
+-- balances entered when the leave count starts (type 1 remaining, else a debt), in minutes.
+IF OBJECT_ID(N'leave_mande_prev') IS NULL
+CREATE TABLE leave_mande_prev (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person_id int NULL,
+    [date] nvarchar(19) NULL,
+    [value] int NULL,
+    [type] nvarchar(1) NULL,
+    description nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'leave_mande_start') IS NULL
+CREATE TABLE leave_mande_start (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person_id int NULL,
+    [date] nvarchar(10) NULL,
+    [value] int NULL,
+    [type] nvarchar(1) NULL,
+    description nvarchar(4000) NULL
+)
+GO
+-- report_.get_employment_date (the leave cardex's day length): a person's employment spans (request_id the
+-- person's prow) and the kinds of employment with their rules.
+IF OBJECT_ID(N'tbl_employment') IS NULL
+CREATE TABLE tbl_employment (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    request_id nvarchar(50) NULL,
+    employment_id int NULL,
+    [date] nvarchar(10) NULL,
+    date_to nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_employment_kind') IS NULL
+CREATE TABLE tbl_employment_kind (
+    code int NOT NULL PRIMARY KEY,
+    EMP_TITLE nvarchar(200) NULL,
+    TaskWorkP int NULL,
+    TaskWork_ int NULL,
+    RTaskWorkP int NULL,
+    RTaskWork_ int NULL,
+    IncDec_Leave_On_Month nvarchar(10) NULL,
+    IncDec_Leave_Sub_Day nvarchar(10) NULL,
+    IncDec_Leave_Curent_Full nvarchar(10) NULL,
+    Calc_By_Presence_In_Shift nvarchar(10) NULL,
+    save_leave_year int NULL,
+    kind nvarchar(10) NULL,
+    karkerd_kind nvarchar(10) NULL,
+    day_time nvarchar(10) NULL
+)
+GO

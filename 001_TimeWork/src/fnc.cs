@@ -144,13 +144,13 @@ namespace TimeWork
             split_date(date, out year, out month, out d);
         }
 
-        /// <summary>Year and month of date, as text (month two digits).</summary>
+        /// <summary>Year and month of date, as text: the year "yyyy", the month "yyyy/MM" (a bound its dates compare with).</summary>
         public static void current_year_month(string date, out string year, out string month)
         {
             int y, m, d;
             split_date(date, out y, out m, out d);
             year = y.ToString("0000");
-            month = m.ToString("00");
+            month = year + "/" + m.ToString("00");
         }
 
         /// <summary>The same day of the previous month (the month's last day when shorter).</summary>

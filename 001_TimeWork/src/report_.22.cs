@@ -283,7 +283,7 @@ namespace TimeWork
             public DataTable history;
         }
 
-        public struct employment
+        public partial struct employment
         {
             public string code;
             public string name;

@@ -10,5 +10,15 @@ namespace TimeWork
                 "select sum(lenght) from t_lady_TimePermit where PerCode = @p and id_requests = @r and [Date] = @d and start_minute <= @m",
                 "@p", prow, "@r", request_id, "@d", date, "@m", util_date.ETS_diff(date, time))));
         }
+    
+
+        public partial struct employment
+        {
+            /// <summary>The employment of the person prow in force on date (get_employment_date).</summary>
+            public static employment find(string prow, string date)
+            {
+                return get_employment_date(prow, date);
+            }
+        }
     }
 }
