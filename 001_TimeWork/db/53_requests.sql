@@ -238,8 +238,9 @@ CREATE TABLE [group] (
     name nvarchar(200) NULL
 )
 GO
--- leave_incdec, cls_leave: additions and deductions of leave (minutes the amount date_out in minutes; del 1 deleted),
--- and the view page_personnel_permission reads them through.
+-- leave_incdec, cls_leave: additions and deductions of leave (minutes the amount date_out in minutes; date, type_name
+-- and time_taken the date, kind's name and amount as page_personnel_permission reads them; del 1 deleted),
+-- and the view page_personnel_permission reads them through (inc True for the kind 1, an addition).
 IF OBJECT_ID(N'personnel_incdec') IS NULL
 CREATE TABLE personnel_incdec (
     [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -249,11 +250,14 @@ CREATE TABLE personnel_incdec (
     date1 nvarchar(10) NULL,
     date_out nvarchar(8) NULL,
     minutes int NULL,
+    [date] nvarchar(10) NULL,
+    type_name nvarchar(200) NULL,
+    time_taken nvarchar(8) NULL,
     del int NOT NULL DEFAULT 0
 )
 GO
 IF OBJECT_ID(N'vw_personnel_incdec') IS NULL
-EXEC('CREATE VIEW vw_personnel_incdec AS SELECT [row], prow, date1 AS [date], person_guid AS kind, reference, date_out, minutes FROM personnel_incdec WHERE del = 0')
+EXEC('CREATE VIEW vw_personnel_incdec AS SELECT [row], prow, [date], time_taken, CASE WHEN person_guid = ''1'' THEN ''True'' ELSE ''False'' END AS inc, reference AS description, type_name, minutes FROM personnel_incdec WHERE del = 0')
 GO
 -- page_request_fields: the groups of request fields and their fields (row_no their order in the group).
 IF OBJECT_ID(N'request_items_group') IS NULL

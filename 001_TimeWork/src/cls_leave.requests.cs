@@ -18,12 +18,14 @@ namespace TimeWork
             if (!fnc.is_time(amount)) return "مقدار معتبر نیست";
             MSSQL ms = new MSSQL();
             int minutes = fnc.time_to_minute(amount);
+            DataRow[] kinds = cls_request.dt_leave_incdec.Columns.Contains("code") && wfnc.IsNumber(kind) ? cls_request.dt_leave_incdec.Select("code = " + kind) : new DataRow[0];
+            string type_name = kinds.Length == 0 ? "" : fnc.cstr(kinds[0]["name"]);
             if (row > 0)
-                ms.DoCommand("UPDATE personnel_incdec SET prow = @p, person_guid = @k, reference = @r, date1 = @d, date_out = @a, minutes = @m WHERE [row] = @row",
-                    "@p", prow, "@k", kind, "@r", reference, "@d", date1, "@a", amount, "@m", minutes, "@row", row);
+                ms.DoCommand("UPDATE personnel_incdec SET prow = @p, person_guid = @k, reference = @r, date1 = @d, [date] = @d, date_out = @a, time_taken = @a, minutes = @m, type_name = @n WHERE [row] = @row",
+                    "@p", prow, "@k", kind, "@r", reference, "@d", date1, "@a", amount, "@m", minutes, "@n", type_name, "@row", row);
             else
-                row = fnc.cint(MSSQL.insert(ms, "INSERT INTO personnel_incdec (prow, person_guid, reference, date1, date_out, minutes, del) VALUES (@0, @1, @2, @3, @4, @5, 0)",
-                    "row", true, prow, kind, reference, date1, amount, minutes));
+                row = fnc.cint(MSSQL.insert(ms, "INSERT INTO personnel_incdec (prow, person_guid, reference, date1, [date], date_out, time_taken, minutes, type_name, del) VALUES (@0, @1, @2, @3, @3, @4, @4, @5, @6, 0)",
+                    "row", true, prow, kind, reference, date1, amount, minutes, type_name));
             return "ok";
         }
 

@@ -48,7 +48,7 @@ namespace TimeWork
 
         // calendar and month
         public static int start_month;
-        public static int start_year;
+        public static int start_year = 1;   // the month the year starts with (frm_option: 1..12); the Persian year starts with month 1
         public static int after_month_day_change;
         public static bool end_work_date_in_month;
         public static bool show_long_day_week;
