@@ -338,3 +338,72 @@ CREATE TABLE tbl_employment_kind (
     day_time nvarchar(10) NULL
 )
 GO
+-- page_request_change_person, page_request_change_section, page_request_list: a person's record (rowx its row,
+-- shifttype its rotation), the sections a person is archived in, the shift changes done (verify 1 approved),
+-- the rotations (shifts and day0..day7 comma lists by day of the rotation, days_off a 0/1 character per
+-- weekday) and the requests in their order.
+IF OBJECT_ID(N'person') IS NULL
+CREATE TABLE person (
+    code nvarchar(50) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    last_name nvarchar(200) NULL,
+    rowx int NULL,
+    id nvarchar(50) NULL,
+    shifttype int NULL,
+    deleted int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'archive_personnel') IS NULL
+CREATE TABLE archive_personnel (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personnel int NULL,
+    sector1 int NULL,
+    sector1_name nvarchar(200) NULL,
+    sector2 int NULL,
+    sector2_name nvarchar(200) NULL,
+    deleted int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'request_done') IS NULL
+CREATE TABLE request_done (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person int NULL,
+    date1 nvarchar(10) NULL,
+    date2 nvarchar(10) NULL,
+    shift int NULL,
+    shifttype int NULL,
+    holiday int NOT NULL DEFAULT 0,
+    days_off nvarchar(7) NULL,
+    verify int NOT NULL DEFAULT 0,
+    deleted int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'shifttype') IS NULL
+CREATE TABLE shifttype (
+    rowx int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    holiday int NOT NULL DEFAULT 0,
+    start_date nvarchar(10) NULL,
+    days int NULL,
+    shifts nvarchar(400) NULL,
+    day0 nvarchar(400) NULL,
+    day1 nvarchar(400) NULL,
+    day2 nvarchar(400) NULL,
+    day3 nvarchar(400) NULL,
+    day4 nvarchar(400) NULL,
+    day5 nvarchar(400) NULL,
+    day6 nvarchar(400) NULL,
+    day7 nvarchar(400) NULL
+)
+GO
+IF COL_LENGTH('shift','rowx') IS NULL ALTER TABLE shift ADD rowx int NULL
+GO
+IF COL_LENGTH('shift','deleted') IS NULL ALTER TABLE shift ADD deleted int NOT NULL DEFAULT 0
+GO
+IF OBJECT_ID(N'request') IS NULL
+CREATE TABLE request (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    priorty int NOT NULL DEFAULT 0,
+    req nvarchar(50) NULL
+)
+GO
