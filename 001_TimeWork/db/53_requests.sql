@@ -407,3 +407,26 @@ CREATE TABLE request (
     req nvarchar(50) NULL
 )
 GO
+-- user_sender_new, user_reciver_new, user_change_reciver (basic's names): request routing: pid the routing row's
+-- number, sender/org_personnel the sending person, organ/org_organ the sections, reciver the receiving person
+-- (a comma list after a change of receiver), request_id and request_id_read_only comma lists (",1,2,") of the
+-- requests sent to be answered or only seen, tagg/tagg_id the receivers' names and rows.
+IF OBJECT_ID(N'tbl_user_reciver') IS NULL
+CREATE TABLE tbl_user_reciver (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pid int NULL,
+    sender nvarchar(50) NULL,
+    person nvarchar(10) NULL,
+    organ nvarchar(4000) NULL,
+    reciver nvarchar(400) NULL,
+    level_id int NULL,
+    org_organ nvarchar(4000) NULL,
+    org_personnel nvarchar(50) NULL,
+    request_id nvarchar(400) NULL,
+    request_id_read_only nvarchar(400) NULL,
+    person_taggable nvarchar(4000) NULL,
+    organ_taggable nvarchar(4000) NULL,
+    tagg nvarchar(4000) NULL,
+    tagg_id nvarchar(4000) NULL
+)
+GO

@@ -109,7 +109,7 @@ namespace TimeWork
             MSSQL msSQL = new MSSQL();
             if (prow == "")
             {
-                prow = msSQL.Select("select " + personnel.emp_code + " from " + personnel.tb + " where " + personnel.pid + "=" + HttpContext.Current.Session["sun_user_id"]).Rows[0][personnel.emp_code].ToString();
+                prow = msSQL.Select("select " + personnel.emp_code + " from " + personnel.tb + " where " + personnel.pid + "=" + HttpContext.Current.Session["prow"]).Rows[0][personnel.emp_code].ToString();
             }
             int st = 0;
 
