@@ -430,3 +430,21 @@ CREATE TABLE tbl_user_reciver (
     tagg_id nvarchar(4000) NULL
 )
 GO
+-- page_paper_kind(_new): the kinds of papers (requests and letters) as a tree: parent_code 0 at the top,
+-- code_struct the comma list of the codes above (",1,4,").
+IF OBJECT_ID(N'tbl_post_type') IS NULL
+CREATE TABLE tbl_post_type (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    parent_code int NOT NULL DEFAULT 0,
+    code_struct nvarchar(400) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_access_level') IS NULL
+CREATE TABLE tbl_access_level (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    post_type int NULL
+)
+GO
+IF COL_LENGTH('tbl_access_level','post_type') IS NULL ALTER TABLE tbl_access_level ADD post_type int NULL
+GO

@@ -12,7 +12,7 @@ using System.Data.SqlClient;
 
 namespace TimeWork
 {
-    public class page_paper_kind : System.Web.UI.Page
+    public partial class page_paper_kind : System.Web.UI.Page
     {
         public page_paper_kind()
         {

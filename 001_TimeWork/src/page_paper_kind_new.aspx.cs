@@ -13,7 +13,7 @@ using System.Text.RegularExpressions;
 
 namespace TimeWork
 {
-    public class page_paper_kind_new : System.Web.UI.Page
+    public partial class page_paper_kind_new : System.Web.UI.Page
     {
         public page_paper_kind_new()
         {
@@ -93,7 +93,7 @@ namespace TimeWork
             else
                 code_struct = c_str(db.Select("select code_struct from tbl_post_type where code=N'" + c_str(parent_code).Replace("'", "''") + "'").Rows[0]["code_struct"]) + c_str(parent_code) + ",";
 
-            if (code_struct.Contains("," + code.ToString() + ",") || code.ToString() == parent_code)
+            if (code != 0 && (code_struct.Contains("," + code.ToString() + ",") || code.ToString() == parent_code))
                 return new string[] { "An item cannot be placed under itself.", "" };
 
             if (x_exists(db, "select code from tbl_post_type where parent_code=N'" + c_str(parent_code).Replace("'", "''") + "' and name=N'" + name.Replace("'", "''") + "' and code<>" + code.ToString()))

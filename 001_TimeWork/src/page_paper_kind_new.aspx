@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="page_paper_kind_new.aspx.cs" Inherits="TimeWork.page_paper_kind_new" %>
