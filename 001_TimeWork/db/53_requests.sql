@@ -448,3 +448,20 @@ CREATE TABLE tbl_access_level (
 GO
 IF COL_LENGTH('tbl_access_level','post_type') IS NULL ALTER TABLE tbl_access_level ADD post_type int NULL
 GO
+-- request_mail_setting (sys_mail_setting's names): per section (0 the whole organisation, seeded), whether a
+-- request is mailed when it is seen, in the inbox, by date, rejected, accepted or sent.
+IF OBJECT_ID(N'tbl_mail_setting') IS NULL
+CREATE TABLE tbl_mail_setting (
+    section int NOT NULL PRIMARY KEY,
+    code int NULL,
+    select_view int NOT NULL DEFAULT 0,
+    select_inbox int NOT NULL DEFAULT 0,
+    select_sub_date int NOT NULL DEFAULT 0,
+    select_reject nvarchar(10) NULL,
+    select_accept nvarchar(10) NULL,
+    select_send nvarchar(10) NULL
+)
+GO
+IF NOT EXISTS (SELECT 1 FROM tbl_mail_setting WHERE section = 0)
+INSERT INTO tbl_mail_setting (section, code) VALUES (0, 0)
+GO
