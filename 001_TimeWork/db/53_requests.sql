@@ -465,3 +465,47 @@ GO
 IF NOT EXISTS (SELECT 1 FROM tbl_mail_setting WHERE section = 0)
 INSERT INTO tbl_mail_setting (section, code) VALUES (0, 0)
 GO
+-- page_cartabl_monitoring: the banks a user watches, the people under a manager or deputy (codes as the
+-- human-resource code), their requests (state below 0 withdrawn) and the holidays of the list.
+IF OBJECT_ID(N'bank_category') IS NULL
+CREATE TABLE bank_category (
+    bank_id nvarchar(50) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'r_personnel') IS NULL
+CREATE TABLE r_personnel (
+    code int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    manager_code nvarchar(50) NULL,
+    substitute_code nvarchar(50) NULL,
+    unit_level int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'r_request') IS NULL
+CREATE TABLE r_request (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    codeh nvarchar(50) NULL,
+    kind nvarchar(10) NULL,
+    state int NOT NULL DEFAULT 0,
+    status nvarchar(100) NULL,
+    date_from nvarchar(10) NULL,
+    date_to nvarchar(10) NULL,
+    time_from nvarchar(5) NULL,
+    time_to nvarchar(5) NULL,
+    place nvarchar(200) NULL,
+    reason nvarchar(4000) NULL,
+    amount nvarchar(50) NULL,
+    description nvarchar(4000) NULL,
+    note nvarchar(4000) NULL,
+    is_subordinate int NOT NULL DEFAULT 0,
+    personnel_name nvarchar(200) NULL,
+    personnel nvarchar(200) NULL,
+    request_date nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'r_holiday') IS NULL
+CREATE TABLE r_holiday (
+    [date] nvarchar(10) NOT NULL PRIMARY KEY
+)
+GO

@@ -12,6 +12,12 @@ namespace TimeWork
         }
     
 
+        /// <summary>Reads the official holidays from table (their dates in column) as the days check_free_day_rasmi knows.</summary>
+        public void load_holidays(string table, string column)
+        {
+            dt_freeDay = new MSSQL().Select("select " + column + " as [date] from " + table);
+        }
+
         public partial struct employment
         {
             /// <summary>The employment of the person prow in force on date (get_employment_date).</summary>
