@@ -509,3 +509,16 @@ CREATE TABLE r_holiday (
     [date] nvarchar(10) NOT NULL PRIMARY KEY
 )
 GO
+-- page_comment: comments on a person's day (nobat 0) or on one of its shifts, by kind.
+IF OBJECT_ID(N'tbl_person_comment') IS NULL
+CREATE TABLE tbl_person_comment (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    [date] nvarchar(19) NULL,
+    nobat nvarchar(10) NULL,
+    kind nvarchar(10) NULL,
+    comment nvarchar(4000) NULL,
+    edit_user nvarchar(50) NULL,
+    edit_date nvarchar(10) NULL
+)
+GO
