@@ -522,3 +522,24 @@ CREATE TABLE tbl_person_comment (
     edit_date nvarchar(10) NULL
 )
 GO
+-- page_cartable_agent (action_log): what was done in the cartable (page_kind 'agent' the deputies'), by user
+-- (emp_code), kind of action (type, named in logic_kind), month, day and the period it covers.
+IF OBJECT_ID(N'logic') IS NULL
+CREATE TABLE logic (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    emp_code nvarchar(50) NULL,
+    [type] int NULL,
+    month_en nvarchar(50) NULL,
+    day_date nvarchar(10) NULL,
+    day_date_from nvarchar(10) NULL,
+    day_date_to nvarchar(10) NULL,
+    page_kind nvarchar(50) NULL,
+    detail nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'logic_kind') IS NULL
+CREATE TABLE logic_kind (
+    [type] int NOT NULL PRIMARY KEY,
+    title nvarchar(200) NULL
+)
+GO
