@@ -128,5 +128,85 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"امکان حذف فوق وجود ندارد\"}", LoginTests.post(c, "page_request_fields.aspx/delete_group", "{\"code\":" + group + "}"));
             }
         }
+            [Fact]
+        public void routing_sends_requests_to_a_receiver_who_can_be_replaced()
+        {
+            int sender = person("sender"), receiver = person("receiver"), other = person("replacement");
+            int row = 100000 + new Random().Next(800000);
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"مشخص نشده است گیرنده\"}", LoginTests.post(c, "user_sender_new.aspx/save",
+                    "{\"row\":" + row + ",\"prow\":\"" + sender + "\",\"sections\":\"\",\"prow_reciver\":0,\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+                Assert.Equal("{\"d\":\"باید یک اقدام مشخص شود\"}", LoginTests.post(c, "user_sender_new.aspx/save",
+                    "{\"row\":" + row + ",\"prow\":\"" + sender + "\",\"sections\":\"\",\"prow_reciver\":" + receiver + ",\"request_id\":\"\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_sender_new.aspx/save",
+                    "{\"row\":" + row + ",\"prow\":\"" + sender + "\",\"sections\":\"\",\"prow_reciver\":" + receiver + ",\"request_id\":\"1,2\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+                // a second save for the same sender adds its requests to the row
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_reciver_new.aspx/save",
+                    "{\"row\":" + row + ",\"prow\":" + sender + ",\"prow_reciver\":" + receiver + ",\"request_id\":\"3\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+                Assert.Equal(new[] { ",3,1,2," }, routes(row, receiver));
+            }
+
+            // the receiver is replaced by a user who is a person (the signed-in person is read from the session)
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            string user = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework")
+                .DoCommand("INSERT INTO users (user_id, user_name, password, name, prow, user_acts, ip) SELECT MAX(user_id) + 1, @u, 'pw1', N'second', @p, ';1;2;', '127.0.0.1' FROM users", "@u", user, "@p", sender);
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                Assert.Contains("\"0\",\"1\",\"1\"", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"" + user + ";pw1\"}"));
+                Assert.Equal("{\"d\":\"فرد جایگزین را مشخص کنید\"}", LoginTests.post(c, "user_change_reciver.aspx/save", "{\"prow\":" + receiver + ",\"prow_new\":0}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_change_reciver.aspx/save", "{\"prow\":" + receiver + ",\"prow_new\":" + other + "}"));
+            }
+            Assert.Empty(routes(row, receiver));
+            Assert.Single(routes(row, other));
+        }
+
+        static string[] routes(int row, int receiver)
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            var dt = new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework")
+                .Select("SELECT request_id FROM tbl_user_reciver WHERE pid = @r AND reciver = @p", "@r", row, "@p", receiver.ToString());
+            var ids = new string[dt.Rows.Count];
+            for (int i = 0; i < ids.Length; i++) ids[i] = dt.Rows[i][0].ToString();
+            return ids;
+        }
+
+        [Fact]
+        public void request_kinds_form_a_tree_without_loops_or_twins()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = admin())
+            {
+                string top = LoginTests.post(c, "page_paper_kind_new.aspx/save", "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"k" + mark + "\\\"},{\\\"str1\\\":\\\"parent_code\\\",\\\"str2\\\":\\\"0\\\"}]\"}");
+                Assert.Contains("\"ok\"", top);
+                string code = System.Text.RegularExpressions.Regex.Match(top, "\"ok\",\"(\\d+)\"").Groups[1].Value;
+                string child = LoginTests.post(c, "page_paper_kind_new.aspx/save", "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"c" + mark + "\\\"},{\\\"str1\\\":\\\"parent_code\\\",\\\"str2\\\":\\\"" + code + "\\\"}]\"}");
+                string child_code = System.Text.RegularExpressions.Regex.Match(child, "\"ok\",\"(\\d+)\"").Groups[1].Value;
+                Assert.Contains("An item with this name already exists.", LoginTests.post(c, "page_paper_kind_new.aspx/save", "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"c" + mark + "\\\"},{\\\"str1\\\":\\\"parent_code\\\",\\\"str2\\\":\\\"" + code + "\\\"}]\"}"));
+                Assert.Contains("An item cannot be placed under itself.", LoginTests.post(c, "page_paper_kind_new.aspx/save", "{\"code\":" + code + ",\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"k" + mark + "\\\"},{\\\"str1\\\":\\\"parent_code\\\",\\\"str2\\\":\\\"" + child_code + "\\\"}]\"}"));
+                Assert.Contains("c" + mark, LoginTests.post(c, "page_paper_kind.aspx/load", "{\"code\":" + code + "}"));
+                Assert.Equal("{\"d\":\"This item has sub-items and cannot be deleted.\"}", LoginTests.post(c, "page_paper_kind.aspx/delete", "{\"code\":" + code + "}"));
+            }
+        }
+
+        [Fact]
+        public void leave_additions_need_their_document_and_a_day_comment_is_read_back()
+        {
+            int p = person("incdec");
+            using (var c = admin())
+            {
+                // leave_incdec's form: fields parted by char 27, name and value by char 26, each name after a two-letter mark
+                Func<string, string> data = doc => "cbperson_guid\\u001a1\\u001bcbreference\\u001a" + doc + "\\u001bcbdate1\\u001a1403/02/02\\u001bcbdate_out\\u001a08:00";
+                Assert.Equal("{\"d\":\"فیلد مستندات را تکمیل نمایید\"}", LoginTests.post(c, "leave_incdec.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + data("") + "\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "leave_incdec.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + data("doc") + "\"}"));
+
+                Assert.Equal("{\"d\":\"تاریخ معتبر نیست\"}", LoginTests.post(c, "page_comment.aspx/save", "{\"prow\":" + p + ",\"date\":\"1403/13/01\",\"comment\":\"x\",\"nobat\":\"0\"}"));
+                Assert.Equal("{\"d\":\"ثبت شد\"}", LoginTests.post(c, "page_comment.aspx/save", "{\"prow\":" + p + ",\"date\":\"1403/09/20\",\"comment\":\"late bus\",\"nobat\":\"0\"}"));
+                Assert.Contains("late bus", LoginTests.post(c, "page_comment.aspx/load", "{\"prow\":" + p + ",\"date\":\"1403/09/20\",\"nobat\":\"0\"}"));
+            }
+        }
     }
 }
