@@ -543,3 +543,44 @@ CREATE TABLE logic_kind (
     title nvarchar(200) NULL
 )
 GO
+-- ZalleRex/page_leave_incdec_group and _list: leave items added to people through the payroll (TB_PayPropAdd,
+-- of the kind PropAddType: 'leave' those these pages add), the payroll items (TB_PayProp), their limits by
+-- day and kind (TB_Pay) and the payroll's people (TBPersonalInfo, by company PrsCrID and branch PrsHpID).
+IF OBJECT_ID(N'TB_PayPropAdd') IS NULL
+CREATE TABLE TB_PayPropAdd (
+    UID nvarchar(50) NULL,
+    PrsUID nvarchar(50) NULL,
+    PrpUID nvarchar(50) NULL,
+    ModTime int NULL,
+    Title nvarchar(200) NULL,
+    DayDate nvarchar(10) NULL,
+    PrpCreatorCode nvarchar(50) NULL,
+    PropAddType nvarchar(50) NOT NULL DEFAULT 'leave'
+)
+GO
+-- a new row's UID is a new GUID (MariaDB's dialect)
+DROP TRIGGER IF EXISTS TB_PayPropAdd_uid
+GO
+CREATE TRIGGER TB_PayPropAdd_uid BEFORE INSERT ON TB_PayPropAdd FOR EACH ROW SET NEW.UID = COALESCE(NEW.UID, UUID())
+GO
+IF OBJECT_ID(N'TB_PayProp') IS NULL
+CREATE TABLE TB_PayProp (
+    PrpUID nvarchar(50) NOT NULL PRIMARY KEY,
+    PrpTitle nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'TB_Pay') IS NULL
+CREATE TABLE TB_Pay (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PrpID nvarchar(50) NULL,
+    DayDate nvarchar(10) NULL,
+    PayKind nvarchar(50) NULL,
+    PayMaxLimit nvarchar(50) NULL
+)
+GO
+IF COL_LENGTH('TBPersonalInfo','PrsPersonalCode') IS NULL ALTER TABLE TBPersonalInfo ADD PrsPersonalCode nvarchar(50) NULL
+GO
+IF COL_LENGTH('TBPersonalInfo','PrsGrpID') IS NULL ALTER TABLE TBPersonalInfo ADD PrsGrpID nvarchar(50) NULL
+GO
+IF COL_LENGTH('TBPersonalInfo','PrsHpID') IS NULL ALTER TABLE TBPersonalInfo ADD PrsHpID nvarchar(50) NULL
+GO
