@@ -13,7 +13,7 @@ using System.Text.RegularExpressions;
 
 namespace TimeWork
 {
-    public partial class page_paper_kind_new : System.Web.UI.Page
+    public class page_paper_kind_new : System.Web.UI.Page
     {
         public page_paper_kind_new()
         {

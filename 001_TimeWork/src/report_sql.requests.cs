@@ -5,13 +5,10 @@ namespace TimeWork
     /// <summary>The JSON of a list's columns and rows for the monitoring pages.</summary>
     public static class report_sql
     {
-        /// <summary>A table of a list's columns: field, title, width, visible, align.</summary>
+        /// <summary>A table of a list's columns: field, title, width, visible, align (and dir), wfnc.dt_col.</summary>
         public static DataTable create_header_table()
         {
-            DataTable dt = new DataTable("header");
-            foreach (string c in new[] { "field", "title", "width", "visible", "align" })
-                dt.Columns.Add(c);
-            return dt;
+            return wfnc.dt_col();
         }
 
         public static string convert_to_json(DataTable dt, string name)

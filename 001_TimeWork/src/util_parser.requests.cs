@@ -20,14 +20,10 @@ namespace TimeWork
             return msg == "";
         }
 
-        /// <summary>Both dates valid and the start not after the end.</summary>
+        /// <summary>Both dates valid and the start not after the end (functions.IsValidPersianDates).</summary>
         public static bool check_date_time(string sdate, string edate, out string msg)
         {
-            msg = "";
-            if (!fnc.is_date(sdate)) msg = "تاریخ شروع معتبر نیست";
-            else if (!fnc.is_date(edate)) msg = "تاریخ پایان معتبر نیست";
-            else if (!fnc.date_le(sdate, edate)) msg = "تاریخ شروع بعد از تاریخ پایان است";
-            return msg == "";
+            return functions.IsValidPersianDates(sdate, edate, out msg);
         }
 
         /// <summary>A time hh:mm (with allow_day, up to 24:00).</summary>

@@ -380,6 +380,69 @@ namespace TimeWork
             if (File.Exists(path)) File.Delete(path);
         }
 
+        // ---------------------------------------------------------------- pages that call wfnc by bare names (using static)
+
+        /// <summary>Sends a visitor without a signed-in user (the page filter names) to the sign-in page.</summary>
+        public static void check_load(string filter)
+        {
+            check_access(VirtualPathUtility.ToAbsolute("~/main.aspx"));
+        }
+
+        public static string page_key(System.Web.UI.Page page)
+        {
+            return page_name(page);
+        }
+
+        /// <summary>"1" when a user is signed in to change the rows of table, else "0" with the reason in error.</summary>
+        public static string check_auth_by_parameter(int level, bool read_only, string table, string kind, string filter, string extra, out string error)
+        {
+            error = fn_wf_user_code() == "" ? "کاربر وارد نشده است" : "";
+            return error == "" ? "1" : "0";
+        }
+
+        /// <summary>False, with the page's message in msg, while other rows of table have code as their parent (parent_code).</summary>
+        public static bool fill_parent_edarat_ver2(string table, string code, out string msg, string key_column)
+        {
+            msg = "";
+            if (new MSSQL().Select("select " + key_column + " from " + table + " where parent_code = @c", "@c", fnc.cint(code)).Rows.Count == 0)
+                return true;
+            msg = "This item has sub-items and cannot be deleted.";
+            return false;
+        }
+
+        /// <summary>The JSON of the rows sql finds.</summary>
+        public static string x_serialize(string sql)
+        {
+            return fnc.rows_json(new MSSQL().Select(sql));
+        }
+
+        public static array_struct[] x_deserialize(string data)
+        {
+            return get_array(data);
+        }
+
+        /// <summary>The text without blanks (spaces, tabs, half-spaces) at its ends.</summary>
+        public static string x_super_trim(string text)
+        {
+            return (text ?? "").Trim(' ', '\t', '\r', '\n', '\u200c', '\u00a0');
+        }
+
+        public static bool x_exists(MSSQL db, string sql)
+        {
+            return db.Select(sql).Rows.Count > 0;
+        }
+
+        /// <summary>The value of column that sql (an INSERT ... OUTPUT) returns.</summary>
+        public static string _dr(MSSQL db, string sql, string column, bool save_log)
+        {
+            return db.ExecuteScalar(sql, column, save_log);
+        }
+
+        public static int _xq(MSSQL db, string sql, bool save_log)
+        {
+            return db.DoCommand(sql, save_log);
+        }
+
         // ---------------------------------------------------------------- lists of the pages
 
         /// <summary>
