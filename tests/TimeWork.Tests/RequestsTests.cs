@@ -208,5 +208,29 @@ namespace TimeWork.Tests
                 Assert.Contains("late bus", LoginTests.post(c, "page_comment.aspx/load", "{\"prow\":" + p + ",\"date\":\"1403/09/20\",\"nobat\":\"0\"}"));
             }
         }
+            [Fact]
+        public void a_request_row_is_packed_into_its_table_and_kept_while_a_request_points_at_it()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            var db = new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int code = 100000 + new Random().Next(800000);
+            db.DoCommand("INSERT INTO pro_product (pro_product_code, pro_product_name, unit) VALUES (@c, @n, 0)", "@c", code, "@n", mark);
+            db.DoCommand("INSERT INTO request_dsc (request_code, cst_code, request_statuse, pro_product_code) VALUES (@c, @m, 0, @c)", "@c", code, "@m", mark);
+            using (var c = admin())
+            {
+                // the posted fields go to NVRequestZ through wfnc.fn_pack's packed text (the separator @ inside a value kept)
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_request_new.aspx/save",
+                    "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"pro_product_code\\\",\\\"str2\\\":\\\"\\\"},{\\\"str1\\\":\\\"proc_desc\\\",\\\"str2\\\":\\\"d" + mark + "@x\\\"}]\"}"));
+                Assert.Equal(1, db.Select("SELECT * FROM NVRequestZ WHERE proc_desc = @d", "@d", "d" + mark + "@x").Rows.Count);
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_request_new.aspx/save",
+                    "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"pro_product_code\\\",\\\"str2\\\":\\\"7\\\"}]\"}"));
+
+                Assert.Equal("{\"d\":\"4\"}", LoginTests.post(c, "page_request.aspx/delete", "{\"code\":" + code + "}"));
+                db.DoCommand("UPDATE request_dsc SET request_statuse = 2 WHERE request_code = @c", "@c", code);
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_request.aspx/delete", "{\"code\":" + code + "}"));
+                Assert.Equal(0, db.Select("SELECT * FROM pro_product WHERE pro_product_code = @c", "@c", code).Rows.Count);
+            }
+        }
     }
 }
