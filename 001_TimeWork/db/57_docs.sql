@@ -218,14 +218,6 @@ CREATE TABLE tbl_personel (
     section_id int NOT NULL DEFAULT 0
 )
 GO
-IF OBJECT_ID(N'tbl_post_type') IS NULL
-CREATE TABLE tbl_post_type (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL,
-    parent int NOT NULL DEFAULT 0,
-    level int NOT NULL DEFAULT 1
-)
-GO
 IF OBJECT_ID(N'Tbl_sand_docs') IS NULL
 CREATE TABLE Tbl_sand_docs (
     doc_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -335,12 +327,6 @@ GO
 IF COL_LENGTH('course_property', 'type') IS NULL ALTER TABLE course_property ADD [type] nvarchar(50) NULL
 GO
 IF COL_LENGTH('course_property', 'object') IS NULL ALTER TABLE course_property ADD [object] nvarchar(200) NULL
-GO
-IF OBJECT_ID(N'person') IS NULL
-CREATE TABLE person (
-    code nvarchar(50) NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL
-)
 GO
 IF OBJECT_ID(N'lesson_online') IS NULL
 CREATE TABLE lesson_online (

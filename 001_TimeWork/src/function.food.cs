@@ -3,7 +3,7 @@ using System.Data;
 namespace TimeWork
 {
     /// <summary>The monthly token and reservation reports' helpers (jetton_person_month, reserve_person_month).</summary>
-    public static class function
+    public static partial class function
     {
         /// <summary>The states of an order in cafeines_orders.value (JSON rows value, title): 1 its token was
         /// received, -1 reserved; the program chose these two codes.</summary>

@@ -44,11 +44,12 @@ namespace TimeWork
             return session_value("personel_power", "");
         }
 
-        /// <summary>The rows of a tree table (id, the name column, parent) from level on, as JSON; powers limits them by id.</summary>
+        /// <summary>The rows of a tree table (code, the name column, parent_code; code_struct lists its ancestors, one comma each) from level on, as JSON (id, name, parent); powers limits them by code.</summary>
         public static string get_tree_names(int level, string table, string name_column, string powers)
         {
-            return sql_to_json("select id, [" + name_column + "] as name, parent from [" + table + "] where level >= " + level
-                + (powers == "" ? "" : " and id in (" + powers + ")") + " order by parent, id");
+            return sql_to_json("select code as id, [" + name_column + "] as name, parent_code as parent from [" + table + "] where code <> 0"
+                + " and len(isnull(code_struct, '')) - len(replace(isnull(code_struct, ''), ',', '')) >= " + (level - 1)
+                + (powers == "" ? "" : " and code in (" + powers + ")") + " order by parent_code, code");
         }
 
         /// <summary>The view of a proposal, &lt;id&gt;_view.pdf beside it: a PDF proposal is its own view; no other kind can be shown.</summary>

@@ -229,7 +229,7 @@ namespace TimeWork.Tests
             int id = 100000 + new Random().Next(800000);
             var d = db();
             d.DoCommand("INSERT INTO tbl_personel (personel_id, personel_name, company_id, section_id) VALUES (@i, N'own', 0, 0), (@j, N'other', 0, 999999)", "@i", id, "@j", id + 1);
-            d.DoCommand("INSERT INTO tbl_post_type (name, parent, level) VALUES (@n, 0, 1)", "@n", "kind" + id);
+            d.DoCommand("INSERT INTO tbl_post_type (name, parent_code, code_struct) VALUES (@n, 0, N'')", "@n", "kind" + id);
             using (var c = signed_in())
             {
                 string list = LoginTests.post(c, "DocumentsViewForm.aspx/ReceivePersonNamesAndCategoryNames", "{}");

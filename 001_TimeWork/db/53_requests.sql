@@ -1,0 +1,580 @@
+-- Tables of the leave, request, cartable and workflow pages (area "requests"), in the plainest form that lets
+-- the pages' own SQL run: the columns they read and write, dates as Persian 'yyyy/MM/dd' text. Each table is
+-- created only when no earlier file has created it.
+
+-- page_employment, page_request: the rows of the request workflow (pro_product) and their units.
+IF OBJECT_ID(N'pro_product') IS NULL
+CREATE TABLE pro_product (
+    pro_product_code int NOT NULL PRIMARY KEY,
+    pro_product_name nvarchar(400) NULL,
+    pro_product_code2 nvarchar(100) NULL,
+    flag_unit nvarchar(10) NULL,
+    flag_unit_result nvarchar(50) NULL,
+    flag_ostan nvarchar(10) NULL,
+    flag_bargozar nvarchar(10) NULL,
+    unit int NULL,
+    proc_type int NULL,
+    proc_code nvarchar(50) NULL,
+    request_code int NULL,
+    devision_plan nvarchar(400) NULL
+)
+GO
+IF OBJECT_ID(N'unit_dsc') IS NULL
+CREATE TABLE unit_dsc (
+    unit_code int NOT NULL PRIMARY KEY,
+    unit_title nvarchar(200) NULL,
+    is_ostan int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'urt_dsc') IS NULL
+CREATE TABLE urt_dsc (
+    urt_code int NOT NULL PRIMARY KEY,
+    urt_name nvarchar(200) NULL
+)
+GO
+-- page_request, page_request_new: the request types (request_statuse 2 is deleted) and their rows.
+IF OBJECT_ID(N'request_dsc') IS NULL
+CREATE TABLE request_dsc (
+    request_code int NOT NULL PRIMARY KEY,
+    cst_code nvarchar(50) NULL,
+    request_statuse int NOT NULL DEFAULT 0,
+    urt_code int NULL,
+    unit int NULL,
+    unit_priority int NULL,
+    pro_product_code int NULL
+)
+GO
+IF OBJECT_ID(N'NVRequestZ') IS NULL
+CREATE TABLE NVRequestZ (
+    request_code int NULL,
+    pro_product_code nvarchar(50) NULL,
+    urt_code nvarchar(4000) NULL,
+    unit nvarchar(50) NULL,
+    proc_desc nvarchar(4000) NULL,
+    proc_statuse nvarchar(400) NULL,
+    user_code nvarchar(50) NULL,
+    list_action nvarchar(4000) NULL
+)
+GO
+-- wfnc.fn_register, fn_history_delete, fn_deleterequest: the actions of the workflow pages.
+IF OBJECT_ID(N'wf_action') IS NULL
+CREATE TABLE wf_action (
+    wf_action_code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    wf_code int NULL,
+    wf_action_link_code nvarchar(50) NULL,
+    wf_action_kind nvarchar(50) NULL,
+    wf_action_user nvarchar(50) NULL,
+    wf_action_title nvarchar(400) NULL,
+    wf_action_status nvarchar(4000) NULL,
+    wf_action_type int NULL,
+    wf_action_date nvarchar(10) NULL
+)
+GO
+-- wfnc.st_user: a user's settings of the workflow pages (uid '' the defaults that page_request reads).
+IF OBJECT_ID(N'wf_user_setting') IS NULL
+CREATE TABLE wf_user_setting (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    uid nvarchar(50) NOT NULL DEFAULT '',
+    oc_column nvarchar(100) NOT NULL,
+    uc_key int NOT NULL,
+    uc_value nvarchar(400) NULL
+)
+GO
+IF NOT EXISTS (SELECT 1 FROM wf_user_setting WHERE uid = '' AND uc_key = 10)
+INSERT INTO wf_user_setting (uid, oc_column, uc_key, uc_value) VALUES ('', 'system_code', 10, '1'), ('', 'urt_code', 10, '1'), ('', 'unit', 10, '1')
+GO
+-- page_request_others, page_request_other_new: the other requests, their attributes and costs.
+IF OBJECT_ID(N'other_information') IS NULL
+CREATE TABLE other_information (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(200) NULL,
+    detail nvarchar(4000) NULL,
+    icon nvarchar(100) NULL,
+    sort int NULL
+)
+GO
+IF OBJECT_ID(N'other_information_attributes') IS NULL
+CREATE TABLE other_information_attributes (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code int NULL,
+    name nvarchar(200) NULL,
+    value nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'sys_adv.config_cost') IS NULL
+CREATE TABLE sys_adv.config_cost (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    config_cost nvarchar(200) NULL,
+    no_cost_remark nvarchar(4000) NULL,
+    other_title nvarchar(200) NULL
+)
+GO
+-- SendInfoAlarm: the SMS alarms waiting for the sender.
+IF OBJECT_ID(N'tbl_sms_queue') IS NULL
+CREATE TABLE tbl_sms_queue (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    body nvarchar(4000) NULL,
+    kind nvarchar(50) NULL,
+    source nvarchar(100) NULL,
+    sdate nvarchar(10) NULL,
+    stime nvarchar(8) NULL,
+    sent int NOT NULL DEFAULT 0
+)
+GO
+-- page_leave_negative_list: the negative-leave list.
+IF OBJECT_ID(N'tbl_neagtive_list') IS NULL
+CREATE TABLE tbl_neagtive_list (
+    oid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pid nvarchar(50) NULL,
+    name nvarchar(200) NULL,
+    code nvarchar(50) NULL,
+    of_days_from int NULL,
+    of_days_to int NULL,
+    detail nvarchar(4000) NULL
+)
+GO
+-- cls_request: the request kinds (kind is the number the pages filter by: 1 daily, from 2 up the hour kinds)
+-- and the kinds of leave additions and deductions; seeded, since the pages only read them.
+IF OBJECT_ID(N't_lady_request_kind') IS NULL
+CREATE TABLE t_lady_request_kind (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code int NOT NULL,
+    name nvarchar(200) NULL,
+    title nvarchar(200) NULL,
+    kind int NOT NULL,
+    id_register_acc int NULL,
+    id_control_acc int NULL,
+    id_canceled int NULL,
+    have_detail nvarchar(10) NULL,
+    max_impact nvarchar(10) NULL,
+    max_exit int NULL,
+    max_enter int NULL,
+    receive_mode nvarchar(20) NULL,
+    [day_minute] int NULL,
+    alarm_inc_dec int NULL
+)
+GO
+IF NOT EXISTS (SELECT 1 FROM t_lady_request_kind)
+INSERT INTO t_lady_request_kind (code, name, title, kind, have_detail, max_impact, max_exit, max_enter, receive_mode, [day_minute], alarm_inc_dec) VALUES
+ (1, N'مرخصی استحقاقی روزانه', N'مرخصی استحقاقی روزانه', 1, 'Yes', 'Yes', 0, 0, 'daily', 440, 1),
+ (2, N'مرخصی ساعتی', N'مرخصی ساعتی', 2, 'No', 'No', 0, 0, 'E', 0, 0),
+ (3, N'ماموریت ساعتی', N'ماموریت ساعتی', 3, 'No', 'No', 0, 0, 'E', 0, 0)
+GO
+IF OBJECT_ID(N't_lady_minus_kind') IS NULL
+CREATE TABLE t_lady_minus_kind (
+    code int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF NOT EXISTS (SELECT 1 FROM t_lady_minus_kind)
+INSERT INTO t_lady_minus_kind (code, name) VALUES (1, N'افزایش مرخصی'), (2, N'کسر مرخصی')
+GO
+IF OBJECT_ID(N't_lady_TimePermit') IS NULL
+CREATE TABLE t_lady_TimePermit (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PerCode nvarchar(50) NULL,
+    id_requests nvarchar(50) NULL,
+    start_time nvarchar(8) NULL,
+    end_time1 nvarchar(8) NULL,
+    lenght int NULL,
+    [Date] nvarchar(10) NULL,
+    start_minute int NULL,
+    end_minute int NULL,
+    des nvarchar(4000) NULL
+)
+GO
+-- The leave and permissions of a worker (a person: the view worker over tbl_person). page_permission_inday and
+-- the lists read and write them as permission; page_permission_daily(_group) write the daily ones under the name
+-- Tbl_personal_request (a view of the same rows: kind the request kind, source_type 1 an entry by a user).
+IF OBJECT_ID(N'permission') IS NULL
+CREATE TABLE permission (
+    permission_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    worker_id int NULL,
+    [date] nvarchar(10) NULL,
+    sdate nvarchar(10) NULL,
+    edate nvarchar(10) NULL,
+    sday nvarchar(10) NULL,
+    val1 nvarchar(8) NULL,
+    val2 nvarchar(8) NULL,
+    duration int NULL,
+    kind int NULL,
+    description nvarchar(4000) NULL,
+    status int NOT NULL DEFAULT 0,
+    source_type int NOT NULL DEFAULT 1,
+    program_id int NOT NULL DEFAULT 0,
+    program_id2 int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'Tbl_personal_request') IS NULL
+EXEC('CREATE VIEW Tbl_personal_request AS SELECT permission_id AS psrow, worker_id AS personal_code, sdate AS start_date, edate AS end_date, val1 AS start_time, val2 AS end_time, duration, kind AS request_kind, description FROM permission')
+GO
+-- the day of a row is its first day, whichever of the two names wrote it (MariaDB's dialect)
+DROP TRIGGER IF EXISTS permission_day_ins
+GO
+CREATE TRIGGER permission_day_ins BEFORE INSERT ON permission FOR EACH ROW SET NEW.sdate = COALESCE(NEW.sdate, NEW.`date`), NEW.`date` = COALESCE(NEW.`date`, NEW.sdate)
+GO
+DROP TRIGGER IF EXISTS permission_day_upd
+GO
+CREATE TRIGGER permission_day_upd BEFORE UPDATE ON permission FOR EACH ROW SET NEW.`date` = NEW.sdate
+GO
+IF OBJECT_ID(N'worker') IS NULL
+EXEC('CREATE VIEW worker AS SELECT prow AS worker_id, person_id, name, 0 AS curve_id, 0 AS group_id FROM tbl_person')
+GO
+IF OBJECT_ID(N'curve') IS NULL
+CREATE TABLE curve (
+    i_curve int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'program') IS NULL
+CREATE TABLE program (
+    program_id int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'group') IS NULL
+CREATE TABLE [group] (
+    group_id int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+-- leave_incdec, cls_leave: additions and deductions of leave (minutes the amount date_out in minutes; date, type_name
+-- and time_taken the date, kind's name and amount as page_personnel_permission reads them; del 1 deleted),
+-- and the view page_personnel_permission reads them through (inc True for the kind 1, an addition).
+IF OBJECT_ID(N'personnel_incdec') IS NULL
+CREATE TABLE personnel_incdec (
+    [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    person_guid nvarchar(50) NULL,
+    reference nvarchar(255) NULL,
+    date1 nvarchar(10) NULL,
+    date_out nvarchar(8) NULL,
+    minutes int NULL,
+    [date] nvarchar(10) NULL,
+    type_name nvarchar(200) NULL,
+    time_taken nvarchar(8) NULL,
+    del int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'vw_personnel_incdec') IS NULL
+EXEC('CREATE VIEW vw_personnel_incdec AS SELECT [row], prow, [date], time_taken, CASE WHEN person_guid = ''1'' THEN ''True'' ELSE ''False'' END AS inc, reference AS description, type_name, minutes FROM personnel_incdec WHERE del = 0')
+GO
+-- page_request_fields: the groups of request fields and their fields (row_no their order in the group).
+IF OBJECT_ID(N'request_items_group') IS NULL
+CREATE TABLE request_items_group (
+    [rows] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'request_items') IS NULL
+CREATE TABLE request_items (
+    [rows] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    item_row int NULL,
+    name nvarchar(200) NULL,
+    visible int NOT NULL DEFAULT 1,
+    row_no int NOT NULL DEFAULT 0
+)
+GO
+-- page_agent_new: deputies: the person rprow answers the requests request_id of the person prow from sdate to edate.
+IF OBJECT_ID(N'agents_requests') IS NULL
+CREATE TABLE agents_requests (
+    [rows] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    rprow int NULL,
+    request_id nvarchar(50) NULL,
+    sdate nvarchar(10) NULL,
+    edate nvarchar(10) NULL,
+    detail nvarchar(4000) NULL
+)
+GO
+-- page_cardex_leave: a person's leave carried from the year before (type + remaining, else a debt) and the
+-- balances entered when the leave count starts (type 1 remaining, else a debt), in minutes.
+IF OBJECT_ID(N'leave_mande_prev') IS NULL
+CREATE TABLE leave_mande_prev (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person_id int NULL,
+    [date] nvarchar(19) NULL,
+    [value] int NULL,
+    [type] nvarchar(1) NULL,
+    description nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'leave_mande_start') IS NULL
+CREATE TABLE leave_mande_start (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person_id int NULL,
+    [date] nvarchar(10) NULL,
+    [value] int NULL,
+    [type] nvarchar(1) NULL,
+    description nvarchar(4000) NULL
+)
+GO
+-- report_.get_employment_date (the leave cardex's day length): a person's employment spans (request_id the
+-- person's prow) and the kinds of employment with their rules.
+IF OBJECT_ID(N'tbl_employment') IS NULL
+CREATE TABLE tbl_employment (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    request_id nvarchar(50) NULL,
+    employment_id int NULL,
+    [date] nvarchar(10) NULL,
+    date_to nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_employment_kind') IS NULL
+CREATE TABLE tbl_employment_kind (
+    code int NOT NULL PRIMARY KEY,
+    EMP_TITLE nvarchar(200) NULL,
+    TaskWorkP int NULL,
+    TaskWork_ int NULL,
+    RTaskWorkP int NULL,
+    RTaskWork_ int NULL,
+    IncDec_Leave_On_Month nvarchar(10) NULL,
+    IncDec_Leave_Sub_Day nvarchar(10) NULL,
+    IncDec_Leave_Curent_Full nvarchar(10) NULL,
+    Calc_By_Presence_In_Shift nvarchar(10) NULL,
+    save_leave_year int NULL,
+    kind nvarchar(10) NULL,
+    karkerd_kind nvarchar(10) NULL,
+    day_time nvarchar(10) NULL
+)
+GO
+-- page_request_change_person, page_request_change_section, page_request_list: a person's record (rowx its row,
+-- shifttype its rotation), the sections a person is archived in, the shift changes done (verify 1 approved),
+-- the rotations (shifts and day0..day7 comma lists by day of the rotation, days_off a 0/1 character per
+-- weekday) and the requests in their order.
+IF OBJECT_ID(N'person') IS NULL
+CREATE TABLE person (
+    code nvarchar(50) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    last_name nvarchar(200) NULL,
+    rowx int NULL,
+    id nvarchar(50) NULL,
+    shifttype int NULL,
+    deleted int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'archive_personnel') IS NULL
+CREATE TABLE archive_personnel (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personnel int NULL,
+    sector1 int NULL,
+    sector1_name nvarchar(200) NULL,
+    sector2 int NULL,
+    sector2_name nvarchar(200) NULL,
+    deleted int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'request_done') IS NULL
+CREATE TABLE request_done (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person int NULL,
+    date1 nvarchar(10) NULL,
+    date2 nvarchar(10) NULL,
+    shift int NULL,
+    shifttype int NULL,
+    holiday int NOT NULL DEFAULT 0,
+    days_off nvarchar(7) NULL,
+    verify int NOT NULL DEFAULT 0,
+    deleted int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'shifttype') IS NULL
+CREATE TABLE shifttype (
+    rowx int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    holiday int NOT NULL DEFAULT 0,
+    start_date nvarchar(10) NULL,
+    days int NULL,
+    shifts nvarchar(400) NULL,
+    day0 nvarchar(400) NULL,
+    day1 nvarchar(400) NULL,
+    day2 nvarchar(400) NULL,
+    day3 nvarchar(400) NULL,
+    day4 nvarchar(400) NULL,
+    day5 nvarchar(400) NULL,
+    day6 nvarchar(400) NULL,
+    day7 nvarchar(400) NULL
+)
+GO
+IF COL_LENGTH('shift','rowx') IS NULL ALTER TABLE shift ADD rowx int NULL
+GO
+IF COL_LENGTH('shift','deleted') IS NULL ALTER TABLE shift ADD deleted int NOT NULL DEFAULT 0
+GO
+IF OBJECT_ID(N'request') IS NULL
+CREATE TABLE request (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    priorty int NOT NULL DEFAULT 0,
+    req nvarchar(50) NULL
+)
+GO
+-- user_sender_new, user_reciver_new, user_change_reciver (basic's names): request routing: pid the routing row's
+-- number, sender/org_personnel the sending person, organ/org_organ the sections, reciver the receiving person
+-- (a comma list after a change of receiver), request_id and request_id_read_only comma lists (",1,2,") of the
+-- requests sent to be answered or only seen, tagg/tagg_id the receivers' names and rows.
+IF OBJECT_ID(N'tbl_user_reciver') IS NULL
+CREATE TABLE tbl_user_reciver (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pid int NULL,
+    sender nvarchar(50) NULL,
+    person nvarchar(10) NULL,
+    organ nvarchar(4000) NULL,
+    reciver nvarchar(400) NULL,
+    level_id int NULL,
+    org_organ nvarchar(4000) NULL,
+    org_personnel nvarchar(50) NULL,
+    request_id nvarchar(400) NULL,
+    request_id_read_only nvarchar(400) NULL,
+    person_taggable nvarchar(4000) NULL,
+    organ_taggable nvarchar(4000) NULL,
+    tagg nvarchar(4000) NULL,
+    tagg_id nvarchar(4000) NULL
+)
+GO
+-- page_paper_kind(_new): the kinds of papers (requests and letters) as a tree: parent_code 0 at the top,
+-- code_struct the comma list of the codes above (",1,4,").
+IF OBJECT_ID(N'tbl_post_type') IS NULL
+CREATE TABLE tbl_post_type (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    parent_code int NOT NULL DEFAULT 0,
+    code_struct nvarchar(400) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_access_level') IS NULL
+CREATE TABLE tbl_access_level (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    post_type int NULL
+)
+GO
+IF COL_LENGTH('tbl_access_level','post_type') IS NULL ALTER TABLE tbl_access_level ADD post_type int NULL
+GO
+-- request_mail_setting (sys_mail_setting's names): per section (0 the whole organisation, seeded), whether a
+-- request is mailed when it is seen, in the inbox, by date, rejected, accepted or sent.
+IF OBJECT_ID(N'tbl_mail_setting') IS NULL
+CREATE TABLE tbl_mail_setting (
+    section int NOT NULL PRIMARY KEY,
+    code int NULL,
+    select_view int NOT NULL DEFAULT 0,
+    select_inbox int NOT NULL DEFAULT 0,
+    select_sub_date int NOT NULL DEFAULT 0,
+    select_reject nvarchar(10) NULL,
+    select_accept nvarchar(10) NULL,
+    select_send nvarchar(10) NULL
+)
+GO
+IF NOT EXISTS (SELECT 1 FROM tbl_mail_setting WHERE section = 0)
+INSERT INTO tbl_mail_setting (section, code) VALUES (0, 0)
+GO
+-- page_cartabl_monitoring: the banks a user watches, the people under a manager or deputy (codes as the
+-- human-resource code), their requests (state below 0 withdrawn) and the holidays of the list.
+IF OBJECT_ID(N'bank_category') IS NULL
+CREATE TABLE bank_category (
+    bank_id nvarchar(50) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'r_personnel') IS NULL
+CREATE TABLE r_personnel (
+    code int NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    manager_code nvarchar(50) NULL,
+    substitute_code nvarchar(50) NULL,
+    unit_level int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'r_request') IS NULL
+CREATE TABLE r_request (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    codeh nvarchar(50) NULL,
+    kind nvarchar(10) NULL,
+    state int NOT NULL DEFAULT 0,
+    status nvarchar(100) NULL,
+    date_from nvarchar(10) NULL,
+    date_to nvarchar(10) NULL,
+    time_from nvarchar(5) NULL,
+    time_to nvarchar(5) NULL,
+    place nvarchar(200) NULL,
+    reason nvarchar(4000) NULL,
+    amount nvarchar(50) NULL,
+    description nvarchar(4000) NULL,
+    note nvarchar(4000) NULL,
+    is_subordinate int NOT NULL DEFAULT 0,
+    personnel_name nvarchar(200) NULL,
+    personnel nvarchar(200) NULL,
+    request_date nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'r_holiday') IS NULL
+CREATE TABLE r_holiday (
+    [date] nvarchar(10) NOT NULL PRIMARY KEY
+)
+GO
+-- page_comment: comments on a person's day (nobat 0) or on one of its shifts, by kind.
+IF OBJECT_ID(N'tbl_person_comment') IS NULL
+CREATE TABLE tbl_person_comment (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    prow int NULL,
+    [date] nvarchar(19) NULL,
+    nobat nvarchar(10) NULL,
+    kind nvarchar(10) NULL,
+    comment nvarchar(4000) NULL,
+    edit_user nvarchar(50) NULL,
+    edit_date nvarchar(10) NULL
+)
+GO
+-- page_cartable_agent (action_log): what was done in the cartable (page_kind 'agent' the deputies'), by user
+-- (emp_code), kind of action (type, named in logic_kind), month, day and the period it covers.
+IF OBJECT_ID(N'logic') IS NULL
+CREATE TABLE logic (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    emp_code nvarchar(50) NULL,
+    [type] int NULL,
+    month_en nvarchar(50) NULL,
+    day_date nvarchar(10) NULL,
+    day_date_from nvarchar(10) NULL,
+    day_date_to nvarchar(10) NULL,
+    page_kind nvarchar(50) NULL,
+    detail nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'logic_kind') IS NULL
+CREATE TABLE logic_kind (
+    [type] int NOT NULL PRIMARY KEY,
+    title nvarchar(200) NULL
+)
+GO
+-- ZalleRex/page_leave_incdec_group and _list: leave items added to people through the payroll (TB_PayPropAdd,
+-- of the kind PropAddType: 'leave' those these pages add), the payroll items (TB_PayProp), their limits by
+-- day and kind (TB_Pay) and the payroll's people (TBPersonalInfo, by company PrsCrID and branch PrsHpID).
+IF OBJECT_ID(N'TB_PayPropAdd') IS NULL
+CREATE TABLE TB_PayPropAdd (
+    UID nvarchar(50) NULL,
+    PrsUID nvarchar(50) NULL,
+    PrpUID nvarchar(50) NULL,
+    ModTime int NULL,
+    Title nvarchar(200) NULL,
+    DayDate nvarchar(10) NULL,
+    PrpCreatorCode nvarchar(50) NULL,
+    PropAddType nvarchar(50) NOT NULL DEFAULT 'leave'
+)
+GO
+-- a new row's UID is a new GUID (MariaDB's dialect)
+DROP TRIGGER IF EXISTS TB_PayPropAdd_uid
+GO
+CREATE TRIGGER TB_PayPropAdd_uid BEFORE INSERT ON TB_PayPropAdd FOR EACH ROW SET NEW.UID = COALESCE(NEW.UID, UUID())
+GO
+IF OBJECT_ID(N'TB_PayProp') IS NULL
+CREATE TABLE TB_PayProp (
+    PrpUID nvarchar(50) NOT NULL PRIMARY KEY,
+    PrpTitle nvarchar(200) NULL
+)
+GO
+IF COL_LENGTH('TB_Pay', 'PrpID') IS NULL
+ALTER TABLE TB_Pay ADD PrpID nvarchar(50) NULL, PayKind nvarchar(50) NULL, PayMaxLimit nvarchar(50) NULL
+GO
+IF COL_LENGTH('TBPersonalInfo','PrsPersonalCode') IS NULL ALTER TABLE TBPersonalInfo ADD PrsPersonalCode nvarchar(50) NULL
+GO
+IF COL_LENGTH('TBPersonalInfo','PrsGrpID') IS NULL ALTER TABLE TBPersonalInfo ADD PrsGrpID nvarchar(50) NULL
+GO
+IF COL_LENGTH('TBPersonalInfo','PrsHpID') IS NULL ALTER TABLE TBPersonalInfo ADD PrsHpID nvarchar(50) NULL
+GO

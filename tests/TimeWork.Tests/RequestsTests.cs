@@ -1,0 +1,236 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using Xunit;
+
+namespace TimeWork.Tests
+{
+    // Leave, deputies and request fields through the running program, on the tables of db/53_requests.sql.
+    public class RequestsTests
+    {
+        // a posted form of the leave pages: fields parted by char 254, name and value by char 255
+        static string form(params string[] pairs)
+        {
+            string s = "";
+            for (int i = 0; i + 1 < pairs.Length; i += 2)
+                s += (s == "" ? "" : "\u00fe") + pairs[i] + "\u00ff" + pairs[i + 1];
+            return s;
+        }
+
+        static int person(string name)
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            int prow = 100000 + new Random().Next(800000);
+            new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework")
+                .DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@p, @p, @n)", "@p", prow, "@n", name);
+            return prow;
+        }
+
+        static HttpClient admin()
+        {
+            LoginTests.ensure_started();
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            Assert.Contains("\"0\",\"1\",\"1\"", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}"));
+            return c;
+        }
+
+        [Fact]
+        public void daily_leave_of_a_group_is_listed_and_not_entered_twice()
+        {
+            int p1 = person("leave one"), p2 = person("leave two");
+            using (var c = admin())
+            {
+                string data = form("request_kind", "1", "start_date", "1403/02/10", "end_date", "1403/02/12", "description", "trip");
+                Assert.Contains("\"ok\"", LoginTests.post(c, "page_permission_daily_group.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p1 + "," + p2 + "\",\"data\":\"" + data + "\"}"));
+                Assert.Contains(p1 + " : قبلا ثبت شده است", LoginTests.post(c, "page_permission_daily_group.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p1 + "\",\"data\":\"" + data + "\"}"));
+                // one person's leave overlapping the group's is refused
+                Assert.Equal("{\"d\":\"قبلا در این تاریخ برای این پرسنل مرخصی ثبت شده است.\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p2 + "\",\"data\":\"" + form("request_kind", "1", "start_date", "1403/02/12", "end_date", "1403/02/14") + "\"}"));
+
+                string list = LoginTests.post(c, "page_permission_daily_list.aspx/search",
+                    "{\"data\":\"" + form("worker_id", p1 + "," + p2, "sdate", "1403/02/01", "edate", "1403/02/31") + "\"}");
+                Assert.Contains("leave one", list);
+                Assert.Contains("leave two", list);
+                Assert.Contains("1403/02/12", list);
+            }
+        }
+
+        [Fact]
+        public void daily_leave_checks_its_person_and_dates()
+        {
+            int p = person("leave dates");
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"پرسنل انتخاب نشده است.\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
+                    "{\"row\":0,\"prow\":\"\",\"data\":\"" + form("request_kind", "1", "start_date", "1403/03/01", "end_date", "1403/03/02") + "\"}"));
+                Assert.Contains("تاریخ شروع بعد از تاریخ پایان است", LoginTests.post(c, "page_permission_daily_group.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("request_kind", "1", "start_date", "1403/03/05", "end_date", "1403/03/02") + "\"}"));
+                Assert.Equal("{\"d\":\"ساعت شروع معتبر نیست.\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("start_time", "25:90") + "\"}"));
+            }
+        }
+
+        [Fact]
+        public void hourly_permissions_do_not_overlap_and_need_a_kind()
+        {
+            int p = person("hourly");
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/05", "val1", "09:00", "val2", "11:00", "kind", "3", "description", "doctor") + "\"}"));
+                Assert.Equal("{\"d\":\"در این ساعت برای این پرسنل مجوز ثبت شده است\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/05", "val1", "10:30", "val2", "12:00", "kind", "3") + "\"}"));
+                // back to back is no overlap
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/05", "val1", "11:00", "val2", "12:00", "kind", "3") + "\"}"));
+                Assert.Equal("{\"d\":\"نوع ساعت نا مشخص\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/06", "val1", "09:00", "val2", "10:00", "kind", "0") + "\"}"));
+
+                string list = LoginTests.post(c, "page_permission_inday_list.aspx/search",
+                    "{\"data\":\"" + form("worker_id", p.ToString(), "sdate", "1403/04/01", "edate", "1403/04/31") + "\"}");
+                Assert.Contains("doctor", list);
+                Assert.Contains("11:00", list);
+            }
+        }
+
+        [Fact]
+        public void deputy_periods_of_a_request_do_not_overlap()
+        {
+            int p = person("requester"), d = person("deputy");
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_agent_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + p + ",\"rprow\":" + d + ",\"request_id\":\"1,2\",\"sdate\":\"1403/05/01\",\"edate\":\"1403/05/10\",\"detail\":\"x\"}"));
+                Assert.Contains("قبلا ثبت شده است  - 2", LoginTests.post(c, "page_agent_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + p + ",\"rprow\":" + d + ",\"request_id\":\"2\",\"sdate\":\"1403/05/10\",\"edate\":\"1403/05/20\",\"detail\":\"x\"}"));
+                Assert.Equal("{\"d\":\"تاریخ شروع بعد از تاریخ پایان است\"}", LoginTests.post(c, "page_agent_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + p + ",\"rprow\":" + d + ",\"request_id\":\"3\",\"sdate\":\"1403/05/25\",\"edate\":\"1403/05/20\",\"detail\":\"x\"}"));
+                string agents = LoginTests.post(c, "page_agent_new.aspx/load_agent", "{\"prow\":" + p + "}");
+                Assert.Contains("1403/05/10", agents);
+                Assert.DoesNotContain("1403/05/20", agents);
+            }
+        }
+
+        [Fact]
+        public void a_group_of_request_fields_with_fields_is_kept()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_request_fields.aspx/save_group", "{\"name\":\"g" + mark + "\"}"));
+                Assert.Equal("{\"d\":\"عنوان فوق قبلا درج شده است\"}", LoginTests.post(c, "page_request_fields.aspx/save_group", "{\"name\":\"g" + mark + "\"}"));
+                string all = LoginTests.post(c, "page_request_fields.aspx/load", "{}");
+                string group = System.Text.RegularExpressions.Regex.Match(all, "\\\\\"rows\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"name\\\\\":\\\\\"g" + mark).Groups[1].Value;
+                Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_request_fields.aspx/save_item", "{\"item_group_id\":" + group + ",\"name\":\"f" + mark + "\"}"));
+                Assert.Contains("f" + mark, LoginTests.post(c, "page_request_fields.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"امکان حذف فوق وجود ندارد\"}", LoginTests.post(c, "page_request_fields.aspx/delete_group", "{\"code\":" + group + "}"));
+            }
+        }
+            [Fact]
+        public void routing_sends_requests_to_a_receiver_who_can_be_replaced()
+        {
+            int sender = person("sender"), receiver = person("receiver"), other = person("replacement");
+            int row = 100000 + new Random().Next(800000);
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"مشخص نشده است گیرنده\"}", LoginTests.post(c, "user_sender_new.aspx/save",
+                    "{\"row\":" + row + ",\"prow\":\"" + sender + "\",\"sections\":\"\",\"prow_reciver\":0,\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+                Assert.Equal("{\"d\":\"باید یک اقدام مشخص شود\"}", LoginTests.post(c, "user_sender_new.aspx/save",
+                    "{\"row\":" + row + ",\"prow\":\"" + sender + "\",\"sections\":\"\",\"prow_reciver\":" + receiver + ",\"request_id\":\"\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_sender_new.aspx/save",
+                    "{\"row\":" + row + ",\"prow\":\"" + sender + "\",\"sections\":\"\",\"prow_reciver\":" + receiver + ",\"request_id\":\"1,2\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+                // a second save for the same sender adds its requests to the row
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_reciver_new.aspx/save",
+                    "{\"row\":" + row + ",\"prow\":" + sender + ",\"prow_reciver\":" + receiver + ",\"request_id\":\"3\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+                Assert.Equal(new[] { ",3,1,2," }, routes(row, receiver));
+            }
+
+            // the receiver is replaced by a user who is a person (the signed-in person is read from the session)
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            string user = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework")
+                .DoCommand("INSERT INTO users (user_id, user_name, password, name, prow, user_acts, ip) SELECT MAX(user_id) + 1, @u, 'pw1', N'second', @p, ';1;2;', '127.0.0.1' FROM users", "@u", user, "@p", sender);
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                Assert.Contains("\"0\",\"1\",\"1\"", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"" + user + ";pw1\"}"));
+                Assert.Equal("{\"d\":\"فرد جایگزین را مشخص کنید\"}", LoginTests.post(c, "user_change_reciver.aspx/save", "{\"prow\":" + receiver + ",\"prow_new\":0}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_change_reciver.aspx/save", "{\"prow\":" + receiver + ",\"prow_new\":" + other + "}"));
+            }
+            Assert.Empty(routes(row, receiver));
+            Assert.Single(routes(row, other));
+        }
+
+        static string[] routes(int row, int receiver)
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            var dt = new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework")
+                .Select("SELECT request_id FROM tbl_user_reciver WHERE pid = @r AND reciver = @p", "@r", row, "@p", receiver.ToString());
+            var ids = new string[dt.Rows.Count];
+            for (int i = 0; i < ids.Length; i++) ids[i] = dt.Rows[i][0].ToString();
+            return ids;
+        }
+
+        [Fact]
+        public void request_kinds_form_a_tree_without_loops_or_twins()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = admin())
+            {
+                string top = LoginTests.post(c, "page_paper_kind_new.aspx/save", "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"k" + mark + "\\\"},{\\\"str1\\\":\\\"parent_code\\\",\\\"str2\\\":\\\"0\\\"}]\"}");
+                Assert.Contains("\"ok\"", top);
+                string code = System.Text.RegularExpressions.Regex.Match(top, "\"ok\",\"(\\d+)\"").Groups[1].Value;
+                string child = LoginTests.post(c, "page_paper_kind_new.aspx/save", "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"c" + mark + "\\\"},{\\\"str1\\\":\\\"parent_code\\\",\\\"str2\\\":\\\"" + code + "\\\"}]\"}");
+                string child_code = System.Text.RegularExpressions.Regex.Match(child, "\"ok\",\"(\\d+)\"").Groups[1].Value;
+                Assert.Contains("An item with this name already exists.", LoginTests.post(c, "page_paper_kind_new.aspx/save", "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"c" + mark + "\\\"},{\\\"str1\\\":\\\"parent_code\\\",\\\"str2\\\":\\\"" + code + "\\\"}]\"}"));
+                Assert.Contains("An item cannot be placed under itself.", LoginTests.post(c, "page_paper_kind_new.aspx/save", "{\"code\":" + code + ",\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"k" + mark + "\\\"},{\\\"str1\\\":\\\"parent_code\\\",\\\"str2\\\":\\\"" + child_code + "\\\"}]\"}"));
+                Assert.Contains("c" + mark, LoginTests.post(c, "page_paper_kind.aspx/load", "{\"code\":" + code + "}"));
+                Assert.Equal("{\"d\":\"This item has sub-items and cannot be deleted.\"}", LoginTests.post(c, "page_paper_kind.aspx/delete", "{\"code\":" + code + "}"));
+            }
+        }
+
+        [Fact]
+        public void leave_additions_need_their_document_and_a_day_comment_is_read_back()
+        {
+            int p = person("incdec");
+            using (var c = admin())
+            {
+                // leave_incdec's form: fields parted by char 27, name and value by char 26, each name after a two-letter mark
+                Func<string, string> data = doc => "cbperson_guid\\u001a1\\u001bcbreference\\u001a" + doc + "\\u001bcbdate1\\u001a1403/02/02\\u001bcbdate_out\\u001a08:00";
+                Assert.Equal("{\"d\":\"فیلد مستندات را تکمیل نمایید\"}", LoginTests.post(c, "leave_incdec.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + data("") + "\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "leave_incdec.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + data("doc") + "\"}"));
+
+                Assert.Equal("{\"d\":\"تاریخ معتبر نیست\"}", LoginTests.post(c, "page_comment.aspx/save", "{\"prow\":" + p + ",\"date\":\"1403/13/01\",\"comment\":\"x\",\"nobat\":\"0\"}"));
+                Assert.Equal("{\"d\":\"ثبت شد\"}", LoginTests.post(c, "page_comment.aspx/save", "{\"prow\":" + p + ",\"date\":\"1403/09/20\",\"comment\":\"late bus\",\"nobat\":\"0\"}"));
+                Assert.Contains("late bus", LoginTests.post(c, "page_comment.aspx/load", "{\"prow\":" + p + ",\"date\":\"1403/09/20\",\"nobat\":\"0\"}"));
+            }
+        }
+            [Fact]
+        public void a_request_row_is_packed_into_its_table_and_kept_while_a_request_points_at_it()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            var db = new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int code = 100000 + new Random().Next(800000);
+            db.DoCommand("INSERT INTO pro_product (pro_product_code, pro_product_name, unit) VALUES (@c, @n, 0)", "@c", code, "@n", mark);
+            db.DoCommand("INSERT INTO request_dsc (request_code, cst_code, request_statuse, pro_product_code) VALUES (@c, @m, 0, @c)", "@c", code, "@m", mark);
+            using (var c = admin())
+            {
+                // the posted fields go to NVRequestZ through wfnc.fn_pack's packed text (the separator @ inside a value kept)
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_request_new.aspx/save",
+                    "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"pro_product_code\\\",\\\"str2\\\":\\\"\\\"},{\\\"str1\\\":\\\"proc_desc\\\",\\\"str2\\\":\\\"d" + mark + "@x\\\"}]\"}"));
+                Assert.Equal(1, db.Select("SELECT * FROM NVRequestZ WHERE proc_desc = @d", "@d", "d" + mark + "@x").Rows.Count);
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_request_new.aspx/save",
+                    "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"pro_product_code\\\",\\\"str2\\\":\\\"7\\\"}]\"}"));
+
+                Assert.Equal("{\"d\":\"4\"}", LoginTests.post(c, "page_request.aspx/delete", "{\"code\":" + code + "}"));
+                db.DoCommand("UPDATE request_dsc SET request_statuse = 2 WHERE request_code = @c", "@c", code);
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_request.aspx/delete", "{\"code\":" + code + "}"));
+                Assert.Equal(0, db.Select("SELECT * FROM pro_product WHERE pro_product_code = @c", "@c", code).Rows.Count);
+            }
+        }
+    }
+}
