@@ -248,3 +248,83 @@ CREATE TABLE user_access (
 GO
 INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'read', N'0', N''), (1, N'person_data_info', N'0', N''), (1, N'section', N'0', N'')
 GO
+-- s4-people2
+-- page_section: the sections as a tree (section_id the parent, sort the order among siblings, 1792 the
+-- organisation's root), their kind (w_cmd: 1 director .. 5 expert), head (once_person) and planned head count;
+-- the head given apart (Section_Node_Admin). The people in a section are the placements of hrm_job_person:
+-- v_personnel_noro lists them (a span that has not ended ends on w_date.end_date, 9999/12/29), v_personnel the
+-- current ones, Section_Node_Cnt the current count of each section (for each user, as refresh_cnt reads it).
+IF OBJECT_ID(N'Section') IS NULL
+CREATE TABLE Section (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    sec_name nvarchar(200) NULL,
+    section_id int NOT NULL DEFAULT 0,
+    sort int NOT NULL DEFAULT 0,
+    once_person nvarchar(200) NULL,
+    section_select nvarchar(200) NULL,
+    section_up nvarchar(200) NULL,
+    section_code nvarchar(50) NULL,
+    cnt_max int NOT NULL DEFAULT 0,
+    sec_kind nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'Section_Node_Admin') IS NULL
+CREATE TABLE Section_Node_Admin (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    section_id int NOT NULL,
+    admin_id nvarchar(200) NULL
+)
+GO
+CREATE VIEW v_personnel_noro AS
+SELECT j.row_id, j.start_date AS eff_start, j.person_id AS modir_id, CONCAT(COALESCE(p.fname, ''), ' ', COALESCE(p.lname, '')) AS modir,
+    j.job_title AS onvan_amoor, COALESCE(j.end_date, '9999/12/29') AS eff_end, t.name AS job_rate, j.section_id AS section_codes, j.section_id AS section_code
+FROM hrm_job_person j LEFT JOIN personnel p ON p.prow = j.person_id LEFT JOIN tbl_positions t ON t.id = j.position_id
+GO
+CREATE VIEW v_personnel AS
+SELECT j.person_id AS prow, j.section_id AS section_code, j.position_id, j.job_title FROM hrm_job_person j WHERE j.end_date IS NULL
+GO
+CREATE VIEW Section_Node_Cnt AS
+SELECT s.code, s.code AS section_id, s.code AS sec_id, s.section_id AS section_up, s.cnt_max,
+    (SELECT COUNT(*) FROM hrm_job_person j WHERE j.section_id = s.code AND j.end_date IS NULL) AS cnt_order, '9999/12/29' AS eff_end, u.user_id
+FROM Section s CROSS JOIN users u
+GO
+CREATE VIEW v_Section AS
+SELECT s.code AS secId, s.once_person AS once_person1, u.sec_name AS secUp, s.sec_name AS sectionName, s.section_code AS sectionCode,
+    s.cnt_max AS cntMax, s.sec_kind AS sectionKind, (SELECT COUNT(*) FROM hrm_job_person j WHERE j.section_id = s.code AND j.end_date IS NULL) AS cntEff,
+    s.once_person AS mdir_id, (SELECT MAX(a.admin_id) FROM Section_Node_Admin a WHERE a.section_id = s.code) AS admin_id
+FROM Section s LEFT JOIN Section u ON u.code = s.section_id
+GO
+-- page_taskwork_new: the kinds of employment of the budget rows (sys_adv.employment_kind): the grid a new kind
+-- starts with (pos_config_start), its head count (pos, at most one kind for each: pos_odd) and the fields its
+-- save writes by name (pos, title); the daily tasks of the grid (sys_adv.details).
+IF OBJECT_ID(N'sys_adv.employment_kind') IS NULL
+CREATE TABLE sys_adv.employment_kind (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    employment_kind_id int NULL,
+    pos_config_start nvarchar(4000) NULL,
+    pos nvarchar(50) NULL,
+    pos_odd int NULL,
+    title nvarchar(200) NULL
+)
+GO
+IF COL_LENGTH('sys_adv.details','pos') IS NULL ALTER TABLE sys_adv.details ADD pos nvarchar(200) NULL
+GO
+IF COL_LENGTH('sys_adv.details','is_title') IS NULL ALTER TABLE sys_adv.details ADD is_title nvarchar(1) NOT NULL DEFAULT '0'
+GO
+IF COL_LENGTH('sys_adv.details','employment_id') IS NULL ALTER TABLE sys_adv.details ADD employment_id int NULL
+GO
+IF COL_LENGTH('sys_adv.details','date') IS NULL ALTER TABLE sys_adv.details ADD date nvarchar(10) NULL
+GO
+IF COL_LENGTH('sys_adv.details','st') IS NULL ALTER TABLE sys_adv.details ADD st datetime NULL
+GO
+IF COL_LENGTH('sys_adv.details','ft') IS NULL ALTER TABLE sys_adv.details ADD ft datetime NULL
+GO
+-- ZalleRex/w.page.section: whether people may be added to a position; ZalleRex/person_employment: a person's
+-- employment spans (employment, which employment_add writes: station_id the person, employment_id the kind),
+-- as w_manage.load_timeline reads them.
+IF COL_LENGTH('tbl_positions','general_can_add') IS NULL ALTER TABLE tbl_positions ADD general_can_add int NOT NULL DEFAULT 1
+GO
+CREATE VIEW v_timeline AS
+SELECT e.station_id AS person_id, k.name AS title, e.start_date, e.stop_date AS end_date
+FROM employment e LEFT JOIN employment_kind k ON k.code = e.employment_id
+GO

@@ -15,5 +15,12 @@ namespace TimeWork
         {
             return DoCommand(sql);
         }
+
+        /// <summary>Runs a command; affected is the number of rows it changed.</summary>
+        public int DoCommand(string cmd, out int affected)
+        {
+            affected = DoCommand(cmd);
+            return affected;
+        }
     }
 }

@@ -11,7 +11,7 @@ using System.Web.UI.HtmlControls;
 
 namespace TimeWork
 {
-    public class cls_person
+    public partial class cls_person
     {
         public struct person
         {

@@ -4,11 +4,12 @@ namespace TimeWork
 {
     public partial class functions
     {
-        /// <summary>Loads the chart's positions (tbl_positions) into chart; their JSON.</summary>
-        public string set_job_chart_positions(ref DataTable chart)
+        /// <summary>The chart's positions (tbl_positions: id, name, section_id) as JSON; chart tells whether there are any.</summary>
+        public string set_job_chart_positions(ref bool chart)
         {
-            chart = new MSSQL().Select("select id, name, section_id from tbl_positions order by id");
-            return fnc.rows_json(chart);
+            DataTable dt = new MSSQL().Select("select id, name, section_id from tbl_positions order by id");
+            chart = dt.Rows.Count > 0;
+            return fnc.rows_json(dt);
         }
 
         /// <summary>

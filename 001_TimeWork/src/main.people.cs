@@ -16,6 +16,8 @@ namespace TimeWork
             user.dt_access = dt;
             string sections = user.get_access_section(user.access_kind.section);
             HttpContext.Current.Session["select_sections"] = sections == "" ? "0" : sections;
+            // The kind of access the ZalleRex pages check (WebApp.ast.Session_Value("_access")): any kind the user holds.
+            HttpContext.Current.Session["_access"] = (int)user.access_kind.all;
         }
     }
 }

@@ -68,7 +68,7 @@ select ROW_NUMBER() over(order by (select 1)) row, details.pos,'' idate,'' fdate
             else
             {
 
-                return DataSerializer.ConvertDataTableToJson
+                return wfnc.get_dialy_tasks_grid
                 (
 
                     wfnc.sql_worl.run_sql
@@ -155,16 +155,16 @@ select details.pos from sys_adv.details details where details.employment_id = @p
             if (row < 0)
             {
 
-                row = ms.ExecuteScalar(@"INSERT INTO sys_adv.employment_kind
-(""employment_kind_id"")
-SELECT code from sys_adv.employments where code = @p1; output INSERTed.code;", false, employment_kind_id).ToInt32();
+                row = fnc.cint(wfnc.sql_worl.dataTable(@"INSERT INTO sys_adv.employment_kind
+(""employment_kind_id"") output INSERTed.code
+SELECT code from sys_adv.employments where code = @p1;", employment_kind_id).Rows[0][0]);
 
             }
 
-            r = ms.DoCommand(@"
+            r = wfnc.sql_worl.ex_sql(@"
 
 
-UPDATE sys_adv.employment_kind SET " + d2 + @"WHERE code = @p1" , false, row);
+UPDATE sys_adv.employment_kind SET " + d2.TrimEnd(' ', ',') + @" WHERE code = @p1" , false, row);
 
             return "عملیات با موفقیت انجام شد";
 

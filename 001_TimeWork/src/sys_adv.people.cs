@@ -4,7 +4,7 @@ namespace TimeWork
 {
     public partial class sys_adv
     {
-        /// <summary>The positions of the organisation chart (tbl_positions: id, name, section_id), loaded by functions.set_job_chart_positions.</summary>
-        public static DataTable job_chart;
+        /// <summary>True when the organisation chart has positions (tbl_positions), set by functions.set_job_chart_positions.</summary>
+        public static bool job_chart;
     }
 }

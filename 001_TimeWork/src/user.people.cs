@@ -15,5 +15,18 @@ namespace TimeWork
             if (!check_user(kind)) { err = "شما به این صفحه دسترسی ندارید"; return "0"; }
             return "1";
         }
+
+        /// <summary>The kind of access the personnel pages ask for.</summary>
+        public static int access_person
+        {
+            get { return (int)access_kind.person_data_info; }
+        }
+
+        /// <summary>Writes a person's current section and position names (hrm_job_person) on his personnel row.</summary>
+        public static void fill_person(string prow)
+        {
+            new MSSQL().DoCommand("update personnel set section_name1 = (select top 1 s.sec_name from hrm_job_person j join Section s on s.code = j.section_id where j.person_id = @p and j.end_date is null order by j.start_date desc), "
+                + "post_title = (select top 1 t.name from hrm_job_person j join tbl_positions t on t.id = j.position_id where j.person_id = @p and j.end_date is null order by j.start_date desc) where prow = @p", "@p", fnc.cint(prow));
+        }
     }
 }
