@@ -328,3 +328,18 @@ CREATE VIEW v_timeline AS
 SELECT e.station_id AS person_id, k.name AS title, e.start_date, e.stop_date AS end_date
 FROM employment e LEFT JOIN employment_kind k ON k.code = e.employment_id
 GO
+-- page_user_access: a user may be suspended; the reset password may be a person's national code or mobile number.
+IF COL_LENGTH('users','suspended') IS NULL ALTER TABLE users ADD suspended nvarchar(1) NOT NULL DEFAULT '0'
+GO
+IF COL_LENGTH('personnel','national_code') IS NULL ALTER TABLE personnel ADD national_code nvarchar(20) NULL
+GO
+IF COL_LENGTH('personnel','mobile') IS NULL ALTER TABLE personnel ADD mobile nvarchar(20) NULL
+GO
+-- page_change_password: the users' passwords as the page reads and writes them ([TimeWork2].[dbo].[userinfo]: the
+-- user id and password as bytes, logindisabled 'true' for a deleted user), over the users table the login reads
+-- (so the table of that name that db/40_pages.sql makes, which no login reads, gives way to it).
+DROP TABLE IF EXISTS userinfo
+GO
+CREATE VIEW userinfo AS
+SELECT user_id AS id, user_id AS User_ID, password AS pass, CASE WHEN deleted = 1 THEN 'true' ELSE 'false' END AS logindisabled FROM users
+GO
