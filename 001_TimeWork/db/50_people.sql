@@ -343,3 +343,55 @@ GO
 CREATE VIEW userinfo AS
 SELECT user_id AS id, user_id AS User_ID, password AS pass, CASE WHEN deleted = 1 THEN 'true' ELSE 'false' END AS logindisabled FROM users
 GO
+-- select2: a person's user name (the picker's order), sub-system (the section he is filed under) and uprow.
+IF COL_LENGTH('personnel','username') IS NULL ALTER TABLE personnel ADD username nvarchar(100) NULL
+GO
+IF COL_LENGTH('personnel','sub_system') IS NULL ALTER TABLE personnel ADD sub_system int NULL
+GO
+IF COL_LENGTH('personnel','uprow') IS NULL ALTER TABLE personnel ADD uprow int NOT NULL DEFAULT 0
+GO
+-- page_personnel_select: the picker's people (personel_data: mid, mGuid, name, end_work_date 'yyyy/MM', deleted,
+-- returned and merit children), sections (Mas_Section), each person's days with section, position, work group,
+-- rotation, employment and group (Mas_PDay: TypeId the person) and, in the lite version, work places (personel_money).
+IF OBJECT_ID(N'personel_data') IS NULL
+CREATE TABLE personel_data (
+    mid int NOT NULL PRIMARY KEY,
+    mGuid nvarchar(50) NULL,
+    name nvarchar(200) NULL,
+    end_work_date nvarchar(10) NULL,
+    IsDeleted int NOT NULL DEFAULT 0,
+    Is_Return_Child int NOT NULL DEFAULT 0,
+    Is_Merit_Child int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'Mas_Section') IS NULL
+CREATE TABLE Mas_Section (
+    SectionCode int NOT NULL PRIMARY KEY,
+    SectionName nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'Mas_PDay') IS NULL
+CREATE TABLE Mas_PDay (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TypeId int NOT NULL,
+    workdate nvarchar(10) NOT NULL,
+    SectionId int NULL,
+    PositCode int NULL,
+    WorkGroup int NULL,
+    Rotatory int NULL,
+    Employment int NULL,
+    group_personel int NULL,
+    IsDeleted int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'personel_money') IS NULL
+CREATE TABLE personel_money (
+    mid_pid int NOT NULL PRIMARY KEY,
+    work_place int NOT NULL DEFAULT 0,
+    section_id int NULL
+)
+GO
+-- page_section_person_edit: [hrm].date_2_int, a Persian date 'yyyy/MM/dd' as the number yyyyMMdd (MariaDB's dialect).
+CREATE FUNCTION date_2_int(d varchar(10)) RETURNS int DETERMINISTIC
+RETURN CAST(REPLACE(d, '/', '') AS SIGNED)
+GO
