@@ -395,3 +395,94 @@ GO
 CREATE FUNCTION date_2_int(d varchar(10)) RETURNS int DETERMINISTIC
 RETURN CAST(REPLACE(d, '/', '') AS SIGNED)
 GO
+-- page_job_unit, page_job_person_add, page_job_person_edit: the job units as a tree by code (job_unit, signoff -1
+-- when deleted; the root's code is the setting auto_job_unit), their serial groups (sn_code), the organisation's
+-- order (organize), the posts of a unit (job_person), who holds a post from when (job_person_log, dates as datetime),
+-- the people (emp_person) and their photos (emp_photo), the levels of a post (job_level), a unit's children
+-- (job_child) and the option codes the pages list by kind (option_code).
+IF OBJECT_ID(N'job_unit') IS NULL
+CREATE TABLE job_unit (
+    job_unit_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    parent_id nvarchar(50) NOT NULL DEFAULT '',
+    job_unit_code nvarchar(50) NOT NULL,
+    job_unit nvarchar(200) NULL,
+    job_unit_order int NOT NULL DEFAULT 0,
+    head_id nvarchar(50) NULL,
+    signoff int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'sn_code') IS NULL
+CREATE TABLE sn_code (
+    sn_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    job_unit nvarchar(50) NULL,
+    sn_emp_number int NOT NULL DEFAULT 0,
+    emp_number int NOT NULL DEFAULT 0,
+    signoff int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'organize') IS NULL
+CREATE TABLE organize (
+    organ_code nvarchar(50) NOT NULL PRIMARY KEY,
+    parent_id nvarchar(50) NULL,
+    organ_order int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'job_person') IS NULL
+CREATE TABLE job_person (
+    job_person_row nvarchar(50) NOT NULL PRIMARY KEY,
+    job_person_code nvarchar(50) NULL,
+    job_person_title nvarchar(200) NULL,
+    job_unit_code nvarchar(50) NULL,
+    signoff int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'job_person_log') IS NULL
+CREATE TABLE job_person_log (
+    job_person_log_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    job_person_row nvarchar(50) NOT NULL,
+    job_person_code nvarchar(50) NULL,
+    job_person_level_id nvarchar(50) NULL,
+    job_person_title nvarchar(200) NULL,
+    job_person_log_date datetime NULL,
+    job_person_log_detail nvarchar(4000) NULL,
+    signoff int NOT NULL DEFAULT 0,
+    log_user nvarchar(100) NULL,
+    layoff_date datetime NULL
+)
+GO
+IF OBJECT_ID(N'emp_person') IS NULL
+CREATE TABLE emp_person (
+    job_person_row nvarchar(50) NOT NULL PRIMARY KEY,
+    emp_name nvarchar(200) NULL,
+    layoff_date datetime NULL,
+    birthday nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'emp_photo') IS NULL
+CREATE TABLE emp_photo (
+    job_person_row nvarchar(50) NOT NULL PRIMARY KEY,
+    photo varbinary(max) NULL
+)
+GO
+IF OBJECT_ID(N'job_level') IS NULL
+CREATE TABLE job_level (
+    level_id int NOT NULL PRIMARY KEY,
+    level_name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'job_child') IS NULL
+CREATE TABLE job_child (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    job_unit_code nvarchar(50) NULL,
+    job_child_code nvarchar(50) NULL,
+    job_child_child nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'option_code') IS NULL
+CREATE TABLE option_code (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    kind nvarchar(100) NOT NULL,
+    code nvarchar(50) NOT NULL,
+    title nvarchar(200) NULL
+)
+GO

@@ -106,7 +106,7 @@ namespace TimeWork
         public static string lbl_child_work_unit = "";
         public static string sec_level = "";
         public static string page_error_log_for_FastReports = "";
-        public static char[] split_3 = new char[0];
+        public static char[] split_3 = { ',' };   // the separator of the people in a list (page_job_person_add); the program chose the comma
 
         // attendance calculation
         public static int w_min_da;

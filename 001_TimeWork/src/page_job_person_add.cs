@@ -112,7 +112,7 @@ namespace TimeWork
                     {
                         if (multi)
                         {
-                            link.DoCommand("update job_person_log set job_person_code='" + job_id + "',job_person_level_id='" + job_level + "',job_person_title='" + work_class.return_tool_data("select isnull(job_person_title,'') from job_person where job_person_code='" + job_id + "' and signoff=0;") + "',job_person_log_date='" + system_tool.format_date(date) + "',job_person_log_detail='" + sql_text(detail) + "' where job_person_log_date='" + system_tool.format_date(date) + "' and job_person_row='" + sql_text(result_row[i]) + "';", null);
+                            link.DoCommand("update job_person_log set job_person_code='" + job_id + "',job_person_level_id='" + job_level + "',job_person_title='" + work_class.return_tool_data("select isnull(job_person_title,'') from job_person where job_person_code='" + job_id + "' and signoff=0;") + "',job_person_log_date='" + system_tool.format_date(date) + "',job_person_log_detail='" + sql_text(detail) + "' where job_person_log_date='" + system_tool.format_date(date) + "' and job_person_row='" + sql_text(result_row[i]) + "';");
                         }
                         else
                         {
@@ -122,7 +122,7 @@ namespace TimeWork
 
                     //修改
                     link.DoCommand("insert into job_person_log(job_person_row,job_person_code,job_person_level_id,job_person_title,job_person_log_date,job_person_log_detail,signoff,log_user )values(" +
-                        "'" + sql_text(result_row[i]) + "','" + job_id + "','" + job_level + "','" + work_class.return_tool_data("select isnull(job_person_title,'') from job_person where job_person_code='" + job_id + "' and signoff=0;") + "','" + system_tool.format_date(date) + "','" + sql_text(detail) + "',0,'" + page_security.get_account() + "');", null);
+                        "'" + sql_text(result_row[i]) + "','" + job_id + "','" + job_level + "','" + work_class.return_tool_data("select isnull(job_person_title,'') from job_person where job_person_code='" + job_id + "' and signoff=0;") + "','" + system_tool.format_date(date) + "','" + sql_text(detail) + "',0,'" + page_security.get_account() + "');");
 
                     file_utility.write_picture("emp_photo", result_row[i], "");
 

@@ -86,7 +86,7 @@ namespace TimeWork
 
             //修改
             if (link.DoCommand("insert into job_person_log(job_person_row,job_person_code,job_person_level_id,job_person_title,job_person_log_date,job_person_log_detail,signoff,log_user ) " +
-                "values('"+sql_text(row)+ "','" + job_id + "','" + sql_text(job_level_id) + "','" + work_class.return_tool_data("select isnull(job_person_title,'') from job_person where job_person_code='" + job_id + "' and signoff=0;") + "','" + system_tool.format_date(date) + "','" + sql_text(detail) + "',0,'" + page_security.get_account() + "');", null) == -1)
+                "values('"+sql_text(row)+ "','" + job_id + "','" + sql_text(job_level_id) + "','" + work_class.return_tool_data("select isnull(job_person_title,'') from job_person where job_person_code='" + job_id + "' and signoff=0;") + "','" + system_tool.format_date(date) + "','" + sql_text(detail) + "',0,'" + page_security.get_account() + "');") == -1)
                 return "失敗，請聯絡系統管理單位";
 
             file_utility.write_picture("emp_photo", prow,"");

@@ -87,7 +87,7 @@ namespace TimeWork
                 int dr_cnt_tmp = 0;
                 if (dr_cnt.Length != 0)
                 {
-                    dr_cnt_tmp = int.Parse(dr_cnt[0][0].ToString());
+                    dr_cnt_tmp = int.Parse(dr_cnt[0][1].ToString());
                 }
 
                 cnt_sum = cnt_sum + (dr_cnt_tmp + sum_tmp);
