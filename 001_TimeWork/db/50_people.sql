@@ -486,3 +486,61 @@ CREATE TABLE option_code (
     title nvarchar(200) NULL
 )
 GO
+-- page_job: the organisation's units as a tree (lib_unit: p_id the parent's code, NULL for the root; en 'True' in
+-- use; the planned head count), their job titles (lib_job_title), the people (cons_constitution), who is in which
+-- unit (cons_unit_job) and the placements the page ends or moves (cons_relation_jobs: stimes/stime when it began,
+-- dtime the minutes it lasted once ended).
+IF OBJECT_ID(N'lib_unit') IS NULL
+CREATE TABLE lib_unit (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    p_id nvarchar(50) NULL,
+    code int NOT NULL,
+    name nvarchar(200) NULL,
+    description nvarchar(4000) NULL,
+    icon nvarchar(200) NULL,
+    path_icon nvarchar(200) NULL,
+    url nvarchar(400) NULL,
+    ver nvarchar(50) NULL,
+    en nvarchar(10) NOT NULL DEFAULT 'True',
+    cnt_personel int NULL,
+    sort int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'lib_job_title') IS NULL
+CREATE TABLE lib_job_title (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    unit_id int NULL,
+    en nvarchar(10) NOT NULL DEFAULT 'True'
+)
+GO
+IF OBJECT_ID(N'cons_constitution') IS NULL
+CREATE TABLE cons_constitution (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    url nvarchar(400) NULL,
+    gender nvarchar(10) NULL,
+    postal_code nvarchar(20) NULL,
+    tell nvarchar(50) NULL,
+    description nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'cons_unit_job') IS NULL
+CREATE TABLE cons_unit_job (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code nvarchar(50) NULL,
+    unit_id int NULL,
+    cons_id int NULL
+)
+GO
+IF OBJECT_ID(N'cons_relation_jobs') IS NULL
+CREATE TABLE cons_relation_jobs (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code nvarchar(50) NULL,
+    dcons_id int NULL,
+    dunit_id int NULL,
+    stimes datetime NULL,
+    stime datetime NULL,
+    dtime int NULL
+)
+GO

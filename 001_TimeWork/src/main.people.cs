@@ -18,6 +18,8 @@ namespace TimeWork
             HttpContext.Current.Session["select_sections"] = sections == "" ? "0" : sections;
             // The kind of access the ZalleRex pages check (WebApp.ast.Session_Value("_access")): any kind the user holds.
             HttpContext.Current.Session["_access"] = (int)user.access_kind.all;
+            // The user's level in the organisation, under the session key the setting sec_level names (page_job): 0, all of it.
+            HttpContext.Current.Session[options.sec_level] = "0";
         }
     }
 }

@@ -16,7 +16,8 @@ namespace TimeWork
         /// </summary>
         public static string load_page(string page, out string menu_id, string org, user.access_kind kind, string title)
         {
-            menu_id = new MSSQL().ExecuteScalar("select ACT_row_id from activity where ACT_no = N'" + page.Replace("'", "''") + ".aspx'");
+            DataTable dt = new MSSQL().Select("select ACT_row_id from activity where ACT_no = @p", "@p", page + ".aspx");
+            menu_id = dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
             string err;
             return user.check_access_this_page(false, org, kind, out err) == "1" ? "1" : err;
         }

@@ -55,7 +55,7 @@ namespace TimeWork
             string user_jobs = "";
 
             DataTable dt = m.Select("SELECT         lu.id, lu.p_id, lu.name, lu.description, lu.icon, lu.url, lu.ver, lu.en",
-                    "lib_unit",
+                    "lib_unit lu",
                     "where lu.en= N'True' order by lu.name");
 
             DataTable dj = m.Select("SELECT         jobs.id, jobs.name, lu.url,p_id ",
@@ -99,7 +99,7 @@ namespace TimeWork
                 if (dr[i]["n_cnt"].ToString()=="")
                     dr[i]["n_cnt"]=0;
 
-                int xd=int.Parse(dr[i]["cnt"].ToString()) + sum_node(ref dt, dr[i]["code"].ToString());
+                int xd=int.Parse(dr[i]["cnt"].ToString()) + sum_node(ref dt, "'" + dr[i]["code"].ToString() + "'");
                 dr[i]["n_cnt"]=xd;
                 
                 //تجمیع تعداد نفرات

@@ -61,7 +61,8 @@ namespace ZalleRex
         /// <summary>The name of a position (tbl_positions).</summary>
         public static string position_type(int position_id)
         {
-            return new MSSQL().ExecuteScalar("select name from tbl_positions where id = " + position_id);
+            DataTable dt = new MSSQL().Select("select name from tbl_positions where id = @p", "@p", position_id);
+            return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
         }
     }
 
