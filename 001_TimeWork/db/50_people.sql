@@ -544,3 +544,15 @@ CREATE TABLE cons_relation_jobs (
     dtime int NULL
 )
 GO
+-- page_workgroup: a work group's rights, each list a comma list of wfnc's access codes.
+IF OBJECT_ID(N'form_access') IS NULL
+CREATE TABLE form_access (
+    code int NOT NULL PRIMARY KEY,
+    access nvarchar(4000) NOT NULL DEFAULT '',
+    exca_access nvarchar(4000) NOT NULL DEFAULT '',
+    read_access nvarchar(4000) NOT NULL DEFAULT '',
+    report_access nvarchar(4000) NOT NULL DEFAULT '',
+    exca_report_access nvarchar(4000) NOT NULL DEFAULT '',
+    holiday_access nvarchar(4000) NOT NULL DEFAULT ''
+)
+GO

@@ -20,6 +20,8 @@ namespace TimeWork
             HttpContext.Current.Session["_access"] = (int)user.access_kind.all;
             // The user's level in the organisation, under the session key the setting sec_level names (page_job): 0, all of it.
             HttpContext.Current.Session[options.sec_level] = "0";
+            // The session's key that page_workgroup hands to wfnc.chekey.
+            HttpContext.Current.Session["chkey"] = System.Guid.NewGuid().ToString("N");
         }
     }
 }

@@ -171,7 +171,7 @@ namespace TimeWork
             string access_holiday = "";
             string access_others = "";
 
-            wfnc.array_struct[] d = wfnc.ConvertStringToJson(data);
+            wfnc.array_struct[] d = wfnc.get_array(data);
             for (int i = 0; i < d.Length; i++)
             {
                 string val = d[i].str2;
