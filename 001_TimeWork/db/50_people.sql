@@ -556,3 +556,32 @@ CREATE TABLE form_access (
     holiday_access nvarchar(4000) NOT NULL DEFAULT ''
 )
 GO
+-- wuc_assign_unassign_select: the employees' company, class, unit, technical unit and post, and the tables of those
+-- (ID, Title) the picker lists by key (/A Branch, /B Company, /C Class, /E Post, /G Groups; /D Unit is unit, given a Title).
+IF COL_LENGTH('STAFF','company_id') IS NULL ALTER TABLE STAFF ADD company_id int NULL
+GO
+IF COL_LENGTH('STAFF','class_id') IS NULL ALTER TABLE STAFF ADD class_id int NULL
+GO
+IF COL_LENGTH('STAFF','unit_id') IS NULL ALTER TABLE STAFF ADD unit_id int NULL
+GO
+IF COL_LENGTH('STAFF','tech_id') IS NULL ALTER TABLE STAFF ADD tech_id int NULL
+GO
+IF COL_LENGTH('STAFF','post_id') IS NULL ALTER TABLE STAFF ADD post_id int NULL
+GO
+IF COL_LENGTH('unit','Title') IS NULL ALTER TABLE unit ADD Title nvarchar(200) NULL
+GO
+IF OBJECT_ID(N'Branch') IS NULL
+CREATE TABLE Branch (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(200) NULL)
+GO
+IF OBJECT_ID(N'Company') IS NULL
+CREATE TABLE Company (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(200) NULL)
+GO
+IF OBJECT_ID(N'Class') IS NULL
+CREATE TABLE Class (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(200) NULL)
+GO
+IF OBJECT_ID(N'Post') IS NULL
+CREATE TABLE Post (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(200) NULL)
+GO
+IF OBJECT_ID(N'Groups') IS NULL
+CREATE TABLE Groups (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(200) NULL)
+GO
