@@ -147,5 +147,84 @@ namespace TimeWork.Tests
                 Assert.Contains("\"L" + mark + "\",\"d" + mark + "\",\"1,2\",\"\",\"1\"", level);
             }
         }
+
+        static HttpClient login(string name, string password)
+        {
+            LoginTests.ensure_started();
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"" + name + ";" + password + "\"}");
+            return c;
+        }
+
+        [Fact]
+        public void a_section_with_people_is_kept_until_its_placements_are_removed()
+        {
+            int id = 100000 + new Random().Next(800000), sec = id, prow = id;
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, user_acts) VALUES (@i, @n, N'pw', N'sec', N'')", "@i", id, "@n", "sec" + id);
+            db().DoCommand("INSERT INTO user_access (user_id, tab, owner, sid) VALUES (@i, N'read', N'0', N''), (@i, N'person_data_info', N'0', N''), (@i, N'section', N'0', @s)", "@i", id, "@s", sec.ToString());
+            db().DoCommand("INSERT INTO Section (code, sec_name, section_id, sort) VALUES (@s, @n, 0, 1)", "@s", sec, "@n", "S" + id);
+            using (var c = login("sec" + id, "pw"))
+            {
+                Assert.Contains("S" + id, LoginTests.post(c, "page_section.aspx/load", "{}"));
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":" + sec + ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"1403/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
+                Assert.Contains("1403/01/05", LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + sec + ",\"all\":0}"));
+                Assert.Contains("warning|", LoginTests.post(c, "page_section.aspx/delete", "{\"code\":" + sec + "}"));
+                string row = db().Select("SELECT row_id FROM hrm_job_person WHERE person_id=@p", "@p", prow).Rows[0][0].ToString();
+                Assert.Contains("success|", LoginTests.post(c, "page_section.aspx/delete_personel", "{\"row\":\"" + row + "\"}"));
+                Assert.Contains("success|", LoginTests.post(c, "page_section.aspx/delete", "{\"code\":" + sec + "}"));
+            }
+            Assert.Equal(0, db().Select("SELECT code FROM Section WHERE code=@s", "@s", sec).Rows.Count);
+        }
+
+        [Fact]
+        public void a_reset_password_is_the_personnel_code_and_a_changed_one_is_the_one_the_login_takes()
+        {
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO personnel (prow, pid, fname, lname) VALUES (@p, @pid, N'r', N's')", "@p", id, "@pid", "9" + id);
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, prow, user_acts) VALUES (@i, @n, N'123', N'pw', @i, N';1;')", "@i", id, "@n", "pw" + id);
+            using (var c = admin())
+            {
+                Assert.Contains("رمز مدیر سیستم", LoginTests.post(c, "page_user_access.aspx/reset_password", "{\"prow\":1}"));
+                Assert.Contains("رمز عبور کد پرسنلی شد", LoginTests.post(c, "page_user_access.aspx/reset_password", "{\"prow\":" + id + "}"));
+            }
+            using (var c = login("pw" + id, "9" + id))
+            {
+                Assert.Equal("{\"d\":\"FAILED\"}", LoginTests.post(c, "page_change_password.aspx/save", "{\"pass\":\"123\",\"new_pass\":\"456\"}"));
+                Assert.Equal("{\"d\":\"FAILED2\"}", LoginTests.post(c, "page_change_password.aspx/save", "{\"pass\":\"123\",\"new_pass\":\"abc\"}"));
+            }
+            db().DoCommand("UPDATE users SET password=N'123' WHERE user_id=@i", "@i", id);
+            using (var c = login("pw" + id, "123"))
+                Assert.Equal("{\"d\":\"OK\"}", LoginTests.post(c, "page_change_password.aspx/save", "{\"pass\":\"123\",\"new_pass\":\"456\"}"));
+            using (var c = login("pw" + id, "456"))
+                Assert.Contains("\"1\",\"1\",", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"pw" + id + ";456\"}"));
+        }
+
+        [Fact]
+        public void a_work_group_keeps_the_rights_it_is_given()
+        {
+            using (var c = admin())
+            {
+                Assert.Contains("عملیات با موفقیت", LoginTests.post(c, "page_workgroup.aspx/save", "{\"code\":\"0\",\"data\":\"[{\\\"str1\\\":\\\"" + wfnc.read_formmonitoring1 + "\\\",\\\"str2\\\":\\\"1\\\"}]\"}"));
+                string code = db().Select("SELECT MAX(code) FROM form_access").Rows[0][0].ToString();
+                string load = LoginTests.post(c, "page_workgroup.aspx/load", "{\"code\":" + code + "}");
+                Assert.Contains("\\\"read_formmonitoring1\\\":\\\"1\\\"", load);
+                Assert.Contains("\\\"read_formmonitoring2\\\":\\\"0\\\"", load);
+            }
+        }
+
+        [Fact]
+        public void a_post_holder_is_not_entered_twice_on_one_day()
+        {
+            string row = "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string save = "{\"row\":\"" + row + "\",\"prow\":\"" + row + "\",\"job_id\":1,\"job_level_id\":\"{0}\",\"job_title\":\"\",\"date\":\"{1}\",\"detail\":\"\"}";
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"請選擇部屬位置！\"}", LoginTests.post(c, "page_job_person_edit.aspx/save", save.Replace("{0}", "").Replace("{1}", "1403/02/01")));
+                Assert.Equal("{\"d\":\"生效日 為空白，請選擇日期！\"}", LoginTests.post(c, "page_job_person_edit.aspx/save", save.Replace("{0}", "1").Replace("{1}", "1403/02/41")));
+                Assert.Equal("{\"d\":\"成功\"}", LoginTests.post(c, "page_job_person_edit.aspx/save", save.Replace("{0}", "1").Replace("{1}", "1403/02/01")));
+                Assert.Contains("請變更生效日", LoginTests.post(c, "page_job_person_edit.aspx/save", save.Replace("{0}", "1").Replace("{1}", "1403/02/01")));
+                Assert.Contains("\\\"job_person_row\\\":\\\"" + row, LoginTests.post(c, "page_job_person_edit.aspx/load", "{\"row\":\"" + row + "\"}"));
+            }
+        }
     }
 }
