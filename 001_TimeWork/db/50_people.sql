@@ -585,3 +585,34 @@ GO
 IF OBJECT_ID(N'Groups') IS NULL
 CREATE TABLE Groups (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(200) NULL)
 GO
+-- page_personnel_delete: the staff file's number (parvande), name, code, names, photo and signature, and the
+-- deleted staff kept with who deleted them, when and from where.
+IF COL_LENGTH('STAFF','parvande') IS NULL ALTER TABLE STAFF ADD parvande nvarchar(50) NULL
+GO
+IF COL_LENGTH('STAFF','name') IS NULL ALTER TABLE STAFF ADD name nvarchar(200) NULL
+GO
+IF COL_LENGTH('STAFF','code') IS NULL ALTER TABLE STAFF ADD code nvarchar(50) NULL
+GO
+IF COL_LENGTH('STAFF','fname') IS NULL ALTER TABLE STAFF ADD fname nvarchar(100) NULL
+GO
+IF COL_LENGTH('STAFF','lname') IS NULL ALTER TABLE STAFF ADD lname nvarchar(100) NULL
+GO
+IF COL_LENGTH('STAFF','pic') IS NULL ALTER TABLE STAFF ADD pic varbinary(max) NULL
+GO
+IF COL_LENGTH('STAFF','sig') IS NULL ALTER TABLE STAFF ADD sig varbinary(max) NULL
+GO
+IF OBJECT_ID(N'Staff_Delete') IS NULL
+CREATE TABLE Staff_Delete (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Staff_ID nvarchar(50) NULL,
+    code nvarchar(50) NULL,
+    fname nvarchar(100) NULL,
+    lname nvarchar(100) NULL,
+    Detail nvarchar(max) NULL,
+    Date_Del nvarchar(10) NULL,
+    User_Del nvarchar(100) NULL,
+    IP_Del nvarchar(50) NULL,
+    pic varbinary(max) NULL,
+    sig varbinary(max) NULL
+)
+GO

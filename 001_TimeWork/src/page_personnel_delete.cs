@@ -30,9 +30,11 @@ namespace TimeWork {
 
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(string prow, string by_io) {
+#if OBFUSCATED_LOOKUPS
             if (fnc.cstr(prow) == "") {
                 return GF_F.perO("O43");
             }
+#endif
             MSSQL obj_sql = new MSSQL();
             bool opened = obj_sql.Connect();
             DataTable dt = obj_sql.Select("SELECT * FROM Staff WHERE ID=" + sql_id(prow));
@@ -63,10 +65,12 @@ namespace TimeWork {
             } catch {
             }
             int okdo = obj_sql.DoCommand("DELETE FROM Staff WHERE ID=" + sql_id(prow) + "", false);
+#if OBFUSCATED_LOOKUPS
             if (fnc.cstr(by_io) == GF_F.perO("O58")) {
                 int okio = obj_sql.DoCommand("DELETE FROM Staff_Report WHERE Mokan_ID=" + Convert.ToString(dt.Rows[0]["code"]) + " AND (But=0 OR But IS NULL)", false);
                 int okio1 = obj_sql.DoCommand("DELETE FROM ID_User WHERE Mokan_ID=" + Convert.ToString(dt.Rows[0]["code"]) + "", false);
             }
+#endif
             obj_sql.Disconnect();
             return fnc.cstr(1);
         }
