@@ -616,3 +616,30 @@ CREATE TABLE Staff_Delete (
     sig varbinary(max) NULL
 )
 GO
+-- page_attendance_sub_report_group: who was in which section when (attendance_view, over hrm_job_person: code_melli
+-- the person's number, num_code_p the person, num_code_b and code_section the section, name1 and group_name its
+-- name and kind), the kinds of sub-report it offers (tbl_attendance_report_setting; activity, empty, is the column
+-- its "kind not in (activity)" compares) and the help texts of the report columns (tbl_exp_help).
+CREATE VIEW attendance_view AS
+SELECT j.row_id, p.pid AS code_melli, j.person_id AS num_code_p, j.section_id AS num_code_b, j.section_id AS code_section,
+    s.sec_name AS name1, s.sec_kind AS group_name, s.code AS group_code, j.start_date AS date_from, COALESCE(j.end_date, '9999/12/29') AS date_to
+FROM hrm_job_person j LEFT JOIN people p ON p.[row] = j.person_id LEFT JOIN Section s ON s.code = j.section_id
+GO
+IF OBJECT_ID(N'tbl_attendance_report_setting') IS NULL
+CREATE TABLE tbl_attendance_report_setting (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    kind nvarchar(50) NOT NULL,
+    caption nvarchar(200) NULL,
+    visible nvarchar(5) NOT NULL DEFAULT 'true',
+    activity nvarchar(50) NOT NULL DEFAULT ''
+)
+GO
+INSERT INTO tbl_attendance_report_setting (kind, caption) VALUES (N'shift', N'شیفت'), (N'track_num', N'تاخیر'), (N'absent', N'غیبت'), (N'ot', N'اضافه کار')
+GO
+IF OBJECT_ID(N'tbl_exp_help') IS NULL
+CREATE TABLE tbl_exp_help (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(400) NULL,
+    text nvarchar(4000) NULL
+)
+GO
