@@ -44,10 +44,10 @@ namespace TimeWork
             }
 
             string error;
-            // options.name_org must hold an integer, or int.Parse throws.
-            result[0] = persons.read_job(int.Parse(options.name_org), job_id, out error);
+            // the organisation's number: name_org holds its name in this version, which gives 0
+            result[0] = persons.read_job(fnc.cint(options.name_org), job_id, out error);
 
-            result[4] = job.list(int.Parse(options.name_org));
+            result[4] = job.list(fnc.cint(options.name_org));
 
             return result;
 

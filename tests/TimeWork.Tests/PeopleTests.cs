@@ -226,5 +226,23 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"job_person_row\\\":\\\"" + row, LoginTests.post(c, "page_job_person_edit.aspx/load", "{\"row\":\"" + row + "\"}"));
             }
         }
+
+        [Fact]
+        public void a_deleted_staff_member_is_kept_with_who_deleted_him_and_a_post_lists_its_holders()
+        {
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO STAFF (ID, DISPLAY_NAME, parvande, name, code, fname, lname) VALUES (@i, N'd', N'12', N'del', @c, N'f', N'l')", "@i", id, "@c", "c" + id);
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":[\"۱۲\",\"del\"]}", LoginTests.post(c, "page_personnel_delete.aspx/load", "{\"prow\":\"" + id + "\"}"));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_personnel_delete.aspx/save", "{\"prow\":\"" + id + "\",\"by_io\":\"\"}"));
+                db().DoCommand("INSERT INTO hrm_job_person (person_id, section_id, position_id, start_date) VALUES (@i, 1, @i, '1403/01/01')", "@i", id);
+                Assert.Contains("\\\"person_id\\\":\\\"" + id, LoginTests.post(c, "page_person_job.aspx/load", "{\"job_id\":" + id + "}"));
+            }
+            Assert.Equal(0, db().Select("SELECT ID FROM STAFF WHERE ID=@i", "@i", id).Rows.Count);
+            DataTable kept = db().Select("SELECT code, User_Del FROM Staff_Delete WHERE Staff_ID=@i", "@i", id.ToString());
+            Assert.Equal("c" + id, kept.Rows[0]["code"].ToString());
+            Assert.NotEqual("", kept.Rows[0]["User_Del"].ToString());
+        }
     }
 }
