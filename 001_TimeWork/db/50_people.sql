@@ -391,8 +391,9 @@ CREATE TABLE personel_money (
     section_id int NULL
 )
 GO
--- page_section_person_edit: [hrm].date_2_int, a Persian date 'yyyy/MM/dd' as the number yyyyMMdd (MariaDB's dialect).
-CREATE FUNCTION date_2_int(d varchar(10)) RETURNS int DETERMINISTIC
+-- page_section_person_edit: [hrm].date_2_int (the function hrm_date_2_int, as the stand-in names another schema's
+-- functions), a Persian date 'yyyy/MM/dd' as the number yyyyMMdd (MariaDB's dialect).
+CREATE FUNCTION hrm_date_2_int(d varchar(10)) RETURNS int DETERMINISTIC
 RETURN CAST(REPLACE(d, '/', '') AS SIGNED)
 GO
 -- page_job_unit, page_job_person_add, page_job_person_edit: the job units as a tree by code (job_unit, signoff -1

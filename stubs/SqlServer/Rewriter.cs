@@ -483,6 +483,9 @@ namespace TimeWork.SqlServer
                 if (t.IsName && next != null && next.IsOp(".") && next2 != null && next2.IsName && !(i + 3 < l.Count && l[i + 3].IsOp(".")) && table_place(o)
                     && !t.text.Equals("information_schema", StringComparison.OrdinalIgnoreCase))
                 { o.Add(new Tok('q', t.text + "_" + next2.text)); i += 2; continue; }  // schema.table (other than dbo): the table schema_table
+                if (t.IsName && next != null && next.IsOp(".") && next2 != null && next2.IsName && i + 3 < l.Count && l[i + 3].kind == 'g' && !table_place(o)
+                    && !t.text.Equals("information_schema", StringComparison.OrdinalIgnoreCase))
+                { o.Add(new Tok('q', t.text + "_" + next2.text)); i += 2; continue; }  // schema.f(...) (other than dbo): the function schema_f
                 if (t.Is("WITH") && next != null && next.kind == 'g' && next.items.Count > 0 && next.items.All(x => x.IsOp(",") || x.kind == 'w' && Hints.Contains(x.text) || x.kind == 'g')) { i++; continue; }
                 if (t.kind == 'g' && t.items.Count == 1 && t.items[0].kind == 'w' && Hints.Contains(t.items[0].text) && o.Count > 0 && o[o.Count - 1].IsName) continue;
                 if (t.IsName && next != null && next.kind == 'g' && next.items.Count == 0 && o.Count > 0 && (o[o.Count - 1].Is("FROM") || o[o.Count - 1].Is("JOIN")))
