@@ -235,3 +235,399 @@ CREATE TABLE user_access (
 GO
 INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'read', N'0', N''), (1, N'person_data_info', N'0', N''), (1, N'section', N'0', N'')
 GO
+-- s4-people2
+-- page_section: the sections as a tree (section_id the parent, sort the order among siblings, 1792 the
+-- organisation's root), their kind (w_cmd: 1 director .. 5 expert), head (once_person) and planned head count;
+-- the head given apart (Section_Node_Admin). The people in a section are the placements of hrm_job_person:
+-- v_personnel_noro lists them (a span that has not ended ends on w_date.end_date, 9999/12/29), v_personnel the
+-- current ones, Section_Node_Cnt the current count of each section (for each user, as refresh_cnt reads it).
+IF OBJECT_ID(N'Section') IS NULL
+CREATE TABLE Section (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    sec_name nvarchar(200) NULL,
+    section_id int NOT NULL DEFAULT 0,
+    sort int NOT NULL DEFAULT 0,
+    once_person nvarchar(200) NULL,
+    section_select nvarchar(200) NULL,
+    section_up nvarchar(200) NULL,
+    section_code nvarchar(50) NULL,
+    cnt_max int NOT NULL DEFAULT 0,
+    sec_kind nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'Section_Node_Admin') IS NULL
+CREATE TABLE Section_Node_Admin (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    section_id int NOT NULL,
+    admin_id nvarchar(200) NULL
+)
+GO
+CREATE VIEW v_personnel_noro AS
+SELECT j.row_id, j.start_date AS eff_start, j.person_id AS modir_id, CONCAT(COALESCE(p.fname, ''), ' ', COALESCE(p.lname, '')) AS modir,
+    j.job_title AS onvan_amoor, COALESCE(j.end_date, '9999/12/29') AS eff_end, t.name AS job_rate, j.section_id AS section_codes, j.section_id AS section_code
+FROM hrm_job_person j LEFT JOIN personnel p ON p.prow = j.person_id LEFT JOIN tbl_positions t ON t.id = j.position_id
+GO
+CREATE VIEW v_personnel AS
+SELECT j.person_id AS prow, j.section_id AS section_code, j.position_id, j.job_title FROM hrm_job_person j WHERE j.end_date IS NULL
+GO
+CREATE VIEW Section_Node_Cnt AS
+SELECT s.code, s.code AS section_id, s.code AS sec_id, s.section_id AS section_up, s.cnt_max,
+    (SELECT COUNT(*) FROM hrm_job_person j WHERE j.section_id = s.code AND j.end_date IS NULL) AS cnt_order, '9999/12/29' AS eff_end, u.user_id
+FROM Section s CROSS JOIN users u
+GO
+CREATE VIEW v_Section AS
+SELECT s.code AS secId, s.once_person AS once_person1, u.sec_name AS secUp, s.sec_name AS sectionName, s.section_code AS sectionCode,
+    s.cnt_max AS cntMax, s.sec_kind AS sectionKind, (SELECT COUNT(*) FROM hrm_job_person j WHERE j.section_id = s.code AND j.end_date IS NULL) AS cntEff,
+    s.once_person AS mdir_id, (SELECT MAX(a.admin_id) FROM Section_Node_Admin a WHERE a.section_id = s.code) AS admin_id
+FROM Section s LEFT JOIN Section u ON u.code = s.section_id
+GO
+-- page_taskwork_new: the kinds of employment of the budget rows (sys_adv.employment_kind): the grid a new kind
+-- starts with (pos_config_start), its head count (pos, at most one kind for each: pos_odd) and the fields its
+-- save writes by name (pos, title); the daily tasks of the grid (sys_adv.details).
+IF OBJECT_ID(N'sys_adv.employment_kind') IS NULL
+CREATE TABLE sys_adv.employment_kind (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    employment_kind_id int NULL,
+    pos_config_start nvarchar(4000) NULL,
+    pos nvarchar(50) NULL,
+    pos_odd int NULL,
+    title nvarchar(200) NULL
+)
+GO
+IF COL_LENGTH('sys_adv.details','pos') IS NULL ALTER TABLE sys_adv.details ADD pos nvarchar(200) NULL
+GO
+IF COL_LENGTH('sys_adv.details','is_title') IS NULL ALTER TABLE sys_adv.details ADD is_title nvarchar(1) NOT NULL DEFAULT '0'
+GO
+IF COL_LENGTH('sys_adv.details','employment_id') IS NULL ALTER TABLE sys_adv.details ADD employment_id int NULL
+GO
+IF COL_LENGTH('sys_adv.details','date') IS NULL ALTER TABLE sys_adv.details ADD date nvarchar(10) NULL
+GO
+IF COL_LENGTH('sys_adv.details','st') IS NULL ALTER TABLE sys_adv.details ADD st datetime NULL
+GO
+IF COL_LENGTH('sys_adv.details','ft') IS NULL ALTER TABLE sys_adv.details ADD ft datetime NULL
+GO
+-- ZalleRex/w.page.section: whether people may be added to a position; ZalleRex/person_employment: a person's
+-- employment spans (employment, which employment_add writes: station_id the person, employment_id the kind),
+-- as w_manage.load_timeline reads them.
+IF COL_LENGTH('tbl_positions','general_can_add') IS NULL ALTER TABLE tbl_positions ADD general_can_add int NOT NULL DEFAULT 1
+GO
+CREATE VIEW v_timeline AS
+SELECT e.station_id AS person_id, k.name AS title, e.start_date, e.stop_date AS end_date
+FROM employment e LEFT JOIN employment_kind k ON k.code = e.employment_id
+GO
+-- page_user_access: a user may be suspended; the reset password may be a person's national code or mobile number.
+IF COL_LENGTH('users','suspended') IS NULL ALTER TABLE users ADD suspended nvarchar(1) NOT NULL DEFAULT '0'
+GO
+IF COL_LENGTH('personnel','national_code') IS NULL ALTER TABLE personnel ADD national_code nvarchar(20) NULL
+GO
+IF COL_LENGTH('personnel','mobile') IS NULL ALTER TABLE personnel ADD mobile nvarchar(20) NULL
+GO
+-- page_change_password: the users' passwords as the page reads and writes them ([TimeWork2].[dbo].[userinfo]: the
+-- user id and password as bytes, logindisabled 'true' for a deleted user), over the users table the login reads
+-- (so the table of that name that db/40_pages.sql makes, which no login reads, gives way to it).
+DROP TABLE IF EXISTS userinfo
+GO
+CREATE VIEW userinfo AS
+SELECT user_id AS id, user_id AS User_ID, password AS pass, CASE WHEN deleted = 1 THEN 'true' ELSE 'false' END AS logindisabled FROM users
+GO
+-- select2: a person's user name (the picker's order), sub-system (the section he is filed under) and uprow.
+IF COL_LENGTH('personnel','username') IS NULL ALTER TABLE personnel ADD username nvarchar(100) NULL
+GO
+IF COL_LENGTH('personnel','sub_system') IS NULL ALTER TABLE personnel ADD sub_system int NULL
+GO
+IF COL_LENGTH('personnel','uprow') IS NULL ALTER TABLE personnel ADD uprow int NOT NULL DEFAULT 0
+GO
+-- page_personnel_select: the picker's people (personel_data: mid, mGuid, name, end_work_date 'yyyy/MM', deleted,
+-- returned and merit children), sections (Mas_Section), each person's days with section, position, work group,
+-- rotation, employment and group (Mas_PDay: TypeId the person) and, in the lite version, work places (personel_money).
+IF OBJECT_ID(N'personel_data') IS NULL
+CREATE TABLE personel_data (
+    mid int NOT NULL PRIMARY KEY,
+    mGuid nvarchar(50) NULL,
+    name nvarchar(200) NULL,
+    end_work_date nvarchar(10) NULL,
+    IsDeleted int NOT NULL DEFAULT 0,
+    Is_Return_Child int NOT NULL DEFAULT 0,
+    Is_Merit_Child int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'Mas_Section') IS NULL
+CREATE TABLE Mas_Section (
+    SectionCode int NOT NULL PRIMARY KEY,
+    SectionName nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'Mas_PDay') IS NULL
+CREATE TABLE Mas_PDay (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TypeId int NOT NULL,
+    workdate nvarchar(10) NOT NULL,
+    SectionId int NULL,
+    PositCode int NULL,
+    WorkGroup int NULL,
+    Rotatory int NULL,
+    Employment int NULL,
+    group_personel int NULL,
+    IsDeleted int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'personel_money') IS NULL
+CREATE TABLE personel_money (
+    mid_pid int NOT NULL PRIMARY KEY,
+    work_place int NOT NULL DEFAULT 0,
+    section_id int NULL
+)
+GO
+-- page_section_person_edit: [hrm].date_2_int (the function hrm_date_2_int, as the stand-in names another schema's
+-- functions), a Persian date 'yyyy/MM/dd' as the number yyyyMMdd (MariaDB's dialect).
+CREATE FUNCTION hrm_date_2_int(d varchar(10)) RETURNS int DETERMINISTIC
+RETURN CAST(REPLACE(d, '/', '') AS SIGNED)
+GO
+-- page_job_unit, page_job_person_add, page_job_person_edit: the job units as a tree by code (job_unit, signoff -1
+-- when deleted; the root's code is the setting auto_job_unit), their serial groups (sn_code), the organisation's
+-- order (organize), the posts of a unit (job_person), who holds a post from when (job_person_log, dates as datetime),
+-- the people (emp_person) and their photos (emp_photo), the levels of a post (job_level), a unit's children
+-- (job_child) and the option codes the pages list by kind (option_code).
+IF OBJECT_ID(N'job_unit') IS NULL
+CREATE TABLE job_unit (
+    job_unit_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    parent_id nvarchar(50) NOT NULL DEFAULT '',
+    job_unit_code nvarchar(50) NOT NULL,
+    job_unit nvarchar(200) NULL,
+    job_unit_order int NOT NULL DEFAULT 0,
+    head_id nvarchar(50) NULL,
+    signoff int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'sn_code') IS NULL
+CREATE TABLE sn_code (
+    sn_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    job_unit nvarchar(50) NULL,
+    sn_emp_number int NOT NULL DEFAULT 0,
+    emp_number int NOT NULL DEFAULT 0,
+    signoff int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'organize') IS NULL
+CREATE TABLE organize (
+    organ_code nvarchar(50) NOT NULL PRIMARY KEY,
+    parent_id nvarchar(50) NULL,
+    organ_order int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'job_person') IS NULL
+CREATE TABLE job_person (
+    job_person_row nvarchar(50) NOT NULL PRIMARY KEY,
+    job_person_code nvarchar(50) NULL,
+    job_person_title nvarchar(200) NULL,
+    job_unit_code nvarchar(50) NULL,
+    signoff int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'job_person_log') IS NULL
+CREATE TABLE job_person_log (
+    job_person_log_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    job_person_row nvarchar(50) NOT NULL,
+    job_person_code nvarchar(50) NULL,
+    job_person_level_id nvarchar(50) NULL,
+    job_person_title nvarchar(200) NULL,
+    job_person_log_date datetime NULL,
+    job_person_log_detail nvarchar(4000) NULL,
+    signoff int NOT NULL DEFAULT 0,
+    log_user nvarchar(100) NULL,
+    layoff_date datetime NULL
+)
+GO
+IF OBJECT_ID(N'emp_person') IS NULL
+CREATE TABLE emp_person (
+    job_person_row nvarchar(50) NOT NULL PRIMARY KEY,
+    emp_name nvarchar(200) NULL,
+    layoff_date datetime NULL,
+    birthday nvarchar(10) NULL
+)
+GO
+IF OBJECT_ID(N'emp_photo') IS NULL
+CREATE TABLE emp_photo (
+    job_person_row nvarchar(50) NOT NULL PRIMARY KEY,
+    photo varbinary(max) NULL
+)
+GO
+IF OBJECT_ID(N'job_level') IS NULL
+CREATE TABLE job_level (
+    level_id int NOT NULL PRIMARY KEY,
+    level_name nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'job_child') IS NULL
+CREATE TABLE job_child (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    job_unit_code nvarchar(50) NULL,
+    job_child_code nvarchar(50) NULL,
+    job_child_child nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'option_code') IS NULL
+CREATE TABLE option_code (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    kind nvarchar(100) NOT NULL,
+    code nvarchar(50) NOT NULL,
+    title nvarchar(200) NULL
+)
+GO
+-- page_job: the organisation's units as a tree (lib_unit: p_id the parent's code, NULL for the root; en 'True' in
+-- use; the planned head count), their job titles (lib_job_title), the people (cons_constitution), who is in which
+-- unit (cons_unit_job) and the placements the page ends or moves (cons_relation_jobs: stimes/stime when it began,
+-- dtime the minutes it lasted once ended).
+IF OBJECT_ID(N'lib_unit') IS NULL
+CREATE TABLE lib_unit (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    p_id nvarchar(50) NULL,
+    code int NOT NULL,
+    name nvarchar(200) NULL,
+    description nvarchar(4000) NULL,
+    icon nvarchar(200) NULL,
+    path_icon nvarchar(200) NULL,
+    url nvarchar(400) NULL,
+    ver nvarchar(50) NULL,
+    en nvarchar(10) NOT NULL DEFAULT 'True',
+    cnt_personel int NULL,
+    sort int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'lib_job_title') IS NULL
+CREATE TABLE lib_job_title (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    unit_id int NULL,
+    en nvarchar(10) NOT NULL DEFAULT 'True'
+)
+GO
+IF OBJECT_ID(N'cons_constitution') IS NULL
+CREATE TABLE cons_constitution (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    url nvarchar(400) NULL,
+    gender nvarchar(10) NULL,
+    postal_code nvarchar(20) NULL,
+    tell nvarchar(50) NULL,
+    description nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'cons_unit_job') IS NULL
+CREATE TABLE cons_unit_job (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code nvarchar(50) NULL,
+    unit_id int NULL,
+    cons_id int NULL
+)
+GO
+IF OBJECT_ID(N'cons_relation_jobs') IS NULL
+CREATE TABLE cons_relation_jobs (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code nvarchar(50) NULL,
+    dcons_id int NULL,
+    dunit_id int NULL,
+    stimes datetime NULL,
+    stime datetime NULL,
+    dtime int NULL
+)
+GO
+-- page_workgroup: a work group's rights, each list a comma list of wfnc's access codes.
+IF OBJECT_ID(N'form_access') IS NULL
+CREATE TABLE form_access (
+    code int NOT NULL PRIMARY KEY,
+    access nvarchar(4000) NOT NULL DEFAULT '',
+    exca_access nvarchar(4000) NOT NULL DEFAULT '',
+    read_access nvarchar(4000) NOT NULL DEFAULT '',
+    report_access nvarchar(4000) NOT NULL DEFAULT '',
+    exca_report_access nvarchar(4000) NOT NULL DEFAULT '',
+    holiday_access nvarchar(4000) NOT NULL DEFAULT ''
+)
+GO
+-- wuc_assign_unassign_select: the employees' company, class, unit, technical unit and post, and the tables of those
+-- (ID, Title) the picker lists by key (/A Branch, /B Company, /C Class, /E Post, /G Groups; /D Unit is unit, given a Title).
+IF COL_LENGTH('STAFF','company_id') IS NULL ALTER TABLE STAFF ADD company_id int NULL
+GO
+IF COL_LENGTH('STAFF','class_id') IS NULL ALTER TABLE STAFF ADD class_id int NULL
+GO
+IF COL_LENGTH('STAFF','unit_id') IS NULL ALTER TABLE STAFF ADD unit_id int NULL
+GO
+IF COL_LENGTH('STAFF','tech_id') IS NULL ALTER TABLE STAFF ADD tech_id int NULL
+GO
+IF COL_LENGTH('STAFF','post_id') IS NULL ALTER TABLE STAFF ADD post_id int NULL
+GO
+IF COL_LENGTH('unit','Title') IS NULL ALTER TABLE unit ADD Title nvarchar(200) NULL
+GO
+IF OBJECT_ID(N'Branch') IS NULL
+CREATE TABLE Branch (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(200) NULL)
+GO
+IF OBJECT_ID(N'Company') IS NULL
+CREATE TABLE Company (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(200) NULL)
+GO
+IF OBJECT_ID(N'Class') IS NULL
+CREATE TABLE Class (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(200) NULL)
+GO
+IF OBJECT_ID(N'Post') IS NULL
+CREATE TABLE Post (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(200) NULL)
+GO
+IF OBJECT_ID(N'Groups') IS NULL
+CREATE TABLE Groups (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(200) NULL)
+GO
+-- page_personnel_delete: the staff file's number (parvande), name, code, names, photo and signature, and the
+-- deleted staff kept with who deleted them, when and from where.
+IF COL_LENGTH('STAFF','parvande') IS NULL ALTER TABLE STAFF ADD parvande nvarchar(50) NULL
+GO
+IF COL_LENGTH('STAFF','name') IS NULL ALTER TABLE STAFF ADD name nvarchar(200) NULL
+GO
+IF COL_LENGTH('STAFF','code') IS NULL ALTER TABLE STAFF ADD code nvarchar(50) NULL
+GO
+IF COL_LENGTH('STAFF','fname') IS NULL ALTER TABLE STAFF ADD fname nvarchar(100) NULL
+GO
+IF COL_LENGTH('STAFF','lname') IS NULL ALTER TABLE STAFF ADD lname nvarchar(100) NULL
+GO
+IF COL_LENGTH('STAFF','pic') IS NULL ALTER TABLE STAFF ADD pic varbinary(max) NULL
+GO
+IF COL_LENGTH('STAFF','sig') IS NULL ALTER TABLE STAFF ADD sig varbinary(max) NULL
+GO
+IF OBJECT_ID(N'Staff_Delete') IS NULL
+CREATE TABLE Staff_Delete (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Staff_ID nvarchar(50) NULL,
+    code nvarchar(50) NULL,
+    fname nvarchar(100) NULL,
+    lname nvarchar(100) NULL,
+    Detail nvarchar(max) NULL,
+    Date_Del nvarchar(10) NULL,
+    User_Del nvarchar(100) NULL,
+    IP_Del nvarchar(50) NULL,
+    pic varbinary(max) NULL,
+    sig varbinary(max) NULL
+)
+GO
+-- page_attendance_sub_report_group: who was in which section when (attendance_view, over hrm_job_person: code_melli
+-- the person's number, num_code_p the person, num_code_b and code_section the section, name1 and group_name its
+-- name and kind), the kinds of sub-report it offers (tbl_attendance_report_setting; activity, empty, is the column
+-- its "kind not in (activity)" compares) and the help texts of the report columns (tbl_exp_help).
+CREATE VIEW attendance_view AS
+SELECT j.row_id, p.pid AS code_melli, j.person_id AS num_code_p, j.section_id AS num_code_b, j.section_id AS code_section,
+    s.sec_name AS name1, s.sec_kind AS group_name, s.code AS group_code, j.start_date AS date_from, COALESCE(j.end_date, '9999/12/29') AS date_to
+FROM hrm_job_person j LEFT JOIN people p ON p.[row] = j.person_id LEFT JOIN Section s ON s.code = j.section_id
+GO
+IF OBJECT_ID(N'tbl_attendance_report_setting') IS NULL
+CREATE TABLE tbl_attendance_report_setting (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    kind nvarchar(50) NOT NULL,
+    caption nvarchar(200) NULL,
+    visible nvarchar(5) NOT NULL DEFAULT 'true',
+    activity nvarchar(50) NOT NULL DEFAULT ''
+)
+GO
+INSERT INTO tbl_attendance_report_setting (kind, caption) VALUES (N'shift', N'شیفت'), (N'track_num', N'تاخیر'), (N'absent', N'غیبت'), (N'ot', N'اضافه کار')
+GO
+IF OBJECT_ID(N'tbl_exp_help') IS NULL
+CREATE TABLE tbl_exp_help (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(400) NULL,
+    text nvarchar(4000) NULL
+)
+GO

@@ -54,7 +54,7 @@ namespace TimeWork
         }
     }
 
-    public static class cls_person_base
+    public static partial class cls_person_base
     {
         /// <summary>The weekday's name of a date and time.</summary>
         public static string show_date_time(string date)

@@ -5,6 +5,12 @@ namespace TimeWork
     /// <summary>The in-day permissions (table permission) of page_permission_inday.</summary>
     public partial class cls_request
     {
+        /// <summary>The request kind code's name and kind (page_attendance_sub_report_group).</summary>
+        public static string[] get_request_adv(string code)
+        {
+            return new[] { get_name(code), get_kind(code) };
+        }
+
         /// <summary>The arguments the page's script passes to its save call.</summary>
         public const string search_args = "row, prow, data";
 
