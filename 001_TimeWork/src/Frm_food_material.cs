@@ -34,6 +34,7 @@ namespace TimeWork
             // designer text.
             if (ecode != "")
             {
+#if OBFUSCATED_LOOKUPS
                 b_Employee bh = new b_Employee();
                 // Single quotes in the code are doubled so the value stays inside the quoted
                 // filter literal; a code like O'Neil becomes O''Neil.
@@ -42,7 +43,13 @@ namespace TimeWork
                 b.emp_select_add(xh, users);
                 b.emp_select_add(xk, users);
                 b.emp_select_add(xl, users);
+#endif
             }
+        }
+
+        private void colorList_Click(object sender, EventArgs e)
+        {
+            Close();
         }
         protected override void Dispose(bool disposing)
         {
@@ -211,7 +218,7 @@ private void InitializeComponent()
     xh.ShowCode = false;
     xh.DropDownRows = 10;
     xh.ShowImage = true;
-    xh.Type = CB._type.Employee;
+    xh.Type = CB._type.normal;
     xh.DataSource = null;
     xh.Anchor = System.Windows.Forms.AnchorStyles.Top;
     xh.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));

@@ -278,7 +278,7 @@ namespace TimeWork
             tiTransferTime.ShowTitle = true;
             tiTransferTime.ShowIcon = false;
             tiTransferTime.Required = true;
-            tiTransferTime.hour = TI.hour_size.hour_24;
+            tiTransferTime.hour = TI.hour_size.normal;
             tiTransferTime.Shorthand = false;
             tiTransferTime.Value = "00:00";
             tiTransferTime.HourIncrement = 1;
@@ -296,7 +296,7 @@ namespace TimeWork
             tiTime.ShowTitle = true;
             tiTime.ShowIcon = false;
             tiTime.Required = true;
-            tiTime.hour = TI.hour_size.hour_24;
+            tiTime.hour = TI.hour_size.normal;
             tiTime.Shorthand = false;
             tiTime.Value = "00:00";
             tiTime.HourIncrement = 1;

@@ -876,7 +876,7 @@ namespace TimeWork
 			this.tiPrintBufferTime.ShowHour = true;
 			this.tiPrintBufferTime.ShowMinute = true;
 			this.tiPrintBufferTime.ShowSecond = false;
-			this.tiPrintBufferTime.HourSize = TI.hour_size.two_digit;
+			this.tiPrintBufferTime.HourSize = TI.hour_size.normal;
 			this.tiPrintBufferTime.ReadOnlyTime = false;
 			this.tiPrintBufferTime.Value = "00:00";
 			this.tiPrintBufferTime.MaxHour = 23;
@@ -1389,7 +1389,7 @@ namespace TimeWork
 			this.btnSave.Size = new System.Drawing.Size(110, 34);
 			this.btnSave.TabIndex = 1;
 			this.btnSave.Text = "Save";
-			this.btnSave.Click += new System.EventHandler(this.btnSave_Click_1);
+			this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
 			// 
 			// colCampusId
 			// 

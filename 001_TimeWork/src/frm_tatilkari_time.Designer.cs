@@ -183,7 +183,7 @@ namespace TimeWork
             // 
             this.ti_time.printUnderline = false;
             this.ti_time.rightToLeft = true;
-            this.ti_time.typeDec = TI.hour_size.decimal1000;
+            this.ti_time.typeDec = TI.hour_size.none;
             this.ti_time.minHour = -99;
             this.ti_time.visible_ras = false;
             this.ti_time.Value = "0";

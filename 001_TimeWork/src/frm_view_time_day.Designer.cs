@@ -271,7 +271,7 @@ namespace TimeWork {
             this._cb_emp_group.Enter_Tab = true;
             this._cb_emp_group.DropDownWidth = 121;
             this._cb_emp_group.Editable = false;
-            this._cb_emp_group.Ai_type = TimeWork.CB._type.other;
+            this._cb_emp_group.Ai_type = TimeWork.CB._type.normal;
             this._cb_emp_group.DataSource = null;
             this._cb_emp_group.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this._cb_emp_group.Font = new System.Drawing.Font("B Traffic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using TimeWork;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
@@ -34,7 +35,7 @@ namespace ZalleRex
 			this.mnuImport = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuExport = new System.Windows.Forms.ToolStripMenuItem();
 			this.panelMain = new DevComponents.DotNetBar.PanelEx();
-			this.chb_view_only = new ZalleRex.CHB();
+			this.chb_view_only = new TimeWork.CHB();
 			this.pnlOptions = new System.Windows.Forms.Panel();
 			this.chb_taxation = new DevComponents.DotNetBar.Controls.CheckBoxX();
 			this.chb_insurance = new DevComponents.DotNetBar.Controls.CheckBoxX();
@@ -66,11 +67,11 @@ namespace ZalleRex
 			this.rtbFormula = new ZalleRex._MyExtRichTextBox();
 			this.btnPickFormula = new DevComponents.DotNetBar.ButtonX();
 			this.btnAddKind = new DevComponents.DotNetBar.ButtonX();
-			this.cboCoefficient = new ZalleRex.CB();
-			this.cboNumber = new ZalleRex.CB();
+			this.cboCoefficient = new TimeWork.CB();
+			this.cboNumber = new TimeWork.CB();
 			this.btnBuild = new DevComponents.DotNetBar.ButtonX();
-			this.cboKind = new ZalleRex.CB();
-			this.cboItemKind = new ZalleRex.CB();
+			this.cboKind = new TimeWork.CB();
+			this.cboItemKind = new TimeWork.CB();
 			this.timerLoad = new System.Windows.Forms.Timer(this.components);
 			this.chb_disable = new DevComponents.DotNetBar.Controls.CheckBoxX();
 			this.toolStrip1.SuspendLayout();
@@ -93,7 +94,7 @@ namespace ZalleRex
 			// 
 			// btnClose
 			// 
-			this.btnClose.Image = global::ZalleRex.Properties.Resources.coin_blue_Png_96;
+			this.btnClose.Image = global::TimeWork.Properties.Resources.coin_blue_Png_96;
 			this.btnClose.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.btnClose.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnClose.Name = "btnClose";
@@ -104,7 +105,7 @@ namespace ZalleRex
 			// 
 			// btnSave
 			// 
-			this.btnSave.Image = global::ZalleRex.Properties.Resources.save_icon_16;
+			this.btnSave.Image = global::TimeWork.Properties.Resources.save_icon_16;
 			this.btnSave.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.btnSave.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.btnSave.Name = "btnSave";
@@ -117,7 +118,7 @@ namespace ZalleRex
 			// 
 			this.ddbTools.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
 			this.ddbTools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuImport, this.mnuExport });
-			this.ddbTools.Image = global::ZalleRex.Properties.Resources.img_0004;
+			this.ddbTools.Image = global::TimeWork.Properties.Resources.img_0004;
 			this.ddbTools.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			this.ddbTools.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.ddbTools.Name = "ddbTools";
@@ -171,7 +172,7 @@ namespace ZalleRex
 			this.chb_view_only.Size = new System.Drawing.Size(53, 15);
 			this.chb_view_only.TabIndex = 116;
 			this.chb_view_only.Text = "اثر دار";
-			this.chb_view_only.CH_Changed += new System.EventHandler<ZalleRex.CHB._EventArgs>(this.chb_view_only_CH_Changed);
+			this.chb_view_only.CH_Changed += new System.EventHandler<TimeWork.CHB._EventArgs>(this.chb_view_only_CH_Changed);
 			// 
 			// pnlOptions
 			// 
@@ -637,7 +638,7 @@ namespace ZalleRex
 			// 
 			this.btnPickFormula.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.btnPickFormula.ColorTable = DevComponents.DotNetBar.eButtonColor.Magenta;
-			this.btnPickFormula.Image = global::ZalleRex.Properties.Resources.document_filter_16;
+			this.btnPickFormula.Image = global::TimeWork.Properties.Resources.document_filter_16;
 			this.btnPickFormula.Location = new System.Drawing.Point(171, 287);
 			this.btnPickFormula.Margin = new System.Windows.Forms.Padding(0);
 			this.btnPickFormula.Name = "btnPickFormula";

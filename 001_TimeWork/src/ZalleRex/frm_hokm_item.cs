@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
+using TimeWork;
 using DevComponents.DotNetBar;
 
 namespace ZalleRex

@@ -1,0 +1,50 @@
+using System;
+using System.Data;
+
+namespace TimeWork
+{
+    // The database classes that the desktop forms (issue 20, parts a and c) name: each is the
+    // program's own database (MSSQL) under the names its forms call.
+
+    public class dscr : MSSQL
+    {
+        public DataTable select(string sql) { return Select(sql); }
+        public int execute(string sql, bool save_log) { return DoCommand(sql, save_log); }
+    }
+
+    public class ArazDataBaseAccess : MSSQL
+    {
+        public DataTable getDataTable(string sql) { return Select(sql); }
+        /// <summary>Runs a command; the rows it changed.</summary>
+        public int OpDataTable(string sql, bool save_log) { return DoCommand(sql, save_log); }
+    }
+
+    public class myQueryBatch : MSSQL
+    {
+        public DataTable select(string sql) { return Select(sql); }
+    }
+
+    public class clData : MSSQL
+    {
+        public DataTable dt(string sql) { return Select(sql); }
+    }
+
+    public partial class database
+    {
+        MSSQL db;
+
+        public bool connect()
+        {
+            db = new MSSQL();
+            return db.Connect();
+        }
+
+        public DataTable select(string sql) { return (db ?? (db = new MSSQL())).Select(sql); }
+        public int execute(string sql, bool save_log) { return (db ?? (db = new MSSQL())).DoCommand(sql, save_log); }
+        public void close()
+        {
+            if (db != null) db.Disconnect();
+            db = null;
+        }
+    }
+}
