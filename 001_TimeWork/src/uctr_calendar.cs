@@ -34,8 +34,10 @@ namespace TimeWork
         {
             InitializeComponent();
 
+#if OBFUSCATED_LOOKUPS
             DomainList.EditTemplate(this);
             DomainList.EditTemplate(groupPanel1);
+#endif
         }
 
         private void Date_Load(object sender, EventArgs e)
@@ -246,6 +248,26 @@ namespace TimeWork
         }
 
         public event EventHandler date_change;
+
+        /// <summary>The date as the forms of the other version name it.</summary>
+        public string _Text { get { return _text; } set { _text = value; } }
+        public string fdateD { get { return _text; } set { _text = value; } }
+        public event EventHandler date_changed { add { date_change += value; } remove { date_change -= value; } }
+        /// <summary>The latest date the range pickers offer (yyyy/MM/dd).</summary>
+        public string _max_date { get; set; }
+        public bool change_date { get; set; }
+
+        /// <summary>A new date in the box is the control's new text: TextChanged and date_change tell it.</summary>
+        private void OpenToolbox(object sender, EventArgs e)
+        {
+            OnTextChanged(e);
+            date_change?.Invoke(this, e);
+        }
+
+        private void EnableNode(object sender, EventArgs e)
+        {
+            mtb_date2.SelectAll();
+        }
 
         private void EnableStore(object sender, EventArgs e)
         {

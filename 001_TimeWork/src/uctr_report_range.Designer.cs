@@ -156,6 +156,17 @@ namespace TimeWork {
         private void tb_sdate_TextChanged(object sender, EventArgs e) {
             tb_edate_TextChanged(null, null);
         }
+
+        /// <summary>A new custom range tells its first and last day.</summary>
+        private void tb_edate_TextChanged(object sender, EventArgs e) {
+            if (_month_changed != null)
+                _month_changed(this, new _EventArgs() {
+                    year = en_year.Value,
+                    month = cb_month.SelectedIndex + 1,
+                    sdate = tb_sdate._Text,
+                    edate = tb_edate._Text
+                });
+        }
         #endregion
         #endregion
 
