@@ -9,3 +9,79 @@ CREATE TABLE tbl_food_material_incdec (
     description nvarchar(500) NULL
 )
 GO
+
+-- Decrees (frm_hokm_new) and their items (frm_hokm_item): an item's formula holds [code[ numbers,
+-- {kind{ item kinds and (coefficient( references; hokm_item_formul counts the references.
+IF OBJECT_ID(N'hokm') IS NULL
+CREATE TABLE hokm (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    description nvarchar(500) NULL,
+    status int NULL
+)
+GO
+IF OBJECT_ID(N'hokm_item') IS NULL
+CREATE TABLE hokm_item (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    hokm_id int NULL,
+    type int NULL,
+    value1 nvarchar(20) NULL,
+    description nvarchar(500) NULL,
+    hokm_item_kind_id int NULL,
+    formul nvarchar(max) NULL,
+    disable int NULL,
+    insurance int NULL,
+    insurance_unassignment int NULL,
+    value_added_tax int NULL,
+    view_only int NULL
+)
+GO
+IF OBJECT_ID(N'hokm_item_formul') IS NULL
+CREATE TABLE hokm_item_formul (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    type int NULL,
+    hokm_item_id int NULL,
+    ref_code nvarchar(50) NULL,
+    ref_count int NOT NULL DEFAULT 1
+)
+GO
+IF OBJECT_ID(N'hd_hokm_item_kind') IS NULL
+CREATE TABLE hd_hokm_item_kind (
+    hd_hokm_item_kind_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(200) NULL,
+    kind int NULL
+)
+GO
+IF OBJECT_ID(N'hkm_rellation') IS NULL
+CREATE TABLE hkm_rellation (
+    extra_relationship_value_by_user int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    extra_relationship_id nvarchar(50) NULL,
+    value_data nvarchar(500) NULL
+)
+GO
+
+-- Clock times added by hand (frm_add_time).
+IF OBJECT_ID(N'times') IS NULL
+CREATE TABLE times (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pid nvarchar(20) NULL,
+    time nvarchar(8) NULL,
+    date nvarchar(10) NULL,
+    code int NULL,
+    io nvarchar(50) NULL,
+    status nvarchar(10) NULL
+)
+GO
+
+-- Holiday-work minutes of a day (frm_tatilkari_time): time_status_id -20 marks a removed row.
+IF OBJECT_ID(N'lp_time2') IS NULL
+CREATE TABLE lp_time2 (
+    row_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tcode int NULL,
+    mtime bigint NULL,
+    et_low_id int NULL,
+    time_status_id int NULL,
+    mins int NULL,
+    acc_chk_ok int NULL,
+    vcounter nvarchar(50) NULL
+)
+GO
