@@ -85,3 +85,15 @@ CREATE TABLE lp_time2 (
     vcounter nvarchar(50) NULL
 )
 GO
+
+-- Pay increases and decreases of a month (frm_incdec_hoghogh, frm_incdec_hoghogh_new): yearmonth
+-- '0' marks a cancelled item.
+IF OBJECT_ID(N'incdec') IS NULL
+CREATE TABLE incdec (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    personnelcode int NULL,
+    yearmonth nvarchar(6) NULL,
+    name nvarchar(200) NULL,
+    mablagh bigint NULL
+)
+GO

@@ -48,3 +48,18 @@ namespace TimeWork
         }
     }
 }
+
+namespace TimeWork
+{
+    public class AllClass : MSSQL
+    {
+        public DataTable SQL(string sql) { return Select(sql); }
+        public int LogExecuteNonQuery(string sql, bool save_log) { return DoCommand(sql, save_log); }
+    }
+
+    public static class PERSONNELID
+    {
+        /// <summary>Lists the rows of sql (or items) in the combo box.</summary>
+        public static void SetIndex(CB cb, string sql, object[] items) { cb.fill(sql, items); }
+    }
+}

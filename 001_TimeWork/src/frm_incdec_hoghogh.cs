@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using FastReport;
 using DevComponents.DotNetBar;
+using TimeWork.Properties;
 
 namespace TimeWork
 {
@@ -42,9 +43,14 @@ namespace TimeWork
         }
 
 
+        private void Custom_InitializeComponent()
+        {
+            desktop_look.apply(this);
+        }
+
         void combo_person_SetIndex(object sender, EventArgs e)
         {
-            PERSONNELID.SetIndex(combo_person, "select personnelid,name from personnel where " + user.Where(user.access_kind.personnel) + " order by name", null);
+            PERSONNELID.SetIndex(combo_person, "select personnelid,name from personnel where " + user.Where(user.access_kind.prs) + " order by name", null);
         }
 
         private void txt_x_TextChanged(object sender, TB._EventArgs e)
@@ -125,7 +131,7 @@ namespace TimeWork
             if (Convert.ToString(combo_person.SelectedValue) != "0") person = Convert.ToString(combo_person.SelectedValue);
 
             // The employee list covers only the current month held in main.YearMonth.
-            dt = access.SQL("select * from view_sanavat4 where " + user.Where(main.FDate, "", person, user.access_kind.personnel) + " and MONTH='" + main.YearMonth + "'");
+            dt = access.SQL("select * from view_sanavat4 where " + user.Where(main.FDate, "", person, user.access_kind.prs) + " and MONTH='" + main.YearMonth + "'");
             dataGridView1.DataSource = dt;
             dataGridView1.Columns["id"].Visible = false;
             dataGridView1.Columns["personnelid"].Width = 80;
