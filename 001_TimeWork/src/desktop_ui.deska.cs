@@ -4,15 +4,13 @@ using System.Windows.Forms;
 namespace TimeWork
 {
     // The message and look helpers that the desktop forms (issue 20, parts a and c) name. The look
-    // helpers all give a form or control the product's right-to-left layout (desktop_look.apply).
+    // helpers all give a form or control the product's right-to-left text (desktop_look.apply).
 
     public static class desktop_look
     {
         public static void apply(Control c)
         {
             c.RightToLeft = RightToLeft.Yes;
-            Form f = c as Form;
-            if (f != null) f.RightToLeftLayout = true;
         }
     }
 
