@@ -97,3 +97,26 @@ CREATE TABLE incdec (
     mablagh bigint NULL
 )
 GO
+
+-- Food items of the desktop food list (frm_food_list, frm_food): state 1 is an item out of use.
+IF OBJECT_ID(N'food_list') IS NULL
+CREATE TABLE food_list (
+    fid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    goods_name nvarchar(200) NULL,
+    state int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'food_price') IS NULL
+CREATE TABLE food_price (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fid int NULL,
+    price float NULL,
+    amount float NULL
+)
+GO
+IF OBJECT_ID(N'food_order') IS NULL
+CREATE TABLE food_order (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fid int NULL
+)
+GO

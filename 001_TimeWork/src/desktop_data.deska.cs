@@ -63,3 +63,22 @@ namespace TimeWork
         public static void SetIndex(CB cb, string sql, object[] items) { cb.fill(sql, items); }
     }
 }
+
+namespace TimeWork
+{
+    public class CDBAccess : MSSQL
+    {
+        public DataTable get_datatable(string sql) { return Select(sql); }
+        public int ExecuteSql(string sql, bool save_log) { return DoCommand(sql, save_log); }
+    }
+
+    /// <summary>The queries of the food list form.</summary>
+    public static class manger
+    {
+        /// <summary>Each food item (food_list) with its price and amount (food_price); state 1 is an item out of use.</summary>
+        public static string QueryFoodList1
+        {
+            get { return "select l.fid, l.goods_name, l.state, p.price, p.amount from food_list l left join food_price p on p.fid = l.fid order by l.goods_name"; }
+        }
+    }
+}
