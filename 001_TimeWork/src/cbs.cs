@@ -271,6 +271,19 @@ namespace TimeWork
         }
 
         /// <summary>
+        /// Leaving the box with row 0 ("no choice") marks it red again, as _new does; entering
+        /// clears the mark.
+        /// </summary>
+        private void comboBox1_Leave(object a, EventArgs b)
+        {
+            if (this.comboBox1.SelectedIndex == 0)
+            {
+                this.highlighter.SetHighlightColor(this.comboBox1, eHighlightColor.Red);
+                this.highlighter.UpdateHighlights();
+            }
+        }
+
+        /// <summary>
         /// Resets to row 0, which the control treats as "no choice", and marks it red until the
         /// user enters the box.
         /// </summary>
@@ -303,7 +316,7 @@ namespace TimeWork
                 if (view_error)
                 {
                     // Text must be at least one character long, otherwise Substring throws.
-                    new Alert().Alert_OK(Alert.image_type.Medium, "Please select " + this.Text.Substring(0, this.Text.Length - 1) + ".", dic.error, false, false);
+                    new Alert().show(Alert.image_type.warn_, "Please select " + this.Text.Substring(0, this.Text.Length - 1) + ".", dic.error, false, false);
                 }
                 this.highlighter.SetHighlightColor(this.comboBox1, eHighlightColor.Red);
                 this.comboBox1.Focus();

@@ -91,7 +91,7 @@ namespace TimeWork
                 }
                 catch
                 {
-                    cls_log_system.write_system_monitor(@"cls -> cls_update_database / run98() ", "ip=" + ip + " macasoo=" + macas + " mocharoii=" + mocharoii + "");
+                    fnc.log(@"cls -> cls_update_database / run98() ", "ip=" + ip + " macasoo=" + macas + " mocharoii=" + mocharoii + "");
                 }
             }
 

@@ -123,7 +123,7 @@ namespace TimeWork
                     // Accounting columns are read by position, not by name, so this depends on the
                     // column order of accounting. Index 2 feeds both tgroup and eshterak. Index 0,
                     // the id, goes into date_sanad.
-                    sql.insert2(new string[] { "date", "tgroup", "tab", "total", "desc", "expDate", "eshterak", "state", "code_modzian", "code_result", "serial", "code_project", "code_sanad", "adad_sanad", "code_group_modzian", "code_voucher", "code_voucher_group", "date_sanad", "visit", "", "", "" }, new string[] { row[1].ToString(), row[2].ToString(), row[3].ToString(), row[4].ToString(), row[6].ToString(), row[8].ToString(), row[2].ToString(), row[5].ToString(), row[11].ToString(), row[12].ToString(), row[14].ToString(), row[16].ToString(), row[17].ToString(), row[10].ToString(), row[20].ToString(), "", "", row[0].ToString(), "" });
+                    sql.insert2("accounting", new string[] { "date", "tgroup", "tab", "total", "desc", "expDate", "eshterak", "state", "code_modzian", "code_result", "serial", "code_project", "code_sanad", "adad_sanad", "code_group_modzian", "code_voucher", "code_voucher_group", "date_sanad", "visit", "", "", "" }, new string[] { row[1].ToString(), row[2].ToString(), row[3].ToString(), row[4].ToString(), row[6].ToString(), row[8].ToString(), row[2].ToString(), row[5].ToString(), row[11].ToString(), row[12].ToString(), row[14].ToString(), row[16].ToString(), row[17].ToString(), row[10].ToString(), row[20].ToString(), "", "", row[0].ToString(), "" });
                 }
                 for (int i = 0; i < dproject.Rows.Count; i++)
                 {

@@ -26,7 +26,7 @@ namespace TimeWork
             // upgrade counts as already applied and nothing below runs. If a run stops after line
             // 46, the steps after it are not retried on the next start, so moving steps above or
             // below line 46 changes which ones get a second chance.
-            if (Convert.ToInt32(MA.ExecuteScalar(string.Format(@"
+            if (System.Convert.ToInt32(MA.ExecuteScalar(string.Format(@"
 select count(*) 
 from sys.foreign_keys 
 where
@@ -440,7 +440,9 @@ INCLUDE ( 	[PerCo],
                 MA.Drop_Column("customer_forms_props_model", "row_id");
             }
             // Runs after all schema changes above, and only when the early guard did not return.
+#if OBFUSCATED_LOOKUPS
             TemplateDictionary.run_system_log_task();
+#endif
 
         }
         /// <summary>
@@ -457,10 +459,14 @@ INCLUDE ( 	[PerCo],
             }
             catch
             {
+#if OBFUSCATED_LOOKUPS
                 TemplateDictionary.RunCheckForAdd(MA, "ReportWrapper");
+#endif
             }
             // Runs whether or not the table had to be created.
+#if OBFUSCATED_LOOKUPS
             CounterMonitorManager.DynamicDeviceStats();
+#endif
         }
     }
 }

@@ -132,7 +132,9 @@ namespace TimeWork
             this.labelX1.Dock = System.Windows.Forms.DockStyle.Top;
             this.labelX1.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.labelX1.ForeColor = System.Drawing.SystemColors.InactiveCaptionText;
+#if OBFUSCATED_LOOKUPS
             this.labelX1.Image = global::TimeWork.PartitionResolver.mail;
+#endif
             this.labelX1.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
             this.labelX1.Location = new System.Drawing.Point(0, 0);
             this.labelX1.Name = "labelX1";

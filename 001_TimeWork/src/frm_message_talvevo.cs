@@ -9,7 +9,9 @@ namespace TimeWork
         public frm_message_talvevo()
         {
             InitializeComponent();
+#if OBFUSCATED_LOOKUPS
             FunctionList.DisposeConfig(this);
+#endif
         }
 
         public DialogResult show(string body, string date)
@@ -48,12 +50,14 @@ namespace TimeWork
 
         private void OpenLink(string link)
         {
+#if OBFUSCATED_LOOKUPS
             if (gzm(link))
             {
                 // Reached only when gzm accepts the link; any link it rejects is silently ignored,
                 // and the text box stays read-only either way.
                 Process.Start(link);
             }
+#endif
         }
     }
 }

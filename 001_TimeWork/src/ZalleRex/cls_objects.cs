@@ -29,7 +29,9 @@ namespace ZalleRex
         {
 
             // This runs before any object rows are rebuilt.
+#if OBFUSCATED_LOOKUPS
             s_Stimulsoft.fnstubRowUpper();
+#endif
             // Each call deletes and reinserts its row, so when a code appears more than once in
             // this list (1418, 1455, 4324, 4332, 4340, 4348), the later call wins. The root,
             // caption and sort it ends with come from the later line, so reordering these calls
