@@ -11,3 +11,30 @@ CREATE TABLE qhfotbl (
     state3 nvarchar(1) NULL
 )
 GO
+
+-- permission_inday: an in-day leave (hourly permission) of a person (frm_permission_inday): date, start and end time,
+-- length in minutes, reason (an enum_item of permission_inday), start/end as seconds since 1970/01/01, order of the day.
+IF OBJECT_ID(N'permission_inday') IS NULL
+CREATE TABLE permission_inday (
+    [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    p_row nvarchar(50) NOT NULL,
+    reason nvarchar(50) NULL,
+    start_time nvarchar(8) NULL,
+    end_time nvarchar(8) NULL,
+    len int NOT NULL DEFAULT 0,
+    pdate nvarchar(10) NULL,
+    [start] int NOT NULL DEFAULT 0,
+    [end] int NOT NULL DEFAULT 0,
+    [order] int NOT NULL DEFAULT 0,
+    description nvarchar(500) NULL
+)
+GO
+
+-- enum_item: the items of the desktop forms' named lists (Functions.changeEnumToEmbed), e.g. the reasons of permission_inday.
+IF OBJECT_ID(N'enum_item') IS NULL
+CREATE TABLE enum_item (
+    enum_name nvarchar(50) NOT NULL,
+    value int NOT NULL,
+    title nvarchar(100) NOT NULL
+)
+GO

@@ -769,7 +769,9 @@ namespace TimeWork
                         MyCard.Rows.Remove(MyCard.Rows[0]);
                     }
                     MyCard.WriteXml(options.SettingFolder + "tbl_cards.xml", XmlWriteMode.WriteSchema);
+#if OBFUSCATED_LOOKUPS
                     ActionXML.FileCrypt("YOUR_XML_FILE_KEY", options.SettingFolder + "tbl_cards.xml", options.SettingFolder + "tbl_cards.xml");
+#endif
                 }
                 catch
                 {

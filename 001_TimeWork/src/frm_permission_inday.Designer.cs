@@ -136,7 +136,7 @@ namespace TimeWork
             this.cb_reason.read_only = false;
             this.cb_reason.max_items = 10;
             this.cb_reason.sorted = false;
-            this.cb_reason.type = TimeWork.CB._type.list;
+            this.cb_reason.type = TimeWork.CB._type.normal;
             this.cb_reason.SelectedValue = null;
             this.cb_reason.Font = new System.Drawing.Font("B_Yekan_Bold", 8.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(1)));
             this.cb_reason.Location = new System.Drawing.Point(12, 20);
@@ -191,7 +191,7 @@ namespace TimeWork
             this.ti_end.allow_empty = false;
             this.ti_end.auto_select = true;
             this.ti_end.is_required = true;
-            this.ti_end.hour = TimeWork.TI.hour_size.h24;
+            this.ti_end.hour = TimeWork.TI.hour_size.normal;
             this.ti_end.read_only = false;
             this.ti_end.Value = "00:00";
             this.ti_end.Minutes = 0;
@@ -211,7 +211,7 @@ namespace TimeWork
             this.ti_start.allow_empty = false;
             this.ti_start.auto_select = true;
             this.ti_start.is_required = true;
-            this.ti_start.hour = TimeWork.TI.hour_size.h24;
+            this.ti_start.hour = TimeWork.TI.hour_size.normal;
             this.ti_start.read_only = false;
             this.ti_start.Value = "00:00";
             this.ti_start.Minutes = 0;
@@ -231,7 +231,7 @@ namespace TimeWork
             this.ti_length.allow_empty = false;
             this.ti_length.auto_select = true;
             this.ti_length.is_required = true;
-            this.ti_length.hour = TimeWork.TI.hour_size.h24;
+            this.ti_length.hour = TimeWork.TI.hour_size.normal;
             this.ti_length.read_only = true;
             this.ti_length.Value = "00:00";
             this.ti_length.Minutes = 0;

@@ -1,0 +1,67 @@
+using System.Windows.Forms;
+
+namespace TimeWork
+{
+    /// <summary>The names the desktop-b forms give TB's members.</summary>
+    public partial class TB
+    {
+        public string Value
+        {
+            get { return value; }
+            set { this.value = value; }
+        }
+
+        public HorizontalAlignment align
+        {
+            get { return text_align; }
+            set { text_align = value; }
+        }
+
+        public bool is_required
+        {
+            get { return required; }
+            set { required = value; }
+        }
+
+        /// <summary>An empty box is allowed when it is not required.</summary>
+        public bool allow_empty
+        {
+            get { return !required; }
+            set { required = !value; }
+        }
+
+        public bool is_number
+        {
+            get { return only_number; }
+            set { only_number = value; }
+        }
+
+        public int max_length
+        {
+            get { return max_len; }
+            set { max_len = value; }
+        }
+
+        public bool multi_line
+        {
+            get { return Multiline; }
+            set { Multiline = value; }
+        }
+
+        public bool password
+        {
+            get { return UseSystemPasswordChar; }
+            set { UseSystemPasswordChar = value; }
+        }
+
+        public bool read_only
+        {
+            get { return ReadOnly; }
+            set { ReadOnly = value; }
+        }
+
+        public bool is_email { get; set; }
+        public bool is_float { get; set; }
+        public bool is_persian { get; set; }
+    }
+}
