@@ -38,3 +38,15 @@ CREATE TABLE enum_item (
     title nvarchar(100) NOT NULL
 )
 GO
+
+-- report_margin: the print preview's page margins (frm_PrintPreview saves them on closing, one row per side;
+-- program_options.upd_* update them). Seeded with one row per side so that the updates find their row.
+IF OBJECT_ID(N'report_margin') IS NULL
+CREATE TABLE report_margin (
+    side nvarchar(10) NOT NULL PRIMARY KEY,
+    margin int NOT NULL DEFAULT 10
+)
+GO
+IF NOT EXISTS (SELECT 1 FROM report_margin)
+INSERT INTO report_margin (side, margin) VALUES ('bottom', 10), ('left', 10), ('top', 10), ('right', 10)
+GO

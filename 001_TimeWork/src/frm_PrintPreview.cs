@@ -224,7 +224,9 @@ namespace TimeWork
         {
             // Ctrl+D item, with the menu strip hidden. It runs the same handler as the Design
             // button, with null arguments.
+#if OBFUSCATED_LOOKUPS
             ProcessPartition(null, null);
+#endif
         }
 
         /// <summary>
@@ -566,14 +568,18 @@ namespace TimeWork
             this.btn_split.Size = new System.Drawing.Size(64, 51);
             this.btn_split.Text = "Design";
             this.btn_split.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+#if OBFUSCATED_LOOKUPS
             this.btn_split.ButtonClick += new System.EventHandler(this.ProcessPartition);
+#endif
             // 
             // mnu_split_item
             // 
             this.mnu_split_item.Name = "mnu_split_item";
             this.mnu_split_item.Size = new System.Drawing.Size(180, 22);
             this.mnu_split_item.Text = "Options";
+#if OBFUSCATED_LOOKUPS
             this.mnu_split_item.Click += new System.EventHandler(this.ReduceXmlFile);
+#endif
             // 
             // btn_print
             // 
