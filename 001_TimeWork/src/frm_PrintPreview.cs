@@ -133,12 +133,7 @@ namespace TimeWork
             previousVersion = program_options.loadto;
             dt1 = dt_mah_;
             dt2 = dt_roz_;
-            top_right1 = top_right1_;
-            rootId = top_right2_;
-            captionPosition = top_right3_;
-            sessionCollection.tb_center_title1.Text = center_title1;
-            sessionCollection.tb_center_title2.Text = center_title2;
-            sessionCollection.tb_footer_left.Text = footer;
+            set_header(top_right1_, top_right2_, top_right3_, center_title1, center_title2, footer);
             DialogResult result = this.ShowDialog();
         }
 

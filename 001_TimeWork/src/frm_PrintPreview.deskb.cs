@@ -15,13 +15,19 @@ namespace TimeWork
             grid = grid_;
             show_detail = show_detail_;
             previousVersion = show_detail_ ? program_options.load_rem : program_options.main_loading;
+            set_header(top_right1_, top_right2_, top_right3_, center_title1, center_title2, footer);
+            DialogResult result = this.ShowDialog();
+        }
+
+        /// <summary>The header and footer texts of a report opened with its own texts.</summary>
+        void set_header(string top_right1_, string top_right2_, string top_right3_, string center_title1, string center_title2, string footer)
+        {
             top_right1 = top_right1_;
             rootId = top_right2_;
             captionPosition = top_right3_;
             sessionCollection.tb_center_title1.Text = center_title1;
             sessionCollection.tb_center_title2.Text = center_title2;
             sessionCollection.tb_footer_left.Text = footer;
-            DialogResult result = this.ShowDialog();
         }
     }
 }
