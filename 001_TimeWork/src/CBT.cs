@@ -223,6 +223,7 @@ namespace TimeWork
         /// </summary>
         public void _save(string table, string code)
         {
+#if OBFUSCATED_LOOKUPS
             QueryInterface a = new QueryInterface();
             if (DDL.SelectedIndex != -1)
             {
@@ -242,6 +243,7 @@ namespace TimeWork
                 }
 
             }
+#endif
         }
         /// <summary>
         /// Returns false and marks the combo red when nothing is selected; the error message is
@@ -257,7 +259,7 @@ namespace TimeWork
                     // Drops the last character of the label text, so the label should end with a
                     // trailing mark such as a colon. An empty label throws here and in
                     // btn_recogn_Click.
-                    DialogResult x = ms.Show(Alert.image_type.Error, string.Concat("لطفا ", this.Text.Substring(0, this.Text.Length - 1), " را انتخاب کنید"), dic.error, true, false);
+                    DialogResult x = ms.show(Alert.image_type.error_, string.Concat("لطفا ", this.Text.Substring(0, this.Text.Length - 1), " را انتخاب کنید"), dic.error, true, false);
                 }
                 highlighter1.SetHighlightColor(DDL, DevComponents.DotNetBar.Validator.eHighlightColor.Red);
                 bool b = DDL.Focus();
@@ -289,7 +291,9 @@ namespace TimeWork
                         {
                             // If Select throws, dr is null rather than an empty array, so handlers
                             // must test for null.
+#if OBFUSCATED_LOOKUPS
                             e.dr = dt.Select("sss" + Convert.ToString(DDL.SelectedValue));
+#endif
                         }
                         catch
                         {
