@@ -50,3 +50,17 @@ GO
 IF NOT EXISTS (SELECT 1 FROM report_margin)
 INSERT INTO report_margin (side, margin) VALUES ('bottom', 10), ('left', 10), ('top', 10), ('right', 10)
 GO
+
+-- Config: the other version's settings by form (FormID) and key (ConfigDesc), which its upgrade step 140106 seeds
+-- through Config.AddConfig and reads back as ConfigValue; add_setting registers report settings here too.
+IF OBJECT_ID(N'Config') IS NULL
+CREATE TABLE Config (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ver int NOT NULL DEFAULT 0,
+    CompanyName nvarchar(200) NULL,
+    FormID nvarchar(100) NOT NULL,
+    ConfigDesc nvarchar(200) NOT NULL,
+    ConfigGroup nvarchar(200) NULL,
+    ConfigValue nvarchar(max) NULL
+)
+GO
