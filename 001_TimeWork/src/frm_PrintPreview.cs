@@ -133,12 +133,7 @@ namespace TimeWork
             previousVersion = program_options.loadto;
             dt1 = dt_mah_;
             dt2 = dt_roz_;
-            top_right1 = top_right1_;
-            rootId = top_right2_;
-            captionPosition = top_right3_;
-            sessionCollection.tb_center_title1.Text = center_title1;
-            sessionCollection.tb_center_title2.Text = center_title2;
-            sessionCollection.tb_footer_left.Text = footer;
+            set_header(top_right1_, top_right2_, top_right3_, center_title1, center_title2, footer);
             DialogResult result = this.ShowDialog();
         }
 
@@ -224,7 +219,9 @@ namespace TimeWork
         {
             // Ctrl+D item, with the menu strip hidden. It runs the same handler as the Design
             // button, with null arguments.
+#if OBFUSCATED_LOOKUPS
             ProcessPartition(null, null);
+#endif
         }
 
         /// <summary>
@@ -566,14 +563,18 @@ namespace TimeWork
             this.btn_split.Size = new System.Drawing.Size(64, 51);
             this.btn_split.Text = "Design";
             this.btn_split.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+#if OBFUSCATED_LOOKUPS
             this.btn_split.ButtonClick += new System.EventHandler(this.ProcessPartition);
+#endif
             // 
             // mnu_split_item
             // 
             this.mnu_split_item.Name = "mnu_split_item";
             this.mnu_split_item.Size = new System.Drawing.Size(180, 22);
             this.mnu_split_item.Text = "Options";
+#if OBFUSCATED_LOOKUPS
             this.mnu_split_item.Click += new System.EventHandler(this.ReduceXmlFile);
+#endif
             // 
             // btn_print
             // 

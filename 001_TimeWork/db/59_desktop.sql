@@ -1,0 +1,66 @@
+-- Tables that only the other version's desktop forms (desktop-b) read and write, in the plainest form that
+-- lets the forms' own SQL run. No seed rows.
+
+-- qhfotbl: a person's on-call shifts from a date on (frm_oncall): per shift 1 = left column, 2 = right column, 0 = none.
+IF OBJECT_ID(N'qhfotbl') IS NULL
+CREATE TABLE qhfotbl (
+    prow nvarchar(50) NOT NULL,
+    odate nvarchar(10) NOT NULL,
+    state1 nvarchar(1) NULL,
+    state2 nvarchar(1) NULL,
+    state3 nvarchar(1) NULL
+)
+GO
+
+-- permission_inday: an in-day leave (hourly permission) of a person (frm_permission_inday): date, start and end time,
+-- length in minutes, reason (an enum_item of permission_inday), start/end as seconds since 1970/01/01, order of the day.
+IF OBJECT_ID(N'permission_inday') IS NULL
+CREATE TABLE permission_inday (
+    [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    p_row nvarchar(50) NOT NULL,
+    reason nvarchar(50) NULL,
+    start_time nvarchar(8) NULL,
+    end_time nvarchar(8) NULL,
+    len int NOT NULL DEFAULT 0,
+    pdate nvarchar(10) NULL,
+    [start] int NOT NULL DEFAULT 0,
+    [end] int NOT NULL DEFAULT 0,
+    [order] int NOT NULL DEFAULT 0,
+    description nvarchar(500) NULL
+)
+GO
+
+-- enum_item: the items of the desktop forms' named lists (Functions.changeEnumToEmbed), e.g. the reasons of permission_inday.
+IF OBJECT_ID(N'enum_item') IS NULL
+CREATE TABLE enum_item (
+    enum_name nvarchar(50) NOT NULL,
+    value int NOT NULL,
+    title nvarchar(100) NOT NULL
+)
+GO
+
+-- report_margin: the print preview's page margins (frm_PrintPreview saves them on closing, one row per side;
+-- program_options.upd_* update them). Seeded with one row per side so that the updates find their row.
+IF OBJECT_ID(N'report_margin') IS NULL
+CREATE TABLE report_margin (
+    side nvarchar(10) NOT NULL PRIMARY KEY,
+    margin int NOT NULL DEFAULT 10
+)
+GO
+IF NOT EXISTS (SELECT 1 FROM report_margin)
+INSERT INTO report_margin (side, margin) VALUES ('bottom', 10), ('left', 10), ('top', 10), ('right', 10)
+GO
+
+-- Config: the other version's settings by form (FormID) and key (ConfigDesc), which its upgrade step 140106 seeds
+-- through Config.AddConfig and reads back as ConfigValue; add_setting registers report settings here too.
+IF OBJECT_ID(N'Config') IS NULL
+CREATE TABLE Config (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ver int NOT NULL DEFAULT 0,
+    CompanyName nvarchar(200) NULL,
+    FormID nvarchar(100) NOT NULL,
+    ConfigDesc nvarchar(200) NOT NULL,
+    ConfigGroup nvarchar(200) NULL,
+    ConfigValue nvarchar(max) NULL
+)
+GO
