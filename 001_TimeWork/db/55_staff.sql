@@ -231,9 +231,10 @@ CREATE TABLE SMS (
     SenderName nvarchar(100) NULL
 )
 GO
--- smsLog names the sender (LogerUsername) and the account (Username) through users' columns of its own.
+-- smsLog and smsMakerLog name the sender (LogerUsername) and the account (Username) through users' columns of
+-- their own; the SMS rows keep the login name (users.user_name), so Username is user_name (MariaDB's dialect).
 IF COL_LENGTH(N'users', N'Username') IS NULL
-ALTER TABLE users ADD Username nvarchar(50) NULL
+ALTER TABLE users ADD Username nvarchar(50) GENERATED ALWAYS AS (user_name) VIRTUAL
 GO
 IF COL_LENGTH(N'users', N'FirstName') IS NULL
 ALTER TABLE users ADD FirstName nvarchar(100) NULL
@@ -276,8 +277,10 @@ GO
 -- efficient_course: the efficiency courses of a month (course is view.aspx's table, 40_pages.sql; the course
 -- page's columns are added to it), the pattern fields a course exports and the report column each is read from,
 -- the course's members and their evaluators, and the people and sections (another version's tables) it draws on.
+-- The course's number is its identity (code, which view.aspx reads); efficient_course inserts a course, takes
+-- the new row's code and reads and writes it as course_id: one value, so course_id is code (MariaDB's dialect).
 IF COL_LENGTH(N'course', N'course_id') IS NULL
-ALTER TABLE course ADD course_id int NULL
+ALTER TABLE course ADD course_id int GENERATED ALWAYS AS (code) VIRTUAL
 GO
 IF COL_LENGTH(N'course', N'course_name') IS NULL
 ALTER TABLE course ADD course_name nvarchar(200) NULL

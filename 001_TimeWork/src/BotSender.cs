@@ -15,7 +15,7 @@ namespace TimeWork
     /// </summary>
     public partial class BotSender
     {
-        // The platform's bot API address comes from web.config appSettings (TelegramApiUrl, EitaaApiUrl).
+        // The platform's bot API address comes from web.config appSettings (TelegramApiUrl, EitaaApiUrl, GapApiUrl).
         private readonly string _apiUrl;
         public bool IsReady { get; private set; }
         public string BotUsername { get; private set; } = string.Empty;
@@ -39,6 +39,9 @@ namespace TimeWork
                 case BotType.Eitaa:
                     _apiUrl = System.Configuration.ConfigurationManager.AppSettings["EitaaApiUrl"] + token+ "/";
                     break; 
+                case BotType.Gap:
+                    _apiUrl = System.Configuration.ConfigurationManager.AppSettings["GapApiUrl"] + token + "/";
+                    break;
             } 
         }
 

@@ -147,7 +147,7 @@ namespace TimeWork
                       "            ) VALUES (\n" +
                       "            " + describe1 + ", " + describe2 + "\n" +
                       "            ) SELECT SCOPE_IDENTITY();"
-                    , "id", true));
+                    , "code", true));
             }
 
             int a = rfs.DoCommand("UPDATE course SET " + describe + " WHERE course_id = " + code.ToString(), true);

@@ -19,7 +19,7 @@ namespace TimeWork
 
         private static string GetFilteredQuery(string type, string startDate, string endDate, string userData, bool isSummary = false)
         {
-            string filteredQuery = string.Format("SELECT [Type] ,[Status] ,[Content] ,[Receiver] ,[LogDate] ,[LogMessage],  us.FirstName + ' '  + us.LastName AS LogerName, Users.UserType, Users.Balance{0} FROM [SMS] INNER JOIN users AS us ON [SMS].LogerUsername = us.Username INNER JOIN users ON [SMS].Username = users.Username", isSummary ? string.Empty : ", [SMS].ID");
+            string filteredQuery = string.Format("SELECT [Type] ,[Status] ,[Content] ,[Receiver] ,[LogDate] ,[LogMessage],  us.FirstName + ' '  + us.LastName AS LogerName, Users.UserType, Users.Balance{0} FROM [SMS] INNER JOIN users AS us ON [SMS].LogerUsername = us.Username INNER JOIN users ON [SMS].Username = users.Username", isSummary ? ", [SMS].ResponseValue" : ", [SMS].ID");
 
             string whereString = "";
             if (type.Equals("sent"))

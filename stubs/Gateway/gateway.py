@@ -3,8 +3,9 @@
 # the text-message panels (Kavenegar's REST API under /kavenegar/v1/<key>/, the Iran Payamak form API and
 # the panels spoken to the same way under /solrirex/api/, /dayssms/api/, /mtgroup/api/, MeliPayamak under
 # /melipayamak/), the bot platforms (Telegram's bot API under /telegram/bot<token>/, Eitaa's under
-# /eitaa/api/<token>/) and a mail server (SMTP). It delivers nothing: it keeps every message it is sent,
-# one JSON line each in messages.jsonl of its folder (GATEWAY_DATA), numbers them, and answers in the form
+# /eitaa/api/<token>/, Gap's under /gap/api/<token>/, spoken to the same way) and a mail server (SMTP).
+# It delivers nothing: it keeps every message it is sent, one JSON line each in messages.jsonl of its
+# folder (GATEWAY_DATA), numbers them, and answers in the form
 # each of TimeWork's clients reads. A message it keeps counts as delivered when its status is asked.
 import json, os, socketserver, sys, threading, time, urllib.parse
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
@@ -37,7 +38,7 @@ def keep(gateway, to, text, **extra):
 
 
 def credit():
-    return CREDIT - COST * sum(1 for m in kept() if m["gateway"] != "mail" and m["gateway"] not in ("telegram", "eitaa"))
+    return CREDIT - COST * sum(1 for m in kept() if m["gateway"] != "mail" and m["gateway"] not in ("telegram", "eitaa", "gap"))
 
 
 def split(v, sep=","):
@@ -88,7 +89,7 @@ class Http(BaseHTTPRequestHandler):
                 return self.panel(g, parts[-1], p)
             if g == "melipayamak":
                 return self.meli(parts[-1], p)
-            if g in ("telegram", "eitaa"):
+            if g in ("telegram", "eitaa", "gap"):
                 return self.bot(g, parts, p)
         except (KeyError, ValueError) as e:
             return self.answer({"error": str(e)}, 400)
@@ -152,7 +153,7 @@ class Http(BaseHTTPRequestHandler):
             return self.answer({"Value": "|".join("1" if int(i) in ids else "4" for i in split(p.get("recIds"), ";")), "RetStatus": 1})
         self.answer({"RetStatus": 0, "StrRetStatus": "نامعتبر"})
 
-    # Bots: /telegram/bot<token>/getMe, sendMessage; /eitaa/api/<token>/getMe, sendMessage
+    # Bots: /telegram/bot<token>/getMe, sendMessage; /eitaa/api/<token>/ and /gap/api/<token>/ getMe, sendMessage
     def bot(self, g, parts, p):
         token = parts[1][3:] if g == "telegram" else (parts[2] if len(parts) > 2 else "")
         if not token or len(parts) < 3:
