@@ -167,10 +167,25 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void an_efficiency_course_is_saved_under_its_new_number_and_read_back()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                string saved = LoginTests.post(c, "efficient_course.aspx/save_course", "{\"code\":0,\"data\":\"" + rows("course_level", "0102", "course_name", "e" + mark, "course_year_month", "140301") + "\"}");
+                Assert.StartsWith("{\"d\":[\"ok\",\"", saved);
+                string code = saved.Split('"')[5];
+                string load = LoginTests.post(c, "efficient_course.aspx/load", "{\"code\":" + code + "}");
+                Assert.Contains("e" + mark, load);
+                Assert.Contains("course_kind\\\":\\\"2", load);
+            }
+        }
+
+        [Fact]
         public void a_text_message_reaches_the_gateway_and_the_sms_log()
         {
             int prow; string mark;
-            db().DoCommand("INSERT INTO mySms_tbl (isUse, keyName, keyValue) VALUES (1, N'NAME', N'Kavenegar'), (1, N'apiKey', N'key'), (1, N'smsNumber', N'10004346'), (1, N'telegramtoken', N'token')");
+            db().DoCommand("INSERT INTO mySms_tbl (isUse, keyName, keyValue) VALUES (1, N'NAME', N'Kavenegar'), (1, N'apiKey', N'key'), (1, N'smsNumber', N'10004346'), (1, N'telegramtoken', N'token'), (1, N'gaptoken', N'token')");
             using (var c = sign_in(out prow, out mark))
             using (var g = new HttpClient())
             {
@@ -180,6 +195,8 @@ namespace TimeWork.Tests
                 Assert.Contains(number, kept);
                 Assert.Contains("t" + mark, kept);
                 Assert.Contains("t" + mark, LoginTests.post(c, "smsLog.aspx/GetSmsList", "{\"range\":\"0\"}"));
+                Assert.Contains("t" + mark, LoginTests.post(c, "smsLog.aspx/GetDetailedReport", "{\"type\":\"sent\",\"startDate\":\"1300/01/01\",\"endDate\":\"1500/01/01\",\"userData\":\"u" + mark + "\"}"));
+                Assert.Contains("گزارش حاصل از 2 پیامک", LoginTests.post(c, "smsLog.aspx/GetSummaryReport", "{\"type\":\"all\",\"startDate\":\"1300/01/01\",\"endDate\":\"1500/01/01\",\"userData\":\"u" + mark + "\"}"));
                 Assert.Equal("1", db().Select("select count(*) from SMS where Receiver = @r and Status = N'ارسال شده'", "@r", number).Rows[0][0].ToString());
 
                 // the delivery report marks it delivered (MessageStatus.Deliveried)
@@ -189,6 +206,8 @@ namespace TimeWork.Tests
                 // a mail and a bot message reach it too; neither a receiver nor a known bot is refused
                 LoginTests.post(c, "QuickSmsForm.aspx/SendEmail", "{\"receiverEmail\":\"\",\"message\":\"e" + mark + "\",\"prow\":\"" + prow + "\"}");
                 Assert.Contains("p" + mark + "@example.com", g.GetStringAsync(gateway).Result);
+                db().DoCommand("UPDATE tbl_person SET gapchatid = @p WHERE prow = @p", "@p", prow);
+                Assert.Equal("{\"d\":[\"1 پیام ارسال شد\",\"#" + prow + "#\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"gap\",\"message\":\"b" + mark + "\",\"prow\":\"" + prow + "\"}"));
                 Assert.Equal("{\"d\":[\"شماره گیرنده یا فرد گیرنده را وارد کنید\",\"\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"\",\"message\":\"x\",\"prow\":\"\"}"));
                 Assert.Equal("{\"d\":[\"گیرنده را وارد کنید\",\"سرویس ربات انتخاب شده پشتیبانی نمی شود\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"other\",\"message\":\"x\",\"prow\":\"" + prow + "\"}"));
             }
