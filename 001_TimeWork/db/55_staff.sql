@@ -409,3 +409,46 @@ CREATE TABLE section (
     is_active int NOT NULL DEFAULT 1
 )
 GO
+-- SmsMakerManagement: the messenger's packages (a message sent on a schedule: its kind in link, sms, email, fax
+-- or voice; status and state are the texts the page shows), each package's windows and files, and the errors the
+-- messenger service reports.
+IF OBJECT_ID(N'InsightScreenPackages') IS NULL
+CREATE TABLE InsightScreenPackages (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NULL,
+    name nvarchar(200) NULL,
+    link nvarchar(20) NULL,
+    starttime nvarchar(5) NULL,
+    endtime nvarchar(5) NULL,
+    state nvarchar(50) NULL,
+    status nvarchar(200) NULL,
+    brief nvarchar(500) NULL,
+    callDaily int NULL,
+    enabled int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'InsightScreenPackageWin') IS NULL
+CREATE TABLE InsightScreenPackageWin (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NULL,
+    WinID int NULL,
+    String nvarchar(4000) NULL,
+    StringRemember nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'InsightScreenPackageFiles') IS NULL
+CREATE TABLE InsightScreenPackageFiles (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NULL,
+    FileName nvarchar(500) NULL,
+    UpdateTimestamp nvarchar(30) NULL
+)
+GO
+IF OBJECT_ID(N'InsightScreenErrors') IS NULL
+CREATE TABLE InsightScreenErrors (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NULL,
+    LogFile nvarchar(500) NULL,
+    Message nvarchar(4000) NULL
+)
+GO

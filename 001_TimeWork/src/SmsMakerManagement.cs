@@ -48,7 +48,7 @@ namespace TimeWork
 
         private static void UdpChannel_DataReceived(object sender, byte[] e)
         {
-            if ((Items)ParameterCheck.Byte2Integer(e) == utility.Items.ServiceStatus)
+            if ((utility.Items)ParameterCheck.Byte2Integer(e) == utility.Items.ServiceStatus)
             {
                 serviceStatusByte = e[4];
             }
@@ -93,7 +93,7 @@ namespace TimeWork
         public static void SendToService(int ChangedID)
         {
             byte[] _datasend = ParameterCheck.Integer2Byte(ChangedID);
-            udpChannel.Send(_datasend);
+            udpChannel.SendData(_datasend);
         }
 
         public static bool SystemSenderToService(int packageID, string assign,out string msg)
@@ -135,7 +135,7 @@ namespace TimeWork
 
                 ba = content.ToArray();
 
-                udpChannel.Send(ba);
+                udpChannel.SendData(ba);
                 msg = "Sending...";
                 return true;
             }
@@ -212,7 +212,7 @@ namespace TimeWork
         public static string RemovePackage(int id)
         {
             string quizzerResult = string.Empty;
-            if (DataValidation.IntegerValidation("id", id.ToString(), out quizzerResult, "1"))
+            if (utility.DataValidation.IntegerValidation("id", id.ToString(), out quizzerResult, "1"))
             {
                 if (id > 0)
                 {

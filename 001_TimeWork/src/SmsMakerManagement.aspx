@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SmsMakerManagement.cs" Inherits="TimeWork.SmsMakerManagement" %>
