@@ -8,7 +8,6 @@ using System.Net.Sockets;
 using System.ServiceProcess;
 using System.Data;
 using db;
-using utility;
 using resource;
 
 namespace TimeWork

@@ -6,27 +6,9 @@ using TimeWork;
 
 // What SmsMakerManagement (the messenger's package list) calls of the messenger's own classes: its settings,
 // its packets to the messenger service, the page's checks and answers, and its statements. The messenger's
-// packages are the rows of InsightScreenPackages (db/55_staff.sql).
-namespace utility
-{
-    public static class ParameterCheck
-    {
-        /// <summary>The number's four bytes, low byte first.</summary>
-        public static byte[] Integer2Byte(int value)
-        {
-            return BitConverter.GetBytes(value);
-        }
-
-        /// <summary>The number in the first four bytes, low byte first; missing bytes count as zero.</summary>
-        public static uint Byte2Integer(byte[] data)
-        {
-            byte[] b = new byte[4];
-            Array.Copy(data, b, Math.Min(4, data.Length));
-            return BitConverter.ToUInt32(b, 0);
-        }
-    }
-}
-
+// packages are the rows of InsightScreenPackages (db/55_staff.sql). The page named a namespace utility too; inside
+// TimeWork, utility is the class below, so the page's utility.X are its members (a namespace of that name would
+// hide the class from code outside TimeWork).
 namespace db
 {
     /// <summary>The messenger's settings (web.config appSettings: the service on this machine).</summary>
@@ -163,6 +145,23 @@ namespace TimeWork
                 message = code + " AS " + key + ", N'" + name.Trim().Replace("'", "''") + "' AS " + column;
                 return true;
             }
+        }
+    }
+
+    public static class ParameterCheck
+    {
+        /// <summary>The number's four bytes, low byte first.</summary>
+        public static byte[] Integer2Byte(int value)
+        {
+            return BitConverter.GetBytes(value);
+        }
+
+        /// <summary>The number in the first four bytes, low byte first; missing bytes count as zero.</summary>
+        public static uint Byte2Integer(byte[] data)
+        {
+            byte[] b = new byte[4];
+            Array.Copy(data, b, Math.Min(4, data.Length));
+            return BitConverter.ToUInt32(b, 0);
         }
     }
 

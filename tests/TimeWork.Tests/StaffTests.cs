@@ -182,6 +182,28 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_messenger_package_is_copied_under_a_new_name_and_removed()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                string id = db().ExecuteScalar("INSERT INTO InsightScreenPackages (PackageID, name, link, starttime, endtime, enabled) VALUES (1, N'k" + mark + "', 'sms', '0800', '2000', 1)", "id");
+                Assert.Equal(System.Net.HttpStatusCode.OK, c.GetAsync(LoginTests.url + "SmsMakerManagement.aspx").Result.StatusCode);
+                Assert.Equal("{\"d\":\"OK\"}", LoginTests.post(c, "SmsMakerManagement.aspx/copy", "{\"code\":" + id + ",\"name\":\"l" + mark + "\"}"));
+                Assert.Equal("{\"d\":\"name is repeated\"}", LoginTests.post(c, "SmsMakerManagement.aspx/copy", "{\"code\":" + id + ",\"name\":\"l" + mark + "\"}"));
+                Assert.Equal("{\"d\":\"name is empty\"}", LoginTests.post(c, "SmsMakerManagement.aspx/copy", "{\"code\":" + id + ",\"name\":\" \"}"));
+                string list = LoginTests.post(c, "SmsMakerManagement.aspx/GetPackageList", "{}");
+                Assert.Contains("l" + mark, list);
+                Assert.Contains("\\u003cdiv\\u003eDisabled", list);
+
+                Assert.Equal("{\"d\":\"OK\"}", LoginTests.post(c, "SmsMakerManagement.aspx/RemovePackage", "{\"id\":" + id + "}"));
+                Assert.Equal("{\"d\":\"Not done\"}", LoginTests.post(c, "SmsMakerManagement.aspx/RemovePackage", "{\"id\":" + id + "}"));
+                Assert.Equal("{\"d\":\"id is not valid\"}", LoginTests.post(c, "SmsMakerManagement.aspx/RemovePackage", "{\"id\":0}"));
+                Assert.DoesNotContain("k" + mark, LoginTests.post(c, "SmsMakerManagement.aspx/GetPackageList", "{}"));
+            }
+        }
+
+        [Fact]
         public void a_text_message_reaches_the_gateway_and_the_sms_log()
         {
             int prow; string mark;
