@@ -181,7 +181,8 @@ namespace TimeWork
                     // IDs were sent.
                     if (resultPack.Message.Split('|').Length > 1)
                     {
-                        var arrayStatus = resultPack.Message.Split('|');
+                        // The statuses stand in the sentence GetStatusAsync answers, as one run "n|n|...".
+                        var arrayStatus = System.Text.RegularExpressions.Regex.Match(resultPack.Message, @"[0-9]+(\|[0-9]+)+").Value.Split('|');
                         int code;
                         result = String.Empty;
 

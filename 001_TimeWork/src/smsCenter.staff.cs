@@ -45,24 +45,26 @@ namespace TimeWork
                 State = SmsConfig.SmsService is KavenegarSms ? SmsCenterState.KavenegarOffline : SmsCenterState.Offline;
         }
 
-        /// <summary>The message ids of a provider's send answer (a comma list of numbers).</summary>
+        /// <summary>The message ids of a provider's send answer: the number in each comma part (a comma list of
+        /// numbers, or MeliPayamak's sentence that names its request's number).</summary>
         public static List<long> ParseMessageIds(string text)
         {
             var ids = new List<long>();
             foreach (string part in (text ?? "").Split(','))
             {
                 long id;
-                if (long.TryParse(part.Trim(), out id) && id > 0) ids.Add(id);
+                if (long.TryParse(Regex.Match(part, "[0-9]+").Value, out id) && id > 0) ids.Add(id);
             }
             return ids;
         }
 
         /// <summary>The delivery status (MessageStatus) by message id of a provider's status answer: comma parts
-        /// each holding the id first and the status last ("id:n", or Kavenegar's "شماره پیام: id | وضعیت: n").</summary>
+        /// each holding the id first and the status last ("id:n", Kavenegar's "شماره پیام: id | وضعیت: n", or
+        /// MeliPayamak's "{ 'RecId': id, 'Result': n }", whose inner comma does not part it).</summary>
         public static Dictionary<long, byte> ParseDeliveryReport(string text)
         {
             var report = new Dictionary<long, byte>();
-            foreach (string part in (text ?? "").Split(','))
+            foreach (string part in Regex.Split(text ?? "", ",(?![^{]*})"))
             {
                 var numbers = Regex.Matches(part, "[0-9]+").Cast<Match>().Select(m => m.Value).ToList();
                 long id;

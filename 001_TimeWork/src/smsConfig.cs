@@ -122,6 +122,18 @@ namespace TimeWork
                                 SmsCapacity = 66;
                                 break;
                             }
+                        // MeliPayamak was built nowhere: the program names it so in the settings (NAME).
+                        case "MeliPayamak":
+                            {
+                                if (_username.Length > 0 && _password.Length > 0)
+                                {
+                                    SmsService = new MeliPayamak(_username, _password, SmsNumber);
+                                    _isConfigured = true;
+                                    SmsCapacity = 70;
+                                }
+
+                                break;
+                            }
                         default:
                             {
                                 break;

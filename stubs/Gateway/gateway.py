@@ -15,6 +15,7 @@ HTTP_PORT = int(os.environ.get("GATEWAY_HTTP_PORT", "8025"))
 SMTP_PORT = int(os.environ.get("GATEWAY_SMTP_PORT", "2525"))
 CREDIT = 1000000  # the account's credit before anything is sent; each text message costs COST
 COST = 100
+MELI_BASE = 1000000000
 lock = threading.Lock()
 os.makedirs(DATA, exist_ok=True)
 STORE = os.path.join(DATA, "messages.jsonl")
@@ -137,21 +138,30 @@ class Http(BaseHTTPRequestHandler):
             return self.answer({"status": 1, "message": str(credit())})
         self.answer({"status": 0, "error": "نامعتبر"})
 
-    # MeliPayamak: /melipayamak/post/send.asmx/SendByBaseNumber2, GetRecStatus2, GetCredit; /api/v2/batch
+    # MeliPayamak: /melipayamak/post/send.asmx/SendByBaseNumber2, GetRecStatus2, GetCredit; /api/v2/batch.
+    # It answers as a web service does, one XML element holding the value; a request's number starts at
+    # MELI_BASE (the client takes a smaller number for an error code), one kept message a request.
     def meli(self, op, p):
         if op == "GetCredit":
-            return self.answer({"Value": str(credit()), "RetStatus": 1, "StrRetStatus": "Ok"})
+            return self.xml(str(credit()))
         if op in ("SendByBaseNumber2", "SendSimpleSMS2"):
-            ids = [str(keep("melipayamak", r, p.get("text", ""))) for r in split(p.get("to"))]
-            return self.answer({"Value": ",".join(ids), "RetStatus": 1, "StrRetStatus": "Ok"})
+            return self.xml(str(MELI_BASE + keep("melipayamak", ",".join(split(p.get("to"))), p.get("text", ""))))
         if op == "batch":
             to, texts = split(p.get("recId")), (p.get("messages") or "").split("^")
-            ids = [str(keep("melipayamak", r, t)) for r, t in zip(to, texts)]
-            return self.answer({"Value": ",".join(ids), "RetStatus": 1, "StrRetStatus": "Ok"})
+            ids = [keep("melipayamak", r, t) for r, t in zip(to, texts)]
+            return self.xml(str(MELI_BASE + ids[0]) if ids else "11")
         if op == "GetRecStatus2":
             ids = {m["id"] for m in kept() if m["gateway"] == "melipayamak"}
-            return self.answer({"Value": "|".join("1" if int(i) in ids else "4" for i in split(p.get("recIds"), ";")), "RetStatus": 1})
-        self.answer({"RetStatus": 0, "StrRetStatus": "نامعتبر"})
+            return self.xml("|".join("1" if int(i) - MELI_BASE in ids else "4" for i in split(p.get("recIds"), ";")))
+        return self.xml("0")
+
+    def xml(self, value):
+        body = ('<?xml version="1.0" encoding="utf-8"?>\n<string xmlns="http://tempuri.org/">%s</string>' % value).encode("utf-8")
+        self.send_response(200)
+        self.send_header("Content-Type", "text/xml; charset=utf-8")
+        self.send_header("Content-Length", str(len(body)))
+        self.end_headers()
+        self.wfile.write(body)
 
     # Bots: /telegram/bot<token>/getMe, sendMessage; /eitaa/api/<token>/ and /gap/api/<token>/ getMe, sendMessage
     def bot(self, g, parts, p):
