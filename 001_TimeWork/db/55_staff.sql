@@ -324,6 +324,9 @@ GO
 IF COL_LENGTH(N'course', N'box_saved') IS NULL
 ALTER TABLE course ADD box_saved int NULL
 GO
+IF COL_LENGTH(N'course', N'property_saved') IS NULL
+ALTER TABLE course ADD property_saved int NULL
+GO
 IF COL_LENGTH(N'course', N'finished') IS NULL
 ALTER TABLE course ADD finished int NULL
 GO
