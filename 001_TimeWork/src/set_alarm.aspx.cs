@@ -68,7 +68,7 @@ namespace TimeWork {
             MSSQL mscon = fnc.getcon();
             string mdt = year + "/" + month + "/01";
             string[] main_args = new string[5] { year, "/", month, "/", fnc.get_days_of_month(mdt).ToString() };
-            string mdt_end = string.Concat(main_args);
+            string mdt_end = fnc.nextday(string.Concat(main_args));
             mscon.Connect();
             DataTable tbl1 = fnc.rstbl(mscon, @"SELECT * FROM [Holidays] WHERE [Holidays].[date] LIKE N'" + sqlv(mdt.Substring(0, 7)) + "%'");
             DataTable tbl2 = fnc.rstbl(mscon, @"SELECT * FROM [Reminders] WHERE [Reminders].FirstDate LIKE N'" + sqlv(mdt.Substring(0, 7)) + "/%' AND [Reminders].[user]='" + fnc.getuser() + "' ORDER BY [Reminders].FirstDate");
@@ -150,7 +150,7 @@ namespace TimeWork {
             StringBuilder basebuild = new StringBuilder();
             MSSQL mscon = fnc.getcon();
             string mdt = year + "/" + month + "/01";
-            string mdt2 = string.Format("{0}/{1}/{2}", year, month, fnc.get_days_of_month(mdt));
+            string mdt2 = fnc.nextday(string.Format("{0}/{1}/{2}", year, month, fnc.get_days_of_month(mdt)));
             mscon.Connect();
             string _fdf = sqlv(mdt.Substring(0, 7));
             DataTable tbl1 = fnc.rstbl(mscon, @"SELECT * FROM [Holidays] WHERE [Holidays].[date] LIKE N'" + _fdf + "%'");

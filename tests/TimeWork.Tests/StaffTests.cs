@@ -204,6 +204,21 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void reminders_and_alarms_on_the_last_day_of_a_month_are_shown_in_its_calendars()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                Assert.Contains("success", LoginTests.post(c, "set_alarm.aspx/submit_reminder", "{\"title\":\"r" + mark + "\",\"message\":\"m\",\"type\":\"1\",\"date\":\"1391/02/31\",\"time\":\"10:00\"}"));
+                Assert.Contains("r" + mark, LoginTests.post(c, "set_alarm.aspx/render_desktop", "{\"year\":\"1391\",\"month\":\"02\"}"));
+                Assert.Contains("r" + mark, LoginTests.post(c, "set_alarm.aspx/render_mobile", "{\"year\":\"1391\",\"month\":\"02\"}"));
+                Assert.Equal("{\"d\":\"alarm_insert\"}", LoginTests.post(c, "page/page_set_alarm.aspx/save_alarm", "{\"date\":\"1391/02/31\",\"message\":\"a" + mark + "\"}"));
+                Assert.Contains("a" + mark, LoginTests.post(c, "page/page_set_alarm.aspx/load_calendar", "{\"year\":1391,\"month\":2}"));
+                LoginTests.post(c, "page/page_set_alarm.aspx/delete_alarm", "{\"date\":\"1391/02/31\"}");
+            }
+        }
+
+        [Fact]
         public void a_text_message_reaches_the_gateway_and_the_sms_log()
         {
             int prow; string mark;

@@ -36,7 +36,7 @@ namespace TimeWork.page
             srch[2] = month.ToString("00");
             srch[3] = "/";
             srch[4] = fnc.get_days_of_month(search).ToString();
-            string lst = String.Concat(srch);
+            string lst = fnc.add_one_day(String.Concat(srch));
             bool ret = s.Connect();
             DataTable dt1 = s.Select("select * from tblAssignment where date like '" + search.Substring(0, 8) + "%'", false);
             DataTable dt_day_last = s.Select("select * from tblAlarm where date like '" + search.Substring(0, 8) + "%' and ip_computer='" + fnc.GetMacAddressUser() + "'", false);
@@ -135,7 +135,7 @@ namespace TimeWork.page
             srch[2] = month.ToString("00");
             srch[3] = "/";
             srch[4] = fnc.get_days_of_month(last_day).ToString();
-            string lst = String.Concat(srch);
+            string lst = fnc.add_one_day(String.Concat(srch));
             bool ret = s.Connect();
             DataTable dt1 = s.Select("select * from tblAssignment where date like '" + sql_text(last_day.Substring(0, 8)) + "%'", false);
             DataTable dt_day_last = s.Select("select * from tblAlarm where date like '" + sql_text(last_day.Substring(0, 8)) + "%' and ip_computer='" + fnc.GetMacAddressUser() + "'", false);
