@@ -224,9 +224,10 @@ CREATE TABLE SMS (
     SenderName nvarchar(100) NULL
 )
 GO
--- smsLog names the sender (LogerUsername) and the account (Username) through users' columns of its own.
+-- smsLog and smsMakerLog name the sender (LogerUsername) and the account (Username) through users' columns of
+-- their own; the SMS rows keep the login name (users.user_name), so Username is user_name (MariaDB's dialect).
 IF COL_LENGTH(N'users', N'Username') IS NULL
-ALTER TABLE users ADD Username nvarchar(50) NULL
+ALTER TABLE users ADD Username nvarchar(50) GENERATED ALWAYS AS (user_name) VIRTUAL
 GO
 IF COL_LENGTH(N'users', N'FirstName') IS NULL
 ALTER TABLE users ADD FirstName nvarchar(100) NULL
@@ -269,8 +270,10 @@ GO
 -- efficient_course: the efficiency courses of a month (course is view.aspx's table, 40_pages.sql; the course
 -- page's columns are added to it), the pattern fields a course exports and the report column each is read from,
 -- the course's members and their evaluators, and the people and sections (another version's tables) it draws on.
+-- The course's number is its identity (code, which view.aspx reads); efficient_course inserts a course, takes
+-- the new row's code and reads and writes it as course_id: one value, so course_id is code (MariaDB's dialect).
 IF COL_LENGTH(N'course', N'course_id') IS NULL
-ALTER TABLE course ADD course_id int NULL
+ALTER TABLE course ADD course_id int GENERATED ALWAYS AS (code) VIRTUAL
 GO
 IF COL_LENGTH(N'course', N'course_name') IS NULL
 ALTER TABLE course ADD course_name nvarchar(200) NULL
@@ -313,6 +316,9 @@ ALTER TABLE course ADD att_saved int NULL
 GO
 IF COL_LENGTH(N'course', N'box_saved') IS NULL
 ALTER TABLE course ADD box_saved int NULL
+GO
+IF COL_LENGTH(N'course', N'property_saved') IS NULL
+ALTER TABLE course ADD property_saved int NULL
 GO
 IF COL_LENGTH(N'course', N'finished') IS NULL
 ALTER TABLE course ADD finished int NULL
@@ -397,5 +403,48 @@ CREATE TABLE section (
     section_parents nvarchar(4000) NULL,
     have_qualification int NULL,
     is_active int NOT NULL DEFAULT 1
+)
+GO
+-- SmsMakerManagement: the messenger's packages (a message sent on a schedule: its kind in link, sms, email, fax
+-- or voice; status and state are the texts the page shows), each package's windows and files, and the errors the
+-- messenger service reports.
+IF OBJECT_ID(N'InsightScreenPackages') IS NULL
+CREATE TABLE InsightScreenPackages (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NULL,
+    name nvarchar(200) NULL,
+    link nvarchar(20) NULL,
+    starttime nvarchar(5) NULL,
+    endtime nvarchar(5) NULL,
+    state nvarchar(50) NULL,
+    status nvarchar(200) NULL,
+    brief nvarchar(500) NULL,
+    callDaily int NULL,
+    enabled int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'InsightScreenPackageWin') IS NULL
+CREATE TABLE InsightScreenPackageWin (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NULL,
+    WinID int NULL,
+    String nvarchar(4000) NULL,
+    StringRemember nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'InsightScreenPackageFiles') IS NULL
+CREATE TABLE InsightScreenPackageFiles (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NULL,
+    FileName nvarchar(500) NULL,
+    UpdateTimestamp nvarchar(30) NULL
+)
+GO
+IF OBJECT_ID(N'InsightScreenErrors') IS NULL
+CREATE TABLE InsightScreenErrors (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NULL,
+    LogFile nvarchar(500) NULL,
+    Message nvarchar(4000) NULL
 )
 GO

@@ -3,8 +3,9 @@
 # the text-message panels (Kavenegar's REST API under /kavenegar/v1/<key>/, the Iran Payamak form API and
 # the panels spoken to the same way under /solrirex/api/, /dayssms/api/, /mtgroup/api/, MeliPayamak under
 # /melipayamak/), the bot platforms (Telegram's bot API under /telegram/bot<token>/, Eitaa's under
-# /eitaa/api/<token>/) and a mail server (SMTP). It delivers nothing: it keeps every message it is sent,
-# one JSON line each in messages.jsonl of its folder (GATEWAY_DATA), numbers them, and answers in the form
+# /eitaa/api/<token>/, Gap's under /gap/api/<token>/, spoken to the same way) and a mail server (SMTP).
+# It delivers nothing: it keeps every message it is sent, one JSON line each in messages.jsonl of its
+# folder (GATEWAY_DATA), numbers them, and answers in the form
 # each of TimeWork's clients reads. A message it keeps counts as delivered when its status is asked.
 import json, os, socketserver, sys, threading, time, urllib.parse
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
@@ -14,6 +15,7 @@ HTTP_PORT = int(os.environ.get("GATEWAY_HTTP_PORT", "8025"))
 SMTP_PORT = int(os.environ.get("GATEWAY_SMTP_PORT", "2525"))
 CREDIT = 1000000  # the account's credit before anything is sent; each text message costs COST
 COST = 100
+MELI_BASE = 1000000000
 lock = threading.Lock()
 os.makedirs(DATA, exist_ok=True)
 STORE = os.path.join(DATA, "messages.jsonl")
@@ -37,7 +39,7 @@ def keep(gateway, to, text, **extra):
 
 
 def credit():
-    return CREDIT - COST * sum(1 for m in kept() if m["gateway"] != "mail" and m["gateway"] not in ("telegram", "eitaa"))
+    return CREDIT - COST * sum(1 for m in kept() if m["gateway"] != "mail" and m["gateway"] not in ("telegram", "eitaa", "gap"))
 
 
 def split(v, sep=","):
@@ -88,7 +90,7 @@ class Http(BaseHTTPRequestHandler):
                 return self.panel(g, parts[-1], p)
             if g == "melipayamak":
                 return self.meli(parts[-1], p)
-            if g in ("telegram", "eitaa"):
+            if g in ("telegram", "eitaa", "gap"):
                 return self.bot(g, parts, p)
         except (KeyError, ValueError) as e:
             return self.answer({"error": str(e)}, 400)
@@ -136,23 +138,32 @@ class Http(BaseHTTPRequestHandler):
             return self.answer({"status": 1, "message": str(credit())})
         self.answer({"status": 0, "error": "نامعتبر"})
 
-    # MeliPayamak: /melipayamak/post/send.asmx/SendByBaseNumber2, GetRecStatus2, GetCredit; /api/v2/batch
+    # MeliPayamak: /melipayamak/post/send.asmx/SendByBaseNumber2, GetRecStatus2, GetCredit; /api/v2/batch.
+    # It answers as a web service does, one XML element holding the value; a request's number starts at
+    # MELI_BASE (the client takes a smaller number for an error code), one kept message a request.
     def meli(self, op, p):
         if op == "GetCredit":
-            return self.answer({"Value": str(credit()), "RetStatus": 1, "StrRetStatus": "Ok"})
+            return self.xml(str(credit()))
         if op in ("SendByBaseNumber2", "SendSimpleSMS2"):
-            ids = [str(keep("melipayamak", r, p.get("text", ""))) for r in split(p.get("to"))]
-            return self.answer({"Value": ",".join(ids), "RetStatus": 1, "StrRetStatus": "Ok"})
+            return self.xml(str(MELI_BASE + keep("melipayamak", ",".join(split(p.get("to"))), p.get("text", ""))))
         if op == "batch":
             to, texts = split(p.get("recId")), (p.get("messages") or "").split("^")
-            ids = [str(keep("melipayamak", r, t)) for r, t in zip(to, texts)]
-            return self.answer({"Value": ",".join(ids), "RetStatus": 1, "StrRetStatus": "Ok"})
+            ids = [keep("melipayamak", r, t) for r, t in zip(to, texts)]
+            return self.xml(str(MELI_BASE + ids[0]) if ids else "11")
         if op == "GetRecStatus2":
             ids = {m["id"] for m in kept() if m["gateway"] == "melipayamak"}
-            return self.answer({"Value": "|".join("1" if int(i) in ids else "4" for i in split(p.get("recIds"), ";")), "RetStatus": 1})
-        self.answer({"RetStatus": 0, "StrRetStatus": "نامعتبر"})
+            return self.xml("|".join("1" if int(i) - MELI_BASE in ids else "4" for i in split(p.get("recIds"), ";")))
+        return self.xml("0")
 
-    # Bots: /telegram/bot<token>/getMe, sendMessage; /eitaa/api/<token>/getMe, sendMessage
+    def xml(self, value):
+        body = ('<?xml version="1.0" encoding="utf-8"?>\n<string xmlns="http://tempuri.org/">%s</string>' % value).encode("utf-8")
+        self.send_response(200)
+        self.send_header("Content-Type", "text/xml; charset=utf-8")
+        self.send_header("Content-Length", str(len(body)))
+        self.end_headers()
+        self.wfile.write(body)
+
+    # Bots: /telegram/bot<token>/getMe, sendMessage; /eitaa/api/<token>/ and /gap/api/<token>/ getMe, sendMessage
     def bot(self, g, parts, p):
         token = parts[1][3:] if g == "telegram" else (parts[2] if len(parts) > 2 else "")
         if not token or len(parts) < 3:
