@@ -174,17 +174,9 @@ namespace TimeWork
         }
     }
 
-    /// <summary>A grid for the browser: its column rows (field, title, width, visible, align) and data rows.</summary>
+    /// <summary>A grid for the browser: its column rows (ColumnTable, delay_snap.attendance.cs) and data rows.</summary>
     public static partial class GridViewToDataTable
     {
-        public static DataTable ColumnTable()
-        {
-            DataTable dt = new DataTable();
-            foreach (string c in new[] { "field", "title", "width", "visible", "align" })
-                dt.Columns.Add(c);
-            return dt;
-        }
-
         public static string DataTable2Json(DataTable dt, DataTable columns)
         {
             return fnc.dt_and_dtl_To_String(dt, "", columns);

@@ -42,11 +42,11 @@ namespace TimeWork
             return fnc.fa_to_en(value ?? "").Trim();
         }
 
-        /// <summary>The column table of a grid: field name, title, width, visible.</summary>
+        /// <summary>The column table of a grid: field name, title, width, visible, align.</summary>
         public static DataTable dt_columns()
         {
             DataTable dt = new DataTable();
-            foreach (string c in new[] { "name", "title", "width", "visible" }) dt.Columns.Add(c);
+            foreach (string c in new[] { "name", "title", "width", "visible", "align" }) dt.Columns.Add(c);
             return dt;
         }
 
