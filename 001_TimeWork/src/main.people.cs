@@ -16,8 +16,11 @@ namespace TimeWork
             user.dt_access = dt;
             string sections = user.get_access_section(user.access_kind.section);
             HttpContext.Current.Session["select_sections"] = sections == "" ? "0" : sections;
-            // The kind of access the ZalleRex pages check (WebApp.ast.Session_Value("_access")): any kind the user holds.
-            HttpContext.Current.Session["_access"] = (int)user.access_kind.all;
+            // The kind of access the ZalleRex pages check (WebApp.ast.Session_Value("_access")): the first kind the user
+            // holds; a user who holds none gets own, which check_user refuses without an own row.
+            user.access_kind kind = user.access_kind.own;
+            if (dt.Rows.Count > 0) System.Enum.TryParse(dt.Rows[0]["tab"].ToString(), out kind);
+            HttpContext.Current.Session["_access"] = kind;
             // The user's level in the organisation, under the session key the setting sec_level names (page_job): 0, all of it.
             HttpContext.Current.Session[options.sec_level] = "0";
             // The session's key that page_workgroup hands to wfnc.chekey.
