@@ -22,8 +22,9 @@ CREATE TABLE people (
     sanavat_start nvarchar(10) NOT NULL DEFAULT ''
 )
 GO
+-- shift.id: the engine's number of a shift; one made on page_workgroup_shift has none (its code, 51_shifts.sql, is its number).
 CREATE TABLE shift (
-    id int NOT NULL PRIMARY KEY,
+    id int NULL,
     name nvarchar(100) NOT NULL,
     shiftkind nvarchar(10) NOT NULL DEFAULT '1000',
     daily_start int NOT NULL DEFAULT 0,

@@ -126,7 +126,8 @@ namespace TimeWork
             foreach (DataRow dr in sql.Select("select * from shift").Rows)
             {
                 shift s = new shift();
-                s.id = fnc.cint(dr["id"]);
+                // A shift made on page_workgroup_shift has no id: it is known by its code.
+                s.id = fnc.cint(dr["id"] is DBNull && dr.Table.Columns.Contains("code") ? dr["code"] : dr["id"]);
                 s.name = fnc.cstr(dr["name"]);
                 s.shiftkind = s.shiftkind_ = fnc.cstr(dr["shiftkind"]);
                 s.daily_start = fnc.cint(dr["daily_start"]);
