@@ -25,7 +25,10 @@ namespace TimeWork
         }
         public void ProcessRequest(HttpContext context)
         {
-
+            sdate = context.Request["sdate"] ?? "";
+            edate = context.Request["edate"] ?? "";
+            prow = context.Request["prow"] ?? "";
+            report_id = context.Request["report_id"] ?? "";
             string s = get_reports(sdate, edate, prow, report_id);
             context.Response.ContentType = "text/plain";
             context.Response.Write(s);

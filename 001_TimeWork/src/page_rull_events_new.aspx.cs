@@ -78,7 +78,7 @@ namespace TimeWork
                     break;
             }
             result[0] = Program.list_options("select id_workrule,name_workrule from TBL_WorkRule where present='1'#" + ids_step + "#0");
-            result[1] = Program.list_options("select 0 as id_workrule,'بدون شماره' as name_workrule union all select (select TOP 1 id_workrule from tbl_workrule where present=1 and (rule_detail - 20000000)=personal.personal_code) as id_workrule,[Person_Name] as name_workrule from [TBL_personal] where present=1 and red_access=1");
+            result[1] = Program.list_options("select 0 as id_workrule,'بدون شماره' as name_workrule union all select (select TOP 1 id_workrule from tbl_workrule where present=1 and (rule_detail - 20000000)=personal.personal_code) as id_workrule,[Person_Name] as name_workrule from [TBL_personal] personal where present=1 and red_access=1");
             return result;
         }
 
