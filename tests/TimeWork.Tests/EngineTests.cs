@@ -96,5 +96,15 @@ namespace TimeWork.Tests
             Assert.Equal("24:00", r.dt_mah.Rows[0]["kasr_gheybat"]);
             Assert.Equal("04:00", r.dt_mah.Rows[0]["se"]);            // left at 12:00, shift ends 16:00
         }
+
+        [Fact]
+        public void a_shift_without_an_id_is_loaded_under_its_code_not_as_the_day_without_a_shift()
+        {
+            string code = connect().ExecuteScalar("insert into shift (name) output inserted.code values (N'page')", "code");
+            report_ r = new report_();
+            r.get_shifts();
+            Assert.Equal("page", r.shifts[code + "|0"].name);
+            Assert.False(r.shifts.ContainsKey("0|0"));
+        }
     }
 }

@@ -127,6 +127,7 @@ namespace TimeWork.Tests
                 string after = LoginTests.post(c, "page_rll_events.aspx/load_step", "{\"step_id\":0}");
                 Assert.True(after.IndexOf("b" + mark) < after.IndexOf("a" + mark), after);
                 Assert.DoesNotContain("a" + mark, LoginTests.post(c, "page_rll_events.aspx/load_step", "{\"step_id\":" + e1 + "}"));
+                Assert.Contains("بدون شماره", LoginTests.post(c, "page_rull_events_new.aspx/rull_step_change", "{\"code\":4}"));
             }
         }
 
@@ -236,6 +237,9 @@ namespace TimeWork.Tests
                 string saved = LoginTests.post(c, "page_workgroup_shift.aspx/save", "{\"code\":\"0\",\"str\":\"نام:机name机s" + mark + "|ورود:机enter_minute机08:00|خروج:机leave_minute机16:00|\"}");
                 string code = System.Text.RegularExpressions.Regex.Match(saved, "true(\\d+)").Groups[1].Value;
                 Assert.NotEqual("", code);
+                string second = LoginTests.post(c, "page_workgroup_shift.aspx/save", "{\"code\":\"0\",\"str\":\"نام:机name机t" + mark + "|ورود:机enter_minute机09:00|خروج:机leave_minute机17:00|\"}");
+                Assert.Matches("^\\{\"d\":\"true\\d+\"\\}$", second);   // a second new shift gets a number of its own
+                Assert.NotEqual("{\"d\":\"true" + code + "\"}", second);
                 db().DoCommand("INSERT INTO Employee_Date (code, date, type) VALUES ('1', '1402/01/01', @c)", "@c", code);
                 Assert.Equal("{\"d\":\"استفاده شده است\"}", LoginTests.post(c, "page_workgroup_shift.aspx/delete_shift", "{\"code\":\"" + code + "\"}"));
                 db().DoCommand("DELETE FROM Employee_Date WHERE type = @c", "@c", code);
