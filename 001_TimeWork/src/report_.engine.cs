@@ -126,19 +126,21 @@ namespace TimeWork
             foreach (DataRow dr in sql.Select("select * from shift").Rows)
             {
                 shift s = new shift();
-                // A shift made on page_workgroup_shift has no id: it is known by its code.
-                s.id = fnc.cint(dr["id"] is DBNull && dr.Table.Columns.Contains("code") ? dr["code"] : dr["id"]);
+                // A shift made on page_workgroup_shift has no id: it is known by its code, and its hours
+                // and allowances are the ones that page writes (enter_minute .. leave_minute, delay_enter, hurry_leave).
+                bool made_by_page = dr["id"] is DBNull && dr.Table.Columns.Contains("code");
+                s.id = fnc.cint(made_by_page ? dr["code"] : dr["id"]);
                 s.name = fnc.cstr(dr["name"]);
                 s.shiftkind = s.shiftkind_ = fnc.cstr(dr["shiftkind"]);
-                s.daily_start = fnc.cint(dr["daily_start"]);
-                s.daily_time = fnc.cint(dr["daily_time"]);
+                s.daily_start = fnc.cint(dr[made_by_page ? "enter_minute" : "daily_start"]);
+                s.daily_time = made_by_page ? fnc.cint(dr["leave_minute"]) - s.daily_start : fnc.cint(dr["daily_time"]);
                 // A shift with no Thursday/Friday hours of its own keeps its daily hours on that day.
                 s.daily_p_start = fnc.cint(dr["daily_p_time"]) == 0 ? s.daily_start : fnc.cint(dr["daily_p_start"]);
                 s.daily_p_time = fnc.cint(dr["daily_p_time"]) == 0 ? s.daily_time : fnc.cint(dr["daily_p_time"]);
                 s.ramezan_start = s.ramezan_p_start = s.daily_start;
                 s.ramezan_time = s.ramezan_p_time = s.daily_time;
-                s.max_delay_arrival_ = s.ramezan_max_delay_arrival = fnc.cint(dr["max_delay_arrival"]);
-                s.max_snap_exit_ = s.ramezan_max_snap_exit = fnc.cint(dr["max_snap_exit"]);
+                s.max_delay_arrival_ = s.ramezan_max_delay_arrival = fnc.cint(dr[made_by_page ? "delay_enter" : "max_delay_arrival"]);
+                s.max_snap_exit_ = s.ramezan_max_snap_exit = fnc.cint(dr[made_by_page ? "hurry_leave" : "max_snap_exit"]);
                 s.free_shift = fnc.cint(dr["free_shift"]) == 1;
                 shifts[s.id + "|0"] = s;
             }

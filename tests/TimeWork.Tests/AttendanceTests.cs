@@ -68,6 +68,22 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_shift_defined_on_its_page_and_given_for_a_day_on_the_daily_review_sets_that_days_lateness()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string row = person(prow);
+            using (HttpClient c = login())
+            {
+                string saved = LoginTests.post(c, "page_workgroup_shift.aspx/save", "{\"code\":\"0\",\"str\":\"نام:机name机late" + prow + "|ورود:机enter_minute机10:00|خروج:机leave_minute机18:00|\"}");
+                string code = Regex.Match(saved, "true(\\d+)").Groups[1].Value;
+                Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift", "{\"prow\":" + row + ",\"date\":\"1405/02/01\",\"new_shid\":" + code + ",\"old_shid\":0}"));
+                add(c, prow, "1405/02/01", "10:30", "18:00");
+                string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/01\",\"prow\":\"" + row + "\"}");
+                Assert.Equal("00:30", field(rep, "da"));   // late against 10:00, not the person's 08:00 shift
+            }
+        }
+
+        [Fact]
         public void month_report_refuses_a_wrong_range_and_no_person()
         {
             using (HttpClient c = login())
