@@ -695,3 +695,92 @@ CREATE TABLE hrmsherkatha (
     sherkat_name nvarchar(200) NULL
 )
 GO
+-- page_table, the table designer: the columns of each designed table (name, its short name; share; jalali, the
+-- date kind, '' for a free one; sort, the order change_sort sets) and the table's other rows (its title under the
+-- table's name; under <table>_detail_share, the defaults save gives a new column's share and jalali).
+IF OBJECT_ID(N'dev_columns') IS NULL
+CREATE TABLE dev_columns (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    table_name nvarchar(100) NOT NULL,
+    name nvarchar(100) NULL,
+    title nvarchar(200) NULL,
+    share nvarchar(10) NULL,
+    jalali nvarchar(50) NULL,
+    sort int NULL,
+    user_name nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID(N'dev_other') IS NULL
+CREATE TABLE dev_other (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    table_name nvarchar(120) NOT NULL,
+    name nvarchar(100) NOT NULL,
+    value nvarchar(400) NULL,
+    default_ nvarchar(100) NULL
+)
+GO
+-- The designer's own procedures (MariaDB's dialect, as the stand-in passes procedures). dev_table_get,
+-- dev_columns_get ('cb': the columns for a combo; else the columns of that short name), dev_other_get and
+-- dev_columns_delete take the table's name; the rest are the procedures of the designer's own table, dev
+-- (CMN.default_table_name), and its _add ones, which page_table.load runs for a table whose _get is missing.
+-- MariaDB makes no procedure from inside another, so another table's own set (x_add, x_edit ...) is not made.
+CREATE PROCEDURE dev_table_get(ptable varchar(100)) READS SQL DATA
+SELECT code, name, title, share, jalali, sort FROM dev_columns WHERE table_name = ptable ORDER BY sort, code
+GO
+CREATE PROCEDURE dev_columns_get(ptable varchar(100), pname varchar(100)) READS SQL DATA
+IF pname = 'cb' THEN
+    SELECT code, name FROM dev_columns WHERE table_name = ptable ORDER BY sort, code;
+ELSE
+    SELECT code, name FROM dev_columns WHERE table_name = ptable AND name = pname;
+END IF
+GO
+CREATE PROCEDURE dev_columns_delete(ptable varchar(100), pcode int) MODIFIES SQL DATA
+DELETE FROM dev_columns WHERE table_name = ptable AND code = pcode
+GO
+CREATE PROCEDURE dev_other_get(ptable varchar(120), pname varchar(100)) READS SQL DATA
+SELECT code, name, value, default_ FROM dev_other WHERE table_name = ptable AND name = pname
+GO
+CREATE PROCEDURE dev_order_by_get() READS SQL DATA
+SELECT code, name, sort FROM dev_columns WHERE table_name = 'dev' ORDER BY sort, code
+GO
+CREATE PROCEDURE dev_order_by_add(ptable varchar(100)) MODIFIES SQL DATA
+UPDATE dev_columns SET sort = code WHERE table_name = ptable AND sort IS NULL
+GO
+CREATE PROCEDURE dev_order_by_edit(psort int, pcode int) MODIFIES SQL DATA
+UPDATE dev_columns SET sort = psort WHERE table_name = 'dev' AND code = pcode
+GO
+CREATE PROCEDURE dev_help_get() READS SQL DATA
+SELECT code, name, value FROM dev_other WHERE table_name = 'dev'
+GO
+CREATE PROCEDURE dev_help_add(ptable varchar(100)) MODIFIES SQL DATA
+INSERT INTO dev_other (table_name, name, value, default_)
+SELECT ptable, 'title', ptable, '' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM dev_other WHERE table_name = ptable AND name = 'title')
+GO
+CREATE PROCEDURE dev_help_detail_get() READS SQL DATA
+SELECT code, name, value, default_ FROM dev_other WHERE table_name = 'dev_detail_share'
+GO
+CREATE PROCEDURE dev_help_detail_add(ptable varchar(100)) MODIFIES SQL DATA
+INSERT INTO dev_other (table_name, name, value, default_)
+SELECT CONCAT(ptable, '_detail_share'), n.name, '', '0' FROM (SELECT 'name' AS name UNION ALL SELECT 'jalali') n
+WHERE NOT EXISTS (SELECT 1 FROM dev_other o WHERE o.table_name = CONCAT(ptable, '_detail_share') AND o.name = n.name)
+GO
+-- dev_add: a new column of dev with the one field the page saved (name, title, share or jalali) set to pvalue.
+CREATE PROCEDURE dev_add(pfield varchar(100), pvalue varchar(400), pshare varchar(10), pjalali varchar(50), puser varchar(100)) MODIFIES SQL DATA
+BEGIN
+    INSERT INTO dev_columns (table_name, share, jalali, user_name) VALUES ('dev', pshare, pjalali, puser);
+    SET @dev_code = LAST_INSERT_ID(), @dev_value = pvalue;
+    SET @dev_sql = CONCAT('UPDATE dev_columns SET `', REPLACE(pfield, '`', ''), '` = ?, sort = code WHERE code = ?');
+    PREPARE dev_stmt FROM @dev_sql;
+    EXECUTE dev_stmt USING @dev_value, @dev_code;
+    DEALLOCATE PREPARE dev_stmt;
+END
+GO
+CREATE PROCEDURE dev_edit(pcode int, pfield varchar(100), pvalue varchar(400)) MODIFIES SQL DATA
+BEGIN
+    SET @dev_code = pcode, @dev_value = pvalue;
+    SET @dev_sql = CONCAT('UPDATE dev_columns SET `', REPLACE(pfield, '`', ''), '` = ? WHERE table_name = ''dev'' AND code = ?');
+    PREPARE dev_stmt FROM @dev_sql;
+    EXECUTE dev_stmt USING @dev_value, @dev_code;
+    DEALLOCATE PREPARE dev_stmt;
+END
+GO

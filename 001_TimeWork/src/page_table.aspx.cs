@@ -97,7 +97,7 @@ namespace TimeWork
                     else
                     {
                         DataTable count =
-                            m.Select("exec dbo.dev_columns_get '" + tbl_name + "' , '" + CMN.Encod(value));
+                            m.Select("exec dbo.dev_columns_get '" + tbl_name + "' , '" + CMN.Encod(value) + "'");
                         if (count.Rows.Count > 0)
                         {
                             myDataTable.Erase(count);
@@ -131,7 +131,7 @@ namespace TimeWork
                 string edit_share = "0";
                 string edit_jalali = "0";
                 DataTable tab =
-                    m.Select("exec dbo.dev_other_get '" + tbl_name + "_detail_share' , '" + CMN.Encod("name"));
+                    m.Select("exec dbo.dev_other_get '" + tbl_name + "_detail_share' , '" + CMN.Encod("name") + "'");
                 if (tab.Rows.Count > 0)
                 {
                     if (CMN.Config(tab.Rows[0]["value"]) != "")
