@@ -254,5 +254,24 @@ namespace TimeWork.Tests
                 Assert.Contains("~co/" + id, combos);
             }
         }
+
+        [Fact]
+        public void a_designed_column_is_added_named_sorted_and_deleted_and_a_repeated_name_is_refused()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_table.aspx/save", "{\"tbl_name\":\"dev\",\"code\":0,\"name\":\"title\",\"value\":\"t" + mark + "\"}"));
+                string code = db().ExecuteScalar("SELECT max(code) FROM dev_columns WHERE title = 't" + mark + "'");
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_table.aspx/save", "{\"tbl_name\":\"dev\",\"code\":" + code + ",\"name\":\"name\",\"value\":\"n" + mark + "\"}"));
+                Assert.Equal("{\"d\":\"چنین نامی وجود دارد\"}", LoginTests.post(c, "page_table.aspx/save", "{\"tbl_name\":\"dev\",\"code\":" + code + ",\"name\":\"name\",\"value\":\"n" + mark + "\"}"));
+                Assert.Equal("{\"d\":\"نام کوتاه را انتخاب کنید\"}", LoginTests.post(c, "page_table.aspx/save", "{\"tbl_name\":\"dev\",\"code\":0,\"name\":\"name\",\"value\":\"x\"}"));
+                LoginTests.post(c, "page_table.aspx/change_sort", "{\"tbl_name\":\"dev\",\"code\":\"" + code + "\"}");
+                string rows = LoginTests.post(c, "page_table.aspx/load", "{\"tbl_name\":\"dev\"}");
+                Assert.Contains("\\\"name\\\":\\\"n" + mark + "\\\",\\\"title\\\":\\\"t" + mark + "\\\",\\\"share\\\":\\\"0\\\",\\\"jalali\\\":\\\"0\\\",\\\"sort\\\":\\\"1\\\"", rows);
+                LoginTests.post(c, "page_table.aspx/delete", "{\"tbl_name\":\"dev\",\"code\":" + code + "}");
+                Assert.DoesNotContain("n" + mark, LoginTests.post(c, "page_table.aspx/load_cb", "{\"tbl_name\":\"dev\"}"));
+            }
+        }
     }
 }
