@@ -578,3 +578,155 @@ IF COL_LENGTH('TBPersonalInfo','PrsGrpID') IS NULL ALTER TABLE TBPersonalInfo AD
 GO
 IF COL_LENGTH('TBPersonalInfo','PrsHpID') IS NULL ALTER TABLE TBPersonalInfo ADD PrsHpID nvarchar(50) NULL
 GO
+GO
+-- The cartable. tbl_requests: a request (cartabl's name, the one most code reads): person_id the person it is for,
+-- request_sender_person_id who filed it, kind_id its kind (t_lady_request_kind.code, the routing's request_id),
+-- status_id 1 draft, 2 referred, 3 approved (final), 4 answered; mission 'rm' a withdrawn request. ws_mail.save_accept
+-- ends it under the name production (pcode the request, r_flow 200 the end), a view of the same rows.
+IF OBJECT_ID(N'tbl_requests') IS NULL
+CREATE TABLE tbl_requests (
+    request_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person_id int NULL,
+    request_sender_person_id int NULL,
+    kind_id int NULL,
+    request_kind_id int NULL,
+    d_date nvarchar(10) NULL,
+    p_date nvarchar(10) NULL,
+    d_time nvarchar(19) NULL,
+    d_time_start nvarchar(20) NULL,
+    mail_body nvarchar(4000) NULL,
+    mission nvarchar(10) NOT NULL DEFAULT '',
+    del_kind nvarchar(10) NULL,
+    status_id int NOT NULL DEFAULT 1,
+    status nvarchar(100) NULL,
+    sdate nvarchar(10) NULL,
+    edate nvarchar(10) NULL,
+    stime nvarchar(5) NULL,
+    etime nvarchar(5) NULL,
+    kind nvarchar(100) NULL,
+    detail nvarchar(4000) NULL,
+    comment nvarchar(4000) NULL,
+    body nvarchar(4000) NULL,
+    answer nvarchar(4000) NULL,
+    answer_person nvarchar(200) NULL,
+    description nvarchar(4000) NULL,
+    page_name nvarchar(100) NULL,
+    r_flow int NOT NULL DEFAULT 0,
+    r_flow_status int NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'production') IS NULL
+EXEC('CREATE VIEW production AS SELECT request_id AS pcode, r_flow, r_flow_status FROM tbl_requests')
+GO
+-- a request at the end of its routing is approved (MariaDB's dialect)
+DROP TRIGGER IF EXISTS tbl_requests_flow
+GO
+CREATE TRIGGER tbl_requests_flow BEFORE UPDATE ON tbl_requests FOR EACH ROW SET NEW.status_id = CASE WHEN NEW.r_flow = 200 AND OLD.r_flow <> 200 THEN 3 ELSE NEW.status_id END, NEW.status = CASE WHEN NEW.r_flow = 200 AND OLD.r_flow <> 200 THEN N'پایان گردش' ELSE NEW.status END
+GO
+-- productions_rows (ws_mail.send_to_next_reciver, save_accept): a request's row in a receiver's cartable (reciver the
+-- receiver's prow, level_id its level, r_send 1 once passed on; date_accept, comment, accept_by the answer). A new row
+-- takes the request's person and days (prow, tank_proj, tank_proj_end), which save_accept checks; the answer's comment
+-- is the request's answer, which the requester reads (cartabl).
+IF OBJECT_ID(N'productions_rows') IS NULL
+CREATE TABLE productions_rows (
+    [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pcode nvarchar(50) NULL,
+    reciver nvarchar(50) NULL,
+    u_id nvarchar(50) NULL,
+    typist nvarchar(50) NULL,
+    sender nvarchar(50) NULL,
+    date_send nvarchar(10) NULL,
+    date_receive nvarchar(10) NULL,
+    time_send nvarchar(8) NULL,
+    level_id nvarchar(10) NULL,
+    work_flow int NOT NULL DEFAULT 0,
+    work_flow_node nvarchar(50) NULL,
+    workflow_nod_id nvarchar(50) NULL,
+    next_workflow_nod_id nvarchar(50) NULL,
+    r_send int NOT NULL DEFAULT 0,
+    r_flow int NOT NULL DEFAULT 0,
+    r_status nvarchar(100) NULL,
+    send_type nvarchar(50) NULL,
+    prow nvarchar(50) NULL,
+    prow_reciver nvarchar(50) NULL,
+    prow_reciver_next nvarchar(50) NULL,
+    column_ctrl nvarchar(50) NULL,
+    tank nvarchar(4000) NULL,
+    tank_proj nvarchar(10) NULL,
+    tank_proj_end nvarchar(10) NULL,
+    ext nvarchar(50) NULL,
+    test nvarchar(50) NULL,
+    val nvarchar(50) NULL,
+    date_accept nvarchar(10) NULL,
+    time_accept nvarchar(8) NULL,
+    accept_by nvarchar(50) NULL,
+    comment nvarchar(4000) NULL,
+    doc_code nvarchar(50) NULL
+)
+GO
+DROP TRIGGER IF EXISTS productions_rows_request
+GO
+CREATE TRIGGER productions_rows_request BEFORE INSERT ON productions_rows FOR EACH ROW SET NEW.prow = COALESCE(NEW.prow, (SELECT person_id FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.prow_reciver = COALESCE(NEW.prow_reciver, NEW.reciver), NEW.tank = COALESCE(NEW.tank, (SELECT mail_body FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.tank_proj = COALESCE(NEW.tank_proj, (SELECT sdate FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.tank_proj_end = COALESCE(NEW.tank_proj_end, (SELECT COALESCE(edate, sdate) FROM tbl_requests WHERE request_id = NEW.pcode))
+GO
+DROP TRIGGER IF EXISTS productions_rows_answer
+GO
+CREATE TRIGGER productions_rows_answer AFTER UPDATE ON productions_rows FOR EACH ROW UPDATE tbl_requests SET answer = NEW.comment, answer_person = (SELECT name FROM tbl_person WHERE prow = NEW.accept_by) WHERE request_id = NEW.pcode AND NEW.date_accept IS NOT NULL
+GO
+-- ws_mail.send_to_next_reciver_read_only: the receivers who only see a request (signer_uid), by level.
+IF OBJECT_ID(N'tb_signer_request') IS NULL
+CREATE TABLE tb_signer_request (
+    sgr_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    sgr_mrow int NULL,
+    signer_uid int NULL,
+    sgr_level_id int NULL,
+    sgr_curr_level int NULL,
+    sgr_date datetime NULL,
+    sgr_reqid int NULL,
+    sgr_puretask nvarchar(50) NULL,
+    workflow_nod_id int NULL
+)
+GO
+-- cartabl's list: the kinds (tbl_mail_kind: the request kinds), the people (persons, tbl_persons_download: tbl_person),
+-- their posts by period, the columns a user may add to it (tbl_web_setting), a request's text (tbl_mail_out) and a
+-- request with its receivers, one row each (view_requests: person the receiver, person_from the person it is for).
+IF OBJECT_ID(N'tbl_mail_kind') IS NULL
+EXEC('CREATE VIEW tbl_mail_kind AS SELECT code AS temp_id, name AS title FROM t_lady_request_kind')
+GO
+IF OBJECT_ID(N'persons') IS NULL
+EXEC('CREATE VIEW persons AS SELECT prow AS person_id FROM tbl_person')
+GO
+IF OBJECT_ID(N'tbl_persons_download') IS NULL
+EXEC('CREATE VIEW tbl_persons_download AS SELECT prow AS person_id, name AS person_firstname, '''' AS person_lastname, 0 AS person_status_id FROM tbl_person')
+GO
+IF OBJECT_ID(N'tbl_persons_post') IS NULL
+CREATE TABLE tbl_persons_post (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person_id int NULL,
+    person_post_name nvarchar(200) NULL,
+    person_post_sdate nvarchar(19) NULL,
+    person_post_edate nvarchar(19) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_web_setting') IS NULL
+CREATE TABLE tbl_web_setting (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    page nvarchar(100) NULL,
+    kind nvarchar(100) NULL,
+    name nvarchar(100) NULL,
+    display_name nvarchar(200) NULL,
+    width nvarchar(10) NULL,
+    page_name nvarchar(100) NULL,
+    control_type nvarchar(50) NULL,
+    table_name nvarchar(100) NULL,
+    join_table_name nvarchar(100) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_mail_out') IS NULL
+EXEC('CREATE VIEW tbl_mail_out AS SELECT request_id AS mail_id, mail_body AS body, d_time_start AS job_time FROM tbl_requests')
+GO
+IF OBJECT_ID(N'view_requests') IS NULL
+EXEC('CREATE VIEW view_requests AS SELECT r.*, k.name AS title, p.name AS person, s.name AS person_from, r.d_date AS date_id, r.d_time_start AS job_time FROM tbl_requests r LEFT JOIN productions_rows pr ON pr.pcode = r.request_id LEFT JOIN tbl_person p ON p.prow = pr.reciver LEFT JOIN tbl_person s ON s.prow = r.person_id LEFT JOIN t_lady_request_kind k ON k.code = r.kind_id')
+GO
+-- page_request_time: a request (rows) and the address it is mailed to (val); no file keeps one, so it is empty.
+IF OBJECT_ID(N'requests_mail') IS NULL
+EXEC('CREATE VIEW requests_mail AS SELECT request_id AS [rows], '''' AS val FROM tbl_requests')

@@ -165,14 +165,14 @@ namespace TimeWork
                 if (edate == "")
                     edate = fnc.date_shamsi();
                 dt = oMssql.Select(
-    " select '1100-01-01' as date_id,tbl_mail_kind.temp_id,tbl_mail_kind.title,tbl_requests.mail_body as show_body,"
+    " select tbl_requests.*,'1100-01-01' as date_id,tbl_mail_kind.temp_id,tbl_mail_kind.title,tbl_requests.mail_body as show_body,"
     + " tbl_requests.request_id,person_firstname+' '+person_lastname+' ('+case when person_status_id=1 then '" + Constant.non_rasmi + "' else '" + Constant.rasmi + "' end +')' as person,"
     + "tbl_persons_download.person_firstname+' '+tbl_persons_download.person_lastname+' ('+person_post_name+')' as person_from ,"
     + "tbl_requests.d_time_start as job_time"
     + " from tbl_requests "
     + " inner join persons on tbl_requests.request_sender_person_id=persons.person_id "
     + " inner join tbl_persons_download on tbl_requests.person_id=tbl_persons_download.person_id "
-    + " left join tbl_persons_post on tbl_requests.request_sender_person_id=tbl_persons_post.person_id and tbl_mail_out.d_time>=person_post_sdate and tbl_mail_out.d_time<=person_post_edate"
+    + " left join tbl_persons_post on tbl_requests.request_sender_person_id=tbl_persons_post.person_id and tbl_requests.d_time>=person_post_sdate and tbl_requests.d_time<=person_post_edate"
     + " inner join tbl_mail_kind on tbl_requests.kind_id=tbl_mail_kind.temp_id"
     + " where tbl_requests.d_date>='" + sql_text(sdate) + "' and tbl_requests.d_date<='" + sql_text(edate) + "'"
     + " and (tbl_requests.p_date>=" + Constant.s_calendar + "'" + sql_text(sdate) + "' and tbl_requests.p_date<=" + Constant.s_calendar + "'" + sql_text(edate) + "')"

@@ -18,6 +18,12 @@ namespace TimeWork
             dt_freeDay = new MSSQL().Select("select " + column + " as [date] from " + table);
         }
 
+        /// <summary>Readies the report for a page's list (page, list): the official holidays (TF_FreeDay) that check_free_day_rasmi knows.</summary>
+        public void InitialReport(string page, string list)
+        {
+            load_holidays("TF_FreeDay", "date");
+        }
+
         public partial struct employment
         {
             /// <summary>The employment of the person prow in force on date (get_employment_date).</summary>

@@ -19,7 +19,11 @@ namespace TimeWork
         public string[] send_mail_adv(int row, string data)
         {
             // The result array goes back to the page unchanged.
+#if OBFUSCATED_LOOKUPS
             return TimeEvent.No_Shift_AutoStartWork(this, row, data, "");
+#else
+            return new string[0];
+#endif
         }
         #endregion
     }

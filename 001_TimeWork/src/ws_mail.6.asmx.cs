@@ -19,7 +19,9 @@ namespace TimeWork
                 mbrow = mbrow.Substring(2);
             }
             MSSQL msSQL = new MSSQL();
+#if CIVIL_PRODUCTION
             bool sln = msSQL.check_sln();
+#endif
             DataTable dtG = new DataTable();
             if (options.opt_workflow)
             {
@@ -30,7 +32,7 @@ namespace TimeWork
                 dtG = msSQL.Select("SELECT * FROM productions_rows WHERE work_flow=0 AND pcode='" + sql_escape(mbrow) + "' AND r_send=0");
             }
             DataTable drow_reciver_original = msSQL.Select("SELECT * FROM productions_rows WHERE pcode='" + sql_escape(mbrow) + "'");
-            string person_code = cls_identity.person_code;
+            string person_code = user.prow;
             string status = "";
             int n_err = 0;
             for (int i = 0; i <= dtG.Rows.Count - 1; i += 1)
@@ -85,14 +87,17 @@ namespace TimeWork
                         }
                     }
                     mbrow = fnc.cstr(dtG.Rows[i]["row"]);
+                    string pcode = fnc.cstr(dtG.Rows[i]["pcode"]);
                     if (level_id != -1)
                     {
+#if CIVIL_PRODUCTION
                         if (!auth_group_production.civil_row_new_send_mail(u_id, workflow_nod_id, person_code))
                         {
                             n_err += 1;
                             acts += "<br/>" + reciver + ".مشکلی در ذخیره قسمت/گروه گیرنده بوجود آمد";
                             continue;
                         }
+#endif
                         if (!utility.check_date_range(tank_proj, tank_proj_end, "قسمت/گروه درخواست کننده معتبر نمی باشد"))
                         {
                             n_err += 1;
@@ -105,6 +110,7 @@ namespace TimeWork
                             acts += "<br/>" + reciver + ".مشکلی در ذخیره قسمت/گروه درخواست کننده بوجود آمد ، یک قسمت/گروه نمی تواند خودش بخودش نامه اداری ارسال کند";
                             continue;
                         }
+#if CIVIL_PRODUCTION
                         switch (column_ctrl)
                         {
                             case "میزان ارزش":
@@ -177,6 +183,7 @@ namespace TimeWork
                                     break;
                                 }
                         }
+#endif
                     }
 
                     int up = msSQL.DoCommand("UPDATE productions_rows SET date_accept=N'" + fnc.date_shamsi() + "', comment=N'" + sql_escape(comment) + "', accept_by=N'" + sql_escape(person_code) + "', time_accept=N'" + fnc.FTime() + "' WHERE row='" + sql_escape(mbrow) + "'", false);
@@ -188,14 +195,14 @@ namespace TimeWork
                     }
                     else
                     {
-                        int sent = msSQL.DoCommand("UPDATE productions_rows SET r_send=1 WHERE reciver='" + sql_escape(reciver) + "'", false);
+                        int sent = msSQL.DoCommand("UPDATE productions_rows SET r_send=1 WHERE reciver='" + sql_escape(reciver) + "' AND pcode='" + sql_escape(pcode) + "'", false);
                         bool ready = false;
                         if (column_ctrl == "date")
                         {
                             if (string.Equals(ext_status, "صادره") && options.web_mission_report)
                             {
                                 status = "آماده به ارسال";
-                                int flow = msSQL.DoCommand("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(mbrow) + "'", false);
+                                int flow = msSQL.DoCommand("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(pcode) + "'", false);
                                 ready = true;
                             }
                         }
@@ -203,6 +210,7 @@ namespace TimeWork
                         {
                             level_id += 1;
                             workflow.wf_nod_ wf_nod;
+#if WORKFLOW_ENGINE
                             if (fnc.cint(next_workflow_nod_id) > 0)
                             {
                                 wf_nod = workflow.get_wf_workflow_nod_id(prow, prow_reciver, prow_reciver_next, u_id, next_workflow_nod_id, pn);
@@ -211,53 +219,56 @@ namespace TimeWork
                                 {
                                     n_err += 1;
                                     acts = acts + "<br/>" + reciver + ".خطا: " + wf_nod.msg;
-                                    int back = msSQL.DoCommand("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(mbrow) + "'", false);
+                                    int back = msSQL.DoCommand("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(pcode) + "'", false);
                                     continue;
                                 }
                             }
                             else
+#endif
                             {
                                 wf_nod = workflow.get_wf_level_id(prow, prow_reciver, prow_reciver_next, u_id, level_id);
                             }
 
-                            add_log(reciver, wf_nod.recivers_readonly, wf_nod.next_workflow_nod_id, fnc.date_shamsi(), wf_nod.level_id.ToString());
-                            send_sms(reciver, wf_nod.recivers_sms);
+                            send_to_next_reciver_read_only(pcode, wf_nod.recivers_readonly, wf_nod.next_workflow_nod_id, u_id, wf_nod.level_id.ToString());
+                            send_sms(pcode, wf_nod.recivers_sms);
                             if (wf_nod.store)
                             {
+#if CIVIL_PRODUCTION
                                 string result = acts_new_CivilRow(reciver, prow, out new_code);
                                 if (string.Equals(result, "0"))
                                 {
                                     n_err += 1;
                                     acts = acts + "<br/>" + reciver + ".خطا: " + result;
-                                    int back = msSQL.DoCommand("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(mbrow) + "'", false);
+                                    int back = msSQL.DoCommand("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(pcode) + "'", false);
                                     continue;
                                 }
+#endif
 
                                 if (fnc.cint(next_workflow_nod_id) <= 0 && wf_nod.level_id != -1)
                                 {
                                     level_id = 1;
-                                    wf_nod = workflow.get_wf_level_id(prow, prow_reciver, prow_reciver_next, u_id, level_id);
-                                    if (wf_nod.recivers_readonly.Count > 0)
+                                    workflow.wf_nod_ wf_first = workflow.get_wf_level_id(prow, prow_reciver, prow_reciver_next, u_id, level_id);
+                                    if (wf_first.recivers_readonly.Count > 0)
                                     {
-                                        add_log(reciver, wf_nod.recivers_readonly, wf_nod.next_workflow_nod_id, fnc.date_shamsi(), wf_nod.level_id.ToString());
+                                        send_to_next_reciver_read_only(pcode, wf_first.recivers_readonly, wf_first.next_workflow_nod_id, u_id, wf_first.level_id.ToString());
                                     }
                                 }
                             }
 
                             if (wf_nod.store || wf_nod.end)
                             {
-                                int flow = msSQL.DoCommand("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(mbrow) + "'", false);
+                                int flow = msSQL.DoCommand("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(pcode) + "'", false);
                                 status = "آماده به پرینت";
                             }
                             else
                             {
-                                send_mail(reciver, wf_nod.recivers, wf_nod.next_workflow_nod_id, fnc.date_shamsi(), wf_nod.level_id.ToString());
+                                send_to_next_reciver(pcode, wf_nod.recivers, wf_nod.next_workflow_nod_id, u_id, wf_nod.level_id.ToString());
                                 status = "ارسال شده";
                             }
                         }
                     }
 
-                    int up_status = msSQL.DoCommand("UPDATE productions_rows SET r_status=N'" + sql_escape(status) + "', doc_code=N'" + sql_escape(new_code) + "' WHERE reciver='" + sql_escape(reciver) + "'", false);
+                    int up_status = msSQL.DoCommand("UPDATE productions_rows SET r_status=N'" + sql_escape(status) + "', doc_code=N'" + sql_escape(new_code) + "' WHERE reciver='" + sql_escape(reciver) + "' AND pcode='" + sql_escape(pcode) + "'", false);
                     acts = acts + "<br/>" + reciver + ": " + status;
                 }
             }
@@ -278,7 +289,7 @@ namespace TimeWork
             int i = 0;
             while (i < utility.get_count(prow_reciver))
             {
-                api_sms.send_sms(this, mrow, (string)prow_reciver[i]);
+                send_sms_inbox(mrow, (string)prow_reciver[i]);
                 i += 1;
             }
             return;
@@ -344,7 +355,7 @@ namespace TimeWork
             string reciver = "";
             while (index < pcode.Length)
             {
-                string sql = "INSERT INTO productions_rows (pcode, date_send, date_receive, sender, time_send, reciver) OUTPUT INSERTED.row SELECT N'" + sql_escape(pcode[index]) + "', N'" + fnc.date_shamsi() + "', N'" + fnc.date_shamsi() + "', N'" + sql_escape(cls_identity.person_code) + "', N'" + fnc.FTime() + "', u_id FROM users WHERE u_id like N'ADM%'";
+                string sql = "INSERT INTO productions_rows (pcode, date_send, date_receive, sender, time_send, reciver) OUTPUT INSERTED.row SELECT N'" + sql_escape(pcode[index]) + "', N'" + fnc.date_shamsi() + "', N'" + fnc.date_shamsi() + "', N'" + sql_escape(user.prow) + "', N'" + fnc.FTime() + "', u_id FROM users WHERE u_id like N'ADM%'";
                 reciver = reciver + "," + vm.ExecuteScalar(sql, "0", false);
                 index = index + 1;
             }
@@ -367,7 +378,7 @@ namespace TimeWork
                     }
 
                 }
-                string sql = "INSERT INTO productions_rows (pcode, reciver, u_id, typist, time_send, level_id, work_flow_node) VALUES (N'" + sql_escape(mrow) + "', N'" + sql_escape(prow_reciver_next[i]) + "', N'" + sql_escape(uid) + "', N'" + sql_escape(cls_identity.person_code) + "', N'" + fnc.FTime() + "', N'" + sql_escape(level_id) + "', N'" + sql_escape(workflow_nod_id[i]) + "')";
+                string sql = "INSERT INTO productions_rows (pcode, reciver, u_id, typist, time_send, level_id, work_flow_node) VALUES (N'" + sql_escape(mrow) + "', N'" + sql_escape(prow_reciver_next[i]) + "', N'" + sql_escape(uid) + "', N'" + sql_escape(user.prow) + "', N'" + fnc.FTime() + "', N'" + sql_escape(level_id) + "', N'" + sql_escape(workflow_nod_id[i]) + "')";
                 int n = m.DoCommand(sql, false);
                 i = i + 1;
             }

@@ -240,7 +240,7 @@ namespace TimeWork
 
             DataRow[] dr2 = dt4.Select(string.Concat(param), "show_order");
 
-            return JsonBuilder.JsonHelper.GetJson(dr2, "rows");
+            return fnc.JsonTable(fnc.rows_table(dr2), "rows");
         }
 
         [WebMethod(EnableSession = true)]
