@@ -232,5 +232,72 @@ namespace TimeWork.Tests
                 Assert.Equal(0, db.Select("SELECT * FROM pro_product WHERE pro_product_code = @c", "@c", code).Rows.Count);
             }
         }
-    }
+    
+        // the cartable: a person who files a request, its receivers by level (a user each) and the requester's list
+        static MSSQL db()
+        {
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            return new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+        }
+
+        static HttpClient user_of(int prow)
+        {
+            string user = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, prow, user_acts, ip) SELECT MAX(user_id) + 1, @u, 'pw1', @u, @p, ';1;2;', '127.0.0.1' FROM users", "@u", user, "@p", prow);
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            Assert.Contains("\"0\",\"1\",\"1\"", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"" + user + ";pw1\"}"));
+            return c;
+        }
+
+        static int request(int prow)
+        {
+            return Convert.ToInt32(db().Select("INSERT INTO tbl_requests (person_id, request_sender_person_id, kind_id, request_kind_id, d_date, p_date, sdate, edate, mail_body) OUTPUT INSERTED.request_id VALUES (@p, @p, 1, 3, '1403/05/10', '1403/05/10', '1403/05/12', '1403/05/13', N'a trip')", "@p", prow).Rows[0][0]);
+        }
+
+        static string outbox(HttpClient c, string mrow)
+        {
+            return LoginTests.post(c, "cartabl.aspx/search_outbox", "{\"mrow\":\"" + mrow + "\",\"prow\":\"\",\"request_kind_id\":\"0\",\"sdate\":\"1403/05/01\",\"edate\":\"1403/05/31\",\"by_admin\":\"0\",\"mail_status_id\":\"1234\"}");
+        }
+
+        [Fact]
+        public void a_request_passes_two_levels_of_cartable_and_its_requester_reads_the_answer()
+        {
+            int asker = person("asker"), first = person("first boss"), second = person("second boss");
+            using (var c = admin())
+                foreach (var r in new[] { new[] { first, 1 }, new[] { second, 2 } })
+                    Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_reciver_new.aspx/save",
+                        "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + r[0] + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":" + r[1] + "}"));
+            int id = request(asker);
+            using (var a = user_of(asker))
+                Assert.Contains("1 گیرنده ارسال شد", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
+            using (var f = user_of(first))
+                Assert.Contains(first + ": ارسال شده", LoginTests.post(f, "ws_mail.asmx/save_accept", "{\"mbrow\":\"" + id + "\",\"comment\":\"ok by me\"}"));
+            Assert.Equal("2", db().Select("SELECT status_id FROM tbl_requests WHERE request_id = @r", "@r", id).Rows[0][0].ToString());
+            using (var s = user_of(second))
+                Assert.Contains("آماده به پرینت", LoginTests.post(s, "ws_mail.asmx/save_accept", "{\"mbrow\":\"" + id + "\",\"comment\":\"approved, have a good trip\"}"));
+            using (var a = user_of(asker))
+            {
+                string list = outbox(a, "");
+                Assert.Contains("(تایید شده)", list);
+                Assert.Contains("approved, have a good trip", list);
+                Assert.Contains("second boss", outbox(a, id.ToString()));
+                // an answered request is held, not withdrawn
+                Assert.Contains("پاسخ داده شده", LoginTests.post(a, "cartabl.aspx/delete_mail", "{\"mrow\":" + id + "}"));
+            }
+        }
+
+        [Fact]
+        public void a_request_without_a_receiver_stays_and_can_be_withdrawn()
+        {
+            int asker = person("lonely asker");
+            int id = request(asker);
+            using (var a = user_of(asker))
+            {
+                Assert.Contains("گیرنده ای تعریف نشده", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
+                Assert.Contains("a trip", outbox(a, ""));
+                Assert.Equal("{\"d\":\"1t\"}", LoginTests.post(a, "cartabl.aspx/delete_mail", "{\"mrow\":" + id + "}"));
+                Assert.DoesNotContain("a trip", outbox(a, ""));
+            }
+        }
+}
 }
