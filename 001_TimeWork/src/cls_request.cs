@@ -16,6 +16,7 @@ namespace TimeWork
             MSSQL sql = new MSSQL();
             dt_request = sql.Select("SELECT [id] ,[code] ,[name] ,[kind] ,[id_register_acc] ,[id_control_acc] ,[id_canceled] FROM [dbo].[t_lady_request_kind]");
             dt_leave_incdec = sql.Select("SELECT [code] ,[name] FROM [dbo].[t_lady_minus_kind]");
+            name_columns(dt_request);
         }
         public static string get_name(string code) {
             DataRow[] rows = dt_request.Select("code=" + code);

@@ -5,6 +5,22 @@ namespace TimeWork
     /// <summary>The in-day permissions (table permission) of page_permission_inday.</summary>
     public partial class cls_request
     {
+        /// <summary>
+        /// The names ws_mail's kind lists (load_request, load_request_by_id) read the request kinds under: request_id the
+        /// row (id), main_code its code, title its name, request_kind_id its kind, show_order the row; the kinds are kept
+        /// in Persian (lang fa).
+        /// </summary>
+        static void name_columns(DataTable dt)
+        {
+            if (!dt.Columns.Contains("kind") || dt.Columns.Contains("title")) return;
+            dt.Columns.Add("request_id", typeof(int), "id");
+            dt.Columns.Add("main_code", typeof(int), "code");
+            dt.Columns.Add("title", typeof(string), "name");
+            dt.Columns.Add("request_kind_id", typeof(int), "kind");
+            dt.Columns.Add("show_order", typeof(int), "id");
+            dt.Columns.Add("lang", typeof(string), "'fa'");
+        }
+
         /// <summary>The arguments the page's script passes to its save call.</summary>
         public const string search_args = "row, prow, data";
 
