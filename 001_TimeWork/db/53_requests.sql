@@ -466,7 +466,7 @@ IF NOT EXISTS (SELECT 1 FROM tbl_mail_setting WHERE section = 0)
 INSERT INTO tbl_mail_setting (section, code) VALUES (0, 0)
 GO
 -- page_cartabl_monitoring: the banks a user watches, the people under a manager or deputy (codes as the
--- human-resource code), their requests (state below 0 withdrawn) and the holidays of the list.
+-- human-resource code) and the holidays of the list; their requests (r_request, below) are the cartable's.
 IF OBJECT_ID(N'bank_category') IS NULL
 CREATE TABLE bank_category (
     bank_id nvarchar(50) NOT NULL PRIMARY KEY,
@@ -480,28 +480,6 @@ CREATE TABLE r_personnel (
     manager_code nvarchar(50) NULL,
     substitute_code nvarchar(50) NULL,
     unit_level int NOT NULL DEFAULT 0
-)
-GO
-IF OBJECT_ID(N'r_request') IS NULL
-CREATE TABLE r_request (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    codeh nvarchar(50) NULL,
-    kind nvarchar(10) NULL,
-    state int NOT NULL DEFAULT 0,
-    status nvarchar(100) NULL,
-    date_from nvarchar(10) NULL,
-    date_to nvarchar(10) NULL,
-    time_from nvarchar(5) NULL,
-    time_to nvarchar(5) NULL,
-    place nvarchar(200) NULL,
-    reason nvarchar(4000) NULL,
-    amount nvarchar(50) NULL,
-    description nvarchar(4000) NULL,
-    note nvarchar(4000) NULL,
-    is_subordinate int NOT NULL DEFAULT 0,
-    personnel_name nvarchar(200) NULL,
-    personnel nvarchar(200) NULL,
-    request_date nvarchar(10) NULL
 )
 GO
 IF OBJECT_ID(N'r_holiday') IS NULL
@@ -614,6 +592,11 @@ CREATE TABLE tbl_requests (
     r_flow int NOT NULL DEFAULT 0,
     r_flow_status int NOT NULL DEFAULT 0
 )
+GO
+-- page_cartabl_monitoring reads the requests as r_request: codeh the person's code (tbl_person.person_id), kind the
+-- request's kind (the same codes as cartabl's request_kind_id), state below 0 withdrawn, note the answer.
+IF OBJECT_ID(N'r_request') IS NULL
+EXEC('CREATE VIEW r_request AS SELECT r.request_id AS id, p.person_id AS codeh, r.request_kind_id AS kind, CASE WHEN r.mission = ''rm'' THEN -1 ELSE 0 END AS state, r.status, r.sdate AS date_from, r.edate AS date_to, r.stime AS time_from, r.etime AS time_to, CAST(NULL AS nvarchar(200)) AS place, r.mail_body AS reason, CAST(NULL AS nvarchar(50)) AS amount, r.description, r.answer AS note, 0 AS is_subordinate, p.name AS personnel_name, p.name AS personnel, r.d_date AS request_date FROM tbl_requests r LEFT JOIN tbl_person p ON p.prow = r.person_id')
 GO
 IF OBJECT_ID(N'production') IS NULL
 EXEC('CREATE VIEW production AS SELECT request_id AS pcode, r_flow, r_flow_status FROM tbl_requests')

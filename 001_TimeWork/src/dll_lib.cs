@@ -45,6 +45,7 @@ namespace TimeWork.dll_lib
             options.user_acts = row["user_acts"].ToString();
             options.org_name = row["org_name"].ToString();
             HttpContext.Current.Session["prow"] = row["prow"].ToString();
+            HttpContext.Current.Session["pid"] = fnc.cstr(wfnc.get_first_value(new MSSQL().Select("select person_id from tbl_person where prow = @p", "@p", fnc.cint(row["prow"]))));
             HttpContext.Current.Session["pname"] = row["name"].ToString();
         }
     }
