@@ -604,12 +604,12 @@ GO
 -- a request at the end of its routing is approved (MariaDB's dialect)
 DROP TRIGGER IF EXISTS tbl_requests_flow
 GO
-CREATE TRIGGER tbl_requests_flow BEFORE UPDATE ON tbl_requests FOR EACH ROW SET NEW.status_id = CASE WHEN NEW.r_flow = 200 AND OLD.r_flow <> 200 THEN 3 ELSE NEW.status_id END, NEW.status = CASE WHEN NEW.r_flow = 200 AND OLD.r_flow <> 200 THEN N'پایان گردش' ELSE NEW.status END
+CREATE TRIGGER tbl_requests_flow BEFORE UPDATE ON tbl_requests FOR EACH ROW SET NEW.status_id = CASE WHEN NEW.r_flow = 200 AND OLD.r_flow <> 200 THEN 3 ELSE NEW.status_id END
 GO
 -- productions_rows (ws_mail.send_to_next_reciver, save_accept): a request's row in a receiver's cartable (reciver the
 -- receiver's prow, level_id its level, r_send 1 once passed on; date_accept, comment, accept_by the answer). A new row
 -- takes the request's person and days (prow, tank_proj, tank_proj_end), which save_accept checks; the answer's comment
--- is the request's answer, which the requester reads (cartabl).
+-- and the row's status are the request's answer and status, which the requester reads (cartabl).
 IF OBJECT_ID(N'productions_rows') IS NULL
 CREATE TABLE productions_rows (
     [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -653,7 +653,7 @@ CREATE TRIGGER productions_rows_request BEFORE INSERT ON productions_rows FOR EA
 GO
 DROP TRIGGER IF EXISTS productions_rows_answer
 GO
-CREATE TRIGGER productions_rows_answer AFTER UPDATE ON productions_rows FOR EACH ROW UPDATE tbl_requests SET answer = NEW.comment, answer_person = (SELECT name FROM tbl_person WHERE prow = NEW.accept_by) WHERE request_id = NEW.pcode AND NEW.date_accept IS NOT NULL
+CREATE TRIGGER productions_rows_answer AFTER UPDATE ON productions_rows FOR EACH ROW UPDATE tbl_requests SET answer = NEW.comment, answer_person = (SELECT name FROM tbl_person WHERE prow = NEW.accept_by), status = COALESCE(NEW.r_status, status) WHERE request_id = NEW.pcode AND NEW.date_accept IS NOT NULL
 GO
 -- ws_mail.send_to_next_reciver_read_only: the receivers who only see a request (signer_uid), by level.
 IF OBJECT_ID(N'tb_signer_request') IS NULL
