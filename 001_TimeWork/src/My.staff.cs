@@ -38,7 +38,7 @@ namespace TimeWork
         /// day from start_date to end_date; kind names the user's access the list keeps to (all: everybody).</summary>
         public static string people_list(string start_date, string end_date, string sections, user.access_kind kind)
         {
-            DataTable dt = new MSSQL().Select("select people_id from people where section_id in (" + (sections == "" ? "0" : sections) +
+            DataTable dt = new MSSQL().Select("select people_id from people where section_id in (" + string.Join(",", (sections ?? "").Split(',').Select(fnc.cint)) +
                 ") and hire_date <= @1 and (leave_date is null or leave_date = '' or leave_date >= @2)", "@1", end_date, "@2", start_date);
             return string.Join(",", dt.Rows.Cast<DataRow>().Select(r => fnc.cstr(r[0])));
         }

@@ -122,7 +122,7 @@ namespace TimeWork
 
             /// <summary>A copy of package code under a new name: true when code is a valid id (not below min), the
             /// name is given and no other row has it; message is then the copy's id and name for
-            /// SQL.L_INSIGHT_SCREEN_INSERT_PACKAGE, else what is wrong.</summary>
+            /// SQL.L_INSIGHT_SCREEN_INSERT_PACKAGE (the name as @name, a parameter of db's command), else what is wrong.</summary>
             public static bool CopyValidation(MSSQL db, string key, string min, string column, string name, string code, out string message)
             {
                 if (!IntegerValidation(key, code, out message, min))
@@ -142,7 +142,8 @@ namespace TimeWork
                     message = column + " is repeated";
                     return false;
                 }
-                message = code + " AS " + key + ", N'" + name.Trim().Replace("'", "''") + "' AS " + column;
+                db.Cmd.Parameters.AddWithValue("@name", name.Trim());
+                message = code + " AS " + key + ", @name AS " + column;
                 return true;
             }
         }

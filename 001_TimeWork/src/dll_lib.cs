@@ -24,10 +24,10 @@ namespace TimeWork.dll_lib
         public User_Login(string user_name, string password)
         {
             // a password reset by page_user_access is kept as its convert_to_md5 (of the user's index and the password)
-            DataTable dt = new MSSQL().Select("select * from users where user_name=@name and deleted=0", "@name", user_name);
-            foreach (DataRow r in dt.Select())
-                if (r["password"].ToString() != password && r["password"].ToString() != page_user_access.convert_to_md5(r["user_id"].ToString(), password))
-                    dt.Rows.Remove(r);
+            DataTable dt = new MSSQL().Select("select user_id from users where user_name=@name and deleted=0", "@name", user_name);
+            string hash = dt.Rows.Count == 0 ? "" : page_user_access.convert_to_md5(dt.Rows[0]["user_id"].ToString(), password);
+            dt = new MSSQL().Select("select * from users where user_name=@name and (password=@password or password=@hash) and deleted=0",
+                "@name", user_name, "@password", password, "@hash", hash);
             keep(dt);
             if (user_id != "")
                 new MSSQL().DoCommand("update users set ip=@ip where user_id=@id", "@ip", HttpContext.Current.Request.UserHostAddress, "@id", user_id);

@@ -45,12 +45,14 @@ namespace TimeWork
             return functions.IsValidPersianDates(sdate, edate, out msg);
         }
 
-        /// <summary>A return to work for prow from sdate to edate: "1" when it may be done, else the reason.</summary>
+        /// <summary>A return to work for prow from sdate to edate: "1" when it may be done (prow among the people the user may see), else the reason.</summary>
         public static string chk_access(string prow, string sdate, string edate, string detail)
         {
             if (!user.signed_in) return "های لاگین خود را چک و دوباره تلاش کنید";
             string msg;
             if (!functions.IsValidPersianDates(sdate, edate, out msg)) return msg;
+            if (new MSSQL().Select("select prow from personnel where prow=@prow and" + system.get_personnel_access_filter(sdate, ""), "@prow", prow).Rows.Count == 0)
+                return "شما به اطلاعات این پرسنل دسترسی ندارید";
             return "1";
         }
 

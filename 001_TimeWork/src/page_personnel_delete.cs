@@ -30,11 +30,12 @@ namespace TimeWork {
 
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(string prow, string by_io) {
-#if OBFUSCATED_LOOKUPS
             if (fnc.cstr(prow) == "") {
+#if OBFUSCATED_LOOKUPS
                 return GF_F.perO("O43");
-            }
 #endif
+                return fnc.cstr(0);
+            }
             MSSQL obj_sql = new MSSQL();
             bool opened = obj_sql.Connect();
             DataTable dt = obj_sql.Select("SELECT * FROM Staff WHERE ID=" + sql_id(prow));

@@ -72,9 +72,10 @@ namespace TimeWork
             {
                 take = user.getWorkerIds(user.access_kind.person_data_info);
             }
+            string pid_value = pid;
             if (pid != "")
             {
-                pid = "and pid='" + pid.Replace("'", "''") + "'";
+                pid = "and pid=@pid";
             }
             string er;
             if (!functions.IsValidPersianDates(begin_date, end_date, out er))
@@ -83,7 +84,7 @@ namespace TimeWork
                 return res;
             }
             MSSQL my_sql = new MSSQL();
-            DataTable detail = my_sql.Select("select group_access_item.*,tbl_person.name,tbl_person.family,tbl_person.Cartable from group_access_item inner join tbl_person on person_id=pid where grp_access in (select grp_access from group_access_member where pid='" + take.Replace("'", "''") + "') " + pid + " and begin_date<='" + end_date + "' and end_date>='" + begin_date + "' order by name,family");
+            DataTable detail = my_sql.Select("select group_access_item.*,tbl_person.name,tbl_person.family,tbl_person.Cartable from group_access_item inner join tbl_person on person_id=pid where grp_access in (select grp_access from group_access_member where pid=@take) " + pid + " and begin_date<=@end_date and end_date>=@begin_date order by name,family", "@take", take, "@pid", pid_value, "@end_date", end_date, "@begin_date", begin_date);
             DataTable columns = fun.translate();
             columns.Rows.Add(new object[] { "pid", "شناسه پرسنلی", "int", "true" });
             columns.Rows.Add(new object[] { "name", "نام", "string", "true" });
@@ -104,7 +105,7 @@ namespace TimeWork
                 return "شماره مدرک خالی است";
             }
             MSSQL my_sql = new MSSQL();
-            int a = my_sql.DoCommand("delete from group_access_item where grp_access='" + code.Replace("'", "''") + "'");
+            int a = my_sql.DoCommand("delete from group_access_item where grp_access=@code", "@code", code);
             return "با موفقیت حذف شد";
         }
     }

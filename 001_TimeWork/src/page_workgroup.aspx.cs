@@ -17,7 +17,7 @@ namespace TimeWork
             if (code > 0)
             {
                 MSSQL ms = new MSSQL();
-                DataTable dt = ms.Select(wfnc.SQL_FORM_ACCESS_GET(code));
+                DataTable dt = ms.Select(wfnc.SQL_FORM_ACCESS_GET(), "@code", code);
 
                 string access = wfnc.GET_VALUE_FROM_FORM_ACCESS(dt.Rows[0], "access");
 

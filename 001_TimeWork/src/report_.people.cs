@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 
 namespace TimeWork
 {
@@ -15,7 +16,7 @@ namespace TimeWork
         /// </summary>
         public static void set_section(report_ x, string sections, string date_min, string date_max, DataTable rowlist, bool hierarchy, bool show_ot_discount, bool sum_ot_in_one_column)
         {
-            DataTable placed = new MSSQL().Select("select person_id, section_id from hrm_job_person where section_id in (" + sections + ") and start_date <= @max and (end_date is null or end_date >= @min)",
+            DataTable placed = new MSSQL().Select("select person_id, section_id from hrm_job_person where section_id in (" + string.Join(",", (sections ?? "").Split(',').Select(fnc.cint)) + ") and start_date <= @max and (end_date is null or end_date >= @min)",
                 "@max", date_max, "@min", date_min);
             DataTable sub = new DataTable();
             foreach (string c in "name code_melli num_code_p num_code_b date_work nobat".Split(' '))

@@ -84,16 +84,18 @@ namespace TimeWork
 
         public const string RESULT_SUCCESS = "عملیات با موفقیت انجام شد";
 
-        /// <summary>The page check of page_workgroup: the session's key (chkey, set at login) is checked, a session without a signed-in user goes to the login page.</summary>
+        /// <summary>The page check of page_workgroup: a session without a signed-in user, or whose key is not the chkey set at login, goes to the login page.</summary>
         public static void chekey(string key)
         {
             TimeWork.user.check_login();
+            if (key != System.Convert.ToString(System.Web.HttpContext.Current.Session["chkey"]))
+                System.Web.HttpContext.Current.Response.Redirect("~/main.aspx", false);
         }
 
-        /// <summary>The work group's row of form_access, with one column a right for the page to mark.</summary>
-        public static string SQL_FORM_ACCESS_GET(int code)
+        /// <summary>The work group's row of form_access (the code as @code), with one column a right for the page to mark.</summary>
+        public static string SQL_FORM_ACCESS_GET()
         {
-            return "SELECT f.*, '' AS access_holiday, '' AS access_others, '' AS read_formmonitoring1, '' AS read_formmonitoring2, '' AS read_formmonitoring3, '' AS read_formmonitoring4, '' AS read_formmonitoring5, '' AS read_formmonitoring6, '' AS read_formmonitorinq128, '' AS read_hours_work, '' AS read_mobile, '' AS read_overalllist, '' AS refname_exca_formmonitoring1, '' AS refname_exca_formmonitoring3, '' AS refname_exca_formmonitoring4, '' AS refname_exca_formmonitoring5, '' AS refname_exca_formmonitoring6, '' AS refname_exca_hours_shift, '' AS refname_exca_hours_work, '' AS refname_exca_recorder, '' AS refname_exca_report_absent, '' AS refname_exca_report_cuncah, '' AS refname_exca_report_daily_workgroup, '' AS refname_exca_report_detail, '' AS refname_exca_report_detail2, '' AS refname_exca_report_fetosil, '' AS refname_exca_report_kasbokar, '' AS refname_exca_report_piece_work, '' AS refname_exca_report_shiftteam, '' AS refname_exca_report_state_calculate, '' AS refname_exca_report_substrate_daily, '' AS refname_exca_report_substrate_total, '' AS refname_exca_report_toavaegi, '' AS refname_exca_report_toavaegi2, '' AS refname_exca_report_worker_using, '' AS refname_formmonitoring1, '' AS refname_formmonitoring2, '' AS refname_formmonitoring3, '' AS refname_formmonitoring4, '' AS refname_formmonitoring5, '' AS refname_formmonitoring6, '' AS refname_formmonitorinq128, '' AS refname_hours_shift, '' AS refname_hours_work, '' AS refname_recorder, '' AS refname_workgroup, '' AS report_abkar, '' AS report_absent, '' AS report_avghour, '' AS report_cuncah, '' AS report_detail, '' AS report_detail2, '' AS report_equips, '' AS report_final_daily, '' AS report_final_total, '' AS report_kasbokar, '' AS report_requips, '' AS report_sheet, '' AS report_shiftteam, '' AS report_toavaegi, '' AS report_workgroup, '' AS report_workhour FROM form_access f WHERE f.code = " + code;
+            return "SELECT f.*, '' AS access_holiday, '' AS access_others, '' AS read_formmonitoring1, '' AS read_formmonitoring2, '' AS read_formmonitoring3, '' AS read_formmonitoring4, '' AS read_formmonitoring5, '' AS read_formmonitoring6, '' AS read_formmonitorinq128, '' AS read_hours_work, '' AS read_mobile, '' AS read_overalllist, '' AS refname_exca_formmonitoring1, '' AS refname_exca_formmonitoring3, '' AS refname_exca_formmonitoring4, '' AS refname_exca_formmonitoring5, '' AS refname_exca_formmonitoring6, '' AS refname_exca_hours_shift, '' AS refname_exca_hours_work, '' AS refname_exca_recorder, '' AS refname_exca_report_absent, '' AS refname_exca_report_cuncah, '' AS refname_exca_report_daily_workgroup, '' AS refname_exca_report_detail, '' AS refname_exca_report_detail2, '' AS refname_exca_report_fetosil, '' AS refname_exca_report_kasbokar, '' AS refname_exca_report_piece_work, '' AS refname_exca_report_shiftteam, '' AS refname_exca_report_state_calculate, '' AS refname_exca_report_substrate_daily, '' AS refname_exca_report_substrate_total, '' AS refname_exca_report_toavaegi, '' AS refname_exca_report_toavaegi2, '' AS refname_exca_report_worker_using, '' AS refname_formmonitoring1, '' AS refname_formmonitoring2, '' AS refname_formmonitoring3, '' AS refname_formmonitoring4, '' AS refname_formmonitoring5, '' AS refname_formmonitoring6, '' AS refname_formmonitorinq128, '' AS refname_hours_shift, '' AS refname_hours_work, '' AS refname_recorder, '' AS refname_workgroup, '' AS report_abkar, '' AS report_absent, '' AS report_avghour, '' AS report_cuncah, '' AS report_detail, '' AS report_detail2, '' AS report_equips, '' AS report_final_daily, '' AS report_final_total, '' AS report_kasbokar, '' AS report_requips, '' AS report_sheet, '' AS report_shiftteam, '' AS report_toavaegi, '' AS report_workgroup, '' AS report_workhour FROM form_access f WHERE f.code = @code";
         }
 
         public static string GET_VALUE_FROM_FORM_ACCESS(System.Data.DataRow row, string column)
@@ -103,17 +105,26 @@ namespace TimeWork
 
         /// <summary>
         /// code "0": the next free code of a work group. Else the work groups (other than code) that already hold the
-        /// same access list with one of the given codes.
+        /// same access list with one of the given codes: that query runs here with its values as parameters, and the
+        /// statement returned selects the codes it found.
         /// </summary>
         public static string SQL_WORKGROUP_GET(string code, string codes, string access)
         {
             if (code == "0")
                 return "SELECT COALESCE(MAX(code), 0) + 1 FROM form_access";
+            System.Collections.Hashtable prms = new System.Collections.Hashtable { { "@access", access ?? "" }, { "@code", fnc.cint(code) } };
             string any = "";
             foreach (string c in codes.Split(','))
-                any += (any == "" ? "" : " OR ") + "access LIKE '%," + c.Replace("'", "''") + "%'";
-            return "SELECT code FROM form_access WHERE access = N'" + (access ?? "").Replace("'", "''") + "' AND access <> ''"
-                + (code != "" ? " AND code <> " + fnc.cint(code) : "") + " AND (" + any + ")";
+            {
+                any += (any == "" ? "" : " OR ") + "access LIKE @c" + prms.Count;
+                prms.Add("@c" + prms.Count, "%," + c + "%");
+            }
+            DataTable dt = new MSSQL().Select("SELECT code FROM form_access WHERE access = @access AND access <> ''"
+                + (code != "" ? " AND code <> @code" : "") + " AND (" + any + ")", prms);
+            string found = "NULL";
+            foreach (DataRow r in dt.Rows)
+                found += ", " + fnc.cint(r["code"]);
+            return "SELECT code FROM form_access WHERE code IN (" + found + ")";
         }
 
         public static string IntToStr(int value, bool as_code)
@@ -121,13 +132,14 @@ namespace TimeWork
             return value.ToString();
         }
 
-        /// <summary>Keeps the work group's lists of codes (form_access), replacing the ones it had.</summary>
+        /// <summary>Keeps the work group's lists of codes (form_access), replacing the ones it had: that runs here with its
+        /// values as parameters, and the statement returned reads the kept row back.</summary>
         public static string SQL_FORM_ACCESS_INSERT(string code, string access, string exca_access, string read_access, string report_access, string exca_report_access, string holiday_access)
         {
-            System.Func<string, string> q = s => "N'" + (s ?? "").Replace("'", "''") + "'";
             int c = fnc.cint(code);
-            return "DELETE FROM form_access WHERE code = " + c + "; INSERT INTO form_access (code, access, exca_access, read_access, report_access, exca_report_access, holiday_access) VALUES ("
-                + c + ", " + q(access) + ", " + q(exca_access) + ", " + q(read_access) + ", " + q(report_access) + ", " + q(exca_report_access) + ", " + q(holiday_access) + ")";
+            new MSSQL().DoCommand("DELETE FROM form_access WHERE code = @code; INSERT INTO form_access (code, access, exca_access, read_access, report_access, exca_report_access, holiday_access) VALUES (@code, @access, @exca_access, @read_access, @report_access, @exca_report_access, @holiday_access)",
+                "@code", c, "@access", access ?? "", "@exca_access", exca_access ?? "", "@read_access", read_access ?? "", "@report_access", report_access ?? "", "@exca_report_access", exca_report_access ?? "", "@holiday_access", holiday_access ?? "");
+            return "SELECT code FROM form_access WHERE code = " + c;
         }
     }
 }

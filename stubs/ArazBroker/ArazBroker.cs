@@ -2,7 +2,7 @@
 // which cannot be had here. It holds only the members cls_araz calls, and one of its own: a reader is there
 // at every network address and holds the key uses handed to it (IPDevice.Use, what a person with a key makes at
 // the reader); GetData answers those of a key (or all) in a time range, and takes them off the reader when
-// asked to erase. Setting the date and time moves the reader's clock.
+// asked to erase. Setting the date and time moves the clock of a reader the connection check finds.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -46,6 +46,7 @@ namespace ArazBroker
 
         public bool SetDateTime(DateTime value)
         {
+            if (!CheckConnection(false, 1000)) return false;
             Reader r = At(IP);
             lock (r) r.offset = value - DateTime.Now;
             return true;

@@ -1,7 +1,8 @@
 // Stand-in for TimeAttendanceDLL, the Pishgaman clock SDK (used by Cls_pishgaman), which cannot be had here.
 // It holds only the members Cls_pishgaman calls. Its clock is a plain one that is there at every TCP/IP
 // address (Connect_TCPIP opens it) and holds what it is handed: the users (by personnel ID) with their
-// fingerprint data, its setting and its clock. Its event log is empty (no one clocks at it). The helpers
+// fingerprint data, its setting (the password, the ASCII digits of a number, 0 when none is set) and its clock.
+// Its event log holds no events (no one clocks at it); reading and deleting work on it as it is. The helpers
 // (Cryptography, Utility, DateTimeHelper) do their work on this machine.
 using System;
 using System.Collections.Generic;
@@ -89,6 +90,7 @@ namespace TimeAttendanceDLL
             public readonly Dictionary<uint, List<byte>> fingerprints = new Dictionary<uint, List<byte>>();
             public CSettingToken setting = new CSettingToken { password = new byte[6] };
             public CDateTimeToken time;
+            public readonly List<CEvent> log = new List<CEvent>();
             public bool enabled = true;
         }
 
@@ -111,7 +113,14 @@ namespace TimeAttendanceDLL
             return Common.SUCCESS;
         }
 
-        public int SetCommunicationPassword(string password) { return Open(() => Common.SUCCESS); }
+        public int SetCommunicationPassword(string password)
+        {
+            return Open(() =>
+            {
+                string kept = System.Text.Encoding.ASCII.GetString(clock.setting.password).TrimEnd('\0');
+                return (kept == "" ? "0" : kept) == password ? Common.SUCCESS : Common.ERROR_PASSWORD;
+            });
+        }
 
         public int DisConnect()
         {
@@ -142,19 +151,24 @@ namespace TimeAttendanceDLL
 
         public int GetLogQueueCounts(ref int count)
         {
-            int r = Open(() => Common.SUCCESS);
-            if (r == Common.SUCCESS) count = 0;
+            int n = 0;
+            int r = Open(() => { n = clock.log.Count; return Common.SUCCESS; });
+            if (r == Common.SUCCESS) count = n;
             return r;
         }
 
         public int ReadFromEventQueue(int tag, int count, ref CEvent[] events, ref int read)
         {
-            int r = Open(() => Common.SUCCESS);
-            if (r == Common.SUCCESS) { events = new CEvent[0]; read = 0; }
+            CEvent[] e = null;
+            int r = Open(() => { e = clock.log.Take(count).ToArray(); return Common.SUCCESS; });
+            if (r == Common.SUCCESS) { events = e; read = e.Length; }
             return r;
         }
 
-        public int DeleteLogBeforeDate(int year, int month, int day) { return Open(() => Common.SUCCESS); }
+        public int DeleteLogBeforeDate(int year, int month, int day)
+        {
+            return Open(() => { clock.log.RemoveAll(e => e.year * 10000 + e.month * 100 + e.day < year * 10000 + month * 100 + day); return Common.SUCCESS; });
+        }
 
         public int GetDeviceUserCount(ref int count)
         {
