@@ -221,7 +221,9 @@ CREATE TABLE zmeal (
     zcancel int NOT NULL DEFAULT 0,
     zcancel_user nvarchar(20) NULL,
     zcancel_date nvarchar(10) NULL,
-    zcancel_time nvarchar(8) NULL
+    zcancel_time nvarchar(8) NULL,
+    -- the day under the name report_.check_free_day reads when the free days (zkind 3) are handed to it
+    [date] nvarchar(10) GENERATED ALWAYS AS (zdate) VIRTUAL
 )
 GO
 IF OBJECT_ID('zmeal_permission') IS NULL
@@ -452,4 +454,9 @@ GO
 -- The Persian date of a date (page_report_food_poll), as shamsi_date gives it.
 CREATE FUNCTION persianDate(d DATETIME) RETURNS VARCHAR(10) DETERMINISTIC
 RETURN shamsi_date(d)
+GO
+-- page_options: how many days ahead a person reserves (options.reserve_cnt_day, read at start-up).
+IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'reserve_cnt_day')
+INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
+    ('reserve_cnt_day', N'7', N'تعداد روزهای رزرو غذا', 'number', N'تعداد روزهای رزرو غذا')
 GO

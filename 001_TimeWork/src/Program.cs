@@ -63,6 +63,8 @@ namespace TimeWork
                MSSQL.Timeout = dgfunctions.sql_timeout;
                 // the request kinds the leave and request pages read
                 cls_request.initial();
+                // the stored settings (days a reservation runs ahead ...) the pages read
+                options.load_options();
                 // Creates _options on first run; the identity key means later inserts supply only
                 // the two text columns.
                 if (db.ExecuteScalar("select count(*) from sysobjects where type= 'u' and name= '_options'").ToString() == "0")

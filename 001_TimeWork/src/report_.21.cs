@@ -343,11 +343,11 @@ namespace TimeWork
             return shift;
         }
         /// <summary>
-        /// This throws if shid and n are not cached, unlike get_shift, which has no fallback here.
+        /// The kind and name of shift shid, turn n; like get_shift, an unknown pair (a day without a shift) is the "00000" entry.
         /// </summary>
         public string get_shift_kind(string shid, int n, out string name)
         {
-            var buffer = shifts[shid + "|" + n];
+            var buffer = shifts.ContainsKey(shid + "|" + n) ? shifts[shid + "|" + n] : shifts["00000"];
             name = buffer.name;
             return buffer.shiftkind;
         }
