@@ -460,3 +460,31 @@ IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'reserve_cnt_day')
 INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
     ('reserve_cnt_day', N'7', N'تعداد روزهای رزرو غذا', 'number', N'تعداد روزهای رزرو غذا')
 GO
+-- page_food_meal.save: the page posts each changed field of a meal as old_value_<key>_<meal id> (the program chose
+-- the keys: food the title, foodmeal the meal's number, before/distribution/jettonstart/jettonend its minutes) and
+-- each food ticked for a meal as #_x_<food>_<meal id>; sp_get_user_helper is called first and returns nothing.
+IF OBJECT_ID('tb_food_meal_food') IS NULL
+CREATE TABLE tb_food_meal_food (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    meal_id int NULL,
+    food nvarchar(50) NULL
+)
+GO
+CREATE PROCEDURE sp_get_user_helper() READS SQL DATA
+BEGIN
+END
+GO
+CREATE PROCEDURE sp_update_plan_request(meal_id varchar(20), val varchar(200), kind varchar(50)) MODIFIES SQL DATA
+UPDATE tb_food_meal SET
+    title = IF(kind = 'food', val, title),
+    `no` = IF(kind = 'foodmeal', val, `no`),
+    resere_before_time = IF(kind = 'before', val, resere_before_time),
+    distribution_start = IF(kind = 'distribution', val, distribution_start),
+    jetton_start = IF(kind = 'jettonstart', val, jetton_start),
+    jetton_end = IF(kind = 'jettonend', val, jetton_end)
+WHERE id = meal_id
+GO
+CREATE PROCEDURE sp_food_update(meal_id varchar(20), food varchar(50)) MODIFIES SQL DATA
+INSERT INTO tb_food_meal_food (meal_id, food)
+SELECT meal_id, food FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM tb_food_meal_food f WHERE f.meal_id = meal_id AND f.food = food)
+GO
