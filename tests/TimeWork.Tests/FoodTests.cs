@@ -201,5 +201,56 @@ namespace TimeWork.Tests
                 Assert.Contains("\\u003e7\\u003c/td\\u003e\\u003ctd style=\\u0027text-align:center\\u0027\\u003e2\\u003c/td\\u003e", report);
             }
         }
+        [Fact]
+        public void a_person_reserves_a_food_of_the_coming_days_within_the_credit_and_cancels_it()
+        {
+            var d = db();
+            int person = 100000 + new Random().Next(800000);
+            string day = fnc.add_days(fnc.date_shamsi(), 2);
+            d.DoCommand("insert into ztanzimat (zrow, zcredit) values (@p, 5000)", "@p", person);
+            string food = d.ExecuteScalar("insert into zfood (zcode, znam, zdate, zdescription, zprice, zcredit, zremain) values (N'k', N'kebab', N'" + day + "', N'2', 4000, 4000, 3)", "zid");
+            string dear = d.ExecuteScalar("insert into zfood (zcode, znam, zdate, zdescription, zprice, zremain) values (N'f', N'fish', N'" + day + "', N'3', 9000, 3)", "zid");
+            string page = "ZalleRex/page_food_reserve_single.aspx/";
+            using (var c = signed_in())
+            {
+                Assert.Contains("\\u0027" + food + "|| (4,000 ریال)||||k|kebab\\u0027", LoginTests.post(c, page + "loading", "{\"prow\":" + person + ",\"sdate\":\"\",\"daily\":0}"));
+                Assert.Contains("مانده اعتبار شما 5,000 ریال", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":" + dear + ",\"index\":1,\"food_name\":\"\"}"));
+                Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":" + food + ",\"index\":1,\"food_name\":\"\"}"));
+                string row = d.Select("select zrow from zmeal where zperson = @p and zcancel = 0", "@p", person).Rows[0][0].ToString();
+                Assert.Contains("jetton_reserved", LoginTests.post(c, "page_food_reserve_single_daily.aspx/loading", "{\"prow\":" + person + ",\"sdate\":\"\"}"));
+
+                Assert.Contains("انتخاب غذا", LoginTests.post(c, page + "cancel_reserve", "{\"row\":" + row + ",\"index\":1,\"daily\":0}"));
+                Assert.Equal("0", d.Select("select zreserved from zfood where zid = @z", "@z", food).Rows[0][0].ToString());
+                Assert.Contains("کد شخصی موجود نمی باشد", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":-1,\"index\":1,\"food_name\":\"\"}"));
+            }
+        }
+        [Fact]
+        public void a_meals_fields_are_saved_by_their_keys_and_a_minute_count_must_be_a_number()
+        {
+            var d = db();
+            string meal = d.ExecuteScalar("insert into tb_food_meal (title) values (N'm" + mark() + "')", "id");
+            Func<string, string, string> field = (key, value) => "{\\\"str1\\\":\\\"old_value_" + key + "_" + meal + "\\\",\\\"str2\\\":\\\"" + value + "\\\"}";
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"ok();\"}", LoginTests.post(c, "page_food_meal.aspx/save", "{\"data\":\"[" + field("food", "supper") + "," + field("before", "45") + "]\"}"));
+                Assert.Contains("\\\"id\\\":\\\"" + meal + "\\\",\\\"title\\\":\\\"supper\\\",\\\"resere_before_time\\\":\\\"45\\\"", LoginTests.post(c, "page_food_meal.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"اصلاح کد غذا روزانهsupperنامx!\"}", LoginTests.post(c, "page_food_meal.aspx/save", "{\"data\":\"[" + field("jettonend", "x") + "]\"}"));
+            }
+            d.DoCommand("delete from tb_food_meal where id = @m", "@m", meal);
+        }
+        [Fact]
+        public void a_copied_draft_takes_its_columns_under_the_copy()
+        {
+            var d = db();
+            int code = 100000 + new Random().Next(800000);
+            d.DoCommand("insert into drafts (draft_code, caption) values (@c, N'd" + code + "')", "@c", code);
+            d.DoCommand("insert into drafts_columns (draft_code, column_name) values (@c, N'a'), (@c, N'b')", "@c", code);
+            using (var c = signed_in())
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "Draft_List.aspx/copy", "{\"code\":" + code + ",\"name\":\"copy" + code + "\"}"));
+            string copy = d.Select("select draft_code from drafts where caption = @n", "@n", "copy" + code).Rows[0][0].ToString();
+            var columns = d.Select("select column_name from drafts_columns where draft_code = @c order by column_name", "@c", copy);
+            Assert.Equal("a,b", columns.Rows[0][0] + "," + columns.Rows[1][0]);
+            Assert.Equal(2, d.Select("select * from drafts_columns where draft_code = @c", "@c", code).Rows.Count);
+        }
     }
 }
