@@ -488,3 +488,8 @@ CREATE PROCEDURE sp_food_update(meal_id varchar(20), food varchar(50)) MODIFIES 
 INSERT INTO tb_food_meal_food (meal_id, food)
 SELECT meal_id, food FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM tb_food_meal_food f WHERE f.meal_id = meal_id AND f.food = food)
 GO
+-- ZalleRex/page-jetton-bill: the account a person's meal bill is filtered by in the accounting tree (the person's
+-- row, which the page hands the accounting procedures as the account).
+CREATE PROCEDURE jonet_info(prow int) READS SQL DATA
+SELECT prow AS filter_tree
+GO

@@ -252,5 +252,14 @@ namespace TimeWork.Tests
             Assert.Equal("a,b", columns.Rows[0][0] + "," + columns.Rows[1][0]);
             Assert.Equal(2, d.Select("select * from drafts_columns where draft_code = @c", "@c", code).Rows.Count);
         }
+        [Fact]
+        public void the_meal_bill_opens_on_the_persons_account_and_refuses_a_range_that_ends_before_it_starts()
+        {
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":[\"\",\"\",\"" + fnc.date_shamsi().Substring(0, 4) + "\",\"555\"]}", LoginTests.post(c, "ZalleRex/page-jetton-bill.aspx/loading", "{\"prow\":555}"));
+                Assert.Contains("تاریخ (ازتاریخ) نباید بزرگتر از تاریخ (تاتاریخ) باشد", LoginTests.post(c, "ZalleRex/page-jetton-bill.aspx/search", "{\"prow\":555,\"sdate\":\"1405/05/01\",\"edate\":\"1405/01/01\"}"));
+            }
+        }
     }
 }

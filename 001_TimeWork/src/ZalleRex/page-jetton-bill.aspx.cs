@@ -18,7 +18,7 @@ namespace ZalleRex
             result[2] = VazifeClass.Vazife_Year();
 
             long filter_tree = 0;
-            if (prow == 0) prow = Convert.ToInt32(Read_Only.prow());
+            if (prow == 0) prow = Convert.ToInt32(server.get_cur_person_id());
             long.TryParse(new MSSQL().Select("exec jonet_info " + prow).Rows[0][0].ToString(), out filter_tree);
             result[3] = filter_tree.ToString("0");
             return result;
@@ -28,7 +28,7 @@ namespace ZalleRex
         public static string[] search(int prow, string sdate, string edate)
         {
             string[] result = new string[5];
-            if (prow == 0) prow = Convert.ToInt32(Read_Only.prow());
+            if (prow == 0) prow = Convert.ToInt32(server.get_cur_person_id());
             if (sdate == "") sdate = FarvardinDate.miladi_1_first_year();
             if (edate == "") edate = FarvardinDate.miladi_1_last_year();
             if (PersianDate.date1_greaterthan_date2(sdate, edate) == 1)
@@ -37,6 +37,7 @@ namespace ZalleRex
                 return result;
             }
             System.Data.DataTable dt = new System.Data.DataTable();
+            foreach (string c in new[] { "id", "field", "title", "type", "format" }) dt.Columns.Add(c);
             System.Data.DataRowCollection Records = dt.Rows;
             object[] obj;
 
