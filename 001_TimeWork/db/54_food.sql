@@ -493,3 +493,23 @@ GO
 CREATE PROCEDURE jonet_info(prow int) READS SQL DATA
 SELECT prow AS filter_tree
 GO
+-- ZalleRex/page-mihman-new: the room-guest items (radif_i, its titles) and, for each request (code), the counts
+-- chosen of an item (radif_ii) in the columns sound0 .. sound16 that load lists.
+IF OBJECT_ID('eitaa_orofal') IS NULL
+CREATE TABLE eitaa_orofal (
+    radif_i int NOT NULL PRIMARY KEY,
+    onvan nvarchar(200) NULL,
+    onvan2 nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID('eitaa_sound') IS NULL
+CREATE TABLE eitaa_sound (
+    code int NULL,
+    radif_ii int NULL,
+    sound0 nvarchar(50) NULL,
+    sound4 nvarchar(50) NULL,
+    sound8 nvarchar(50) NULL,
+    sound12 nvarchar(50) NULL,
+    sound16 nvarchar(50) NULL
+)
+GO

@@ -261,5 +261,19 @@ namespace TimeWork.Tests
                 Assert.Contains("تاریخ (ازتاریخ) نباید بزرگتر از تاریخ (تاتاریخ) باشد", LoginTests.post(c, "ZalleRex/page-jetton-bill.aspx/search", "{\"prow\":555,\"sdate\":\"1405/05/01\",\"edate\":\"1405/01/01\"}"));
             }
         }
+        [Fact]
+        public void a_room_guest_request_lists_its_items_counts_and_refuses_a_short_mobile()
+        {
+            var d = db();
+            int code = 100000 + new Random().Next(800000);
+            d.DoCommand("insert into eitaa_orofal (radif_i, onvan) values (@c, N'suite')", "@c", code);
+            d.DoCommand("insert into eitaa_sound (code, radif_ii, sound0, sound4) values (@c, @c, N'1', N'3')", "@c", code);
+            using (var c = signed_in())
+            {
+                Assert.Contains(code + " - suite\\u003cbr\\u003e .. 0 (1) .. 4 (3) .. 8 ()", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/load", "{\"code\":" + code + "}"));
+                Assert.Equal("{\"d\":\"قالب تلفن همراه نامعتبر است یک نمونه درست: 09122222222\"}", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/save",
+                    "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"mobile\\\",\\\"str2\\\":\\\"0912345678\\\"}]\",\"data_food_meal\":\"\"}"));
+            }
+        }
     }
 }
