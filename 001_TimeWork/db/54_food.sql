@@ -513,3 +513,8 @@ CREATE TABLE eitaa_sound (
     sound16 nvarchar(50) NULL
 )
 GO
+-- ZalleRex/page_food_reserve_single: a reservation's charge (zmeal.zprice, which cancel_reserve refunds and get_credit
+-- sums) is its food's price as save_reserve logs it in zcredit_log, negative; save_reserve's insert leaves it out.
+CREATE TRIGGER zmeal_price BEFORE INSERT ON zmeal FOR EACH ROW
+SET NEW.zprice = IF(NEW.zprice = 0, -COALESCE((SELECT f.zprice FROM zfood f WHERE f.zid = NEW.zpaseuno), 0), NEW.zprice)
+GO
