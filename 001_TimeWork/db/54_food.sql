@@ -221,7 +221,9 @@ CREATE TABLE zmeal (
     zcancel int NOT NULL DEFAULT 0,
     zcancel_user nvarchar(20) NULL,
     zcancel_date nvarchar(10) NULL,
-    zcancel_time nvarchar(8) NULL
+    zcancel_time nvarchar(8) NULL,
+    -- the day under the name report_.check_free_day reads when the free days (zkind 3) are handed to it
+    [date] nvarchar(10) GENERATED ALWAYS AS (zdate) VIRTUAL
 )
 GO
 IF OBJECT_ID('zmeal_permission') IS NULL
@@ -452,4 +454,67 @@ GO
 -- The Persian date of a date (page_report_food_poll), as shamsi_date gives it.
 CREATE FUNCTION persianDate(d DATETIME) RETURNS VARCHAR(10) DETERMINISTIC
 RETURN shamsi_date(d)
+GO
+-- page_options: how many days ahead a person reserves (options.reserve_cnt_day, read at start-up).
+IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'reserve_cnt_day')
+INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
+    ('reserve_cnt_day', N'7', N'تعداد روزهای رزرو غذا', 'number', N'تعداد روزهای رزرو غذا')
+GO
+-- page_food_meal.save: the page posts each changed field of a meal as old_value_<key>_<meal id> (the program chose
+-- the keys: food the title, foodmeal the meal's number, before/distribution/jettonstart/jettonend its minutes) and
+-- each food ticked for a meal as #_x_<food>_<meal id>; sp_get_user_helper is called first and returns nothing.
+IF OBJECT_ID('tb_food_meal_food') IS NULL
+CREATE TABLE tb_food_meal_food (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    meal_id int NULL,
+    food nvarchar(50) NULL
+)
+GO
+CREATE PROCEDURE sp_get_user_helper() READS SQL DATA
+BEGIN
+END
+GO
+CREATE PROCEDURE sp_update_plan_request(meal_id varchar(20), val varchar(200), kind varchar(50)) MODIFIES SQL DATA
+UPDATE tb_food_meal SET
+    title = IF(kind = 'food', val, title),
+    `no` = IF(kind = 'foodmeal', val, `no`),
+    resere_before_time = IF(kind = 'before', val, resere_before_time),
+    distribution_start = IF(kind = 'distribution', val, distribution_start),
+    jetton_start = IF(kind = 'jettonstart', val, jetton_start),
+    jetton_end = IF(kind = 'jettonend', val, jetton_end)
+WHERE id = meal_id
+GO
+CREATE PROCEDURE sp_food_update(meal_id varchar(20), food varchar(50)) MODIFIES SQL DATA
+INSERT INTO tb_food_meal_food (meal_id, food)
+SELECT meal_id, food FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM tb_food_meal_food f WHERE f.meal_id = meal_id AND f.food = food)
+GO
+-- ZalleRex/page-jetton-bill: the account a person's meal bill is filtered by in the accounting tree (the person's
+-- row, which the page hands the accounting procedures as the account).
+CREATE PROCEDURE jonet_info(prow int) READS SQL DATA
+SELECT prow AS filter_tree
+GO
+-- ZalleRex/page-mihman-new: the room-guest items (radif_i, its titles) and, for each request (code), the counts
+-- chosen of an item (radif_ii) in the columns sound0 .. sound16 that load lists.
+IF OBJECT_ID('eitaa_orofal') IS NULL
+CREATE TABLE eitaa_orofal (
+    radif_i int NOT NULL PRIMARY KEY,
+    onvan nvarchar(200) NULL,
+    onvan2 nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID('eitaa_sound') IS NULL
+CREATE TABLE eitaa_sound (
+    code int NULL,
+    radif_ii int NULL,
+    sound0 nvarchar(50) NULL,
+    sound4 nvarchar(50) NULL,
+    sound8 nvarchar(50) NULL,
+    sound12 nvarchar(50) NULL,
+    sound16 nvarchar(50) NULL
+)
+GO
+-- ZalleRex/page_food_reserve_single: a reservation's charge (zmeal.zprice, which cancel_reserve refunds and get_credit
+-- sums) is its food's price as save_reserve logs it in zcredit_log, negative; save_reserve's insert leaves it out.
+CREATE TRIGGER zmeal_price BEFORE INSERT ON zmeal FOR EACH ROW
+SET NEW.zprice = IF(NEW.zprice = 0, -COALESCE((SELECT f.zprice FROM zfood f WHERE f.zid = NEW.zpaseuno), 0), NEW.zprice)
 GO
