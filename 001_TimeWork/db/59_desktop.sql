@@ -64,3 +64,20 @@ CREATE TABLE Config (
     ConfigValue nvarchar(max) NULL
 )
 GO
+
+-- loghat: the prayer times of each day (frm_azan): dawn, noon and night as hhmm numbers.
+IF OBJECT_ID(N'loghat') IS NULL
+CREATE TABLE loghat (
+    DATE_AZAN nvarchar(10) NOT NULL,
+    time_azan int NULL,
+    time_nahar int NULL,
+    time_khoftan int NULL
+)
+GO
+
+-- loghat_nahar: the days on which the noon time is kept (frm_azan shows a Friday without a row in red).
+IF OBJECT_ID(N'loghat_nahar') IS NULL
+CREATE TABLE loghat_nahar (
+    date_azan nvarchar(10) NOT NULL
+)
+GO

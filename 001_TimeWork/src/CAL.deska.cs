@@ -9,5 +9,6 @@ namespace TimeWork
         public void LoadValue(DataTable dt) { load_value(dt); }
         public void SaveValue(string table, string row) { save(table, row); }
         public bool CheckEmpty(bool show) { return is_empty(show); }
+        public bool IsEmpty(bool show) { return is_empty(show); }
     }
 }

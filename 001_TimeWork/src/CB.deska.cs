@@ -31,6 +31,7 @@ namespace TimeWork
         public void SaveValue(string table, string row) { save(table, row); }
         public bool CheckEmpty(bool show) { return is_empty(show); }
         public bool check_empty(bool show) { return is_empty(show); }
+        public bool IsEmpty(bool show) { return is_empty(show); }
 
         public bool ShowNull { get { return allow_empty; } set { allow_empty = value; } }
         public bool AllowEmpty { get { return allow_empty; } set { allow_empty = value; } }

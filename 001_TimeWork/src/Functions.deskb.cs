@@ -52,5 +52,20 @@ namespace TimeWork
         public static void FiledTableCP()
         {
         }
+
+        /// <summary>The program state frm_azan reads as Functions.main.</summary>
+        public static class main
+        {
+            /// <summary>Only styles the form: its designer has set its look, which is kept as given.</summary>
+            public static void set_form_style(Form form)
+            {
+            }
+
+            /// <summary>This Persian month as yyyy/MM.</summary>
+            public static string YearMonth
+            {
+                get { return fnc.fa_to_en(TimeWork.main.FDate).Substring(0, 7); }
+            }
+        }
     }
 }

@@ -206,6 +206,33 @@ namespace TimeWork
             }
         }
 
+        /// <summary>
+        /// Saves the month's times: each day's row in loghat is written again from the grid (a day
+        /// with no time left is removed), then the buttons are disabled until the next edit.
+        /// </summary>
+        private void btn_save_Click(object sender, EventArgs e)
+        {
+            var db = new MSSQL();
+            foreach (DataGridViewRow row in DGV.Rows)
+            {
+                string date = Convert.ToString(row.Cells["col_date"].Value);
+                string azan = Convert.ToString(row.Cells["col_azan"].Value);
+                string nahar = Convert.ToString(row.Cells["col_nahar"].Value);
+                string khoftan = Convert.ToString(row.Cells["Col_khoftan"].Value);
+                db.DoCommand("delete from loghat where DATE_AZAN = @date", "@date", date);
+                if (azan == "" && nahar == "" && khoftan == "")
+                    continue;
+                db.DoCommand("insert into loghat (DATE_AZAN, time_azan, time_nahar, time_khoftan) values (@date, @azan, @nahar, @khoftan)",
+                    "@date", date,
+                    "@azan", azan == "" ? (object)DBNull.Value : Convert.ToInt32(azan),
+                    "@nahar", nahar == "" ? (object)DBNull.Value : Convert.ToInt32(nahar),
+                    "@khoftan", khoftan == "" ? (object)DBNull.Value : Convert.ToInt32(khoftan));
+            }
+            db.Disconnect();
+            btn_save.Enabled = false;
+            btn_cancel.Enabled = false;
+        }
+
         private void btn_extract_Click(object sender, EventArgs e)
         {
             // The print title combines the month name with the year as formatted by

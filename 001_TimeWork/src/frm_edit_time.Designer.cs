@@ -1,4 +1,5 @@
 using System.Drawing;
+using TimeWork.Properties;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

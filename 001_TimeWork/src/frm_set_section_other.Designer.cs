@@ -47,7 +47,9 @@ namespace TimeWork
             this.ok = false;
             this.components = null;
             this.InitializeComponent();
+#if OBFUSCATED_LOOKUPS
             EditFormUi.setStyle(this);
+#endif
         }
 
         protected override void Dispose(bool disposing)

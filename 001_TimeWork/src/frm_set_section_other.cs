@@ -60,7 +60,9 @@ namespace TimeWork
                 DataTable data = fromHourToMinute.GetData(string.Concat(new string[] { "select * from personel_other where date='", EscapeSql(this.tb_date.Text), "' and base='1' and prow='", EscapeSql(this.prow), "' and row<>'", EscapeSql(this.row), "'" }));
                 if (Convert.ToInt16(data.Rows.Count) > 0)
                 {
+#if OBFUSCATED_LOOKUPS
                     Settings.ShowErrorMessage(FormMessage.GetString(3));
+#endif
                     return;
                 }
             }
@@ -72,7 +74,9 @@ namespace TimeWork
                 // single-day mode.
                 if (string.Equals(this.tb_sdate.Text, this.tb_edate.Text))
                 {
+#if OBFUSCATED_LOOKUPS
                     Settings.ShowErrorMessage(FormMessage.GetString(5));
+#endif
                     return;
                 }
                 // Conflicts include any same-section entry for this employee with no end date,
@@ -82,7 +86,9 @@ namespace TimeWork
                 DataTable table = fromHourToMinute.GetData(string.Concat(new string[] { "select * from personel_other where base='1' and section_id='", EscapeSql(this.section_id), "' and (isnull(edate,'')='' or (date<='", EscapeSql(this.tb_edate.Text), "' and edate>='", EscapeSql(this.tb_sdate.Text), "')) and prow='", EscapeSql(this.prow), "' and row<>'", EscapeSql(this.row), "'" }));
                 if (Convert.ToInt16(table.Rows.Count) > 0)
                 {
+#if OBFUSCATED_LOOKUPS
                     Settings.ShowErrorMessage(FormMessage.GetString(7));
+#endif
                     return;
                 }
             }

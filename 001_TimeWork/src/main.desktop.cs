@@ -25,6 +25,12 @@ namespace TimeWork
         public static int select_year;
         public static int select_month;
 
+        /// <summary>The people the forms pick from: row, personnel number and name, by name.</summary>
+        public static System.Data.DataTable dt_personel_list
+        {
+            get { return new MSSQL().Select("select [row], pid, name from people order by name"); }
+        }
+
         /// <summary>This Persian month as yyyyMM (year in the first four characters, month in the next two).</summary>
         public static string YearMonth
         {

@@ -9,7 +9,7 @@ using DevComponents.DotNetBar.SuperGrid;
  using DevComponents.DotNetBar.SuperGrid.Style;
 using System.Collections.Generic; 
 namespace TimeWork{
-public class uctr_year_month : UserControl {
+public partial class uctr_year_month : UserControl {
 
 
     public event EventHandler<_EventArgs> _value_changed;
