@@ -81,3 +81,44 @@ CREATE TABLE loghat_nahar (
     date_azan nvarchar(10) NOT NULL
 )
 GO
+
+-- tbl_overTime: an overtime or leave amount imported for a person (cls_import.3): value, Gregorian and solar
+-- (yyyyMMdd) date, kind, define keys, note, and who made and last changed it on which machine.
+IF OBJECT_ID(N'tbl_overTime') IS NULL
+CREATE TABLE tbl_overTime (
+    auto int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    creatorAuto nvarchar(50) NULL,
+    CreatorSDate nvarchar(10) NULL,
+    CreatorTime nvarchar(8) NULL,
+    val nvarchar(50) NULL,
+    date nvarchar(10) NULL,
+    dateShamsi nvarchar(10) NULL,
+    employeeAuto nvarchar(50) NULL,
+    kind nvarchar(50) NULL,
+    overTimeDefineAuto nvarchar(50) NULL,
+    workGroupOvertimeDefineAuto nvarchar(50) NULL,
+    tozih nvarchar(500) NULL,
+    modifierAuto nvarchar(50) NULL,
+    modifierSDate nvarchar(10) NULL,
+    modifierTime nvarchar(8) NULL,
+    modifierDevice nvarchar(100) NULL
+)
+GO
+
+-- tbl_workGroupOvertimeDefine: a work group's overtime/leave value for a person (cls_import.3).
+IF OBJECT_ID(N'tbl_workGroupOvertimeDefine') IS NULL
+CREATE TABLE tbl_workGroupOvertimeDefine (
+    auto int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    creatorAuto nvarchar(50) NULL,
+    CreatorSDate nvarchar(10) NULL,
+    CreatorTime nvarchar(8) NULL,
+    val nvarchar(50) NULL,
+    workGroupCode nvarchar(50) NULL,
+    valueOwnerId nvarchar(50) NULL,
+    overTimeDefineAuto nvarchar(50) NULL,
+    modifierAuto nvarchar(50) NULL,
+    modifierSDate nvarchar(10) NULL,
+    modifierTime nvarchar(8) NULL,
+    modifierDevice nvarchar(100) NULL
+)
+GO
