@@ -10,5 +10,9 @@ namespace TimeWork
         public void SaveValue(string table, string row) { save(table, row); }
         public bool CheckEmpty(bool show) { return is_empty(show); }
         public bool IsEmpty(bool show) { return is_empty(show); }
+    
+        public bool required { get { return !allow_empty; } set { allow_empty = !value; } }
+        public int max_length { get { return MaxLength; } set { MaxLength = value; } }
+        public bool read_only { get { return ReadOnly; } set { ReadOnly = value; } }
     }
 }

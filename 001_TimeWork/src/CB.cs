@@ -10,7 +10,7 @@ namespace TimeWork
     /// chosen row, load_value/save read and write its own column (FieldBinding).</summary>
     public partial class CB : ComboBox
     {
-        public enum _type { normal }
+        public enum _type { normal, position }
 
         public event EventHandler<_EventArgs> changed;
 
@@ -57,7 +57,7 @@ namespace TimeWork
                 foreach (object o in items) dt.Rows.Add(o, Convert.ToString(o));
             }
             else if (!string.IsNullOrEmpty(sql)) dt = new MSSQL().Select(sql);
-            else dt = source ?? new DataTable();
+            else dt = source ?? type_list();
             if (dt.Columns.Count == 0) return;
             if (allow_empty)
             {

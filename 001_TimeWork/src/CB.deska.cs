@@ -52,5 +52,34 @@ namespace TimeWork
         public bool Enter_Tab { get; set; }
         public bool Check_Value { get; set; }
         public bool Auto_Drop { get; set; }
+    
+        /// <summary>Whether the user may change the choice (frm_set_section: by the user's access).</summary>
+        public bool full_access
+        {
+            get { return Enabled; }
+            set { Enabled = value; }
+        }
+
+        public DataTable data_source
+        {
+            get { return source; }
+            set { source = value; }
+        }
+
+        public string selected_id
+        {
+            get { return value; }
+            set { this.value = value; }
+        }
+
+        public bool is_invalid(bool show) { return is_empty(show); }
+
+        /// <summary>The list a combo of a type shows when it is given no SQL, items or source.</summary>
+        DataTable type_list()
+        {
+            if (type == _type.position)
+                return new MSSQL().Select("select id, name from tbl_positions order by id");
+            return new DataTable();
+        }
     }
 }

@@ -488,7 +488,8 @@ namespace TimeWork
         }
         public enum _type
         {
-            none = 0
+            none = 0,
+            section
         }
     }
 }

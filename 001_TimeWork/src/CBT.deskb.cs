@@ -39,5 +39,72 @@ namespace TimeWork
                 highlighter1.UpdateHighlights();
             }
         }
+    
+        /// <summary>Whether the user may change the choice (frm_set_section: by the user's access).</summary>
+        public bool full_access
+        {
+            get { return _enable; }
+            set { _enable = value; }
+        }
+
+        /// <summary>A choice is required: leaving it empty is marked (_force_enter).</summary>
+        public bool required
+        {
+            get { return _force_enter; }
+            set { _force_enter = value; }
+        }
+
+        public bool allow_empty { get; set; }
+        public bool auto_complete { get; set; }
+        public bool read_only { get; set; }
+
+        public int drop_width
+        {
+            get { return DDL.DropDownWidth; }
+            set { if (value > 0) DDL.DropDownWidth = value; }
+        }
+
+        public int drop_height
+        {
+            get { return DDL.DropDownHeight; }
+            set { if (value > 0) DDL.DropDownHeight = value; }
+        }
+
+        public _type type
+        {
+            get { return _table_type; }
+            set { _table_type = value; }
+        }
+
+        public DataTable data_source
+        {
+            get { return dt; }
+            set { dt = value ?? new DataTable(); }
+        }
+
+        /// <summary>Lists the rows of table (first column the value, name/title the text).</summary>
+        public void fill(DataTable table)
+        {
+            data_source = table;
+            InitCombo("");
+        }
+
+        public object selected_value
+        {
+            get { return _value; }
+        }
+
+        /// <summary>The chosen row's value as text; setting it chooses that row.</summary>
+        public string selected_id
+        {
+            get { return Convert.ToString(_value); }
+            set { _set_value(value); }
+        }
+
+        /// <summary>True when nothing is chosen (the message shown when show).</summary>
+        public bool is_invalid(bool show)
+        {
+            return !_check_error(show);
+        }
     }
 }

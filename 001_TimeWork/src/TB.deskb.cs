@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace TimeWork
@@ -57,5 +58,33 @@ namespace TimeWork
         public bool is_email { get; set; }
         public bool is_float { get; set; }
         public bool is_persian { get; set; }
+    
+        /// <summary>Typing only Latin text: Persian letters are not accepted.</summary>
+        public bool is_english
+        {
+            get { return !allow_persian; }
+            set { allow_persian = !value; }
+        }
+
+        public bool is_tel
+        {
+            get { return is_phone; }
+            set { is_phone = value; }
+        }
+
+        public char password_char
+        {
+            get { return PasswordChar; }
+            set { PasswordChar = value; }
+        }
+
+        /// <summary>The box's height in lines of its font (a multi-line box).</summary>
+        public int line_count
+        {
+            get { return Height / Math.Max(1, Font.Height); }
+            set { if (Multiline) Height = value * Font.Height + 6; }
+        }
+
+        public bool is_date { get; set; }
     }
 }
