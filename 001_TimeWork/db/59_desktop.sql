@@ -122,3 +122,39 @@ CREATE TABLE tbl_workGroupOvertimeDefine (
     modifierDevice nvarchar(100) NULL
 )
 GO
+
+-- tbl_time_log: the clock records frm_view_time_day lists and edits (person_code = people.pid, hh:mm,
+-- solar date, minutes since 2000/01/01); a deleted record is kept with is_deleted = 1.
+IF OBJECT_ID(N'tbl_time_log') IS NULL
+CREATE TABLE tbl_time_log (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person_code nvarchar(50) NOT NULL,
+    time_log nvarchar(8) NOT NULL,
+    date_log nvarchar(10) NOT NULL,
+    minute_log int NOT NULL DEFAULT 0,
+    is_deleted int NOT NULL DEFAULT 0
+)
+GO
+
+-- tbl_time_log_change / tbl_time_log_edit: who added, deleted or edited a clock record, when, and its old time.
+IF OBJECT_ID(N'tbl_time_log_change') IS NULL
+CREATE TABLE tbl_time_log_change (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    user_row nvarchar(50) NULL,
+    change_time nvarchar(8) NULL,
+    change_date nvarchar(10) NULL,
+    log_id int NULL,
+    old_time nvarchar(8) NULL
+)
+GO
+
+IF OBJECT_ID(N'tbl_time_log_edit') IS NULL
+CREATE TABLE tbl_time_log_edit (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    user_row nvarchar(50) NULL,
+    edit_time nvarchar(8) NULL,
+    edit_date nvarchar(10) NULL,
+    log_id int NULL,
+    old_time nvarchar(8) NULL
+)
+GO

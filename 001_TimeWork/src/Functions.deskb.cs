@@ -59,6 +59,7 @@ namespace TimeWork
             /// <summary>Only styles the form: its designer has set its look, which is kept as given.</summary>
             public static void set_form_style(Form form)
             {
+                CommanMethods.SetFormStyle(form);
             }
 
             /// <summary>This Persian month as yyyy/MM.</summary>

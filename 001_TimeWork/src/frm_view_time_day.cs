@@ -364,14 +364,14 @@ namespace TimeWork
                     for (int k = first_empty; k < pay_columns.Length; k++)
                         dgv_time_day.Columns[pay_columns[k]].Visible = false;
 
-                obj.print_grid(dgv_time_day, "", "", "", "گزارش روزانه حضور و غیاب " + gb_time_day.Text, "", "", true);
+                obj.set_grid(dgv_time_day, "", "", "", "گزارش روزانه حضور و غیاب " + gb_time_day.Text, "", "", true);
 
                 foreach (string pay_column in pay_columns)
                     dgv_time_day.Columns[pay_column].Visible = true;
             }
             else
             {
-                obj.print_grid(dgv_time_day_id, "", "", "", "گزارش بر اساس شماره کارت " + gb_time_day.Text, "", "", true);
+                obj.set_grid(dgv_time_day_id, "", "", "", "گزارش بر اساس شماره کارت " + gb_time_day.Text, "", "", true);
             }
         }
 

@@ -53,6 +53,22 @@ namespace TimeWork
             return fnc.is_date(d) ? fnc.to_miladi(d).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) : "";
         }
 
+        /// <summary>Whether the month of date is closed (a row of tblLimitCheckDate); the message shown when show.</summary>
+        public static bool is_date_closed(string date, bool show)
+        {
+            int year, month;
+            fnc.current_year_month(date, out year, out month);
+            bool closed = new MSSQL().Select("SELECT * FROM tblLimitCheckDate WHERE MonthYear = @year AND MonthNo = @month", "@year", year, "@month", month).Rows.Count > 0;
+            if (closed && show) MessageBox.Show("ماه " + year + "/" + month.ToString().PadLeft(2, '0') + " بسته شده است");
+            return closed;
+        }
+
+        /// <summary>Only styles the form: its designer has set its look, which is kept as given.</summary>
+        public static void set_form_style(Form form)
+        {
+            CommanMethods.SetFormStyle(form);
+        }
+
         /// <summary>True for a real solar date; otherwise the box it was typed in gets the focus with its text selected.</summary>
         public static bool check_date(string date, MaskedTextBox box)
         {
