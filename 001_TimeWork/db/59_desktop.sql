@@ -158,3 +158,42 @@ CREATE TABLE tbl_time_log_edit (
     old_time nvarchar(8) NULL
 )
 GO
+
+-- meals: the meals the token report lists (frm_report_jetton_recived), with the hh:mm span the
+-- attendance of the meal is read in.
+IF OBJECT_ID(N'meals') IS NULL
+CREATE TABLE meals (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(100) NULL,
+    start_time nvarchar(5) NULL,
+    end_time nvarchar(5) NULL
+)
+GO
+
+-- groups / group_person: the people groups of a section the token report picks from, and their members.
+IF OBJECT_ID(N'groups') IS NULL
+CREATE TABLE groups (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(200) NULL,
+    section_id int NULL
+)
+GO
+
+IF OBJECT_ID(N'group_person') IS NULL
+CREATE TABLE group_person (
+    group_id nvarchar(50) NOT NULL,
+    prow int NOT NULL
+)
+GO
+
+-- jetton_recived: a meal token a person took (frm_report_jetton_recived): meal, solar date, time, note.
+IF OBJECT_ID(N'jetton_recived') IS NULL
+CREATE TABLE jetton_recived (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person_id int NOT NULL,
+    meal_id nvarchar(50) NOT NULL,
+    date nvarchar(10) NOT NULL,
+    time nvarchar(8) NULL,
+    description nvarchar(500) NULL
+)
+GO

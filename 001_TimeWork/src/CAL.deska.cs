@@ -14,5 +14,11 @@ namespace TimeWork
         public bool required { get { return !allow_empty; } set { allow_empty = !value; } }
         public int max_length { get { return MaxLength; } set { MaxLength = value; } }
         public bool read_only { get { return ReadOnly; } set { ReadOnly = value; } }
+    
+        public string ThisText { get { return value; } set { this.value = value; } }
+        public bool ShowTodayButton { get { return show_today; } set { show_today = value; } }
+        public bool AutoShowPopup { get; set; }
+        public int SelectYear { get; set; }
+        public bool ShowWeekDay { get; set; }
     }
 }

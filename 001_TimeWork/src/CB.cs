@@ -10,7 +10,7 @@ namespace TimeWork
     /// chosen row, load_value/save read and write its own column (FieldBinding).</summary>
     public partial class CB : ComboBox
     {
-        public enum _type { normal, position }
+        public enum _type { normal, position, Normal }
 
         public event EventHandler<_EventArgs> changed;
 

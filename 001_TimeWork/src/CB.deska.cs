@@ -81,5 +81,15 @@ namespace TimeWork
                 return new MSSQL().Select("select id, name from tbl_positions order by id");
             return new DataTable();
         }
+    
+        public event EventHandler<_EventArgs> EditValueChanged { add { changed += value; } remove { changed -= value; } }
+        public void FillCombo(string sql, object[] items) { fill(sql, items); }
+        public bool AllowNull { get { return allow_empty; } set { allow_empty = value; } }
+        public _type MyType { get { return type; } set { type = value; } }
+        public DataTable MySource { get { return source; } set { source = value; } }
+        public bool ColumnHeadersVisible { get; set; }
+        public bool DroppedDownResize { get; set; }
+        public int MyColWidth { get; set; }
+        public bool visibleClick { get; set; }
     }
 }

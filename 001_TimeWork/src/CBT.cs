@@ -489,7 +489,8 @@ namespace TimeWork
         public enum _type
         {
             none = 0,
-            section
+            section,
+            Normal
         }
     }
 }

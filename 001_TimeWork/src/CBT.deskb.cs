@@ -106,5 +106,28 @@ namespace TimeWork
         {
             return !_check_error(show);
         }
+    
+        /// <summary>The SQL whose rows the combo lists: setting it reads them.</summary>
+        public string Query
+        {
+            get { return query; }
+            set
+            {
+                query = value;
+                fill(string.IsNullOrEmpty(value) ? new DataTable() : new MSSQL().Select(value));
+            }
+        }
+        string query = "";
+
+        public object SelectedValue { get { return _value; } }
+        public bool AllowNull { get { return allow_empty; } set { allow_empty = value; } }
+        public int DropDownHeight { get { return drop_height; } set { drop_height = value; } }
+        public _type MyType { get { return type; } set { type = value; } }
+        public DataTable MySource { get { return data_source; } set { data_source = value; } }
+        public bool CheckBoxes { get; set; }
+        public bool ExpandAll { get; set; }
+        public bool MultiSelect { get; set; }
+        public int MyColWidth { get; set; }
+        public bool visibleClick { get; set; }
     }
 }

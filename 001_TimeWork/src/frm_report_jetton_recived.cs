@@ -246,7 +246,7 @@ namespace TimeWork
             sessionCollection = "گزارش دریافت ژتون";
             frm_PrintPreview frmShow = new frm_PrintPreview();
             // Prints whatever resultGrid holds at this moment, so a view must be run first.
-            Builder.ShowReport(frmShow, resultGrid, "", "", "", sessionCollection, rootId, "", false);
+            frmShow.set_grid(resultGrid, "", "", "", sessionCollection, rootId, "", false);
         }
 
         //-------------------------------------

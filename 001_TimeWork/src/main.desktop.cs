@@ -69,6 +69,17 @@ namespace TimeWork
             CommanMethods.SetFormStyle(form);
         }
 
+        public static void SetFormStyle(Form form)
+        {
+            CommanMethods.SetFormStyle(form);
+        }
+
+        /// <summary>True when the date box is empty (its message shown when show).</summary>
+        public static bool IsEmptyControl(CAL box, bool show)
+        {
+            return box.is_empty(show);
+        }
+
         /// <summary>True for a real solar date; otherwise the box it was typed in gets the focus with its text selected.</summary>
         public static bool check_date(string date, MaskedTextBox box)
         {

@@ -7,7 +7,7 @@ using System.Globalization;
 
 namespace TimeWork
 {
-    public class report_moment
+    public partial class report_moment
     {
         public bool stop;
         public int progress;

@@ -43,5 +43,7 @@ namespace TimeWork.Properties
         internal static global::System.Drawing.Bitmap sql_server { get { return new global::System.Drawing.Bitmap(16, 16); } }
         internal static global::System.Drawing.Bitmap time_2 { get { return new global::System.Drawing.Bitmap(16, 16); } }
         internal static global::System.Drawing.Bitmap up { get { return new global::System.Drawing.Bitmap(16, 16); } }
+        internal static global::System.Drawing.Bitmap Print_blue_32 { get { return new global::System.Drawing.Bitmap(32, 32); } }
+        internal static global::System.Drawing.Bitmap export_export_excel_32 { get { return new global::System.Drawing.Bitmap(32, 32); } }
     }
 }
