@@ -197,3 +197,14 @@ CREATE TABLE jetton_recived (
     description nvarchar(500) NULL
 )
 GO
+
+-- grid_setting: a desktop form's grid layout (Dgv.save_setting / load_setting): each column's width, order and visibility.
+IF OBJECT_ID(N'grid_setting') IS NULL
+CREATE TABLE grid_setting (
+    form_name nvarchar(100) NOT NULL,
+    column_name nvarchar(100) NOT NULL,
+    width int NOT NULL DEFAULT 100,
+    display_index int NOT NULL DEFAULT 0,
+    visible int NOT NULL DEFAULT 1
+)
+GO

@@ -273,7 +273,7 @@ namespace TimeWork
         }
         private void printToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Dgv.print(user.name, dataGridView1, "", "", "", print_title, gFS.day_name(uctr_day1._value) + " " + uctr_day1._value, "", false);
+            Dgv.print(user.name(), dataGridView1, "", "", "", print_title, gFS.day_name(uctr_day1._value) + " " + uctr_day1._value, "", false);
         }
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
