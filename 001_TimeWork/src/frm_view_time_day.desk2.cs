@@ -27,7 +27,7 @@ namespace TimeWork
                 int r = dgv_time_day.Rows.Add();
                 dgv_time_day["person_code", r].Value = person["pid"].ToString();
                 dgv_time_day["card_no", r].Value = person["pcode"].ToString();
-                dgv_time_day["time_name", r].Value = person["name"].ToString();
+                dgv_time_day["person_name", r].Value = person["name"].ToString();
                 DataRow[] times = dt_net.Select("person_code='" + sql_text(person["pid"].ToString()) + "'", "time_log");
                 for (int k = 0; k < times.Length && k < 12; k++)
                 {
@@ -46,7 +46,7 @@ namespace TimeWork
                 return;
             dgv_time_day.Columns.Insert(0, text_column("person_code", "شماره پرسنلی", true));
             dgv_time_day.Columns.Insert(1, text_column("card_no", "شماره کارت", true));
-            dgv_time_day.Columns.Insert(2, text_column("time_name", "نام", true));
+            dgv_time_day.Columns.Insert(2, text_column("person_name", "نام", true));
             for (int k = 1; k <= 12; k++)
                 dgv_time_day.Columns.Insert(2 + k, text_column("time_" + k, "ساعت " + k, false));
             for (int k = 1; k <= 12; k++)
