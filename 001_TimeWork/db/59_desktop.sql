@@ -64,3 +64,147 @@ CREATE TABLE Config (
     ConfigValue nvarchar(max) NULL
 )
 GO
+
+-- loghat: the prayer times of each day (frm_azan): dawn, noon and night as hhmm numbers.
+IF OBJECT_ID(N'loghat') IS NULL
+CREATE TABLE loghat (
+    DATE_AZAN nvarchar(10) NOT NULL,
+    time_azan int NULL,
+    time_nahar int NULL,
+    time_khoftan int NULL
+)
+GO
+
+-- loghat_nahar: the days on which the noon time is kept (frm_azan shows a Friday without a row in red).
+IF OBJECT_ID(N'loghat_nahar') IS NULL
+CREATE TABLE loghat_nahar (
+    date_azan nvarchar(10) NOT NULL
+)
+GO
+
+-- tbl_overTime: an overtime or leave amount imported for a person (cls_import.3): value, Gregorian and solar
+-- (yyyyMMdd) date, kind, define keys, note, and who made and last changed it on which machine.
+IF OBJECT_ID(N'tbl_overTime') IS NULL
+CREATE TABLE tbl_overTime (
+    auto int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    creatorAuto nvarchar(50) NULL,
+    CreatorSDate nvarchar(10) NULL,
+    CreatorTime nvarchar(8) NULL,
+    val nvarchar(50) NULL,
+    date nvarchar(10) NULL,
+    dateShamsi nvarchar(10) NULL,
+    employeeAuto nvarchar(50) NULL,
+    kind nvarchar(50) NULL,
+    overTimeDefineAuto nvarchar(50) NULL,
+    workGroupOvertimeDefineAuto nvarchar(50) NULL,
+    tozih nvarchar(500) NULL,
+    modifierAuto nvarchar(50) NULL,
+    modifierSDate nvarchar(10) NULL,
+    modifierTime nvarchar(8) NULL,
+    modifierDevice nvarchar(100) NULL
+)
+GO
+
+-- tbl_workGroupOvertimeDefine: a work group's overtime/leave value for a person (cls_import.3).
+IF OBJECT_ID(N'tbl_workGroupOvertimeDefine') IS NULL
+CREATE TABLE tbl_workGroupOvertimeDefine (
+    auto int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    creatorAuto nvarchar(50) NULL,
+    CreatorSDate nvarchar(10) NULL,
+    CreatorTime nvarchar(8) NULL,
+    val nvarchar(50) NULL,
+    workGroupCode nvarchar(50) NULL,
+    valueOwnerId nvarchar(50) NULL,
+    overTimeDefineAuto nvarchar(50) NULL,
+    modifierAuto nvarchar(50) NULL,
+    modifierSDate nvarchar(10) NULL,
+    modifierTime nvarchar(8) NULL,
+    modifierDevice nvarchar(100) NULL
+)
+GO
+
+-- tbl_time_log: the clock records frm_view_time_day lists and edits (person_code = people.pid, hh:mm,
+-- solar date, minutes since 2000/01/01); a deleted record is kept with is_deleted = 1.
+IF OBJECT_ID(N'tbl_time_log') IS NULL
+CREATE TABLE tbl_time_log (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person_code nvarchar(50) NOT NULL,
+    time_log nvarchar(8) NOT NULL,
+    date_log nvarchar(10) NOT NULL,
+    minute_log int NOT NULL DEFAULT 0,
+    is_deleted int NOT NULL DEFAULT 0
+)
+GO
+
+-- tbl_time_log_change / tbl_time_log_edit: who added, deleted or edited a clock record, when, and its old time.
+IF OBJECT_ID(N'tbl_time_log_change') IS NULL
+CREATE TABLE tbl_time_log_change (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    user_row nvarchar(50) NULL,
+    change_time nvarchar(8) NULL,
+    change_date nvarchar(10) NULL,
+    log_id int NULL,
+    old_time nvarchar(8) NULL
+)
+GO
+
+IF OBJECT_ID(N'tbl_time_log_edit') IS NULL
+CREATE TABLE tbl_time_log_edit (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    user_row nvarchar(50) NULL,
+    edit_time nvarchar(8) NULL,
+    edit_date nvarchar(10) NULL,
+    log_id int NULL,
+    old_time nvarchar(8) NULL
+)
+GO
+
+-- meals: the meals the token report lists (frm_report_jetton_recived), with the hh:mm span the
+-- attendance of the meal is read in.
+IF OBJECT_ID(N'meals') IS NULL
+CREATE TABLE meals (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(100) NULL,
+    start_time nvarchar(5) NULL,
+    end_time nvarchar(5) NULL
+)
+GO
+
+-- groups / group_person: the people groups of a section the token report picks from, and their members.
+IF OBJECT_ID(N'groups') IS NULL
+CREATE TABLE groups (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(200) NULL,
+    section_id int NULL
+)
+GO
+
+IF OBJECT_ID(N'group_person') IS NULL
+CREATE TABLE group_person (
+    group_id nvarchar(50) NOT NULL,
+    prow int NOT NULL
+)
+GO
+
+-- jetton_recived: a meal token a person took (frm_report_jetton_recived): meal, solar date, time, note.
+IF OBJECT_ID(N'jetton_recived') IS NULL
+CREATE TABLE jetton_recived (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    person_id int NOT NULL,
+    meal_id nvarchar(50) NOT NULL,
+    date nvarchar(10) NOT NULL,
+    time nvarchar(8) NULL,
+    description nvarchar(500) NULL
+)
+GO
+
+-- grid_setting: a desktop form's grid layout (Dgv.save_setting / load_setting): each column's width, order and visibility.
+IF OBJECT_ID(N'grid_setting') IS NULL
+CREATE TABLE grid_setting (
+    form_name nvarchar(100) NOT NULL,
+    column_name nvarchar(100) NOT NULL,
+    width int NOT NULL DEFAULT 100,
+    display_index int NOT NULL DEFAULT 0,
+    visible int NOT NULL DEFAULT 1
+)
+GO

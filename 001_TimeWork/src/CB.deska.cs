@@ -31,6 +31,7 @@ namespace TimeWork
         public void SaveValue(string table, string row) { save(table, row); }
         public bool CheckEmpty(bool show) { return is_empty(show); }
         public bool check_empty(bool show) { return is_empty(show); }
+        public bool IsEmpty(bool show) { return is_empty(show); }
 
         public bool ShowNull { get { return allow_empty; } set { allow_empty = value; } }
         public bool AllowEmpty { get { return allow_empty; } set { allow_empty = value; } }
@@ -51,5 +52,44 @@ namespace TimeWork
         public bool Enter_Tab { get; set; }
         public bool Check_Value { get; set; }
         public bool Auto_Drop { get; set; }
+    
+        /// <summary>Whether the user may change the choice (frm_set_section: by the user's access).</summary>
+        public bool full_access
+        {
+            get { return Enabled; }
+            set { Enabled = value; }
+        }
+
+        public DataTable data_source
+        {
+            get { return source; }
+            set { source = value; }
+        }
+
+        public string selected_id
+        {
+            get { return value; }
+            set { this.value = value; }
+        }
+
+        public bool is_invalid(bool show) { return is_empty(show); }
+
+        /// <summary>The list a combo of a type shows when it is given no SQL, items or source.</summary>
+        DataTable type_list()
+        {
+            if (type == _type.position)
+                return new MSSQL().Select("select id, name from tbl_positions order by id");
+            return new DataTable();
+        }
+    
+        public event EventHandler<_EventArgs> EditValueChanged { add { changed += value; } remove { changed -= value; } }
+        public void FillCombo(string sql, object[] items) { fill(sql, items); }
+        public bool AllowNull { get { return allow_empty; } set { allow_empty = value; } }
+        public _type MyType { get { return type; } set { type = value; } }
+        public DataTable MySource { get { return source; } set { source = value; } }
+        public bool ColumnHeadersVisible { get; set; }
+        public bool DroppedDownResize { get; set; }
+        public int MyColWidth { get; set; }
+        public bool visibleClick { get; set; }
     }
 }

@@ -488,7 +488,9 @@ namespace TimeWork
         }
         public enum _type
         {
-            none = 0
+            none = 0,
+            section,
+            Normal
         }
     }
 }

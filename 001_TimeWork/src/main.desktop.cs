@@ -25,6 +25,12 @@ namespace TimeWork
         public static int select_year;
         public static int select_month;
 
+        /// <summary>The people the forms pick from: row, personnel number and name, by name.</summary>
+        public static System.Data.DataTable dt_personel_list
+        {
+            get { return new MSSQL().Select("select [row], pid, name from people order by name"); }
+        }
+
         /// <summary>This Persian month as yyyyMM (year in the first four characters, month in the next two).</summary>
         public static string YearMonth
         {
@@ -45,6 +51,33 @@ namespace TimeWork
             if (d.Length >= 4 && int.TryParse(d.Substring(0, 4), out int year) && year > 1500)
                 return DateTime.TryParse(d, CultureInfo.InvariantCulture, DateTimeStyles.None, out g) ? fnc.to_shamsi(g) : "";
             return fnc.is_date(d) ? fnc.to_miladi(d).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) : "";
+        }
+
+        /// <summary>Whether the month of date is closed (a row of tblLimitCheckDate); the message shown when show.</summary>
+        public static bool is_date_closed(string date, bool show)
+        {
+            int year, month;
+            fnc.current_year_month(date, out year, out month);
+            bool closed = new MSSQL().Select("SELECT * FROM tblLimitCheckDate WHERE MonthYear = @year AND MonthNo = @month", "@year", year, "@month", month).Rows.Count > 0;
+            if (closed && show) MessageBox.Show("ماه " + year + "/" + month.ToString().PadLeft(2, '0') + " بسته شده است");
+            return closed;
+        }
+
+        /// <summary>Only styles the form: its designer has set its look, which is kept as given.</summary>
+        public static void set_form_style(Form form)
+        {
+            CommanMethods.SetFormStyle(form);
+        }
+
+        public static void SetFormStyle(Form form)
+        {
+            CommanMethods.SetFormStyle(form);
+        }
+
+        /// <summary>True when the date box is empty (its message shown when show).</summary>
+        public static bool IsEmptyControl(CAL box, bool show)
+        {
+            return box.is_empty(show);
         }
 
         /// <summary>True for a real solar date; otherwise the box it was typed in gets the focus with its text selected.</summary>
