@@ -265,9 +265,9 @@ namespace TimeWork
                             fnc.set_field(dr, "date", fnc.clear_str(dr_rep[k]["pr_date"]));
                             string time_start = fnc.clear_str(dr_rep[k]["time_start"]);
                             string time_end = fnc.clear_str(dr_rep[k]["time_end"]);
-                            if (fnc.time_greater("24:00", time_start))
+                            if (fnc.time_greater(time_start, "24:00"))
                                 time_start = fnc.sub_time("24:00", time_start);
-                            if (fnc.time_greater("24:00", time_end))
+                            if (fnc.time_greater(time_end, "24:00"))
                                 time_end = fnc.sub_time("24:00", time_end);
                             fnc.set_field(dr, "start", time_start);
                             fnc.set_field(dr, "end", time_end);

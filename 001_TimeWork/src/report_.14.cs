@@ -27,7 +27,7 @@ namespace TimeWork
         /// <summary>
         /// Works out remaining leave and overtime from the start of the year (or FDate, if that is
         /// later) up to the end of the given month, or to year end when calc_all_mande is true.
-        /// Returns row 1 of dt_mah.
+        /// Returns the remaining leave days of the person's row of dt_mah.
         /// </summary>
         public int calc_mande(int prow, int year, int month, bool calc_all_mande)//این محاسبه فقط ماندۀ مرخصی و اضافه کار را محاسبه می کند
         {
@@ -39,7 +39,7 @@ namespace TimeWork
             fnc.extract_date_part(year.ToString() + "/" + month.ToString().PadLeft(2, '0') + "/01", out sdate, out edate, out last_calc_day);
             string last_date, stop_date;
             year_range(year.ToString() + "/" + month.ToString().PadLeft(2, '0') + "/01", out last_date, out stop_date);
-            if (string.Compare(FDate, last_date) <= 0)
+            if (string.Compare(FDate, last_date) > 0)
                 last_date = FDate;
             year_start = last_date;
             if (string.Compare(edate, stop_date) <= 0 && calc_all_mande == false)
@@ -57,9 +57,9 @@ namespace TimeWork
 
             run(prow.ToString(), last_date, stop_date, null, calc_all_mande, calc_all_mande, calc_all_mande);
 
-            // Reads the result only after calc_report has filled dt_mah; it expects at least two
-            // rows.
-            return Convert.ToInt32(dt_mah.Rows[1]["value"].ToString());
+            // Reads the result only after calc_report has filled dt_mah: the person's row, the one
+            // its callers read the hours of (leave_hour).
+            return Convert.ToInt32(dt_mah.Rows[0]["value"].ToString());
         }
 
         /// <summary>

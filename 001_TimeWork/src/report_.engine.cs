@@ -44,11 +44,12 @@ namespace TimeWork
             "cnt_stop_day bakhshodegi jarime_karkerd cnt_nobatkari_10 cnt_nobatkari_15 cnt_nobatkari_22 cnt_nobatkari_35 " +
             "cnt_month_day cnt_day_work karkerd ls_time ls_day lid ld kasr_m kasr_2_lid_auto inc_karkerd_mah day_time incdec_mah " +
             "inc_mah dec_mah dec_mah_fix mande_pre_year month year mande_pre_month mande_next_month output_time1 output_time2 " +
-            "output_time3 output_time4 output_time5 comment alarm bahrevari").Split(' ');
+            "output_time3 output_time4 output_time5 comment alarm bahrevari " +
+            "karkard leave ezafe_kar mamuriat estelaji bedone_hoghogh taradodi_leave leave_year quota free_minute day_count value leave_hour").Split(' ');
 
         /// <summary>Columns of dt_roz, one row a person a day.</summary>
         static readonly string[] roz_columns = ("prow pid name date dow shift_id shift_name free_day times presence presence_in_shift da se gheybat otall " +
-            "tatilkari jomekari memo_day_ cname_day_").Split(' ');
+            "tatilkari jomekari memo_day_ cname_day_ sign minute").Split(' ');
 
         private DataTable dt_person_shift = new DataTable();
         private List<object[]> roz_rows = new List<object[]>();
@@ -67,8 +68,9 @@ namespace TimeWork
             }
             foreach (string c in mah_columns) dt_mah.Columns.Add(c);
             foreach (string c in roz_columns) dt_roz.Columns.Add(c);
-            foreach (string c in "ni pid name date date1 time1 time2 lenght_text timevalue1 timevalue2 lenghtvalue detail kind prow shift_id data kind_id date_m".Split(' '))
-                dt_sub_rep.Columns.Add(c);
+            foreach (string c in ("ni pid name date date1 time1 time2 lenght_text timevalue1 timevalue2 lenghtvalue detail kind prow shift_id data kind_id date_m " +
+                "type value description outinreport orderinreport row_row pr_date time_start time_end minute comment").Split(' '))
+                dt_sub_rep.Columns.Add(c, c.EndsWith("inreport") ? typeof(int) : typeof(string));
         }
 
         /// <summary>Empties the month table before calc_mande runs the engine again.</summary>
@@ -221,6 +223,7 @@ namespace TimeWork
             PsumMonth.month = month;
             DataRow[] assigned = dt_person_shift.Select("prow = " + fnc.cint(prow), "sdate");
             roz_rows.Clear();
+            load_leave();
 
             for (string d = date_start; fnc.date_le(d, date_end); d = fnc.NextDay(d))
             {
@@ -250,6 +253,8 @@ namespace TimeWork
                 pday.free_rasmi = check_free_day_rasmi(d) ? 1 : 0;
                 pday.free_jome = pday.dow == 5 ? 1 : 0;
                 bool free = pday.free_rasmi == 1 || pday.free_jome == 1 || shid == 0 || shift_.free_shift;
+                bool on_leave;
+                int leave_taken = leave_of_day(d, free, out on_leave);
                 if (free)
                 {
                     PsumMonth.cnt_free_day++;
@@ -266,14 +271,16 @@ namespace TimeWork
                 {
                     PsumMonth.cnt_shift++;
                     PsumMonth.cnt_day_work++;
-                    if (rec.Length == 0)
+                    PsumMonth.day_time = shift_.shift_lenght_int;
+                    // A day of daily leave without records is no absence.
+                    if (rec.Length == 0 && !on_leave)
                     {
                         pday.gheybat = 1;
                         pday.kasr_gheybat = shift_.shift_lenght_int;
                         PsumMonth.cnt_gheybat++;
                         PsumMonth.cnt_shift_gheybat++;
                     }
-                    else
+                    else if (rec.Length > 0)
                     {
                         PsumMonth.cnt_shift_hozor++;
                         PsumMonth.cnt_day_hozor++;
@@ -304,6 +311,7 @@ namespace TimeWork
                 }
 
                 PsumMonth.presence_all += pday.presence_all;
+                PsumMonth.karkerd += pday.presence_all;
                 PsumMonth.presence += pday.presence_all;
                 PsumMonth.presence_in_shift += pday.presence_in_shift;
                 PsumMonth.da += pday.da;
@@ -321,7 +329,8 @@ namespace TimeWork
                 if (rec.Length > 0) PsumMonth.cnt_day_taradod++;
 
                 roz_rows.Add(new object[] { prow, pid, dr_mah["name"], d, pday.dow, shid, shift_.name, free ? 1 : 0, times,
-                    pday.presence_all, pday.presence_in_shift, pday.da, pday.se, pday.gheybat, pday.otall, pday.tatilkari, pday.jomekari, "", "" });
+                    pday.presence_all, pday.presence_in_shift, pday.da, pday.se, pday.gheybat, pday.otall, pday.tatilkari, pday.jomekari, "", "",
+                    leave_taken > 0 ? "-" : "", leave_taken > 0 ? leave_taken.ToString() : "" });
             }
         }
 
@@ -365,6 +374,7 @@ namespace TimeWork
         public void request_read_field_temp_pid_sum_month()
         {
             copy_SUMmah_to_datatable();
+            copy_leave_to_datatable();
         }
 
         /// <summary>The day aggregation of one person (only when day figures are kept): the days into dt_roz.</summary>

@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace TimeWork
+{
+    /// <summary>
+    /// The leave of the person the engine runs, as the leave cardex (page_cardex_leave) and a person's leave
+    /// (page_personnel_permission) read it from dt_mah, dt_sub_rep and dt_roz. The leave is what the pages enter
+    /// for the pages' person of the same number (tbl_person.person_id = people.pid): days and hours
+    /// (permission: a row without a start time is a daily one, from sdate to edate) and additions and
+    /// deductions (personnel_incdec, person_guid 1 an addition). A permission's kind (t_lady_request_kind.kind)
+    /// counts by its name as mission, sick leave, unpaid leave or else entitled leave; a daily one counts the
+    /// shift's minutes on each work day it covers, which is then no absence. Minutes throughout.
+    /// </summary>
+    public partial class report_
+    {
+        DataTable dt_leave_permission = new DataTable();
+        DataTable dt_leave_incdec_rows = new DataTable();
+        Dictionary<string, int> leave_sum = new Dictionary<string, int>();
+        int leave_credit, leave_debit, leave_order;
+
+        /// <summary>Reads the period's permissions and additions/deductions of the person pid; empties the sums.</summary>
+        void load_leave()
+        {
+            leave_sum = new Dictionary<string, int> { { "leave", 0 }, { "mamuriat", 0 }, { "estelaji", 0 }, { "bedone_hoghogh", 0 } };
+            leave_credit = leave_debit = leave_order = 0;
+            dt_leave_permission = sql.Select("select p.* from permission p join tbl_person t on t.prow = p.worker_id " +
+                "where t.person_id = @pid and p.sdate <= @edate and isnull(p.edate, p.sdate) >= @sdate order by p.sdate, p.val1",
+                "@pid", pid, "@edate", date_end, "@sdate", date_start);
+            dt_leave_permission.Columns.Add("kind_name");
+            DataTable kinds = sql.Select("select kind, name from t_lady_request_kind");
+            foreach (DataRow p in dt_leave_permission.Rows)
+                foreach (DataRow k in kinds.Select("kind = " + fnc.cint(p["kind"])))
+                    p["kind_name"] = k["name"];
+            dt_leave_incdec_rows = sql.Select("select i.* from personnel_incdec i join tbl_person t on t.prow = i.prow " +
+                "where t.person_id = @pid and i.del = 0 and i.[date] >= @sdate and i.[date] <= @edate order by i.[date]",
+                "@pid", pid, "@sdate", date_start, "@edate", date_end);
+        }
+
+        /// <summary>Which month column a permission kind counts in, by the kind's name.</summary>
+        static string leave_class(string kind_name)
+        {
+            if (kind_name.Contains("ماموریت")) return "mamuriat";
+            if (kind_name.Contains("استعلاجی")) return "estelaji";
+            if (kind_name.Contains("بدون حقوق")) return "bedone_hoghogh";
+            return "leave";
+        }
+
+        /// <summary>
+        /// The leave of day d (a work day of shift_ unless free): each permission covering it is counted and listed.
+        /// Returns the minutes taken; on_leave tells whether a daily one covers the day.
+        /// </summary>
+        int leave_of_day(string d, bool free, out bool on_leave)
+        {
+            on_leave = false;
+            int taken = 0;
+            foreach (DataRow p in dt_leave_permission.Rows)
+            {
+                bool daily = fnc.cstr(p["val1"]) == "";
+                string edate = fnc.cstr(p["edate"]) == "" ? fnc.cstr(p["sdate"]) : fnc.cstr(p["edate"]);
+                if (!fnc.date_le(fnc.cstr(p["sdate"]), d) || !fnc.date_le(d, edate)) continue;
+                if (daily && free) continue;
+                int minutes = daily ? shift_.shift_lenght_int : fnc.diff_time_int(fnc.cstr(p["val1"]), fnc.cstr(p["val2"]));
+                string start = daily ? fnc.minute_to_time(shift_.shift_start_int) : fnc.cstr(p["val1"]);
+                string end = daily ? fnc.minute_to_time(shift_.shift_start_int + shift_.shift_lenght_int) : fnc.cstr(p["val2"]);
+                string cls = leave_class(fnc.cstr(p["kind_name"]));
+                on_leave |= daily;
+                leave_sum[cls] += minutes;
+                if (cls == "mamuriat" || cls == "estelaji") continue;
+                if (cls == "leave") { taken += minutes; leave_debit += minutes; }
+                string comment = fnc.cstr(p["description"]);
+                add_leave_row(d, cls == "leave" ? "leave" : "leave_unpaid", minutes, comment, "1", daily ? "daily" : "hourly", fnc.cstr(p["permission_id"]), start, end);
+                if (cls == "leave")
+                    add_leave_row(d, "", minutes, comment, "0", "leave", "", start, end);
+            }
+            return taken;
+        }
+
+        /// <summary>
+        /// A row of dt_sub_rep: type (page_cardex_leave's credit or debit, "" none), outinreport ("1" a leave taken,
+        /// "0" a balance movement of page_personnel_permission, "" neither), kind and row_row (its permission).
+        /// </summary>
+        void add_leave_row(string date, string type, int minutes, string comment, string outinreport, string kind, string row_row, string start, string end)
+        {
+            DataRow r = dt_sub_rep.NewRow();
+            r["prow"] = prow;
+            r["pid"] = pid;
+            r["date"] = r["pr_date"] = date;
+            r["type"] = type;
+            r["value"] = r["minute"] = minutes.ToString();
+            r["description"] = r["comment"] = comment;
+            if (outinreport != "") r["outinreport"] = fnc.cint(outinreport);
+            r["orderinreport"] = leave_order++;
+            r["kind"] = kind;
+            r["row_row"] = row_row;
+            r["time_start"] = start;
+            r["time_end"] = end;
+            dt_sub_rep.Rows.Add(r);
+        }
+
+        /// <summary>
+        /// The person's leave into dr_mah (both report modes): the month columns, the quota that may be carried
+        /// (leave_year, quota: save_leave_year of the person's employment), and the remainder of the period
+        /// (credits less debits less leave taken) as value, whole days of the shift's day (day_time), and leave_hour, the rest in hours.
+        /// The additions and deductions go to dt_sub_rep as credits and debits of the cardex.
+        /// </summary>
+        void copy_leave_to_datatable()
+        {
+            foreach (DataRow i in dt_leave_incdec_rows.Rows)
+            {
+                bool inc = fnc.cstr(i["person_guid"]) == "1";
+                int minutes = fnc.cint(i["minutes"]);
+                if (inc) leave_credit += minutes; else leave_debit += minutes;
+                add_leave_row(fnc.cstr(i["date"]), inc ? "leave_credit" : "leave_dec", minutes,
+                    (fnc.cstr(i["type_name"]) + " " + fnc.cstr(i["reference"])).Trim(), "", inc ? "add" : "dec", fnc.cstr(i["row"]), "", "");
+            }
+            foreach (KeyValuePair<string, int> s in leave_sum)
+                dr_mah[s.Key] = s.Value;
+            dr_mah["karkard"] = PsumMonth.karkerd;
+            dr_mah["ezafe_kar"] = PsumMonth.otall;
+            dr_mah["taradodi_leave"] = 0;
+            dr_mah["free_minute"] = 0;
+            DataTable prows = sql.Select("select prow from tbl_person where person_id = @pid", "@pid", pid);
+            employment e = prows.Rows.Count == 0 ? new employment() : get_employment_date(fnc.cstr(prows.Rows[0]["prow"]), date_end);
+            dr_mah["leave_year"] = dr_mah["quota"] = e.save_leave_year;
+            int mande = leave_credit - leave_debit;
+            int day = PsumMonth.day_time;
+            dr_mah["value"] = day == 0 ? 0 : mande / day;
+            dr_mah["leave_hour"] = (day == 0 ? mande : mande % day) / 60;
+            dr_mah["day_count"] = dt_roz.Select("prow = '" + fnc.cint(prow) + "'").Length;
+            // a person the run skips (outside the employment) has no leave of this one's
+            dt_leave_permission.Clear();
+            dt_leave_incdec_rows.Clear();
+            leave_sum.Clear();
+            leave_credit = leave_debit = 0;
+        }
+    }
+}
