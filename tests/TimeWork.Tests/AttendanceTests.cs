@@ -22,7 +22,8 @@ namespace TimeWork.Tests
             MSSQL m = db();
             int shift = prow % 100000 + 1000;
             m.DoCommand("insert into shift (id, name, daily_start, daily_time) values (@id, N'day', 480, 480)", "@id", shift);
-            m.DoCommand("insert into people (pid, pcode, fname, lname, name) values (@p, @p, N'Ali', @p, @n)", "@p", prow.ToString(), "@n", "Ali " + prow);
+            // the people row has the pages' number, so the pages that run the engine with their prow (the leave cardexes) find it
+            m.DoCommand("insert into people ([row], pid, pcode, fname, lname, name) values (@r, @p, @p, N'Ali', @p, @n)", "@r", prow, "@p", prow.ToString(), "@n", "Ali " + prow);
             string row = m.Select("select [row] from people where pid=@p", "@p", prow.ToString()).Rows[0][0].ToString();
             m.DoCommand("insert into person_shift (prow, shift_id, sdate) values (@r, @s, '1405/01/01')", "@r", int.Parse(row), "@s", shift);
             m.DoCommand("insert into tbl_person (prow, person_id, name, tag_prow) values (@p, @p, @n, @p)", "@p", prow, "@n", "Ali " + prow);
@@ -80,6 +81,34 @@ namespace TimeWork.Tests
                 add(c, prow, "1405/02/01", "10:30", "18:00");
                 string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/01\",\"prow\":\"" + row + "\"}");
                 Assert.Equal("00:30", field(rep, "da"));   // late against 10:00, not the person's 08:00 shift
+            }
+        }
+
+        [Fact]
+        public void leave_days_hours_and_an_addition_show_in_the_leave_cardexes_with_the_remainder()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            person(prow);
+            using (HttpClient c = login())
+            {
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_permission_daily.aspx/save", "{\"row\":0,\"prow\":\"" + prow +
+                    "\",\"data\":\"request_kind\\u00ff1\\u00festart_date\\u00ff1405/02/05\\u00feend_date\\u00ff1405/02/06\\u00fedescription\\u00fftrip\"}"));
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save", "{\"row\":0,\"prow\":\"" + prow +
+                    "\",\"data\":\"date\\u00ff1405/02/10\\u00feval1\\u00ff09:00\\u00feval2\\u00ff11:00\\u00fekind\\u00ff2\\u00fedescription\\u00ffdoctor\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "leave_incdec.aspx/save", "{\"row\":0,\"prow\":\"" + prow +
+                    "\",\"data\":\"cbperson_guid\\u001a1\\u001bcbreference\\u001adoc\\u001bcbdate1\\u001a1405/02/02\\u001bcbdate_out\\u001a20:00\"}"));
+
+                // two days of 8 hours and 2 hours taken from 20 hours added
+                string cardex = LoginTests.post(c, "page_cardex_leave.aspx/search", "{\"prow\":" + prow + ",\"year\":1405}");
+                Assert.Contains("{\\\"caption\\\":\\\"used\\\",\\\"value\\\":\\\"1080\\\"}", cardex);
+                Assert.Contains("{\\\"caption\\\":\\\"total_mande\\\",\\\"value\\\":\\\"120\\\"}", cardex);
+                Assert.Contains("\\\"leave\\\":\\\"1080\\\"", cardex);
+
+                string card = LoginTests.post(c, "page_personnel_permission.aspx/get_cardex", "{\"prow\":\"" + prow + "\",\"year\":1405}");
+                Assert.Contains("\\\"date\\\":\\\"1405/02/10\\\",\\\"start\\\":\\\"09:00\\\",\\\"end\\\":\\\"11:00\\\",\\\"time_taken\\\":\\\"120\\\"", card);
+                Assert.Contains("\\\"date\\\":\\\"1405/02/06\\\",\\\"increase\\\":\\\"\\\",\\\"decrease\\\":\\\"480\\\"", card);
+
+                Assert.Contains("0 روز و 2 ساعت", LoginTests.post(c, "ws_main.asmx/inquiry_leave", "{\"prow\":" + prow + "}"));
             }
         }
 
