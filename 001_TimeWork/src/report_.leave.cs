@@ -100,7 +100,9 @@ namespace TimeWork
         }
 
         /// <summary>
-        /// The person's leave into dr_mah (both report modes): the month columns, the quota that may be carried
+        /// The person's leave into dr_mah (both report modes): the month columns (karkard and ezafe_kar are the
+        /// worked minutes karkerd and the overtime otall under the cardex's names; taradodi_leave and free_minute,
+        /// the leave taken through the clock and the balance let go, are 0: the engine turns no shortfall into leave), the quota that may be carried
         /// (leave_year, quota: save_leave_year of the person's employment), and the remainder of the period
         /// (credits less debits less leave taken) as value, whole days of the shift's day (day_time), and leave_hour, the rest in hours.
         /// The additions and deductions go to dt_sub_rep as credits and debits of the cardex.
