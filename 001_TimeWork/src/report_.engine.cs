@@ -297,6 +297,12 @@ namespace TimeWork
                             int last = fnc.cint(rec[rec.Length - 1]["time"]);
                             pday.se = last < en ? en - Math.Max(last, st) : 0;
                         }
+                        // The hours of leave or mission in the late arrival or the early exit excuse them.
+                        foreach (int[] h in leave_hours)
+                        {
+                            pday.da -= Math.Max(0, Math.Min(h[1], st + pday.da) - Math.Max(h[0], st));
+                            pday.se -= Math.Max(0, Math.Min(h[1], en) - Math.Max(h[0], en - pday.se));
+                        }
                         // The shift's allowance covers a late arrival up to it; beyond it only the
                         // allowance is forgiven, and what is forgiven counts as bakhshodegi.
                         int grace = Math.Min(pday.da, shift_.max_delay_arrival);

@@ -19,6 +19,8 @@ namespace TimeWork
         DataTable dt_leave_incdec_rows = new DataTable();
         Dictionary<string, int> leave_sum = new Dictionary<string, int>();
         int leave_credit, leave_debit, leave_order;
+        /// <summary>The hours of leave or mission of the day leave_of_day counted, as time values (start, end).</summary>
+        List<int[]> leave_hours = new List<int[]>();
 
         /// <summary>Reads the period's permissions and additions/deductions of the person pid; empties the sums.</summary>
         void load_leave()
@@ -54,6 +56,7 @@ namespace TimeWork
         int leave_of_day(string d, bool free, out bool on_leave)
         {
             on_leave = false;
+            leave_hours.Clear();
             int taken = 0;
             foreach (DataRow p in dt_leave_permission.Rows)
             {
@@ -66,6 +69,7 @@ namespace TimeWork
                 string end = daily ? fnc.minute_to_time(shift_.shift_start_int + shift_.shift_lenght_int) : fnc.cstr(p["val2"]);
                 string cls = leave_class(fnc.cstr(p["kind_name"]));
                 on_leave |= daily;
+                if (!daily) leave_hours.Add(new[] { date_value + fnc.time_to_minute(start), date_value + fnc.time_to_minute(start) + minutes });
                 leave_sum[cls] += minutes;
                 if (cls == "mamuriat" || cls == "estelaji") continue;
                 if (cls == "leave") { taken += minutes; leave_debit += minutes; }

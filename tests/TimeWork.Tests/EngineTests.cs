@@ -98,22 +98,23 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void daily_leave_counts_the_shifts_work_days_as_leave_not_absence_and_a_mission_apart()
+        public void daily_leave_counts_the_shifts_work_days_as_leave_not_absence_and_a_mission_excuses_lateness()
         {
-            string row = person("e_t4", "1403/07/01 08:00", "1403/07/01 16:00");
+            string row = person("e_t4", "1403/07/01 10:00", "1403/07/01 16:00");
             MSSQL m = connect();
             int prow = 900000 + int.Parse(row);   // the pages' person of the same pid
             m.DoCommand("delete from permission where worker_id=@p", "@p", prow);
             m.DoCommand("delete from tbl_person where prow=@p", "@p", prow);
             m.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, 'e_t4', N'x')", "@p", prow);
-            // kind 1 a daily leave over 07/04-07/06 (07/06 a Friday), kind 3 an hourly mission
+            // kind 1 a daily leave over 07/04-07/06 (07/06 a Friday), kind 3 an hourly mission before the late arrival
             m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/04', '1403/07/06', '', '', 1)", "@p", prow);
-            m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/01', '1403/07/01', '10:00', '12:00', 3)", "@p", prow);
+            m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/01', '1403/07/01', '08:00', '10:00', 3)", "@p", prow);
 
             report_ r = run(row, "1403/07/01", "1403/07/06");
 
             Assert.Equal("960", r.dt_mah.Rows[0]["leave"]);
             Assert.Equal("120", r.dt_mah.Rows[0]["mamuriat"]);
+            Assert.Equal("00:00", r.dt_mah.Rows[0]["da"]);
             Assert.Equal("2", r.dt_mah.Rows[0]["cnt_gheybat"]);   // 07/02 and 07/03
             Assert.Equal(2, r.dt_sub_rep.Select("outinreport = 1").Length);
             Assert.Equal("-", r.dt_roz.Rows[3]["sign"]);
