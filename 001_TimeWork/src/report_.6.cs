@@ -214,7 +214,7 @@ namespace TimeWork
                 emp.save_leave_year = fnc.cint(dt.Rows[0]["save_leave_year"] + "");
                 emp.kind = ConvertByteToBool(dt.Rows[0]["kind"] + "");
                 emp.karkerd_kind = ConvertByteToBool(dt.Rows[0]["karkerd_kind"] + "");
-                emp.day_time = ConvertByteToBool(dt.Rows[0]["day_time"] + "");
+                emp.day_time = fnc.cint(dt.Rows[0]["day_time"] + "");   // the minutes of a work day, as its readers divide by it
             }
 
             return emp;
@@ -275,7 +275,7 @@ namespace TimeWork
             }
             else
             {
-                employment_.day_time = ConvertByteToBool(dr[0]["day_time"] + "");
+                employment_.day_time = fnc.cint(dr[0]["day_time"] + "");
             }
 
         }

@@ -89,6 +89,9 @@ namespace TimeWork.Tests
         {
             int prow = 100000 + new Random().Next(800000);
             person(prow);
+            // an employment of 8-hour days of which 120 hours may be carried to the next year
+            db().DoCommand("insert into tbl_employment_kind (code, EMP_TITLE, save_leave_year, day_time) values (@p, N'full', 7200, '480')", "@p", prow);
+            db().DoCommand("insert into tbl_employment (request_id, employment_id, [date]) values (@p, @p, '1400/01/01')", "@p", prow);
             using (HttpClient c = login())
             {
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_permission_daily.aspx/save", "{\"row\":0,\"prow\":\"" + prow +
@@ -102,12 +105,14 @@ namespace TimeWork.Tests
                 string cardex = LoginTests.post(c, "page_cardex_leave.aspx/search", "{\"prow\":" + prow + ",\"year\":1405}");
                 Assert.Contains("{\\\"caption\\\":\\\"used\\\",\\\"value\\\":\\\"1080\\\"}", cardex);
                 Assert.Contains("{\\\"caption\\\":\\\"total_mande\\\",\\\"value\\\":\\\"120\\\"}", cardex);
-                Assert.Contains("\\\"leave\\\":\\\"1080\\\"", cardex);
+                Assert.Contains("\\\"leave\\\":\\\"1080\\\",\\\"leave_day\\\":\\\"2 روز 02:00\\\"", cardex);
+                Assert.Contains("{\\\"caption\\\":\\\"leave_year\\\",\\\"value\\\":\\\"7200\\\"}", cardex);
 
                 string card = LoginTests.post(c, "page_personnel_permission.aspx/get_cardex", "{\"prow\":\"" + prow + "\",\"year\":1405}");
                 Assert.Contains("\\\"date\\\":\\\"1405/02/10\\\",\\\"start\\\":\\\"09:00\\\",\\\"end\\\":\\\"11:00\\\",\\\"time_taken\\\":\\\"120\\\"", card);
                 Assert.Contains("\\\"date\\\":\\\"1405/02/06\\\",\\\"increase\\\":\\\"\\\",\\\"decrease\\\":\\\"480\\\"", card);
 
+                Assert.Equal("{\"d\":[\"سال صحیح را وارد کنید\"]}", LoginTests.post(c, "page_personnel_permission.aspx/get_cardex", "{\"prow\":\"" + prow + "\",\"year\":0}"));
                 Assert.Contains("0 روز و 2 ساعت", LoginTests.post(c, "ws_main.asmx/inquiry_leave", "{\"prow\":" + prow + "}"));
             }
         }
