@@ -631,3 +631,13 @@ CREATE TABLE tbl_exp_help (
     text nvarchar(4000) NULL
 )
 GO
+-- select2.load (all false): tbl_searches(section, group), the people a search finds (number, their prow): the
+-- active ones of a section (personnel.sub_system) in an access group (group_access_item), 0 standing for any.
+-- A table-valued function: a procedure filling tvf_tbl_searches (MariaDB's dialect; db/README.md).
+CREATE PROCEDURE tbl_searches(sec int, grp int)
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tvf_tbl_searches;
+    CREATE TEMPORARY TABLE tvf_tbl_searches AS
+    SELECT prow AS number FROM personnel
+    WHERE is_active = 1 AND (sec = 0 OR sub_system = sec) AND (grp = 0 OR pid IN (SELECT pid FROM group_access_item WHERE grp_access = grp));
+END

@@ -125,6 +125,53 @@ GO
 IF COL_LENGTH(N'performance_course', N'subject_prw') IS NULL
 ALTER TABLE performance_course ADD subject_prw nvarchar(4000) NULL
 GO
+-- page_performance: the person's record (tblpersonal: contract, its dates and salary groups), the factors of
+-- a salary group (tblpersonal_sub_subgroups_rel) and the salary factors (tblhoghogh_factor). No page writes them.
+IF OBJECT_ID(N'tblpersonal') IS NULL
+CREATE TABLE tblpersonal (
+    code int NOT NULL PRIMARY KEY,
+    date_start nvarchar(10) NULL,
+    date_end nvarchar(10) NULL,
+    contract_type nvarchar(10) NULL,
+    code_subgroup nvarchar(50) NULL,
+    code_sub_group nvarchar(50) NULL,
+    code_sub_subgroup nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'tblpersonal_sub_subgroups_rel') IS NULL
+CREATE TABLE tblpersonal_sub_subgroups_rel (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code_sub_subgroup nvarchar(200) NULL,
+    id_factor int NULL
+)
+GO
+IF OBJECT_ID(N'tblhoghogh_factor') IS NULL
+CREATE TABLE tblhoghogh_factor (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    id_factor int NULL,
+    title nvarchar(200) NULL,
+    title_factor nvarchar(200) NULL,
+    htm nvarchar(10) NULL,
+    [where] nvarchar(50) NULL,
+    field nvarchar(200) NULL,
+    css nvarchar(200) NULL,
+    tot nvarchar(200) NULL,
+    value nvarchar(50) NULL
+)
+GO
+-- dbo.Split(sep, text), as page_performance calls it: the parts of text between the separators, one row each
+-- (Value). A table-valued function: a procedure filling tvf_split (MariaDB's dialect; db/README.md).
+CREATE PROCEDURE Split(sep nvarchar(10), list nvarchar(4000))
+BEGIN
+    DECLARE n int DEFAULT 1;
+    DROP TEMPORARY TABLE IF EXISTS tvf_split;
+    CREATE TEMPORARY TABLE tvf_split (Value nvarchar(4000));
+    WHILE list IS NOT NULL AND n <= (CHAR_LENGTH(list) - CHAR_LENGTH(REPLACE(list, sep, ''))) / CHAR_LENGTH(sep) + 1 DO
+        INSERT INTO tvf_split (Value) VALUES (SUBSTRING_INDEX(SUBSTRING_INDEX(list, sep, n), sep, -1));
+        SET n = n + 1;
+    END WHILE;
+END
+GO
 -- page_meet, page_meet_ack, page_meet_enter, page_meet_exit, page_meet_view: meetings, their guests (the
 -- answer to the invitation, coming in and going out) and the guests' list by kind; page_meet_view names the
 -- guests through users.id and users.family.

@@ -70,7 +70,7 @@ namespace TimeWork.SqlServer
                         try { run(t.body, sink); }
                         catch (Exception e) when (e is SqlError || e is MySqlException) { run(t.handler, sink); }
                         break;
-                    case SqlStmt q: step(rewriter.statement(q.toks, q.raw), sink); break;
+                    case SqlStmt q: { var st = rewriter.statement(q.toks, q.raw); called(); step(st, sink); break; }
                 }
             }
         }
@@ -78,10 +78,14 @@ namespace TimeWork.SqlServer
         bool test(List<Tok> cond)
         {
             var sql = "SELECT CASE WHEN " + rewriter.condition(cond) + " THEN 1 ELSE 0 END";
+            called();
             return Convert.ToInt32(command(sql).ExecuteScalar()) == 1;
         }
 
         MySqlCommand command(string sql) => new MySqlCommand(sql, db);
+
+        /// <summary>Runs the procedures that fill the temporary tables of the statement's table-valued functions.</summary>
+        void called() { foreach (var c in rewriter.calls) command(c).ExecuteNonQuery(); }
 
         void step(Step s, ISink sink)
         {

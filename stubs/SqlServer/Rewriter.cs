@@ -20,6 +20,8 @@ namespace TimeWork.SqlServer
         public Dictionary<string, object> prms = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         public Dictionary<string, bool> vars = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase); // @var -> holds text
         public Func<List<string>, HashSet<string>> text_columns = _ => new HashSet<string>();
+        public List<string> calls = new List<string>();   // the procedures of FROM f(args) the last statement reads
+        List<string> tvfs = new List<string>();
         HashSet<string> textcols;
         List<Tok> stmt;
 
@@ -35,7 +37,7 @@ namespace TimeWork.SqlServer
 
         public Step statement(List<Tok> toks, string raw)
         {
-            stmt = toks; textcols = null;
+            stmt = toks; textcols = null; calls.Clear(); tvfs.Clear();
             if (raw.Contains('`')) return new Step { sql = raw, ddl = true };   // MySQL's dialect passes as it is
             var a = toks[0];
             string k = a.kind == 'w' ? a.up : "";
@@ -89,7 +91,7 @@ namespace TimeWork.SqlServer
         }
 
         /// <summary>An IF/WHILE condition as a MariaDB expression.</summary>
-        public string condition(List<Tok> toks) { stmt = toks; textcols = null; return Tsql.emit(rw(toks)); }
+        public string condition(List<Tok> toks) { stmt = toks; textcols = null; calls.Clear(); tvfs.Clear(); return Tsql.emit(rw(toks)); }
 
         Step select(List<Tok> toks)
         {
@@ -497,6 +499,18 @@ namespace TimeWork.SqlServer
                 if (t.kind == 'g' && t.items.Count == 1 && t.items[0].kind == 'w' && Hints.Contains(t.items[0].text) && o.Count > 0 && o[o.Count - 1].IsName) continue;
                 if (t.IsName && next != null && next.kind == 'g' && next.items.Count == 0 && o.Count > 0 && (o[o.Count - 1].Is("FROM") || o[o.Count - 1].Is("JOIN")))
                 { o.Add(t); i++; continue; }  // FROM f(): a table-valued function without arguments is read as the view f
+                // FROM f(args): a table-valued function with arguments is a procedure f(args) that fills the temporary
+                // table tvf_f; the executor CALLs it before the statement and renames tvf_f to tvf_f_n (the statement's
+                // n-th read of f), which the statement reads in its place.
+                if (t.IsName && next != null && next.kind == 'g' && next.items.Count > 0 && !next.items.All(x => x.IsOp(",") || x.kind == 'w' && Hints.Contains(x.text))
+                    && o.Count > 0 && (o[o.Count - 1].Is("FROM") || o[o.Count - 1].Is("JOIN") || o[o.Count - 1].IsOp(",") && table_place(o)))
+                {
+                    string table = "tvf_" + t.text.ToLowerInvariant();
+                    tvfs.Add(table);
+                    string read = table + "_" + tvfs.Count(x => x == table);
+                    string call = Tsql.emit(L(W("CALL"), t, Tok.G(rw(next.items)))) + $"; DROP TEMPORARY TABLE IF EXISTS `{read}`; ALTER TABLE `{table}` RENAME TO `{read}`";
+                    calls.Add(call); o.Add(new Tok('q', read)); i++; continue;
+                }
                 if (t.kind == 'w' && Reserved.Contains(t.text) && (table_place(o) || next == null || next.kind != 'g') && !syntax(l, i))
                 { o.Add(new Tok('q', t.text)); continue; }  // a name MariaDB reserves and SQL Server does not (a table CONDITION, a column rows)
                 if (t.kind == 'w' && next != null && next.kind == 'g' && !Keywords.Contains(t.text)) { o.AddRange(function(t, next.items)); i++; continue; }

@@ -178,5 +178,25 @@ namespace TimeWork.Tests
                 Assert.Equal(2812, error(c, "exec 'tds_no_such_proc' 'x'"));
             }
         }
+
+        [Fact]
+        public void a_table_valued_function_with_arguments_is_its_procedure_called_first_and_its_temporary_table_read()
+        {
+            using (var c = open())
+            {
+                new SqlCommand("IF OBJECT_ID('tds_upto') IS NOT NULL DROP PROCEDURE tds_upto", c).ExecuteNonQuery();
+                new SqlCommand("CREATE PROCEDURE tds_upto(IN top_n int, IN word varchar(10)) BEGIN DROP TEMPORARY TABLE IF EXISTS tvf_tds_upto; " +
+                    "CREATE TEMPORARY TABLE tvf_tds_upto AS SELECT seq AS n, CONCAT(word, seq) AS w FROM seq_1_to_10 WHERE seq <= top_n; END", c).ExecuteNonQuery();
+                // its arguments from a variable, a parameter and a subquery; in a subquery and in an IF's condition
+                var t = fill(c, "DECLARE @k int = 3 SELECT u.w FROM dbo.tds_upto(@k, @word) AS u WHERE u.n IN (SELECT n FROM tds_upto((SELECT 2), 'y')) ORDER BY u.n",
+                    ("@word", "x")).Tables[0];
+                Assert.Equal(new[] { "x1", "x2" }, new[] { t.Rows[0][0], t.Rows[1][0] });
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal("yes", new SqlCommand("IF EXISTS (SELECT * FROM tds_upto(1, 'a') WHERE w = 'a1') SELECT 'yes' ELSE SELECT 'no'", c).ExecuteScalar());
+                t = fill(c, "SELECT Value FROM dbo.Split(',', 'b,,c')").Tables[0];   // db/55_staff.sql's
+                Assert.Equal(new object[] { "b", "", "c" }, new[] { t.Rows[0][0], t.Rows[1][0], t.Rows[2][0] });
+                Assert.Equal(2812, error(c, "SELECT * FROM tds_no_such_function(1)"));
+            }
+        }
     }
 }
