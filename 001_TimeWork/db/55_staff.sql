@@ -174,7 +174,9 @@ END
 GO
 -- page_meet, page_meet_ack, page_meet_enter, page_meet_exit, page_meet_view: meetings, their guests (the
 -- answer to the invitation, coming in and going out) and the guests' list by kind; page_meet_view names the
--- guests through users.id and users.family.
+-- guests through users.id and users.family: a guest is a person (guest_id a prow, as page_meet names them), so
+-- users.id is the user's person, users.prow (MariaDB's dialect); no page stores a user's family name apart
+-- (users.name holds the whole name), so family is ''.
 IF OBJECT_ID(N'meet') IS NULL
 CREATE TABLE meet (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -215,10 +217,10 @@ IF COL_LENGTH(N'guest', N'tel') IS NULL
 ALTER TABLE guest ADD tel nvarchar(50) NULL
 GO
 IF COL_LENGTH(N'users', N'id') IS NULL
-ALTER TABLE users ADD id int NULL
+ALTER TABLE users ADD id int GENERATED ALWAYS AS (prow) VIRTUAL
 GO
 IF COL_LENGTH(N'users', N'family') IS NULL
-ALTER TABLE users ADD family nvarchar(100) NULL
+ALTER TABLE users ADD family nvarchar(100) NOT NULL DEFAULT ''
 GO
 -- page_fish_hoghoghi: the salary slip rows of a month (log_in_sal_mah 'yyyyMM'), one row an item, kept for a
 -- person (log_in_prow: options.curent), and the organisation's name.

@@ -244,5 +244,24 @@ namespace TimeWork.Tests
             Assert.Equal("c" + id, kept.Rows[0]["code"].ToString());
             Assert.NotEqual("", kept.Rows[0]["User_Del"].ToString());
         }
+
+        [Fact]
+        public void the_picker_lists_the_active_people_employed_this_year_unless_all_are_asked()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            // active, inactive, and active but not employed this year
+            db().DoCommand("INSERT INTO personnel (prow, pid, is_active) VALUES (@p, @p, 1), (@q, @q, 0), (@r, @r, 1)", "@p", prow, "@q", prow + 1, "@r", prow + 2);
+            string year = new System.Globalization.PersianCalendar().GetYear(DateTime.Now).ToString();
+            using (var c = admin())
+            {
+                foreach (int p in new[] { prow, prow + 1 })
+                    Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "employment_add.aspx/add", "{\"prow\":\"" + p + "\",\"employment_id\":1,\"date\":\"" + year + "/01/02\",\"detail\":\"\",\"replaced\":\"\"}"));
+                string found = LoginTests.post(c, "select2.aspx/load", "{\"all\":false,\"sub_system\":\"\"}");
+                Assert.Contains("\\\"prow\\\":\\\"" + prow + "\\\"", found);
+                Assert.DoesNotContain("\\\"prow\\\":\\\"" + (prow + 1) + "\\\"", found);
+                Assert.DoesNotContain("\\\"prow\\\":\\\"" + (prow + 2) + "\\\"", found);
+                Assert.Contains("\\\"prow\\\":\\\"" + (prow + 2) + "\\\"", LoginTests.post(c, "select2.aspx/load", "{\"all\":true,\"sub_system\":\"\"}"));
+            }
+        }
     }
 }

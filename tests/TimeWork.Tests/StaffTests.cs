@@ -81,13 +81,13 @@ namespace TimeWork.Tests
             using (var c = sign_in(out prow, out mark))
             {
                 string data = "[{\\\"str1\\\":\\\"title\\\",\\\"str2\\\":\\\"m" + mark + "\\\"},{\\\"str1\\\":\\\"date\\\",\\\"str2\\\":\\\"1403/05/01\\\"},{\\\"str1\\\":\\\"todo\\\",\\\"str2\\\":\\\"t" + mark + "\\\"}," +
-                    "{\\\"str1\\\":\\\"guest\\\",\\\"str2\\\":\\\"" + prow + "\\\",\\\"str3\\\":\\\"1\\\"},{\\\"str1\\\":\\\"guest\\\",\\\"str2\\\":\\\"7\\\",\\\"str3\\\":\\\"8\\\",\\\"str4\\\":\\\"g" + mark + "\\\"}]";
+                    "{\\\"str1\\\":\\\"guest\\\",\\\"str2\\\":\\\"" + prow + "\\\",\\\"str3\\\":\\\"1\\\"},{\\\"str1\\\":\\\"guest\\\",\\\"str2\\\":\\\"" + prow + "\\\",\\\"str3\\\":\\\"8\\\",\\\"str4\\\":\\\"g" + mark + "\\\"}]";
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_meet.aspx/save", "{\"code\":0,\"data\":\"" + data + "\"}"));
                 var meet = db().Select("select id from meet where title = @t", "@t", "m" + mark);
                 string id = meet.Rows[0][0].ToString();
                 string view = LoginTests.post(c, "page_meet_view.aspx/load", "{\"row\":" + id + "}");
                 Assert.Contains("t" + mark, view);
-                Assert.Contains("g" + mark, view);
+                Assert.Contains("مهمان, u" + mark + ",g" + mark, view);   // a guest named by the user of that person
                 Assert.Contains("p" + mark, LoginTests.post(c, "page_meet.aspx/load", "{\"code\":" + id + "}"));
 
                 string row = db().Select("select id from meet_detail where meet_id = @m and guest_id = @g", "@m", id, "@g", prow).Rows[0][0].ToString();
@@ -247,6 +247,31 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":[\"1 پیام ارسال شد\",\"#" + prow + "#\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"gap\",\"message\":\"b" + mark + "\",\"prow\":\"" + prow + "\"}"));
                 Assert.Equal("{\"d\":[\"شماره گیرنده یا فرد گیرنده را وارد کنید\",\"\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"\",\"message\":\"x\",\"prow\":\"\"}"));
                 Assert.Equal("{\"d\":[\"گیرنده را وارد کنید\",\"سرویس ربات انتخاب شده پشتیبانی نمی شود\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"other\",\"message\":\"x\",\"prow\":\"" + prow + "\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_performance_sheet_lists_the_factors_of_the_persons_salary_group()
+        {
+            int code = 100000 + new Random().Next(800000);
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var d = db();
+            // under a contract of kind 3 running today the factors not filled from the salary group are closed
+            d.DoCommand("INSERT INTO tblpersonal (code, date_start, date_end, contract_type, code_subgroup, code_sub_group, code_sub_subgroup) VALUES (@c, '1300/01/01', '1500/01/01', '3', 'S', @m, '1')", "@c", code, "@m", mark);
+            d.DoCommand("INSERT INTO tblhoghogh_factor (id_factor, title, title_factor, htm, [where], value) VALUES (@c, N'حقوق ماهانه', @t, '1', '0', '905')", "@c", code, "@t", "a" + mark);
+            string id = d.Select("SELECT id FROM tblhoghogh_factor WHERE id_factor = @c", "@c", code).Rows[0][0].ToString();
+            d.DoCommand("UPDATE tblhoghogh_factor SET [where] = @i WHERE id = @i", "@i", id);
+            d.DoCommand("INSERT INTO tblhoghogh_factor (id_factor, title, title_factor, htm) VALUES (@c, N'x', @t, '0')", "@c", code + 1, "@t", "b" + mark);
+            d.DoCommand("INSERT INTO tblpersonal_sub_subgroups_rel (code_sub_subgroup, id_factor) SELECT @g, id FROM tblhoghogh_factor WHERE id_factor IN (@c, @d)",
+                "@g", mark + "1>>S1", "@c", code, "@d", code + 1);
+            int prow; string m2;
+            using (var c = sign_in(out prow, out m2))
+            {
+                string sheet = LoginTests.post(c, "page_performance.aspx/load", "{\"code\":" + code + "}");
+                Assert.Contains("a" + mark, sheet);
+                Assert.Contains("b" + mark, sheet);
+                Assert.Contains("value=\\u0027905\\u0027", sheet);
+                Assert.Contains("disabled", sheet);
             }
         }
     }
