@@ -500,15 +500,15 @@ namespace TimeWork.SqlServer
                 if (t.IsName && next != null && next.kind == 'g' && next.items.Count == 0 && o.Count > 0 && (o[o.Count - 1].Is("FROM") || o[o.Count - 1].Is("JOIN")))
                 { o.Add(t); i++; continue; }  // FROM f(): a table-valued function without arguments is read as the view f
                 // FROM f(args): a table-valued function with arguments is a procedure f(args) that fills the temporary
-                // table tvf_f; the executor CALLs it before the statement and renames tvf_f to tvf_f_n (the statement's
-                // n-th read of f), which the statement reads in its place.
+                // table tvf_f; the executor CALLs it before the statement and copies tvf_f to tvf_f_n (the statement's
+                // n-th read of f: a copy, as renaming would commit an open transaction), read in its place.
                 if (t.IsName && next != null && next.kind == 'g' && next.items.Count > 0 && !next.items.All(x => x.IsOp(",") || x.kind == 'w' && Hints.Contains(x.text))
                     && o.Count > 0 && (o[o.Count - 1].Is("FROM") || o[o.Count - 1].Is("JOIN") || o[o.Count - 1].IsOp(",") && table_place(o)))
                 {
                     string table = "tvf_" + t.text.ToLowerInvariant();
                     tvfs.Add(table);
                     string read = table + "_" + tvfs.Count(x => x == table);
-                    string call = Tsql.emit(L(W("CALL"), t, Tok.G(rw(next.items)))) + $"; DROP TEMPORARY TABLE IF EXISTS `{read}`; ALTER TABLE `{table}` RENAME TO `{read}`";
+                    string call = Tsql.emit(L(W("CALL"), t, Tok.G(rw(next.items)))) + $"; DROP TEMPORARY TABLE IF EXISTS `{read}`; CREATE TEMPORARY TABLE `{read}` AS SELECT * FROM `{table}`";
                     calls.Add(call); o.Add(new Tok('q', read)); i++; continue;
                 }
                 if (t.kind == 'w' && Reserved.Contains(t.text) && (table_place(o) || next == null || next.kind != 'g') && !syntax(l, i))

@@ -196,6 +196,13 @@ namespace TimeWork.Tests
                 t = fill(c, "SELECT Value FROM dbo.Split(',', 'b,,c')").Tables[0];   // db/55_staff.sql's
                 Assert.Equal(new object[] { "b", "", "c" }, new[] { t.Rows[0][0], t.Rows[1][0], t.Rows[2][0] });
                 Assert.Equal(2812, error(c, "SELECT * FROM tds_no_such_function(1)"));
+
+                // read inside a transaction, it leaves the transaction open: a rollback still undoes what came before
+                new SqlCommand("IF OBJECT_ID('tds_kept') IS NULL CREATE TABLE tds_kept (n int)", c).ExecuteNonQuery();
+                var tr = c.BeginTransaction();
+                Assert.Equal(2L, Convert.ToInt64(new SqlCommand("INSERT INTO tds_kept VALUES (7) SELECT count(*) FROM tds_upto(2, 'z')", c, tr).ExecuteScalar()));
+                tr.Rollback();
+                Assert.Equal(0L, Convert.ToInt64(new SqlCommand("SELECT count(*) FROM tds_kept WHERE n = 7", c).ExecuteScalar()));
             }
         }
     }
