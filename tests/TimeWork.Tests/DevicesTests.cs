@@ -81,8 +81,8 @@ namespace TimeWork.Tests
                 LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
                 string list = LoginTests.post(c, "Site/page_io-monitoring.aspx/load", "{}");
                 Assert.Contains(mark, list);
-                Assert.Contains("502", list);
-                Assert.DoesNotContain("503", list);     // a controller with no address is left out
+                Assert.Contains("Port\\\\\\\":\\\\\\\"502", list);
+                Assert.DoesNotContain("Port\\\\\\\":\\\\\\\"503", list);     // a controller with no address is left out
             }
         }
 
