@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Kavenegar;
 using Kavenegar.Models;
-using Common;
 
 namespace TimeWork
 {
@@ -47,8 +46,8 @@ namespace TimeWork
             for (int tmp = 0; tmp < dt.Rows.Count; tmp++)
             {
                 param_exp = new parameters_exp_condition();
-                param_exp.sdate = clsGlobal.convert_str2int(dt.Rows[tmp]["sdate"].ToString().Trim());
-                param_exp.edate = clsGlobal.convert_str2int(dt.Rows[tmp]["edate"].ToString().Trim());
+                param_exp.sdate = fnc.cint(dt.Rows[tmp]["sdate"].ToString().Trim());
+                param_exp.edate = fnc.cint(dt.Rows[tmp]["edate"].ToString().Trim());
                    exp_field = "";
                 var val = dt.Rows[tmp]["value"].ToString().Trim();
                 var val2 = dt.Rows[tmp]["value2"].ToString().Trim();
@@ -80,7 +79,7 @@ namespace TimeWork
                         exp_field = "TotOtField ";
                         break;
                     case "7":
-                        param_exp.kind = clsGlobal.convert_str2int(val4);
+                        param_exp.kind = fnc.cint(val4);
                         param_exp.value = clsGlobal.delete_comma(val);
                         param_exp.value_chb = val2;
                         if (param_exp.kind == 0)
@@ -115,7 +114,7 @@ namespace TimeWork
                         }
                         else if (val3 == "6")
                         {
-                            param_exp.kind = clsGlobal.convert_str2int(val4);
+                            param_exp.kind = fnc.cint(val4);
                             param_exp.value = clsGlobal.delete_comma(val);
                             param_exp.value_chb = val2;
                             if (param_exp.kind == 0)
@@ -177,7 +176,7 @@ namespace TimeWork
                         exp_field = "";
                         break;
                     case "11":
-                        param_exp.value = clsGlobal.convert_str2int(val);
+                        param_exp.value = fnc.cint(val);
                         exp_no_kasr.Add(param_exp);
                         exp_field = "";
                         break;
@@ -185,7 +184,7 @@ namespace TimeWork
                         param_exp.stime = clsGlobal.delete_comma(val4);
                         param_exp.etime = clsGlobal.delete_comma(val5);
                         param_exp.value = clsGlobal.delete_comma(val);
-                        param_exp.kind = clsGlobal.convert_str2int(val3);
+                        param_exp.kind = fnc.cint(val3);
                         param_exp.value_chb = val2;
                        
                         exp_rest.Add(param_exp);
@@ -280,8 +279,8 @@ namespace TimeWork
         {
             if (sql)
             {
-                FDate = clsGlobal.get_fdate();
-                FTime = clsGlobal.f_timeStr();
+                FDate = fnc.date_shamsi();
+                FTime = fnc.FTime();
                 
                 dt_report_columns = sql.Select("Select * from Tblreportcell order by rerow ,col");
                 dt_all_employment_kind = sql.Select("Select uni_code,uni_name from table_ref where uni_type_value = 'sakhtarestekhdam' order by uni_code ");
@@ -297,7 +296,7 @@ namespace TimeWork
                 {
                     dt_all_shifts.Rows[i]["y_start_time"] = clsGlobal.delete_comma(dt_all_shifts.Rows[i]["y_start_time"].ToString());
                     dt_all_shifts.Rows[i]["y_hour"] = Convert.ToInt32(dt_all_shifts.Rows[i]["y_start_time"]) + clsGlobal.delete_comma(dt_all_shifts.Rows[i]["y_hour"].ToString());
-                    shift shifts_type = shift_(dt_all_shifts.Rows[i]);
+                    shift shifts_type = get_buffer_shift(dt_all_shifts.Rows[i]);
                     shifts.Add(shifts_type.id.ToString() + "_" + shifts_type.nobat.ToString(), shifts_type);
                 }
                 DataTable dt_device = sql.Select("Select node_address,node_name,serial_number from tblinstallhardware");
@@ -312,7 +311,7 @@ namespace TimeWork
                 DataTable dt_rotatory = sql.Select("Select * from turnstyleinfo where active=1");
                 for (int i = 0; i < dt_rotatory.Rows.Count; i++)
                 {
-                    rotatory joost = rotatory_(dt_rotatory.Rows[i]);
+                    rotatory joost = get_buffer_rotatory(dt_rotatory.Rows[i]);
                     rotatorys.Add(joost.id.ToString(), joost);
                 }
             }

@@ -263,7 +263,7 @@ namespace TimeWork
         /// Every member is a plain value, so a copy of this struct never shares state with the
         /// original.
         /// </summary>
-        public struct parameters_exp_condition
+        public partial struct parameters_exp_condition
         {
             public int kind;
             public int value;
