@@ -5,12 +5,13 @@ namespace TimeWork
     public partial class system
     {
         /// <summary>
-        /// A condition on prow keeping the people the user may see on date: all when the user's read access covers
-        /// everyone (owner 0), else the people placed (hrm_job_person) in the sections of that access.
+        /// A condition on prow keeping the people the user may see on date: all when the user holds a read access
+        /// that covers everyone (owner 0), else the people placed (hrm_job_person) in the sections of that access
+        /// (none without a read access).
         /// </summary>
         public static string get_personnel_access_filter(string date, string extra)
         {
-            if (user.get_access_prow(user.access_kind.read) == "0")
+            if (user.check_user(user.access_kind.read) && user.get_access_prow(user.access_kind.read) == "0")
                 return " prow = prow ";
             string sections = user.get_access_section(user.access_kind.read);
             return " prow in (select person_id from hrm_job_person where section_id in (" + (sections == "" ? "0" : sections) + ")) ";
