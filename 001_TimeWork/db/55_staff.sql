@@ -497,3 +497,61 @@ CREATE TABLE InsightScreenErrors (
     Message nvarchar(4000) NULL
 )
 GO
+-- page_performance_new: a course's teachers (project: the course, the teachers' codes, the permission the page
+-- saves, state_code 01 request, 03 running, 04 evaluated), the grid columns saved with it (project_item) and the
+-- teachers' projects made when it is activated (parent_code, and project_item_user: the assignment, _ref, each
+-- went to). The page reads the assignment it saved as mrz_assign (code_project: the project it belongs to).
+IF OBJECT_ID(N'project') IS NULL
+CREATE TABLE project (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    course_id int NULL,
+    code_teacher nvarchar(4000) NULL,
+    teacher nvarchar(4000) NULL,
+    name nvarchar(200) NULL,
+    family nvarchar(200) NULL,
+    tel nvarchar(50) NULL,
+    mrz_ostad_name nvarchar(200) NULL,
+    permission nvarchar(4000) NULL,
+    state_code nvarchar(10) NOT NULL DEFAULT '01',
+    ta nvarchar(50) NULL,
+    last_update nvarchar(20) NULL,
+    active int NOT NULL DEFAULT 0,
+    teachers_changed int NOT NULL DEFAULT 0,
+    ref_code int NULL,
+    assign_code int NULL,
+    parent_code int NULL,
+    project_code int NULL,
+    mrz_course_code nvarchar(50) NULL,
+    mrz_teacher_c nvarchar(4000) NULL
+)
+GO
+CREATE VIEW mrz_assign AS
+SELECT code, code AS code_project, course_id, code_teacher, permission, state_code, ta, last_update, project_code,
+       mrz_course_code, mrz_teacher_c, name
+FROM project
+GO
+IF OBJECT_ID(N'project_item') IS NULL
+CREATE TABLE project_item (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    project_code int NULL,
+    name nvarchar(100) NULL,
+    caption nvarchar(200) NULL,
+    n int NULL,
+    width nvarchar(10) NULL,
+    visible nvarchar(10) NULL,
+    type nvarchar(50) NULL,
+    value nvarchar(200) NULL
+)
+GO
+IF OBJECT_ID(N'project_item_user') IS NULL
+CREATE TABLE project_item_user (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    project_code int NULL,
+    _ref int NULL
+)
+GO
+-- The teachers the page assigns are people (tbl_person): a teacher's codes are the person's row.
+CREATE VIEW teacher AS
+SELECT prow AS tcode, prow AS mrz_teacher_c, name AS teacher, name, family, mobile AS tel, CAST(NULL AS int) AS ref_code
+FROM tbl_person
+GO

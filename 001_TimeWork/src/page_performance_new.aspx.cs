@@ -128,7 +128,7 @@ namespace TimeWork
         public static string[] save(int code , int course_id , string data , string column , string assign , string unassign)
         {
             string teacher_c = @"";
-            string permission_str = @"";
+            List<wfnc.array_struct> permission = new List<wfnc.array_struct>();
             wfnc.array_struct[] pairs = wfnc.get_array(data);
             for (int i = 0; i < pairs.Length; i++)
             {
@@ -137,12 +137,14 @@ namespace TimeWork
                 if (key == "teacher_c")
                     teacher_c = val;
 
-                permission_str += "&" + key + "=" + val;
+                permission.Add(new wfnc.array_struct { str1 = key, str2 = val });
             }
 
-            permission_str += "&assign=" + assign + "&unassign=" + unassign;
-            permission_str = permission_str.Replace("'", "''");
-            permission_str = permission_str.Remove(0, 1);
+            permission.Add(new wfnc.array_struct { str1 = "assign", str2 = assign });
+            permission.Add(new wfnc.array_struct { str1 = "unassign", str2 = unassign });
+            // The permission is kept as the rows {str1: name, str2: value} that load_column and active read back
+            // with wfnc.get_array (the program's choice of one format for its writer and readers).
+            string permission_str = Newtonsoft.Json.JsonConvert.SerializeObject(permission).Replace("'", "''");
 
             if (teacher_c.Trim() == "")
                 return new string[3] { @"مدرس فاقد کد است.", "", "" };

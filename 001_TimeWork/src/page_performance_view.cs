@@ -17,7 +17,7 @@ namespace TimeWork
             dt_col.Rows.Add(new object[] { "mobile", "موبایل", "100", "1" });
             dt_col.Rows.Add(new object[] { "date", "تاریخ", "120", "1", "center", "ltr" });
             MSSQL dbs = new MSSQL();
-            DataTable dt = dbs.Select(string.Concat(new string[] { "select p.name,p.family,p.mobile,m.date_dev,m.time_dev from performance_marachel m inner join per_kasbahse p on p.code=m.student_code where m.state='0' and (m.course_id_all='", code.ToString(), "' or m.course_id_parent='", code.ToString(), "') order by m.date_dev asc" }));
+            DataTable dt = dbs.Select(string.Concat(new string[] { "select p.name,p.family,p.mobile,m.date_dev,m.time_dev,'' as [date] from performance_marachel m inner join per_kasbahse p on p.code=m.student_code where m.state='0' and (m.course_id_all='", code.ToString(), "' or m.course_id_parent='", code.ToString(), "') order by m.date_dev asc" }));
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 dt.Rows[i]["date"] = string.Concat(dt.Rows[i]["date_dev"].ToString(), " - ", dt.Rows[i]["time_dev"].ToString());
