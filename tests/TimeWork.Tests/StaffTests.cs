@@ -274,5 +274,48 @@ namespace TimeWork.Tests
                 Assert.Contains("disabled", sheet);
             }
         }
+
+        [Fact]
+        public void a_courses_teacher_is_assigned_read_back_and_given_a_project()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                string course = LoginTests.post(c, "page_performance_course_new.aspx/save", "{\"code\":0,\"data\":\"" + rows("title", "t" + mark) + "\"}").Split('"')[5];
+                string save = "{\"code\":-1,\"course_id\":" + course + ",\"data\":\"" + rows("mrz_course_code", "0", "teacher_c", prow.ToString()) + "\",\"column\":\"\",\"assign\":\"\",\"unassign\":\"\"}";
+                string saved = LoginTests.post(c, "page_performance_new.aspx/save", save);
+                Assert.StartsWith("{\"d\":[\"ذخیره سازی اطلاعات با موفقیت انجام گردید.\",\"", saved);
+                string code = "{\"code\":" + saved.Split('"')[5] + "}";
+                Assert.Contains("درخواست", LoginTests.post(c, "page_performance_new.aspx/load", code));
+                Assert.Contains("\\\"name\\\":\\\"p" + mark, LoginTests.post(c, "page_performance_new.aspx/load_column", code));
+                Assert.Equal("{\"d\":[\"این مدرس قبلا برای این دوره انتخاب شده است.\",\"\"]}", LoginTests.post(c, "page_performance_new.aspx/save", save));
+                Assert.Equal("{\"d\":[\"مدرس فاقد کد است.\",\"\",\"\"]}", LoginTests.post(c, "page_performance_new.aspx/save", save.Replace(prow.ToString(), " ")));
+                Assert.Contains("ذخیره سازی اطلاعات با موفقیت انجام گردید.", LoginTests.post(c, "page_performance_new.aspx/active", code));
+                Assert.Equal("1", db().Select("select count(*) from project where parent_code = @c and code_teacher = @t", "@c", saved.Split('"')[5], "@t", prow.ToString()).Rows[0][0].ToString());
+            }
+        }
+
+        [Fact]
+        public void a_courses_pending_evaluations_are_listed_with_their_date()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                // no page in the build writes the students and their evaluations
+                var d = db();
+                for (int i = 0; i < 2; i++)
+                {
+                    d.DoCommand("INSERT INTO per_kasbahse (code, name, family, mobile) VALUES (@c, @n, N'', N'0912')", "@c", prow + "_" + i, "@n", "s" + i + mark);
+                    d.DoCommand("INSERT INTO performance_marachel (student_code, course_id_all, course_id_parent, state, date_dev, time_dev) VALUES (@c, @k, '0', @s, '1405/01/02', '10:00')", "@c", prow + "_" + i, "@k", prow, "@s", i.ToString());
+                }
+                string pending = LoginTests.post(c, "page_performance_view.aspx/load", "{\"code\":" + prow + "}");
+                Assert.Contains("s0" + mark, pending);
+                Assert.DoesNotContain("s1" + mark, pending);
+                Assert.Contains("1405/01/02 - 10:00", pending);
+                string all = LoginTests.post(c, "page_performance_view.aspx/get_list", "{\"code\":" + prow + ",\"prow\":0}");
+                Assert.Contains("state_ok", all);
+                Assert.Contains("state_no", all);
+            }
+        }
     }
 }
