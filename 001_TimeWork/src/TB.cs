@@ -90,7 +90,7 @@ namespace TimeWork
             base.OnKeyPress(e);
         }
 
-        protected override void WndProc(ref Message m)
+        protected override void WndProc(ref System.Windows.Forms.Message m)
         {
             base.WndProc(ref m);
             if (m.Msg == 0xF && _title != "" && Text.Length == 0 && !Focused)  // WM_PAINT
