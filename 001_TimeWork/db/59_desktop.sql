@@ -208,3 +208,53 @@ CREATE TABLE grid_setting (
     visible int NOT NULL DEFAULT 1
 )
 GO
+
+-- The opening and repair balance import (cls_import.4) of the three ledgers k, t and z: the numbers (vn)
+-- already holding a balance, the balance rows (c1..c12 the balance columns up_vamande_by_index posts to
+-- by number; kind vamande) and their documents (tmpdoc).
+IF OBJECT_ID(N'venuemandenof') IS NULL
+CREATE TABLE venuemandenof (id int IDENTITY(1,1) NOT NULL PRIMARY KEY, vn nvarchar(50) NULL)
+GO
+IF OBJECT_ID(N'trvenuemandenof') IS NULL
+CREATE TABLE trvenuemandenof (id int IDENTITY(1,1) NOT NULL PRIMARY KEY, vn nvarchar(50) NULL)
+GO
+IF OBJECT_ID(N'zvenuemandenof') IS NULL
+CREATE TABLE zvenuemandenof (id int IDENTITY(1,1) NOT NULL PRIMARY KEY, vn nvarchar(50) NULL)
+GO
+IF OBJECT_ID(N'kfactor') IS NULL
+CREATE TABLE kfactor (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    period int NULL, month_no int NULL, date_sabt int NULL, kind nvarchar(20) NULL, card nvarchar(50) NULL,
+    steel int NULL, number int NULL,
+    c1 bigint NOT NULL DEFAULT 0, c2 bigint NOT NULL DEFAULT 0, c3 bigint NOT NULL DEFAULT 0, c4 bigint NOT NULL DEFAULT 0,
+    c5 bigint NOT NULL DEFAULT 0, c6 bigint NOT NULL DEFAULT 0, c7 bigint NOT NULL DEFAULT 0, c8 bigint NOT NULL DEFAULT 0,
+    c9 bigint NOT NULL DEFAULT 0, c10 bigint NOT NULL DEFAULT 0, c11 bigint NOT NULL DEFAULT 0, c12 bigint NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'tfactor') IS NULL
+CREATE TABLE tfactor (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    period int NULL, month_no int NULL, date_sabt int NULL, kind nvarchar(20) NULL, card nvarchar(50) NULL,
+    steel int NULL, number int NULL,
+    c1 bigint NOT NULL DEFAULT 0, c2 bigint NOT NULL DEFAULT 0, c3 bigint NOT NULL DEFAULT 0, c4 bigint NOT NULL DEFAULT 0,
+    c5 bigint NOT NULL DEFAULT 0, c6 bigint NOT NULL DEFAULT 0, c7 bigint NOT NULL DEFAULT 0, c8 bigint NOT NULL DEFAULT 0,
+    c9 bigint NOT NULL DEFAULT 0, c10 bigint NOT NULL DEFAULT 0, c11 bigint NOT NULL DEFAULT 0, c12 bigint NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'zfactor') IS NULL
+CREATE TABLE zfactor (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    period int NULL, month_no int NULL, date_sabt int NULL, kind nvarchar(20) NULL, card nvarchar(50) NULL,
+    steel int NULL, number int NULL,
+    c1 bigint NOT NULL DEFAULT 0, c2 bigint NOT NULL DEFAULT 0, c3 bigint NOT NULL DEFAULT 0, c4 bigint NOT NULL DEFAULT 0,
+    c5 bigint NOT NULL DEFAULT 0, c6 bigint NOT NULL DEFAULT 0, c7 bigint NOT NULL DEFAULT 0, c8 bigint NOT NULL DEFAULT 0,
+    c9 bigint NOT NULL DEFAULT 0, c10 bigint NOT NULL DEFAULT 0, c11 bigint NOT NULL DEFAULT 0, c12 bigint NOT NULL DEFAULT 0
+)
+GO
+IF OBJECT_ID(N'tmpdoc') IS NULL
+CREATE TABLE tmpdoc (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    doc_no int NULL, date_sabt int NULL, steel int NULL, period int NULL,
+    type nvarchar(5) NULL, doc_type nvarchar(10) NULL, printed bit NOT NULL DEFAULT 0, description nvarchar(200) NULL
+)
+GO

@@ -94,8 +94,8 @@ namespace TimeWork
                         // its vn is numeric, the start date is never set.
                         if (i == 0)
                         {
-                            global_var.set_value("calc_mande_start_date", int_mgr.date_juliyan_int(date_str));
-                            options.calc_mande_start_date = int_mgr.date_juliyan_int(date_str);
+                            global_var.set_value("calc_mande_start_date", format_local.date_text(int_mgr.date_juliyan_int(date_str)));
+                            options.calc_mande_start_date = format_local.date_text(int_mgr.date_juliyan_int(date_str));
                         }
                         period = format_local.date_period(int_mgr.date_juliyan_int(date_str));
 
