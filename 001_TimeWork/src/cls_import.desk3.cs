@@ -307,9 +307,9 @@ namespace TimeWork
         public static void print_document_persom(string kind, int number, string doc_type)
         {
             DataTable dt = new MSSQL().Select(
-                "SELECT 'k' AS ledger, * FROM kfactor WHERE kind = @kind AND number = @number UNION ALL " +
-                "SELECT 't', * FROM tfactor WHERE kind = @kind AND number = @number UNION ALL " +
-                "SELECT 'z', * FROM zfactor WHERE kind = @kind AND number = @number", "@kind", kind, "@number", number);
+                "SELECT 'k' AS ledger, kfactor.* FROM kfactor WHERE kind = @kind AND number = @number UNION ALL " +
+                "SELECT 't', tfactor.* FROM tfactor WHERE kind = @kind AND number = @number UNION ALL " +
+                "SELECT 'z', zfactor.* FROM zfactor WHERE kind = @kind AND number = @number", "@kind", kind, "@number", number);
             if (!contin_print_person || printer == null)
                 printer = new PrinterSettings();
             contin_print_person = true;
