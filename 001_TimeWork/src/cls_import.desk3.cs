@@ -192,12 +192,12 @@ namespace TimeWork
 
         public static void message_err(string text)
         {
-            MessageBox.Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            Message.error(text);
         }
 
         public static void message_ok(string text)
         {
-            MessageBox.Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            Message.ok(text);
         }
     }
 

@@ -72,8 +72,7 @@ namespace ZalleRex.Automation
         /// <summary>Records the Persian year the automation data was last brought up to (setting automation_year).</summary>
         public static void Update(int year)
         {
-            new MSSQL().DoCommand("IF NOT EXISTS (SELECT 1 FROM settings WHERE name = @name) INSERT INTO settings (name, value) VALUES (@name, @value) " +
-                "ELSE UPDATE settings SET value = @value WHERE name = @name", "@name", "automation_year", "@value", year.ToString());
+            global_var.set_value("automation_year", year);
         }
     }
 }
