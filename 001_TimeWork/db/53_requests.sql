@@ -647,9 +647,13 @@ CREATE TABLE productions_rows (
     doc_code nvarchar(50) NULL
 )
 GO
+-- ws_mail.8 (save_cancel, cancel_in_timework) reads a row's days as yyyyMMdd numbers (fdate, ldate) and the request's
+-- start time (stime); a new row takes them from the request too.
+IF COL_LENGTH('productions_rows','fdate') IS NULL ALTER TABLE productions_rows ADD fdate nvarchar(8) NULL, ldate nvarchar(8) NULL, stime nvarchar(5) NULL
+GO
 DROP TRIGGER IF EXISTS productions_rows_request
 GO
-CREATE TRIGGER productions_rows_request BEFORE INSERT ON productions_rows FOR EACH ROW SET NEW.prow = COALESCE(NEW.prow, (SELECT person_id FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.prow_reciver = COALESCE(NEW.prow_reciver, NEW.reciver), NEW.tank = COALESCE(NEW.tank, (SELECT mail_body FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.tank_proj = COALESCE(NEW.tank_proj, (SELECT sdate FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.tank_proj_end = COALESCE(NEW.tank_proj_end, (SELECT COALESCE(edate, sdate) FROM tbl_requests WHERE request_id = NEW.pcode))
+CREATE TRIGGER productions_rows_request BEFORE INSERT ON productions_rows FOR EACH ROW SET NEW.prow = COALESCE(NEW.prow, (SELECT person_id FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.prow_reciver = COALESCE(NEW.prow_reciver, NEW.reciver), NEW.tank = COALESCE(NEW.tank, (SELECT mail_body FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.tank_proj = COALESCE(NEW.tank_proj, (SELECT sdate FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.tank_proj_end = COALESCE(NEW.tank_proj_end, (SELECT COALESCE(edate, sdate) FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.fdate = REPLACE(NEW.tank_proj, '/', ''), NEW.ldate = REPLACE(NEW.tank_proj_end, '/', ''), NEW.stime = COALESCE(NEW.stime, (SELECT stime FROM tbl_requests WHERE request_id = NEW.pcode))
 GO
 DROP TRIGGER IF EXISTS productions_rows_answer
 GO
@@ -713,3 +717,29 @@ GO
 -- page_request_time: a request (rows) and the address it is mailed to (val); no file keeps one, so it is empty.
 IF OBJECT_ID(N'requests_mail') IS NULL
 EXEC('CREATE VIEW requests_mail AS SELECT request_id AS [rows], '''' AS val FROM tbl_requests')
+
+GO
+-- ws_mail.8: the person of a cartable row as the mail pages read it (personal: recording_code the person's code,
+-- life_statuse 0 an open account), a manager's cartable rows (mail_manager: save_back turns a row's state back),
+-- the leave settings (dimension: code by kind and computation) and the periods of missions and shifts (zman).
+IF OBJECT_ID(N'personal') IS NULL
+EXEC('CREATE VIEW personal AS SELECT prow, person_id AS recording_code, 0 AS life_statuse FROM tbl_person')
+GO
+IF OBJECT_ID(N'mail_manager') IS NULL
+EXEC('CREATE VIEW mail_manager AS SELECT [row] AS mail_row, r_send AS state, reciver FROM productions_rows')
+GO
+IF OBJECT_ID(N'dimension') IS NULL
+CREATE TABLE dimension (
+    code nvarchar(50) NOT NULL PRIMARY KEY,
+    kind nvarchar(50) NULL,
+    computational nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'zman') IS NULL
+CREATE TABLE zman (
+    [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    kind nvarchar(50) NULL,
+    code nvarchar(50) NULL,
+    fdate nvarchar(8) NULL,
+    ldate nvarchar(8) NULL
+)

@@ -42,7 +42,7 @@ namespace TimeWork
                     {
                         string[] factors = cls_mail.time_offs_factor(code);
                         h = Convert.ToInt16(factors[0]);
-                        m = (class_management.LoadString(PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString(), "0/") == string.Empty) ? 0 : Convert.ToInt16(class_management.LoadString(PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString(), "0/"));
+                        m = (class_management.LoadString(PersianDate.Today, "0/") == string.Empty) ? 0 : Convert.ToInt16(class_management.LoadString(PersianDate.Today, "0/"));
                         j = (h == MR_by_fish.cls_year.factor0) ? MR_by_fish.cls_year.factor0 : h + MR_by_fish.cls_year.factor1;
                         MM = (m == 0) ? 0 : m + MR_by_fish.cls_year.factor2;
                         fdate = fdate.Substring(0, 4) + "/" + fdate.Substring(4, 2) + "/" + fdate.Substring(6, 2);
@@ -53,7 +53,7 @@ namespace TimeWork
                } 
                 else  //(code == null)مرخصی روزانه است
               {
-                int Tr = Convert.ToInt32(cls_person.number(PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString(), cls_person.number_kind.two_day));
+                int Tr = Convert.ToInt32(cls_person.number(PersianDate.Today, cls_person.number_kind.two_day));
                 if(mdate.IndexOf(cls_mail.absent_record)!=-1) //ثبت مرخصی درانتهای مزرعه فیش
                 {
                     string[] datess=new string[3];
@@ -67,7 +67,7 @@ namespace TimeWork
                 if (Tr<=lt_date) // مرخصی قبل از تاریخ پردازش می باشد 
                 {
                     if (cls_mail.refresh) { cls_mail.Refresh_intime(dt.Rows[0][personal.recording_code].ToString(), f_date, lt_date); cls_mail.refresh = false; } //ابتدا بررسی می شود اگر دستور بازپردازش داده شده ابتدا آن را انجام دهد. سپس مراحل دیگر را
-                    if (cls_person.final_cal_lok(dt.Rows[0][personal.recording_code].ToString(), PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString()))
+                    if (cls_person.final_cal_lok(dt.Rows[0][personal.recording_code].ToString(), PersianDate.Today))
                     {
                         double mor_baz = double.Parse(lastdate) - double.Parse(mdate);
                         string FF = MRCO.ExecuteScalar("select " + dimension.code + " from " + dimension.table_name + " where " + dimension.kind + "='" + dimension.mor_ksr + "' and " + dimension.computational + "='" + dimension.year + "'", dimension.code);
@@ -152,7 +152,7 @@ namespace TimeWork
                       {
                           string[] factors = cls_mail.time_offs_factor(code);
                           int h = Convert.ToInt16(factors[0]);
-                          int m = (class_management.LoadString(PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString(), "0/") == string.Empty) ? 0 : Convert.ToInt16(class_management.LoadString(PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString(), "0/"));
+                          int m = (class_management.LoadString(PersianDate.Today, "0/") == string.Empty) ? 0 : Convert.ToInt16(class_management.LoadString(PersianDate.Today, "0/"));
                           int j = (h == MR_by_fish.cls_year.factor0) ? MR_by_fish.cls_year.factor0 : h + MR_by_fish.cls_year.factor1;
                           int MM = (m == 0) ? 0 : m + MR_by_fish.cls_year.factor2;
                           number = MR_by_fish.cls_return_year.develop_off(personal.day_off,
@@ -289,7 +289,7 @@ namespace TimeWork
                 int flag = obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + comment + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
                 int flge = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
                 int flge2 = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "='" + mail_row + "'");
-                message += cls_mail.cut_char[0] + mail_row + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString() + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString() + cls_mail.cut_char[0] + cls_mail.state.page;
+                message += cls_mail.cut_char[0] + mail_row + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.Today + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.Today + cls_mail.cut_char[0] + cls_mail.state.page;
                 cls_person.archive_cancel_kart(personal_row, fdate);
                 cancel_in_timework(mail_row, personal_row); //از مرخصی نفر دوم استفاده شده و بازگشت انجام گیرد
             }
@@ -305,6 +305,7 @@ namespace TimeWork
             cls_mail.refresh = true;
             return "1t";
         }
+#if MAIL_THREAD_MODEL // a second copy: the requester's withdrawal of a request is ws_mail.requests.cs's delete_mail, on the request (tbl_requests) that cartabl passes
         static public string delete_mail(string row, string delete_kind)
         {
             MSSQL obj_cls_connection = new MSSQL();
@@ -318,6 +319,7 @@ namespace TimeWork
             int flgn = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.state + "='" + cls_mail.state.cancel + "',"+mail.del_kind+"='"+delete_kind+"' where " + mail.Row + "='" + row + "'");
             return "1t";
         }
+#endif
         [WebMethod(EnableSession = true)]
         public string[] send_mission_report(string row , string data)
         {
