@@ -304,5 +304,55 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("a trip", outbox(a, ""));
             }
         }
+
+        static string inbox(HttpClient c)
+        {
+            return LoginTests.post(c, "cartabl.aspx/search_inbox", "{\"request_kind_id\":\"0\",\"sdate\":\"1403/05/01\",\"edate\":\"1403/05/31\"}");
+        }
+
+        [Fact]
+        public void a_receiver_rejects_a_request_from_the_inbox_and_the_requester_reads_why()
+        {
+            int asker = person("rejected asker"), boss = person("rejecting boss");
+            using (var c = admin())
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_reciver_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+            int id = request(asker);
+            using (var a = user_of(asker))
+                LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}");
+            using (var b = user_of(boss))
+            {
+                string row = System.Text.RegularExpressions.Regex.Match(inbox(b), "\\\\\"row\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"request_id\\\\\":\\\\\"" + id + "\\\\\"").Groups[1].Value;
+                Assert.NotEqual("", row);
+                Assert.Contains("^" + row + "^", LoginTests.post(b, "ws_mail.asmx/save_cancel", "{\"mbrow\":\"" + row + "\",\"comment\":\"not this month\"}"));
+                Assert.DoesNotContain("a trip", inbox(b));
+            }
+            using (var a = user_of(asker))
+            {
+                string list = outbox(a, "");
+                Assert.Contains("رد شده (پاسخ داده شده)", list);
+                Assert.Contains("not this month", list);
+            }
+        }
+
+        [Fact]
+        public void a_request_of_a_closed_month_is_not_rejected()
+        {
+            int asker = person("closed asker"), boss = person("closed boss");
+            using (var c = admin())
+                LoginTests.post(c, "user_reciver_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}");
+            db().DoCommand("INSERT INTO tblLimitCheckDate (MonthYear, MonthNo) SELECT 1399, 1 FROM users WHERE NOT EXISTS (SELECT 1 FROM tblLimitCheckDate WHERE MonthYear = 1399 AND MonthNo = 1) LIMIT 1");
+            int id = Convert.ToInt32(db().Select("INSERT INTO tbl_requests (person_id, request_sender_person_id, kind_id, request_kind_id, d_date, p_date, sdate, mail_body) OUTPUT INSERTED.request_id VALUES (@p, @p, 1, 3, '1403/05/10', '1403/05/10', '1399/01/20', N'closed')", "@p", asker).Rows[0][0]);
+            using (var a = user_of(asker))
+                LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}");
+            string row = db().Select("SELECT [row] FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows[0][0].ToString();
+            using (var b = user_of(boss))
+            {
+                // the answer is in the older pages' letters (Uni2Ansi)
+                Assert.Contains(row + " : ماه اين درخواست بسته شده است", LoginTests.post(b, "ws_mail.asmx/save_cancel", "{\"mbrow\":\"" + row + "\",\"comment\":\"x\"}"));
+                Assert.Contains("closed", inbox(b));
+            }
+        }
 }
 }
