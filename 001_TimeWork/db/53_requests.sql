@@ -743,3 +743,50 @@ CREATE TABLE zman (
     fdate nvarchar(8) NULL,
     ldate nvarchar(8) NULL
 )
+GO
+-- page_view_mail.save_complement (perform_save_hand): the fields of a request completed by hand, one row a field; the
+-- text is "field<==>value" parts parted by "<--!>", quotes written #mysql_q# (MariaDB's dialect).
+IF OBJECT_ID(N'tbl_mail_complement') IS NULL
+CREATE TABLE tbl_mail_complement (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    mrow int NULL,
+    field nvarchar(200) NULL,
+    value nvarchar(4000) NULL
+)
+GO
+DROP PROCEDURE IF EXISTS perform_save_hand
+GO
+CREATE PROCEDURE perform_save_hand(pcolumns text, pmrow int) MODIFIES SQL DATA
+BEGIN
+  DECLARE rest text DEFAULT pcolumns;
+  DECLARE part text;
+  WHILE rest <> '' DO
+    SET part = SUBSTRING_INDEX(rest, '<--!>', 1);
+    SET rest = IF(LOCATE('<--!>', rest) > 0, SUBSTRING(rest, LOCATE('<--!>', rest) + 5), '');
+    IF LOCATE('<==>', part) > 0 THEN
+      DELETE FROM tbl_mail_complement WHERE mrow = pmrow AND field = SUBSTRING_INDEX(part, '<==>', 1);
+      INSERT INTO tbl_mail_complement (mrow, field, value) VALUES (pmrow, SUBSTRING_INDEX(part, '<==>', 1), REPLACE(SUBSTRING(part, LOCATE('<==>', part) + 4), '#mysql_q#', ''''));
+    END IF;
+  END WHILE;
+END
+GO
+-- page_report_mission: a user's missions by post number (Tarikh the day, status_id the row whose status_to is its
+-- status) and the descriptions of the statuses.
+IF OBJECT_ID(N'tbl_missions') IS NULL
+CREATE TABLE tbl_missions (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    mail_no nvarchar(50) NULL,
+    post_number nvarchar(50) NULL,
+    Tarikh datetime NULL,
+    user_id nvarchar(50) NULL,
+    status_id nvarchar(50) NULL,
+    status_to nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_mail_status_def') IS NULL
+CREATE TABLE tbl_mail_status_def (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    mail_status_id int NULL,
+    status nvarchar(50) NULL,
+    description nvarchar(400) NULL
+)

@@ -15,7 +15,7 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            cls_service.check_page("page_" + Title + "_load");
+            user.check_login("page_" + Title + "_load");
         }
         #region ws
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -38,7 +38,7 @@ namespace TimeWork
 
             }
             columns_list = columns_list.Replace("'", "#mysql_q#");
-            columns_list = columns_list.Substring(6);
+            columns_list = columns_list.Substring(5);
             int mrow_id;
             int.TryParse(mrow, out mrow_id);
             int rows_cnt = new MSSQL().DoCommand("exec perform_save_hand '" + columns_list + "', " + mrow_id.ToString(), false);
