@@ -354,5 +354,37 @@ namespace TimeWork.Tests
                 Assert.Contains("closed", inbox(b));
             }
         }
+
+        [Fact]
+        public void a_request_is_viewed_with_the_fields_completed_by_hand()
+        {
+            int asker = person("viewed asker");
+            int id = request(asker);
+            using (var a = user_of(asker))
+            {
+                Assert.Equal("{\"d\":\"+++\"}", LoginTests.post(a, "page_view_mail.aspx/save_complement", "{\"mrow\":\"" + id + "\",\"data\":\"place|Tabriz,note|it's far\"}"));
+                LoginTests.post(a, "page_view_mail.aspx/save_complement", "{\"mrow\":\"" + id + "\",\"data\":\"place|Shiraz\"}");
+                string view = LoginTests.post(a, "page_view_mail.aspx/load", "{\"mrow\":\"" + id + "\",\"kind\":\"outbox\"}");
+                Assert.Contains("a trip", view);
+                Assert.Contains("{\\\"field\\\":\\\"place\\\",\\\"value\\\":\\\"Shiraz\\\"}", view);
+                Assert.DoesNotContain("Tabriz", view);
+                Assert.Contains("it\\u0027s far", view);
+                Assert.Contains("درخواست پیدا نشد", LoginTests.post(a, "page_view_mail.aspx/load", "{\"mrow\":\"0\",\"kind\":\"outbox\"}"));
+            }
+        }
+
+        [Fact]
+        public void the_mission_report_finds_a_users_missions_by_post_number()
+        {
+            string mark = "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = admin())
+            {
+                db().DoCommand("INSERT INTO tbl_missions (mail_no, post_number, Tarikh, user_id, status_id) SELECT '1', @p, '2024-08-02', user_id, '0' FROM users WHERE user_name = 'admin'", "@p", mark);
+                Assert.Contains("شماره پست جستجو", LoginTests.post(c, "page_report_mission.aspx/search", "{\"custom\":1,\"sdate\":\"\",\"edate\":\"\",\"mail_status_id\":\"0\",\"request\":\"\"}"));
+                string found = LoginTests.post(c, "page_report_mission.aspx/search", "{\"custom\":1,\"sdate\":\"2024/08/01\",\"edate\":\"2024/08/31\",\"mail_status_id\":\"0\",\"request\":\"" + mark + "\"}");
+                Assert.Contains(mark, found);
+                Assert.DoesNotContain(mark, LoginTests.post(c, "page_report_mission.aspx/search", "{\"custom\":1,\"sdate\":\"2024/09/01\",\"edate\":\"2024/09/30\",\"mail_status_id\":\"0\",\"request\":\"" + mark + "\"}"));
+            }
+        }
 }
 }
