@@ -343,7 +343,7 @@ namespace TimeWork
             if (row != "")
             {
                 string safe_row = sql_quote_escape(row);
-                DataTable dt = obj_cls_connection.Select("select * from " + mail.TableName + " where " + mail.Row + "='" + safe_row + "'" + "and" + mail.ltdate + " not in (select " + dimension.code + " from " + dimension.table_name + " where" + dimension.AllCondition(dimension.kind, dimension.profile) + ")");
+                DataTable dt = obj_cls_connection.Select("select * from " + mail.TableName + " where " + mail.Row + "='" + safe_row + "'" + " and " + mail.ltdate + " not in (select " + dimension.code + " from " + dimension.table_name + " where" + dimension.AllCondition(dimension.kind, dimension.profile) + ")");
                 string personal_row = dt.Rows[0][mail.personal_row].ToString();
                 string fdate = dt.Rows[0][weekdays.fdate].ToString();
                 int flag = obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + sql_quote_escape(score) + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
