@@ -27,12 +27,10 @@ namespace TimeWork
                 + " order by r.request_id",
                 "@u", user.prow, "@s", sdate, "@e", edate);
 
-            DataTable dtView = new DataTable();
-            dtView.TableName = "columns";
-            dtView.Columns.Add("name");
-            dtView.Columns.Add("display");
-            dtView.Columns.Add("width");
-            dtView.Columns.Add("show");
+            // the list's columns, as search_outbox gives them: name, title, width, shown
+            DataTable dtView = new DataTable("columns");
+            foreach (string column in new[] { "name", "display", "width", "show" })
+                dtView.Columns.Add(column);
             dtView.Rows.Add("row", "", "0", "0");
             dtView.Rows.Add("request_id", "شماره درخواست", "0", "0");
             dtView.Rows.Add("title", "نوع درخواست", "20", "1");
