@@ -141,13 +141,16 @@ namespace TimeWork
         public static string option_all = "";
         public static string option_per_id_all = "";
         public static string option_main_order = "";
-        public static string GET_USER_CHAR = "";
-        public static string row_sender_janeshin_char = "";
-        public static string Janeshin_repeat = "";
-        public static string GET_JANESHIN_FIX_CHAR = "";
-        public static string Get_GetSection_Rows_Char = "";
-        public static string Get_Section_Users_Start_Char = "";
-        public static string Get_Section_Users_End_Char = "";
+        // the deputy lists (ws_mail.load_janeshin, load_agents, select_agents_section): the user of a person, the
+        // condition that keeps the sender out, the deputies already chosen (agents_requests), everyone, the section
+        // and the one above it, and the admins of sections
+        public static string GET_USER_CHAR = "select user_id from users where prow = {0}";
+        public static string row_sender_janeshin_char = " <> {0} ";
+        public static string Janeshin_repeat = "all (select rprow from agents_requests where rprow is not null)";
+        public static string GET_JANESHIN_FIX_CHAR = "select prow as id, name as title from tbl_person order by name";
+        public static string Get_GetSection_Rows_Char = "select concat(section_id, ',') from Section where code = {0}";
+        public static string Get_Section_Users_Start_Char = "select admin_id from Section_Node_Admin where section_id in (";
+        public static string Get_Section_Users_End_Char = "0)";
         public static string day_report = "";
         public static string jetton_report = "";
         public static string jetton_import_data = "";

@@ -6,7 +6,7 @@ namespace TimeWork
 /// Process-wide settings held in static fields, so every request and user in the application domain
 /// shares one copy; a change made at run time is seen by all of them.
 /// </summary>
-public class w_options
+public partial class w_options
 {
 
     public static string main_page = "0";
