@@ -386,5 +386,23 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain(mark, LoginTests.post(c, "page_report_mission.aspx/search", "{\"custom\":1,\"sdate\":\"2024/09/01\",\"edate\":\"2024/09/30\",\"mail_status_id\":\"0\",\"request\":\"" + mark + "\"}"));
             }
         }
+
+        [Fact]
+        public void a_deputy_is_chosen_from_the_routing_and_not_twice_unless_forced()
+        {
+            int asker = person("deputy asker"), first = person("deputy one"), second = person("deputy two");
+            using (var c = admin())
+            {
+                foreach (int r in new[] { first, second })
+                    LoginTests.post(c, "user_reciver_new.aspx/save",
+                        "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + r + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}");
+                db().DoCommand("INSERT INTO agents_requests (prow, rprow, request_id, sdate, edate) VALUES (0, @d, '1', '1403/01/01', '1403/01/02')", "@d", first);
+                string free = LoginTests.post(c, "ws_mail.asmx/load_janeshin", "{\"prow\":" + asker + ",\"force\":0}");
+                Assert.Contains("deputy two", free);
+                Assert.DoesNotContain("deputy one", free);
+                Assert.Contains("deputy one", LoginTests.post(c, "ws_mail.asmx/load_janeshin", "{\"prow\":" + asker + ",\"force\":1}"));
+                Assert.Contains("گردش کاری تعریف نشده", LoginTests.post(c, "ws_mail.asmx/load_janeshin", "{\"prow\":" + person("no routing") + ",\"force\":0}"));
+            }
+        }
 }
 }
