@@ -18,7 +18,7 @@ namespace TimeWork
             try // پایان مرخصی استفاده کرده است
             {
                 DataTable dt = MRCO.Select("select * from personal where " + personal.row + "='" + prow + "'");
-                DataTable dtm = MRCO.Select("select * from mail where " + mail.row + "='" + mrow + "'");
+                DataTable dtm = MRCO.Select("select * from " + mail.table_name + " where " + mail.row + "='" + mrow + "'");
                 string fish_id = dtm.Rows[0][mail.fish_id].ToString();
                 string mdate = dtm.Rows[0][mail.mdate].ToString();
                 string lastdate = dtm.Rows[0][mail.lastdate].ToString();
@@ -76,14 +76,14 @@ namespace TimeWork
                             mor_baz = double.Parse(lastdate) - (double.Parse(mdate) + 1);//اضافه شدن یک روزفقط در سال وفقط دربازگشت مرخصی
 
                         }
-                        int flg = MRCO.DoCommand("update mail set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
+                        int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
                                                                                                                                 "' where " + mail.row + "='" + mrow + "'");
                         PIO_obj_update(prow, mdate, lastdate);
                         cls_mail.page_branch_num pbn = new cls_mail.page_branch_num();
                         is_return = ResturnMoRK_num(int.Parse(fish_id), prow, mor_baz, personal.F_day_off_take, pbn, fdate, md, ld, f_date); // محاسبه و ثبت بازگشت مرخصی 
                         if (cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                         {
-                            int flag = MRCO.DoCommand("update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                            int flag = MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                             is_return = false;
                         }
                     } 
@@ -99,7 +99,7 @@ namespace TimeWork
                         {
                             if (dtm.Rows[0][mail.kind2].ToString() == cls_mail.KindMail.DayOff)
                             {
-                                int R1 = new MSSQL().DoCommand("update mail set " + mail.datax + "='" + 2 + "' where (" + mail.kind1 + "='" + dtm.Rows[0][mail.kind1].ToString() + "')and(" + mail.kind2 + "='" + cls_mail.KindMail.DayOff + "')and(" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + mdate + "')and(" + mail.lastdate + "='" + lastdate + "')");
+                                int R1 = new MSSQL().DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 2 + "' where (" + mail.kind1 + "='" + dtm.Rows[0][mail.kind1].ToString() + "')and(" + mail.kind2 + "='" + cls_mail.KindMail.DayOff + "')and(" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + mdate + "')and(" + mail.lastdate + "='" + lastdate + "')");
                                 ResturnMoRK(int.Parse(fish_id), dt.Rows[0][personal.recording_code].ToString(),
                                       day_period, personal.day_off);
                             }
@@ -165,7 +165,7 @@ namespace TimeWork
                                                                     "' where " + mail.row + "='" + mrow + "'");
                       if ((number == 0 || Spar == "1") && cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                       {
-                          int flag = MRCO.DoCommand("update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                          int flag = MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                           is_return = false;
                       }
                       else is_return = (number == 0 || Spar == "1");
@@ -185,7 +185,7 @@ namespace TimeWork
                                                                     "' where " + mail.row + "='" + mrow + "'");
                     if ((number == 0 || Spar == "1") && cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                     {
-                        int flag = MRCO.DoCommand("update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                        int flag = MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                         is_return = false;
                     }
                     else is_return = (number == 0 || Spar == "1");
@@ -195,7 +195,7 @@ namespace TimeWork
              } 
              else //daste sevom  سرآمد'تاریخ بازگشت '
              { 
-                 int flg = MRCO.DoCommand("update mail set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
+                 int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
                                                                     "' where " + mail.row + "='" + mrow + "'");
                  is_return = true;
              }
