@@ -215,10 +215,9 @@ namespace TimeWork
 
         static double carried(string prow, string year, string type)
         {
-            MSSQL ms = new MSSQL();
-            double minutes = fnc.cint(wfnc.get_first_value(ms.Select("select sum(value) from leave_mande_prev where person_id = @p and [date] like @y and [type] = @t",
+            double minutes = fnc.cint(wfnc.get_first_value(new MSSQL().Select("select sum(value) from leave_mande_prev where person_id = @p and [date] like @y and [type] = @t",
                 "@p", fnc.cint(prow), "@y", year + "%", "@t", type)));
-            int day = fnc.cint(wfnc.get_first_value(ms.Select("select day_minute from t_lady_request_kind where code = @c", "@c", fnc.cint(personal.day_off))));
+            int day = cls_mail.day_minutes(personal.day_off);
             return day == 0 ? 0 : minutes / day;
         }
     }

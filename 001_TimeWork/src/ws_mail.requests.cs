@@ -99,8 +99,14 @@ namespace TimeWork
         /// <summary>The hours and minutes of the day of the request kind code (t_lady_request_kind.day_minute).</summary>
         public static string[] time_offs_factor(string code)
         {
-            int minutes = fnc.cint(wfnc.get_first_value(new MSSQL().Select("select day_minute from t_lady_request_kind where code = @c", "@c", fnc.cint(code))));
+            int minutes = day_minutes(code);
             return new[] { (minutes / 60).ToString(), (minutes % 60).ToString() };
+        }
+
+        /// <summary>The minutes of a day of leave of the request kind code (t_lady_request_kind.day_minute).</summary>
+        public static int day_minutes(string code)
+        {
+            return fnc.cint(wfnc.get_first_value(new MSSQL().Select("select day_minute from t_lady_request_kind where code = @c", "@c", fnc.cint(code))));
         }
 
         /// <summary>The signed-in user's person, whose cartable the manager's rows are.</summary>
@@ -131,12 +137,10 @@ namespace TimeWork
         /// as an addition of leave (personnel_incdec, kind 1) on date; false when there is nothing to give back.</summary>
         public static bool give_leave_back(string prow, double days, int minutes, string date)
         {
-            MSSQL ms = new MSSQL();
-            int day = fnc.cint(wfnc.get_first_value(ms.Select("select day_minute from t_lady_request_kind where code = @c", "@c", fnc.cint(personal.day_off))));
-            int total = (int)(days * day) + minutes;
+            int total = (int)(days * cls_mail.day_minutes(personal.day_off)) + minutes;
             if (total <= 0)
                 return false;
-            ms.DoCommand("INSERT INTO personnel_incdec (prow, person_guid, reference, date1, [date], date_out, time_taken, minutes, type_name, del) VALUES (@p, '1', @r, @d, @d, @a, @a, @m, @n, 0)",
+            new MSSQL().DoCommand("INSERT INTO personnel_incdec (prow, person_guid, reference, date1, [date], date_out, time_taken, minutes, type_name, del) VALUES (@p, '1', @r, @d, @d, @a, @a, @m, @n, 0)",
                 "@p", fnc.cint(prow), "@r", "رد درخواست", "@d", date, "@a", fnc.minute_to_time(total), "@m", total, "@n", "افزایش مرخصی");
             return true;
         }
