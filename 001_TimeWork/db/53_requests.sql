@@ -790,3 +790,27 @@ CREATE TABLE tbl_mail_status_def (
     status nvarchar(50) NULL,
     description nvarchar(400) NULL
 )
+GO
+-- ws_mail.check_request_limit (MariaDB's dialect): a person's requests of a kind in a period (date_work its first day,
+-- date_end_work its last), their minutes in a day and in a month, and the official holidays of a period.
+DROP PROCEDURE IF EXISTS sp_request_view_comps_request
+GO
+CREATE PROCEDURE sp_request_view_comps_request(pprow varchar(20), pedate varchar(20), psdate varchar(20), prequest_id varchar(20)) READS SQL DATA
+SELECT request_id, sdate AS date_work, COALESCE(NULLIF(edate, ''), sdate) AS date_end_work FROM tbl_requests
+WHERE person_id = pprow AND kind_id = prequest_id AND mission <> 'rm' AND sdate >= LEFT(psdate, 10) AND sdate <= LEFT(pedate, 10) ORDER BY sdate
+GO
+DROP PROCEDURE IF EXISTS sp_request_view_comps_request_sum_date
+GO
+CREATE PROCEDURE sp_request_view_comps_request_sum_date(pprow varchar(20), pedate varchar(20), psdate varchar(20), prequest_id varchar(20)) READS SQL DATA
+SELECT SUM(TIME_TO_SEC(TIMEDIFF(etime, stime)) DIV 60) AS minutes FROM tbl_requests
+WHERE person_id = pprow AND kind_id = prequest_id AND mission <> 'rm' AND stime <> '' AND etime <> '' AND sdate >= LEFT(psdate, 10) AND sdate <= LEFT(pedate, 10)
+GO
+DROP PROCEDURE IF EXISTS sp_request_view_comps_request_mul
+GO
+CREATE PROCEDURE sp_request_view_comps_request_mul(pprow varchar(20), pedate varchar(20), psdate varchar(20), prequest_id varchar(20)) READS SQL DATA
+CALL sp_request_view_comps_request_sum_date(pprow, pedate, psdate, prequest_id)
+GO
+DROP PROCEDURE IF EXISTS sp_request_view_day_work
+GO
+CREATE PROCEDURE sp_request_view_day_work(psdate varchar(20), pedate varchar(20)) READS SQL DATA
+SELECT `date` AS sdate FROM TF_FreeDay WHERE `date` >= psdate AND `date` <= pedate

@@ -7,6 +7,12 @@ namespace TimeWork
     /// <summary>The members of MSSQL that the request and workflow pages call.</summary>
     public partial class MSSQL
     {
+        /// <summary>The rows of a table already read (cls_request.dt_request ...) that where picks.</summary>
+        public System.Data.DataTable select_where(System.Data.DataTable table, string where)
+        {
+            return fnc.rows_table(table.Select(where));
+        }
+
         /// <summary>Inserts a row of table from packed fields (wfnc.fn_pack's format), the values as parameters; false when it fails.</summary>
         public bool insert(string table, string packed)
         {

@@ -25,7 +25,27 @@ namespace TimeWork
             dt.Columns.Add("request_kind_id", typeof(int), "kind");
             dt.Columns.Add("show_order", typeof(int), "id");
             dt.Columns.Add("lang", typeof(string), "'fa'");
+            // the limits of a kind (ws_mail.check_request_limit): no page keeps them, so each kind has none: at most 100
+            // a day, no least or greatest minutes in a day (1440 and more is none), and days a month and a year, minutes a
+            // month and days before or after today that no request reaches
+            dt.Columns.Add(request_limit_value, typeof(int), "0");
+            dt.Columns.Add(request_limit_value_max_mul, typeof(int), "0");
+            dt.Columns.Add(request_limit_value_max_time, typeof(int), "1440");
+            dt.Columns.Add(request_limit_value_min_time, typeof(int), "99999999");
+            dt.Columns.Add(request_limit_value_day, typeof(int), "99999");
+            dt.Columns.Add(request_limit_value_mul, typeof(int), "99999");
+            dt.Columns.Add(request_limit_value_month, typeof(int), "99999");
+            dt.Columns.Add(request_limit_value_month_day, typeof(int), "99999");
         }
+
+        public const string request_limit_value = "request_limit_value";
+        public const string request_limit_value_mul = "request_limit_value_mul";
+        public const string request_limit_value_day = "request_limit_value_day";
+        public const string request_limit_value_month = "request_limit_value_month";
+        public const string request_limit_value_month_day = "request_limit_value_month_day";
+        public const string request_limit_value_max_mul = "request_limit_value_max_mul";
+        public const string request_limit_value_max_time = "request_limit_value_max_time";
+        public const string request_limit_value_min_time = "request_limit_value_min_time";
 
         /// <summary>The arguments the page's script passes to its save call.</summary>
         public const string search_args = "row, prow, data";

@@ -367,8 +367,8 @@ namespace TimeWork
         }
 
         /// <summary>
-        /// Builds the receivers for the first step as strings made of items separated by $.
-        /// next_workflow_nod_id gets one $ for each receiver that is added.
+        /// Builds the receivers for the first step (the lists of workflow.wf_nod_) from the '$'-separated
+        /// receivers of the routing; next_workflow_nod_id gets an empty node for each receiver that is added.
         /// </summary>
         public static workflow.wf_nod_ get_reciver_first(string prow_sender, string request_id)
         {
@@ -395,25 +395,24 @@ namespace TimeWork
 
             sys_workflow_struct_nod.group_label(prow_sender, ref level_id, request_id, true, ref request_reciver_node_first_readonly);
 
-            result_data.recivers = "";
-            result_data.recivers_readonly = "";
-            result_data.recivers_sms = "";
-            result_data.next_workflow_nod_id = "";
+            result_data.recivers = new System.Collections.Generic.List<string>();
+            result_data.recivers_readonly = new System.Collections.Generic.List<string>();
+            result_data.recivers_sms = new System.Collections.Generic.List<string>();
+            result_data.next_workflow_nod_id = new System.Collections.Generic.List<string>();
 
 
             foreach (string item_data2 in request_prow.Split(new char[] { '$' }))
             {
                 if (!item_data2.Equals(""))
                 {
-                    // Skips an item whose text already appears in recivers. Items are appended
-                    // with no separator between them.
+                    // Skips a receiver already in recivers.
                     if (result_data.recivers.IndexOf(item_data2) == -1)
                     {
-                        result_data.recivers += item_data2;
+                        result_data.recivers.Add(item_data2);
 
-                        result_data.next_workflow_nod_id += "$";
+                        result_data.next_workflow_nod_id.Add("");
 
-                        result_data.recivers_sms += item_data2;
+                        result_data.recivers_sms.Add(item_data2);
                     }
                 }
             }
@@ -426,9 +425,9 @@ namespace TimeWork
                     // time.
                     if (result_data.recivers.IndexOf(item_data2) == -1)
                     {
-                        result_data.recivers_readonly += item_data2;
+                        result_data.recivers_readonly.Add(item_data2);
 
-                        result_data.next_workflow_nod_id += "$";
+                        result_data.next_workflow_nod_id.Add("");
                     }
                 }
             }
@@ -453,10 +452,10 @@ namespace TimeWork
 
             result_data.level_id = level_id;
 
-            result_data.recivers = "";
-            result_data.recivers_readonly = "";
-            result_data.recivers_sms = "";
-            result_data.next_workflow_nod_id = "";
+            result_data.recivers = new System.Collections.Generic.List<string>();
+            result_data.recivers_readonly = new System.Collections.Generic.List<string>();
+            result_data.recivers_sms = new System.Collections.Generic.List<string>();
+            result_data.next_workflow_nod_id = new System.Collections.Generic.List<string>();
 
             if (request_reciver_node_next.Equals(""))
             {
@@ -471,11 +470,11 @@ namespace TimeWork
                 {
                     if (result_data.recivers.IndexOf(item_data2) == -1)
                     {
-                        result_data.recivers += item_data2;
+                        result_data.recivers.Add(item_data2);
 
-                        result_data.next_workflow_nod_id += "$";
+                        result_data.next_workflow_nod_id.Add("");
 
-                        result_data.recivers_sms += item_data2;
+                        result_data.recivers_sms.Add(item_data2);
                     }
                 }
             }
@@ -486,9 +485,9 @@ namespace TimeWork
                 {
                     if (result_data.recivers.IndexOf(item_data2) == -1)
                     {
-                        result_data.next_workflow_nod_id += "$";
+                        result_data.next_workflow_nod_id.Add("");
 
-                        result_data.recivers_readonly += item_data2;
+                        result_data.recivers_readonly.Add(item_data2);
                     }
                 }
             }
