@@ -647,9 +647,13 @@ CREATE TABLE productions_rows (
     doc_code nvarchar(50) NULL
 )
 GO
+-- ws_mail.8 (save_cancel, cancel_in_timework) reads a row's days as yyyyMMdd numbers (fdate, ldate) and the request's
+-- start time (stime); a new row takes them from the request too.
+IF COL_LENGTH('productions_rows','fdate') IS NULL ALTER TABLE productions_rows ADD fdate nvarchar(8) NULL, ldate nvarchar(8) NULL, stime nvarchar(5) NULL
+GO
 DROP TRIGGER IF EXISTS productions_rows_request
 GO
-CREATE TRIGGER productions_rows_request BEFORE INSERT ON productions_rows FOR EACH ROW SET NEW.prow = COALESCE(NEW.prow, (SELECT person_id FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.prow_reciver = COALESCE(NEW.prow_reciver, NEW.reciver), NEW.tank = COALESCE(NEW.tank, (SELECT mail_body FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.tank_proj = COALESCE(NEW.tank_proj, (SELECT sdate FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.tank_proj_end = COALESCE(NEW.tank_proj_end, (SELECT COALESCE(edate, sdate) FROM tbl_requests WHERE request_id = NEW.pcode))
+CREATE TRIGGER productions_rows_request BEFORE INSERT ON productions_rows FOR EACH ROW SET NEW.prow = COALESCE(NEW.prow, (SELECT person_id FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.prow_reciver = COALESCE(NEW.prow_reciver, NEW.reciver), NEW.tank = COALESCE(NEW.tank, (SELECT mail_body FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.tank_proj = COALESCE(NEW.tank_proj, (SELECT sdate FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.tank_proj_end = COALESCE(NEW.tank_proj_end, (SELECT COALESCE(edate, sdate) FROM tbl_requests WHERE request_id = NEW.pcode)), NEW.fdate = REPLACE(NEW.tank_proj, '/', ''), NEW.ldate = REPLACE(NEW.tank_proj_end, '/', ''), NEW.stime = COALESCE(NEW.stime, (SELECT stime FROM tbl_requests WHERE request_id = NEW.pcode))
 GO
 DROP TRIGGER IF EXISTS productions_rows_answer
 GO
@@ -713,3 +717,100 @@ GO
 -- page_request_time: a request (rows) and the address it is mailed to (val); no file keeps one, so it is empty.
 IF OBJECT_ID(N'requests_mail') IS NULL
 EXEC('CREATE VIEW requests_mail AS SELECT request_id AS [rows], '''' AS val FROM tbl_requests')
+
+GO
+-- ws_mail.8: the person of a cartable row as the mail pages read it (personal: recording_code the person's code,
+-- life_statuse 0 an open account), a manager's cartable rows (mail_manager: save_back turns a row's state back),
+-- the leave settings (dimension: code by kind and computation) and the periods of missions and shifts (zman).
+IF OBJECT_ID(N'personal') IS NULL
+EXEC('CREATE VIEW personal AS SELECT prow, person_id AS recording_code, 0 AS life_statuse FROM tbl_person')
+GO
+IF OBJECT_ID(N'mail_manager') IS NULL
+EXEC('CREATE VIEW mail_manager AS SELECT [row] AS mail_row, r_send AS state, reciver FROM productions_rows')
+GO
+IF OBJECT_ID(N'dimension') IS NULL
+CREATE TABLE dimension (
+    code nvarchar(50) NOT NULL PRIMARY KEY,
+    kind nvarchar(50) NULL,
+    computational nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'zman') IS NULL
+CREATE TABLE zman (
+    [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    kind nvarchar(50) NULL,
+    code nvarchar(50) NULL,
+    fdate nvarchar(8) NULL,
+    ldate nvarchar(8) NULL
+)
+GO
+-- page_view_mail.save_complement (perform_save_hand): the fields of a request completed by hand, one row a field; the
+-- text is "field<==>value" parts parted by "<--!>", quotes written #mysql_q# (MariaDB's dialect).
+IF OBJECT_ID(N'tbl_mail_complement') IS NULL
+CREATE TABLE tbl_mail_complement (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    mrow int NULL,
+    field nvarchar(200) NULL,
+    value nvarchar(4000) NULL
+)
+GO
+DROP PROCEDURE IF EXISTS perform_save_hand
+GO
+CREATE PROCEDURE perform_save_hand(pcolumns text, pmrow int) MODIFIES SQL DATA
+BEGIN
+  DECLARE rest text DEFAULT pcolumns;
+  DECLARE part text;
+  WHILE rest <> '' DO
+    SET part = SUBSTRING_INDEX(rest, '<--!>', 1);
+    SET rest = IF(LOCATE('<--!>', rest) > 0, SUBSTRING(rest, LOCATE('<--!>', rest) + 5), '');
+    IF LOCATE('<==>', part) > 0 THEN
+      DELETE FROM tbl_mail_complement WHERE mrow = pmrow AND field = SUBSTRING_INDEX(part, '<==>', 1);
+      INSERT INTO tbl_mail_complement (mrow, field, value) VALUES (pmrow, SUBSTRING_INDEX(part, '<==>', 1), REPLACE(SUBSTRING(part, LOCATE('<==>', part) + 4), '#mysql_q#', ''''));
+    END IF;
+  END WHILE;
+END
+GO
+-- page_report_mission: a user's missions by post number (Tarikh the day, status_id the row whose status_to is its
+-- status) and the descriptions of the statuses.
+IF OBJECT_ID(N'tbl_missions') IS NULL
+CREATE TABLE tbl_missions (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    mail_no nvarchar(50) NULL,
+    post_number nvarchar(50) NULL,
+    Tarikh datetime NULL,
+    user_id nvarchar(50) NULL,
+    status_id nvarchar(50) NULL,
+    status_to nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_mail_status_def') IS NULL
+CREATE TABLE tbl_mail_status_def (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    mail_status_id int NULL,
+    status nvarchar(50) NULL,
+    description nvarchar(400) NULL
+)
+GO
+-- ws_mail.check_request_limit (MariaDB's dialect): a person's requests of a kind in a period (date_work its first day,
+-- date_end_work its last), their minutes in a day and in a month, and the official holidays of a period.
+DROP PROCEDURE IF EXISTS sp_request_view_comps_request
+GO
+CREATE PROCEDURE sp_request_view_comps_request(pprow varchar(20), pedate varchar(20), psdate varchar(20), prequest_id varchar(20)) READS SQL DATA
+SELECT request_id, sdate AS date_work, COALESCE(NULLIF(edate, ''), sdate) AS date_end_work FROM tbl_requests
+WHERE person_id = pprow AND kind_id = prequest_id AND mission <> 'rm' AND sdate >= LEFT(psdate, 10) AND sdate <= LEFT(pedate, 10) ORDER BY sdate
+GO
+DROP PROCEDURE IF EXISTS sp_request_view_comps_request_sum_date
+GO
+CREATE PROCEDURE sp_request_view_comps_request_sum_date(pprow varchar(20), pedate varchar(20), psdate varchar(20), prequest_id varchar(20)) READS SQL DATA
+SELECT SUM(TIME_TO_SEC(TIMEDIFF(etime, stime)) DIV 60) AS minutes FROM tbl_requests
+WHERE person_id = pprow AND kind_id = prequest_id AND mission <> 'rm' AND stime <> '' AND etime <> '' AND sdate >= LEFT(psdate, 10) AND sdate <= LEFT(pedate, 10)
+GO
+DROP PROCEDURE IF EXISTS sp_request_view_comps_request_mul
+GO
+CREATE PROCEDURE sp_request_view_comps_request_mul(pprow varchar(20), pedate varchar(20), psdate varchar(20), prequest_id varchar(20)) READS SQL DATA
+CALL sp_request_view_comps_request_sum_date(pprow, pedate, psdate, prequest_id)
+GO
+DROP PROCEDURE IF EXISTS sp_request_view_day_work
+GO
+CREATE PROCEDURE sp_request_view_day_work(psdate varchar(20), pedate varchar(20)) READS SQL DATA
+SELECT `date` AS sdate FROM TF_FreeDay WHERE `date` >= psdate AND `date` <= pedate

@@ -18,7 +18,7 @@ namespace TimeWork
             try // پایان مرخصی استفاده کرده است
             {
                 DataTable dt = MRCO.Select("select * from personal where " + personal.row + "='" + prow + "'");
-                DataTable dtm = MRCO.Select("select * from mail where " + mail.row + "='" + mrow + "'");
+                DataTable dtm = MRCO.Select("select * from " + mail.table_name + " where " + mail.row + "='" + mrow + "'");
                 string fish_id = dtm.Rows[0][mail.fish_id].ToString();
                 string mdate = dtm.Rows[0][mail.mdate].ToString();
                 string lastdate = dtm.Rows[0][mail.lastdate].ToString();
@@ -42,7 +42,7 @@ namespace TimeWork
                     {
                         string[] factors = cls_mail.time_offs_factor(code);
                         h = Convert.ToInt16(factors[0]);
-                        m = (class_management.LoadString(PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString(), "0/") == string.Empty) ? 0 : Convert.ToInt16(class_management.LoadString(PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString(), "0/"));
+                        m = (class_management.LoadString(PersianDate.Today, "0/") == string.Empty) ? 0 : Convert.ToInt16(class_management.LoadString(PersianDate.Today, "0/"));
                         j = (h == MR_by_fish.cls_year.factor0) ? MR_by_fish.cls_year.factor0 : h + MR_by_fish.cls_year.factor1;
                         MM = (m == 0) ? 0 : m + MR_by_fish.cls_year.factor2;
                         fdate = fdate.Substring(0, 4) + "/" + fdate.Substring(4, 2) + "/" + fdate.Substring(6, 2);
@@ -53,7 +53,7 @@ namespace TimeWork
                } 
                 else  //(code == null)مرخصی روزانه است
               {
-                int Tr = Convert.ToInt32(cls_person.number(PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString(), cls_person.number_kind.two_day));
+                int Tr = Convert.ToInt32(cls_person.number(PersianDate.Today, cls_person.number_kind.two_day));
                 if(mdate.IndexOf(cls_mail.absent_record)!=-1) //ثبت مرخصی درانتهای مزرعه فیش
                 {
                     string[] datess=new string[3];
@@ -67,7 +67,7 @@ namespace TimeWork
                 if (Tr<=lt_date) // مرخصی قبل از تاریخ پردازش می باشد 
                 {
                     if (cls_mail.refresh) { cls_mail.Refresh_intime(dt.Rows[0][personal.recording_code].ToString(), f_date, lt_date); cls_mail.refresh = false; } //ابتدا بررسی می شود اگر دستور بازپردازش داده شده ابتدا آن را انجام دهد. سپس مراحل دیگر را
-                    if (cls_person.final_cal_lok(dt.Rows[0][personal.recording_code].ToString(), PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString()))
+                    if (cls_person.final_cal_lok(dt.Rows[0][personal.recording_code].ToString(), PersianDate.Today))
                     {
                         double mor_baz = double.Parse(lastdate) - double.Parse(mdate);
                         string FF = MRCO.ExecuteScalar("select " + dimension.code + " from " + dimension.table_name + " where " + dimension.kind + "='" + dimension.mor_ksr + "' and " + dimension.computational + "='" + dimension.year + "'", dimension.code);
@@ -76,14 +76,14 @@ namespace TimeWork
                             mor_baz = double.Parse(lastdate) - (double.Parse(mdate) + 1);//اضافه شدن یک روزفقط در سال وفقط دربازگشت مرخصی
 
                         }
-                        int flg = MRCO.DoCommand("update mail set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
+                        int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
                                                                                                                                 "' where " + mail.row + "='" + mrow + "'");
                         PIO_obj_update(prow, mdate, lastdate);
                         cls_mail.page_branch_num pbn = new cls_mail.page_branch_num();
                         is_return = ResturnMoRK_num(int.Parse(fish_id), prow, mor_baz, personal.F_day_off_take, pbn, fdate, md, ld, f_date); // محاسبه و ثبت بازگشت مرخصی 
                         if (cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                         {
-                            int flag = MRCO.DoCommand("update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                            int flag = MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                             is_return = false;
                         }
                     } 
@@ -99,7 +99,7 @@ namespace TimeWork
                         {
                             if (dtm.Rows[0][mail.kind2].ToString() == cls_mail.KindMail.DayOff)
                             {
-                                int R1 = new MSSQL().DoCommand("update mail set " + mail.datax + "='" + 2 + "' where (" + mail.kind1 + "='" + dtm.Rows[0][mail.kind1].ToString() + "')and(" + mail.kind2 + "='" + cls_mail.KindMail.DayOff + "')and(" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + mdate + "')and(" + mail.lastdate + "='" + lastdate + "')");
+                                int R1 = new MSSQL().DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 2 + "' where (" + mail.kind1 + "='" + dtm.Rows[0][mail.kind1].ToString() + "')and(" + mail.kind2 + "='" + cls_mail.KindMail.DayOff + "')and(" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + mdate + "')and(" + mail.lastdate + "='" + lastdate + "')");
                                 ResturnMoRK(int.Parse(fish_id), dt.Rows[0][personal.recording_code].ToString(),
                                       day_period, personal.day_off);
                             }
@@ -152,7 +152,7 @@ namespace TimeWork
                       {
                           string[] factors = cls_mail.time_offs_factor(code);
                           int h = Convert.ToInt16(factors[0]);
-                          int m = (class_management.LoadString(PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString(), "0/") == string.Empty) ? 0 : Convert.ToInt16(class_management.LoadString(PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString(), "0/"));
+                          int m = (class_management.LoadString(PersianDate.Today, "0/") == string.Empty) ? 0 : Convert.ToInt16(class_management.LoadString(PersianDate.Today, "0/"));
                           int j = (h == MR_by_fish.cls_year.factor0) ? MR_by_fish.cls_year.factor0 : h + MR_by_fish.cls_year.factor1;
                           int MM = (m == 0) ? 0 : m + MR_by_fish.cls_year.factor2;
                           number = MR_by_fish.cls_return_year.develop_off(personal.day_off,
@@ -165,7 +165,7 @@ namespace TimeWork
                                                                     "' where " + mail.row + "='" + mrow + "'");
                       if ((number == 0 || Spar == "1") && cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                       {
-                          int flag = MRCO.DoCommand("update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                          int flag = MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                           is_return = false;
                       }
                       else is_return = (number == 0 || Spar == "1");
@@ -185,7 +185,7 @@ namespace TimeWork
                                                                     "' where " + mail.row + "='" + mrow + "'");
                     if ((number == 0 || Spar == "1") && cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                     {
-                        int flag = MRCO.DoCommand("update mail set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                        int flag = MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                         is_return = false;
                     }
                     else is_return = (number == 0 || Spar == "1");
@@ -195,7 +195,7 @@ namespace TimeWork
              } 
              else //daste sevom  سرآمد'تاریخ بازگشت '
              { 
-                 int flg = MRCO.DoCommand("update mail set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
+                 int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
                                                                     "' where " + mail.row + "='" + mrow + "'");
                  is_return = true;
              }
@@ -289,7 +289,7 @@ namespace TimeWork
                 int flag = obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + comment + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
                 int flge = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
                 int flge2 = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "='" + mail_row + "'");
-                message += cls_mail.cut_char[0] + mail_row + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString() + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.PersianDate.CurrentPersianDateTime.ShortDateString() + cls_mail.cut_char[0] + cls_mail.state.page;
+                message += cls_mail.cut_char[0] + mail_row + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.Today + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.Today + cls_mail.cut_char[0] + cls_mail.state.page;
                 cls_person.archive_cancel_kart(personal_row, fdate);
                 cancel_in_timework(mail_row, personal_row); //از مرخصی نفر دوم استفاده شده و بازگشت انجام گیرد
             }
@@ -305,6 +305,7 @@ namespace TimeWork
             cls_mail.refresh = true;
             return "1t";
         }
+#if MAIL_THREAD_MODEL // a second copy: the requester's withdrawal of a request is ws_mail.requests.cs's delete_mail, on the request (tbl_requests) that cartabl passes
         static public string delete_mail(string row, string delete_kind)
         {
             MSSQL obj_cls_connection = new MSSQL();
@@ -318,6 +319,7 @@ namespace TimeWork
             int flgn = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.state + "='" + cls_mail.state.cancel + "',"+mail.del_kind+"='"+delete_kind+"' where " + mail.Row + "='" + row + "'");
             return "1t";
         }
+#endif
         [WebMethod(EnableSession = true)]
         public string[] send_mission_report(string row , string data)
         {
@@ -341,7 +343,7 @@ namespace TimeWork
             if (row != "")
             {
                 string safe_row = sql_quote_escape(row);
-                DataTable dt = obj_cls_connection.Select("select * from " + mail.TableName + " where " + mail.Row + "='" + safe_row + "'" + "and" + mail.ltdate + " not in (select " + dimension.code + " from " + dimension.table_name + " where" + dimension.AllCondition(dimension.kind, dimension.profile) + ")");
+                DataTable dt = obj_cls_connection.Select("select * from " + mail.TableName + " where " + mail.Row + "='" + safe_row + "'" + " and " + mail.ltdate + " not in (select " + dimension.code + " from " + dimension.table_name + " where" + dimension.AllCondition(dimension.kind, dimension.profile) + ")");
                 string personal_row = dt.Rows[0][mail.personal_row].ToString();
                 string fdate = dt.Rows[0][weekdays.fdate].ToString();
                 int flag = obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + sql_quote_escape(score) + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");

@@ -304,5 +304,105 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("a trip", outbox(a, ""));
             }
         }
+
+        static string inbox(HttpClient c)
+        {
+            return LoginTests.post(c, "cartabl.aspx/search_inbox", "{\"request_kind_id\":\"0\",\"sdate\":\"1403/05/01\",\"edate\":\"1403/05/31\"}");
+        }
+
+        [Fact]
+        public void a_receiver_rejects_a_request_from_the_inbox_and_the_requester_reads_why()
+        {
+            int asker = person("rejected asker"), boss = person("rejecting boss");
+            using (var c = admin())
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_reciver_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+            int id = request(asker);
+            using (var a = user_of(asker))
+                LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}");
+            using (var b = user_of(boss))
+            {
+                string row = System.Text.RegularExpressions.Regex.Match(inbox(b), "\\\\\"row\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"request_id\\\\\":\\\\\"" + id + "\\\\\"").Groups[1].Value;
+                Assert.NotEqual("", row);
+                Assert.Contains("^" + row + "^", LoginTests.post(b, "ws_mail.asmx/save_cancel", "{\"mbrow\":\"" + row + "\",\"comment\":\"not this month\"}"));
+                Assert.DoesNotContain("a trip", inbox(b));
+            }
+            using (var a = user_of(asker))
+            {
+                string list = outbox(a, "");
+                Assert.Contains("رد شده (پاسخ داده شده)", list);
+                Assert.Contains("not this month", list);
+            }
+        }
+
+        [Fact]
+        public void a_request_of_a_closed_month_is_not_rejected()
+        {
+            int asker = person("closed asker"), boss = person("closed boss");
+            using (var c = admin())
+                LoginTests.post(c, "user_reciver_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}");
+            db().DoCommand("INSERT INTO tblLimitCheckDate (MonthYear, MonthNo) SELECT 1399, 1 FROM users WHERE NOT EXISTS (SELECT 1 FROM tblLimitCheckDate WHERE MonthYear = 1399 AND MonthNo = 1) LIMIT 1");
+            int id = Convert.ToInt32(db().Select("INSERT INTO tbl_requests (person_id, request_sender_person_id, kind_id, request_kind_id, d_date, p_date, sdate, mail_body) OUTPUT INSERTED.request_id VALUES (@p, @p, 1, 3, '1403/05/10', '1403/05/10', '1399/01/20', N'closed')", "@p", asker).Rows[0][0]);
+            using (var a = user_of(asker))
+                LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}");
+            string row = db().Select("SELECT [row] FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows[0][0].ToString();
+            using (var b = user_of(boss))
+            {
+                // the answer is in the older pages' letters (Uni2Ansi)
+                Assert.Contains(row + " : ماه اين درخواست بسته شده است", LoginTests.post(b, "ws_mail.asmx/save_cancel", "{\"mbrow\":\"" + row + "\",\"comment\":\"x\"}"));
+                Assert.Contains("closed", inbox(b));
+            }
+        }
+
+        [Fact]
+        public void a_request_is_viewed_with_the_fields_completed_by_hand()
+        {
+            int asker = person("viewed asker");
+            int id = request(asker);
+            using (var a = user_of(asker))
+            {
+                Assert.Equal("{\"d\":\"+++\"}", LoginTests.post(a, "page_view_mail.aspx/save_complement", "{\"mrow\":\"" + id + "\",\"data\":\"place|Tabriz,note|it's far\"}"));
+                LoginTests.post(a, "page_view_mail.aspx/save_complement", "{\"mrow\":\"" + id + "\",\"data\":\"place|Shiraz\"}");
+                string view = LoginTests.post(a, "page_view_mail.aspx/load", "{\"mrow\":\"" + id + "\",\"kind\":\"outbox\"}");
+                Assert.Contains("a trip", view);
+                Assert.Contains("{\\\"field\\\":\\\"place\\\",\\\"value\\\":\\\"Shiraz\\\"}", view);
+                Assert.DoesNotContain("Tabriz", view);
+                Assert.Contains("it\\u0027s far", view);
+                Assert.Contains("درخواست پیدا نشد", LoginTests.post(a, "page_view_mail.aspx/load", "{\"mrow\":\"0\",\"kind\":\"outbox\"}"));
+            }
+        }
+
+        [Fact]
+        public void the_mission_report_finds_a_users_missions_by_post_number()
+        {
+            string mark = "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = admin())
+            {
+                db().DoCommand("INSERT INTO tbl_missions (mail_no, post_number, Tarikh, user_id, status_id) SELECT '1', @p, '2024-08-02', user_id, '0' FROM users WHERE user_name = 'admin'", "@p", mark);
+                Assert.Contains("شماره پست جستجو", LoginTests.post(c, "page_report_mission.aspx/search", "{\"custom\":1,\"sdate\":\"\",\"edate\":\"\",\"mail_status_id\":\"0\",\"request\":\"\"}"));
+                string found = LoginTests.post(c, "page_report_mission.aspx/search", "{\"custom\":1,\"sdate\":\"2024/08/01\",\"edate\":\"2024/08/31\",\"mail_status_id\":\"0\",\"request\":\"" + mark + "\"}");
+                Assert.Contains(mark, found);
+                Assert.DoesNotContain(mark, LoginTests.post(c, "page_report_mission.aspx/search", "{\"custom\":1,\"sdate\":\"2024/09/01\",\"edate\":\"2024/09/30\",\"mail_status_id\":\"0\",\"request\":\"" + mark + "\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_deputy_is_chosen_from_the_routing_and_not_twice_unless_forced()
+        {
+            int asker = person("deputy asker"), first = person("deputy one"), second = person("deputy two");
+            using (var c = admin())
+            {
+                foreach (int r in new[] { first, second })
+                    LoginTests.post(c, "user_reciver_new.aspx/save",
+                        "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + r + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}");
+                db().DoCommand("INSERT INTO agents_requests (prow, rprow, request_id, sdate, edate) VALUES (0, @d, '1', '1403/01/01', '1403/01/02')", "@d", first);
+                string free = LoginTests.post(c, "ws_mail.asmx/load_janeshin", "{\"prow\":" + asker + ",\"force\":0}");
+                Assert.Contains("deputy two", free);
+                Assert.DoesNotContain("deputy one", free);
+                Assert.Contains("deputy one", LoginTests.post(c, "ws_mail.asmx/load_janeshin", "{\"prow\":" + asker + ",\"force\":1}"));
+                Assert.Contains("گردش کاری تعریف نشده", LoginTests.post(c, "ws_mail.asmx/load_janeshin", "{\"prow\":" + person("no routing") + ",\"force\":0}"));
+            }
+        }
 }
 }
