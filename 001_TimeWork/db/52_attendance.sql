@@ -331,3 +331,8 @@ CREATE TABLE tbl_day_option_value (
     end_min int NULL
 )
 GO
+-- the daily review's report columns of the first user (under the name the login keeps as options.user_name):
+-- no extra day columns and no month sums chosen yet
+IF NOT EXISTS (SELECT 1 FROM tbl_user_report r JOIN users u ON u.name = r.user_name WHERE u.user_id = 1)
+INSERT INTO tbl_user_report (user_name, sub_cols, sum_cols) SELECT name, N'', N'' FROM users WHERE user_id = 1
+GO

@@ -16,6 +16,8 @@ namespace TimeWork
         {
             #region init
             cancel = false;
+            date_st = slash_date(date_st);
+            date_en = slash_date(date_en);
 
             if (options.no_fdate)
                 FDate = options.option_all;
@@ -307,6 +309,7 @@ namespace TimeWork
                 insert_row_mah(); // Save insert table
             }
             sql.Disconnect();
+            write_month_file(date_st, date_en);
             // Progress is set to 1000 only at the very end, after saving, so a watcher sees
             // completion only once everything is stored.
             Progress = 1000;

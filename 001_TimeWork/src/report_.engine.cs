@@ -49,7 +49,38 @@ namespace TimeWork
 
         /// <summary>Columns of dt_roz, one row a person a day.</summary>
         static readonly string[] roz_columns = ("prow pid name date dow shift_id shift_name free_day times presence presence_in_shift da se gheybat otall " +
-            "tatilkari jomekari memo_day_ cname_day_ sign minute").Split(' ');
+            "tatilkari jomekari memo_day_ cname_day_ sign minute " + review_columns).Split(' ');
+
+        /// <summary>
+        /// The columns of a day that the daily review (ZalleRex/page_attendance) reads: the date, the day's name, the
+        /// shift's number, the kind of day (1 a work day, 2 a free day: the program's choice), the number of records,
+        /// the permits the page writes, the shift's start and end, and per pair k (1..6) the entry in_k and exit outk
+        /// as HH:mm, their time values (_time, _min), device (_dev) and device name (_dev_name). Times are time values.
+        /// </summary>
+        static string review_columns { get { return "date_of day ghshift day_kind cnt_tr permits 11from_otg 12to_otg" + pair_columns(); } }
+
+        static string pair_columns()
+        {
+            string s = "";
+            for (int k = 1; k <= 6; k++)
+                foreach (string f in new[] { "in_" + k, "out" + k })
+                    s += " " + f + " " + f + "_time " + f + "_min " + f + "_dev " + f + "_dev_name";
+            return s;
+        }
+
+        /// <summary>The values of review_columns for day d of shift shid, free or not, with its records rec and the shift's start st and end en.</summary>
+        static object[] review_values(string d, int shid, bool free, DataRow[] rec, int st, int en)
+        {
+            List<object> v = new List<object> { d, utility.get_day_name(d), shid, free ? 2 : 1, rec.Length, "", st, en };
+            for (int i = 0; i < 12; i++)
+            {
+                if (i >= rec.Length) { v.AddRange(new object[] { "", "", "", "", "" }); continue; }
+                int t = fnc.cint(rec[i]["time"]);
+                string dev = rec[i].Table.Columns.Contains("machine_id") ? fnc.cstr(rec[i]["machine_id"]) : "";
+                v.AddRange(new object[] { fnc.minute_to_time(t - date_to_tv(d, "yyyy/MM/dd")), t, t, dev, "" });
+            }
+            return v.ToArray();
+        }
 
         private DataTable dt_person_shift = new DataTable();
         private List<object[]> roz_rows = new List<object[]>();
@@ -69,7 +100,9 @@ namespace TimeWork
             foreach (string c in mah_columns) dt_mah.Columns.Add(c);
             foreach (string c in roz_columns) dt_roz.Columns.Add(c);
             foreach (string c in ("ni pid name date date1 time1 time2 lenght_text timevalue1 timevalue2 lenghtvalue detail kind prow shift_id data kind_id date_m " +
-                "type value description outinreport orderinreport row_row pr_date time_start time_end minute comment").Split(' '))
+                "type value description outinreport orderinreport row_row pr_date time_start time_end minute comment " +
+                // the daily review's columns of a sub-report row: the kind of permit it shows, its date and times, the permit's text
+                "kind_sub date_of from_time to_time permit").Split(' '))
                 dt_sub_rep.Columns.Add(c, c.EndsWith("inreport") ? typeof(int) : typeof(string));
         }
 
@@ -334,9 +367,11 @@ namespace TimeWork
                 PsumMonth.cnt_month_day++;
                 if (rec.Length > 0) PsumMonth.cnt_day_taradod++;
 
-                roz_rows.Add(new object[] { prow, pid, dr_mah["name"], d, pday.dow, shid, shift_.name, free ? 1 : 0, times,
+                List<object> day_row = new List<object> { prow, pid, dr_mah["name"], d, pday.dow, shid, shift_.name, free ? 1 : 0, times,
                     pday.presence_all, pday.presence_in_shift, pday.da, pday.se, pday.gheybat, pday.otall, pday.tatilkari, pday.jomekari, "", "",
-                    leave_taken > 0 ? "-" : "", leave_taken > 0 ? leave_taken.ToString() : "" });
+                    leave_taken > 0 ? "-" : "", leave_taken > 0 ? leave_taken.ToString() : "" };
+                day_row.AddRange(review_values(d, shid, free, rec, st, en));
+                roz_rows.Add(day_row.ToArray());
             }
         }
 
@@ -488,6 +523,31 @@ namespace TimeWork
         {
             s = (s ?? "").Trim().ToLowerInvariant();
             return s == "1" || s == "true" || s == "yes" || s == "y" || s == "بله";
+        }
+
+        /// <summary>A date given as a whole number yyyyMMdd (the daily review's form) as yyyy/MM/dd; other text as it is.</summary>
+        static string slash_date(string date)
+        {
+            long n;
+            if (date != null && date.Length == 8 && long.TryParse(date, out n))
+                return date.Substring(0, 4) + "/" + date.Substring(4, 2) + "/" + date.Substring(6, 2);
+            return date;
+        }
+
+        /// <summary>
+        /// When run has covered a whole month, its month file yyyy/MM.tdb under the working directory, which the
+        /// daily review (ZalleRex/page_attendance) looks for before it runs that month: the first and the last day
+        /// as whole numbers yyyyMMdd and the number of days, one line each. The program chose this form.
+        /// </summary>
+        void write_month_file(string sdate, string edate)
+        {
+            int y, m, d, y2, m2, d2;
+            fnc.split_date(sdate, out y, out m, out d);
+            fnc.split_date(edate, out y2, out m2, out d2);
+            int days = fnc.month_days(y, m);
+            if (d != 1 || y2 != y || m2 != m || d2 != days) return;
+            System.IO.Directory.CreateDirectory(y.ToString());
+            System.IO.File.WriteAllLines(y + "/" + m.ToString("00") + ".tdb", new[] { sdate.Replace("/", ""), edate.Replace("/", ""), days.ToString() });
         }
 
         /// <summary>One person's days from sdate to edate: run with per-day rows, so dt_roz holds them.</summary>

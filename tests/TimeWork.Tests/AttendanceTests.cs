@@ -196,5 +196,26 @@ namespace TimeWork.Tests
                 Assert.Contains("تاریخ", LoginTests.post(c, "page_delay_snap_list.aspx/search", "{\"data\":\"from:1405/04/30;to:1405/04/01\"}"));
             }
         }
+    
+
+        [Fact]
+        public void the_daily_review_shows_the_days_of_a_month_the_engine_has_run()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string row = person(prow);
+            using (HttpClient c = login())
+            {
+                string review = "{\"prow\":" + row + ",\"year\":1390,\"month\":1}";
+                Assert.Contains("!#dirdb!#", LoginTests.post(c, "ZalleRex/page_attendance.aspx/get_reports", review));   // a month never run
+
+                add(c, prow, "1405/05/03", "08:30", "16:00");
+                // the month's report over the whole month leaves its month file, which the review reads first
+                LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/05/01-1405/05/31\",\"prow\":\"" + row + "\"}");
+                string rep = LoginTests.post(c, "ZalleRex/page_attendance.aspx/get_reports", review.Replace("1390", "1405").Replace(":1}", ":5}"));
+                Assert.Contains("\"14050501\",\"14050531\"", rep);
+                Assert.Matches("\\\\\"date_of\\\\\":\\\\\"1405/05/03\\\\\"[^}]*\\\\\"day_kind\\\\\":\\\\\"1\\\\\",\\\\\"cnt_tr\\\\\":\\\\\"2\\\\\"[^}]*\\\\\"in_1\\\\\":\\\\\"08:30\\\\\"", rep);
+                Assert.Matches("\\\\\"date\\\\\":\\\\\"1405/05/03\\\\\"[^}]*\\\\\"da\\\\\":\\\\\"30\\\\\"", rep);   // 30 minutes late
+            }
+        }
     }
 }

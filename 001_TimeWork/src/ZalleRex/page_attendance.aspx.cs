@@ -103,7 +103,8 @@ namespace ZalleRex
             dataTable1 = fn_public.GetDataTable(mssqlOperator, "select * from tb_tmmshindr where prw=" + prow.ToString());
             dat.init();
             dat.da_today = options.current_day_taradod_naghes;
-            dat.run("", date_from, date_to, dataTable1, false, false, false);
+            // the days are read below, and run keeps them in dt_roz when asked for the day figures (save_day_)
+            dat.run("", date_from, date_to, dataTable1, false, false, true);
             if (dat.dt_roz == null)
             {
                 string[] res0 = new string[2];
