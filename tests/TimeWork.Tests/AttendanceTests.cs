@@ -209,12 +209,15 @@ namespace TimeWork.Tests
                 Assert.Contains("!#dirdb!#", LoginTests.post(c, "ZalleRex/page_attendance.aspx/get_reports", review));   // a month never run
 
                 add(c, prow, "1405/05/03", "08:30", "16:00");
+                // a daily permission given on a day as the review posts it (its date_of) shows on that day
+                Assert.Contains("done", LoginTests.post(c, "ZalleRex/page_attendance.aspx/permission_daily", "{\"data\":\"" + row + "|14050504|1|x\"}"));
                 // the month's report over the whole month leaves its month file, which the review reads first
                 LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/05/01-1405/05/31\",\"prow\":\"" + row + "\"}");
                 string rep = LoginTests.post(c, "ZalleRex/page_attendance.aspx/get_reports", review.Replace("1390", "1405").Replace(":1}", ":5}"));
                 Assert.Contains("\"14050501\",\"14050531\"", rep);
-                Assert.Matches("\\\\\"date_of\\\\\":\\\\\"1405/05/03\\\\\"[^}]*\\\\\"day_kind\\\\\":\\\\\"1\\\\\",\\\\\"cnt_tr\\\\\":\\\\\"2\\\\\"[^}]*\\\\\"in_1\\\\\":\\\\\"08:30\\\\\"", rep);
+                Assert.Matches("\\\\\"date_of\\\\\":\\\\\"14050503\\\\\"[^}]*\\\\\"day_kind\\\\\":\\\\\"1\\\\\",\\\\\"cnt_tr\\\\\":\\\\\"2\\\\\"[^}]*\\\\\"in_1\\\\\":\\\\\"08:30\\\\\"", rep);
                 Assert.Matches("\\\\\"date\\\\\":\\\\\"1405/05/03\\\\\"[^}]*\\\\\"da\\\\\":\\\\\"30\\\\\"", rep);   // 30 minutes late
+                Assert.Matches("\\\\\"date_of\\\\\":\\\\\"14050504\\\\\"[^}]*day_off", rep);
             }
         }
     }

@@ -84,7 +84,7 @@ namespace ZalleRex
                 msg = "لطفا دوباره وارد شوید.";
                 return false;
             }
-            return user.check_access(prow, "", date, out msg);
+            return user.check_access(prow, "", report_.slash_date(date), out msg);
         }
 
         /// <summary>The date and the "date HH:mm" text of a time value.</summary>
@@ -165,11 +165,11 @@ namespace ZalleRex
             return html;
         }
 
-        /// <summary>The day of person prow is carried on (hm, the hour it runs to) into the next day.</summary>
+        /// <summary>The day of person prow is carried on (hm, the hour it runs to) into the next day, kept in the form of date.</summary>
         public static void Set_date_manage(string prow, string date, string hm, string title, string kind)
         {
             new MSSQL().DoCommand("insert into tb_days_off_per (prw, date_off, date_on, kind_off, title) values (@p, @d, @n, @k, @t)",
-                "@p", fnc.cint(prow), "@d", date, "@n", fnc.NextDay(date), "@k", fnc.cint(kind), "@t", title + " " + hm);
+                "@p", fnc.cint(prow), "@d", date, "@n", fnc.NextDay(report_.slash_date(date)).Replace("/", date.Contains("/") ? "/" : ""), "@k", fnc.cint(kind), "@t", title + " " + hm);
         }
 
         /// <summary>Clock record gh: [0] its id ("-" when there is none), [1] its date, [2] its time.</summary>
@@ -211,10 +211,10 @@ namespace ZalleRex
             return "done";
         }
 
-        /// <summary>Person prow works shift new_shid on date (old_shid, the shift it had); "done".</summary>
+        /// <summary>Person prow works shift new_shid on date (yyyyMMdd as the review posts it, or yyyy/MM/dd; old_shid, the shift it had); "done".</summary>
         public static string change_shift(int prow, string date, int new_shid, int old_shid, int nobat)
         {
-            new MSSQL().DoCommand("insert into person_shift (prow, shift_id, sdate, edate) values (@p, @s, @d, @d)", "@p", prow, "@s", new_shid, "@d", date);
+            new MSSQL().DoCommand("insert into person_shift (prow, shift_id, sdate, edate) values (@p, @s, @d, @d)", "@p", prow, "@s", new_shid, "@d", report_.slash_date(date));
             return "done";
         }
 
