@@ -55,10 +55,10 @@ namespace TimeWork
         /// The columns of a day that the daily review (ZalleRex/page_attendance) reads: the date (a whole number
         /// yyyyMMdd, the form the page compares and posts back), the day's name, the
         /// shift's number, the kind of day (1 a work day, 2 a free day: the program's choice), the number of records,
-        /// the permits the page writes, the shift's start and end, and per pair k (1..6) the entry in_k and exit outk
+        /// the permits the page writes, the shift's start and end, the minutes to work (0 on a free day), and per pair k (1..6) the entry in_k and exit outk
         /// as HH:mm, their time values (_time, _min), device (_dev) and device name (_dev_name). Times are time values.
         /// </summary>
-        static string review_columns { get { return "date_of day ghshift day_kind cnt_tr permits 11from_otg 12to_otg" + pair_columns(); } }
+        static string review_columns { get { return "date_of day ghshift day_kind cnt_tr permits 11from_otg 12to_otg 17hrs_to_work" + pair_columns(); } }
 
         static string pair_columns()
         {
@@ -72,7 +72,7 @@ namespace TimeWork
         /// <summary>The values of review_columns for day d of shift shid, free or not, with its records rec and the shift's start st and end en.</summary>
         static object[] review_values(string d, int shid, bool free, DataRow[] rec, int st, int en)
         {
-            List<object> v = new List<object> { d.Replace("/", ""), utility.get_day_name(d), shid, free ? 2 : 1, rec.Length, "", st, en };
+            List<object> v = new List<object> { d.Replace("/", ""), utility.get_day_name(d), shid, free ? 2 : 1, rec.Length, "", st, en, free ? 0 : en - st };
             for (int i = 0; i < 12; i++)
             {
                 if (i >= rec.Length) { v.AddRange(new object[] { "", "", "", "", "" }); continue; }
