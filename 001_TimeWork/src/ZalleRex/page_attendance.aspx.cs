@@ -495,7 +495,7 @@ namespace ZalleRex
             if (type_shd == "0")
             {
                 if (next_date == date)
-                    date = fnc.NextDay(date);
+                    date = fnc.NextDay(report_.slash_date(date)).Replace("/", "");
                 else
                 {
                     string shift_code = holi_el;

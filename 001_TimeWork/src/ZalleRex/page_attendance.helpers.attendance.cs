@@ -172,13 +172,13 @@ namespace ZalleRex
                 "@p", fnc.cint(prow), "@d", date, "@n", fnc.NextDay(report_.slash_date(date)).Replace("/", date.Contains("/") ? "/" : ""), "@k", fnc.cint(kind), "@t", title + " " + hm);
         }
 
-        /// <summary>Clock record gh: [0] its id ("-" when there is none), [1] its date, [2] its time.</summary>
+        /// <summary>Clock record gh: [0] its id ("-" when there is none), [1] its date (yyyyMMdd, the review's form), [2] its time.</summary>
         public static string[] atn_use(int gh)
         {
             DataTable dt = new MSSQL().Select("select id, date, time from history where id = @id", "@id", gh);
             if (dt.Rows.Count == 0) return new[] { "-", "", "" };
             int tv = fnc.cint(dt.Rows[0]["time"]);
-            return new[] { fnc.cstr(dt.Rows[0]["id"]), fnc.cstr(dt.Rows[0]["date"]), fnc.minute_to_time(tv % 1440) };
+            return new[] { fnc.cstr(dt.Rows[0]["id"]), fnc.cstr(dt.Rows[0]["date"]).Replace("/", ""), fnc.minute_to_time(tv % 1440) };
         }
 
         /// <summary>The day of person prow ends at end_min (minutes): its option row holds it.</summary>
