@@ -27,7 +27,7 @@ namespace TimeWork
                     row = i;
             if (row == -1)
             {
-                string stock = new MSSQL().ExecuteScalar("select coalesce(sum(amount), 0) from tbl_food_material_incdec where food_material_id = " + gFS.I(food_id));
+                string stock = new MSSQL().Select("select coalesce(sum(amount), 0) from tbl_food_material_incdec where food_material_id = @id", "@id", gFS.I(food_id)).Rows[0][0].ToString();
                 row = dataGridView1.Rows.Add(food_id, ",", material["code"].ToString(), material["name"].ToString(), material["unit"].ToString(), "", stock, material["vahed"].ToString(), material["description"].ToString());
             }
             string meals = Convert.ToString(dataGridView1["meals", row].Value);

@@ -246,7 +246,9 @@ namespace TimeWork
             sessionCollection = "گزارش دریافت ژتون";
             frm_PrintPreview frmShow = new frm_PrintPreview();
             // Prints whatever resultGrid holds at this moment, so a view must be run first.
-            frmShow.set_grid(resultGrid, "", "", "", sessionCollection, rootId, "", false);
+#if OBFUSCATED_LOOKUPS
+            Builder.ShowReport(frmShow, resultGrid, "", "", "", sessionCollection, rootId, "", false);
+#endif
         }
 
         //-------------------------------------

@@ -38,17 +38,15 @@ namespace TimeWork
         public frm_talvevo_message_list()
         {
             InitializeComponent();
-#if OBFUSCATED_LOOKUPS
             FunctionList.DisposeConfig(this);
-#endif
         }
 
         void frm_talvevo_message_list_Load(object a, System.EventArgs b)
         {
-            MSSQL gzx = new MSSQL();
+            OutlineProvider gzx = new OutlineProvider();
             // Single quotes in the user id are doubled so the value stays inside the SQL string
             // literal.
-            DataTable ack = gzx.Select("SELECT * FROM tblTalvevoMessages WHERE recieverUserID='" + ("" + user.prow).Replace("'", "''") + "' ORDER BY foralltime, lastLine DESC");
+            DataTable ack = gzx.gze("SELECT * FROM tblTalvevoMessages WHERE recieverUserID='" + ("" + user.prow).Replace("'", "''") + "' ORDER BY foralltime, lastLine DESC");
             dgv.DataSource = ack;
             dgv.Columns["lastLine"].Visible = false;
             for (int Counter = 0; Counter < dgv.Rows.Count; Counter++) {
@@ -72,7 +70,7 @@ namespace TimeWork
                 DialogResult dr = frm.show(dgv["filterHeader", e.RowIndex].Value.ToString(), dgv["nextFilter", e.RowIndex].Value.ToString());
                 if (dr == DialogResult.OK)//حواله کردن نامه
                 {
-                    MSSQL gzx = new MSSQL();
+                    OutlineProvider gzx = new OutlineProvider();
                     // Only unread rows ("0") are stamped and saved. Reopening a message that is
                     // already read writes nothing, so its first read time is kept.
                     if (dgv["lastLine", e.RowIndex].Value.ToString() == "0")// 0=new //1=old
@@ -86,7 +84,7 @@ namespace TimeWork
                         Refresh();
                         // The row is found by its childKeywords value, with single quotes doubled.
                         // Every row sharing that value is marked read with the same timestamp.
-                        gzx.DoCommand("UPDATE tblTalvevoMessages SET lastLine=1, optionsInitialized='" + fnc.date_shamsi() + " " + fnc.FTime() + "' WHERE childKeywords='" + dgv["childKeywords", e.RowIndex].Value.ToString().Replace("'", "''") + "'", false);
+                        gzx.DisposeConfig("UPDATE tblTalvevoMessages SET lastLine=1, optionsInitialized='" + fnc.date_shamsi() + " " + fnc.FTime() + "' WHERE childKeywords='" + dgv["childKeywords", e.RowIndex].Value.ToString().Replace("'", "''") + "'", false);
                     }
                 }
             }

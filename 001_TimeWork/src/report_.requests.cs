@@ -18,7 +18,8 @@ namespace TimeWork
             dt_freeDay = new MSSQL().Select("select " + column + " as [date] from " + table);
         }
 
-        /// <summary>Readies the report for a page's list (page, list): the official holidays (TF_FreeDay) that check_free_day_rasmi knows.</summary>
+        /// <summary>Loads the official holidays (TF_FreeDay) that check_free_day_rasmi knows, which cartabl's list marks;
+        /// its arguments (the page and its list) are unused by this program.</summary>
         public void InitialReport(string page, string list)
         {
             load_holidays("TF_FreeDay", "date");

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 
 namespace TimeWork
 {
@@ -27,13 +28,13 @@ namespace TimeWork
         }
 
         /// <summary>
-        /// The status of each person that person_query selects (its first column: people.row) on date
+        /// The status of each person that person_query (with Persons.parameters) selects (its first column: people.row) on date
         /// between start_time and end_time: person_id, person_code, name, family, group_name, code and
         /// sub_code (the moment report's own status when it has no code of its own).
         /// </summary>
         public DataTable GetDailyReport(string person_query, string date, string start_time, string end_time)
         {
-            DataTable persons = new MSSQL().Select(person_query);
+            DataTable persons = new MSSQL().Select(person_query, Persons.parameters ?? new object[0]);
             List<string> rows = new List<string>();
             foreach (DataRow p in persons.Rows) rows.Add(p[0].ToString());
             DataTable moment = CheckShift(string.Join(",", rows), date, start_time, end_time, true);
@@ -79,11 +80,15 @@ namespace TimeWork
         /// <summary>The members of group employed at some time between sdate and edate.</summary>
         public static string GetQuery(string sdate, string edate, string group_id, user.access_kind kind)
         {
-            return "SELECT p.[row] FROM people p WHERE p.[row] IN (" + user.get_access_prow(kind) + ")"
-                + " AND p.[row] IN (SELECT prow FROM group_person WHERE group_id = '" + group_id.Replace("'", "''") + "')"
-                + " AND (p.org_start_date = '' OR p.org_start_date <= '" + edate.Replace("'", "''") + "')"
-                + " AND (p.org_end_date = '' OR p.org_end_date >= '" + sdate.Replace("'", "''") + "')";
+            parameters = new object[] { "@group", group_id, "@sdate", sdate, "@edate", edate };
+            return "SELECT p.[row] FROM people p WHERE p.[row] IN (" + string.Join(",", user.get_access_prow(kind).Split(',').Select(fnc.cint)) + ")"
+                + " AND p.[row] IN (SELECT prow FROM group_person WHERE group_id = @group)"
+                + " AND (p.org_start_date = '' OR p.org_start_date <= @edate)"
+                + " AND (p.org_end_date = '' OR p.org_end_date >= @sdate)";
         }
+
+        /// <summary>The values of the last query's @group, @sdate and @edate, which GetDailyReport runs it with.</summary>
+        [System.ThreadStatic] public static object[] parameters;
 
         /// <summary>The members of group employed on date.</summary>
         public static string GetActiveQuery(string group_id, string date, user.access_kind kind)

@@ -1,4 +1,6 @@
 using System.Data;
+using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace TimeWork
 {
@@ -18,13 +20,15 @@ namespace TimeWork
 
         /// <summary>
         /// The sections (Section: id, title, parent_id) that meet where, in order. where names the parent
-        /// as {parent_id}; a comma list of parents (user.parent_section) reads as any of them.
+        /// as {parent_id}; a comma list of parents (user.parent_section) reads as any of them. order is column names
+        /// (with asc/desc), else id.
         /// </summary>
         public static DataTable get_sections(string where, string parent, string order)
         {
+            parent = string.Join(",", (parent ?? "").Split(',').Select(fnc.cint));
             string condition = where.Replace("={parent_id}", " in (" + parent + ")").Replace("{parent_id}", parent);
             return new MSSQL().Select("select * from (select code as id, sec_name as title, section_id as parent_id from Section) s where "
-                + condition + " order by " + order);
+                + condition + " order by " + (Regex.IsMatch(order, @"^[\w, ]+$") ? order : "id"));
         }
 
         /// <summary>date1 comes after date2.</summary>

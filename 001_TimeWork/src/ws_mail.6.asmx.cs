@@ -14,6 +14,12 @@ namespace TimeWork
         {
             string[] ret = new string[2];
             string acts = "";
+            if (!user.signed_in)
+            {
+                ret[0] = "1";
+                ret[1] = "ابتدا وارد سیستم شوید";
+                return ret;
+            }
             if (mbrow.IndexOf("M/") == 0)
             {
                 mbrow = mbrow.Substring(2);
@@ -25,11 +31,11 @@ namespace TimeWork
             DataTable dtG = new DataTable();
             if (options.opt_workflow)
             {
-                dtG = msSQL.Select("SELECT * FROM productions_rows WHERE work_flow=1 AND pcode='" + sql_escape(mbrow) + "' AND r_send=0");
+                dtG = msSQL.Select("SELECT * FROM productions_rows WHERE work_flow=1 AND pcode='" + sql_escape(mbrow) + "' AND r_send=0" + " AND reciver=@me", "@me", user.prow);
             }
             else
             {
-                dtG = msSQL.Select("SELECT * FROM productions_rows WHERE work_flow=0 AND pcode='" + sql_escape(mbrow) + "' AND r_send=0");
+                dtG = msSQL.Select("SELECT * FROM productions_rows WHERE work_flow=0 AND pcode='" + sql_escape(mbrow) + "' AND r_send=0" + " AND reciver=@me", "@me", user.prow);
             }
             DataTable drow_reciver_original = msSQL.Select("SELECT * FROM productions_rows WHERE pcode='" + sql_escape(mbrow) + "'");
             string person_code = user.prow;

@@ -12,6 +12,8 @@ namespace TimeWork
         /// </summary>
         public string send_mail(string mrow, string prow_reciver)
         {
+            if (!user.signed_in)
+                return "ابتدا وارد سیستم شوید";
             MSSQL ms = new MSSQL();
             DataTable dt = ms.Select("select * from tbl_requests where request_id = @r", "@r", fnc.cint(mrow));
             if (dt.Rows.Count == 0)
@@ -33,15 +35,18 @@ namespace TimeWork
         }
 
         /// <summary>
-        /// Withdraws the request row (cartabl): it leaves the lists (mission 'rm') with the kind of deletion; a request
+        /// Withdraws the request row (cartabl) that the signed-in user filed: it leaves the lists (mission 'rm') with the kind of deletion; a request
         /// that a receiver has already answered is held, and the answer names it.
         /// </summary>
         static public string delete_mail(string row, string delete_kind)
         {
+            if (!user.signed_in)
+                return "ابتدا وارد سیستم شوید";
             MSSQL ms = new MSSQL();
             if (ms.Select("select row from productions_rows where pcode = @r and date_accept is not null", "@r", row).Rows.Count > 0)
                 return "درخواست پاسخ داده شده است و حذف نمی شود: " + row;
-            ms.DoCommand("update tbl_requests set mission = 'rm', del_kind = @k where request_id = @r", "@k", delete_kind, "@r", fnc.cint(row));
+            if (ms.DoCommand("update tbl_requests set mission = 'rm', del_kind = @k where request_id = @r and request_sender_person_id = @me", "@k", delete_kind, "@r", fnc.cint(row), "@me", user.prow) == 0)
+                return "درخواست پیدا نشد";
             return "1t";
         }
     }
