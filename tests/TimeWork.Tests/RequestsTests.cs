@@ -305,6 +305,28 @@ namespace TimeWork.Tests
             }
         }
 
+        [Fact]
+        public void only_its_receiver_accepts_a_request_and_only_its_requester_withdraws_it()
+        {
+            int asker = person("guarded asker"), boss = person("guarded boss"), stranger = person("stranger");
+            using (var c = admin())
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_reciver_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+            int id = request(asker);
+            string accept = "{\"mbrow\":\"" + id + "\",\"comment\":\"ok\"}";
+            using (var a = user_of(asker))
+            using (var s = user_of(stranger))
+            using (var nobody = new HttpClient())
+            {
+                Assert.Contains("1 گیرنده ارسال شد", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
+                Assert.Contains("ابتدا وارد سیستم شوید", LoginTests.post(nobody, "ws_mail.asmx/save_accept", accept));
+                Assert.Equal("{\"d\":[\"0\",\"\"]}", LoginTests.post(s, "ws_mail.asmx/save_accept", accept));
+                Assert.Equal(0, db().Select("SELECT row FROM productions_rows WHERE pcode = @r AND date_accept IS NOT NULL", "@r", id.ToString()).Rows.Count);
+                Assert.Contains("درخواست پیدا نشد", LoginTests.post(s, "cartabl.aspx/delete_mail", "{\"mrow\":" + id + "}"));
+                Assert.Equal("{\"d\":\"1t\"}", LoginTests.post(a, "cartabl.aspx/delete_mail", "{\"mrow\":" + id + "}"));
+            }
+        }
+
         static string inbox(HttpClient c)
         {
             return LoginTests.post(c, "cartabl.aspx/search_inbox", "{\"request_kind_id\":\"0\",\"sdate\":\"1403/05/01\",\"edate\":\"1403/05/31\"}");
