@@ -518,3 +518,22 @@ GO
 CREATE TRIGGER zmeal_price BEFORE INSERT ON zmeal FOR EACH ROW
 SET NEW.zprice = IF(NEW.zprice = 0, -COALESCE((SELECT f.zprice FROM zfood f WHERE f.zid = NEW.zpaseuno), 0), NEW.zprice)
 GO
+-- page_report_jetton_in_meal: the level of a user (relate_to_user: 1 admin, 2 the board's manager, 5 the welfare
+-- manager, 6 the cafeteria manager); the first user is the admin. page_report_jetton_recived asks for the report access.
+IF COL_LENGTH('users','user_level') IS NULL ALTER TABLE users ADD user_level int NOT NULL DEFAULT 0
+GO
+UPDATE users SET user_level = 1 WHERE user_id = 1
+GO
+IF NOT EXISTS (SELECT 1 FROM user_access WHERE user_id = 1 AND tab = N'report')
+INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'report', N'0', N'')
+GO
+-- page_report_jetton_recived: the people who eat a meal in the dormitory (code_melli the person's number, people.row);
+-- a person's own meal of a day is the view person_meal (60_food.sql).
+IF OBJECT_ID('person_dorm') IS NULL
+CREATE TABLE person_dorm (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code_melli int NOT NULL,
+    meal_id nvarchar(20) NOT NULL,
+    meal_date nvarchar(10) NOT NULL
+)
+GO

@@ -84,8 +84,8 @@ namespace TimeWork
                 // ------------------- بدست اوردن نام فیلد وعده غذائی no_2
                 if (meal != "")
                 {
-                    cls_food_meal.meal cur_meal = (cls_food_meal.meal)cls_food_meal.dic_food_meal[meal];
-                    fld = cur_meal.distribution_start;
+                    cls_food_meal.meal cur_meal = (cls_food_meal.meal)cls_food_meal.dic_food_meal[Convert.ToInt32(meal)];
+                    fld = Convert.ToString(cur_meal.distribution_start);
                 }
             }
 

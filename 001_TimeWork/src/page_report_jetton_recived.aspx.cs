@@ -150,7 +150,7 @@ namespace TimeWork
                 else
                 {
                     dt_personel.Rows[index]["person_kind"] = "وعده شخصی";
-                    dt_personel.Rows[index]["food_name"] = Convert.ToString(filter_personel_meal[0]["FoodName"]);
+                    dt_personel.Rows[index]["food_name"] = Convert.ToString(filter_personel_meal[0]["food_name"]);
                     dt_personel.Rows[index]["meal_recived"] = Convert.ToString(filter_personel_meal[0]["meal_recived"]);
                 }
                 index = index + 1;
