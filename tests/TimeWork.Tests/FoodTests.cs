@@ -277,5 +277,68 @@ namespace TimeWork.Tests
                     "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"mobile\\\",\\\"str2\\\":\\\"0912345678\\\"}]\",\"data_food_meal\":\"\"}"));
             }
         }
+        // a person of a fresh section (parent 0 a top section) with a token of date's meal 2 at time; answers people.row
+        static string token_person(MSSQL d, string m, string section, string date, string time)
+        {
+            d.DoCommand("insert into people (pid, pcode, fname, lname) values (@m, @m, 'Ali', @m)", "@m", m);
+            string row = d.Select("select [row] from people where pid = @m", "@m", m).Rows[0][0].ToString();
+            d.DoCommand("insert into hrm_job_person (person_id, section_id, job_title, start_date) values (@p, @s, 'cook', '1400/01/01')", "@p", int.Parse(row), "@s", int.Parse(section));
+            d.DoCommand("insert into jetton_recived (person_id, meal_id, date, time) values (@p, '2', @d, @t)", "@p", int.Parse(row), "@d", date, "@t", time);
+            return row;
+        }
+
+        [Fact]
+        public void the_tokens_in_a_meal_are_counted_by_person_of_the_section_and_its_children_for_a_manager()
+        {
+            var d = db();
+            string m = mark(), date = (1300 + new Random().Next(99)) + "/02/0" + (1 + new Random().Next(8));
+            d.DoCommand("insert into Section (sec_name, section_id) values (@n, 0)", "@n", "top" + m);
+            string top = d.Select("select code from Section where sec_name = @n", "@n", "top" + m).Rows[0][0].ToString();
+            d.DoCommand("insert into Section (sec_name, section_id) values (@n, @p)", "@n", "sub" + m, "@p", int.Parse(top));
+            string sub = d.Select("select code from Section where sec_name = @n", "@n", "sub" + m).Rows[0][0].ToString();
+            string a = token_person(d, "a" + m, top, date, "12:10"), b = token_person(d, "b" + m, sub, date, "12:20");
+            d.DoCommand("insert into jetton_recived (person_id, meal_id, date, time) values (@p, '2', @d, '12:40')", "@p", int.Parse(a), "@d", date);
+            using (var c = signed_in())
+            {
+                string search = "{\"section\":" + top + ",\"date\":\"" + date + "\",\"meal\":\"2\",\"by_child\":\"";
+                string all = LoginTests.post(c, "page_report_jetton_in_meal.aspx/search", search + "1\"}");
+                Assert.Contains("تعداد ژتون: 3", all);
+                Assert.Contains("{\\\"person_id\\\":\\\"" + a + "\\\",\\\"jetton_count\\\":\\\"2\\\",\\\"full_name\\\":\\\"Ali a" + m + "\\\",\\\"type\\\":\\\"cook\\\"}", all);
+                Assert.Contains("\\\"person_id\\\":\\\"" + b + "\\\"", all);
+                string own = LoginTests.post(c, "page_report_jetton_in_meal.aspx/search", search + "0\"}");
+                Assert.Contains("تعداد ژتون: 2", own);
+                Assert.DoesNotContain("\\\"person_id\\\":\\\"" + b + "\\\"", own);
+            }
+            // a user of no level may not open the report; without a session the page asks to sign in
+            d.DoCommand("insert into users (user_id, user_name, password, name, user_acts) values (@i, @n, 'p', 'U', '')", "@i", 100000 + new Random().Next(800000), "@n", "u" + m);
+            LoginTests.ensure_started();
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                Assert.Equal("{\"d\":[\"no_login\",\"ابتدا وارد سیستم شوید\",\"\",\"\"]}", LoginTests.post(c, "page_report_jetton_in_meal.aspx/load", "{}"));
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"u" + m + ";p\"}");
+                Assert.Equal("{\"d\":[\"no_login\",\"عدم دسترسی\",\"\",\"\"]}", LoginTests.post(c, "page_report_jetton_in_meal.aspx/load", "{}"));
+            }
+        }
+
+        [Fact]
+        public void a_persons_tokens_are_listed_in_date_order_and_the_received_report_asks_for_its_access()
+        {
+            var d = db();
+            string m = mark();
+            string row = token_person(d, "c" + m, "0", "1402/05/02", "13:00");
+            d.DoCommand("insert into jetton_recived (person_id, meal_id, date, time) values (@p, '1', '1402/05/01', '07:30')", "@p", int.Parse(row));
+            using (var c = signed_in())
+            {
+                string list = LoginTests.post(c, "page_personnel_jetton_list.aspx/load_person", "{\"code\":" + row + "}");
+                Assert.Matches("1402/05/01.*07:30.*1402/05/02.*13:00", list);
+                Assert.StartsWith("{\"d\":[\"1\",", LoginTests.post(c, "page_report_jetton_recived.aspx/load", "{}"));
+            }
+            d.DoCommand("insert into users (user_id, user_name, password, name, user_acts) values (@i, @n, 'p', 'U', '')", "@i", 100000 + new Random().Next(800000), "@n", "r" + m);
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"r" + m + ";p\"}");
+                Assert.StartsWith("{\"d\":[\"شما به این صفحه دسترسی ندارید\",", LoginTests.post(c, "page_report_jetton_recived.aspx/load", "{}"));
+            }
+        }
     }
 }
