@@ -72,25 +72,6 @@ CREATE TABLE food_schema (
     food_count int NULL
 )
 GO
--- jetton_person_month, reserve_person_month: the cafeteria's people and their orders (a day's order of a
--- meal: value 1 its token received, -1 reserved; charge its price).
-IF OBJECT_ID('cafeines_persons') IS NULL
-CREATE TABLE cafeines_persons (
-    row_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    code nvarchar(50) NULL,
-    name nvarchar(200) NULL
-)
-GO
-IF OBJECT_ID('cafeines_orders') IS NULL
-CREATE TABLE cafeines_orders (
-    row_id int NULL,
-    person_id int NULL,
-    date nvarchar(10) NULL,
-    food_meal_id nvarchar(20) NULL,
-    value int NULL,
-    charge bigint NULL
-)
-GO
 -- page_jetton_mihman: the guests' tokens (rows, listed while visible), their payments and their entries.
 IF OBJECT_ID('jetton_mihmanan') IS NULL
 CREATE TABLE jetton_mihmanan (

@@ -110,14 +110,18 @@ namespace TimeWork.Tests
         {
             var d = db();
             string year = (1300 + new Random().Next(99)).ToString();
-            string person = d.ExecuteScalar("insert into cafeines_persons (code, name) values (N'c', N'month" + mark() + "')", "row_id");
+            // the report reads the reservations (zmeal, charged their food's price) and the tokens taken (jetton_recived)
+            string person = d.ExecuteScalar("insert into people (pid, pcode, fname, lname) values (N'c', N'c', N'month', N'" + mark() + "')", "row");
+            string food = d.ExecuteScalar("insert into zfood (znam, zdate, zdescription, zprice) values (N'f', N'" + year + "/01/01', N'1', 1500)", "zid");
             foreach (string day in new[] { year + "/01/01", year + "/01/03" })
-                d.DoCommand("insert into cafeines_orders (row_id, person_id, date, food_meal_id, value, charge) values (@p, @p, @d, N'1', -1, 1500)", "@p", person, "@d", day);
+                d.DoCommand("insert into zmeal (zperson, zkind, zpaseuno, zdate, zdescription) values (@p, 1, @f, @d, N'1')", "@p", int.Parse(person), "@f", int.Parse(food), "@d", day);
+            d.DoCommand("insert into jetton_recived (person_id, meal_id, date, time) values (@p, N'1', @d, N'07:00')", "@p", int.Parse(person), "@d", year + "/01/03");
             using (var c = signed_in())
             {
                 string report = LoginTests.post(c, "reserve_person_month.aspx/search", "{\"prow\":\"" + person + "\",\"range\":\"" + year + "/01/01-" + year + "/01/03\",\"food_meal_id\":\"*\"}");
                 Assert.Contains("\\\"ds202\\\":\\\"1\\\"", report);
                 Assert.Contains("\\\"total\\\":\\\"2\\\",\\\"sc\\\":\\\"3,000\\\"", report);
+                Assert.Contains("\\\"total\\\":\\\"1\\\"", LoginTests.post(c, "jetton_person_month.aspx/search", "{\"prow\":\"" + person + "\",\"range\":\"" + year + "/01/01-" + year + "/01/03\",\"food_meal_id\":\"*\"}"));
                 Assert.Contains("پرسنل گزارش را انتخاب کنید", LoginTests.post(c, "reserve_person_month.aspx/search", "{\"prow\":\"\",\"range\":\"1399/01/01-1399/01/03\",\"food_meal_id\":\"*\"}"));
                 Assert.Contains("تاریخ شروع بعد از تاریخ پایان است", LoginTests.post(c, "reserve_food.aspx/search", "{\"range\":\"1399/01/05-1399/01/03\",\"food_meal_id\":0,\"food_id\":0}"));
             }
