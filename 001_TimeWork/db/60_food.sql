@@ -18,3 +18,16 @@ FROM zmeal m WHERE m.zkind = 1 AND m.zcancel = 0
 UNION ALL
 SELECT j.id, j.person_id, j.date, j.meal_id, 1, 0 FROM jetton_recived j
 GO
+-- page_report_reserve: a person's reservations of each day (_data_report, made in 40_pages.sql as a table no page
+-- writes) are the reservation pages' (zmeal zkind 1 not cancelled): [نسبت n] the count reserved of meal n, departure
+-- the person's current section.
+IF OBJECT_ID(N'_data_report') IS NOT NULL DROP TABLE _data_report
+GO
+CREATE VIEW _data_report AS
+SELECT CAST(m.zperson AS nvarchar(50)) AS person, m.zdate AS Date,
+    (SELECT MAX(s.sec_name) FROM hrm_job_person j JOIN Section s ON s.code = j.section_id WHERE j.person_id = m.zperson AND j.end_date IS NULL) AS departure,
+    SUM(CASE WHEN m.zdescription = '1' THEN m.zcount ELSE 0 END) AS [نسبت 1], SUM(CASE WHEN m.zdescription = '2' THEN m.zcount ELSE 0 END) AS [نسبت 2],
+    SUM(CASE WHEN m.zdescription = '3' THEN m.zcount ELSE 0 END) AS [نسبت 3], SUM(CASE WHEN m.zdescription = '4' THEN m.zcount ELSE 0 END) AS [نسبت 4],
+    SUM(CASE WHEN m.zdescription = '5' THEN m.zcount ELSE 0 END) AS [نسبت 5], SUM(CASE WHEN m.zdescription = '6' THEN m.zcount ELSE 0 END) AS [نسبت 6]
+FROM zmeal m WHERE m.zkind = 1 AND m.zcancel = 0 GROUP BY m.zperson, m.zdate
+GO

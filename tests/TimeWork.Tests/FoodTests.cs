@@ -110,7 +110,7 @@ namespace TimeWork.Tests
         {
             var d = db();
             string year = (1300 + new Random().Next(99)).ToString();
-            // the report reads the reservations (zmeal, charged their food's price) and the tokens taken (jetton_recived)
+            // the reports read the reservations (zmeal, charged their food's price) and the tokens taken (jetton_recived)
             string person = d.ExecuteScalar("insert into people (pid, pcode, fname, lname) values (N'c', N'c', N'month', N'" + mark() + "')", "row");
             string food = d.ExecuteScalar("insert into zfood (znam, zdate, zdescription, zprice) values (N'f', N'" + year + "/01/01', N'1', 1500)", "zid");
             foreach (string day in new[] { year + "/01/01", year + "/01/03" })
@@ -122,6 +122,8 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"ds202\\\":\\\"1\\\"", report);
                 Assert.Contains("\\\"total\\\":\\\"2\\\",\\\"sc\\\":\\\"3,000\\\"", report);
                 Assert.Contains("\\\"total\\\":\\\"1\\\"", LoginTests.post(c, "jetton_person_month.aspx/search", "{\"prow\":\"" + person + "\",\"range\":\"" + year + "/01/01-" + year + "/01/03\",\"food_meal_id\":\"*\"}"));
+                Assert.Contains("{\\\"r\\\":\\\"" + year + "/01/03\\\",\\\"p\\\":\\\"" + year + "/01/03\\\",\\\"m_صبحانه\\\":\\\"1\\\"", LoginTests.post(c, "page_report_reserve.aspx/search",
+                    "{\"prow\":\"" + person + "\",\"by_mihman\":0,\"range\":\"" + year + "/01/01-" + year + "/01/03\",\"manual_reserve_only\":1}"));
                 Assert.Contains("پرسنل گزارش را انتخاب کنید", LoginTests.post(c, "reserve_person_month.aspx/search", "{\"prow\":\"\",\"range\":\"1399/01/01-1399/01/03\",\"food_meal_id\":\"*\"}"));
                 Assert.Contains("تاریخ شروع بعد از تاریخ پایان است", LoginTests.post(c, "reserve_food.aspx/search", "{\"range\":\"1399/01/05-1399/01/03\",\"food_meal_id\":0,\"food_id\":0}"));
             }
