@@ -72,13 +72,7 @@ CREATE TABLE food_schema (
     food_count int NULL
 )
 GO
--- page_jetton_mihman: the guests' tokens (rows, listed while visible), their payments and their entries.
-IF OBJECT_ID('jetton_mihmanan') IS NULL
-CREATE TABLE jetton_mihmanan (
-    [rows] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    visible int NOT NULL DEFAULT 1
-)
-GO
+-- page_jetton_mihman: the guests' tokens (jetton_mihmanan, a view in 60_food.sql), their payments and their entries.
 IF OBJECT_ID('jetton_paymants') IS NULL
 CREATE TABLE jetton_paymants (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -31,3 +31,21 @@ SELECT CAST(m.zperson AS nvarchar(50)) AS person, m.zdate AS Date,
     SUM(CASE WHEN m.zdescription = '5' THEN m.zcount ELSE 0 END) AS [نسبت 5], SUM(CASE WHEN m.zdescription = '6' THEN m.zcount ELSE 0 END) AS [نسبت 6]
 FROM zmeal m WHERE m.zkind = 1 AND m.zcancel = 0 GROUP BY m.zperson, m.zdate
 GO
+-- page_jetton_mihman: the guests' tokens are the guests' rows of the group reservations (ZalleRex/page_food_reserve_group:
+-- food_reserve_group_detail with a guest_code), listed while not cancelled; the page deletes a token through it.
+CREATE VIEW jetton_mihmanan AS
+SELECT d.id AS [rows], CASE WHEN d.cancel = 0 THEN 1 ELSE 0 END AS visible, d.guest_code, d.date, d.meal_id, d.food_id, d.reserve_count, d.detail
+FROM food_reserve_group_detail d WHERE d.guest_code <> 0
+GO
+-- page_report_reserve: the guests' reservations of each day (_data_report_mihman, made in 40_pages.sql as a table no
+-- page writes) are those rows too: person the person who reserved them (insert_user), mid the guest, departure his organization.
+IF OBJECT_ID(N'_data_report_mihman') IS NOT NULL DROP TABLE _data_report_mihman
+GO
+CREATE VIEW _data_report_mihman AS
+SELECT CAST(d.insert_user AS nvarchar(50)) AS person, d.guest_code AS mid, d.date AS Date, MAX(g.organization) AS departure,
+    SUM(CASE WHEN d.meal_id = 1 THEN d.reserve_count ELSE 0 END) AS [نسبت 1], SUM(CASE WHEN d.meal_id = 2 THEN d.reserve_count ELSE 0 END) AS [نسبت 2],
+    SUM(CASE WHEN d.meal_id = 3 THEN d.reserve_count ELSE 0 END) AS [نسبت 3], SUM(CASE WHEN d.meal_id = 4 THEN d.reserve_count ELSE 0 END) AS [نسبت 4],
+    SUM(CASE WHEN d.meal_id = 5 THEN d.reserve_count ELSE 0 END) AS [نسبت 5], SUM(CASE WHEN d.meal_id = 6 THEN d.reserve_count ELSE 0 END) AS [نسبت 6]
+FROM food_reserve_group_detail d LEFT JOIN guest g ON g.id = d.guest_code
+WHERE d.guest_code <> 0 AND d.cancel = 0 GROUP BY d.insert_user, d.guest_code, d.date
+GO

@@ -346,5 +346,22 @@ namespace TimeWork.Tests
                 Assert.StartsWith("{\"d\":[\"شما به این صفحه دسترسی ندارید\",", LoginTests.post(c, "page_report_jetton_recived.aspx/load", "{}"));
             }
         }
+        [Fact]
+        public void a_guests_row_of_a_group_reservation_is_listed_as_his_token_until_deleted()
+        {
+            var d = db();
+            string date = fnc.add_days(fnc.date_shamsi(), 3), guest = (100000 + new Random().Next(800000)).ToString();
+            string place = d.ExecuteScalar("insert into food_location (name_food_location) values (N'guest')", "code_food_location");
+            string rice = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'rice', 5, N'1000')", "code");
+            using (var c = signed_in())
+            {
+                Assert.Contains("ثبت گردید", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", "{\"code\":\"0\",\"food_location_id\":\"" + place + "\",\"date\":\"" + date +
+                    "\",\"meal_id\":\"2\",\"detail\":\"\",\"data\":\"[{\\\"str1\\\":\\\"g" + guest + "\\\",\\\"str3\\\":\\\"" + rice + "\\\",\\\"str4\\\":\\\"2\\\"}]\"}"));
+                string row = d.Select("select id from food_reserve_group_detail where guest_code = @g", "@g", int.Parse(guest)).Rows[0][0].ToString();
+                Assert.Contains("{\\\"rows\\\":\\\"" + row + "\\\",\\\"visible\\\":\\\"1\\\",\\\"guest_code\\\":\\\"" + guest + "\\\",\\\"date\\\":\\\"" + date + "\\\"", LoginTests.post(c, "page_jetton_mihman.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_jetton_mihman.aspx/delete", "{\"code\":" + row + "}"));
+                Assert.DoesNotContain("\\\"guest_code\\\":\\\"" + guest + "\\\"", LoginTests.post(c, "page_jetton_mihman.aspx/load", "{}"));
+            }
+        }
     }
 }
