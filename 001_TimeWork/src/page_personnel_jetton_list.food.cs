@@ -1,5 +1,4 @@
 using System.Data;
-using System.Text;
 
 namespace TimeWork
 {
@@ -82,55 +81,6 @@ namespace TimeWork
         static string person_column(DataTable dt)
         {
             return dt.Columns.Contains("person_id") ? "person_id" : dt.Columns[0].ColumnName;
-        }
-    }
-
-    public partial class wfnc
-    {
-        /// <summary>The order of a filter text: by id alone.</summary>
-        public const string sort_id_only = "id";
-        const int pager_size = 50;
-
-        /// <summary>The parts' text, joined with a space (empty parts left out).</summary>
-        public static string str_plus(params object[] parts)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (object p in parts)
-            {
-                string s = fnc.cstr(p);
-                if (s == "") continue;
-                if (sb.Length > 0) sb.Append(' ');
-                sb.Append(s);
-            }
-            return sb.ToString();
-        }
-
-        /// <summary>text without word at its right end.</summary>
-        public static string str_remove_right(string text, string word)
-        {
-            string t = (text ?? "").TrimEnd();
-            return t.EndsWith(word) ? t.Substring(0, t.Length - word.Length).TrimEnd() : t;
-        }
-
-        /// <summary>The rows of page (from 1) of a list, pager_size a page: where they start ...</summary>
-        public static string pager_rows_on(int page)
-        {
-            return "OFFSET " + (System.Math.Max(page, 1) - 1) * pager_size + " ROWS";
-        }
-
-        /// <summary>... and how many.</summary>
-        public static string pager_rows_off()
-        {
-            return "FETCH NEXT " + pager_size + " ROWS ONLY";
-        }
-
-        /// <summary>The digits of text in Persian.</summary>
-        public static string prn_number(string text)
-        {
-            StringBuilder sb = new StringBuilder(text ?? "");
-            for (int i = 0; i < sb.Length; i++)
-                if (sb[i] >= '0' && sb[i] <= '9') sb[i] = (char)('۰' + (sb[i] - '0'));
-            return sb.ToString();
         }
     }
 }
