@@ -72,32 +72,7 @@ CREATE TABLE food_schema (
     food_count int NULL
 )
 GO
--- jetton_person_month, reserve_person_month: the cafeteria's people and their orders (a day's order of a
--- meal: value 1 its token received, -1 reserved; charge its price).
-IF OBJECT_ID('cafeines_persons') IS NULL
-CREATE TABLE cafeines_persons (
-    row_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    code nvarchar(50) NULL,
-    name nvarchar(200) NULL
-)
-GO
-IF OBJECT_ID('cafeines_orders') IS NULL
-CREATE TABLE cafeines_orders (
-    row_id int NULL,
-    person_id int NULL,
-    date nvarchar(10) NULL,
-    food_meal_id nvarchar(20) NULL,
-    value int NULL,
-    charge bigint NULL
-)
-GO
--- page_jetton_mihman: the guests' tokens (rows, listed while visible), their payments and their entries.
-IF OBJECT_ID('jetton_mihmanan') IS NULL
-CREATE TABLE jetton_mihmanan (
-    [rows] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    visible int NOT NULL DEFAULT 1
-)
-GO
+-- page_jetton_mihman: the guests' tokens (jetton_mihmanan, a view in 60_food.sql), their payments and their entries.
 IF OBJECT_ID('jetton_paymants') IS NULL
 CREATE TABLE jetton_paymants (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -517,4 +492,23 @@ GO
 -- sums) is its food's price as save_reserve logs it in zcredit_log, negative; save_reserve's insert leaves it out.
 CREATE TRIGGER zmeal_price BEFORE INSERT ON zmeal FOR EACH ROW
 SET NEW.zprice = IF(NEW.zprice = 0, -COALESCE((SELECT f.zprice FROM zfood f WHERE f.zid = NEW.zpaseuno), 0), NEW.zprice)
+GO
+-- page_report_jetton_in_meal: the level of a user (relate_to_user: 1 admin, 2 the board's manager, 5 the welfare
+-- manager, 6 the cafeteria manager); the first user is the admin. page_report_jetton_recived asks for the report access.
+IF COL_LENGTH('users','user_level') IS NULL ALTER TABLE users ADD user_level int NOT NULL DEFAULT 0
+GO
+UPDATE users SET user_level = 1 WHERE user_id = 1
+GO
+IF NOT EXISTS (SELECT 1 FROM user_access WHERE user_id = 1 AND tab = N'report')
+INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'report', N'0', N'')
+GO
+-- page_report_jetton_recived: the people who eat a meal in the dormitory (code_melli the person's number, people.row);
+-- a person's own meal of a day is the view person_meal (60_food.sql).
+IF OBJECT_ID('person_dorm') IS NULL
+CREATE TABLE person_dorm (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    code_melli int NOT NULL,
+    meal_id nvarchar(20) NOT NULL,
+    meal_date nvarchar(10) NOT NULL
+)
 GO

@@ -110,14 +110,20 @@ namespace TimeWork.Tests
         {
             var d = db();
             string year = (1300 + new Random().Next(99)).ToString();
-            string person = d.ExecuteScalar("insert into cafeines_persons (code, name) values (N'c', N'month" + mark() + "')", "row_id");
+            // the reports read the reservations (zmeal, charged their food's price) and the tokens taken (jetton_recived)
+            string person = d.ExecuteScalar("insert into people (pid, pcode, fname, lname) values (N'c', N'c', N'month', N'" + mark() + "')", "row");
+            string food = d.ExecuteScalar("insert into zfood (znam, zdate, zdescription, zprice) values (N'f', N'" + year + "/01/01', N'1', 1500)", "zid");
             foreach (string day in new[] { year + "/01/01", year + "/01/03" })
-                d.DoCommand("insert into cafeines_orders (row_id, person_id, date, food_meal_id, value, charge) values (@p, @p, @d, N'1', -1, 1500)", "@p", person, "@d", day);
+                d.DoCommand("insert into zmeal (zperson, zkind, zpaseuno, zdate, zdescription) values (@p, 1, @f, @d, N'1')", "@p", int.Parse(person), "@f", int.Parse(food), "@d", day);
+            d.DoCommand("insert into jetton_recived (person_id, meal_id, date, time) values (@p, N'1', @d, N'07:00')", "@p", int.Parse(person), "@d", year + "/01/03");
             using (var c = signed_in())
             {
                 string report = LoginTests.post(c, "reserve_person_month.aspx/search", "{\"prow\":\"" + person + "\",\"range\":\"" + year + "/01/01-" + year + "/01/03\",\"food_meal_id\":\"*\"}");
                 Assert.Contains("\\\"ds202\\\":\\\"1\\\"", report);
                 Assert.Contains("\\\"total\\\":\\\"2\\\",\\\"sc\\\":\\\"3,000\\\"", report);
+                Assert.Contains("\\\"total\\\":\\\"1\\\"", LoginTests.post(c, "jetton_person_month.aspx/search", "{\"prow\":\"" + person + "\",\"range\":\"" + year + "/01/01-" + year + "/01/03\",\"food_meal_id\":\"*\"}"));
+                Assert.Contains("{\\\"r\\\":\\\"" + year + "/01/03\\\",\\\"p\\\":\\\"" + year + "/01/03\\\",\\\"m_صبحانه\\\":\\\"1\\\"", LoginTests.post(c, "page_report_reserve.aspx/search",
+                    "{\"prow\":\"" + person + "\",\"by_mihman\":0,\"range\":\"" + year + "/01/01-" + year + "/01/03\",\"manual_reserve_only\":1}"));
                 Assert.Contains("پرسنل گزارش را انتخاب کنید", LoginTests.post(c, "reserve_person_month.aspx/search", "{\"prow\":\"\",\"range\":\"1399/01/01-1399/01/03\",\"food_meal_id\":\"*\"}"));
                 Assert.Contains("تاریخ شروع بعد از تاریخ پایان است", LoginTests.post(c, "reserve_food.aspx/search", "{\"range\":\"1399/01/05-1399/01/03\",\"food_meal_id\":0,\"food_id\":0}"));
             }
@@ -275,6 +281,86 @@ namespace TimeWork.Tests
                 Assert.Contains(code + " - suite\\u003cbr\\u003e .. 0 (1) .. 4 (3) .. 8 ()", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/load", "{\"code\":" + code + "}"));
                 Assert.Equal("{\"d\":\"قالب تلفن همراه نامعتبر است یک نمونه درست: 09122222222\"}", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/save",
                     "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"mobile\\\",\\\"str2\\\":\\\"0912345678\\\"}]\",\"data_food_meal\":\"\"}"));
+            }
+        }
+        // a person of a fresh section (parent 0 a top section) with a token of date's meal 2 at time; answers people.row
+        static string token_person(MSSQL d, string m, string section, string date, string time)
+        {
+            d.DoCommand("insert into people (pid, pcode, fname, lname) values (@m, @m, 'Ali', @m)", "@m", m);
+            string row = d.Select("select [row] from people where pid = @m", "@m", m).Rows[0][0].ToString();
+            d.DoCommand("insert into hrm_job_person (person_id, section_id, job_title, start_date) values (@p, @s, 'cook', '1400/01/01')", "@p", int.Parse(row), "@s", int.Parse(section));
+            d.DoCommand("insert into jetton_recived (person_id, meal_id, date, time) values (@p, '2', @d, @t)", "@p", int.Parse(row), "@d", date, "@t", time);
+            return row;
+        }
+
+        [Fact]
+        public void the_tokens_in_a_meal_are_counted_by_person_of_the_section_and_its_children_for_a_manager()
+        {
+            var d = db();
+            string m = mark(), date = (1300 + new Random().Next(99)) + "/02/0" + (1 + new Random().Next(8));
+            d.DoCommand("insert into Section (sec_name, section_id) values (@n, 0)", "@n", "top" + m);
+            string top = d.Select("select code from Section where sec_name = @n", "@n", "top" + m).Rows[0][0].ToString();
+            d.DoCommand("insert into Section (sec_name, section_id) values (@n, @p)", "@n", "sub" + m, "@p", int.Parse(top));
+            string sub = d.Select("select code from Section where sec_name = @n", "@n", "sub" + m).Rows[0][0].ToString();
+            string a = token_person(d, "a" + m, top, date, "12:10"), b = token_person(d, "b" + m, sub, date, "12:20");
+            d.DoCommand("insert into jetton_recived (person_id, meal_id, date, time) values (@p, '2', @d, '12:40')", "@p", int.Parse(a), "@d", date);
+            using (var c = signed_in())
+            {
+                string search = "{\"section\":" + top + ",\"date\":\"" + date + "\",\"meal\":\"2\",\"by_child\":\"";
+                string all = LoginTests.post(c, "page_report_jetton_in_meal.aspx/search", search + "1\"}");
+                Assert.Contains("تعداد ژتون: 3", all);
+                Assert.Contains("{\\\"person_id\\\":\\\"" + a + "\\\",\\\"jetton_count\\\":\\\"2\\\",\\\"full_name\\\":\\\"Ali a" + m + "\\\",\\\"type\\\":\\\"cook\\\"}", all);
+                Assert.Contains("\\\"person_id\\\":\\\"" + b + "\\\"", all);
+                string own = LoginTests.post(c, "page_report_jetton_in_meal.aspx/search", search + "0\"}");
+                Assert.Contains("تعداد ژتون: 2", own);
+                Assert.DoesNotContain("\\\"person_id\\\":\\\"" + b + "\\\"", own);
+            }
+            // a user of no level may not open the report; without a session the page asks to sign in
+            d.DoCommand("insert into users (user_id, user_name, password, name, user_acts) values (@i, @n, 'p', 'U', '')", "@i", 100000 + new Random().Next(800000), "@n", "u" + m);
+            LoginTests.ensure_started();
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                Assert.Equal("{\"d\":[\"no_login\",\"ابتدا وارد سیستم شوید\",\"\",\"\"]}", LoginTests.post(c, "page_report_jetton_in_meal.aspx/load", "{}"));
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"u" + m + ";p\"}");
+                Assert.Equal("{\"d\":[\"no_login\",\"عدم دسترسی\",\"\",\"\"]}", LoginTests.post(c, "page_report_jetton_in_meal.aspx/load", "{}"));
+            }
+        }
+
+        [Fact]
+        public void a_persons_tokens_are_listed_in_date_order_and_the_received_report_asks_for_its_access()
+        {
+            var d = db();
+            string m = mark();
+            string row = token_person(d, "c" + m, "0", "1402/05/02", "13:00");
+            d.DoCommand("insert into jetton_recived (person_id, meal_id, date, time) values (@p, '1', '1402/05/01', '07:30')", "@p", int.Parse(row));
+            using (var c = signed_in())
+            {
+                string list = LoginTests.post(c, "page_personnel_jetton_list.aspx/load_person", "{\"code\":" + row + "}");
+                Assert.Matches("1402/05/01.*07:30.*1402/05/02.*13:00", list);
+                Assert.StartsWith("{\"d\":[\"1\",", LoginTests.post(c, "page_report_jetton_recived.aspx/load", "{}"));
+            }
+            d.DoCommand("insert into users (user_id, user_name, password, name, user_acts) values (@i, @n, 'p', 'U', '')", "@i", 100000 + new Random().Next(800000), "@n", "r" + m);
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"r" + m + ";p\"}");
+                Assert.StartsWith("{\"d\":[\"شما به این صفحه دسترسی ندارید\",", LoginTests.post(c, "page_report_jetton_recived.aspx/load", "{}"));
+            }
+        }
+        [Fact]
+        public void a_guests_row_of_a_group_reservation_is_listed_as_his_token_until_deleted()
+        {
+            var d = db();
+            string date = fnc.add_days(fnc.date_shamsi(), 3), guest = (100000 + new Random().Next(800000)).ToString();
+            string place = d.ExecuteScalar("insert into food_location (name_food_location) values (N'guest')", "code_food_location");
+            string rice = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'rice', 5, N'1000')", "code");
+            using (var c = signed_in())
+            {
+                Assert.Contains("ثبت گردید", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", "{\"code\":\"0\",\"food_location_id\":\"" + place + "\",\"date\":\"" + date +
+                    "\",\"meal_id\":\"2\",\"detail\":\"\",\"data\":\"[{\\\"str1\\\":\\\"g" + guest + "\\\",\\\"str3\\\":\\\"" + rice + "\\\",\\\"str4\\\":\\\"2\\\"}]\"}"));
+                string row = d.Select("select id from food_reserve_group_detail where guest_code = @g", "@g", int.Parse(guest)).Rows[0][0].ToString();
+                Assert.Contains("{\\\"rows\\\":\\\"" + row + "\\\",\\\"visible\\\":\\\"1\\\",\\\"guest_code\\\":\\\"" + guest + "\\\",\\\"date\\\":\\\"" + date + "\\\"", LoginTests.post(c, "page_jetton_mihman.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_jetton_mihman.aspx/delete", "{\"code\":" + row + "}"));
+                Assert.DoesNotContain("\\\"guest_code\\\":\\\"" + guest + "\\\"", LoginTests.post(c, "page_jetton_mihman.aspx/load", "{}"));
             }
         }
     }

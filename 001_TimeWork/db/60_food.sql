@@ -1,0 +1,51 @@
+-- Food views over tables of later schema files (jetton_recived is made in 59_desktop.sql).
+-- page_report_jetton_recived: a person's own meal of a day (person_meal: the reservations of the reservation pages,
+-- zmeal zkind 1 not cancelled, their food and the time the person took its token). code_melli is the person's number (people.row).
+CREATE VIEW person_meal AS
+SELECT m.zperson AS code_melli, f.znam AS food_name, m.zdescription AS meal_id, m.zdate AS meal_date,
+    (SELECT MIN(j.time) FROM jetton_recived j WHERE j.person_id = m.zperson AND j.meal_id = m.zdescription AND j.date = m.zdate) AS meal_recived
+FROM zmeal m LEFT JOIN zfood f ON f.zid = m.zpaseuno WHERE m.zkind = 1 AND m.zcancel = 0
+GO
+-- jetton_person_month, reserve_person_month: the cafeteria's people (people) and their orders, a day's order of a
+-- meal: value -1 a reservation of the reservation pages (zmeal zkind 1 not cancelled; charge its price, which zmeal
+-- keeps negative), value 1 a token the person took (jetton_recived).
+CREATE VIEW cafeines_persons AS
+SELECT p.[row] AS row_id, p.pcode AS code, CONCAT(COALESCE(p.fname, ''), ' ', COALESCE(p.lname, '')) AS name FROM people p
+GO
+CREATE VIEW cafeines_orders AS
+SELECT m.zrow AS row_id, m.zperson AS person_id, m.zdate AS date, m.zdescription AS food_meal_id, -1 AS value, -m.zprice AS charge
+FROM zmeal m WHERE m.zkind = 1 AND m.zcancel = 0
+UNION ALL
+SELECT j.id, j.person_id, j.date, j.meal_id, 1, 0 FROM jetton_recived j
+GO
+-- page_report_reserve: a person's reservations of each day (_data_report, made in 40_pages.sql as a table no page
+-- writes) are the reservation pages' (zmeal zkind 1 not cancelled): [نسبت n] the count reserved of meal n, departure
+-- the person's current section.
+IF OBJECT_ID(N'_data_report') IS NOT NULL DROP TABLE _data_report
+GO
+CREATE VIEW _data_report AS
+SELECT CAST(m.zperson AS nvarchar(50)) AS person, m.zdate AS Date,
+    (SELECT MAX(s.sec_name) FROM hrm_job_person j JOIN Section s ON s.code = j.section_id WHERE j.person_id = m.zperson AND j.end_date IS NULL) AS departure,
+    SUM(CASE WHEN m.zdescription = '1' THEN m.zcount ELSE 0 END) AS [نسبت 1], SUM(CASE WHEN m.zdescription = '2' THEN m.zcount ELSE 0 END) AS [نسبت 2],
+    SUM(CASE WHEN m.zdescription = '3' THEN m.zcount ELSE 0 END) AS [نسبت 3], SUM(CASE WHEN m.zdescription = '4' THEN m.zcount ELSE 0 END) AS [نسبت 4],
+    SUM(CASE WHEN m.zdescription = '5' THEN m.zcount ELSE 0 END) AS [نسبت 5], SUM(CASE WHEN m.zdescription = '6' THEN m.zcount ELSE 0 END) AS [نسبت 6]
+FROM zmeal m WHERE m.zkind = 1 AND m.zcancel = 0 GROUP BY m.zperson, m.zdate
+GO
+-- page_jetton_mihman: the guests' tokens are the guests' rows of the group reservations (ZalleRex/page_food_reserve_group:
+-- food_reserve_group_detail with a guest_code), listed while not cancelled; the page deletes a token through it.
+CREATE VIEW jetton_mihmanan AS
+SELECT d.id AS [rows], CASE WHEN d.cancel = 0 THEN 1 ELSE 0 END AS visible, d.guest_code, d.date, d.meal_id, d.food_id, d.reserve_count, d.detail
+FROM food_reserve_group_detail d WHERE d.guest_code <> 0
+GO
+-- page_report_reserve: the guests' reservations of each day (_data_report_mihman, made in 40_pages.sql as a table no
+-- page writes) are those rows too: person the person who reserved them (insert_user), mid the guest, departure his organization.
+IF OBJECT_ID(N'_data_report_mihman') IS NOT NULL DROP TABLE _data_report_mihman
+GO
+CREATE VIEW _data_report_mihman AS
+SELECT CAST(d.insert_user AS nvarchar(50)) AS person, d.guest_code AS mid, d.date AS Date, MAX(g.organization) AS departure,
+    SUM(CASE WHEN d.meal_id = 1 THEN d.reserve_count ELSE 0 END) AS [نسبت 1], SUM(CASE WHEN d.meal_id = 2 THEN d.reserve_count ELSE 0 END) AS [نسبت 2],
+    SUM(CASE WHEN d.meal_id = 3 THEN d.reserve_count ELSE 0 END) AS [نسبت 3], SUM(CASE WHEN d.meal_id = 4 THEN d.reserve_count ELSE 0 END) AS [نسبت 4],
+    SUM(CASE WHEN d.meal_id = 5 THEN d.reserve_count ELSE 0 END) AS [نسبت 5], SUM(CASE WHEN d.meal_id = 6 THEN d.reserve_count ELSE 0 END) AS [نسبت 6]
+FROM food_reserve_group_detail d LEFT JOIN guest g ON g.id = d.guest_code
+WHERE d.guest_code <> 0 AND d.cancel = 0 GROUP BY d.insert_user, d.guest_code, d.date
+GO
