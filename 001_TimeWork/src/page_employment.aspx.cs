@@ -175,6 +175,10 @@ namespace TimeWork
                 return err;
             }
 
+            // the row is the province unit's, the unit that load lists
+            wfnc.fn_amountStringInfo(new string[] { "unit", "=", wfnc.fn_wf_org_ostan_code(), "'", "value", "@" });
+            data = wfnc.fn_pack(wfnc.c_struct);
+
             MSSQL mssql = new MSSQL();
             if (code == "" || code == "0")
             {

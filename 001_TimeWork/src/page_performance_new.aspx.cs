@@ -9,6 +9,13 @@ namespace TimeWork
     {
         protected wuc_assign_unassign_select wuc_assign_unassign_select;
 
+        // the picker's list, which the browser asks of the page that hosts it
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string load_list(string data)
+        {
+            return TimeWork.wuc_assign_unassign_select.load_list(data);
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
             wfnc.check_access(@"check_access(" + AppRelativeVirtualPath + @")");

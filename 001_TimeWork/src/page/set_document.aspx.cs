@@ -17,6 +17,13 @@ namespace TimeWork.page
     {
         protected wuc_assign_unassign_select wuc_assign_unassign_select;
 
+        // the picker's list, which the browser asks of the page that hosts it
+        [WebMethod(true)]
+        public static string load_list(string data)
+        {
+            return TimeWork.wuc_assign_unassign_select.load_list(data);
+        }
+
         [WebMethod(true)]
         public static string[] get_tags()
         {
