@@ -263,5 +263,49 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"prow\\\":\\\"" + (prow + 2) + "\\\"", LoginTests.post(c, "select2.aspx/load", "{\"all\":true,\"sub_system\":\"\"}"));
             }
         }
+
+        [Fact]
+        public void an_employment_row_saved_is_listed_and_edited_and_one_without_a_name_is_refused()
+        {
+            int code = 100000 + new Random().Next(800000);
+            string row = "{\"code\":\"{0}\",\"str\":\"[{\\\"str1\\\":\\\"pro_product_code\\\",\\\"str2\\\":\\\"" + code + "\\\"},{\\\"str1\\\":\\\"pro_product_name\\\",\\\"str2\\\":\\\"{1}\\\"},{\\\"str1\\\":\\\"pro_product_code2\\\",\\\"str2\\\":\\\"E\\\"},{\\\"str1\\\":\\\"flag_unit\\\",\\\"str2\\\":\\\"0\\\"},{\\\"str1\\\":\\\"flag_ostan\\\",\\\"str2\\\":\\\"1\\\"},{\\\"str1\\\":\\\"flag_bargozar\\\",\\\"str2\\\":\\\"0\\\"}]\"}";
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_employment.aspx/save", row.Replace("{0}", "0").Replace("{1}", "P" + code)));
+                Assert.Contains("P" + code, LoginTests.post(c, "page_employment.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_employment.aspx/save", row.Replace("{0}", code.ToString()).Replace("{1}", "Q" + code)));
+                Assert.Contains("Q" + code, LoginTests.post(c, "page_employment.aspx/load", "{}"));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_employment.aspx/save", row.Replace("{0}", "0").Replace("{1}", "")));
+            }
+        }
+
+        [Fact]
+        public void the_group_sub_report_names_the_section_of_the_people_placed_in_it()
+        {
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, user_acts) VALUES (@i, @n, N'pw', N'grp', N'')", "@i", id, "@n", "grp" + id);
+            db().DoCommand("INSERT INTO user_access (user_id, tab, owner, sid) VALUES (@i, N'read', N'0', @s), (@i, N'section', N'0', @s)", "@i", id, "@s", id.ToString());
+            db().DoCommand("INSERT INTO Section (code, sec_name, section_id, sort, sec_kind) VALUES (@s, @n, 0, 1, N'unit')", "@s", id, "@n", "S" + id);
+            db().DoCommand("INSERT INTO people ([row], pid, name) VALUES (@p, @p, N'p')", "@p", id);
+            using (var c = login("grp" + id, "pw"))
+            {
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + id + "\",\"section_id\":" + id + ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"1405/09/01\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
+                Assert.Contains("value=\\u0027absent\\u0027", LoginTests.post(c, "page_attendance_sub_report_group.aspx/run", "{\"year\":1405,\"month\":9,\"section_id\":" + id + "}"));
+                Assert.Contains("S" + id + " (unit)", LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"absent\"}"));
+            }
+        }
+
+        [Fact]
+        public void the_assign_picker_lists_through_its_host_page_the_people_and_groups_asked()
+        {
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO STAFF (ID, DISPLAY_NAME) VALUES (@i, @n)", "@i", id, "@n", "E" + id);
+            using (var c = admin())
+            {
+                string found = LoginTests.post(c, "page_performance_new.aspx/load_list", "{\"data\":\"/0" + id + "\"}");
+                Assert.Contains("E" + id, found);
+                Assert.DoesNotContain("E" + id, LoginTests.post(c, "page/set_document.aspx/load_list", "{\"data\":\"\"}"));
+            }
+        }
     }
 }
