@@ -263,5 +263,24 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"رکوردی یافت نشد\"}", LoginTests.post(c, "page_exp_condition_list.aspx/delete", "{\"code\":\"" + code + "\"}"));
             }
         }
+
+        [Fact]
+        public void a_persons_shift_of_a_day_shows_on_the_timeline_of_its_work_group_beside_its_rotation()
+        {
+            int mark = 100000 + new Random().Next(800000);
+            string wg = MSSQL.insert(db(), "INSERT INTO tbl_workgroup (wg_name) VALUES (@0)", "id", false, "wg" + mark);
+            string shift = MSSQL.insert(db(), "INSERT INTO tbl_shift (shift_name, wg_id) VALUES (@0, @1)", "id", false, "s" + mark, int.Parse(wg));
+            db().DoCommand("INSERT INTO tbl_shift_rotatory (rotatory_id, shift_id, shift_name) VALUES (@r, @s, @n)", "@r", mark, "@s", int.Parse(shift), "@n", "r" + mark);
+            using (var c = login())
+            {
+                Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift",
+                    "{\"prow\":" + mark + ",\"date\":\"14050110\",\"new_shid\":" + shift + ",\"old_shid\":0}"));
+                string loaded = LoginTests.post(c, "ZalleRex/person_shift.aspx/load", "{\"workgroup_id\":" + wg + ",\"rotatory_id\":" + mark + "}");
+                Assert.Contains("r" + mark + " [" + shift + "-0", loaded);   // the rotation's shift under the work group's shift
+                Assert.Contains("[{\\\"title\\\":\\\"s" + mark + "\\\",\\\"start_date\\\":\\\"1405/01/10\\\",\\\"end_date\\\":\\\"1405/01/10\\\"}]", loaded);
+                // another work group's timeline holds none of it
+                Assert.EndsWith(",\"[]\"]}", LoginTests.post(c, "ZalleRex/person_shift.aspx/load", "{\"workgroup_id\":" + (int.Parse(wg) + 1000000) + ",\"rotatory_id\":0}"));
+            }
+        }
     }
 }

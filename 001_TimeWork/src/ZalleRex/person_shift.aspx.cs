@@ -17,7 +17,7 @@ namespace ZalleRex
         public static string[] load(int workgroup_id, int rotatory_id)
         {
             string[] result = new string[] { "", "", "", "", "", "" };
-            result[4] = w_manage.load_rotatory(workgroup_id, rotatory_id);
+            result[4] = TimeWork.cls_shift.load_combo_rotatory(workgroup_id, rotatory_id);
 
             result[5] = w_manage.load_timeline(ConstantName.workgroupId + "=" + workgroup_id);
             return result;
