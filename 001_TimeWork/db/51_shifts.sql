@@ -346,14 +346,15 @@ CREATE TABLE shobe_or_bakhshha (
 )
 GO
 -- ZalleRex/person_shift: a work group's timeline, the people's shift spans (person_shift) under the work group of
--- their shift (tbl_shift.wg_id), beside the employment spans (db/50_people.sql) that v_timeline holds; the view is
--- made again here, as tbl_shift is made in this file after it.
+-- their shift (tbl_shift.wg_id), beside the employment spans (db/50_people.sql) that v_timeline holds (a person's
+-- timeline stays his employment spans: the shift spans have no person_id); the view is made again here, as
+-- tbl_shift is made in this file after it.
 DROP VIEW IF EXISTS v_timeline
 GO
 CREATE VIEW v_timeline AS
 SELECT e.station_id AS person_id, k.name AS title, e.start_date, e.stop_date AS end_date, CAST(NULL AS int) AS workgroup_id
 FROM employment e LEFT JOIN employment_kind k ON k.code = e.employment_id
 UNION ALL
-SELECT ps.prow, s.shift_name, ps.sdate, ps.edate, s.wg_id
+SELECT NULL, s.shift_name, ps.sdate, ps.edate, s.wg_id
 FROM person_shift ps JOIN tbl_shift s ON s.id = ps.shift_id
 GO
