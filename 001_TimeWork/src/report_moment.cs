@@ -116,9 +116,10 @@ namespace TimeWork
             DataTable dt_perseon = d.Select(
                             " select [row] as cl_humanCode, pid as cl_persnlc, pcode as cl_pcode, name as cl_pname, fname as cl_name, lname as cl_family, " + "\n" +
                             " '' as cl_post, '' as cl_work_place, '' as cl_head_unit_code, '' as cl_group_code, " + "\n" +
+                            " '' as cl_business_name, '' as cl_day_work_type, '' as cl_shift_type, @date as cl_date, " + "\n" +
                             " org_start_date as cl_start_date, org_end_date as cl_end_date " + "\n" +
                             " from people " + "\n" +
-                            " where [row] in (" + sprow + ")");
+                            " where [row] in (" + sprow + ")", "@date", date);
             if (progress_max != null)
             {
                 _EventArgs args = new _EventArgs();
@@ -142,7 +143,7 @@ namespace TimeWork
                 {
                     tt = tt.Substring(1);
                     objReport.da_today = false;
-                    objReport.run(tt, date, date, null, false, false, false);
+                    objReport.single_record(tt, date, date, null, false, false, false);
                     // Each hourly leave, mission, lateness, early leave, overtime or shortfall
                     // that is not "00:00" adds its own extra row before the person's main row.
                     for (int y = 0; y < objReport.dt_mah.Rows.Count; y++)
@@ -217,7 +218,7 @@ namespace TimeWork
                             "cl_prow = " + row +
                             " and start_int <= " + sh_mil_in.ToString() +
                             " and end_int >= " + sh_mil_in.ToString() +
-                            " and kind = 1");
+                            " and kind = '1'");
                         for (int k = 0; k < sub_rows.Length; k++)
                         {
                             add_new_row(ref dt_result, dr, "ماموریت", "ماموریت: " + sub_rows[k]["description"].ToString());
@@ -226,7 +227,7 @@ namespace TimeWork
                             "cl_prow = " + row +
                             " and start_int <= " + sh_mil_in.ToString() +
                             " and end_int >= " + sh_mil_in.ToString() +
-                            " and kind = 2");
+                            " and kind = '2'");
                         for (int k = 0; k < sub_rows.Length; k++)
                         {
                             add_new_row(ref dt_result, dr, "تردد", "تردد: " + sub_rows[k]["description"].ToString());
@@ -319,8 +320,12 @@ namespace TimeWork
                 {
                     s_codes = "";
                 }
+                objReport.load_person_data(sprow, s_codes, false);
                 // load_tables loads the shifts, shift assignments and clock records of every person for the period.
                 objReport.load_tables(objReport.start_date_pre, date);
+                // the records' times as hh:mm, as this report shows them
+                objReport.dt_history.Columns.Add("time_str");
+                foreach (DataRow h in objReport.dt_history.Rows) h["time_str"] = fnc.minute_to_time(fnc.cint(h["time"]) % 1440);
                 last_prow = "";
                 for (int p = 0; p < dt_perseon.Rows.Count; p++)
                 {
@@ -353,7 +358,7 @@ namespace TimeWork
                     er["cl_pname"] = dr_person["cl_name"].ToString() + " " + dr_person["cl_family"].ToString();
                     er["cl_name"] = dr_person["cl_name"].ToString();
                     er["cl_family"] = dr_person["cl_family"].ToString();
-                    er["cl_head_Code"] = dr_person["cl_head_Code"].ToString();
+                    er["cl_head_Code"] = dr_person["cl_head_unit_code"].ToString();
                     er["cl_place"] = dr_person["cl_work_place"].ToString();
                     er["cl_post"] = dr_person["cl_post"].ToString();
                     er["cl_section"] = dr_person["cl_group_code"].ToString();
@@ -683,10 +688,10 @@ namespace TimeWork
                     // positions are entries and odd positions are exits. An odd count means the
                     // person is still inside.
                     DataRow[] history_in = objReport.dt_history.Select(
-                        "cl_persnlc = '" + pcode +
-                        "' and time_int >= " + split_time.ToString() +
-                        " and time_int <= " + sh_mil_in.ToString() + "",
-                        "time_int");
+                        "person_id = '" + pcode +
+                        "' and time >= " + split_time.ToString() +
+                        " and time <= " + sh_mil_in.ToString() + "",
+                        "time");
                     // These branches can fill in times from the shift itself when no punches
                     // exist. They run only when the exception flags allow it, and whenever no
                     // exception record applies.
@@ -822,10 +827,10 @@ namespace TimeWork
                         }
                         fill_times = true;
                         DataRow[] history_out = objReport.dt_history.Select(
-                            "persnlc = '" + pcode +
-                            "' and time_int >= " + end_split.ToString() +
-                            " and time_int <= " + sh_mil_out.ToString() + "",
-                            "time_int");
+                            "person_id = '" + pcode +
+                            "' and time >= " + end_split.ToString() +
+                            " and time <= " + sh_mil_out.ToString() + "",
+                            "time");
                         if (da_yek_shift_ezafe)
                         {
                             if (history_out.Length == 0)
