@@ -220,5 +220,29 @@ namespace TimeWork.Tests
                 Assert.Matches("\\\\\"date_of\\\\\":\\\\\"14050504\\\\\"[^}]*day_off", rep);
             }
         }
+
+        [Fact]
+        public void the_tokens_received_report_gives_each_person_of_a_section_the_state_of_their_records()
+        {
+            int a = 100000 + new Random().Next(800000), b = a + 1;
+            MSSQL m = db();
+            string mark = "moment " + a;
+            m.DoCommand("insert into Section (sec_name) values (@n)", "@n", mark);
+            int section = int.Parse(m.Select("select code from Section where sec_name=@n", "@n", mark).Rows[0][0].ToString());
+            foreach (int p in new[] { a, b })
+            {
+                person(p);
+                m.DoCommand("insert into hrm_job_person (person_id, section_id, start_date) values (@p, @s, '1405/01/01')", "@p", p, "@s", section);
+            }
+            using (HttpClient c = login())
+            {
+                add(c, a, "1405/02/05", "08:30", "");   // in, 30 minutes late; b has no record
+                string rep = LoginTests.post(c, "page_report_jetton_recived.aspx/search",
+                    "{\"section\":" + section + ",\"by_child\":\"0\",\"date\":\"1405/02/05\",\"meal\":\"2\",\"state\":\"0\"}");
+                Assert.Contains("\\\"LastName\\\":\\\"" + a + "\\\",\\\"DateTimeRecord\\\":\\\"08:30\\\",\\\"jetton_status\\\":\\\"دارای ژتون\\\"", rep);
+                Assert.Contains("\\\"LastName\\\":\\\"" + a + "\\\",\\\"DateTimeRecord\\\":\\\"08:30\\\",\\\"jetton_status\\\":\\\"تاخیر\\\"", rep);
+                Assert.Contains("\\\"LastName\\\":\\\"" + b + "\\\",\\\"DateTimeRecord\\\":\\\"\\\",\\\"jetton_status\\\":\\\"غایب\\\"", rep);
+            }
+        }
     }
 }

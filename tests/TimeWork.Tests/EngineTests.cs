@@ -129,5 +129,31 @@ namespace TimeWork.Tests
             Assert.Equal("page", r.shifts[code + "|0"].name);
             Assert.False(r.shifts.ContainsKey("0|0"));
         }
+
+        // Who is present at 10:00 (report_moment.CheckShift) of a group on the engine's tables: one in since 08:20 (five minutes past the allowance),
+        // one in and out again, one on a daily leave; per minute (the records up to the moment) and in full (the day's figures).
+        [Fact]
+        public void the_moment_report_gives_a_group_its_state_per_minute_and_in_full()
+        {
+            string a = person("e_m1", "1403/07/01 08:20"), b = person("e_m2", "1403/07/01 08:00", "1403/07/01 09:00"), c = person("e_m3");
+            MSSQL m = connect();
+            int prow = 900000 + int.Parse(c);   // the pages' person of the same pid
+            m.DoCommand("delete from permission where worker_id=@p", "@p", prow);
+            m.DoCommand("delete from tbl_person where prow=@p", "@p", prow);
+            m.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, 'e_m3', N'x')", "@p", prow);
+            m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/01', '1403/07/01', '', '', 1)", "@p", prow);
+            string group = a + "," + b + "," + c;
+
+            System.Data.DataTable now = new report_moment().CheckShift(group, "1403/07/01", "10:00", "", false);
+            Assert.Single(now.Select("cl_prow = '" + a + "' and cl_status = 'حضور' and cl_in1 = '08:20'"));
+            Assert.Single(now.Select("cl_prow = '" + b + "' and cl_status = 'خروج' and cl_out1 = '09:00'"));
+            Assert.Single(now.Select("cl_prow = '" + c + "' and cl_status = 'morkhasi_roozane'"));
+
+            System.Data.DataTable day = new report_moment().CheckShift(group, "1403/07/01", "10:00", "", true);
+            Assert.Single(day.Select("cl_prow = '" + a + "' and cl_status = 'takhir' and cl_duty = 'تاخیر: 00:05'"));
+            Assert.Single(day.Select("cl_prow = '" + a + "' and cl_status = 'حضور'"));
+            Assert.Single(day.Select("cl_prow = '" + b + "' and cl_status = 'خروج' and cl_out1 = '09:00'"));
+            Assert.Single(day.Select("cl_prow = '" + c + "' and cl_status = 'morkhasi_roozane'"));
+        }
     }
 }
