@@ -56,6 +56,17 @@ namespace TimeWork.Tests
             return row;
         }
 
+        // The pages' person (tbl_person) of the same pid as people row row, without permissions: its prow.
+        static int pages_person(string row, string pid)
+        {
+            MSSQL m = connect();
+            int prow = 900000 + int.Parse(row);
+            m.DoCommand("delete from permission where worker_id=@p", "@p", prow);
+            m.DoCommand("delete from tbl_person where prow=@p", "@p", prow);
+            m.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, @pid, N'x')", "@p", prow, "@pid", pid);
+            return prow;
+        }
+
         static report_ run(string row, string sdate, string edate)
         {
             report_ r = new report_();
@@ -102,10 +113,7 @@ namespace TimeWork.Tests
         {
             string row = person("e_t4", "1403/07/01 10:00", "1403/07/01 16:00");
             MSSQL m = connect();
-            int prow = 900000 + int.Parse(row);   // the pages' person of the same pid
-            m.DoCommand("delete from permission where worker_id=@p", "@p", prow);
-            m.DoCommand("delete from tbl_person where prow=@p", "@p", prow);
-            m.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, 'e_t4', N'x')", "@p", prow);
+            int prow = pages_person(row, "e_t4");
             // kind 1 a daily leave over 07/04-07/06 (07/06 a Friday), kind 3 an hourly mission before the late arrival
             m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/04', '1403/07/06', '', '', 1)", "@p", prow);
             m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/01', '1403/07/01', '08:00', '10:00', 3)", "@p", prow);
@@ -137,10 +145,7 @@ namespace TimeWork.Tests
         {
             string a = person("e_m1", "1403/07/01 08:20"), b = person("e_m2", "1403/07/01 08:00", "1403/07/01 09:00"), c = person("e_m3");
             MSSQL m = connect();
-            int prow = 900000 + int.Parse(c);   // the pages' person of the same pid
-            m.DoCommand("delete from permission where worker_id=@p", "@p", prow);
-            m.DoCommand("delete from tbl_person where prow=@p", "@p", prow);
-            m.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, 'e_m3', N'x')", "@p", prow);
+            int prow = pages_person(c, "e_m3");
             m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/01', '1403/07/01', '', '', 1)", "@p", prow);
             string group = a + "," + b + "," + c;
 
