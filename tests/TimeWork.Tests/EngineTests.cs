@@ -56,6 +56,17 @@ namespace TimeWork.Tests
             return row;
         }
 
+        // The pages' person (tbl_person) of the same pid as people row row, alone and without permissions (so reruns don't add up): its prow.
+        static int pages_person(string row, string pid)
+        {
+            MSSQL m = connect();
+            int prow = 900000 + int.Parse(row);
+            m.DoCommand("delete from permission where worker_id in (select prow from tbl_person where person_id=@pid)", "@pid", pid);
+            m.DoCommand("delete from tbl_person where person_id=@pid or prow=@p", "@pid", pid, "@p", prow);
+            m.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, @pid, N'x')", "@p", prow, "@pid", pid);
+            return prow;
+        }
+
         static report_ run(string row, string sdate, string edate)
         {
             report_ r = new report_();
@@ -102,10 +113,7 @@ namespace TimeWork.Tests
         {
             string row = person("e_t4", "1403/07/01 10:00", "1403/07/01 16:00");
             MSSQL m = connect();
-            int prow = 900000 + int.Parse(row);   // the pages' person of the same pid
-            m.DoCommand("delete from permission where worker_id=@p", "@p", prow);
-            m.DoCommand("delete from tbl_person where prow=@p", "@p", prow);
-            m.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, 'e_t4', N'x')", "@p", prow);
+            int prow = pages_person(row, "e_t4");
             // kind 1 a daily leave over 07/04-07/06 (07/06 a Friday), kind 3 an hourly mission before the late arrival
             m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/04', '1403/07/06', '', '', 1)", "@p", prow);
             m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/01', '1403/07/01', '08:00', '10:00', 3)", "@p", prow);
@@ -128,6 +136,29 @@ namespace TimeWork.Tests
             r.get_shifts();
             Assert.Equal("page", r.shifts[code + "|0"].name);
             Assert.False(r.shifts.ContainsKey("0|0"));
+        }
+
+        // Who is present at 10:00 (report_moment.CheckShift) of a group on the engine's tables: one in since 08:20 (five minutes past the allowance),
+        // one in and out again, one on a daily leave; per minute (the records up to the moment) and in full (the day's figures).
+        [Fact]
+        public void the_moment_report_gives_a_group_its_state_per_minute_and_in_full()
+        {
+            string a = person("e_m1", "1403/07/01 08:20"), b = person("e_m2", "1403/07/01 08:00", "1403/07/01 09:00"), c = person("e_m3");
+            MSSQL m = connect();
+            int prow = pages_person(c, "e_m3");
+            m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/01', '1403/07/01', '', '', 1)", "@p", prow);
+            string group = a + "," + b + "," + c;
+
+            System.Data.DataTable now = new report_moment().CheckShift(group, "1403/07/01", "10:00", "", false);
+            Assert.Single(now.Select("cl_prow = '" + a + "' and cl_status = 'حضور' and cl_in1 = '08:20'"));
+            Assert.Single(now.Select("cl_prow = '" + b + "' and cl_status = 'خروج' and cl_out1 = '09:00'"));
+            Assert.Single(now.Select("cl_prow = '" + c + "' and cl_status = 'morkhasi_roozane'"));
+
+            System.Data.DataTable day = new report_moment().CheckShift(group, "1403/07/01", "10:00", "", true);
+            Assert.Single(day.Select("cl_prow = '" + a + "' and cl_status = 'takhir' and cl_duty = 'تاخیر: 00:05'"));
+            Assert.Single(day.Select("cl_prow = '" + a + "' and cl_status = 'حضور'"));
+            Assert.Single(day.Select("cl_prow = '" + b + "' and cl_status = 'خروج' and cl_out1 = '09:00'"));
+            Assert.Single(day.Select("cl_prow = '" + c + "' and cl_status = 'morkhasi_roozane'"));
         }
     }
 }
