@@ -29,11 +29,11 @@ namespace TimeWork
             string wfw_id = "";
             if (request_id != "")
             {
-                rrequest_id = " and id=" + rrequest_id;
+                rrequest_id = " and id=" + request_id;
             }
             if (workflow_id != "")
             {
-                wfw_id = " and id=" + wfw_id;
+                wfw_id = " and id=" + workflow_id;
             }
             DataTable d = db.grid_columns();
             d.Rows.Add(new object[] { "id", "Id", "100", "center", "hidden" });

@@ -273,5 +273,39 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("n" + mark, LoginTests.post(c, "page_table.aspx/load_cb", "{\"tbl_name\":\"dev\"}"));
             }
         }
+
+        [Fact]
+        public void the_workflow_report_lists_a_forms_row_with_its_workflow_and_receivers_and_filters_by_request()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int u = 100000 + new Random().Next(800000);
+            var d = db();
+            d.DoCommand("INSERT INTO os_object_row (title, os_object_label_row_id, table_id, os_obj_row_id, os_obj_label, os_obj_group_id, prior) VALUES (@0, 'L', 4, @1, 'l', 'Contoller_Form', 1)", "@0", "f" + mark, "@1", mark);
+            string req = MSSQL.insert(d, "INSERT INTO os_price (os_pr_obj_id, os_pr_row_id, label) VALUES (4, @0, @1)", "id", false, mark, "r" + mark);
+            d.DoCommand("INSERT INTO pguser (os_user_id, title) VALUES (@0, @1), (@2, @3)", "@0", u, "@1", "a" + mark, "@2", u + 1, "@3", "b" + mark);
+            d.DoCommand("INSERT INTO workflow (w_workflow_id, label, table_id, os_pr_row_id, recivers) VALUES (@0, @1, 4, @2, @3)", "@0", u, "@1", "w" + mark, "@2", mark, "@3", u + "," + (u + 1));
+            using (var c = signed_in())
+            {
+                Assert.Contains("\\\"" + mark + "\\\",\\\"f" + mark, LoginTests.post(c, "page_report_workflow.aspx/loading", "{}"));
+                string rows = LoginTests.post(c, "page_report_workflow.aspx/search", "{\"prow\":\"" + mark + "\",\"request_id\":\"" + req + "\",\"workflow_id\":\"\"}");
+                Assert.Contains("\\\"w_table_label\\\":\\\"w" + mark + "\\\",\\\"os_pr_row_id_lbl\\\":\\\"r" + mark + "\\\",\\\"w_node_label\\\":\\\"a" + mark + ",b" + mark, rows);
+                // another request than the one asked for gives no row
+                Assert.DoesNotContain("f" + mark, LoginTests.post(c, "page_report_workflow.aspx/search", "{\"prow\":\"" + mark + "\",\"request_id\":\"-1\",\"workflow_id\":\"\"}"));
+            }
+        }
+
+        [Fact]
+        public void the_salary_slips_of_a_month_are_offered_and_listed()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int year = 2000 + new Random().Next(7000);
+            db().DoCommand("INSERT INTO SalarySlip (title, pay_value_main, pay_customized_year, pay_customized_month) VALUES (@0, '1000', @1, 3)", "@0", "s" + mark, "@1", year);
+            using (var c = signed_in())
+            {
+                Assert.Contains("\\\"pay_customized_year\\\":" + year + ",\\\"pay_customized_month\\\":3", LoginTests.post(c, "page_payroll_salary_slip_accept_list.aspx/load", "{}"));
+                Assert.Contains("s" + mark, LoginTests.post(c, "page_payroll_salary_slip_accept_list.aspx/search", "{\"prows\":\"\",\"year\":" + year + ",\"month\":3}"));
+                Assert.DoesNotContain("s" + mark, LoginTests.post(c, "page_payroll_salary_slip_accept_list.aspx/search", "{\"prows\":\"\",\"year\":" + year + ",\"month\":4}"));
+            }
+        }
     }
 }
