@@ -10,7 +10,7 @@ namespace TimeWork
         /// <summary>Logs that the signed-in user opened the page titled title (log_tbl, kind open_page).</summary>
         public static void page_log(string title)
         {
-            log.save_sql(user.prow, log.log_kind.open_page, fnc.cstr(System.DateTime.Now.ToString("yyyy/MM/dd HH:mm")), title);
+            log.create(user.prow, log.log_kind.open_page, fnc.date_shamsi(), title);
         }
     }
 
@@ -38,7 +38,9 @@ namespace TimeWork
         /// <summary>The grid: its columns and the rows of dt, as one JSON array of the two.</summary>
         public static string dtable(DataTable dt, DataTable columns)
         {
-            return "[" + MSSQL.fn_convert_datatableToJson(columns) + "," + MSSQL.fn_convert_datatableToJson(dt) + "]";
+            string json = MSSQL.fn_convert_datatableToJson(columns);
+            clsPublic.append_JSON(ref json, dt);
+            return json;
         }
     }
 
