@@ -814,3 +814,43 @@ DROP PROCEDURE IF EXISTS sp_request_view_day_work
 GO
 CREATE PROCEDURE sp_request_view_day_work(psdate varchar(20), pedate varchar(20)) READS SQL DATA
 SELECT `date` AS sdate FROM TF_FreeDay WHERE `date` >= psdate AND `date` <= pedate
+GO
+-- report_request reads the cartable as mails and their requests: a mail is a request's row in a receiver's cartable
+-- (productions_rows), grouped under its request (group_id, group_key the request), dated when it was sent (else the
+-- request's date); area_id its level, cartable_parent the receiver, prow the request's person; status_id 8 waiting,
+-- 9 answered. A request (request_report): mail 1 once it has been sent to a receiver, last_mail_id its last row. The
+-- names mail and request are other pages' tables here.
+IF OBJECT_ID(N'request_report_mail') IS NULL
+EXEC('CREATE VIEW request_report_mail AS SELECT pr.[row] AS id, r.request_id AS request_id, r.request_id AS group_id, r.request_id AS group_key, pr.[row] AS code, COALESCE(pr.date_send, r.d_date) AS [date], k.name AS subject, pr.tank AS content, CASE WHEN pr.date_accept IS NULL THEN 8 ELSE 9 END AS status_id, CAST(pr.level_id AS int) AS area_id, CAST(pr.reciver AS int) AS cartable_parent, r.person_id AS prow, pr.comment, pr.accept_by, 0 AS priority_id, 0 AS type_id, CAST(NULL AS int) AS parent_id, CAST(NULL AS int) AS reply_id, CAST(NULL AS nvarchar(50)) AS to_ids FROM productions_rows pr INNER JOIN tbl_requests r ON r.request_id = pr.pcode LEFT JOIN t_lady_request_kind k ON k.code = r.kind_id')
+GO
+IF OBJECT_ID(N'request_report') IS NULL
+EXEC('CREATE VIEW request_report AS SELECT r.request_id AS id, CASE WHEN EXISTS (SELECT 1 FROM productions_rows p WHERE p.pcode = r.request_id) THEN 1 ELSE 0 END AS mail, (SELECT MAX(p.[row]) FROM productions_rows p WHERE p.pcode = r.request_id) AS last_mail_id, k.name AS subject, r.d_date AS [date], r.request_sender_person_id AS creator_id FROM tbl_requests r LEFT JOIN t_lady_request_kind k ON k.code = r.kind_id')
+GO
+-- report_request's procedure (MariaDB's dialect): the requests with a mail from date_from to range_to_date that meets
+-- condition_mail (on the mail m; @prow and @rprow the persons given) and condition_request_id (on id, the request),
+-- each as the group of its mails (group_key 0).
+DROP PROCEDURE IF EXISTS sp_report_request
+GO
+CREATE PROCEDURE sp_report_request(date_from varchar(10), range_to_date varchar(10), condition_mail text, prow varchar(20), rprow varchar(20), condition_request_id text, `user` varchar(50)) READS SQL DATA
+BEGIN
+    SET @prow = prow, @rprow = rprow;
+    SET @report_sql = CONCAT('SELECT DISTINCT m.request_id AS id, 0 AS group_key FROM request_report_mail m WHERE m.date >= ? AND m.date <= ? AND ', condition_mail, IF(COALESCE(condition_request_id, '') = '', '', CONCAT(' AND m.request_id IN (SELECT id FROM request_report WHERE ', condition_request_id, ')')));
+    SET @report_from = date_from, @report_to = range_to_date;
+    PREPARE report_statement FROM @report_sql;
+    EXECUTE report_statement USING @report_from, @report_to;
+    DEALLOCATE PREPARE report_statement;
+END
+GO
+-- the cartable a mail is in for the person prow: the receiver's (دریافتی), the requester's (ارسالی), every one's
+-- when no person is given, else none ('').
+DROP FUNCTION IF EXISTS get_cartable
+GO
+CREATE FUNCTION get_cartable(mail_id int, prow varchar(20)) RETURNS varchar(20) READS SQL DATA
+RETURN (SELECT CASE WHEN COALESCE(prow, '') = '' THEN 'همه' WHEN m.cartable_parent = prow THEN 'دریافتی' WHEN m.prow = prow THEN 'ارسالی' ELSE '' END FROM request_report_mail m WHERE m.id = mail_id)
+GO
+IF OBJECT_ID(N'attachment') IS NULL
+CREATE TABLE attachment (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    mail_id int NULL
+)
+GO

@@ -119,9 +119,9 @@ namespace TimeWork
             DataRow search_row_3 = r_l.Add(8, 8, "", "نیاز به بررسی مجدد", 0);
             DataRow search_row_4 = r_l.Add(9, 9, "", "همه", 0);
             
-            string condition_prow = "@prow";
+            string condition_prow = "m.prow=@prow";
             if (prow == null || prow=="")
-                condition_prow = w_init.string_person_area((user.access_kind)Enum.Parse(typeof(user.access_kind), HttpContext.Current.Session["access_kind"].ToString()));
+                condition_prow = w_init.string_person_area((user.access_kind)Enum.Parse(typeof(user.access_kind), HttpContext.Current.Session["_access"].ToString()));
             
             MSSQL db = new MSSQL();
             DataTable dt = db.Select(w_init.sp_base + ".sp_report_request",
@@ -150,7 +150,7 @@ namespace TimeWork
 
             temp_dt = db.Select(@"
 select r.last_mail_id as id,r.mail as group_key,'r'+r.mail as object_id,dbo.get_cartable(R.mail,@prow) as cartable,r.subject
-from request as r
+from request_report as r
 where r.id IN
 (
 " + request_id_list + @"
@@ -161,7 +161,7 @@ order by r.mail desc
 
             temp_dt = db.Select(@"            
 select r.last_mail_id as id,1 as group_key,'r'+cast(r.id as nvarchar) as object_id,dbo.get_cartable(r.last_mail_id,@prow) as cartable,r.subject
-from request as r
+from request_report as r
 where r.id IN ("
 + request_id_list +
 @")
@@ -209,18 +209,18 @@ select
 --dbo.get_cartable(m.id,@prow) as cartable,
 --m.area_id,dbo.area_fullname(m.area_id) as area_fullname,
 --m.priority_id,dbo.priority_name(m.priority_id) as priority_name
-* from mail as m
-inner join request as r on r.id=m.request_id
-where [__] 
-order by id desc
-".Replace("[__]", condition), "@prow", prow
+* from request_report_mail as m
+inner join request_report as r on r.id=m.request_id
+where 1=1 [__] 
+order by m.id desc
+".Replace("[__]", condition).Replace(t1, mail_condition).Replace(t2, " and m.request_id in (" + request_id_list + ")"), "@prow", prow
  , "@rprow", rprow
 );
 
             dataview.Sort = "group_key desc";
             DataTable dt3 = new DataTable();
             DataTable dt4 = new DataTable();
-            DataTable dt5 = new DataTable();
+            DataTable dt5 = dt2.Clone();
             DataTable dt6 = new DataTable();
             dt3.Merge(dataview.ToTable());
 
@@ -277,7 +277,7 @@ order by id desc
             
             DataView dv3 = new DataView(dt5);
             dv3.Sort = "group_id,date desc";
-            DataTable dt_tree = dv3.ToTable();
+            DataTable dt_tree = dv3.ToTable(true);
             dt_tree = w_init.add_row_for_resetcount(dt_tree);
 
             return w_init.json(dt_tree, dt_l);
@@ -298,7 +298,7 @@ order by id desc
 
             if (w_options.allow_delete_all_request == true)
             {
-                int delete = db.DoCommand("delete from request where id in (" + safe_ids(row) + ")", true);
+                int delete = db.DoCommand("delete from request_report where id in (" + safe_ids(row) + ")", true);
                 result[0] = "حذف شد";
                 string[] s = row.Split(',');
                 for (int i = 0; i < s.Length; i++)
@@ -311,7 +311,7 @@ order by id desc
                 DataTable dt;
                 int delete;
                 string request_ids = "0";
-                dt = db.Select("select * from mail where id in (" + safe_ids(row) + ")");
+                dt = db.Select("select * from request_report_mail where id in (" + safe_ids(row) + ")");
                 for (int i = 0; i < dt.Rows.Count;i++ )
                 {
                     if ((byte)dt.Rows[i]["area_id"] != 1 && (byte)dt.Rows[i]["status_id"] != 8)
@@ -326,7 +326,7 @@ order by id desc
                     try
                     {
                         if(request_ids != "0")
-                            delete = db.DoCommand("delete from request where id in (" + request_ids + ")",true);
+                            delete = db.DoCommand("delete from request_report where id in (" + request_ids + ")",true);
                         result[0] = "حذف شد";
                     }
                     catch
@@ -353,7 +353,7 @@ order by id desc
 
             int delete;
             MSSQL db = new MSSQL();
-            DataTable dt_temp = db.Select("select * from mail where id in (" + safe_ids(row) + ")");
+            DataTable dt_temp = db.Select("select * from request_report_mail where id in (" + safe_ids(row) + ")");
             if (dt_temp.Rows.Count > 0)
             {
                 string r_ids = "0";
@@ -369,7 +369,7 @@ order by id desc
                 
                 
                 DataTable dt;
-                dt = db.Select("select * from mail where parent_id in (" + r_ids + ")");
+                dt = db.Select("select * from request_report_mail where parent_id in (" + r_ids + ")");
                 if (dt.Rows.Count > 0)
                 {
                     string ids_for_user = "0";
@@ -386,13 +386,13 @@ order by id desc
                         }
                     }
                     
-                    dt = db.Select("select id from mail where (reply_id in (" + ids_for_user + ") or parent_id in (" + ids_for_user + "))");
+                    dt = db.Select("select id from request_report_mail where (reply_id in (" + ids_for_user + ") or parent_id in (" + ids_for_user + "))");
                     string last_mail_ids = "0";
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         int attachment = db.DoCommand("delete from attachment where mail_id=" + dt.Rows[i]["id"], true);
 
-                        DataTable dt2 = db.Select("select * from mail where request_id=(select top 1 request_id from mail where id=" + dt.Rows[i]["id"] + " order by id) and id > " + dt.Rows[i]["id"] + " order by id");
+                        DataTable dt2 = db.Select("select * from request_report_mail where request_id=(select top 1 request_id from request_report_mail where id=" + dt.Rows[i]["id"] + " order by id) and id > " + dt.Rows[i]["id"] + " order by id");
                         if (dt2.Rows.Count > 0)
                         {
                             last_mail_ids += "," + dt2.Rows[0]["id"];
@@ -401,7 +401,7 @@ order by id desc
                         {
                             try
                             {
-                                delete = db.DoCommand("delete from request where id=(select top 1 request_id from mail where id=" + dt.Rows[i]["id"] + " order by id)", true);
+                                delete = db.DoCommand("delete from request_report where id=(select top 1 request_id from request_report_mail where id=" + dt.Rows[i]["id"] + " order by id)", true);
                             }
                             catch
                             {
@@ -409,8 +409,8 @@ order by id desc
                             }
                         }
                     }
-                    delete = db.DoCommand("update request set last_mail_id=(select top 1 id from mail where request_id=request.id and id not in (" + ids_for_user + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
-                    delete = db.DoCommand("delete from mail where id in (" + ids_for_user + ")", true);
+                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request.id and id not in (" + ids_for_user + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("delete from request_report_mail where id in (" + ids_for_user + ")", true);
                     result[0] = "حذف شد";
                 }
                 else
@@ -430,8 +430,8 @@ order by id desc
             {
                 try
                 {
-                    delete = db.DoCommand("update request set last_mail_id=(select top 1 id from mail where request_id=request.id and id not in (" + safe_ids(row) + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
-                    delete = db.DoCommand("delete from mail where id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request.id and id not in (" + safe_ids(row) + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("delete from request_report_mail where id in (" + safe_ids(row) + ")", true);
                     result[0] = "حذف شد";
                 }
                 catch
@@ -466,7 +466,7 @@ order by id desc
             }
 
             MSSQL db = new MSSQL();
-            DataTable dt_temp = db.Select("select * from mail where id in (" + safe_ids(row) + ")");
+            DataTable dt_temp = db.Select("select * from request_report_mail where id in (" + safe_ids(row) + ")");
             if (dt_temp.Rows.Count > 0)
             {
                 for (int i = 0; i < dt_temp.Rows.Count; i++)
@@ -479,7 +479,7 @@ order by id desc
 
                 int delete;
                 DataTable dt;
-                dt = db.Select("select * from mail where parent_id in (" + safe_ids(row) + ")");
+                dt = db.Select("select * from request_report_mail where parent_id in (" + safe_ids(row) + ")");
                 if (dt.Rows.Count > 0)
                 {
                     string ids_for_deletemail = "0";
@@ -495,18 +495,18 @@ order by id desc
                             ids_for_deletemail += "," + dt.Rows[i]["id"];
                         }
                     }
-                    delete = db.DoCommand("update request set last_mail_id=(select top 1 id from mail where request_id=request.id and id not in (" + ids_for_deletemail + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
-                    delete = db.DoCommand("delete from mail where id in (" + ids_for_deletemail + ")", true);
+                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request.id and id not in (" + ids_for_deletemail + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("delete from request_report_mail where id in (" + ids_for_deletemail + ")", true);
                     DataTable dt_delete_request;                    
                     string ids_for_deleterequest = "0";
                     string ids_for_deleteattachment = "0";
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        dt_delete_request = db.Select("select * from mail where parent_id=" + dt.Rows[i]["id"]);
+                        dt_delete_request = db.Select("select * from request_report_mail where parent_id=" + dt.Rows[i]["id"]);
 
                         if (dt_delete_request.Rows.Count == 0)
                         {                            
-                         dt_delete_request = db.Select("select * from request where last_mail_id not in (select id from mail where request_id=" + dt.Rows[i]["request_id"] + ") and id=" + dt.Rows[i]["request_id"] + "");
+                         dt_delete_request = db.Select("select * from request_report where last_mail_id not in (select id from request_report_mail where request_id=" + dt.Rows[i]["request_id"] + ") and id=" + dt.Rows[i]["request_id"] + "");
 
                             if(dt_delete_request.Rows.Count > 0)
                             {
@@ -521,17 +521,17 @@ order by id desc
                     try
                     {                         
                         result[3] += db.DoCommand("delete from attachment where mail_id in (" + ids_for_deleteattachment + ")", true) + " دست نوشت";
-                        result[3] +="  و   " + db.DoCommand("delete from request where id in (" + ids_for_deleterequest + ")", true) + " درخواست   ";
+                        result[3] +="  و   " + db.DoCommand("delete from request_report where id in (" + ids_for_deleterequest + ")", true) + " درخواست   ";
                     }
                      catch
                     {
-                        DataTable dt2 = db.Select("select id from request where id in ("+ids_for_deleterequest+")");
+                        DataTable dt2 = db.Select("select id from request_report where id in ("+ids_for_deleterequest+")");
                         for(int i=0;i<dt2.Rows.Count;i++)
                         {
                             try
                             {
                                 result[3] += db.DoCommand("delete from attachment where mail_id in (" + ids_for_deleteattachment + ")", true) + " دست نوشت";
-                                result[3] += "  و   " + db.DoCommand("delete from request where id =" + dt2.Rows[i]["id"] + "", true) + " درخواست   ";
+                                result[3] += "  و   " + db.DoCommand("delete from request_report where id =" + dt2.Rows[i]["id"] + "", true) + " درخواست   ";
                             }
                             catch
                             {

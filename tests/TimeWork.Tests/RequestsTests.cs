@@ -426,5 +426,29 @@ namespace TimeWork.Tests
                 Assert.Contains("گردش کاری تعریف نشده", LoginTests.post(c, "ws_mail.asmx/load_janeshin", "{\"prow\":" + person("no routing") + ",\"force\":0}"));
             }
         }
+
+        [Fact]
+        public void the_request_report_lists_an_answered_request_of_its_person_and_checks_its_dates()
+        {
+            int asker = person("reported asker"), boss = person("reporting boss");
+            using (var c = admin())
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_reciver_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+            int id = request(asker);
+            using (var a = user_of(asker))
+                Assert.Contains("1 گیرنده ارسال شد", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
+            using (var b = user_of(boss))
+                LoginTests.post(b, "ws_mail.asmx/save_accept", "{\"mbrow\":\"" + id + "\",\"comment\":\"fine, report it\"}");
+            string date = "1403/05/10";
+            string search = "{\"prow\":\"" + asker + "\",\"rprow\":\"\",\"request_id\":\"\",\"sdate\":\"" + date + "\",\"edate\":\"" + date + "\",\"mail_status_id\":\"9\"}";
+            using (var c = admin())
+            {
+                string list = LoginTests.post(c, "report_request.aspx/search", search);
+                Assert.Contains("fine, report it", list);
+                Assert.Equal(1, list.Split(new[] { "fine, report it" }, StringSplitOptions.None).Length - 1);
+                Assert.DoesNotContain("fine, report it", LoginTests.post(c, "report_request.aspx/search", search.Replace("\"" + asker + "\"", "\"" + boss + "\"")));
+                Assert.Equal("{\"d\":\"تاریخ شروع بعد از تاریخ پایان است\"}", LoginTests.post(c, "report_request.aspx/search", search.Replace("\"edate\":\"" + date, "\"edate\":\"1300/01/01")));
+            }
+        }
 }
 }
