@@ -314,7 +314,7 @@ order by m.id desc
                 dt = db.Select("select * from request_report_mail where id in (" + safe_ids(row) + ")");
                 for (int i = 0; i < dt.Rows.Count;i++ )
                 {
-                    if ((byte)dt.Rows[i]["area_id"] != 1 && (byte)dt.Rows[i]["status_id"] != 8)
+                    if (Convert.ToByte(dt.Rows[i]["area_id"]) != 1 && Convert.ToByte(dt.Rows[i]["status_id"]) != 8)
                         result[1] += ";" + w_number.to_free_format(dt.Rows[i]["id"]);
                     else { result[2] += ";" + w_number.to_free_format(dt.Rows[i]["id"]); request_ids += "," + dt.Rows[i]["request_id"]; }
                 }
@@ -359,7 +359,7 @@ order by m.id desc
                 string r_ids = "0";
                 for (int i = 0; i < dt_temp.Rows.Count; i++)
                 {
-                    if ((byte)dt_temp.Rows[i]["area_id"] != 1 && (byte)dt_temp.Rows[i]["status_id"] != 8)
+                    if (Convert.ToByte(dt_temp.Rows[i]["area_id"]) != 1 && Convert.ToByte(dt_temp.Rows[i]["status_id"]) != 8)
                         result[1] += ";" + w_number.to_free_format(dt_temp.Rows[i]["id"]);
                     else if(dt_temp.Rows[i]["reply_id"].ToString() != "")
                         r_ids += "," + dt_temp.Rows[i]["reply_id"];
@@ -375,9 +375,9 @@ order by m.id desc
                     string ids_for_user = "0";
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        if((byte)dt.Rows[i]["status_id"] == 9)
+                        if(Convert.ToByte(dt.Rows[i]["status_id"]) == 9)
                             result[1] += ";" + w_number.to_free_format(dt.Rows[i]["id"]);
-                        else if (dt.Rows[i]["to_ids"].ToString() != "" && (byte)dt.Rows[i]["type_id"] != 3)
+                        else if (dt.Rows[i]["to_ids"].ToString() != "" && Convert.ToByte(dt.Rows[i]["type_id"]) != 3)
                             result[1] += ";" + w_number.to_free_format(dt.Rows[i]["id"]);
                         else
                         {                            
@@ -471,7 +471,7 @@ order by m.id desc
             {
                 for (int i = 0; i < dt_temp.Rows.Count; i++)
                 {
-                    if ((byte)dt_temp.Rows[i]["area_id"] != 1 && (byte)dt_temp.Rows[i]["status_id"] != 8)
+                    if (Convert.ToByte(dt_temp.Rows[i]["area_id"]) != 1 && Convert.ToByte(dt_temp.Rows[i]["status_id"]) != 8)
                         result[1] += ";" + w_number.to_free_format(dt_temp.Rows[i]["id"]);
                     else
                         result[2] += ";" + w_number.to_free_format(dt_temp.Rows[i]["id"]);
@@ -485,9 +485,9 @@ order by m.id desc
                     string ids_for_deletemail = "0";
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        if((byte)dt.Rows[i]["status_id"] == 9)
+                        if(Convert.ToByte(dt.Rows[i]["status_id"]) == 9)
                             result[1] += ";" + w_number.to_free_format(dt.Rows[i]["id"]);
-                        else if (dt.Rows[i]["to_ids"].ToString() != "" && (byte)dt.Rows[i]["type_id"] != 3)
+                        else if (dt.Rows[i]["to_ids"].ToString() != "" && Convert.ToByte(dt.Rows[i]["type_id"]) != 3)
                             result[1] += ";" + w_number.to_free_format(dt.Rows[i]["id"]);
                         else
                         {

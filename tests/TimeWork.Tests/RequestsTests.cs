@@ -428,7 +428,7 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void the_request_report_lists_an_answered_request_of_its_person_and_checks_its_dates()
+        public void the_request_report_lists_an_answered_request_of_its_person_and_deletes_it()
         {
             int asker = person("reported asker"), boss = person("reporting boss");
             using (var c = admin())
@@ -448,6 +448,10 @@ namespace TimeWork.Tests
                 Assert.Equal(1, list.Split(new[] { "fine, report it" }, StringSplitOptions.None).Length - 1);
                 Assert.DoesNotContain("fine, report it", LoginTests.post(c, "report_request.aspx/search", search.Replace("\"" + asker + "\"", "\"" + boss + "\"")));
                 Assert.Equal("{\"d\":\"تاریخ شروع بعد از تاریخ پایان است\"}", LoginTests.post(c, "report_request.aspx/search", search.Replace("\"edate\":\"" + date, "\"edate\":\"1300/01/01")));
+                // a request answered at its first level is deleted from the report's list
+                string row = db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows[0][0].ToString();
+                Assert.Equal("{\"d\":[\"حذف شد\",\"\",\";" + row + "\",\"\"]}", LoginTests.post(c, "report_request.aspx/delete_mail", "{\"row\":\"" + row + "\"}"));
+                Assert.DoesNotContain("fine, report it", LoginTests.post(c, "report_request.aspx/search", search));
             }
         }
 }
