@@ -29,7 +29,7 @@ namespace TimeWork
         {
             if (shift_id1 == shift_id2)  { return "شیفت تکراری مجاز نمی باشد"; }
             if (shift_id1 == shift_id3) { return "شیفت تکراری مجاز نمی باشد"; }
-            if (shift_id2 == shift_id3) { return "شیفت تکراری مجاز نمی باشد"; }
+            if (shift_id2 == shift_id3 && !string.IsNullOrEmpty(shift_id2)) { return "شیفت تکراری مجاز نمی باشد"; }
             if (shift_id == shift_id1)  { return "شیفت تکراری مجاز نمی باشد"; }
             if (shift_id == shift_id2) { return "شیفت تکراری مجاز نمی باشد"; }
             if (shift_id == shift_id3) { return "شیفت تکراری مجاز نمی باشد"; }

@@ -50,6 +50,20 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_combination_of_two_shifts_is_saved_once_and_a_shift_named_twice_refused()
+        {
+            string mark = "c" + new Random().Next(1000000);
+            string two = "{\"edit_row\":\"\",\"shift_id\":\"" + mark + "\",\"shift_id1\":\"2\",\"shift_id2\":\"\",\"shift_id3\":\"\"}";
+            using (var c = login())
+            {
+                Assert.Equal("{\"d\":\"ثبت شد\"}", LoginTests.post(c, "page_shift_combine.aspx/save", two));
+                Assert.Equal("{\"d\":\"قبلا ثبت شده است\"}", LoginTests.post(c, "page_shift_combine.aspx/save", two));
+                Assert.Equal("{\"d\":\"شیفت تکراری مجاز نمی باشد\"}", LoginTests.post(c, "page_shift_combine.aspx/save",
+                    "{\"edit_row\":\"\",\"shift_id\":\"" + mark + "\",\"shift_id1\":\"2\",\"shift_id2\":\"2\",\"shift_id3\":\"\"}"));
+            }
+        }
+
+        [Fact]
         public void a_work_groups_shift_is_refused_without_a_name_or_with_its_leave_before_its_enter()
         {
             using (var c = login())
