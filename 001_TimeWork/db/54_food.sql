@@ -156,27 +156,10 @@ GO
 -- the meal, zcredit/zprice its price, zremain what is left, zreserved how many are reserved, zdaily_only offered to
 -- the daily page), the reservations (zmeal zkind 1: zrow the reservation, zperson the person, zpaseuno the zfood;
 -- zkind 3 free days, 4 day options), the meal permissions and shifts, each person's credit settings and its log.
-IF OBJECT_ID('zfood') IS NULL
-CREATE TABLE zfood (
-    zid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    zcode nvarchar(50) NULL,
-    znam nvarchar(200) NULL,
-    zdate nvarchar(10) NULL,
-    zdescription nvarchar(20) NULL,
-    zvazeyat nvarchar(100) NULL,
-    zp1 nvarchar(100) NULL,
-    zp2 nvarchar(100) NULL,
-    zp3 nvarchar(100) NULL,
-    zdaily_only int NOT NULL DEFAULT 0,
-    zshift_before_time int NOT NULL DEFAULT 0,
-    zcredit bigint NULL,
-    zprice bigint NULL,
-    zremain int NOT NULL DEFAULT 0,
-    zreserved int NOT NULL DEFAULT 0,
-    zokno_control nvarchar(20) NULL,
-    zactive1 nvarchar(20) NULL,
-    zcancel int NOT NULL DEFAULT 0
-)
+-- zfood is the menu page's food_meal (a day's food of a meal, its menu item's name, price and count for persons).
+IF COL_LENGTH('food_meal','reserved') IS NULL ALTER TABLE food_meal ADD reserved int NOT NULL DEFAULT 0
+GO
+CREATE VIEW zfood AS SELECT f.code AS zid, CAST(f.menu AS CHAR(50)) AS zcode, m.name AS znam, f.sdate AS zdate, CAST(f.meal AS CHAR(20)) AS zdescription, CAST(NULL AS CHAR(100)) AS zvazeyat, f.material1 AS zp1, f.material2 AS zp2, f.material3 AS zp3, 0 AS zdaily_only, 0 AS zshift_before_time, f.price AS zcredit, f.price AS zprice, f.for_person AS zremain, f.reserved AS zreserved, CAST(NULL AS CHAR(20)) AS zokno_control, f.active AS zactive1, 0 AS zcancel FROM food_meal f LEFT JOIN food_meal_menu m ON m.code = f.menu
 GO
 IF OBJECT_ID('zmeal') IS NULL
 CREATE TABLE zmeal (
@@ -227,6 +210,9 @@ CREATE TABLE ztanzimat (
     zcredit_account int NOT NULL DEFAULT 0,
     zcredit bigint NOT NULL DEFAULT 0
 )
+GO
+-- each person of people (people.row) has its credit settings row
+CREATE TRIGGER people_ztanzimat AFTER INSERT ON people FOR EACH ROW INSERT IGNORE INTO ztanzimat (zrow) VALUES (NEW.[row])
 GO
 IF OBJECT_ID('zcredit_log') IS NULL
 CREATE TABLE zcredit_log (

@@ -112,7 +112,7 @@ namespace TimeWork.Tests
             string year = (1300 + new Random().Next(99)).ToString();
             // the reports read the reservations (zmeal, charged their food's price) and the tokens taken (jetton_recived)
             string person = d.ExecuteScalar("insert into people (pid, pcode, fname, lname) values (N'c', N'c', N'month', N'" + mark() + "')", "row");
-            string food = d.ExecuteScalar("insert into zfood (znam, zdate, zdescription, zprice) values (N'f', N'" + year + "/01/01', N'1', 1500)", "zid");
+            string food = d.ExecuteScalar("insert into food_meal (sdate, meal, price) values (N'" + year + "/01/01', 1, 1500)", "code");
             foreach (string day in new[] { year + "/01/01", year + "/01/03" })
                 d.DoCommand("insert into zmeal (zperson, zkind, zpaseuno, zdate, zdescription) values (@p, 1, @f, @d, N'1')", "@p", int.Parse(person), "@f", int.Parse(food), "@d", day);
             d.DoCommand("insert into jetton_recived (person_id, meal_id, date, time) values (@p, N'1', @d, N'07:00')", "@p", int.Parse(person), "@d", year + "/01/03");
@@ -214,12 +214,14 @@ namespace TimeWork.Tests
             int person = 100000 + new Random().Next(800000);
             string day = fnc.add_days(fnc.date_shamsi(), 2);
             d.DoCommand("insert into ztanzimat (zrow, zcredit) values (@p, 5000)", "@p", person);
-            string food = d.ExecuteScalar("insert into zfood (zcode, znam, zdate, zdescription, zprice, zcredit, zremain) values (N'k', N'kebab', N'" + day + "', N'2', 4000, 4000, 3)", "zid");
-            string dear = d.ExecuteScalar("insert into zfood (zcode, znam, zdate, zdescription, zprice, zremain) values (N'f', N'fish', N'" + day + "', N'3', 9000, 3)", "zid");
+            // the reservation page's foods are the menu's (food_meal, its item's name in food_meal_menu)
+            string k = d.ExecuteScalar("insert into food_meal_menu (name) values (N'kebab')", "code");
+            string food = d.ExecuteScalar("insert into food_meal (sdate, meal, menu, price, for_person) values (N'" + day + "', 2, " + k + ", 4000, 3)", "code");
+            string dear = d.ExecuteScalar("insert into food_meal (sdate, meal, price, for_person) values (N'" + day + "', 3, 9000, 3)", "code");
             string page = "ZalleRex/page_food_reserve_single.aspx/";
             using (var c = signed_in())
             {
-                Assert.Contains("\\u0027" + food + "|| (4,000 ریال)||||k|kebab\\u0027", LoginTests.post(c, page + "loading", "{\"prow\":" + person + ",\"sdate\":\"\",\"daily\":0}"));
+                Assert.Contains("\\u0027" + food + "|| (4,000 ریال)||||" + k + "|kebab\\u0027", LoginTests.post(c, page + "loading", "{\"prow\":" + person + ",\"sdate\":\"\",\"daily\":0}"));
                 Assert.Contains("مانده اعتبار شما 5,000 ریال", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":" + dear + ",\"index\":1,\"food_name\":\"\"}"));
                 Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":" + food + ",\"index\":1,\"food_name\":\"\"}"));
                 string row = d.Select("select zrow from zmeal where zperson = @p and zcancel = 0", "@p", person).Rows[0][0].ToString();
