@@ -233,22 +233,8 @@ CREATE TABLE food_location (
     name_food_location nvarchar(200) NULL
 )
 GO
-IF OBJECT_ID('food_plan') IS NULL
-CREATE TABLE food_plan (
-    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    food_location_id int NULL,
-    date nvarchar(10) NULL,
-    meal_id int NULL,
-    title nvarchar(200) NULL,
-    remain_count int NOT NULL DEFAULT 0,
-    price nvarchar(20) NULL,
-    morning_plan nvarchar(50) NULL,
-    lunch_plan nvarchar(50) NULL,
-    evening_or_dinner_plan nvarchar(50) NULL,
-    supper_plan nvarchar(50) NULL,
-    before_supper_plan nvarchar(50) NULL,
-    germ_foodstuff_plan nvarchar(50) NULL
-)
+-- food_plan is the menu page's food_meal too (its complex, day, meal, item's name, the count left and the price).
+CREATE VIEW food_plan AS SELECT f.code, f.location AS food_location_id, f.sdate AS date, f.meal AS meal_id, m.name AS title, f.for_person AS remain_count, CAST(f.price AS CHAR(20)) AS price, CAST(NULL AS CHAR(50)) AS morning_plan, CAST(NULL AS CHAR(50)) AS lunch_plan, CAST(NULL AS CHAR(50)) AS evening_or_dinner_plan, CAST(NULL AS CHAR(50)) AS supper_plan, CAST(NULL AS CHAR(50)) AS before_supper_plan, CAST(NULL AS CHAR(50)) AS germ_foodstuff_plan FROM food_meal f LEFT JOIN food_meal_menu m ON m.code = f.menu
 GO
 IF OBJECT_ID('food_reserve_group') IS NULL
 CREATE TABLE food_reserve_group (

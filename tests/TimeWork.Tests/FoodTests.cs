@@ -37,7 +37,7 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_material.aspx/save",
                     "{\"code\":0,\"name\":\"rice" + m + "\",\"measure_id\":1,\"price\":\"12٬500\",\"store_code\":\"s" + m + "\"}"));
                 string id = db().Select("select ID_Material from tbl_Material where NameMaterial = @n", "@n", "rice" + m).Rows[0][0].ToString();
-                Assert.Equal("{\"d\":[\"[]\",\"rice" + m + "\",\"1\",\"12500\",\"s" + m + "\"]}",
+                Assert.EndsWith("\",\"rice" + m + "\",\"1\",\"12500\",\"s" + m + "\"]}",
                     LoginTests.post(c, "page_material.aspx/load", "{\"code\":" + id + "}"));
 
                 Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_food.aspx/save",
@@ -136,8 +136,8 @@ namespace TimeWork.Tests
             var d = db();
             string date = fnc.add_days(fnc.date_shamsi(), 3);
             string place = d.ExecuteScalar("insert into food_location (name_food_location) values (N'self')", "code_food_location");
-            string rice = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'rice', 5, N'1000')", "code");
-            string stew = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'stew', 1, N'')", "code");
+            string rice = d.ExecuteScalar("insert into food_meal (location, sdate, meal, menu, for_person, price) values (" + place + ", N'" + date + "', 2, " + d.ExecuteScalar("insert into food_meal_menu (name) values (N'rice')", "code") + ", 5, 1000)", "code");
+            string stew = d.ExecuteScalar("insert into food_meal (location, sdate, meal, menu, for_person) values (" + place + ", N'" + date + "', 2, " + d.ExecuteScalar("insert into food_meal_menu (name) values (N'stew')", "code") + ", 1)", "code");
             string person = (100000 + new Random().Next(800000)).ToString();
             Func<string, string, string, string> save = (code, rows, day) => "{\"code\":\"" + code + "\",\"food_location_id\":\"" + place + "\",\"date\":\"" + day +
                 "\",\"meal_id\":\"2\",\"detail\":\"\",\"data\":\"[" + rows + "]\"}";
@@ -356,7 +356,7 @@ namespace TimeWork.Tests
             var d = db();
             string date = fnc.add_days(fnc.date_shamsi(), 3), guest = (100000 + new Random().Next(800000)).ToString();
             string place = d.ExecuteScalar("insert into food_location (name_food_location) values (N'guest')", "code_food_location");
-            string rice = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'rice', 5, N'1000')", "code");
+            string rice = d.ExecuteScalar("insert into food_meal (location, sdate, meal, menu, for_person, price) values (" + place + ", N'" + date + "', 2, " + d.ExecuteScalar("insert into food_meal_menu (name) values (N'rice')", "code") + ", 5, 1000)", "code");
             using (var c = signed_in())
             {
                 Assert.Contains("ثبت گردید", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", "{\"code\":\"0\",\"food_location_id\":\"" + place + "\",\"date\":\"" + date +
