@@ -156,27 +156,10 @@ GO
 -- the meal, zcredit/zprice its price, zremain what is left, zreserved how many are reserved, zdaily_only offered to
 -- the daily page), the reservations (zmeal zkind 1: zrow the reservation, zperson the person, zpaseuno the zfood;
 -- zkind 3 free days, 4 day options), the meal permissions and shifts, each person's credit settings and its log.
-IF OBJECT_ID('zfood') IS NULL
-CREATE TABLE zfood (
-    zid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    zcode nvarchar(50) NULL,
-    znam nvarchar(200) NULL,
-    zdate nvarchar(10) NULL,
-    zdescription nvarchar(20) NULL,
-    zvazeyat nvarchar(100) NULL,
-    zp1 nvarchar(100) NULL,
-    zp2 nvarchar(100) NULL,
-    zp3 nvarchar(100) NULL,
-    zdaily_only int NOT NULL DEFAULT 0,
-    zshift_before_time int NOT NULL DEFAULT 0,
-    zcredit bigint NULL,
-    zprice bigint NULL,
-    zremain int NOT NULL DEFAULT 0,
-    zreserved int NOT NULL DEFAULT 0,
-    zokno_control nvarchar(20) NULL,
-    zactive1 nvarchar(20) NULL,
-    zcancel int NOT NULL DEFAULT 0
-)
+-- zfood is the menu page's food_meal (a day's food of a meal, its menu item's name, price and count for persons).
+IF COL_LENGTH('food_meal','reserved') IS NULL ALTER TABLE food_meal ADD reserved int NOT NULL DEFAULT 0
+GO
+CREATE VIEW zfood AS SELECT f.code AS zid, CAST(f.menu AS CHAR(50)) AS zcode, m.name AS znam, f.sdate AS zdate, CAST(f.meal AS CHAR(20)) AS zdescription, CAST(NULL AS CHAR(100)) AS zvazeyat, f.material1 AS zp1, f.material2 AS zp2, f.material3 AS zp3, 0 AS zdaily_only, 0 AS zshift_before_time, f.price AS zcredit, f.price AS zprice, f.for_person AS zremain, f.reserved AS zreserved, CAST(NULL AS CHAR(20)) AS zokno_control, f.active AS zactive1, 0 AS zcancel FROM food_meal f LEFT JOIN food_meal_menu m ON m.code = f.menu
 GO
 IF OBJECT_ID('zmeal') IS NULL
 CREATE TABLE zmeal (
@@ -228,6 +211,9 @@ CREATE TABLE ztanzimat (
     zcredit bigint NOT NULL DEFAULT 0
 )
 GO
+-- each person of people (people.row) has its credit settings row
+CREATE TRIGGER people_ztanzimat AFTER INSERT ON people FOR EACH ROW INSERT IGNORE INTO ztanzimat (zrow) VALUES (NEW.[row])
+GO
 IF OBJECT_ID('zcredit_log') IS NULL
 CREATE TABLE zcredit_log (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -247,22 +233,8 @@ CREATE TABLE food_location (
     name_food_location nvarchar(200) NULL
 )
 GO
-IF OBJECT_ID('food_plan') IS NULL
-CREATE TABLE food_plan (
-    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    food_location_id int NULL,
-    date nvarchar(10) NULL,
-    meal_id int NULL,
-    title nvarchar(200) NULL,
-    remain_count int NOT NULL DEFAULT 0,
-    price nvarchar(20) NULL,
-    morning_plan nvarchar(50) NULL,
-    lunch_plan nvarchar(50) NULL,
-    evening_or_dinner_plan nvarchar(50) NULL,
-    supper_plan nvarchar(50) NULL,
-    before_supper_plan nvarchar(50) NULL,
-    germ_foodstuff_plan nvarchar(50) NULL
-)
+-- food_plan is the menu page's food_meal too (its complex, day, meal, item's name, the count left and the price).
+CREATE VIEW food_plan AS SELECT f.code, f.location AS food_location_id, f.sdate AS date, f.meal AS meal_id, m.name AS title, f.for_person AS remain_count, CAST(f.price AS CHAR(20)) AS price, CAST(NULL AS CHAR(50)) AS morning_plan, CAST(NULL AS CHAR(50)) AS lunch_plan, CAST(NULL AS CHAR(50)) AS evening_or_dinner_plan, CAST(NULL AS CHAR(50)) AS supper_plan, CAST(NULL AS CHAR(50)) AS before_supper_plan, CAST(NULL AS CHAR(50)) AS germ_foodstuff_plan FROM food_meal f LEFT JOIN food_meal_menu m ON m.code = f.menu
 GO
 IF OBJECT_ID('food_reserve_group') IS NULL
 CREATE TABLE food_reserve_group (

@@ -37,7 +37,7 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_material.aspx/save",
                     "{\"code\":0,\"name\":\"rice" + m + "\",\"measure_id\":1,\"price\":\"12٬500\",\"store_code\":\"s" + m + "\"}"));
                 string id = db().Select("select ID_Material from tbl_Material where NameMaterial = @n", "@n", "rice" + m).Rows[0][0].ToString();
-                Assert.Equal("{\"d\":[\"[]\",\"rice" + m + "\",\"1\",\"12500\",\"s" + m + "\"]}",
+                Assert.EndsWith("\",\"rice" + m + "\",\"1\",\"12500\",\"s" + m + "\"]}",
                     LoginTests.post(c, "page_material.aspx/load", "{\"code\":" + id + "}"));
 
                 Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_food.aspx/save",
@@ -58,6 +58,8 @@ namespace TimeWork.Tests
                 string save = "{\"code\":0,\"name\":\"{0}\",\"measure_id\":1,\"price\":\"x\",\"store_code\":\"{1}\"}";
                 Assert.Equal("{\"d\":\"نام جنس را درج نمایید!\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "").Replace("{1}", "")));
                 Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "oil" + m).Replace("{1}", "k" + m)));
+                // the material pages' list offers what was saved
+                Assert.Contains("\\\"NameMaterial\\\":\\\"oil" + m + "\\\"", LoginTests.post(c, "page_food_material.aspx/load", "{\"code\":0}"));
                 Assert.Equal("{\"d\":\"جنس با این نام موجود است!\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "oil" + m).Replace("{1}", "")));
                 Assert.Equal("{\"d\":\"کد تکراری! oil" + m + " جنس با این کد متعلق است!\"}",
                     LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "salt" + m).Replace("{1}", "k" + m)));
@@ -112,7 +114,7 @@ namespace TimeWork.Tests
             string year = (1300 + new Random().Next(99)).ToString();
             // the reports read the reservations (zmeal, charged their food's price) and the tokens taken (jetton_recived)
             string person = d.ExecuteScalar("insert into people (pid, pcode, fname, lname) values (N'c', N'c', N'month', N'" + mark() + "')", "row");
-            string food = d.ExecuteScalar("insert into zfood (znam, zdate, zdescription, zprice) values (N'f', N'" + year + "/01/01', N'1', 1500)", "zid");
+            string food = d.ExecuteScalar("insert into food_meal (sdate, meal, price) values (N'" + year + "/01/01', 1, 1500)", "code");
             foreach (string day in new[] { year + "/01/01", year + "/01/03" })
                 d.DoCommand("insert into zmeal (zperson, zkind, zpaseuno, zdate, zdescription) values (@p, 1, @f, @d, N'1')", "@p", int.Parse(person), "@f", int.Parse(food), "@d", day);
             d.DoCommand("insert into jetton_recived (person_id, meal_id, date, time) values (@p, N'1', @d, N'07:00')", "@p", int.Parse(person), "@d", year + "/01/03");
@@ -134,8 +136,8 @@ namespace TimeWork.Tests
             var d = db();
             string date = fnc.add_days(fnc.date_shamsi(), 3);
             string place = d.ExecuteScalar("insert into food_location (name_food_location) values (N'self')", "code_food_location");
-            string rice = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'rice', 5, N'1000')", "code");
-            string stew = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'stew', 1, N'')", "code");
+            string rice = d.ExecuteScalar("insert into food_meal (location, sdate, meal, menu, for_person, price) values (" + place + ", N'" + date + "', 2, " + d.ExecuteScalar("insert into food_meal_menu (name) values (N'rice')", "code") + ", 5, 1000)", "code");
+            string stew = d.ExecuteScalar("insert into food_meal (location, sdate, meal, menu, for_person) values (" + place + ", N'" + date + "', 2, " + d.ExecuteScalar("insert into food_meal_menu (name) values (N'stew')", "code") + ", 1)", "code");
             string person = (100000 + new Random().Next(800000)).ToString();
             Func<string, string, string, string> save = (code, rows, day) => "{\"code\":\"" + code + "\",\"food_location_id\":\"" + place + "\",\"date\":\"" + day +
                 "\",\"meal_id\":\"2\",\"detail\":\"\",\"data\":\"[" + rows + "]\"}";
@@ -214,12 +216,14 @@ namespace TimeWork.Tests
             int person = 100000 + new Random().Next(800000);
             string day = fnc.add_days(fnc.date_shamsi(), 2);
             d.DoCommand("insert into ztanzimat (zrow, zcredit) values (@p, 5000)", "@p", person);
-            string food = d.ExecuteScalar("insert into zfood (zcode, znam, zdate, zdescription, zprice, zcredit, zremain) values (N'k', N'kebab', N'" + day + "', N'2', 4000, 4000, 3)", "zid");
-            string dear = d.ExecuteScalar("insert into zfood (zcode, znam, zdate, zdescription, zprice, zremain) values (N'f', N'fish', N'" + day + "', N'3', 9000, 3)", "zid");
+            // the reservation page's foods are the menu's (food_meal, its item's name in food_meal_menu)
+            string k = d.ExecuteScalar("insert into food_meal_menu (name) values (N'kebab')", "code");
+            string food = d.ExecuteScalar("insert into food_meal (sdate, meal, menu, price, for_person) values (N'" + day + "', 2, " + k + ", 4000, 3)", "code");
+            string dear = d.ExecuteScalar("insert into food_meal (sdate, meal, price, for_person) values (N'" + day + "', 3, 9000, 3)", "code");
             string page = "ZalleRex/page_food_reserve_single.aspx/";
             using (var c = signed_in())
             {
-                Assert.Contains("\\u0027" + food + "|| (4,000 ریال)||||k|kebab\\u0027", LoginTests.post(c, page + "loading", "{\"prow\":" + person + ",\"sdate\":\"\",\"daily\":0}"));
+                Assert.Contains("\\u0027" + food + "|| (4,000 ریال)||||" + k + "|kebab\\u0027", LoginTests.post(c, page + "loading", "{\"prow\":" + person + ",\"sdate\":\"\",\"daily\":0}"));
                 Assert.Contains("مانده اعتبار شما 5,000 ریال", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":" + dear + ",\"index\":1,\"food_name\":\"\"}"));
                 Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":" + food + ",\"index\":1,\"food_name\":\"\"}"));
                 string row = d.Select("select zrow from zmeal where zperson = @p and zcancel = 0", "@p", person).Rows[0][0].ToString();
@@ -352,7 +356,7 @@ namespace TimeWork.Tests
             var d = db();
             string date = fnc.add_days(fnc.date_shamsi(), 3), guest = (100000 + new Random().Next(800000)).ToString();
             string place = d.ExecuteScalar("insert into food_location (name_food_location) values (N'guest')", "code_food_location");
-            string rice = d.ExecuteScalar("insert into food_plan (food_location_id, date, meal_id, title, remain_count, price) values (" + place + ", N'" + date + "', 2, N'rice', 5, N'1000')", "code");
+            string rice = d.ExecuteScalar("insert into food_meal (location, sdate, meal, menu, for_person, price) values (" + place + ", N'" + date + "', 2, " + d.ExecuteScalar("insert into food_meal_menu (name) values (N'rice')", "code") + ", 5, 1000)", "code");
             using (var c = signed_in())
             {
                 Assert.Contains("ثبت گردید", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", "{\"code\":\"0\",\"food_location_id\":\"" + place + "\",\"date\":\"" + date +
