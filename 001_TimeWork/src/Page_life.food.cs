@@ -5,12 +5,10 @@ namespace TimeWork
     /// <summary>The food pages' helpers (page_food, page_material, page_food_material, page_material_import).</summary>
     public static partial class Page_life
     {
-        /// <summary>Runs its SQL and answers the rows' JSON; a first option ("--انتخاب--") answers it and the materials
-        /// (tbl_Material) to choose from (page_food.load_material, the material pages' lists).</summary>
+        /// <summary>Runs its SQL and answers the rows' JSON; a text that is only a SQL comment ("--انتخاب--") answers no rows.</summary>
         public static string get_json(string sql)
         {
-            if ((sql ?? "").TrimStart().StartsWith("--"))
-                return fnc.rows_json(new MSSQL().Select("select 0 as ID_Material, @t as NameMaterial union all select ID_Material, NameMaterial from tbl_Material", "@t", sql));
+            if ((sql ?? "").TrimStart().StartsWith("--")) return fnc.rows_json(new DataTable());
             return functions.returnTable(sql);
         }
 

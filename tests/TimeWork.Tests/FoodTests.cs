@@ -58,8 +58,6 @@ namespace TimeWork.Tests
                 string save = "{\"code\":0,\"name\":\"{0}\",\"measure_id\":1,\"price\":\"x\",\"store_code\":\"{1}\"}";
                 Assert.Equal("{\"d\":\"نام جنس را درج نمایید!\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "").Replace("{1}", "")));
                 Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "oil" + m).Replace("{1}", "k" + m)));
-                // the material pages' list offers what was saved
-                Assert.Contains("\\\"NameMaterial\\\":\\\"oil" + m + "\\\"", LoginTests.post(c, "page_food_material.aspx/load", "{\"code\":0}"));
                 Assert.Equal("{\"d\":\"جنس با این نام موجود است!\"}", LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "oil" + m).Replace("{1}", "")));
                 Assert.Equal("{\"d\":\"کد تکراری! oil" + m + " جنس با این کد متعلق است!\"}",
                     LoginTests.post(c, "page_material.aspx/save", save.Replace("{0}", "salt" + m).Replace("{1}", "k" + m)));
