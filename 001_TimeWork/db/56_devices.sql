@@ -76,6 +76,12 @@ GO
 CREATE PROCEDURE engine_tw_data_insert(p_data_template int, p_data_name varchar(200)) MODIFIES SQL DATA
 UPDATE tw_data SET data_name = p_data_name WHERE data_template = p_data_template
 GO
+-- page_view_generate.save: a view's record (by its data_code) takes the name given; cmd holds its query.
+IF COL_LENGTH('tw_data','cmd') IS NULL ALTER TABLE tw_data ADD cmd nvarchar(max) NULL
+GO
+CREATE PROCEDURE engine_tw_data_update(p_data_code int, p_data_name varchar(200)) MODIFIES SQL DATA
+UPDATE tw_data SET data_name = p_data_name WHERE data_code = p_data_code
+GO
 -- ZalleRex/io-monitoring1 (Site/page_io-monitoring): the building-control projects, their controllers'
 -- addresses, and the I/O devices.
 IF OBJECT_ID(N'Projects') IS NULL

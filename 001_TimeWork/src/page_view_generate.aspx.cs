@@ -125,7 +125,7 @@ namespace TimeWork
             else
             {
                 
-                    int f = mssql.DoCommand("engine_" + fn.AppCodeName + "_data_update", "@data_code="+code+ "&@data_name=" + name );
+                    int f = mssql.DoCommand("engine_" + fn.AppCodeName + "_data_update", "@data_code", code, "@data_name", name);
 
                 try
                 {

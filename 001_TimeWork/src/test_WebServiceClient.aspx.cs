@@ -7,7 +7,7 @@ using WebServiceClient;
 
 namespace TimeWork
 {
-    public class test_WebServiceClient
+    public class test_WebServiceClient : Page
     {
         /// <summary>
         /// Sends the configured SMS credentials to the send_sms method over SOAP 1.2 and takes the

@@ -117,6 +117,23 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_saved_view_takes_its_new_name_and_an_empty_query_is_refused()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int code = new Random().Next(100000, 999999);
+            var d = db();
+            MSSQL.insert(d, "INSERT INTO tw_data (data_code, data_name) VALUES (@0, @1)", "data_template", false, code, "v" + mark);
+            using (var c = signed_in())
+            {
+                Assert.Contains("رشته درخواست خالی", LoginTests.post(c, "page_view_generate.aspx/save",
+                    "{\"code\":\"" + code + "\",\"name\":\"w" + mark + "\",\"cmd\":\"\"}"));
+                Assert.Contains("\"0\"", LoginTests.post(c, "page_view_generate.aspx/save",
+                    "{\"code\":\"" + code + "\",\"name\":\"w" + mark + "\",\"cmd\":\"select pid from people\"}"));
+                Assert.Equal("w" + mark, d.ExecuteScalar("SELECT data_name FROM tw_data WHERE data_code = " + code));
+            }
+        }
+
+        [Fact]
         public void an_export_format_is_saved_listed_read_back_and_deleted()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
