@@ -134,22 +134,16 @@ GO
 CREATE PROCEDURE delay_snap_insert_emp(pprow varchar(20), pkind varchar(20), pstime int, pdate varchar(10), pedate varchar(10), pemp varchar(100)) MODIFIES SQL DATA
 INSERT INTO delay_snap (prow, kind, stime, date, edate, emp_name) VALUES (pprow, pkind, pstime, pdate, pedate, pemp)
 GO
--- page_change_time: the attendance records it moves (date_int, the time value of the record; time_transfer,
--- its minutes; Isvalid 1 for a valid record) and the persons' codes
-IF OBJECT_ID(N'tblAtt') IS NULL
-CREATE TABLE tblAtt (
-    PersonKeyCode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    personcode nvarchar(20) NOT NULL,
-    fullname nvarchar(200) NULL,
-    date_attend nvarchar(10) NULL,
-    date_int int NOT NULL DEFAULT 0,
-    time_in nvarchar(5) NULL,
-    time_out nvarchar(5) NULL,
-    time_work nvarchar(5) NULL,
-    time_transfer int NOT NULL DEFAULT 0,
-    Isvalid int NOT NULL DEFAULT 1,
-    edit_lock int NOT NULL DEFAULT 0
-)
+-- page_change_time: the attendance records it moves are the pages' clock records (tbl_history): PersonKeyCode,
+-- the record (hrow); personcode, the person (prow); date_int, the time value of the record (minutes since
+-- 2000-01-01, as Work.DateToInt counts; the solar date's days as miladi_date reckons them); time_transfer,
+-- its minutes; Isvalid 1 for a record not deleted
+CREATE VIEW tblAtt AS SELECT h.hrow AS PersonKeyCode, h.prow AS personcode, p.name AS fullname, h.hdate AS date_attend,
+    (SUBSTRING(h.hdate, 9, 2) - 355668 + 365 * (LEFT(h.hdate, 4) + 1595) + ((LEFT(h.hdate, 4) + 1595) DIV 33) * 8
+     + (((LEFT(h.hdate, 4) + 1595) MOD 33) + 3) DIV 4 + IF(SUBSTRING(h.hdate, 6, 2) < 7, (SUBSTRING(h.hdate, 6, 2) - 1) * 31, (SUBSTRING(h.hdate, 6, 2) - 7) * 30 + 186)
+     - 730485) * 1440 + TIME_TO_SEC(h.htime) DIV 60 AS date_int,
+    h.htime AS time_in, NULL AS time_out, NULL AS time_work, TIME_TO_SEC(h.htime) DIV 60 AS time_transfer, 1 - h.hdeleted AS Isvalid, 0 AS edit_lock
+FROM tbl_history h LEFT JOIN tbl_person p ON p.prow = h.prow
 GO
 IF OBJECT_ID(N'tblAttSchedulePerson') IS NULL
 CREATE TABLE tblAttSchedulePerson (

@@ -2,7 +2,7 @@ using System.Data;
 
 namespace TimeWork
 {
-    /// <summary>Helpers of page_change_time: times as text and minutes, the records of tblAtt, grid JSON.</summary>
+    /// <summary>Helpers of page_change_time: times as text and minutes, the records of tblAtt (the clock records), grid JSON.</summary>
     public static partial class Work
     {
         /// <summary>s trimmed, with Persian digits as Latin ones.</summary>
@@ -66,11 +66,10 @@ namespace TimeWork
             return (minutes % 60).ToString("00");
         }
 
-        /// <summary>Moves record key of tblAtt to hour:minute; lock "1" also locks it against later changes.</summary>
+        /// <summary>Moves record key of tblAtt (the clock record hrow of tbl_history) to hour:minute; the records have no lock to set.</summary>
         public static bool EditorEditDel(string key, string hour, string minute, string lock_)
         {
-            return new MSSQL().DoCommand("update tblAtt set time_transfer = @t, edit_lock = @l where PersonKeyCode = @k",
-                "@t", fnc.cint(hour) * 60 + fnc.cint(minute), "@l", fnc.cint(lock_), "@k", key) > 0;
+            return new MSSQL().DoCommand("update tbl_history set htime = @t where hrow = @k", "@t", hour + ":" + minute, "@k", key) > 0;
         }
 
         public static class Page

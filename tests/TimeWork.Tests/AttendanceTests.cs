@@ -147,6 +147,25 @@ namespace TimeWork.Tests
         }
     
         [Fact]
+        public void change_time_lists_the_entered_records_of_a_period_and_moves_them()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            person(prow);
+            using (HttpClient c = login())
+            {
+                add(c, prow, "1405/02/01", "08:00", "");
+                add(c, prow, "1405/02/09", "08:00", "");   // outside the period
+                string found = LoginTests.post(c, "page_change_time.aspx/search", "{\"data\":\"sdate,1405/02/01-x-edate,1405/02/04-x-stime,00:00-x-etime,23:59-x-valid,1\"}");
+                Assert.Contains("\\\"date_attend\\\":\\\"1405/02/01\\\"", found);
+                Assert.DoesNotContain("1405/02/09", found);
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_change_time.aspx/save", "{\"rows\":\"" + prow + "\",\"lenght\":\"00:10\",\"kind\":\"0\"}"));
+                for (int i = 0; i < 50 && !LoginTests.post(c, "page_change_time.aspx/GetProgress", "{}").Contains("\"100\""); i++) System.Threading.Thread.Sleep(100);
+                Assert.Equal(2, db().Select("select hrow from tbl_history where prow=@p and htime='08:10'", "@p", prow).Rows.Count);
+                Assert.Equal("{\"d\":\"مقدار تغییر زمان را به درستی وارد نمایید\"}", LoginTests.post(c, "page_change_time.aspx/save", "{\"rows\":\"" + prow + "\",\"lenght\":\"00:00\",\"kind\":\"0\"}"));
+            }
+        }
+
+        [Fact]
         public void entered_records_show_who_is_present_at_a_moment()
         {
             int prow = 100000 + new Random().Next(800000);
