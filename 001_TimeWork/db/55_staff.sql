@@ -42,12 +42,24 @@ SELECT m.code, m.code_for_create, m.title, m.count, m.message_kind_id, k.title A
 FROM tbl_message_new m LEFT JOIN tbl_message_kind k ON k.id = m.message_kind_id
 GO
 -- page_message_new.save: a message's receivers' rows, written again from its comma list (reciver_code) when it
--- has more than one receiver (page_message_new writes the single receiver's row itself). MariaDB's dialect.
+-- has more than one receiver (page_message_new writes the single receiver's row itself), and, while it is
+-- enabled, one general message (r_general_message, what page_message_view shows) to each receiver's person
+-- number until its end date; message_code ties those rows to the message so a save writes them again.
+-- MariaDB's dialect.
+IF COL_LENGTH(N'r_general_message', N'message_code') IS NULL
+ALTER TABLE r_general_message ADD message_code int NULL
+GO
 CREATE PROCEDURE make_message_one_row_to_many_rows(pcode int) MODIFIES SQL DATA
 BEGIN
     DECLARE list text;
     DECLARE item text;
     DELETE FROM tbl_message_many WHERE code = pcode;
+    DELETE FROM r_general_message WHERE message_code = pcode;
+    INSERT INTO r_general_message (value_by, message, time, value_to, date_to, state, message_code)
+        SELECT COALESCE(s.person_id, m.code_for_create), CONCAT_WS(': ', m.title, m.comment), m.login_time, p.person_id, m.end_date, '0', m.code
+        FROM tbl_message_new m JOIN tbl_person p ON FIND_IN_SET(p.prow, REPLACE(m.reciver_code, ' ', '')) > 0
+        LEFT JOIN tbl_person s ON s.prow = m.code_for_create
+        WHERE m.code = pcode AND m.enable = 1;
     SELECT reciver_code INTO list FROM tbl_message_new WHERE code = pcode;
     IF list LIKE '%,%' THEN
         WHILE list IS NOT NULL AND list <> '' DO
