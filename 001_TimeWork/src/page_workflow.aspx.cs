@@ -94,12 +94,12 @@ namespace TimeWork
                 if (dbClass.select_where("tbl_request_nods", "tbl_request_nods.wid=" + code).Rows.Count > 0)
                 {
 
-                    int recordaffected = dbClass.DoCommand("update tbl_workflow set active=0 where tbl_workflow.code=" + code, true);
+                    int recordaffected = dbClass.DoCommand("update tbl_workflow set active=0 where tbl_workflow.id=" + code, true);
                 }
                 else
                 {
 
-                    int recordaffected = dbClass.DoCommand("delete from  tbl_workflow where tbl_workflow.code=" + code, true);
+                    int recordaffected = dbClass.DoCommand("delete from  tbl_workflow where tbl_workflow.id=" + code, true);
 
 
                     int recordaffected_2 = dbClass.DoCommand("delete from  tbl_access_list where tbl_access_list.table_name='tbl_workflow' and tbl_access_list.row=" + code, true);

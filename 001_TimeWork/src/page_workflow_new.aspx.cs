@@ -59,7 +59,7 @@ namespace TimeWork
             {
 
 
-                System.Data.DataTable dt_detail = dbClass.Select("select * from tbl_workflow where code=" + code.ToString());
+                System.Data.DataTable dt_detail = dbClass.Select("select * from tbl_workflow where id=" + code.ToString());
 
                 result[2] = MSSQL.fn_convert_datatableToJson(dt_detail);
 
@@ -125,7 +125,7 @@ namespace TimeWork
             start_target = start_target + 20;
 
             int end_target = functions.InStr(mjson, "],\"linkKeyProperty\":\"key\"");
-            end_target = end_target - 1;
+            end_target = end_target + 1;
 
             string strtarget = functions.Mid(mjson, start_target, end_target - start_target);
             System.Data.DataTable dt_target = functions.JsonToDataTable(strtarget);
