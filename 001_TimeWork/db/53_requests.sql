@@ -430,12 +430,6 @@ CREATE TABLE tbl_user_reciver (
     tagg_id nvarchar(4000) NULL
 )
 GO
--- page_user_reciver.load_reciver: the receivers a person (code) sends his requests to, as the routing rows of
--- user_reciver_new/user_sender_new name them: the receiver's name and personnel number; no section (Skill,
--- Buro) of TBLBuro is kept for them, so their post is left empty.
-IF OBJECT_ID(N'TBLPersonal') IS NULL
-EXEC('CREATE VIEW TBLPersonal AS SELECT r.sender AS code, p.name AS task_reciever, p.person_id AS personnel_no, r.level_id, CAST(NULL AS nvarchar(50)) AS Skill, 0 AS sw2, CAST(NULL AS nvarchar(50)) AS Buro, CAST('''' AS nvarchar(400)) AS post FROM tbl_user_reciver r JOIN tbl_person p ON p.prow = r.reciver')
-GO
 -- page_paper_kind(_new): the kinds of papers (requests and letters) as a tree: parent_code 0 at the top,
 -- code_struct the comma list of the codes above (",1,4,").
 IF OBJECT_ID(N'tbl_post_type') IS NULL

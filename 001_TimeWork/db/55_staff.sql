@@ -137,7 +137,8 @@ GO
 IF COL_LENGTH(N'performance_course', N'subject_prw') IS NULL
 ALTER TABLE performance_course ADD subject_prw nvarchar(4000) NULL
 GO
--- page_performance: the person's record (tblpersonal: contract, its dates and salary groups), the factors of
+-- page_performance, page_user_reciver: the person's record (tblpersonal: contract, its dates and salary groups;
+-- his section (Skill) and rear section (Buro), TBLBuro codes, unless sw2, and the post they make), the factors of
 -- a salary group (tblpersonal_sub_subgroups_rel) and the salary factors (tblhoghogh_factor). No page writes them.
 IF OBJECT_ID(N'tblpersonal') IS NULL
 CREATE TABLE tblpersonal (
@@ -147,7 +148,17 @@ CREATE TABLE tblpersonal (
     contract_type nvarchar(10) NULL,
     code_subgroup nvarchar(50) NULL,
     code_sub_group nvarchar(50) NULL,
-    code_sub_subgroup nvarchar(50) NULL
+    code_sub_subgroup nvarchar(50) NULL,
+    Skill nvarchar(50) NULL,
+    sw2 bit NOT NULL DEFAULT 0,
+    Buro nvarchar(50) NULL,
+    post nvarchar(400) NULL
+)
+GO
+IF OBJECT_ID(N'TBLBuro') IS NULL
+CREATE TABLE TBLBuro (
+    name nvarchar(200) NULL,
+    code nvarchar(50) NOT NULL PRIMARY KEY
 )
 GO
 IF OBJECT_ID(N'tblpersonal_sub_subgroups_rel') IS NULL

@@ -162,6 +162,35 @@ namespace TimeWork.Tests
             Assert.Single(routes(row, other));
         }
 
+        [Fact]
+        public void the_receivers_page_shows_a_persons_post_from_his_sections()
+        {
+            int code = 100000 + new Random().Next(800000);
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            db().DoCommand("INSERT INTO TBLBuro (name, code) VALUES (@n, @c), (@r, @d)", "@n", "s" + mark, "@c", "s" + mark, "@r", "r" + mark, "@d", "r" + mark);
+            db().DoCommand("INSERT INTO tblpersonal (code, Skill, Buro) VALUES (@c, @s, @b)", "@c", code, "@s", "s" + mark, "@b", "r" + mark);
+            using (var c = admin())
+                Assert.Contains("(s" + mark + ",,ش عقب r" + mark, LoginTests.post(c, "page_user_reciver.aspx/load_reciver", "{\"code\":" + code + "}"));
+        }
+
+        [Fact]
+        public void a_workflow_model_is_saved_with_its_nodes_and_links_and_read_back()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string model = "{\\\"nodeKeyDataSource\\\":[{\\\"key\\\":1,\\\"category\\\":\\\"Start\\\",\\\"text\\\":\\\"start\\\"},{\\\"key\\\":-2,\\\"category\\\":\\\"Step\\\",\\\"text\\\":\\\"boss\\\"}],"
+                + "\\\"linkKeyProperty\\\":\\\"key\\\",\\\"linkDataArray\\\":[{\\\"from\\\":1,\\\"to\\\":-2}]}";
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_workflow_new.aspx/save", "{\"code\":0,\"name\":\"w" + mark + "\",\"detail\":\"\",\"disable\":\"1\",\"model\":\"" + model
+                    + "\",\"request\":\"1\",\"assign\":\"\\u0002false\\u0002false\",\"unassign\":\"\\u0002false\\u0002false\"}"));
+                string id = db().Select("select id from tbl_workflow where name = @n", "@n", "w" + mark).Rows[0][0].ToString();
+                Assert.Contains("w" + mark, LoginTests.post(c, "page_workflow_new.aspx/load", "{\"code\":" + id + "}"));
+                string nod = "1" + int.Parse(id).ToString("0000");
+                Assert.Equal(2, db().Select("select name from tbl_request_nods where wid = @w", "@w", id).Rows.Count);
+                Assert.Equal(nod + "0001>" + nod + "0002", db().Select("select concat(from_nod, '>', to_nod) from tbl_workflow_area where wid = @w", "@w", id).Rows[0][0].ToString());
+            }
+        }
+
         static string[] routes(int row, int receiver)
         {
             string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");

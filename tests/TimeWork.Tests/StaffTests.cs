@@ -43,6 +43,25 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_message_reaches_its_receivers_view_once_until_it_is_disabled()
+        {
+            int sender, receiver; string smark, rmark;
+            using (var s = sign_in(out sender, out smark))
+            using (var r = sign_in(out receiver, out rmark))
+            {
+                string save = "{\"code\":{0},\"subject\":\"s" + smark + "\",\"recivers\":\"" + receiver + "\",\"count\":1,\"message_kind_id\":1,\"sdate\":\"1403/01/01\",\"edate\":\"1499/12/29\",\"enable\":\"{1}\",\"comment\":\"c\"}";
+                Assert.Equal("{\"d\":\"save\"}", LoginTests.post(s, "page_message_new.aspx/save", save.Replace("{0}", "0").Replace("{1}", "فعال")));
+                string code = db().Select("select code from tbl_message_new where title = @t", "@t", "s" + smark).Rows[0][0].ToString();
+                // saved again, the receiver still sees it once
+                Assert.Equal("{\"d\":\"save\"}", LoginTests.post(s, "page_message_new.aspx/save", save.Replace("{0}", code).Replace("{1}", "فعال")));
+                string view = LoginTests.post(r, "page_message_view.aspx/loading", "{}");
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(view, "s" + smark + ": c"));
+                Assert.Equal("{\"d\":\"save\"}", LoginTests.post(s, "page_message_new.aspx/save", save.Replace("{0}", code).Replace("{1}", "غیرفعال")));
+                Assert.DoesNotContain("s" + smark, LoginTests.post(r, "page_message_view.aspx/loading", "{}"));
+            }
+        }
+
+        [Fact]
         public void a_message_to_many_is_listed_and_its_receivers_kept()
         {
             int prow; string mark;
