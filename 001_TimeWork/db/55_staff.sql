@@ -42,12 +42,24 @@ SELECT m.code, m.code_for_create, m.title, m.count, m.message_kind_id, k.title A
 FROM tbl_message_new m LEFT JOIN tbl_message_kind k ON k.id = m.message_kind_id
 GO
 -- page_message_new.save: a message's receivers' rows, written again from its comma list (reciver_code) when it
--- has more than one receiver (page_message_new writes the single receiver's row itself). MariaDB's dialect.
+-- has more than one receiver (page_message_new writes the single receiver's row itself), and, while it is
+-- enabled, one general message (r_general_message, what page_message_view shows) to each receiver's person
+-- number until its end date; message_code ties those rows to the message so a save writes them again.
+-- MariaDB's dialect.
+IF COL_LENGTH(N'r_general_message', N'message_code') IS NULL
+ALTER TABLE r_general_message ADD message_code int NULL
+GO
 CREATE PROCEDURE make_message_one_row_to_many_rows(pcode int) MODIFIES SQL DATA
 BEGIN
     DECLARE list text;
     DECLARE item text;
     DELETE FROM tbl_message_many WHERE code = pcode;
+    DELETE FROM r_general_message WHERE message_code = pcode;
+    INSERT INTO r_general_message (value_by, message, time, value_to, date_to, state, message_code)
+        SELECT COALESCE(s.person_id, m.code_for_create), CONCAT_WS(': ', m.title, m.comment), m.login_time, p.person_id, m.end_date, '0', m.code
+        FROM tbl_message_new m JOIN tbl_person p ON FIND_IN_SET(p.prow, REPLACE(m.reciver_code, ' ', '')) > 0
+        LEFT JOIN tbl_person s ON s.prow = m.code_for_create
+        WHERE m.code = pcode AND m.enable = 1;
     SELECT reciver_code INTO list FROM tbl_message_new WHERE code = pcode;
     IF list LIKE '%,%' THEN
         WHILE list IS NOT NULL AND list <> '' DO
@@ -125,7 +137,8 @@ GO
 IF COL_LENGTH(N'performance_course', N'subject_prw') IS NULL
 ALTER TABLE performance_course ADD subject_prw nvarchar(4000) NULL
 GO
--- page_performance: the person's record (tblpersonal: contract, its dates and salary groups), the factors of
+-- page_performance, page_user_reciver: the person's record (tblpersonal: contract, its dates and salary groups;
+-- his section (Skill) and rear section (Buro), TBLBuro codes, unless sw2, and the post they make), the factors of
 -- a salary group (tblpersonal_sub_subgroups_rel) and the salary factors (tblhoghogh_factor). No page writes them.
 IF OBJECT_ID(N'tblpersonal') IS NULL
 CREATE TABLE tblpersonal (
@@ -135,7 +148,17 @@ CREATE TABLE tblpersonal (
     contract_type nvarchar(10) NULL,
     code_subgroup nvarchar(50) NULL,
     code_sub_group nvarchar(50) NULL,
-    code_sub_subgroup nvarchar(50) NULL
+    code_sub_subgroup nvarchar(50) NULL,
+    Skill nvarchar(50) NULL,
+    sw2 bit NOT NULL DEFAULT 0,
+    Buro nvarchar(50) NULL,
+    post nvarchar(400) NULL
+)
+GO
+IF OBJECT_ID(N'TBLBuro') IS NULL
+CREATE TABLE TBLBuro (
+    name nvarchar(200) NULL,
+    code nvarchar(50) NOT NULL PRIMARY KEY
 )
 GO
 IF OBJECT_ID(N'tblpersonal_sub_subgroups_rel') IS NULL
