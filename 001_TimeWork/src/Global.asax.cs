@@ -72,6 +72,8 @@ namespace TimeWork {
 			lock (padlock) {
 				Global._sessions.Add(Session.SessionID);
 			}
+			// page_q's key (Session["user_syskli"]), which no code fills: a session's own, so an unset key never matches it.
+			Session["user_syskli"] = Guid.NewGuid().ToString("N");
 		}
 		
 		/// <summary>Handles the begin request event of the Application control.</summary>
