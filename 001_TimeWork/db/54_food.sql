@@ -101,31 +101,9 @@ BEGIN
     RETURN FROM_DAYS(-355668 + 365 * jy + (jy DIV 33) * 8 + ((jy MOD 33) + 3) DIV 4 + jd + IF(jm < 7, (jm - 1) * 31, (jm - 7) * 30 + 186));
 END
 GO
+-- shamsi_date: the Persian date of a day, as 52_attendance.sql's shamsi() gives it.
 CREATE FUNCTION shamsi_date(d DATETIME) RETURNS VARCHAR(10) DETERMINISTIC
-BEGIN
-    DECLARE days INT;
-    DECLARE jy INT;
-    DECLARE jm INT;
-    DECLARE jd INT;
-    IF d IS NULL THEN RETURN NULL; END IF;
-    SET days = TO_DAYS(d) + 355667;
-    SET jy = -1595 + 33 * (days DIV 12053);
-    SET days = days MOD 12053;
-    SET jy = jy + 4 * (days DIV 1461);
-    SET days = days MOD 1461;
-    IF days > 365 THEN
-        SET jy = jy + (days - 1) DIV 365;
-        SET days = (days - 1) MOD 365;
-    END IF;
-    IF days < 186 THEN
-        SET jm = 1 + days DIV 31;
-        SET jd = 1 + days MOD 31;
-    ELSE
-        SET jm = 7 + (days - 186) DIV 30;
-        SET jd = 1 + (days - 186) MOD 30;
-    END IF;
-    RETURN CONCAT(jy, '/', LPAD(jm, 2, '0'), '/', LPAD(jd, 2, '0'));
-END
+RETURN shamsi(d)
 GO
 -- page_food_reserve_poll: a food's menu days (food_reserves: the date, its Persian date, the meal 1..6, the
 -- title and up to five sides) and each person's reservations of a day's meal (food_reserve: the count, the
