@@ -40,8 +40,7 @@ namespace TimeWork
                 DateTime d;
                 if (!DateTime.TryParse(text, out d))
                     d = DateTime.Now;
-                PersianCalendar pc = new PersianCalendar();
-                return pc.GetYear(d).ToString("0000") + "-" + pc.GetMonth(d).ToString("00") + "-" + pc.GetDayOfMonth(d).ToString("00");
+                return fnc.to_shamsi(d).Replace('/', '-');
             }
         }
 

@@ -169,9 +169,7 @@ namespace TimeWork
         /// <summary>A Julian day as the program's date text (yyyy/mm/dd, Persian).</summary>
         public static string date_text(int julian)
         {
-            PersianCalendar pc = new PersianCalendar();
-            DateTime d = day(julian);
-            return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
+            return fnc.to_shamsi(day(julian));
         }
     }
 
