@@ -14,6 +14,12 @@ GO
 IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'option_main_order')
 INSERT INTO settings (name, value) VALUES ('option_main_order', 'pid')
 GO
+-- the least minutes of lateness (w_min_da), early leaving (w_min_se) and overtime (w_min_otbg/otng/otdg) that
+-- page_attendance_sub_report_group lists a day for (its conditions are ">="; 0 would list every day): one minute,
+-- the program's choice
+IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'w_min_da')
+INSERT INTO settings (name, value) VALUES ('w_min_da', '1'), ('w_min_se', '1'), ('w_min_otbg', '1'), ('w_min_otng', '1'), ('w_min_otdg', '1')
+GO
 -- the reports a user may open (page_report_attendance_month.get_report_list, pub_Report.get_header)
 IF OBJECT_ID(N'tbl_report_list') IS NULL
 CREATE TABLE tbl_report_list (
@@ -164,20 +170,12 @@ CREATE PROCEDURE get_emp_latei_normali_nulvaghteveroodi_bedoone_morkhasi_new(psd
 SELECT p.prow, p.name, h.hdate, COUNT(*) AS cnt FROM tbl_history h JOIN tbl_person p ON p.prow = h.prow
 WHERE h.hdeleted = 0 AND h.hdate >= psdate AND h.hdate <= pedate GROUP BY p.prow, p.name, h.hdate HAVING COUNT(*) % 2 = 1 ORDER BY h.hdate, p.prow
 GO
--- page_report_one_day: the access-control records (code: people row; date_time, Gregorian) and the
+-- page_report_one_day: the access-control records (code: the pages' prow; date_time, Gregorian), which are the
+-- clock records the pages enter (tblAtt over tbl_history: date_int counts minutes from 2000-01-01), and the
 -- codes a user may report on (col_27, the user's person row), with shamsi(), a Gregorian date as
 -- solar yyyy/MM/dd (MariaDB's dialect, as the stand-in passes functions)
-IF OBJECT_ID(N'tbl_access_control') IS NULL
-CREATE TABLE tbl_access_control (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    code int NOT NULL,
-    date_time datetime NOT NULL,
-    shift nvarchar(50) NULL,
-    hoz nvarchar(50) NULL,
-    in_out nvarchar(10) NULL,
-    time nvarchar(5) NULL,
-    pdate nvarchar(10) NULL
-)
+CREATE VIEW tbl_access_control AS SELECT PersonKeyCode AS id, personcode AS code, TIMESTAMPADD(MINUTE, date_int, '2000-01-01') AS date_time,
+    NULL AS shift, NULL AS hoz, NULL AS in_out, time_in AS time, date_attend AS pdate FROM tblAtt WHERE Isvalid = 1
 GO
 CREATE VIEW v_old_new_codes AS SELECT prow AS code, 1 AS status, prow AS col_27 FROM tbl_person
 GO

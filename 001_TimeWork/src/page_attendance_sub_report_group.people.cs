@@ -74,11 +74,14 @@ namespace TimeWork
     {
         /// <summary>
         /// The comma list of the section and the sections under it (Section, by section_id) among those the user is
-        /// given for that kind of access (for all, the sections of section access); 0 for every section given. "" when none.
+        /// given for that kind of access (for all, the sections of section access; an access whose owner is 0 covers
+        /// every section, as the other access filters read it); 0 for every section given. "" when none.
         /// </summary>
         public static string find_section_options(string date_min, string date_max, string section_id, user.access_kind kind)
         {
-            string given = "," + user.get_access_section(kind == user.access_kind.all ? user.access_kind.section : kind) + ",";
+            if (kind == user.access_kind.all) kind = user.access_kind.section;
+            bool everyone = user.check_user(kind) && user.get_access_prow(kind) == "0";
+            string given = "," + user.get_access_section(kind) + ",";
             DataTable dt = new MSSQL().Select("select code, section_id from Section");
             System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
             System.Collections.Generic.Queue<string> next = new System.Collections.Generic.Queue<string>();
@@ -95,7 +98,7 @@ namespace TimeWork
                 foreach (DataRow r in dt.Select("section_id = " + fnc.cint(s)))
                     next.Enqueue(r["code"].ToString());
             }
-            return string.Join(",", list.FindAll(s => given.Contains("," + s + ",")));
+            return string.Join(",", list.FindAll(s => everyone || given.Contains("," + s + ",")));
         }
     }
 }
