@@ -14,12 +14,6 @@ GO
 IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'option_main_order')
 INSERT INTO settings (name, value) VALUES ('option_main_order', 'pid')
 GO
--- the least minutes of lateness (w_min_da), early leaving (w_min_se) and overtime (w_min_otbg/otng/otdg) that
--- page_attendance_sub_report_group lists a day for (its conditions are ">="; 0 would list every day): one minute,
--- the program's choice
-IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'w_min_da')
-INSERT INTO settings (name, value) VALUES ('w_min_da', '1'), ('w_min_se', '1'), ('w_min_otbg', '1'), ('w_min_otng', '1'), ('w_min_otdg', '1')
-GO
 -- the reports a user may open (page_report_attendance_month.get_report_list, pub_Report.get_header)
 IF OBJECT_ID(N'tbl_report_list') IS NULL
 CREATE TABLE tbl_report_list (

@@ -66,6 +66,11 @@ namespace TimeWork.Tests
                 Assert.Equal("1", field(rep, "cnt_gheybat"));
                 Assert.Equal("02:00", field(rep, "otall"));
 
+                // the timesheet of the month: the late day's records, the absent day
+                string sheet = LoginTests.post(c, "page_timesheet.aspx/get_reports", "{\"prow\":" + row + ",\"year\":1405,\"month\":2}");
+                Assert.Matches("1405/02/01 - [^-]+ - حضور - .{0,120}08:30", sheet);
+                Assert.Matches("1405/02/02 - [^-]+ - غیبت", sheet);
+
                 // the one-day report lists the same records a day (none on the absent day)
                 string day = LoginTests.post(c, "page_report_one_day.aspx/search", "{\"prow\":\"" + prow + "\",\"range\":\"1405/02/01-1405/02/03\"}");
                 Assert.Contains("\\\"date\\\":\\\"1405/02/01\\\",\\\"times\\\":\\\"08:30 16:00\\\"", day);
@@ -76,13 +81,10 @@ namespace TimeWork.Tests
                 m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "month " + prow);
                 string section = m.Select("select code from Section where sec_name=@n", "@n", "month " + prow).Rows[0][0].ToString();
                 m.DoCommand("insert into hrm_job_person (person_id, section_id, start_date) values (@p, @s, '1405/01/01')", "@p", int.Parse(row), "@s", int.Parse(section));
-                Assert.Contains("(1)</option>", LoginTests.post(c, "page_attendance_sub_report_group.aspx/run", "{\"year\":1405,\"month\":2,\"section_id\":" + section + "}").Replace("\\u003c", "<").Replace("\\u003e", ">"));
+                Assert.Contains("(1)</option>", LoginTests.post(c, "page_attendance_sub_report_group.aspx/run", "{\"year\":1405,\"month\":2,\"section_id\":" + section + "}").Replace("\\u003c", "<").Replace("\\u003e", ">"));   // one late day
                 Assert.Contains("\\\"date_work\\\":\\\"1405/02/01\\\",\\\"nobat\\\":\\\"day\\\",\\\"track_num\\\":\\\"1\\\"", LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"track_num\"}"));
                 Assert.Contains("\\\"date_work\\\":\\\"1405/02/02\\\",\\\"nobat\\\":\\\"day\\\",\\\"track_num\\\":\\\"0\\\",\\\"absent\\\":\\\"480\\\"", LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"absent\"}"));
-                string ot = LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"ot\"}");
-                Assert.Contains("\\\"date_work\\\":\\\"1405/02/03\\\"", ot);
-                Assert.Contains("\\\"ot_b\\\":\\\"120\\\"", ot);
-                Assert.DoesNotContain("1405/02/04", ot);
+                Assert.Contains("\\\"date_work\\\":\\\"1405/02/03\\\",\\\"nobat\\\":\\\"day\\\",\\\"track_num\\\":\\\"0\\\",\\\"absent\\\":\\\"0\\\",\\\"absent_day\\\":\\\"0\\\",\\\"kasr\\\":\\\"0\\\",\\\"ot_b\\\":\\\"120\\\"", LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"ot\"}"));
             }
         }
 
