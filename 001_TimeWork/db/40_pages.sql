@@ -24,7 +24,8 @@ CREATE TABLE c6 (
 )
 GO
 -- page/set_document_person, set_document_tags, set_document_topics: the document archive's people, tags,
--- topic categories (c2 '0' is a live topic: the page inserts without it and lists c2='0') and documents.
+-- topic categories (c2 '0' is a live topic: the page inserts without it and lists c2='0'); their documents
+-- (id_doc) are a view of page/set_document's, in 57_docs.sql.
 IF OBJECT_ID(N'employees') IS NULL
 CREATE TABLE employees (
     code_employees nvarchar(50) NOT NULL PRIMARY KEY,
@@ -46,14 +47,6 @@ CREATE TABLE documents_title_cat (
     parent_id nvarchar(50) NULL,
     color nvarchar(20) NULL,
     c2 nvarchar(10) NOT NULL DEFAULT '0'
-)
-GO
-IF OBJECT_ID(N'id_doc') IS NULL
-CREATE TABLE id_doc (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    title_doc nvarchar(400) NULL,
-    tags nvarchar(400) NULL,
-    ids_pol_ky nvarchar(50) NULL
 )
 GO
 -- page_options: the settings, one row a key (ref1) with its value (param1) and how the page shows it.

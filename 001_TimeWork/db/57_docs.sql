@@ -115,32 +115,7 @@ IF COL_LENGTH('TBPersonalInfo', 'PrsPersonalCode') IS NULL ALTER TABLE TBPersona
 GO
 IF COL_LENGTH('TBPersonalInfo', 'PrsSmCode') IS NULL ALTER TABLE TBPersonalInfo ADD PrsSmCode nvarchar(50) NULL
 GO
--- page/search_document: the filed documents (general.gagrm_file_upload_content, which the SQL Server stand-in
--- names general_gagrm_file_upload_content; delete_doc and set_title name it without its schema, so that name
--- is a view of the same rows), their categories and their exits.
-IF OBJECT_ID(N'general_gagrm_file_upload_content') IS NULL
-CREATE TABLE general_gagrm_file_upload_content (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    file_cat_id int NULL,
-    title nvarchar(400) NULL,
-    tags nvarchar(4000) NULL,
-    topics nvarchar(4000) NULL,
-    files nvarchar(4000) NULL,
-    main_type nvarchar(10) NULL,
-    discription nvarchar(4000) NULL,
-    ins_date nvarchar(20) NULL,
-    is_active int NOT NULL DEFAULT 1
-)
-GO
-IF OBJECT_ID(N'gagrm_file_upload_content') IS NULL
-CREATE VIEW gagrm_file_upload_content AS SELECT * FROM general_gagrm_file_upload_content
-GO
-IF OBJECT_ID(N'general_gagrm_file_upload_table') IS NULL
-CREATE TABLE general_gagrm_file_upload_table (
-    category_id int NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL
-)
-GO
+-- page/search_document: the exits of the filed documents.
 IF OBJECT_ID(N'general_gagrm_file_upload_khrooji') IS NULL
 CREATE TABLE general_gagrm_file_upload_khrooji (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -548,6 +523,34 @@ CREATE TABLE content_data (
     d_ext nvarchar(20) NULL,
     code nvarchar(10) NULL
 )
+GO
+-- page/search_document searches the documents page/set_document files (general.gagrm_file_upload_content,
+-- which the SQL Server stand-in names general_gagrm_file_upload_content; delete_doc and set_title name it
+-- without its schema): the subject as title, the labels of its tags, its topic (documents_title_cat) as its
+-- category and topics, its files, the day it was filed; is_active is the document's own (delete_doc clears
+-- it). Every filed document is of main type 1 (the program's choice: set_document asks for no type).
+-- set_document_tags and set_document_topics refuse to delete a tag or topic that a document (id_doc) has.
+IF COL_LENGTH('document', 'is_active') IS NULL ALTER TABLE document ADD is_active int NOT NULL DEFAULT 1
+GO
+IF OBJECT_ID(N'general_gagrm_file_upload_content') IS NULL
+CREATE VIEW general_gagrm_file_upload_content AS
+SELECT d.id, CAST(d.topic_id AS int) AS file_cat_id, d.subject AS title,
+    (SELECT group_concat(t.label SEPARATOR ', ') FROM document_tag_rel r JOIN tags t ON t.id = r.tag_id WHERE r.doc_id = d.id) AS tags,
+    (SELECT c.label FROM documents_title_cat c WHERE c.id = d.topic_id) AS topics,
+    (SELECT group_concat(concat(f.d_id, '.', f.d_ext) SEPARATOR ', ') FROM content_data f WHERE concat('$', d.content_id, '$') LIKE concat('%$', f.id, '$%')) AS files,
+    '1' AS main_type, d.description AS discription, d.rdate AS ins_date, d.is_active
+FROM document d WHERE d.isdel = '0'
+GO
+IF OBJECT_ID(N'gagrm_file_upload_content') IS NULL
+CREATE VIEW gagrm_file_upload_content AS SELECT * FROM general_gagrm_file_upload_content
+GO
+IF OBJECT_ID(N'general_gagrm_file_upload_table') IS NULL
+CREATE VIEW general_gagrm_file_upload_table AS SELECT id AS category_id, label AS name FROM documents_title_cat
+GO
+IF OBJECT_ID(N'id_doc') IS NULL
+CREATE VIEW id_doc AS
+SELECT d.id, d.subject AS title_doc, r.tag_id AS tags, d.topic_id AS ids_pol_ky
+FROM document d LEFT JOIN document_tag_rel r ON r.doc_id = d.id WHERE d.isdel = '0'
 GO
 -- chart (page_section_mail_chart): request functions under a root, the requests and their hours, the users'
 -- request classes, the mail classes of a section and the mails sent to a class.

@@ -66,24 +66,31 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void documents_are_found_by_tag_and_a_deleted_one_is_kept_inactive()
+        public void a_filed_document_is_found_by_its_tag_and_topic_and_a_deleted_one_is_kept_inactive()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
             var d = db();
-            d.DoCommand("IF NOT EXISTS (SELECT 1 FROM general_gagrm_file_upload_table WHERE category_id = 1) INSERT INTO general_gagrm_file_upload_table (category_id, name) VALUES (1, N'docs')");
-            string id = MSSQL.insert(d, "INSERT INTO general_gagrm_file_upload_content (file_cat_id, title, tags, topics, files, main_type, ins_date) VALUES (1, @0, @1, N'contracts', N'a.pdf', '1', '1402/01/05')", "id", false,
-                "lease" + mark, "legal" + mark);
             using (var c = signed_in())
             {
-                string found = LoginTests.post(c, "page/search_document.aspx/search_doc",
-                    "{\"tags\":\"legal" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}");
-                Assert.Contains("lease" + mark, found);
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page/set_document_tags.aspx/insertdata", "{\"new_item\":\"legal" + mark + "\"}"));
+                LoginTests.post(c, "page/set_document_topics.aspx/insertdata", "{\"new_item\":\"contracts" + mark + "\",\"parent_id\":\"0\",\"color\":\"\"}");
+                string tag = d.ExecuteScalar("SELECT id FROM tags WHERE label = 'legal" + mark + "'");
+                string topic = d.ExecuteScalar("SELECT id FROM documents_title_cat WHERE label = 'contracts" + mark + "'");
+                string id = System.Text.RegularExpressions.Regex.Match(LoginTests.post(c, "page/set_document.aspx/file_upload", "{\"files\":\"\",\"subject\":\"lease" + mark +
+                    "\",\"description\":\"\",\"tags\":\"[{\\\"id\\\":" + tag + "}]\",\"topic_id\":\"" + topic + "\",\"is_disable\":\"\",\"is_force\":\"0\",\"sdate\":\"\",\"edate\":\"\",\"assign\":\"\",\"unassign\":\"\"}"), "\"(\\d+)\"").Groups[1].Value;
+
+                Assert.Contains("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
+                    "{\"tags\":\"legal" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
+                Assert.Contains("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_all_file", "{}"));
                 Assert.DoesNotContain("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
-                    "{\"tags\":\"other" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
+                    "{\"tags\":\"\",\"topics\":\"other" + mark + "\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
                 Assert.Equal("{\"d\":\"lease" + mark + "\"}", LoginTests.post(c, "page/search_document.aspx/set_title", "{\"code\":\"" + id + "\"}"));
+                // a tag or topic that a document has is not deleted
+                Assert.Equal("{\"d\":\"already\"}", LoginTests.post(c, "page/set_document_tags.aspx/deletedata", "{\"code\":\"" + tag + "\"}"));
+                Assert.Equal("{\"d\":\"already\"}", LoginTests.post(c, "page/set_document_topics.aspx/deletedata", "{\"code\":\"" + topic + "\"}"));
 
                 LoginTests.post(c, "page/search_document.aspx/delete_doc", "{\"doc_id\":\"" + id + "\"}");
-                Assert.Equal("0", d.ExecuteScalar("SELECT is_active FROM general_gagrm_file_upload_content WHERE id = " + id));
+                Assert.Equal("0", d.ExecuteScalar("SELECT is_active FROM document WHERE id = " + id));
 
                 // a document example is a sub-category of category 1; a second of the same name is refused
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page/set_document_example.aspx/insertdata", "{\"new_item\":\"ex" + mark + "\",\"message\":\"m\"}"));
