@@ -3,13 +3,8 @@
 -- Persian 'yyyy/MM/dd' text the pages write. No seed rows. Each table is created only when no earlier file
 -- (another area's) has created it already.
 
--- new.aspx (page_section_admin_new): a user's mailbox list and the announcement classes a section may see.
-IF OBJECT_ID(N'user') IS NULL
-CREATE TABLE [user] (
-    id int NOT NULL PRIMARY KEY,
-    mailbox nvarchar(4000) NULL
-)
-GO
+-- new.aspx (page_section_admin_new): the announcement classes a section may see (its [user] row, the mailbox
+-- it reads back, is a view of these, in 57_docs.sql).
 IF OBJECT_ID(N'mail_class_sec') IS NULL
 CREATE TABLE mail_class_sec (
     root nvarchar(50) NOT NULL,

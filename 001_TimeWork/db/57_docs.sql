@@ -556,17 +556,20 @@ GO
 -- request classes, the mail classes of a section and the mails sent to a class.
 IF COL_LENGTH('request_fnc', 'root') IS NULL ALTER TABLE request_fnc ADD root nvarchar(50) NOT NULL DEFAULT ''
 GO
-IF COL_LENGTH('user', 'request_class') IS NULL ALTER TABLE [user] ADD request_class nvarchar(100) NULL
-GO
-IF COL_LENGTH('user', 'request_name') IS NULL ALTER TABLE [user] ADD request_name nvarchar(100) NULL
-GO
-IF COL_LENGTH('user', 'request_hour') IS NULL ALTER TABLE [user] ADD request_hour nvarchar(10) NULL
-GO
 IF COL_LENGTH('mail_class_sec', 'class_1') IS NULL ALTER TABLE mail_class_sec ADD class_1 nvarchar(100) NULL
 GO
 IF COL_LENGTH('mail_class_sec', 'class_2') IS NULL ALTER TABLE mail_class_sec ADD class_2 nvarchar(100) NULL
 GO
 IF COL_LENGTH('mail_class_sec', 'class_3') IS NULL ALTER TABLE mail_class_sec ADD class_3 nvarchar(100) NULL
+GO
+-- new.aspx reads back as a user's mailbox (the codes, comma-separated) the announcement classes its save
+-- writes for him (mail_class_sec, root = the user's id); chart reads the users' request class, name and hours,
+-- which no page writes.
+IF OBJECT_ID(N'user') IS NULL
+CREATE VIEW [user] AS
+SELECT CAST(root AS int) AS id, group_concat(class_id SEPARATOR ',') AS mailbox,
+    CAST(NULL AS char(100)) AS request_class, CAST(NULL AS char(100)) AS request_name, CAST(NULL AS char(10)) AS request_hour
+FROM mail_class_sec GROUP BY root
 GO
 IF OBJECT_ID(N'mail') IS NULL
 CREATE TABLE mail (

@@ -248,6 +248,21 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void the_announcement_classes_saved_for_a_user_are_read_back_and_replaced()
+        {
+            int u = 100000 + new Random().Next(800000);
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "new.aspx/get_replace", "{\"prow\":" + u + "}"));
+                LoginTests.post(c, "new.aspx/save", "{\"prow\":" + u + ",\"codes\":\"3,5,\",\"replace\":1}");
+                Assert.Equal("{\"d\":[\",3,5,\"]}", LoginTests.post(c, "new.aspx/load", "{\"prow\":" + u + "}"));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "new.aspx/get_replace", "{\"prow\":" + u + "}"));
+                LoginTests.post(c, "new.aspx/save", "{\"prow\":" + u + ",\"codes\":\"7,\",\"replace\":1}");
+                Assert.Equal("{\"d\":[\",7,\"]}", LoginTests.post(c, "new.aspx/load", "{\"prow\":" + u + "}"));
+            }
+        }
+
+        [Fact]
         public void the_document_view_lists_the_people_of_the_users_own_section_and_the_kinds_of_document()
         {
             int id = 100000 + new Random().Next(800000);
