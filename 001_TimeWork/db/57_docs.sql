@@ -303,6 +303,19 @@ IF COL_LENGTH('course_property', 'type') IS NULL ALTER TABLE course_property ADD
 GO
 IF COL_LENGTH('course_property', 'object') IS NULL ALTER TABLE course_property ADD [object] nvarchar(200) NULL
 GO
+-- view (the course's tree): a property's parent property (0: a top one).
+IF COL_LENGTH('course_property', 'fk_parent') IS NULL ALTER TABLE course_property ADD fk_parent int NOT NULL DEFAULT 0
+GO
+-- page_view_generate.load: a view's script and the id it orders its records by, and the styles (ds_style:
+-- the style's text, which holds its code).
+IF COL_LENGTH('tw_data', 'data_script') IS NULL ALTER TABLE tw_data ADD data_script nvarchar(max) NULL, data_id int NULL
+GO
+IF OBJECT_ID(N'tw_data_style') IS NULL
+CREATE TABLE tw_data_style (
+    ds_style nvarchar(4000) NULL,
+    ds_code nvarchar(100) NOT NULL
+)
+GO
 IF OBJECT_ID(N'lesson_online') IS NULL
 CREATE TABLE lesson_online (
     code nvarchar(50) NOT NULL PRIMARY KEY,

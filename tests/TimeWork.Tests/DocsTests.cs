@@ -129,7 +129,8 @@ namespace TimeWork.Tests
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
             int code = new Random().Next(100000, 999999);
             var d = db();
-            MSSQL.insert(d, "INSERT INTO tw_data (data_code, data_name) VALUES (@0, @1)", "data_template", false, code, "v" + mark);
+            MSSQL.insert(d, "INSERT INTO tw_data (data_code, data_name, data_style) VALUES (@0, @1, @2)", "data_template", false, code, "v" + mark, "s" + mark);
+            d.DoCommand("INSERT INTO tw_data_style (ds_style, ds_code) VALUES (@0, @1)", "@0", ".s" + mark + "{color:red}", "@1", "s" + mark);
             using (var c = signed_in())
             {
                 Assert.Contains("رشته درخواست خالی", LoginTests.post(c, "page_view_generate.aspx/save",
@@ -137,6 +138,24 @@ namespace TimeWork.Tests
                 Assert.Contains("\"0\"", LoginTests.post(c, "page_view_generate.aspx/save",
                     "{\"code\":\"" + code + "\",\"name\":\"w" + mark + "\",\"cmd\":\"select pid from people\"}"));
                 Assert.Equal("w" + mark, d.ExecuteScalar("SELECT data_name FROM tw_data WHERE data_code = " + code));
+                // a view is loaded with its style's text and what follows the style's code
+                Assert.Contains("\".s" + mark + "{color:red}\",\"{color:red}\"", LoginTests.post(c, "page_view_generate.aspx/load", "{\"code\":\"" + code + "\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_course_in_tree_mode_shows_its_properties_under_their_parents()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var d = db();
+            string course = MSSQL.insert(d, "INSERT INTO course (name, view_mode) VALUES (@0, 'tree')", "code", false, "c" + mark);
+            string top = MSSQL.insert(d, "INSERT INTO course_property (fk_course_id, topic, fk_parent) VALUES (@0, @1, 0)", "code", false, course, "top" + mark);
+            string child = MSSQL.insert(d, "INSERT INTO course_property (fk_course_id, topic, fk_parent) VALUES (@0, @1, @2)", "code", false, course, "sub" + mark, top);
+            using (var c = signed_in())
+            {
+                string view = LoginTests.post(c, "view.aspx/loading", "{\"course_id\":" + course + "}");
+                Assert.Contains("top" + mark, view);
+                Assert.Contains("id=\\u0027node_" + child + "\\u0027 data-parent=\\u0027node_" + top + "\\u0027", view);
             }
         }
 
