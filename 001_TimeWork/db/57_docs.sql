@@ -540,7 +540,8 @@ GO
 -- page/search_document searches the documents page/set_document files (general.gagrm_file_upload_content,
 -- which the SQL Server stand-in names general_gagrm_file_upload_content; delete_doc and set_title name it
 -- without its schema): the subject as title, the labels of its tags, its topic (documents_title_cat) as its
--- category and topics, its files, the day it was filed; is_active is the document's own (delete_doc clears
+-- category and topics, its files, the day it was filed (tags, files: the '$' lists of ids it keeps, which both
+-- file_upload and file_upload_update write); is_active is the document's own (delete_doc clears
 -- it). Every filed document is of main type 1 (the program's choice: set_document asks for no type).
 -- set_document_tags and set_document_topics refuse to delete a tag or topic that a document (id_doc) has.
 IF COL_LENGTH('document', 'is_active') IS NULL ALTER TABLE document ADD is_active int NOT NULL DEFAULT 1
@@ -548,7 +549,7 @@ GO
 IF OBJECT_ID(N'general_gagrm_file_upload_content') IS NULL
 CREATE VIEW general_gagrm_file_upload_content AS
 SELECT d.id, CAST(d.topic_id AS int) AS file_cat_id, d.subject AS title,
-    (SELECT group_concat(t.label SEPARATOR ', ') FROM document_tag_rel r JOIN tags t ON t.id = r.tag_id WHERE r.doc_id = d.id) AS tags,
+    (SELECT group_concat(t.label SEPARATOR ', ') FROM tags t WHERE concat('$', d.tags, '$') LIKE concat('%$', t.id, '$%')) AS tags,
     (SELECT c.label FROM documents_title_cat c WHERE c.id = d.topic_id) AS topics,
     (SELECT group_concat(concat(f.d_id, '.', f.d_ext) SEPARATOR ', ') FROM content_data f WHERE concat('$', d.content_id, '$') LIKE concat('%$', f.id, '$%')) AS files,
     '1' AS main_type, d.description AS discription, d.rdate AS ins_date, d.is_active
@@ -562,8 +563,8 @@ CREATE VIEW general_gagrm_file_upload_table AS SELECT id AS category_id, label A
 GO
 IF OBJECT_ID(N'id_doc') IS NULL
 CREATE VIEW id_doc AS
-SELECT d.id, d.subject AS title_doc, r.tag_id AS tags, d.topic_id AS ids_pol_ky
-FROM document d LEFT JOIN document_tag_rel r ON r.doc_id = d.id WHERE d.isdel = '0'
+SELECT d.id, d.subject AS title_doc, t.id AS tags, d.topic_id AS ids_pol_ky
+FROM document d LEFT JOIN tags t ON concat('$', d.tags, '$') LIKE concat('%$', t.id, '$%') WHERE d.isdel = '0'
 GO
 -- chart (page_section_mail_chart): request functions under a root, the requests and their hours, the users'
 -- request classes, the mail classes of a section and the mails sent to a class.

@@ -85,6 +85,13 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
                     "{\"tags\":\"\",\"topics\":\"other" + mark + "\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
                 Assert.Equal("{\"d\":\"lease" + mark + "\"}", LoginTests.post(c, "page/search_document.aspx/set_title", "{\"code\":\"" + id + "\"}"));
+                // an edit's tags are the ones searched
+                LoginTests.post(c, "page/set_document_tags.aspx/insertdata", "{\"new_item\":\"new" + mark + "\"}");
+                string tag2 = d.ExecuteScalar("SELECT id FROM tags WHERE label = 'new" + mark + "'");
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page/set_document.aspx/file_upload_update", "{\"code\":\"" + id + "\",\"files\":\"\",\"subject\":\"lease" + mark +
+                    "\",\"description\":\"\",\"tags\":\"[{\\\"id\\\":" + tag + "},{\\\"id\\\":" + tag2 + "}]\",\"topic_id\":\"" + topic + "\",\"is_disable\":\"\",\"is_force\":\"0\",\"sdate\":\"\",\"edate\":\"\",\"assign\":\"\",\"unassign\":\"\",\"views\":\"N\"}"));
+                Assert.Contains("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
+                    "{\"tags\":\"new" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
                 // a tag or topic that a document has is not deleted
                 Assert.Equal("{\"d\":\"already\"}", LoginTests.post(c, "page/set_document_tags.aspx/deletedata", "{\"code\":\"" + tag + "\"}"));
                 Assert.Equal("{\"d\":\"already\"}", LoginTests.post(c, "page/set_document_topics.aspx/deletedata", "{\"code\":\"" + topic + "\"}"));
