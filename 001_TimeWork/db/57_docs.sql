@@ -115,32 +115,7 @@ IF COL_LENGTH('TBPersonalInfo', 'PrsPersonalCode') IS NULL ALTER TABLE TBPersona
 GO
 IF COL_LENGTH('TBPersonalInfo', 'PrsSmCode') IS NULL ALTER TABLE TBPersonalInfo ADD PrsSmCode nvarchar(50) NULL
 GO
--- page/search_document: the filed documents (general.gagrm_file_upload_content, which the SQL Server stand-in
--- names general_gagrm_file_upload_content; delete_doc and set_title name it without its schema, so that name
--- is a view of the same rows), their categories and their exits.
-IF OBJECT_ID(N'general_gagrm_file_upload_content') IS NULL
-CREATE TABLE general_gagrm_file_upload_content (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    file_cat_id int NULL,
-    title nvarchar(400) NULL,
-    tags nvarchar(4000) NULL,
-    topics nvarchar(4000) NULL,
-    files nvarchar(4000) NULL,
-    main_type nvarchar(10) NULL,
-    discription nvarchar(4000) NULL,
-    ins_date nvarchar(20) NULL,
-    is_active int NOT NULL DEFAULT 1
-)
-GO
-IF OBJECT_ID(N'gagrm_file_upload_content') IS NULL
-CREATE VIEW gagrm_file_upload_content AS SELECT * FROM general_gagrm_file_upload_content
-GO
-IF OBJECT_ID(N'general_gagrm_file_upload_table') IS NULL
-CREATE TABLE general_gagrm_file_upload_table (
-    category_id int NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL
-)
-GO
+-- page/search_document: the exits of the filed documents.
 IF OBJECT_ID(N'general_gagrm_file_upload_khrooji') IS NULL
 CREATE TABLE general_gagrm_file_upload_khrooji (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -327,6 +302,19 @@ GO
 IF COL_LENGTH('course_property', 'type') IS NULL ALTER TABLE course_property ADD [type] nvarchar(50) NULL
 GO
 IF COL_LENGTH('course_property', 'object') IS NULL ALTER TABLE course_property ADD [object] nvarchar(200) NULL
+GO
+-- view (the course's tree): a property's parent property (0: a top one).
+IF COL_LENGTH('course_property', 'fk_parent') IS NULL ALTER TABLE course_property ADD fk_parent int NOT NULL DEFAULT 0
+GO
+-- page_view_generate.load: a view's script and the id it orders its records by, and the styles (ds_style:
+-- the style's text, which holds its code).
+IF COL_LENGTH('tw_data', 'data_script') IS NULL ALTER TABLE tw_data ADD data_script nvarchar(max) NULL, data_id int NULL
+GO
+IF OBJECT_ID(N'tw_data_style') IS NULL
+CREATE TABLE tw_data_style (
+    ds_style nvarchar(4000) NULL,
+    ds_code nvarchar(100) NOT NULL
+)
 GO
 IF OBJECT_ID(N'lesson_online') IS NULL
 CREATE TABLE lesson_online (
@@ -549,21 +537,53 @@ CREATE TABLE content_data (
     code nvarchar(10) NULL
 )
 GO
+-- page/search_document searches the documents page/set_document files (general.gagrm_file_upload_content,
+-- which the SQL Server stand-in names general_gagrm_file_upload_content; delete_doc and set_title name it
+-- without its schema): the subject as title, the labels of its tags, its topic (documents_title_cat) as its
+-- category and topics, its files, the day it was filed (tags, files: the '$' lists of ids it keeps, which both
+-- file_upload and file_upload_update write); is_active is the document's own (delete_doc clears
+-- it). Every filed document is of main type 1 (the program's choice: set_document asks for no type).
+-- set_document_tags and set_document_topics refuse to delete a tag or topic that a document (id_doc) has.
+IF COL_LENGTH('document', 'is_active') IS NULL ALTER TABLE document ADD is_active int NOT NULL DEFAULT 1
+GO
+IF OBJECT_ID(N'general_gagrm_file_upload_content') IS NULL
+CREATE VIEW general_gagrm_file_upload_content AS
+SELECT d.id, CAST(d.topic_id AS int) AS file_cat_id, d.subject AS title,
+    (SELECT group_concat(t.label SEPARATOR ', ') FROM tags t WHERE concat('$', d.tags, '$') LIKE concat('%$', t.id, '$%')) AS tags,
+    (SELECT c.label FROM documents_title_cat c WHERE c.id = d.topic_id) AS topics,
+    (SELECT group_concat(concat(f.d_id, '.', f.d_ext) SEPARATOR ', ') FROM content_data f WHERE concat('$', d.content_id, '$') LIKE concat('%$', f.id, '$%')) AS files,
+    '1' AS main_type, d.description AS discription, d.rdate AS ins_date, d.is_active
+FROM document d WHERE d.isdel = '0'
+GO
+IF OBJECT_ID(N'gagrm_file_upload_content') IS NULL
+CREATE VIEW gagrm_file_upload_content AS SELECT * FROM general_gagrm_file_upload_content
+GO
+IF OBJECT_ID(N'general_gagrm_file_upload_table') IS NULL
+CREATE VIEW general_gagrm_file_upload_table AS SELECT id AS category_id, label AS name FROM documents_title_cat
+GO
+IF OBJECT_ID(N'id_doc') IS NULL
+CREATE VIEW id_doc AS
+SELECT d.id, d.subject AS title_doc, t.id AS tags, d.topic_id AS ids_pol_ky
+FROM document d LEFT JOIN tags t ON concat('$', d.tags, '$') LIKE concat('%$', t.id, '$%') WHERE d.isdel = '0'
+GO
 -- chart (page_section_mail_chart): request functions under a root, the requests and their hours, the users'
 -- request classes, the mail classes of a section and the mails sent to a class.
 IF COL_LENGTH('request_fnc', 'root') IS NULL ALTER TABLE request_fnc ADD root nvarchar(50) NOT NULL DEFAULT ''
-GO
-IF COL_LENGTH('user', 'request_class') IS NULL ALTER TABLE [user] ADD request_class nvarchar(100) NULL
-GO
-IF COL_LENGTH('user', 'request_name') IS NULL ALTER TABLE [user] ADD request_name nvarchar(100) NULL
-GO
-IF COL_LENGTH('user', 'request_hour') IS NULL ALTER TABLE [user] ADD request_hour nvarchar(10) NULL
 GO
 IF COL_LENGTH('mail_class_sec', 'class_1') IS NULL ALTER TABLE mail_class_sec ADD class_1 nvarchar(100) NULL
 GO
 IF COL_LENGTH('mail_class_sec', 'class_2') IS NULL ALTER TABLE mail_class_sec ADD class_2 nvarchar(100) NULL
 GO
 IF COL_LENGTH('mail_class_sec', 'class_3') IS NULL ALTER TABLE mail_class_sec ADD class_3 nvarchar(100) NULL
+GO
+-- new.aspx reads back as a user's mailbox (the codes, comma-separated) the announcement classes its save
+-- writes for him (mail_class_sec, root = the user's id); chart reads the users' request class, name and hours,
+-- which no page writes.
+IF OBJECT_ID(N'user') IS NULL
+CREATE VIEW [user] AS
+SELECT CAST(root AS int) AS id, group_concat(class_id SEPARATOR ',') AS mailbox,
+    CAST(NULL AS char(100)) AS request_class, CAST(NULL AS char(100)) AS request_name, CAST(NULL AS char(10)) AS request_hour
+FROM mail_class_sec GROUP BY root
 GO
 IF OBJECT_ID(N'mail') IS NULL
 CREATE TABLE mail (

@@ -66,24 +66,38 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void documents_are_found_by_tag_and_a_deleted_one_is_kept_inactive()
+        public void a_filed_document_is_found_by_its_tag_and_topic_and_a_deleted_one_is_kept_inactive()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
             var d = db();
-            d.DoCommand("IF NOT EXISTS (SELECT 1 FROM general_gagrm_file_upload_table WHERE category_id = 1) INSERT INTO general_gagrm_file_upload_table (category_id, name) VALUES (1, N'docs')");
-            string id = MSSQL.insert(d, "INSERT INTO general_gagrm_file_upload_content (file_cat_id, title, tags, topics, files, main_type, ins_date) VALUES (1, @0, @1, N'contracts', N'a.pdf', '1', '1402/01/05')", "id", false,
-                "lease" + mark, "legal" + mark);
             using (var c = signed_in())
             {
-                string found = LoginTests.post(c, "page/search_document.aspx/search_doc",
-                    "{\"tags\":\"legal" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}");
-                Assert.Contains("lease" + mark, found);
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page/set_document_tags.aspx/insertdata", "{\"new_item\":\"legal" + mark + "\"}"));
+                LoginTests.post(c, "page/set_document_topics.aspx/insertdata", "{\"new_item\":\"contracts" + mark + "\",\"parent_id\":\"0\",\"color\":\"\"}");
+                string tag = d.ExecuteScalar("SELECT id FROM tags WHERE label = 'legal" + mark + "'");
+                string topic = d.ExecuteScalar("SELECT id FROM documents_title_cat WHERE label = 'contracts" + mark + "'");
+                string id = System.Text.RegularExpressions.Regex.Match(LoginTests.post(c, "page/set_document.aspx/file_upload", "{\"files\":\"\",\"subject\":\"lease" + mark +
+                    "\",\"description\":\"\",\"tags\":\"[{\\\"id\\\":" + tag + "}]\",\"topic_id\":\"" + topic + "\",\"is_disable\":\"\",\"is_force\":\"0\",\"sdate\":\"\",\"edate\":\"\",\"assign\":\"\",\"unassign\":\"\"}"), "\"(\\d+)\"").Groups[1].Value;
+
+                Assert.Contains("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
+                    "{\"tags\":\"legal" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
+                Assert.Contains("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_all_file", "{}"));
                 Assert.DoesNotContain("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
-                    "{\"tags\":\"other" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
+                    "{\"tags\":\"\",\"topics\":\"other" + mark + "\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
                 Assert.Equal("{\"d\":\"lease" + mark + "\"}", LoginTests.post(c, "page/search_document.aspx/set_title", "{\"code\":\"" + id + "\"}"));
+                // an edit's tags are the ones searched
+                LoginTests.post(c, "page/set_document_tags.aspx/insertdata", "{\"new_item\":\"new" + mark + "\"}");
+                string tag2 = d.ExecuteScalar("SELECT id FROM tags WHERE label = 'new" + mark + "'");
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page/set_document.aspx/file_upload_update", "{\"code\":\"" + id + "\",\"files\":\"\",\"subject\":\"lease" + mark +
+                    "\",\"description\":\"\",\"tags\":\"[{\\\"id\\\":" + tag + "},{\\\"id\\\":" + tag2 + "}]\",\"topic_id\":\"" + topic + "\",\"is_disable\":\"\",\"is_force\":\"0\",\"sdate\":\"\",\"edate\":\"\",\"assign\":\"\",\"unassign\":\"\",\"views\":\"N\"}"));
+                Assert.Contains("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
+                    "{\"tags\":\"new" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
+                // a tag or topic that a document has is not deleted
+                Assert.Equal("{\"d\":\"already\"}", LoginTests.post(c, "page/set_document_tags.aspx/deletedata", "{\"code\":\"" + tag + "\"}"));
+                Assert.Equal("{\"d\":\"already\"}", LoginTests.post(c, "page/set_document_topics.aspx/deletedata", "{\"code\":\"" + topic + "\"}"));
 
                 LoginTests.post(c, "page/search_document.aspx/delete_doc", "{\"doc_id\":\"" + id + "\"}");
-                Assert.Equal("0", d.ExecuteScalar("SELECT is_active FROM general_gagrm_file_upload_content WHERE id = " + id));
+                Assert.Equal("0", d.ExecuteScalar("SELECT is_active FROM document WHERE id = " + id));
 
                 // a document example is a sub-category of category 1; a second of the same name is refused
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page/set_document_example.aspx/insertdata", "{\"new_item\":\"ex" + mark + "\",\"message\":\"m\"}"));
@@ -122,7 +136,8 @@ namespace TimeWork.Tests
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
             int code = new Random().Next(100000, 999999);
             var d = db();
-            MSSQL.insert(d, "INSERT INTO tw_data (data_code, data_name) VALUES (@0, @1)", "data_template", false, code, "v" + mark);
+            MSSQL.insert(d, "INSERT INTO tw_data (data_code, data_name, data_style) VALUES (@0, @1, @2)", "data_template", false, code, "v" + mark, "s" + mark);
+            d.DoCommand("INSERT INTO tw_data_style (ds_style, ds_code) VALUES (@0, @1)", "@0", ".s" + mark + "{color:red}", "@1", "s" + mark);
             using (var c = signed_in())
             {
                 Assert.Contains("رشته درخواست خالی", LoginTests.post(c, "page_view_generate.aspx/save",
@@ -130,6 +145,24 @@ namespace TimeWork.Tests
                 Assert.Contains("\"0\"", LoginTests.post(c, "page_view_generate.aspx/save",
                     "{\"code\":\"" + code + "\",\"name\":\"w" + mark + "\",\"cmd\":\"select pid from people\"}"));
                 Assert.Equal("w" + mark, d.ExecuteScalar("SELECT data_name FROM tw_data WHERE data_code = " + code));
+                // a view is loaded with its style's text and what follows the style's code
+                Assert.Contains("\".s" + mark + "{color:red}\",\"{color:red}\"", LoginTests.post(c, "page_view_generate.aspx/load", "{\"code\":\"" + code + "\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_course_in_tree_mode_shows_its_properties_under_their_parents()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var d = db();
+            string course = MSSQL.insert(d, "INSERT INTO course (name, view_mode) VALUES (@0, 'tree')", "code", false, "c" + mark);
+            string top = MSSQL.insert(d, "INSERT INTO course_property (fk_course_id, topic, fk_parent) VALUES (@0, @1, 0)", "code", false, course, "top" + mark);
+            string child = MSSQL.insert(d, "INSERT INTO course_property (fk_course_id, topic, fk_parent) VALUES (@0, @1, @2)", "code", false, course, "sub" + mark, top);
+            using (var c = signed_in())
+            {
+                string view = LoginTests.post(c, "view.aspx/loading", "{\"course_id\":" + course + "}");
+                Assert.Contains("top" + mark, view);
+                Assert.Contains("id=\\u0027node_" + child + "\\u0027 data-parent=\\u0027node_" + top + "\\u0027", view);
             }
         }
 
@@ -237,6 +270,21 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"name\\\":\\\"s" + mark + "\\\"", LoginTests.post(c, "93-code.aspx/load", "{\"code\":" + code + "}"));
                 Assert.Equal("{\"d\":[\"عنوان وارد شده تکراری میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data));
                 Assert.Equal("{\"d\":[\"ورود عنوان الزامی میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data.Replace("s" + mark, " ")));
+            }
+        }
+
+        [Fact]
+        public void the_announcement_classes_saved_for_a_user_are_read_back_and_replaced()
+        {
+            int u = 100000 + new Random().Next(800000);
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "new.aspx/get_replace", "{\"prow\":" + u + "}"));
+                LoginTests.post(c, "new.aspx/save", "{\"prow\":" + u + ",\"codes\":\"3,5,\",\"replace\":1}");
+                Assert.Equal("{\"d\":[\",3,5,\"]}", LoginTests.post(c, "new.aspx/load", "{\"prow\":" + u + "}"));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "new.aspx/get_replace", "{\"prow\":" + u + "}"));
+                LoginTests.post(c, "new.aspx/save", "{\"prow\":" + u + ",\"codes\":\"7,\",\"replace\":1}");
+                Assert.Equal("{\"d\":[\",7,\"]}", LoginTests.post(c, "new.aspx/load", "{\"prow\":" + u + "}"));
             }
         }
 
