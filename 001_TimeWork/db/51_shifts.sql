@@ -31,27 +31,12 @@ CREATE TABLE shift_code (
     company_code int NOT NULL DEFAULT 0
 )
 GO
--- page_rulls, page_rll_events: the rules, their lines and the events' items (in priority order).
-IF OBJECT_ID(N'SERVER_REG_RULL') IS NULL
-CREATE TABLE SERVER_REG_RULL (
-    id_rull int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL,
-    remove int NOT NULL DEFAULT 0
-)
-GO
+-- page_rulls: the lines of a rule (the rules themselves and the events' items are views, below).
 IF OBJECT_ID(N'SERVER_REG_RULL_LINE') IS NULL
 CREATE TABLE SERVER_REG_RULL_LINE (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     id_rull int NOT NULL,
     name nvarchar(200) NULL
-)
-GO
-IF OBJECT_ID(N'SERVER_REG_EVENTS_ITEM') IS NULL
-CREATE TABLE SERVER_REG_EVENTS_ITEM (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL,
-    priority int NOT NULL DEFAULT 0,
-    remove int NOT NULL DEFAULT 0
 )
 GO
 -- page_workgroup_shift: a shift's settings kept on the engine's shift table (code is the number the page gives
@@ -232,8 +217,14 @@ CREATE TABLE T64530_Proced (
     MethodDescription nvarchar(1000) NULL,
     formula nvarchar(4000) NULL,
     smarty_formula nvarchar(4000) NULL,
-    flag_active int NOT NULL DEFAULT 0
+    flag_active int NOT NULL DEFAULT 0,
+    remove int NOT NULL DEFAULT 0
 )
+GO
+-- page_rulls lists and deletes (remove = 1) the rules that page_rull_new saves.
+DROP VIEW IF EXISTS SERVER_REG_RULL
+GO
+CREATE VIEW SERVER_REG_RULL AS SELECT id AS id_rull, name, remove FROM T64530_Proced
 GO
 IF OBJECT_ID(N'T41642_GradeProc') IS NULL
 CREATE TABLE T41642_GradeProc (
@@ -259,7 +250,8 @@ CREATE TABLE tbl_WorkRule (
     EDate nvarchar(10) NULL,
     Description nvarchar(1000) NULL,
     Active nvarchar(1) NULL,
-    present nvarchar(1) NOT NULL DEFAULT '1',
+    remove int NOT NULL DEFAULT 0,
+    present nvarchar(1) GENERATED ALWAYS AS (CASE WHEN remove = 0 THEN '1' ELSE '0' END) VIRTUAL,
     rule_item nvarchar(4000) NULL,
     rule_allow nvarchar(4000) NULL,
     Rule_Detail nvarchar(4000) NULL,
@@ -269,6 +261,12 @@ CREATE TABLE tbl_WorkRule (
     Assign_Name nvarchar(200) NULL,
     Unassign_Name nvarchar(200) NULL
 )
+GO
+-- page_rll_events lists, deletes (remove = 1) and reorders (priority) the events that page_rull_events_new saves
+-- (Ordered is their order); a removed event is no longer present.
+DROP VIEW IF EXISTS SERVER_REG_EVENTS_ITEM
+GO
+CREATE VIEW SERVER_REG_EVENTS_ITEM AS SELECT ID_WorkRule AS id, Name_WorkRule AS name, Ordered AS priority, remove FROM tbl_WorkRule
 GO
 IF OBJECT_ID(N'tbl_personal') IS NULL
 CREATE TABLE tbl_personal (

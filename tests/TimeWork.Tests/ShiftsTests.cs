@@ -118,30 +118,37 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void rules_are_listed_until_deleted_and_events_move_in_priority()
+        public void a_rule_saved_is_listed_until_deleted_and_events_saved_are_listed_in_order_and_moved()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
-            int p = 1000 + new Random().Next(1000000) * 10;
+            string ev = "{\"code\":0,\"name\":\"{0}\",\"sdate\":\"1402/01/01\",\"edate\":\"1402/12/29\",\"detail\":\"d\",\"rull_id\":3,\"rull_item\":\"\"," +
+                "\"active\":\"true\",\"assign\":\"false,a,true\",\"unassign\":\"x,b,false\"}";
             var d = db();
-            string rule = d.ExecuteScalar("insert into SERVER_REG_RULL (name) values (N'r" + mark + "')", "id_rull");
-            string used = d.ExecuteScalar("insert into SERVER_REG_RULL (name) values (N'u" + mark + "')", "id_rull");
-            d.DoCommand("insert into SERVER_REG_RULL_LINE (id_rull, name) values (@r, N'line')", "@r", used);
-            string e1 = d.ExecuteScalar("insert into SERVER_REG_EVENTS_ITEM (name, priority) values (N'a" + mark + "', " + p + ")", "id");
-            d.ExecuteScalar("insert into SERVER_REG_EVENTS_ITEM (name, priority) values (N'b" + mark + "', " + (p + 1) + ")", "id");
             using (var c = login())
             {
+                foreach (string n in new[] { "r", "u" })
+                    LoginTests.post(c, "page_rull_new.aspx/save", "{\"code\":0,\"rull_step_id\":11,\"name\":\"" + n + mark + "\",\"detail\":\"d\",\"formul_xml\":\"1\",\"active\":\"true\"}");
+                string rule = d.Select("select id from T64530_Proced where name = @n", "@n", "r" + mark).Rows[0][0].ToString();
+                string used = d.Select("select id from T64530_Proced where name = @n", "@n", "u" + mark).Rows[0][0].ToString();
+                d.DoCommand("insert into SERVER_REG_RULL_LINE (id_rull, name) values (@r, N'line')", "@r", used);
                 Assert.Contains("r" + mark, LoginTests.post(c, "page_rulls.aspx/load", "{}"));
                 Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_rulls.aspx/delete", "{\"code\":" + rule + "}"));
                 Assert.DoesNotContain("r" + mark, LoginTests.post(c, "page_rulls.aspx/load", "{}"));
                 Assert.Contains("ابتدا ایتم های داخل قانون را پاک کنید", LoginTests.post(c, "page_rulls.aspx/delete", "{\"code\":" + used + "}"));
 
+                LoginTests.post(c, "page_rull_events_new.aspx/save", ev.Replace("{0}", "a" + mark));
+                LoginTests.post(c, "page_rull_events_new.aspx/save", ev.Replace("{0}", "b" + mark));
+                string e1 = d.Select("select ID_WorkRule from tbl_WorkRule where Name_WorkRule = @n", "@n", "a" + mark).Rows[0][0].ToString();
                 string before = LoginTests.post(c, "page_rll_events.aspx/load_step", "{\"step_id\":0}");
-                Assert.True(before.IndexOf("a" + mark) < before.IndexOf("b" + mark), before);
+                Assert.True(before.IndexOf("a" + mark) >= 0 && before.IndexOf("a" + mark) < before.IndexOf("b" + mark), before);
                 LoginTests.post(c, "page_rll_events.aspx/row_down", "{\"code\":" + e1 + "}");
                 string after = LoginTests.post(c, "page_rll_events.aspx/load_step", "{\"step_id\":0}");
                 Assert.True(after.IndexOf("b" + mark) < after.IndexOf("a" + mark), after);
                 Assert.DoesNotContain("a" + mark, LoginTests.post(c, "page_rll_events.aspx/load_step", "{\"step_id\":" + e1 + "}"));
-                Assert.Contains("بدون شماره", LoginTests.post(c, "page_rull_events_new.aspx/rull_step_change", "{\"code\":4}"));
+                LoginTests.post(c, "page_rll_events.aspx/delete", "{\"code\":" + e1 + "}");
+                Assert.DoesNotContain("a" + mark, LoginTests.post(c, "page_rll_events.aspx/load_step", "{\"step_id\":0}"));
+                string present = LoginTests.post(c, "page_rull_events_new.aspx/rull_step_change", "{\"code\":4}");
+                Assert.True(present.Contains("b" + mark) && !present.Contains("a" + mark) && present.Contains("بدون شماره"), present);
             }
         }
 
