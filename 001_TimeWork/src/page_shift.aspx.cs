@@ -817,7 +817,9 @@ namespace TimeWork
             MSSQL ms = new MSSQL();
             if (code == -1)
             {
-                code = fnc.cint(ms.select_where("shift_code", "worktype = " + wgid).Rows[0][0]);
+                // a work group that has no number yet gets 0 (its shift_code row is added below)
+                DataTable dt_number = ms.select_where("shift_code", "worktype = " + wgid);
+                code = dt_number.Rows.Count > 0 ? fnc.cint(dt_number.Rows[0][0]) : 0;
 
                 DataTable dt_code = ms.select_where("shift_data", "shcode like '" + wgid + "-%'");
                 if (dt_code.Rows.Count > 0)

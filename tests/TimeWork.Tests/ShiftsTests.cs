@@ -42,6 +42,10 @@ namespace TimeWork.Tests
                 Assert.Contains("\"" + code + "\",\"7-" + code + "\"", LoginTests.post(c, "page_shift.aspx/load_shift", "{\"code\":" + code + "}"));
                 Assert.Equal("08:00", db().Select("select in1a from shift_data where shift = @c", "@c", code).Rows[0][0]);
 
+                // a new shift (code -1) of a work group that has no shift number yet
+                Assert.Equal("{\"d\":[\"success\",\"\",\"\",\"\"]}", LoginTests.post(c, "page_shift.aspx/save", save.Replace("\"code\":" + code + ",\"wgid\":7", "\"code\":-1,\"wgid\":" + code)));
+                Assert.Equal("0", db().Select("select numbers from shift_code where worktype = @w", "@w", code).Rows[0][0].ToString());
+
                 // a time whose day part (before '&') is not a day before is refused, named by its key
                 string bad = "{\"code\":" + code + ",\"wgid\":7,\"data\":" + rows("in1a", "1&08:00") +
                     ",\"data1\":" + rows("in1b", "normal") + ",\"data2\":" + rows("out1b", "normal") + "}";
