@@ -72,9 +72,12 @@ CREATE TABLE tw_field (
     indata_defined varchar(1) NOT NULL DEFAULT '0'
 )
 GO
--- page_device_monitoring.copy: the copied record takes the name given.
-CREATE PROCEDURE engine_tw_data_insert(p_data_template int, p_data_name varchar(200)) MODIFIES SQL DATA
-UPDATE tw_data SET data_name = p_data_name WHERE data_template = p_data_template
+-- page_device_monitoring.copy: the copied record takes the name given; page_view_generate.save (which passes
+-- @data_script) makes a new view's record whose data_code is @data_template.
+CREATE PROCEDURE engine_tw_data_insert(p_data_template int, p_data_name varchar(200), p_data_script int) MODIFIES SQL DATA
+IF p_data_script IS NULL THEN UPDATE tw_data SET data_name = p_data_name WHERE data_template = p_data_template;
+ELSE INSERT INTO tw_data (data_code, data_name) VALUES (p_data_template, p_data_name);
+END IF
 GO
 -- page_view_generate.save: a view's record (by its data_code) takes the name given; cmd holds its query.
 IF COL_LENGTH('tw_data','cmd') IS NULL ALTER TABLE tw_data ADD cmd nvarchar(max) NULL

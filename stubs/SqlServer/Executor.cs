@@ -25,6 +25,14 @@ namespace TimeWork.SqlServer
         {
             this.db = db;
             rewriter.text_columns = text_columns;
+            rewriter.proc_params = name =>
+            {
+                var cmd = command("SELECT PARAMETER_NAME FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @p AND ROUTINE_TYPE = 'PROCEDURE' ORDER BY ORDINAL_POSITION");
+                cmd.Parameters.AddWithValue("@p", name);
+                var names = new List<string>();
+                using (var r = cmd.ExecuteReader()) while (r.Read()) names.Add(r.GetString(0));
+                return names;
+            };
         }
 
         public static string connection_string(string socket, string user, string password, string database) =>

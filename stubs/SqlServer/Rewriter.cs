@@ -20,6 +20,7 @@ namespace TimeWork.SqlServer
         public Dictionary<string, object> prms = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         public Dictionary<string, bool> vars = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase); // @var -> holds text
         public Func<List<string>, HashSet<string>> text_columns = _ => new HashSet<string>();
+        public Func<string, List<string>> proc_params = _ => new List<string>();   // a procedure's parameter names, in order
         public List<string> calls = new List<string>();   // the procedures of FROM f(args) the last statement reads
         List<string> tvfs = new List<string>();
         HashSet<string> textcols;
@@ -230,6 +231,13 @@ namespace TimeWork.SqlServer
                             "FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = " + Tsql.emit(L(S(name))) + " ORDER BY ORDINAL_POSITION" };
                     }
             }
+            // Named parameters (@name, as an RPC call sends them) go to the procedure's parameters of that name
+            // (p_name or name), in its order; one it declares and the call leaves out is NULL (T-SQL's "= NULL" default).
+            var named = Tsql.split(toks.Skip(2).ToList()).Where(x => x.Count > 0).ToList();
+            var declared = named.Count == args.Count && named.All(a => a.Count == 1 && a[0].kind == 'v' && prms.ContainsKey(a[0].text)) ? proc_params(object_name(t[0].text)) : new List<string>();
+            int at(string d) => named.FindIndex(a => a[0].text.TrimStart('@').Equals(Regex.Replace(d, "^p_", ""), StringComparison.OrdinalIgnoreCase));
+            if (declared.Count > 0 && named.All(a => declared.Any(d => at(d) == named.IndexOf(a))))
+                args = declared.Select(d => at(d) is var i && i >= 0 ? args[i] : L(W("NULL"))).ToList();
             var call = L(W("CALL"), t[0], Tok.G(Tsql.join(args)));
             return new Step { sql = Tsql.emit(call) };
         }

@@ -131,15 +131,17 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void a_saved_view_takes_its_new_name_and_an_empty_query_is_refused()
+        public void a_new_view_is_saved_takes_its_new_name_and_an_empty_query_is_refused()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
-            int code = new Random().Next(100000, 999999);
             var d = db();
-            MSSQL.insert(d, "INSERT INTO tw_data (data_code, data_name, data_style) VALUES (@0, @1, @2)", "data_template", false, code, "v" + mark, "s" + mark);
             d.DoCommand("INSERT INTO tw_data_style (ds_style, ds_code) VALUES (@0, @1)", "@0", ".s" + mark + "{color:red}", "@1", "s" + mark);
             using (var c = signed_in())
             {
+                Assert.Contains("\"0\"", LoginTests.post(c, "page_view_generate.aspx/save",
+                    "{\"code\":\"\",\"name\":\"v" + mark + "\",\"cmd\":\"select pid from people\"}"));
+                string code = d.Select("SELECT data_code FROM tw_data WHERE data_name = @0", "@0", "v" + mark).Rows[0][0] + "";
+                d.DoCommand("UPDATE tw_data SET data_style = @0 WHERE data_code = @1", "@0", "s" + mark, "@1", code);
                 Assert.Contains("رشته درخواست خالی", LoginTests.post(c, "page_view_generate.aspx/save",
                     "{\"code\":\"" + code + "\",\"name\":\"w" + mark + "\",\"cmd\":\"\"}"));
                 Assert.Contains("\"0\"", LoginTests.post(c, "page_view_generate.aspx/save",
