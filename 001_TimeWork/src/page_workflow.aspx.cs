@@ -61,7 +61,7 @@ namespace TimeWork
 
             string out_code = null;
 
-            if (dbClass.copy_row("tbl_workflow", "", "", name, code.ToString(), out out_code))
+            if (dbClass.copy_row("tbl_workflow", "id", "name", name, code.ToString(), out out_code))
             {
 
 

@@ -188,6 +188,10 @@ namespace TimeWork.Tests
                 string nod = "1" + int.Parse(id).ToString("0000");
                 Assert.Equal(2, db().Select("select name from tbl_request_nods where wid = @w", "@w", id).Rows.Count);
                 Assert.Equal(nod + "0001>" + nod + "0002", db().Select("select concat(from_nod, '>', to_nod) from tbl_workflow_area where wid = @w", "@w", id).Rows[0][0].ToString());
+                // a copy under a new name, once
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_workflow.aspx/copy", "{\"code\":" + id + ",\"name\":\"c" + mark + "\"}"));
+                Assert.Contains("قبلا در سیستم تعریف شده", LoginTests.post(c, "page_workflow.aspx/copy", "{\"code\":" + id + ",\"name\":\"c" + mark + "\"}"));
+                Assert.Equal("1", db().Select("select request from tbl_workflow where name = @n", "@n", "c" + mark).Rows[0][0].ToString());
             }
         }
 
@@ -237,7 +241,39 @@ namespace TimeWork.Tests
                 Assert.Contains("late bus", LoginTests.post(c, "page_comment.aspx/load", "{\"prow\":" + p + ",\"date\":\"1403/09/20\",\"nobat\":\"0\"}"));
             }
         }
-            [Fact]
+        [Fact]
+        public void a_leave_item_given_to_a_group_is_listed_by_company_and_branch()
+        {
+            int prs = 100000 + new Random().Next(800000);
+            string item = Guid.NewGuid().ToString(), mark = item.Substring(0, 8);
+            // the payroll's people and items: no page writes them
+            db().DoCommand("INSERT INTO TBPersonalInfo (PrsUID, PrsCrID, PrsFirstname, PrsLastname, PrsPersonalCode, PrsHpID) VALUES (@u, 7, N'Ali', @m, @m, '3')", "@u", prs, "@m", mark);
+            db().DoCommand("INSERT INTO TB_PayProp (PrpUID, PrpTitle) VALUES (@u, N'leave item')", "@u", item);
+            using (var c = admin())
+            {
+                string data = "f=uid,v=" + item + "|f=title,v=t" + mark + "|f=ModDate,v=1405/06/10|f=ModTime,v=";
+                Assert.Equal("{\"d\":\"خطا در زمان\"}", LoginTests.post(c, "ZalleRex/page_leave_incdec_group.aspx/save", "{\"row\":\"~~\",\"prow\":\"" + prs + "\",\"data\":\"" + data + "\"}"));
+                Assert.Equal("{\"d\":\"عملیات با موفقیت انجام شد\"}", LoginTests.post(c, "ZalleRex/page_leave_incdec_group.aspx/save", "{\"row\":\"~~\",\"prow\":\"" + prs + "\",\"data\":\"" + data + "60\"}"));
+                Assert.Contains("شعبه انتخاب نشده است", LoginTests.post(c, "ZalleRex/page_leave_incdec_list.aspx/search", "{\"data\":\"cr:7\"}"));
+                Assert.Contains("t" + mark, LoginTests.post(c, "ZalleRex/page_leave_incdec_list.aspx/search", "{\"data\":\"cr:7,hp:3\"}"));
+                Assert.DoesNotContain("t" + mark, LoginTests.post(c, "ZalleRex/page_leave_incdec_list.aspx/search", "{\"data\":\"cr:7,hp:4\"}"));
+            }
+        }
+
+        [Fact]
+        public void the_request_mail_settings_are_saved_and_an_empty_answer_mail_counts_as_yes()
+        {
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "request_mail_setting.aspx/save",
+                    "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"select_inbox\\\",\\\"str2\\\":\\\"1\\\"},{\\\"str1\\\":\\\"select_reject\\\",\\\"str2\\\":\\\"\\\"}]\"}"));
+                string saved = LoginTests.post(c, "request_mail_setting.aspx/load", "{\"code\":0}");
+                Assert.Contains("\\\"select_inbox\\\":\\\"1\\\"", saved);
+                Assert.Contains("\\\"select_reject\\\":\\\"1\\\"", saved);
+            }
+        }
+
+        [Fact]
         public void a_request_row_is_packed_into_its_table_and_kept_while_a_request_points_at_it()
         {
             string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
