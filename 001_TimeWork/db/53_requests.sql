@@ -500,26 +500,14 @@ CREATE TABLE tbl_person_comment (
     edit_date nvarchar(10) NULL
 )
 GO
--- page_cartable_agent (action_log): what was done in the cartable (page_kind 'agent' the deputies'), by user
--- (emp_code), kind of action (type, named in logic_kind), month, day and the period it covers.
+-- page_cartable_agent (action_log): the list of the deputies that page_agent_new (its "new" form) saves in
+-- agents_requests, under the list's names: emp_code the person whose requests are answered, type the request,
+-- month_en the deputy, day_date_from/day_date_to the period; logic_kind names the requests (t_lady_request_kind).
 IF OBJECT_ID(N'logic') IS NULL
-CREATE TABLE logic (
-    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    emp_code nvarchar(50) NULL,
-    [type] int NULL,
-    month_en nvarchar(50) NULL,
-    day_date nvarchar(10) NULL,
-    day_date_from nvarchar(10) NULL,
-    day_date_to nvarchar(10) NULL,
-    page_kind nvarchar(50) NULL,
-    detail nvarchar(4000) NULL
-)
+EXEC('CREATE VIEW logic AS SELECT [rows] AS code, CAST(prow AS nvarchar(50)) AS emp_code, request_id AS [type], rprow AS month_en, sdate AS day_date, sdate AS day_date_from, edate AS day_date_to, ''agent'' AS page_kind, detail FROM agents_requests')
 GO
 IF OBJECT_ID(N'logic_kind') IS NULL
-CREATE TABLE logic_kind (
-    [type] int NOT NULL PRIMARY KEY,
-    title nvarchar(200) NULL
-)
+EXEC('CREATE VIEW logic_kind AS SELECT code AS [type], name AS title FROM t_lady_request_kind')
 GO
 -- ZalleRex/page_leave_incdec_group and _list: leave items added to people through the payroll (TB_PayPropAdd,
 -- of the kind PropAddType: 'leave' those these pages add), the payroll items (TB_PayProp), their limits by

@@ -51,3 +51,6 @@ GO
 CREATE FUNCTION select_column_lbl_pos(lbl VARCHAR(200), grp VARCHAR(50)) RETURNS INT READS SQL DATA
 RETURN (SELECT MIN(prior) FROM os_object_row WHERE os_obj_label = lbl AND os_obj_group_id = grp)
 GO
+-- page_user_reciver.load_sender: the kind (1, 2, 3) of a person's record (tblpersonal, db/55_staff.sql) that its three lists part by
+IF COL_LENGTH('tblpersonal', 'kind') IS NULL ALTER TABLE tblpersonal ADD kind int NULL
+GO

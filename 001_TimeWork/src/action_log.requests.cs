@@ -2,16 +2,16 @@ using System.Data;
 
 namespace TimeWork
 {
-    /// <summary>The log of what deputies did in the cartable (table logic) and its kinds of action.</summary>
+    /// <summary>The list of the deputies (logic, db/53_requests.sql's view of agents_requests) and the requests they answer (logic_kind).</summary>
     public static class action_log
     {
-        /// <summary>The JSON of the kinds of action (logic_kind: type, title).</summary>
+        /// <summary>The JSON of the kinds of request (logic_kind: type, title).</summary>
         public static string get_kind_action()
         {
             return fnc.rows_json(new MSSQL().Select("select * from logic_kind order by type"));
         }
 
-        /// <summary>The JSON of the actions of the user emp_code ("" every user) of the page kind ("agent" the deputies').</summary>
+        /// <summary>The JSON of the rows of the person emp_code ("" every person) of the page kind ("agent" the deputies').</summary>
         public static string get_action(string emp_code, string kind)
         {
             return fnc.rows_json(new MSSQL().Select("select * from logic where (@e = '' or emp_code = @e) and page_kind = @k order by day_date desc, code desc",

@@ -114,6 +114,26 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_deputy_is_listed_in_his_cartable_of_deputies_and_deleted_there()
+        {
+            int p = person("absent boss"), d = person("his deputy");
+            using (var c = admin())
+                Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_agent_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + p + ",\"rprow\":" + d + ",\"request_id\":\"1\",\"sdate\":\"1403/06/01\",\"edate\":\"1403/06/10\",\"detail\":\"summer\"}"));
+            Func<string, string> period = month => "{\"data\":\"[{\\\"str1\\\":\\\"day_date\\\",\\\"str2\\\":\\\"\\\"},{\\\"str1\\\":\\\"day_date_from\\\",\\\"str2\\\":\\\"1403/" + month
+                + "/01\\\"},{\\\"str1\\\":\\\"day_date_to\\\",\\\"str2\\\":\\\"1403/" + month + "/31\\\"}]\"}";
+            using (var a = user_of(d))
+            {
+                string list = LoginTests.post(a, "page_cartable_agent.aspx/search", period("06"));
+                Assert.Contains("summer", list);
+                Assert.DoesNotContain("summer", LoginTests.post(a, "page_cartable_agent.aspx/search", period("07")));
+                string code = System.Text.RegularExpressions.Regex.Match(list, "\\\\\"code\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"emp_code\\\\\":\\\\\"" + p).Groups[1].Value;
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(a, "page_cartable_agent.aspx/delete", "{\"code\":\"" + code + "\"}"));
+                Assert.DoesNotContain("summer", LoginTests.post(a, "page_cartable_agent.aspx/search", period("06")));
+            }
+        }
+
+        [Fact]
         public void a_group_of_request_fields_with_fields_is_kept()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
