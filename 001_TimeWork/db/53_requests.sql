@@ -473,6 +473,12 @@ CREATE TABLE bank_category (
     name nvarchar(200) NULL
 )
 GO
+-- page_cartabl_monitoring.load_admin: the titles of the banks; no file shows a bank's link to the person pcur, so all of them
+DROP PROCEDURE IF EXISTS get_banks_title
+GO
+CREATE PROCEDURE get_banks_title(pcur int) READS SQL DATA
+SELECT bank_id, name AS title FROM bank_category ORDER BY name
+GO
 IF OBJECT_ID(N'r_personnel') IS NULL
 CREATE TABLE r_personnel (
     code int NOT NULL PRIMARY KEY,

@@ -36,6 +36,15 @@ namespace TimeWork
             dt.Columns.Add(request_limit_value_mul, typeof(int), "99999");
             dt.Columns.Add(request_limit_value_month, typeof(int), "99999");
             dt.Columns.Add(request_limit_value_month_day, typeof(int), "99999");
+            // whether a kind has details to show, and whether they are the hour kinds' (page_permission_daily.request_change)
+            dt.Columns.Add("have_detail");
+            dt.Columns.Add("max_impact");
+            foreach (DataRow k in new MSSQL().Select("select id, have_detail, max_impact from t_lady_request_kind").Rows)
+                foreach (DataRow r in dt.Select("id = " + fnc.cint(k["id"])))
+                {
+                    r["have_detail"] = k["have_detail"];
+                    r["max_impact"] = k["max_impact"];
+                }
         }
 
         public const string request_limit_value = "request_limit_value";

@@ -69,6 +69,9 @@ namespace TimeWork.Tests
                     "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("request_kind", "1", "start_date", "1403/03/05", "end_date", "1403/03/02") + "\"}"));
                 Assert.Equal("{\"d\":\"ساعت شروع معتبر نیست.\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
                     "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("start_time", "25:90") + "\"}"));
+                // the details of a kind that has them (the daily leave), none for the hourly leave
+                Assert.Contains("جزئیات درخواست", LoginTests.post(c, "page_permission_daily.aspx/request_change", "{\"code\":1}"));
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_permission_daily.aspx/request_change", "{\"code\":2}"));
             }
         }
 
