@@ -430,6 +430,24 @@ CREATE TABLE tbl_user_reciver (
     tagg_id nvarchar(4000) NULL
 )
 GO
+-- page_user_reciver's deletes: the person pcode leaves the routing that its new-forms (user_reciver_new, user_sender_new)
+-- write, as a receiver or as a sender; the number of routing rows taken out
+DROP FUNCTION IF EXISTS delete_reciver
+GO
+CREATE FUNCTION delete_reciver(pcode int) RETURNS int MODIFIES SQL DATA
+BEGIN
+  DELETE FROM tbl_user_reciver WHERE reciver = CAST(pcode AS char);
+  RETURN ROW_COUNT();
+END
+GO
+DROP FUNCTION IF EXISTS delete_sender
+GO
+CREATE FUNCTION delete_sender(pcode varchar(50)) RETURNS int MODIFIES SQL DATA
+BEGIN
+  DELETE FROM tbl_user_reciver WHERE sender = pcode;
+  RETURN ROW_COUNT();
+END
+GO
 -- page_paper_kind(_new): the kinds of papers (requests and letters) as a tree: parent_code 0 at the top,
 -- code_struct the comma list of the codes above (",1,4,").
 IF OBJECT_ID(N'tbl_post_type') IS NULL

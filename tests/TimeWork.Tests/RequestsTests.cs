@@ -183,6 +183,10 @@ namespace TimeWork.Tests
             }
             Assert.Empty(routes(row, receiver));
             Assert.Single(routes(row, other));
+            // the receivers' page takes the receiver out of the routing
+            using (var c = admin())
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_user_reciver.aspx/delete_reciver", "{\"code\":" + other + "}"));
+            Assert.Empty(routes(row, other));
         }
 
         [Fact]
