@@ -114,25 +114,18 @@ namespace TimeWork.Tests
                 Assert.Contains("1403/05/10", agents);
                 Assert.DoesNotContain("1403/05/20", agents);
             }
-        }
-
-        [Fact]
-        public void a_deputy_is_listed_in_his_cartable_of_deputies_and_deleted_there()
-        {
-            int p = person("absent boss"), d = person("his deputy");
-            using (var c = admin())
-                Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_agent_new.aspx/save",
-                    "{\"row\":0,\"prow\":" + p + ",\"rprow\":" + d + ",\"request_id\":\"1\",\"sdate\":\"1403/06/01\",\"edate\":\"1403/06/10\",\"detail\":\"summer\"}"));
+            // the deputy's cartable of deputies lists them by period and deletes them
             Func<string, string> period = month => "{\"data\":\"[{\\\"str1\\\":\\\"day_date\\\",\\\"str2\\\":\\\"\\\"},{\\\"str1\\\":\\\"day_date_from\\\",\\\"str2\\\":\\\"1403/" + month
                 + "/01\\\"},{\\\"str1\\\":\\\"day_date_to\\\",\\\"str2\\\":\\\"1403/" + month + "/31\\\"}]\"}";
+            string mine = "\\\"emp_code\\\":\\\"" + p + "\\\"";
             using (var a = user_of(d))
             {
-                string list = LoginTests.post(a, "page_cartable_agent.aspx/search", period("06"));
-                Assert.Contains("summer", list);
-                Assert.DoesNotContain("summer", LoginTests.post(a, "page_cartable_agent.aspx/search", period("07")));
-                string code = System.Text.RegularExpressions.Regex.Match(list, "\\\\\"code\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"emp_code\\\\\":\\\\\"" + p).Groups[1].Value;
-                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(a, "page_cartable_agent.aspx/delete", "{\"code\":\"" + code + "\"}"));
-                Assert.DoesNotContain("summer", LoginTests.post(a, "page_cartable_agent.aspx/search", period("06")));
+                string list = LoginTests.post(a, "page_cartable_agent.aspx/search", period("05"));
+                Assert.Contains(mine, list);
+                Assert.DoesNotContain(mine, LoginTests.post(a, "page_cartable_agent.aspx/search", period("06")));
+                foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(list, "\\\\\"code\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"emp_code\\\\\":\\\\\"" + p))
+                    Assert.Equal("{\"d\":\"true\"}", LoginTests.post(a, "page_cartable_agent.aspx/delete", "{\"code\":\"" + m.Groups[1].Value + "\"}"));
+                Assert.DoesNotContain(mine, LoginTests.post(a, "page_cartable_agent.aspx/search", period("05")));
             }
         }
 
