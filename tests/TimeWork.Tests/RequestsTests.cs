@@ -69,6 +69,9 @@ namespace TimeWork.Tests
                     "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("request_kind", "1", "start_date", "1403/03/05", "end_date", "1403/03/02") + "\"}"));
                 Assert.Equal("{\"d\":\"ساعت شروع معتبر نیست.\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
                     "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("start_time", "25:90") + "\"}"));
+                // the details of a kind that has them (the daily leave), none for the hourly leave
+                Assert.Contains("جزئیات درخواست", LoginTests.post(c, "page_permission_daily.aspx/request_change", "{\"code\":1}"));
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_permission_daily.aspx/request_change", "{\"code\":2}"));
             }
         }
 
@@ -110,6 +113,19 @@ namespace TimeWork.Tests
                 string agents = LoginTests.post(c, "page_agent_new.aspx/load_agent", "{\"prow\":" + p + "}");
                 Assert.Contains("1403/05/10", agents);
                 Assert.DoesNotContain("1403/05/20", agents);
+            }
+            // the deputy's cartable of deputies lists them by period and deletes them
+            Func<string, string> period = month => "{\"data\":\"[{\\\"str1\\\":\\\"day_date\\\",\\\"str2\\\":\\\"\\\"},{\\\"str1\\\":\\\"day_date_from\\\",\\\"str2\\\":\\\"1403/" + month
+                + "/01\\\"},{\\\"str1\\\":\\\"day_date_to\\\",\\\"str2\\\":\\\"1403/" + month + "/31\\\"}]\"}";
+            string mine = "\\\"emp_code\\\":\\\"" + p + "\\\"";
+            using (var a = user_of(d))
+            {
+                string list = LoginTests.post(a, "page_cartable_agent.aspx/search", period("05"));
+                Assert.Contains(mine, list);
+                Assert.DoesNotContain(mine, LoginTests.post(a, "page_cartable_agent.aspx/search", period("06")));
+                foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(list, "\\\\\"code\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"emp_code\\\\\":\\\\\"" + p))
+                    Assert.Equal("{\"d\":\"true\"}", LoginTests.post(a, "page_cartable_agent.aspx/delete", "{\"code\":\"" + m.Groups[1].Value + "\"}"));
+                Assert.DoesNotContain(mine, LoginTests.post(a, "page_cartable_agent.aspx/search", period("05")));
             }
         }
 
@@ -160,6 +176,10 @@ namespace TimeWork.Tests
             }
             Assert.Empty(routes(row, receiver));
             Assert.Single(routes(row, other));
+            // the receivers' page takes the receiver out of the routing
+            using (var c = admin())
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_user_reciver.aspx/delete_reciver", "{\"code\":" + other + "}"));
+            Assert.Empty(routes(row, other));
         }
 
         [Fact]
@@ -188,6 +208,10 @@ namespace TimeWork.Tests
                 string nod = "1" + int.Parse(id).ToString("0000");
                 Assert.Equal(2, db().Select("select name from tbl_request_nods where wid = @w", "@w", id).Rows.Count);
                 Assert.Equal(nod + "0001>" + nod + "0002", db().Select("select concat(from_nod, '>', to_nod) from tbl_workflow_area where wid = @w", "@w", id).Rows[0][0].ToString());
+                // a copy under a new name, once
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_workflow.aspx/copy", "{\"code\":" + id + ",\"name\":\"c" + mark + "\"}"));
+                Assert.Contains("قبلا در سیستم تعریف شده", LoginTests.post(c, "page_workflow.aspx/copy", "{\"code\":" + id + ",\"name\":\"c" + mark + "\"}"));
+                Assert.Equal("1", db().Select("select request from tbl_workflow where name = @n", "@n", "c" + mark).Rows[0][0].ToString());
             }
         }
 
@@ -237,7 +261,39 @@ namespace TimeWork.Tests
                 Assert.Contains("late bus", LoginTests.post(c, "page_comment.aspx/load", "{\"prow\":" + p + ",\"date\":\"1403/09/20\",\"nobat\":\"0\"}"));
             }
         }
-            [Fact]
+        [Fact]
+        public void a_leave_item_given_to_a_group_is_listed_by_company_and_branch()
+        {
+            int prs = 100000 + new Random().Next(800000);
+            string item = Guid.NewGuid().ToString(), mark = item.Substring(0, 8);
+            // the payroll's people and items: no page writes them
+            db().DoCommand("INSERT INTO TBPersonalInfo (PrsUID, PrsCrID, PrsFirstname, PrsLastname, PrsPersonalCode, PrsHpID) VALUES (@u, 7, N'Ali', @m, @m, '3')", "@u", prs, "@m", mark);
+            db().DoCommand("INSERT INTO TB_PayProp (PrpUID, PrpTitle) VALUES (@u, N'leave item')", "@u", item);
+            using (var c = admin())
+            {
+                string data = "f=uid,v=" + item + "|f=title,v=t" + mark + "|f=ModDate,v=1405/06/10|f=ModTime,v=";
+                Assert.Equal("{\"d\":\"خطا در زمان\"}", LoginTests.post(c, "ZalleRex/page_leave_incdec_group.aspx/save", "{\"row\":\"~~\",\"prow\":\"" + prs + "\",\"data\":\"" + data + "\"}"));
+                Assert.Equal("{\"d\":\"عملیات با موفقیت انجام شد\"}", LoginTests.post(c, "ZalleRex/page_leave_incdec_group.aspx/save", "{\"row\":\"~~\",\"prow\":\"" + prs + "\",\"data\":\"" + data + "60\"}"));
+                Assert.Contains("شعبه انتخاب نشده است", LoginTests.post(c, "ZalleRex/page_leave_incdec_list.aspx/search", "{\"data\":\"cr:7\"}"));
+                Assert.Contains("t" + mark, LoginTests.post(c, "ZalleRex/page_leave_incdec_list.aspx/search", "{\"data\":\"cr:7,hp:3\"}"));
+                Assert.DoesNotContain("t" + mark, LoginTests.post(c, "ZalleRex/page_leave_incdec_list.aspx/search", "{\"data\":\"cr:7,hp:4\"}"));
+            }
+        }
+
+        [Fact]
+        public void the_request_mail_settings_are_saved_and_an_empty_answer_mail_counts_as_yes()
+        {
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "request_mail_setting.aspx/save",
+                    "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"select_inbox\\\",\\\"str2\\\":\\\"1\\\"},{\\\"str1\\\":\\\"select_reject\\\",\\\"str2\\\":\\\"\\\"}]\"}"));
+                string saved = LoginTests.post(c, "request_mail_setting.aspx/load", "{\"code\":0}");
+                Assert.Contains("\\\"select_inbox\\\":\\\"1\\\"", saved);
+                Assert.Contains("\\\"select_reject\\\":\\\"1\\\"", saved);
+            }
+        }
+
+        [Fact]
         public void a_request_row_is_packed_into_its_table_and_kept_while_a_request_points_at_it()
         {
             string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
