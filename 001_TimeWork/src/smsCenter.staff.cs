@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Web;
 
 namespace TimeWork
 {
@@ -15,7 +16,15 @@ namespace TimeWork
     // QuickSmsForm's view of the text-message gateway: the provider SmsConfig builds from mySms_tbl.
     public abstract partial class SmsCenter
     {
-        public static SmsCenterState State { get; private set; } = SmsCenterState.NotChecked;
+        static SmsCenterState state = SmsCenterState.NotChecked;
+
+        /// <summary>The connection's state as the last check found it. A failed check holds only for the request
+        /// that made it (no page in the build sets the gateway up and checks again), so the next request checks
+        /// again and sees the settings made since.</summary>
+        public static SmsCenterState State
+        {
+            get { return state == SmsCenterState.Connected || HttpContext.Current == null || HttpContext.Current.Items["sms_checked"] != null ? state : SmsCenterState.NotChecked; }
+        }
 
         /// <summary>The provider in use (SmsConfig.SmsService).</summary>
         public static SmsCenter Current
@@ -40,9 +49,11 @@ namespace TimeWork
             SmsConfig.ChangeConfig();
             string result;
             if (SmsConfig.Status == ConfigStatus.Done && SmsConfig.SmsService != null && SmsConfig.SmsService.Credit(out result))
-                State = SmsCenterState.Connected;
+                state = SmsCenterState.Connected;
             else
-                State = SmsConfig.SmsService is KavenegarSms ? SmsCenterState.KavenegarOffline : SmsCenterState.Offline;
+                state = SmsConfig.SmsService is KavenegarSms ? SmsCenterState.KavenegarOffline : SmsCenterState.Offline;
+            if (HttpContext.Current != null)
+                HttpContext.Current.Items["sms_checked"] = true;
         }
 
         /// <summary>The message ids of a provider's send answer: the number in each comma part (a comma list of
