@@ -458,14 +458,23 @@ CREATE TABLE course_member_out (
     sub_sections nvarchar(4000) NULL
 )
 GO
-IF OBJECT_ID(N'people') IS NULL
-CREATE TABLE people (
-    people_id int NOT NULL PRIMARY KEY,
-    section_id int NULL,
-    personnel_code nvarchar(50) NULL,
-    hire_date nvarchar(10) NULL,
-    leave_date nvarchar(10) NULL
-)
+-- people is the engine's (20_attendance.sql): a member is a person (people_id the row the engine runs, personnel_code
+-- pcode, hired and left on the organisation's dates, no end date while employed) in a section (section_id, which no
+-- page writes) (MariaDB's dialect).
+IF COL_LENGTH(N'people', N'people_id') IS NULL
+ALTER TABLE people ADD people_id int GENERATED ALWAYS AS ([row]) VIRTUAL
+GO
+IF COL_LENGTH(N'people', N'personnel_code') IS NULL
+ALTER TABLE people ADD personnel_code nvarchar(20) GENERATED ALWAYS AS (pcode) VIRTUAL
+GO
+IF COL_LENGTH(N'people', N'hire_date') IS NULL
+ALTER TABLE people ADD hire_date nvarchar(10) GENERATED ALWAYS AS (org_start_date) VIRTUAL
+GO
+IF COL_LENGTH(N'people', N'leave_date') IS NULL
+ALTER TABLE people ADD leave_date nvarchar(10) GENERATED ALWAYS AS (NULLIF(org_end_date, '')) VIRTUAL
+GO
+IF COL_LENGTH(N'people', N'section_id') IS NULL
+ALTER TABLE people ADD section_id int NULL
 GO
 IF OBJECT_ID(N'section') IS NULL
 CREATE TABLE section (

@@ -197,6 +197,14 @@ namespace TimeWork.Tests
                 string load = LoginTests.post(c, "efficient_course.aspx/load", "{\"code\":" + code + "}");
                 Assert.Contains("e" + mark, load);
                 Assert.Contains("course_kind\\\":\\\"2", load);
+
+                // its members are the people of the sections chosen, employed at the month's start
+                int row = 100000 + new Random().Next(800000), section = row;
+                var d = db();
+                d.DoCommand("INSERT INTO people ([row], pid, pcode, org_start_date, org_end_date, section_id) VALUES (@r, @r, @r, '1400/01/01', '', @s), (@r + 1, @r + 1, @r + 1, '1400/01/01', '1402/01/01', @s), (@r + 2, @r + 2, @r + 2, '1400/01/01', '', @s + 1)", "@r", row, "@s", section);
+                Assert.StartsWith("{\"d\":[\"ok\"", LoginTests.post(c, "efficient_course.aspx/create_cource", "{\"code\":" + code + ",\"pattern_id\":0,\"year_month\":\"140301\",\"sections\":\"" + section + "\",\"calc_att\":0}"));
+                Assert.Equal(row.ToString(), d.Select("select people_id from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
+                Assert.Equal("1", d.Select("select count(*) from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
             }
         }
 
