@@ -284,6 +284,23 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_salary_slip_shows_the_signed_in_persons_items_of_the_month()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                // no page in the build writes the slips (the payroll's writer is hidden)
+                db().DoCommand("INSERT INTO log_in (log_in_prow, log_in_sal_mah, log_in_fish_hoghoghi, log_in_kod_wel_1, log_in_kod_wel_2, log_in_kod_wel_3, log_in_kod_kol, log_in_name_flh, log_in_tedad_adadi) " +
+                    "VALUES (@p, '140506', @f, '1', '0', '0', 1, @n, '12'), (@p + 1, '140506', N'x', '1', '0', '0', 1, @o, '5')", "@p", prow, "@f", "f" + mark, "@n", "n" + mark, "@o", "o" + mark);
+                string slip = LoginTests.post(c, "page_fish_hoghoghi.aspx/view_fish", "{\"year\":1405,\"month\":6}");
+                Assert.Contains("f" + mark, slip);
+                Assert.Contains("n" + mark, slip);
+                Assert.DoesNotContain("o" + mark, slip);
+                Assert.Equal("{\"d\":[\"\",\"\",\"\",\"\",\"\"]}", LoginTests.post(c, "page_fish_hoghoghi.aspx/view_fish", "{\"year\":1405,\"month\":7}"));
+            }
+        }
+
+        [Fact]
         public void a_performance_sheet_lists_the_factors_of_the_persons_salary_group()
         {
             int code = 100000 + new Random().Next(800000);
