@@ -172,6 +172,27 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_poll_is_answered_once_and_its_answer_shown_again()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                // no page in the build writes a poll's questions (the pattern designer is hidden)
+                int pattern = 100000 + new Random().Next(800000);
+                var d = db();
+                d.DoCommand("INSERT INTO poll_event (poll_event_id, poll_pattern_id, poll_event_title) VALUES (@p, @p, @t)", "@p", pattern, "@t", "t" + mark);
+                d.DoCommand("INSERT INTO poll_qustion (poll_pattern_id, name, title, poll_qustion_type, poll_qustion_required, poll_qustion_option_type) VALUES (@p, N'q1', N'Q', N'text', N'1', N'0')", "@p", pattern.ToString());
+                d.DoCommand("CREATE TABLE poll_data_" + pattern + " (id int IDENTITY(1,1) PRIMARY KEY, q1 nvarchar(100), poll_event_id int, users_id nvarchar(50), date_input nvarchar(10), time_input nvarchar(8))");
+                string save = "{\"_id\":\"\",\"module_name\":\"\",\"poll_pattern_id\":" + pattern + ",\"poll_event_id\":" + pattern + ",\"data\":\"#q1#&a" + mark + "\"}";
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_poll.aspx/save_data", save));
+                Assert.Equal("{\"d\":\"این نطر قبلا ثبت شده است\"}", LoginTests.post(c, "page_poll.aspx/save_data", save));
+                string form = LoginTests.post(c, "page_poll.aspx/initial", "{\"poll_event_id\":" + pattern + ",\"poll_id\":1}");
+                Assert.Contains("t" + mark, form);
+                Assert.Contains("value=\\u0027a" + mark, form);
+            }
+        }
+
+        [Fact]
         public void a_performance_course_title_is_unique_and_its_person_lists_numeric()
         {
             int prow; string mark;
