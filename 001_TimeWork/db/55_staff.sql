@@ -476,6 +476,8 @@ GO
 IF COL_LENGTH(N'people', N'section_id') IS NULL
 ALTER TABLE people ADD section_id int NULL
 GO
+-- Not made: 50_people.sql's Section stands under this name first (its section_id is the parent, not the section),
+-- so calc_box's section columns (another version's) are not there.
 IF OBJECT_ID(N'section') IS NULL
 CREATE TABLE section (
     section_id int NOT NULL PRIMARY KEY,
