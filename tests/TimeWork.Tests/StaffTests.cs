@@ -172,6 +172,27 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_poll_is_answered_once_and_its_answer_shown_again()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                // no page in the build writes a poll's questions (the pattern designer is hidden)
+                int pattern = 100000 + new Random().Next(800000);
+                var d = db();
+                d.DoCommand("INSERT INTO poll_event (poll_event_id, poll_pattern_id, poll_event_title) VALUES (@p, @p, @t)", "@p", pattern, "@t", "t" + mark);
+                d.DoCommand("INSERT INTO poll_qustion (poll_pattern_id, name, title, poll_qustion_type, poll_qustion_required, poll_qustion_option_type) VALUES (@p, N'q1', N'Q', N'text', N'1', N'0')", "@p", pattern.ToString());
+                d.DoCommand("CREATE TABLE poll_data_" + pattern + " (id int IDENTITY(1,1) PRIMARY KEY, q1 nvarchar(100), poll_event_id int, users_id nvarchar(50), date_input nvarchar(10), time_input nvarchar(8))");
+                string save = "{\"_id\":\"\",\"module_name\":\"\",\"poll_pattern_id\":" + pattern + ",\"poll_event_id\":" + pattern + ",\"data\":\"#q1#&a" + mark + "\"}";
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_poll.aspx/save_data", save));
+                Assert.Equal("{\"d\":\"این نطر قبلا ثبت شده است\"}", LoginTests.post(c, "page_poll.aspx/save_data", save));
+                string form = LoginTests.post(c, "page_poll.aspx/initial", "{\"poll_event_id\":" + pattern + ",\"poll_id\":1}");
+                Assert.Contains("t" + mark, form);
+                Assert.Contains("value=\\u0027a" + mark, form);
+            }
+        }
+
+        [Fact]
         public void a_performance_course_title_is_unique_and_its_person_lists_numeric()
         {
             int prow; string mark;
@@ -197,6 +218,14 @@ namespace TimeWork.Tests
                 string load = LoginTests.post(c, "efficient_course.aspx/load", "{\"code\":" + code + "}");
                 Assert.Contains("e" + mark, load);
                 Assert.Contains("course_kind\\\":\\\"2", load);
+
+                // its members are the people of the sections chosen, employed at the month's start
+                int row = 100000 + new Random().Next(800000), section = row;
+                var d = db();
+                d.DoCommand("INSERT INTO people ([row], pid, pcode, org_start_date, org_end_date, section_id) VALUES (@r, @r, @r, '1400/01/01', '', @s), (@r + 1, @r + 1, @r + 1, '1400/01/01', '1402/01/01', @s), (@r + 2, @r + 2, @r + 2, '1400/01/01', '', @s + 1)", "@r", row, "@s", section);
+                Assert.StartsWith("{\"d\":[\"ok\"", LoginTests.post(c, "efficient_course.aspx/create_cource", "{\"code\":" + code + ",\"pattern_id\":0,\"year_month\":\"140301\",\"sections\":\"" + section + "\",\"calc_att\":0}"));
+                Assert.Equal(row.ToString(), d.Select("select people_id from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
+                Assert.Equal("1", d.Select("select count(*) from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
             }
         }
 
@@ -241,10 +270,16 @@ namespace TimeWork.Tests
         public void a_text_message_reaches_the_gateway_and_the_sms_log()
         {
             int prow; string mark;
-            db().DoCommand("INSERT INTO mySms_tbl (isUse, keyName, keyValue) VALUES (1, N'NAME', N'Kavenegar'), (1, N'apiKey', N'key'), (1, N'smsNumber', N'10004346'), (1, N'telegramtoken', N'token'), (1, N'gaptoken', N'token')");
+            db().DoCommand("DELETE FROM mySms_tbl");
             using (var c = sign_in(out prow, out mark))
             using (var g = new HttpClient())
             {
+                // sent (by another user) before the gateway is set up, refused on a fresh start, then again once it
+                // is: a failed connection check is not kept
+                int p0; string m0;
+                using (var first = sign_in(out p0, out m0))
+                    LoginTests.post(first, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"09350000000\",\"message\":\"x\",\"prow\":\"\"}");
+                db().DoCommand("INSERT INTO mySms_tbl (isUse, keyName, keyValue) VALUES (1, N'NAME', N'Kavenegar'), (1, N'apiKey', N'key'), (1, N'smsNumber', N'10004346'), (1, N'telegramtoken', N'token'), (1, N'gaptoken', N'token')");
                 string number = "0935" + new Random().Next(1000000, 9999999);
                 Assert.Equal("{\"d\":[\"2 پیام ارسال شد\",\"#" + prow + "#\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"" + number + "\",\"message\":\"t" + mark + "\",\"prow\":\"" + prow + "\"}"));
                 string kept = g.GetStringAsync(gateway).Result;
@@ -266,6 +301,23 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":[\"1 پیام ارسال شد\",\"#" + prow + "#\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"gap\",\"message\":\"b" + mark + "\",\"prow\":\"" + prow + "\"}"));
                 Assert.Equal("{\"d\":[\"شماره گیرنده یا فرد گیرنده را وارد کنید\",\"\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"\",\"message\":\"x\",\"prow\":\"\"}"));
                 Assert.Equal("{\"d\":[\"گیرنده را وارد کنید\",\"سرویس ربات انتخاب شده پشتیبانی نمی شود\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"other\",\"message\":\"x\",\"prow\":\"" + prow + "\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_salary_slip_shows_the_signed_in_persons_items_of_the_month()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                // no page in the build writes the slips (the payroll's writer is hidden)
+                db().DoCommand("INSERT INTO log_in (log_in_prow, log_in_sal_mah, log_in_fish_hoghoghi, log_in_kod_wel_1, log_in_kod_wel_2, log_in_kod_wel_3, log_in_kod_kol, log_in_name_flh, log_in_tedad_adadi) " +
+                    "VALUES (@p, '140506', @f, '1', '0', '0', 1, @n, '12'), (@p + 1, '140506', N'x', '1', '0', '0', 1, @o, '5')", "@p", prow, "@f", "f" + mark, "@n", "n" + mark, "@o", "o" + mark);
+                string slip = LoginTests.post(c, "page_fish_hoghoghi.aspx/view_fish", "{\"year\":1405,\"month\":6}");
+                Assert.Contains("f" + mark, slip);
+                Assert.Contains("n" + mark, slip);
+                Assert.DoesNotContain("o" + mark, slip);
+                Assert.Equal("{\"d\":[\"\",\"\",\"\",\"\",\"\"]}", LoginTests.post(c, "page_fish_hoghoghi.aspx/view_fish", "{\"year\":1405,\"month\":7}"));
             }
         }
 
