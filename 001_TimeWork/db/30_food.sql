@@ -9,14 +9,30 @@ CREATE TABLE tb_food_meal (
     jetton_end int NOT NULL DEFAULT 0
 )
 GO
+-- tbl_Food is page_food's food, which the food lists read too: page_food_list's food_list (kind, cost, status 1 in
+-- use) and page_material_list's and page_food_menu's menu items food_meal_menu (type, cost, unit, kama, active 1
+-- offered), views over it below; active follows page_food's Disable.
 CREATE TABLE tbl_Food (
-    ID_Food int NOT NULL PRIMARY KEY,
+    ID_Food int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     NameFood nvarchar(100) NOT NULL,
     TypeFood nvarchar(50) NULL,
     Price nvarchar(50) NULL,
     CookPrice nvarchar(50) NULL,
-    Disable nvarchar(1) NULL
+    Disable nvarchar(1) NULL,
+    unit int NULL,
+    kama int NULL,
+    active int NOT NULL DEFAULT 1
 )
+GO
+CREATE TRIGGER tbl_Food_active BEFORE INSERT ON tbl_Food FOR EACH ROW
+SET NEW.active = IF(NEW.Disable IS NULL, NEW.active, IF(NEW.Disable = '1', 0, 1))
+GO
+CREATE TRIGGER tbl_Food_active_edit BEFORE UPDATE ON tbl_Food FOR EACH ROW
+SET NEW.active = IF(NEW.Disable IS NULL, NEW.active, IF(NEW.Disable = '1', 0, 1))
+GO
+CREATE VIEW food_list AS SELECT ID_Food AS code, NameFood AS name, TypeFood AS kind, Price AS cost, active AS status FROM tbl_Food
+GO
+CREATE VIEW food_meal_menu AS SELECT ID_Food AS code, NameFood AS name, unit, TypeFood AS type, Price AS cost, kama, active FROM tbl_Food
 GO
 -- page_food_menu: each food of a day's menu (one row a food: its diet meal_type 1..6, the meal of tb_food_meal,
 -- the food_meal_menu item, sides, cost and price, the season and complex (kala_location) it belongs to), and the

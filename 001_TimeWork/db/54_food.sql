@@ -45,33 +45,6 @@ IF COL_LENGTH('TB_I_person','FingerKey') IS NULL ALTER TABLE TB_I_person ADD Fin
 GO
 IF COL_LENGTH('TB_reserve_meal','is_manual') IS NULL ALTER TABLE TB_reserve_meal ADD is_manual bit NOT NULL DEFAULT 0
 GO
--- reserve_food, reserve_person: the meals (cen_id, name, start time), each day's menu items (food_map: the
--- food_list food of a meal on a date id yyyyMMdd, free 1 out of the programme) and their reservations
--- (food_schema: a person's count of a menu item).
-IF OBJECT_ID('food_meals') IS NULL
-CREATE TABLE food_meals (
-    cen_id int NOT NULL PRIMARY KEY,
-    cen_name nvarchar(100) NULL,
-    time_start nvarchar(5) NULL
-)
-GO
-IF OBJECT_ID('food_map') IS NULL
-CREATE TABLE food_map (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    food_id int NULL,
-    food_meal_id int NULL,
-    tarikh_id int NULL,
-    free int NOT NULL DEFAULT 0
-)
-GO
-IF OBJECT_ID('food_schema') IS NULL
-CREATE TABLE food_schema (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    tip_id int NULL,
-    prow int NULL,
-    food_count int NULL
-)
-GO
 -- page_jetton_mihman: the guests' tokens (jetton_mihmanan, a view in 60_food.sql), their payments and their entries.
 IF OBJECT_ID('jetton_paymants') IS NULL
 CREATE TABLE jetton_paymants (
@@ -461,4 +434,16 @@ CREATE TABLE person_dorm (
     meal_id nvarchar(20) NOT NULL,
     meal_date nvarchar(10) NOT NULL
 )
+GO
+-- page_food_menu lists a menu's foods by complex and season (inner joins) and lays a day's foods out by diet (meal_type
+-- 1..6, titled "رژیم غذایی n"): no page writes these code tables, so one complex, the four seasons (the month each
+-- begins) and the six diets are seeded.
+IF NOT EXISTS (SELECT * FROM kala_location)
+INSERT INTO kala_location (code, name) VALUES (1, N'مجتمع 1')
+GO
+IF NOT EXISTS (SELECT * FROM food_season)
+INSERT INTO food_season (code, name, month, day) VALUES (1, N'بهار', 1, 1), (2, N'تابستان', 4, 1), (3, N'پاییز', 7, 1), (4, N'زمستان', 10, 1)
+GO
+IF NOT EXISTS (SELECT * FROM food_meal_type)
+INSERT INTO food_meal_type (code, name) VALUES (1, N'رژیم غذایی 1'), (2, N'رژیم غذایی 2'), (3, N'رژیم غذایی 3'), (4, N'رژیم غذایی 4'), (5, N'رژیم غذایی 5'), (6, N'رژیم غذایی 6')
 GO

@@ -49,3 +49,16 @@ SELECT CAST(d.insert_user AS nvarchar(50)) AS person, d.guest_code AS mid, d.dat
 FROM food_reserve_group_detail d LEFT JOIN guest g ON g.id = d.guest_code
 WHERE d.guest_code <> 0 AND d.cancel = 0 GROUP BY d.insert_user, d.guest_code, d.date
 GO
+-- reserve_food, reserve_person: a day's menu items (food_map: the food of a meal on a date id yyyyMMdd, free 1 out of
+-- the programme) are the menu page's food_meal (its food is food_list's code), their reservations (food_schema: a
+-- person's count of an item) the reservation pages' zmeal (zkind 1 not cancelled), and the meals (food_meals: cen_id,
+-- name, start time) tb_food_meal, its distribution start as HH:mm.
+CREATE VIEW food_map AS
+SELECT f.code AS id, f.menu AS food_id, f.meal AS food_meal_id, CAST(REPLACE(f.sdate, '/', '') AS int) AS tarikh_id, 0 AS free FROM food_meal f
+GO
+CREATE VIEW food_schema AS
+SELECT m.zrow AS id, m.zpaseuno AS tip_id, m.zperson AS prow, m.zcount AS food_count FROM zmeal m WHERE m.zkind = 1 AND m.zcancel = 0
+GO
+CREATE VIEW food_meals AS
+SELECT id AS cen_id, title AS cen_name, CONCAT(LPAD(distribution_start DIV 60, 2, '0'), ':', LPAD(distribution_start MOD 60, 2, '0')) AS time_start FROM tb_food_meal
+GO

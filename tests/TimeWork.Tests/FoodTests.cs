@@ -50,6 +50,40 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_food_saved_is_listed_offered_on_the_menu_reserved_and_counted_and_a_disabled_one_is_not_offered()
+        {
+            string m = mark(), date = fnc.add_days(fnc.date_shamsi(), 5);
+            var d = db();
+            using (var c = signed_in())
+            {
+                string save = "{\"code\":0,\"name\":\"{0}\",\"price\":\"100\",\"cook_price\":\"\",\"food_kind\":1,\"material\":\"\",\"disable\":\"{1}\"}";
+                LoginTests.post(c, "page_food.aspx/save", save.Replace("{0}", "stew" + m).Replace("{1}", "false"));
+                LoginTests.post(c, "page_food.aspx/save", save.Replace("{0}", "old" + m).Replace("{1}", "true"));
+                string food = d.Select("select ID_Food from tbl_Food where NameFood = @n", "@n", "stew" + m).Rows[0][0].ToString();
+                string list = LoginTests.post(c, "page_food_list.aspx/loading", "{}");
+                Assert.Contains("\\\"name\\\":\\\"stew" + m + "\\\",\\\"kind\\\":\\\"1\\\",\\\"cost\\\":\\\"100\\\",\\\"status\\\":\\\"1\\\"", list);
+                Assert.Contains("\\\"name\\\":\\\"old" + m + "\\\",\\\"kind\\\":\\\"1\\\",\\\"cost\\\":\\\"100\\\",\\\"status\\\":\\\"0\\\"", list);
+                // the menu offers the foods in use (active 1) and lists them all
+                string menu = LoginTests.post(c, "page_food_menu.aspx/initial", "{}");
+                Assert.Equal(2, Regex.Matches(menu, "stew" + m).Count);
+                Assert.Single(Regex.Matches(menu, "old" + m));
+
+                Assert.Equal("{\"d\":[\"ok\",null,null]}", LoginTests.post(c, "page_food_menu.aspx/save_meal", "{\"code\":0,\"location_id\":1,\"force\":0,\"data\":\"[" +
+                    "{\\\"str1\\\":\\\"sdate\\\",\\\"str2\\\":\\\"" + date + "\\\"},{\\\"str1\\\":\\\"meal_type\\\",\\\"str2\\\":\\\"1\\\"},{\\\"str1\\\":\\\"meal\\\",\\\"str2\\\":\\\"2\\\"}," +
+                    "{\\\"str1\\\":\\\"menu\\\",\\\"str2\\\":\\\"" + food + "\\\"},{\\\"str1\\\":\\\"season\\\",\\\"str2\\\":\\\"1\\\"},{\\\"str1\\\":\\\"price\\\",\\\"str2\\\":\\\"100\\\"},{\\\"str1\\\":\\\"for_person\\\",\\\"str2\\\":\\\"5\\\"}]\"}"));
+                Assert.Contains("stew" + m, LoginTests.post(c, "page_food_menu.aspx/search", "{\"location_id\":1,\"sdate\":\"" + date + "\"}"));
+
+                string meal = d.Select("select code from food_meal where menu = @f", "@f", int.Parse(food)).Rows[0][0].ToString();
+                d.DoCommand("insert into people (pid, pcode, fname, lname) values (@m, @m, N'f', @m)", "@m", m);
+                string person = d.Select("select [row] from people where pid = @m", "@m", m).Rows[0][0].ToString();
+                d.DoCommand("update ztanzimat set zcredit = 1000 where zrow = @p", "@p", int.Parse(person));
+                Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, "ZalleRex/page_food_reserve_single.aspx/save_reserve", "{\"prow\":" + person + ",\"code\":" + meal + ",\"index\":1,\"food_name\":\"\"}"));
+                Assert.Contains("{\\\"food_name\\\":\\\"stew" + m + "\\\",\\\"food_meal_name\\\":\\\"شیفت کاری 1\\\",\\\"food_count\\\":\\\"1\\\",\\\"row_count\\\":\\\"1\\\"}",
+                    LoginTests.post(c, "reserve_person.aspx/search", "{\"prow\":\"" + person + "\",\"range\":\"" + date + "-" + date + "\",\"food_meal_id\":\"0\"}"));
+            }
+        }
+
+        [Fact]
         public void a_material_without_a_name_or_with_a_taken_name_or_store_code_is_refused()
         {
             string m = mark();
