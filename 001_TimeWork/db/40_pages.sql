@@ -577,22 +577,13 @@ CREATE TABLE tb_repform (
     show1 nvarchar(4000) NULL
 )
 GO
--- page_material_list: the units and the menu items (what cook_material lists per item); relation is the
+-- page_material_list: the units and each menu item's materials (cook_material; the menu items food_meal_menu are
+-- page_food's foods, a view in 30_food.sql); relation is the
 -- table cls_relation creates on its first add (same columns), read before any delete.
 IF OBJECT_ID(N'food_meal_unit') IS NULL
 CREATE TABLE food_meal_unit (
     code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(100) NULL
-)
-GO
-IF OBJECT_ID(N'food_meal_menu') IS NULL
-CREATE TABLE food_meal_menu (
-    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL,
-    unit int NULL,
-    type int NULL,
-    cost float NULL,
-    kama int NULL
 )
 GO
 IF OBJECT_ID(N'cook_material') IS NULL
@@ -699,16 +690,12 @@ GO
 CREATE PROCEDURE sp_get_stop_work_list_new(fdate varchar(10), tdate varchar(10), pdebug varchar(100)) READS SQL DATA
 SELECT s.prow, s.tdate, s.detail FROM garleren_staffstatus s WHERE s.tdate >= fdate AND s.tdate <= tdate ORDER BY s.tdate, s.id
 GO
--- page_food_menu: the complexes a menu is kept for (kala_location), which menu items are offered (active 1),
--- and the day's food (food_meal.code) a row of cook_material belongs to.
+-- page_food_menu: the complexes a menu is kept for (kala_location), and the day's food (food_meal.code) a row of cook_material belongs to.
 IF OBJECT_ID(N'kala_location') IS NULL
 CREATE TABLE kala_location (
     code int NOT NULL PRIMARY KEY,
     name nvarchar(200) NULL
 )
-GO
-IF COL_LENGTH(N'food_meal_menu', N'active') IS NULL
-ALTER TABLE food_meal_menu ADD active int NULL
 GO
 IF COL_LENGTH(N'cook_material', N'food_menu') IS NULL
 ALTER TABLE cook_material ADD food_menu int NULL
@@ -745,16 +732,6 @@ CREATE TABLE sys_adv.employments (
 )
 GO
 -- s3c
--- page_food_list: the foods of the reservation (name, kind, cost, status), listed, deleted and copied by code.
-IF OBJECT_ID(N'food_list') IS NULL
-CREATE TABLE food_list (
-    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL,
-    kind int NULL,
-    cost int NULL,
-    status int NULL
-)
-GO
 -- page_food_list.delete also removes the food's menu days and reservations (by food_code); the reservation
 -- pages read more columns of these two, to be added when they come in.
 IF OBJECT_ID(N'food_reserves') IS NULL

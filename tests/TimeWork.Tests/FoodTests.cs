@@ -84,6 +84,22 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void an_item_saved_in_a_new_group_is_read_back_and_its_name_is_taken_once()
+        {
+            string m = mark();
+            var d = db();
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_items.aspx/new_group", "{\"name\":\"g" + m + "\"}"));
+                string group = d.Select("select code from tb_item_group where name = @n", "@n", "g" + m).Rows[0][0].ToString();
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "page_items.aspx/save_item", "{\"item_group_id\":" + group + ",\"name\":\"i" + m + "\"}"));
+                Assert.Equal("{\"d\":\"چنین نامی وجود داشته است\"}", LoginTests.post(c, "page_items.aspx/save_item", "{\"item_group_id\":" + group + ",\"name\":\"i" + m + "\"}"));
+                string item = d.Select("select code from tb_item where name = @n", "@n", "i" + m).Rows[0][0].ToString();
+                Assert.Contains("\\\"item_group_id\\\":\\\"" + group + "\\\",\\\"name\\\":\\\"i" + m + "\\\"", LoginTests.post(c, "page_items.aspx/load_item", "{\"code\":" + item + "}"));
+            }
+        }
+
+        [Fact]
         public void a_material_without_a_name_or_with_a_taken_name_or_store_code_is_refused()
         {
             string m = mark();
