@@ -693,7 +693,7 @@ GO
 -- page_food_menu: the complexes a menu is kept for (kala_location), and the day's food (food_meal.code) a row of cook_material belongs to.
 IF OBJECT_ID(N'kala_location') IS NULL
 CREATE TABLE kala_location (
-    code int NOT NULL PRIMARY KEY,
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(200) NULL
 )
 GO

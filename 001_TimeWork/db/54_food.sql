@@ -178,11 +178,8 @@ GO
 -- ZalleRex/page_food_reserve_group: the self-service places, each day's food plan of a place and meal (its
 -- title, the count left and the price, and the plan of each meal it belongs to), the group reservations and
 -- their rows (a person, or a guest, its food and count), and the credit each row takes from a person.
-IF OBJECT_ID('food_location') IS NULL
-CREATE TABLE food_location (
-    code_food_location int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    name_food_location nvarchar(200) NULL
-)
+-- The places are the menu page's complexes (kala_location: food_meal.location, food_plan's food_location_id).
+CREATE VIEW food_location AS SELECT code AS code_food_location, name AS name_food_location FROM kala_location
 GO
 -- food_plan is the menu page's food_meal too (its complex, day, meal, item's name, the count left and the price).
 CREATE VIEW food_plan AS SELECT f.code, f.location AS food_location_id, f.sdate AS date, f.meal AS meal_id, m.name AS title, f.for_person AS remain_count, CAST(f.price AS CHAR(20)) AS price, CAST(NULL AS CHAR(50)) AS morning_plan, CAST(NULL AS CHAR(50)) AS lunch_plan, CAST(NULL AS CHAR(50)) AS evening_or_dinner_plan, CAST(NULL AS CHAR(50)) AS supper_plan, CAST(NULL AS CHAR(50)) AS before_supper_plan, CAST(NULL AS CHAR(50)) AS germ_foodstuff_plan FROM food_meal f LEFT JOIN food_meal_menu m ON m.code = f.menu

@@ -72,6 +72,9 @@ namespace TimeWork.Tests
                     "{\\\"str1\\\":\\\"sdate\\\",\\\"str2\\\":\\\"" + date + "\\\"},{\\\"str1\\\":\\\"meal_type\\\",\\\"str2\\\":\\\"1\\\"},{\\\"str1\\\":\\\"meal\\\",\\\"str2\\\":\\\"2\\\"}," +
                     "{\\\"str1\\\":\\\"menu\\\",\\\"str2\\\":\\\"" + food + "\\\"},{\\\"str1\\\":\\\"season\\\",\\\"str2\\\":\\\"1\\\"},{\\\"str1\\\":\\\"price\\\",\\\"str2\\\":\\\"100\\\"},{\\\"str1\\\":\\\"for_person\\\",\\\"str2\\\":\\\"5\\\"}]\"}"));
                 Assert.Contains("stew" + m, LoginTests.post(c, "page_food_menu.aspx/search", "{\"location_id\":1,\"sdate\":\"" + date + "\"}"));
+                // the group reservation's places are the menu's complexes, its plan the menu
+                Assert.Contains("{\\\"code\\\":\\\"1\\\",\\\"title\\\":\\\"مجتمع 1\\\"}", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/load", "{\"code\":0}"));
+                Assert.Contains("\\\"title\\\":\\\"stew" + m + "\\\",\\\"remain_count\\\":\\\"5\\\"", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/load_food", "{\"food_location_id\":1,\"date\":\"" + date + "\"}"));
 
                 string meal = d.Select("select code from food_meal where menu = @f", "@f", int.Parse(food)).Rows[0][0].ToString();
                 d.DoCommand("insert into people (pid, pcode, fname, lname) values (@m, @m, N'f', @m)", "@m", m);
