@@ -355,6 +355,12 @@ IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'reserve_cnt_day')
 INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
     ('reserve_cnt_day', N'7', N'تعداد روزهای رزرو غذا', 'number', N'تعداد روزهای رزرو غذا')
 GO
+-- ... and how far below zero a person's credit may go by a reservation (options.reserve_mande_manfi): no page writes a
+-- person's credit (ztanzimat.zcredit), so a priced food is reserved on this allowance.
+IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'reserve_mande_manfi')
+INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
+    ('reserve_mande_manfi', N'0', N'مانده منفی مجاز رزرو غذا', 'money', N'مانده منفی مجاز رزرو غذا')
+GO
 -- page_food_meal.save: the page posts each changed field of a meal as old_value_<key>_<meal id> (the program chose
 -- the keys: food the title, foodmeal the meal's number, before/distribution/jettonstart/jettonend its minutes) and
 -- each food ticked for a meal as #_x_<food>_<meal id>; sp_get_user_helper is called first and returns nothing.

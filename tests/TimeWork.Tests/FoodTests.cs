@@ -50,7 +50,7 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void a_food_saved_is_listed_offered_on_the_menu_reserved_and_counted_and_a_disabled_one_is_not_offered()
+        public void a_food_saved_is_listed_offered_on_the_menu_reserved_on_the_allowance_and_counted_and_a_disabled_one_is_not_offered()
         {
             string m = mark(), date = fnc.add_days(fnc.date_shamsi(), 5);
             var d = db();
@@ -79,8 +79,12 @@ namespace TimeWork.Tests
                 string meal = d.Select("select code from food_meal where menu = @f", "@f", int.Parse(food)).Rows[0][0].ToString();
                 d.DoCommand("insert into people (pid, pcode, fname, lname) values (@m, @m, N'f', @m)", "@m", m);
                 string person = d.Select("select [row] from people where pid = @m", "@m", m).Rows[0][0].ToString();
-                d.DoCommand("update ztanzimat set zcredit = 1000 where zrow = @p", "@p", int.Parse(person));
-                Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, "ZalleRex/page_food_reserve_single.aspx/save_reserve", "{\"prow\":" + person + ",\"code\":" + meal + ",\"index\":1,\"food_name\":\"\"}"));
+                // a new person has no credit: the food is reserved on the allowance below zero that page_options sets
+                string reserve = "{\"prow\":" + person + ",\"code\":" + meal + ",\"index\":1,\"food_name\":\"\"}", allowance = "{\"data\":\"[{\\\"str1\\\":\\\"reserve_mande_manfi\\\",\\\"str2\\\":\\\"{0}\\\"}]\"}";
+                Assert.Contains("مانده اعتبار شما 0 ریال", LoginTests.post(c, "ZalleRex/page_food_reserve_single.aspx/save_reserve", reserve));
+                LoginTests.post(c, "page_options.aspx/save", allowance.Replace("{0}", "1000"));
+                try { Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, "ZalleRex/page_food_reserve_single.aspx/save_reserve", reserve)); }
+                finally { LoginTests.post(c, "page_options.aspx/save", allowance.Replace("{0}", "0")); }
                 Assert.Contains("{\\\"food_name\\\":\\\"stew" + m + "\\\",\\\"food_meal_name\\\":\\\"شیفت کاری 1\\\",\\\"food_count\\\":\\\"1\\\",\\\"row_count\\\":\\\"1\\\"}",
                     LoginTests.post(c, "reserve_person.aspx/search", "{\"prow\":\"" + person + "\",\"range\":\"" + date + "-" + date + "\",\"food_meal_id\":\"0\"}"));
             }
