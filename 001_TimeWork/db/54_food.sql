@@ -45,33 +45,6 @@ IF COL_LENGTH('TB_I_person','FingerKey') IS NULL ALTER TABLE TB_I_person ADD Fin
 GO
 IF COL_LENGTH('TB_reserve_meal','is_manual') IS NULL ALTER TABLE TB_reserve_meal ADD is_manual bit NOT NULL DEFAULT 0
 GO
--- reserve_food, reserve_person: the meals (cen_id, name, start time), each day's menu items (food_map: the
--- food_list food of a meal on a date id yyyyMMdd, free 1 out of the programme) and their reservations
--- (food_schema: a person's count of a menu item).
-IF OBJECT_ID('food_meals') IS NULL
-CREATE TABLE food_meals (
-    cen_id int NOT NULL PRIMARY KEY,
-    cen_name nvarchar(100) NULL,
-    time_start nvarchar(5) NULL
-)
-GO
-IF OBJECT_ID('food_map') IS NULL
-CREATE TABLE food_map (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    food_id int NULL,
-    food_meal_id int NULL,
-    tarikh_id int NULL,
-    free int NOT NULL DEFAULT 0
-)
-GO
-IF OBJECT_ID('food_schema') IS NULL
-CREATE TABLE food_schema (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    tip_id int NULL,
-    prow int NULL,
-    food_count int NULL
-)
-GO
 -- page_jetton_mihman: the guests' tokens (jetton_mihmanan, a view in 60_food.sql), their payments and their entries.
 IF OBJECT_ID('jetton_paymants') IS NULL
 CREATE TABLE jetton_paymants (
@@ -205,11 +178,8 @@ GO
 -- ZalleRex/page_food_reserve_group: the self-service places, each day's food plan of a place and meal (its
 -- title, the count left and the price, and the plan of each meal it belongs to), the group reservations and
 -- their rows (a person, or a guest, its food and count), and the credit each row takes from a person.
-IF OBJECT_ID('food_location') IS NULL
-CREATE TABLE food_location (
-    code_food_location int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    name_food_location nvarchar(200) NULL
-)
+-- The places are the menu page's complexes (kala_location: food_meal.location, food_plan's food_location_id).
+CREATE VIEW food_location AS SELECT code AS code_food_location, name AS name_food_location FROM kala_location
 GO
 -- food_plan is the menu page's food_meal too (its complex, day, meal, item's name, the count left and the price).
 CREATE VIEW food_plan AS SELECT f.code, f.location AS food_location_id, f.sdate AS date, f.meal AS meal_id, m.name AS title, f.for_person AS remain_count, CAST(f.price AS CHAR(20)) AS price, CAST(NULL AS CHAR(50)) AS morning_plan, CAST(NULL AS CHAR(50)) AS lunch_plan, CAST(NULL AS CHAR(50)) AS evening_or_dinner_plan, CAST(NULL AS CHAR(50)) AS supper_plan, CAST(NULL AS CHAR(50)) AS before_supper_plan, CAST(NULL AS CHAR(50)) AS germ_foodstuff_plan FROM food_meal f LEFT JOIN food_meal_menu m ON m.code = f.menu
@@ -385,6 +355,12 @@ IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'reserve_cnt_day')
 INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
     ('reserve_cnt_day', N'7', N'تعداد روزهای رزرو غذا', 'number', N'تعداد روزهای رزرو غذا')
 GO
+-- ... and how far below zero a person's credit may go by a reservation (options.reserve_mande_manfi): no page writes a
+-- person's credit (ztanzimat.zcredit), so a priced food is reserved on this allowance.
+IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'reserve_mande_manfi')
+INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
+    ('reserve_mande_manfi', N'0', N'مانده منفی مجاز رزرو غذا', 'money', N'مانده منفی مجاز رزرو غذا')
+GO
 -- page_food_meal.save: the page posts each changed field of a meal as old_value_<key>_<meal id> (the program chose
 -- the keys: food the title, foodmeal the meal's number, before/distribution/jettonstart/jettonend its minutes) and
 -- each food ticked for a meal as #_x_<food>_<meal id>; sp_get_user_helper is called first and returns nothing.
@@ -461,4 +437,16 @@ CREATE TABLE person_dorm (
     meal_id nvarchar(20) NOT NULL,
     meal_date nvarchar(10) NOT NULL
 )
+GO
+-- page_food_menu lists a menu's foods by complex and season (inner joins) and lays a day's foods out by diet (meal_type
+-- 1..6, titled "رژیم غذایی n"): no page writes these code tables, so one complex, the four seasons (the month each
+-- begins) and the six diets are seeded.
+IF NOT EXISTS (SELECT * FROM kala_location)
+INSERT INTO kala_location (code, name) VALUES (1, N'مجتمع 1')
+GO
+IF NOT EXISTS (SELECT * FROM food_season)
+INSERT INTO food_season (code, name, month, day) VALUES (1, N'بهار', 1, 1), (2, N'تابستان', 4, 1), (3, N'پاییز', 7, 1), (4, N'زمستان', 10, 1)
+GO
+IF NOT EXISTS (SELECT * FROM food_meal_type)
+INSERT INTO food_meal_type (code, name) VALUES (1, N'رژیم غذایی 1'), (2, N'رژیم غذایی 2'), (3, N'رژیم غذایی 3'), (4, N'رژیم غذایی 4'), (5, N'رژیم غذایی 5'), (6, N'رژیم غذایی 6')
 GO
