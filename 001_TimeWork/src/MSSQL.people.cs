@@ -22,5 +22,19 @@ namespace TimeWork
             affected = DoCommand(cmd);
             return affected;
         }
+
+        /// <summary>Runs a command; 0 when it ran, else the number of the SQL error it met (page_section_person_edit reads more than 0 as its error).</summary>
+        public int ExecuteNonQueryWithException(string cmd)
+        {
+            try
+            {
+                DoCommand(cmd);
+                return 0;
+            }
+            catch (System.Data.SqlClient.SqlException ex)
+            {
+                return ex.Number;
+            }
+        }
     }
 }

@@ -46,7 +46,7 @@ namespace TimeWork
             //حرکت زیاد در صورت تغییر بوجود می آید و خوب نیست
             string sql2 = "update hrm_job_person set start_date=[hrm].date_2_int('" + safe_date + "') " +
                 "where row_id=" + row_number + " and  person_id=" + prow_number;
-            if (db.DoCommand(sql2) > 0)
+            if (db.ExecuteNonQueryWithException(sql2) > 0)
                 return "ERROR##خطا در".en_fa_number_error(0);
 
             string sql = "update hrm_job_person set section_id=" + section_id + ",position_id=" + position_id +

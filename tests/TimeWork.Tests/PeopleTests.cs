@@ -177,6 +177,21 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_placement_edited_moves_the_person_to_the_new_section_with_the_new_title()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            using (var c = admin())
+            {
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":1,\"position_id\":0,\"job_title\":\"t\",\"date\":\"1403/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
+                string row = db().Select("SELECT row_id FROM hrm_job_person WHERE person_id=@p", "@p", prow).Rows[0][0].ToString();
+                string edit = "{\"row\":\"" + row + "\",\"prow\":\"" + prow + "\",\"section_id\":" + prow + ",\"position_id\":0,\"job_title\":\"T" + prow + "\",\"date\":\"{0}\",\"detail\":\"\"}";
+                Assert.Equal("{\"d\":\"ERROR##invalid date\"}", LoginTests.post(c, "page_section_person_edit.aspx/save", edit.Replace("{0}", "1403/01/41")));
+                Assert.Equal("{\"d\":\"OK\"}", LoginTests.post(c, "page_section_person_edit.aspx/save", edit.Replace("{0}", "1403/01/06")));
+                Assert.Contains("T" + prow, LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + prow + ",\"all\":0}"));
+            }
+        }
+
+        [Fact]
         public void a_reset_password_is_the_personnel_code_and_a_changed_one_is_the_one_the_login_takes()
         {
             int id = 100000 + new Random().Next(800000);
