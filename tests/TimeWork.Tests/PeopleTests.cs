@@ -192,6 +192,22 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_changed_personnel_id_is_the_one_the_person_is_found_by_unless_it_is_taken()
+        {
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@i, @i, @n), (@j, @j, N'taken')", "@i", id, "@j", id + 1, "@n", "N" + id);
+            string change = "{\"data\":\"begin_date:1403/01/01~end_date:1403/12/29~sp_id:" + id + "~rp_id:{0}~file_updat:true\"}";
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"N" + id + "\"}", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + id + "\"}"));
+                Assert.Contains("وجود دارد", LoginTests.post(c, "page_change_id.aspx/save", change.Replace("{0}", (id + 1).ToString())));
+                Assert.Contains("با موفقیت", LoginTests.post(c, "page_change_id.aspx/save", change.Replace("{0}", (id + 2).ToString())));
+                Assert.Equal("{\"d\":\"N" + id + "\"}", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + (id + 2) + "\"}"));
+                Assert.Contains("اشتباه", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + id + "\"}"));
+            }
+        }
+
+        [Fact]
         public void a_reset_password_is_the_personnel_code_and_a_changed_one_is_the_one_the_login_takes()
         {
             int id = 100000 + new Random().Next(800000);
