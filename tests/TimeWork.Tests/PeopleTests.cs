@@ -50,6 +50,20 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_staff_status_is_listed_in_its_dates_and_only_a_security_expert_may_enter_it()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO garleren_users (prow, terminate, staffstatus_right, staffstatus_userlevel) VALUES (@p, 0, N'true', N'1'), (@q, 0, N'true', N'')", "@p", prow, "@q", prow + 1);
+            using (var c = admin())
+            {
+                Assert.Contains("فقط کارشناسان امنیت", LoginTests.post(c, "page_stop_work_list.aspx/save", "{\"prow\":\"" + (prow + 1) + "\",\"date\":\"1403/02/10\",\"detail\":\"x\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_stop_work_list.aspx/save", "{\"prow\":\"" + prow + "\",\"date\":\"1403/02/10\",\"detail\":\"S" + prow + "\"}"));
+                Assert.Contains("S" + prow, LoginTests.post(c, "page_stop_work_list.aspx/search", "{\"data\":\"prefix_fdate\u25921403/02/01\u2591prefix_tdate\u25921403/02/31\"}"));
+                Assert.DoesNotContain("S" + prow, LoginTests.post(c, "page_stop_work_list.aspx/search", "{\"data\":\"prefix_fdate\u25921403/03/01\u2591prefix_tdate\u25921403/03/31\"}"));
+            }
+        }
+
+        [Fact]
         public void a_work_stoppage_needs_a_valid_start_after_the_approved_days()
         {
             int prow = 100000 + new Random().Next(800000);
