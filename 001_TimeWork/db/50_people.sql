@@ -255,6 +255,9 @@ CREATE TABLE Section (
     sec_kind nvarchar(10) NULL
 )
 GO
+-- The organisation's root section (1792), which page_section shows under the organisation's name and counts from.
+INSERT INTO Section (code, section_id, sort) VALUES (1792, 0, 0)
+GO
 IF OBJECT_ID(N'Section_Node_Admin') IS NULL
 CREATE TABLE Section_Node_Admin (
     code int IDENTITY(1,1) NOT NULL PRIMARY KEY,

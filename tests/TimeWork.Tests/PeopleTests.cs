@@ -180,6 +180,7 @@ namespace TimeWork.Tests
             using (var c = login("sec" + id, "pw"))
             {
                 Assert.Contains("S" + id, LoginTests.post(c, "page_section.aspx/load", "{}"));
+                Assert.Contains("\\\"sec_id\\\":\\\"" + sec + "\\\"", LoginTests.post(c, "page_section.aspx/refresh_cnt", "{}"));
                 Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":" + sec + ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"1403/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
                 Assert.Contains("1403/01/05", LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + sec + ",\"all\":0}"));
                 Assert.Contains("warning|", LoginTests.post(c, "page_section.aspx/delete", "{\"code\":" + sec + "}"));
