@@ -311,6 +311,21 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_return_to_work_is_listed_on_the_persons_employment_timeline()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO tbl_personnel_all_include_finance (prow, father_name, section, posti) VALUES (@p, N'F', N'S', N'P')", "@p", prow);
+            string save = "{\"prow\":\"" + prow + "\",\"sdate\":\"{0}\",\"edate\":\"{1}\",\"detail\":\"\"}";
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":[\"F\",\"S\",\"P\"]}", LoginTests.post(c, "return_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
+                Assert.Contains("بعد از تاریخ پایان", LoginTests.post(c, "return_work.aspx/save", save.Replace("{0}", "1403/06/01").Replace("{1}", "1403/05/01")));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "return_work.aspx/save", save.Replace("{0}", "1403/05/01").Replace("{1}", "1403/06/01")));
+                Assert.Contains("\\\"start_date\\\":\\\"1403/05/01\\\",\\\"end_date\\\":\\\"1403/06/01\\\"", LoginTests.post(c, "ZalleRex/person_employment.aspx/load", "{\"code\":" + prow + "}"));
+            }
+        }
+
+        [Fact]
         public void an_employment_row_saved_is_listed_and_edited_and_one_without_a_name_is_refused()
         {
             int code = 100000 + new Random().Next(800000);
