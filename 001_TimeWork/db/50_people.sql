@@ -117,12 +117,14 @@ CREATE TABLE base_select (
 )
 GO
 -- page_job_new, page_job_unit_new: jobs and units as trees (parent_id, path ",1,5,"); their save writes each
--- posted field under its own key (i the name, e the parent, o and c the job's other two choices).
+-- posted field under its own key (i the name, e the parent, o and c the job's other two choices); the parent they
+-- read back (parent_id) is the one e holds, and the name they read back (name, which the insert writes) is the one
+-- i holds once saved again (MariaDB's dialect).
 IF OBJECT_ID(N'job') IS NULL
 CREATE TABLE job (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(200) NULL,
-    parent_id int NULL,
+    parent_id int GENERATED ALWAYS AS (CAST(NULLIF(e, '') AS int)) VIRTUAL,
     path nvarchar(4000) NULL,
     unit_id int NULL,
     unit_name nvarchar(200) NULL,
@@ -136,11 +138,16 @@ IF OBJECT_ID(N'unit') IS NULL
 CREATE TABLE unit (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(200) NULL,
-    parent_id int NULL,
+    parent_id int GENERATED ALWAYS AS (CAST(NULLIF(e, '') AS int)) VIRTUAL,
     path nvarchar(4000) NULL,
     i nvarchar(200) NULL,
-    e nvarchar(50) NULL
+    e nvarchar(50) NULL,
+    sort int NOT NULL DEFAULT 0
 )
+GO
+CREATE TRIGGER job_name BEFORE UPDATE ON job FOR EACH ROW SET NEW.name = COALESCE(NEW.i, NEW.name)
+GO
+CREATE TRIGGER unit_name BEFORE UPDATE ON unit FOR EACH ROW SET NEW.name = COALESCE(NEW.i, NEW.name)
 GO
 -- page_access_level_new: access levels (the objects and shifts granted, the clock-in access group), the groups
 -- of searchable structure and the objects (pages) a level may be given. The page asks for the groups "where type
@@ -481,29 +488,14 @@ GO
 -- use; the planned head count), their job titles (lib_job_title), the people (cons_constitution), who is in which
 -- unit (cons_unit_job) and the placements the page ends or moves (cons_relation_jobs: stimes/stime when it began,
 -- dtime the minutes it lasted once ended).
-IF OBJECT_ID(N'lib_unit') IS NULL
-CREATE TABLE lib_unit (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    p_id nvarchar(50) NULL,
-    code int NOT NULL,
-    name nvarchar(200) NULL,
-    description nvarchar(4000) NULL,
-    icon nvarchar(200) NULL,
-    path_icon nvarchar(200) NULL,
-    url nvarchar(400) NULL,
-    ver nvarchar(50) NULL,
-    en nvarchar(10) NOT NULL DEFAULT 'True',
-    cnt_personel int NULL,
-    sort int NOT NULL DEFAULT 0
-)
+-- The units and jobs are the ones page_job_unit_new and page_job_new save (unit, job): the same list ("job_list").
+CREATE VIEW lib_unit AS
+SELECT u.id, u.e AS p_id, u.id AS code, u.name, CAST(NULL AS nvarchar(4000)) AS description, CAST(NULL AS nvarchar(200)) AS icon,
+    CAST(NULL AS nvarchar(200)) AS path_icon, CAST(NULL AS nvarchar(400)) AS url, CAST(NULL AS nvarchar(50)) AS ver, 'True' AS en, CAST(NULL AS int) AS cnt_personel, u.sort
+FROM unit u
 GO
-IF OBJECT_ID(N'lib_job_title') IS NULL
-CREATE TABLE lib_job_title (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL,
-    unit_id int NULL,
-    en nvarchar(10) NOT NULL DEFAULT 'True'
-)
+CREATE VIEW lib_job_title AS
+SELECT j.id, j.name, j.unit_id, 'True' AS en FROM job j
 GO
 IF OBJECT_ID(N'cons_constitution') IS NULL
 CREATE TABLE cons_constitution (

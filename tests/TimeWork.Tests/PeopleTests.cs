@@ -147,6 +147,26 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void units_and_jobs_saved_are_the_tree_the_job_page_lists()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string name = "[{\\\"str1\\\":\\\"i\\\",\\\"str2\\\":\\\"{0}\\\"},{\\\"str1\\\":\\\"e\\\",\\\"str2\\\":\\\"{1}\\\"}]";
+            Func<string, string> id = answer => answer.Substring(answer.LastIndexOf(',') + 2).TrimEnd('}', ']', '"');
+            using (var c = admin())
+            {
+                LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + name.Replace("{0}", "A" + mark).Replace("{1}", "") + "\"}");
+                string parent = id(LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + name.Replace("{0}", "U" + mark).Replace("{1}", "") + "\"}"));
+                string child = name.Replace("{0}", "C" + mark).Replace("{1}", parent);
+                string unit = id(LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + child + "\"}"));
+                Assert.Contains("\"data save\"", LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + child + "\"}"));
+                Assert.Contains("\"edit set\"", LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":" + unit + ",\"data\":\"" + child.Replace("C" + mark, "D" + mark) + "\"}"));
+                LoginTests.post(c, "page_job_new.aspx/save", "{\"code\":1,\"unit_id\":" + unit + ",\"data\":\"" + name.Replace("{0}", "J" + mark).Replace("{1}", "") + "\"}");
+                Assert.Contains("\\\"p_id\\\":\\\"" + parent + "\\\",\\\"code\\\":\\\"" + unit + "\\\",\\\"name\\\":\\\"D" + mark, LoginTests.post(c, "page_job.aspx/load", "{}"));
+                Assert.Contains("\",\"1\",\"0\"]", LoginTests.post(c, "page_job.aspx/load_job_unit", "{\"unit_id\":" + unit + "}"));
+            }
+        }
+
+        [Fact]
         public void an_access_level_is_saved_with_a_name_and_read_back()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
