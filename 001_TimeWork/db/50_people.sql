@@ -340,7 +340,8 @@ GO
 CREATE VIEW userinfo AS
 SELECT user_id AS id, user_id AS User_ID, password AS pass, CASE WHEN deleted = 1 THEN 'true' ELSE 'false' END AS logindisabled FROM users
 GO
--- select2: a person's user name (the picker's order), sub-system (the section he is filed under) and uprow.
+-- select2: a person's user name (the picker's order), sub-system (the section he is filed under: his current placement,
+-- which user.fill_person writes when he is placed) and uprow.
 IF COL_LENGTH('personnel','username') IS NULL ALTER TABLE personnel ADD username nvarchar(100) NULL
 GO
 IF COL_LENGTH('personnel','sub_system') IS NULL ALTER TABLE personnel ADD sub_system int NULL

@@ -39,6 +39,7 @@ namespace TimeWork
                     db.DoCommand("update hrm_job_person set end_date=@d where position_id=@pos and end_date is null", "@d", fnc.add_days(date, -1), "@pos", position_id);
                 db.DoCommand("insert into hrm_job_person (person_id, section_id, position_id, job_title, start_date, detail) values (@p, @s, @pos, @t, @d, @dt)",
                     "@p", person, "@s", section_id, "@pos", position_id, "@t", job_title ?? "", "@d", date, "@dt", detail ?? "");
+                user.fill_person(person.ToString());
                 added++;
             }
             if (added == 0) return new[] { "0", "این پرسنل در بخش دیگری هستند" };

@@ -22,10 +22,14 @@ namespace TimeWork
             get { return (int)access_kind.person_data_info; }
         }
 
-        /// <summary>Writes a person's current section and position names (hrm_job_person) on his personnel row.</summary>
+        /// <summary>
+        /// Writes a person's current section (its name, and its code as the sub-system the pickers filter by) and position
+        /// name (hrm_job_person) on his personnel row.
+        /// </summary>
         public static void fill_person(string prow)
         {
             new MSSQL().DoCommand("update personnel set section_name1 = (select top 1 s.sec_name from hrm_job_person j join Section s on s.code = j.section_id where j.person_id = @p and j.end_date is null order by j.start_date desc), "
+                + "sub_system = (select top 1 j.section_id from hrm_job_person j where j.person_id = @p and j.end_date is null order by j.start_date desc), "
                 + "post_title = (select top 1 t.name from hrm_job_person j join tbl_positions t on t.id = j.position_id where j.person_id = @p and j.end_date is null order by j.start_date desc) where prow = @p", "@p", fnc.cint(prow));
         }
     }

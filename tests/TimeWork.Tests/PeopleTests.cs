@@ -346,6 +346,20 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void the_picker_finds_by_section_the_people_placed_in_it()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO personnel (prow, pid, username) VALUES (@p, @p, N'u')", "@p", prow);
+            string year = new System.Globalization.PersianCalendar().GetYear(DateTime.Now).ToString();
+            using (var c = admin())
+            {
+                LoginTests.post(c, "employment_add.aspx/add", "{\"prow\":\"" + prow + "\",\"employment_id\":1,\"date\":\"" + year + "/01/02\",\"detail\":\"\",\"replaced\":\"\"}");
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":" + prow + ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"" + year + "/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
+                Assert.Contains("\\\"prow\\\":\\\"" + prow + "\\\"", LoginTests.post(c, "select2.aspx/selecting", "{\"prows\":\"\",\"sections\":\"" + prow + "\"}"));
+            }
+        }
+
+        [Fact]
         public void an_employment_row_saved_is_listed_and_edited_and_one_without_a_name_is_refused()
         {
             int code = 100000 + new Random().Next(800000);
