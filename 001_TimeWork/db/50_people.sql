@@ -390,9 +390,10 @@ CREATE TABLE personel_money (
 )
 GO
 -- page_section_person_edit: [hrm].date_2_int (the function hrm_date_2_int, as the stand-in names another schema's
--- functions), a Persian date 'yyyy/MM/dd' as the number yyyyMMdd (MariaDB's dialect).
-CREATE FUNCTION hrm_date_2_int(d varchar(10)) RETURNS int DETERMINISTIC
-RETURN CAST(REPLACE(d, '/', '') AS SIGNED)
+-- functions), a Persian date in the form hrm_job_person keeps its dates: the program chose 'yyyy/MM/dd' text for them
+-- (personnel_add writes it, the section's lists and reports compare it), so the date as given (MariaDB's dialect).
+CREATE FUNCTION hrm_date_2_int(d varchar(10)) RETURNS varchar(10) DETERMINISTIC
+RETURN d
 GO
 -- page_job_unit, page_job_person_add, page_job_person_edit: the job units as a tree by code (job_unit, signoff -1
 -- when deleted; the root's code is the setting auto_job_unit), their serial groups (sn_code), the organisation's

@@ -222,7 +222,9 @@ namespace TimeWork.Tests
                 string edit = "{\"row\":\"" + row + "\",\"prow\":\"" + prow + "\",\"section_id\":" + prow + ",\"position_id\":0,\"job_title\":\"T" + prow + "\",\"date\":\"{0}\",\"detail\":\"\"}";
                 Assert.Equal("{\"d\":\"ERROR##invalid date\"}", LoginTests.post(c, "page_section_person_edit.aspx/save", edit.Replace("{0}", "1403/01/41")));
                 Assert.Equal("{\"d\":\"OK\"}", LoginTests.post(c, "page_section_person_edit.aspx/save", edit.Replace("{0}", "1403/01/06")));
-                Assert.Contains("T" + prow, LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + prow + ",\"all\":0}"));
+                string listed = LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + prow + ",\"all\":0}");
+                Assert.Contains("T" + prow, listed);
+                Assert.Contains("1403/01/06", listed);
             }
         }
 
