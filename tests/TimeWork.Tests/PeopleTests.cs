@@ -296,6 +296,19 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void the_personnel_list_shows_a_staff_members_row_and_record()
+        {
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO STAFF (ID, DISPLAY_NAME, NAME_NAME, FAMILY) VALUES (@i, @n, N'a', N'b')", "@i", id, "@n", "L" + id);
+            using (var c = admin())
+            {
+                Assert.Contains("\"timework\"", LoginTests.post(c, "personnel_list.aspx/load", "{}"));
+                Assert.Contains("L" + id, LoginTests.post(c, "personnel_list.aspx/refresh_tr", "{\"row\":\"" + id + "\"}"));
+                Assert.Contains("erad`L" + id, LoginTests.post(c, "personnel_list.aspx/load_personel", "{\"prow\":\"" + id + "\"}"));
+            }
+        }
+
+        [Fact]
         public void a_deleted_staff_member_is_kept_with_who_deleted_him_and_a_post_lists_its_holders()
         {
             int id = 100000 + new Random().Next(800000);
