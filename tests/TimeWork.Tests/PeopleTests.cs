@@ -50,6 +50,20 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_staff_status_is_listed_in_its_dates_and_only_a_security_expert_may_enter_it()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO garleren_users (prow, terminate, staffstatus_right, staffstatus_userlevel) VALUES (@p, 0, N'true', N'1'), (@q, 0, N'true', N'')", "@p", prow, "@q", prow + 1);
+            using (var c = admin())
+            {
+                Assert.Contains("فقط کارشناسان امنیت", LoginTests.post(c, "page_stop_work_list.aspx/save", "{\"prow\":\"" + (prow + 1) + "\",\"date\":\"1403/02/10\",\"detail\":\"x\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_stop_work_list.aspx/save", "{\"prow\":\"" + prow + "\",\"date\":\"1403/02/10\",\"detail\":\"S" + prow + "\"}"));
+                Assert.Contains("S" + prow, LoginTests.post(c, "page_stop_work_list.aspx/search", "{\"data\":\"prefix_fdate\u25921403/02/01\u2591prefix_tdate\u25921403/02/31\"}"));
+                Assert.DoesNotContain("S" + prow, LoginTests.post(c, "page_stop_work_list.aspx/search", "{\"data\":\"prefix_fdate\u25921403/03/01\u2591prefix_tdate\u25921403/03/31\"}"));
+            }
+        }
+
+        [Fact]
         public void a_work_stoppage_needs_a_valid_start_after_the_approved_days()
         {
             int prow = 100000 + new Random().Next(800000);
@@ -133,6 +147,26 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void units_and_jobs_saved_are_the_tree_the_job_page_lists()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string name = "[{\\\"str1\\\":\\\"i\\\",\\\"str2\\\":\\\"{0}\\\"},{\\\"str1\\\":\\\"e\\\",\\\"str2\\\":\\\"{1}\\\"}]";
+            Func<string, string> id = answer => answer.Substring(answer.LastIndexOf(',') + 2).TrimEnd('}', ']', '"');
+            using (var c = admin())
+            {
+                LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + name.Replace("{0}", "A" + mark).Replace("{1}", "") + "\"}");
+                string parent = id(LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + name.Replace("{0}", "U" + mark).Replace("{1}", "") + "\"}"));
+                string child = name.Replace("{0}", "C" + mark).Replace("{1}", parent);
+                string unit = id(LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + child + "\"}"));
+                Assert.Contains("\"data save\"", LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + child + "\"}"));
+                Assert.Contains("\"edit set\"", LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":" + unit + ",\"data\":\"" + child.Replace("C" + mark, "D" + mark) + "\"}"));
+                LoginTests.post(c, "page_job_new.aspx/save", "{\"code\":1,\"unit_id\":" + unit + ",\"data\":\"" + name.Replace("{0}", "J" + mark).Replace("{1}", "") + "\"}");
+                Assert.Contains("\\\"p_id\\\":\\\"" + parent + "\\\",\\\"code\\\":\\\"" + unit + "\\\",\\\"name\\\":\\\"D" + mark, LoginTests.post(c, "page_job.aspx/load", "{}"));
+                Assert.Contains("\",\"1\",\"0\"]", LoginTests.post(c, "page_job.aspx/load_job_unit", "{\"unit_id\":" + unit + "}"));
+            }
+        }
+
+        [Fact]
         public void an_access_level_is_saved_with_a_name_and_read_back()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -166,6 +200,7 @@ namespace TimeWork.Tests
             using (var c = login("sec" + id, "pw"))
             {
                 Assert.Contains("S" + id, LoginTests.post(c, "page_section.aspx/load", "{}"));
+                Assert.Contains("\\\"sec_id\\\":\\\"" + sec + "\\\"", LoginTests.post(c, "page_section.aspx/refresh_cnt", "{}"));
                 Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":" + sec + ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"1403/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
                 Assert.Contains("1403/01/05", LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + sec + ",\"all\":0}"));
                 Assert.Contains("warning|", LoginTests.post(c, "page_section.aspx/delete", "{\"code\":" + sec + "}"));
@@ -174,6 +209,39 @@ namespace TimeWork.Tests
                 Assert.Contains("success|", LoginTests.post(c, "page_section.aspx/delete", "{\"code\":" + sec + "}"));
             }
             Assert.Equal(0, db().Select("SELECT code FROM Section WHERE code=@s", "@s", sec).Rows.Count);
+        }
+
+        [Fact]
+        public void a_placement_edited_moves_the_person_to_the_new_section_with_the_new_title()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            using (var c = admin())
+            {
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":1,\"position_id\":0,\"job_title\":\"t\",\"date\":\"1403/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
+                string row = db().Select("SELECT row_id FROM hrm_job_person WHERE person_id=@p", "@p", prow).Rows[0][0].ToString();
+                string edit = "{\"row\":\"" + row + "\",\"prow\":\"" + prow + "\",\"section_id\":" + prow + ",\"position_id\":0,\"job_title\":\"T" + prow + "\",\"date\":\"{0}\",\"detail\":\"\"}";
+                Assert.Equal("{\"d\":\"ERROR##invalid date\"}", LoginTests.post(c, "page_section_person_edit.aspx/save", edit.Replace("{0}", "1403/01/41")));
+                Assert.Equal("{\"d\":\"OK\"}", LoginTests.post(c, "page_section_person_edit.aspx/save", edit.Replace("{0}", "1403/01/06")));
+                string listed = LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + prow + ",\"all\":0}");
+                Assert.Contains("T" + prow, listed);
+                Assert.Contains("1403/01/06", listed);
+            }
+        }
+
+        [Fact]
+        public void a_changed_personnel_id_is_the_one_the_person_is_found_by_unless_it_is_taken()
+        {
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@i, @i, @n), (@j, @j, N'taken')", "@i", id, "@j", id + 1, "@n", "N" + id);
+            string change = "{\"data\":\"begin_date:1403/01/01~end_date:1403/12/29~sp_id:" + id + "~rp_id:{0}~file_updat:true\"}";
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"N" + id + "\"}", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + id + "\"}"));
+                Assert.Contains("وجود دارد", LoginTests.post(c, "page_change_id.aspx/save", change.Replace("{0}", (id + 1).ToString())));
+                Assert.Contains("با موفقیت", LoginTests.post(c, "page_change_id.aspx/save", change.Replace("{0}", (id + 2).ToString())));
+                Assert.Equal("{\"d\":\"N" + id + "\"}", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + (id + 2) + "\"}"));
+                Assert.Contains("اشتباه", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + id + "\"}"));
+            }
         }
 
         [Fact]
@@ -228,6 +296,19 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void the_personnel_list_shows_a_staff_members_row_and_record()
+        {
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO STAFF (ID, DISPLAY_NAME, NAME_NAME, FAMILY) VALUES (@i, @n, N'a', N'b')", "@i", id, "@n", "L" + id);
+            using (var c = admin())
+            {
+                Assert.Contains("\"timework\"", LoginTests.post(c, "personnel_list.aspx/load", "{}"));
+                Assert.Contains("L" + id, LoginTests.post(c, "personnel_list.aspx/refresh_tr", "{\"row\":\"" + id + "\"}"));
+                Assert.Contains("erad`L" + id, LoginTests.post(c, "personnel_list.aspx/load_personel", "{\"prow\":\"" + id + "\"}"));
+            }
+        }
+
+        [Fact]
         public void a_deleted_staff_member_is_kept_with_who_deleted_him_and_a_post_lists_its_holders()
         {
             int id = 100000 + new Random().Next(800000);
@@ -261,6 +342,35 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("\\\"prow\\\":\\\"" + (prow + 1) + "\\\"", found);
                 Assert.DoesNotContain("\\\"prow\\\":\\\"" + (prow + 2) + "\\\"", found);
                 Assert.Contains("\\\"prow\\\":\\\"" + (prow + 2) + "\\\"", LoginTests.post(c, "select2.aspx/load", "{\"all\":true,\"sub_system\":\"\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_return_to_work_is_listed_on_the_persons_employment_timeline()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO tbl_personnel_all_include_finance (prow, father_name, section, posti) VALUES (@p, N'F', N'S', N'P')", "@p", prow);
+            string save = "{\"prow\":\"" + prow + "\",\"sdate\":\"{0}\",\"edate\":\"{1}\",\"detail\":\"\"}";
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":[\"F\",\"S\",\"P\"]}", LoginTests.post(c, "return_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
+                Assert.Contains("بعد از تاریخ پایان", LoginTests.post(c, "return_work.aspx/save", save.Replace("{0}", "1403/06/01").Replace("{1}", "1403/05/01")));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "return_work.aspx/save", save.Replace("{0}", "1403/05/01").Replace("{1}", "1403/06/01")));
+                Assert.Contains("\\\"start_date\\\":\\\"1403/05/01\\\",\\\"end_date\\\":\\\"1403/06/01\\\"", LoginTests.post(c, "ZalleRex/person_employment.aspx/load", "{\"code\":" + prow + "}"));
+            }
+        }
+
+        [Fact]
+        public void the_picker_finds_by_section_the_people_placed_in_it()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO personnel (prow, pid, username) VALUES (@p, @p, N'u')", "@p", prow);
+            string year = new System.Globalization.PersianCalendar().GetYear(DateTime.Now).ToString();
+            using (var c = admin())
+            {
+                LoginTests.post(c, "employment_add.aspx/add", "{\"prow\":\"" + prow + "\",\"employment_id\":1,\"date\":\"" + year + "/01/02\",\"detail\":\"\",\"replaced\":\"\"}");
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":" + prow + ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"" + year + "/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
+                Assert.Contains("\\\"prow\\\":\\\"" + prow + "\\\"", LoginTests.post(c, "select2.aspx/selecting", "{\"prows\":\"\",\"sections\":\"" + prow + "\"}"));
             }
         }
 
