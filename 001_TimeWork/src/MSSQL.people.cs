@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Data;
+using System.Text.RegularExpressions;
 
 namespace TimeWork
 {
@@ -35,6 +37,34 @@ namespace TimeWork
             {
                 return ex.Number;
             }
+        }
+
+        /// <summary>page_change_id's form of Select: each value written after an "@" in the text (person_id=@9001)
+        /// is passed as a parameter.</summary>
+        public DataTable select(string sql)
+        {
+            object[] prms = at_values(ref sql);
+            return Select(sql, prms);
+        }
+
+        /// <summary>page_change_id's form of DoCommand, with its values written after "@" as select takes them.</summary>
+        public int run_sql(string sql)
+        {
+            object[] prms = at_values(ref sql);
+            return DoCommand(sql, prms);
+        }
+
+        static object[] at_values(ref string sql)
+        {
+            var prms = new List<object>();
+            sql = Regex.Replace(sql, @"@([^\s@]*)", m =>
+            {
+                string name = "@v" + prms.Count / 2;
+                prms.Add(name);
+                prms.Add(m.Groups[1].Value);
+                return name;
+            });
+            return prms.ToArray();
         }
     }
 }

@@ -24,7 +24,7 @@ namespace TimeWork
                 return "شناسه پرسنلی باید عدد صحیح باشد";
             }
             MSSQL m = new MSSQL();
-            DataTable dt = m.Select("select * from tbl_person where person_id=@pid", "@pid", pid);
+            DataTable dt = m.select("select * from tbl_person where person_id=@" + pid + "");
             if (dt.Rows.Count == 0)
             {
                 return "شناسه پرسنلی اشتباه است";
@@ -95,27 +95,27 @@ namespace TimeWork
             MSSQL m = new MSSQL();
             if (file_updat == "true")
             {
-                if (m.Select("select * from tbl_person where person_id=@rp_id", "@rp_id", rp_id).Rows.Count >= 1)
+                if (m.select("select * from tbl_person where person_id=@" + rp_id + "").Rows.Count >= 1)
                 {
                     return "شناسه پرسنلی تغییر کرده وجود دارد";
                 }
-                m.DoCommand("update tbl_person set person_id=@rp_id where person_id=@sp_id", "@rp_id", rp_id, "@sp_id", sp_id);
+                m.run_sql("update tbl_person set person_id=@" + rp_id + " where person_id=@" + sp_id + "");
             }
-            m.DoCommand("update tbl_card set PIN=@rp_id where PIN=@sp_id and date>=@begin_date and date<=@end_date", "@rp_id", rp_id, "@sp_id", sp_id, "@begin_date", begin_date, "@end_date", end_date);
-            DataTable dt = m.Select("select * from tbl_device where ControllType<>@t", "@t", 3);
+            m.run_sql("update tbl_card set PIN=@" + rp_id + " where PIN=@" + sp_id + " and date>=@" + begin_date + " and date<=@" + end_date + "");
+            DataTable dt = m.select("select * from tbl_device where ControllType<>@3");
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                DataTable same = m.Select("select * from tbl_log_device where UserID=@pid and date=@date and time=@time", "@pid", dt.Rows[i]["pid"].ToString(), "@date", dt.Rows[i]["date"].ToString(), "@time", dt.Rows[i]["time"].ToString());
+                DataTable same = m.select("select * from tbl_log_device where UserID=@" + dt.Rows[i]["pid"].ToString() + " and date=@" + dt.Rows[i]["date"].ToString() + " and time=@" + dt.Rows[i]["time"].ToString() + "");
                 for (int k = 0; k < same.Rows.Count; k++)
                 {
                     if (k == 0)
                     {
                         int minute = fnc.time_to_minute(dt.Rows[i]["time"].ToString());
-                        m.DoCommand("update tbl_log_device set minute=@minute where id=@id", "@minute", minute, "@id", same.Rows[k]["_id"].ToString());
+                        m.run_sql("update tbl_log_device set minute=@" + minute.ToString() + " where id=@" + same.Rows[k]["_id"].ToString());
                     }
                     else
                     {
-                        m.DoCommand("DELETE FROM tbl_log_device WHERE id=@id", "@id", same.Rows[k]["_id"].ToString());
+                        m.run_sql("DELETE FROM tbl_log_device WHERE id=@" + same.Rows[k]["_id"].ToString());
                     }
                 }
             }
