@@ -15,7 +15,7 @@ namespace TimeWork
             dt_col.Rows.Add(new object[] { "title", "عنوان دوره", "100", "1" });
             dt_col.Rows.Add(new object[] { "view", "مشاهده", "100", "1" });
             string str = wfnc.sql_to_json(string.Concat("select code,title from performance_course where code in(select crr_code from coding where org_code='", code.ToString(), "' and tbl_name='student_course' and  tp='1' and state='0' and crr_code<>'0') and state = '0'"));
-            fnc.JsonTable(ref str, dt_col, "title");
+            wfnc.json_col(ref str, dt_col, "title");
             return str;
         }
     }

@@ -9,6 +9,13 @@ namespace TimeWork
             return Newtonsoft.Json.JsonConvert.ToString(value ?? "");
         }
 
+        /// <summary>page_performance_select's grid as one JSON: the rows (text, the JSON array wfnc.sql_to_json gives)
+        /// with its columns under name, [{name: [columns]}, {"rows": [rows]}] (fnc.dt_and_dtl_To_String's form).</summary>
+        public static void json_col(ref string text, System.Data.DataTable columns, string name)
+        {
+            text = fnc.JsonTable(fnc.JsonTable(columns, name) + ",{\"rows\":" + (string.IsNullOrEmpty(text) ? "[]" : text) + "}");
+        }
+
         // page_meet's access of the signed-in user, on top of TimeWork.user.
         public static class user
         {

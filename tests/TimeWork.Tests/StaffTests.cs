@@ -207,6 +207,23 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_students_courses_are_one_json_of_their_grid_columns_and_rows()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                // no page in the build writes a student's courses (coding)
+                var d = db();
+                d.DoCommand("INSERT INTO performance_course (title, state) VALUES (@t, '0')", "@t", "c" + mark);
+                string course = d.Select("select code from performance_course where title = @t", "@t", "c" + mark).Rows[0][0].ToString();
+                d.DoCommand("INSERT INTO coding (crr_code, org_code, tbl_name, tp, state) VALUES (@c, @o, N'student_course', N'1', N'0')", "@c", course, "@o", prow.ToString());
+                var grid = Newtonsoft.Json.Linq.JArray.Parse((string)Newtonsoft.Json.Linq.JObject.Parse(LoginTests.post(c, "page_performance_select.aspx/load", "{\"code\":" + prow + "}"))["d"]);
+                Assert.Equal(2, ((Newtonsoft.Json.Linq.JArray)grid[0]["title"]).Count);
+                Assert.Equal("c" + mark, (string)grid[1]["rows"][0]["title"]);
+            }
+        }
+
+        [Fact]
         public void an_efficiency_course_is_saved_under_its_new_number_and_read_back()
         {
             int prow; string mark;
