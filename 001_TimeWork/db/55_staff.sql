@@ -459,8 +459,9 @@ CREATE TABLE course_member_out (
 )
 GO
 -- people is the engine's (20_attendance.sql): a member is a person (people_id the row the engine runs, personnel_code
--- pcode, hired and left on the organisation's dates, no end date while employed) in a section (section_id, which no
--- page writes) (MariaDB's dialect).
+-- pcode, hired and left on the organisation's dates, no end date while employed) placed in a section chosen
+-- (My.people_list reads the placement personnel_add writes, hrm_job_person); the member's section_id, which no page
+-- writes here, stays empty (MariaDB's dialect).
 IF COL_LENGTH(N'people', N'people_id') IS NULL
 ALTER TABLE people ADD people_id int GENERATED ALWAYS AS ([row]) VIRTUAL
 GO

@@ -34,12 +34,13 @@ namespace TimeWork
             get { return options.user_name; }
         }
 
-        /// <summary>The people (people.people_id, a comma list) of the sections (a comma list of ids) employed on some
-        /// day from start_date to end_date; kind names the user's access the list keeps to (all: everybody).</summary>
+        /// <summary>The people (people.people_id, a comma list) placed in the sections (a comma list of ids) on some day
+        /// from start_date to end_date (hrm_job_person, which personnel_add writes); kind names the user's access the
+        /// list keeps to (all: everybody).</summary>
         public static string people_list(string start_date, string end_date, string sections, user.access_kind kind)
         {
-            DataTable dt = new MSSQL().Select("select people_id from people where section_id in (" + string.Join(",", (sections ?? "").Split(',').Select(fnc.cint)) +
-                ") and hire_date <= @1 and (leave_date is null or leave_date = '' or leave_date >= @2)", "@1", end_date, "@2", start_date);
+            DataTable dt = new MSSQL().Select("select distinct person_id from hrm_job_person where section_id in (" + string.Join(",", (sections ?? "").Split(',').Select(fnc.cint)) +
+                ") and start_date <= @1 and (end_date is null or end_date = '' or end_date >= @2)", "@1", end_date, "@2", start_date);
             return string.Join(",", dt.Rows.Cast<DataRow>().Select(r => fnc.cstr(r[0])));
         }
     }

@@ -236,10 +236,13 @@ namespace TimeWork.Tests
                 Assert.Contains("e" + mark, load);
                 Assert.Contains("course_kind\\\":\\\"2", load);
 
-                // its members are the people of the sections chosen, employed at the month's start
+                // its members are the people placed in the sections chosen (personnel_add), employed at the month's start
                 int row = 100000 + new Random().Next(800000), section = row;
                 var d = db();
-                d.DoCommand("INSERT INTO people ([row], pid, pcode, org_start_date, org_end_date, section_id) VALUES (@r, @r, @r, '1400/01/01', '', @s), (@r + 1, @r + 1, @r + 1, '1400/01/01', '1402/01/01', @s), (@r + 2, @r + 2, @r + 2, '1400/01/01', '', @s + 1)", "@r", row, "@s", section);
+                d.DoCommand("INSERT INTO people ([row], pid, pcode, org_start_date, org_end_date) VALUES (@r, @r, @r, '1400/01/01', ''), (@r + 1, @r + 1, @r + 1, '1400/01/01', '1402/01/01'), (@r + 2, @r + 2, @r + 2, '1400/01/01', '')", "@r", row);
+                string place = "{\"prow\":\"{0}\",\"section_id\":{1},\"position_id\":0,\"job_title\":\"\",\"date\":\"1400/01/01\",\"detail\":\"\",\"replace\":\"\",\"replace_position\":\"\",\"multi\":\"true\"}";
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", place.Replace("{0}", row + "," + (row + 1)).Replace("{1}", section.ToString())));
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", place.Replace("{0}", (row + 2).ToString()).Replace("{1}", (section + 1).ToString())));
                 Assert.StartsWith("{\"d\":[\"ok\"", LoginTests.post(c, "efficient_course.aspx/create_cource", "{\"code\":" + code + ",\"pattern_id\":0,\"year_month\":\"140301\",\"sections\":\"" + section + "\",\"calc_att\":0}"));
                 Assert.Equal(row.ToString(), d.Select("select people_id from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
                 Assert.Equal("1", d.Select("select count(*) from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
