@@ -207,6 +207,23 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_students_courses_are_one_json_of_their_grid_columns_and_rows()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                // no page in the build writes a student's courses (coding)
+                var d = db();
+                d.DoCommand("INSERT INTO performance_course (title, state) VALUES (@t, '0')", "@t", "c" + mark);
+                string course = d.Select("select code from performance_course where title = @t", "@t", "c" + mark).Rows[0][0].ToString();
+                d.DoCommand("INSERT INTO coding (crr_code, org_code, tbl_name, tp, state) VALUES (@c, @o, N'student_course', N'1', N'0')", "@c", course, "@o", prow.ToString());
+                var grid = Newtonsoft.Json.Linq.JArray.Parse((string)Newtonsoft.Json.Linq.JObject.Parse(LoginTests.post(c, "page_performance_select.aspx/load", "{\"code\":" + prow + "}"))["d"]);
+                Assert.Equal(2, ((Newtonsoft.Json.Linq.JArray)grid[0]["title"]).Count);
+                Assert.Equal("c" + mark, (string)grid[1]["rows"][0]["title"]);
+            }
+        }
+
+        [Fact]
         public void an_efficiency_course_is_saved_under_its_new_number_and_read_back()
         {
             int prow; string mark;
@@ -219,10 +236,13 @@ namespace TimeWork.Tests
                 Assert.Contains("e" + mark, load);
                 Assert.Contains("course_kind\\\":\\\"2", load);
 
-                // its members are the people of the sections chosen, employed at the month's start
+                // its members are the people placed in the sections chosen (personnel_add), employed at the month's start
                 int row = 100000 + new Random().Next(800000), section = row;
                 var d = db();
-                d.DoCommand("INSERT INTO people ([row], pid, pcode, org_start_date, org_end_date, section_id) VALUES (@r, @r, @r, '1400/01/01', '', @s), (@r + 1, @r + 1, @r + 1, '1400/01/01', '1402/01/01', @s), (@r + 2, @r + 2, @r + 2, '1400/01/01', '', @s + 1)", "@r", row, "@s", section);
+                d.DoCommand("INSERT INTO people ([row], pid, pcode, org_start_date, org_end_date) VALUES (@r, @r, @r, '1400/01/01', ''), (@r + 1, @r + 1, @r + 1, '1400/01/01', '1402/01/01'), (@r + 2, @r + 2, @r + 2, '1400/01/01', '')", "@r", row);
+                string place = "{\"prow\":\"{0}\",\"section_id\":{1},\"position_id\":0,\"job_title\":\"\",\"date\":\"1400/01/01\",\"detail\":\"\",\"replace\":\"\",\"replace_position\":\"\",\"multi\":\"true\"}";
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", place.Replace("{0}", row + "," + (row + 1)).Replace("{1}", section.ToString())));
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", place.Replace("{0}", (row + 2).ToString()).Replace("{1}", (section + 1).ToString())));
                 Assert.StartsWith("{\"d\":[\"ok\"", LoginTests.post(c, "efficient_course.aspx/create_cource", "{\"code\":" + code + ",\"pattern_id\":0,\"year_month\":\"140301\",\"sections\":\"" + section + "\",\"calc_att\":0}"));
                 Assert.Equal(row.ToString(), d.Select("select people_id from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
                 Assert.Equal("1", d.Select("select count(*) from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
