@@ -17,12 +17,8 @@ IF COL_LENGTH('tbl_Food_Material','Radif') IS NULL ALTER TABLE tbl_Food_Material
 GO
 -- page_food_list.copy: the new food (new_code, a copy of old_code's row) takes a copy of old_code's menu days.
 CREATE PROCEDURE copy_food(new_code int, old_code int) MODIFIES SQL DATA
-BEGIN
-    CREATE TEMPORARY TABLE copy_food_rows AS SELECT * FROM food_reserves WHERE food_code = old_code;
-    UPDATE copy_food_rows SET food_code = new_code;
-    INSERT INTO food_reserves SELECT * FROM copy_food_rows;
-    DROP TEMPORARY TABLE copy_food_rows;
-END
+INSERT INTO food_meal (location, sdate, meal_type, meal, menu, material1, material2, material3, for_person, cost, price, status, season, active)
+SELECT location, sdate, meal_type, meal, new_code, material1, material2, material3, for_person, cost, price, status, season, active FROM food_meal WHERE menu = old_code
 GO
 -- report_reserve_meal: the clock records of the people who reserve (by their finger key), with the record's
 -- event title, and a reservation's manual flag.
@@ -78,31 +74,6 @@ GO
 CREATE FUNCTION shamsi_date(d DATETIME) RETURNS VARCHAR(10) DETERMINISTIC
 RETURN shamsi(d)
 GO
--- page_food_reserve_poll: a food's menu days (food_reserves: the date, its Persian date, the meal 1..6, the
--- title and up to five sides) and each person's reservations of a day's meal (food_reserve: the count, the
--- returned and polled counts, the side choice, the lock and the row it was reserved under).
-IF COL_LENGTH('food_reserves','fdate') IS NULL ALTER TABLE food_reserves ADD fdate date NULL
-GO
-IF COL_LENGTH('food_reserves','pdate') IS NULL ALTER TABLE food_reserves ADD pdate nvarchar(10) NULL
-GO
-IF COL_LENGTH('food_reserves','meal') IS NULL ALTER TABLE food_reserves ADD meal int NULL
-GO
-IF COL_LENGTH('food_reserves','name') IS NULL ALTER TABLE food_reserves ADD name nvarchar(200) NULL
-GO
-IF COL_LENGTH('food_reserves','f1') IS NULL ALTER TABLE food_reserves ADD f1 nvarchar(100) NULL, f2 nvarchar(100) NULL, f3 nvarchar(100) NULL, f4 nvarchar(100) NULL, f5 nvarchar(100) NULL
-GO
-IF COL_LENGTH('food_reserve','id') IS NULL ALTER TABLE food_reserve ADD id int NULL
-GO
-IF COL_LENGTH('food_reserve','personnel_code') IS NULL ALTER TABLE food_reserve ADD personnel_code int NULL
-GO
-IF COL_LENGTH('food_reserve','fdate') IS NULL ALTER TABLE food_reserve ADD fdate date NULL
-GO
-IF COL_LENGTH('food_reserve','meal_name') IS NULL ALTER TABLE food_reserve ADD meal_name int NULL
-GO
-IF COL_LENGTH('food_reserve','food_count') IS NULL ALTER TABLE food_reserve ADD food_count int NOT NULL DEFAULT 1, ret_count int NOT NULL DEFAULT 0, poll_count int NOT NULL DEFAULT 0, fpoll_check int NOT NULL DEFAULT 0
-GO
-IF COL_LENGTH('food_reserve','isatoms') IS NULL ALTER TABLE food_reserve ADD isatoms nvarchar(50) NULL, [lock] nvarchar(50) NULL, [row] int NULL, is_delete int NOT NULL DEFAULT 0
-GO
 -- ZalleRex/page_food_reserve_single (and page_food_reserve_single_daily): a day's foods of a meal (zfood: zdescription
 -- the meal, zcredit/zprice its price, zremain what is left, zreserved how many are reserved, zdaily_only offered to
 -- the daily page), the reservations (zmeal zkind 1: zrow the reservation, zperson the person, zpaseuno the zfood;
@@ -134,6 +105,24 @@ CREATE TABLE zmeal (
     -- the day under the name report_.check_free_day reads when the free days (zkind 3) are handed to it
     [date] nvarchar(10) GENERATED ALWAYS AS (zdate) VIRTUAL
 )
+GO
+-- page_food_reserve_poll, page_food_list.delete (made in 40_pages.sql as tables no page writes): a food's menu days
+-- (food_reserves: the date, its Persian date, the meal 1..6, the food's name and its sides) are the menu page's
+-- food_meal, and each person's reservations of a day's meal (food_reserve: the count; nothing is returned or polled)
+-- the reservation pages' zmeal (zkind 1) of a menu day.
+IF OBJECT_ID(N'food_reserves') IS NOT NULL DROP TABLE food_reserves
+GO
+CREATE VIEW food_reserves AS
+SELECT f.menu AS food_code, miladi_date(f.sdate) AS fdate, f.sdate AS pdate, f.meal, (SELECT t.NameFood FROM tbl_Food t WHERE t.ID_Food = f.menu) AS name,
+    f.material1 AS f1, f.material2 AS f2, f.material3 AS f3, CAST(NULL AS nvarchar(100)) AS f4, CAST(NULL AS nvarchar(100)) AS f5 FROM food_meal f
+GO
+IF OBJECT_ID(N'food_reserve') IS NOT NULL DROP TABLE food_reserve
+GO
+CREATE VIEW food_reserve AS
+SELECT m.zrow AS id, (SELECT f.menu FROM food_meal f WHERE f.code = m.zpaseuno) AS food_code, m.zperson AS personnel_code, miladi_date(m.zdate) AS fdate,
+    CAST(m.zdescription AS int) AS meal_name, m.zcount AS food_count, 0 AS ret_count, 0 AS poll_count, 0 AS fpoll_check, CAST(NULL AS nvarchar(50)) AS isatoms,
+    CAST(NULL AS nvarchar(50)) AS [lock], CAST(NULL AS int) AS [row], m.zcancel AS is_delete
+FROM zmeal m WHERE m.zkind = 1 AND m.zpaseuno IN (SELECT f.code FROM food_meal f)
 GO
 IF OBJECT_ID('zmeal_permission') IS NULL
 CREATE TABLE zmeal_permission (

@@ -220,15 +220,15 @@ namespace TimeWork.Tests
         {
             var d = db();
             int person = 100000 + new Random().Next(800000);
-            // 1403/12/30 is 2025-03-20, the last day of a leap year
-            d.DoCommand("insert into food_reserves (food_code, fdate, pdate, meal, name, f1) values (@p, '2025-03-20', N'1403/12/30', 3, N'kebab', N'yogurt')", "@p", person);
-            d.DoCommand("insert into food_reserve (id, personnel_code, fdate, meal_name, food_code, food_count, ret_count, isatoms, [row]) values (@p, @p, '2025-03-20', 3, @p, 3, 1, N'0', 0)", "@p", person);
+            // 1403/12/30 is 2025-03-20, the last day of a leap year: a menu day (food_meal) of meal 3 and a reservation of 3 (zmeal)
+            string food = d.ExecuteScalar("insert into food_meal (sdate, meal, menu, material1) values (N'1403/12/30', 3, " + d.ExecuteScalar("insert into food_meal_menu (name) values (N'kebab')", "code") + ", N'yogurt')", "code");
+            string row = d.ExecuteScalar("insert into zmeal (zperson, zpaseuno, zdate, zdescription, zcount) values (" + person + ", " + food + ", N'1403/12/30', N'3', 3)", "zrow");
             using (var c = signed_in())
             {
                 string table = LoginTests.post(c, "page_food_reserve_poll.aspx/loading", "{\"prow\":" + person + ",\"edate\":\"1403/12/30\"}");
-                Assert.Contains("show_poll(\\u00271403/12/30\\u0027,\\u00272025/03/20\\u0027,\\u0027kebab,yogurt\\u0027)\\\" value=\\\"2\\\"", table);
+                Assert.Contains("show_poll(\\u00271403/12/30\\u0027,\\u00272025/03/20\\u0027,\\u0027kebab,yogurt\\u0027)\\\" value=\\\"3\\\"", table);
                 Assert.Contains("\"001000\"", table);
-                Assert.Equal("{\"d\":[\"1\",\"(2,0)\"]}", LoginTests.post(c, "page_food_reserve_poll.aspx/get_refresh", "{\"reserve_id\":" + person + "}"));
+                Assert.Equal("{\"d\":[\"1\",\"(3,)\"]}", LoginTests.post(c, "page_food_reserve_poll.aspx/get_refresh", "{\"reserve_id\":" + row + "}"));
             }
         }
         [Fact]
@@ -283,6 +283,9 @@ namespace TimeWork.Tests
                 Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":" + food + ",\"index\":1,\"food_name\":\"\"}"));
                 string row = d.Select("select zrow from zmeal where zperson = @p and zcancel = 0", "@p", person).Rows[0][0].ToString();
                 Assert.Contains("jetton_reserved", LoginTests.post(c, "page_food_reserve_single_daily.aspx/loading", "{\"prow\":" + person + ",\"sdate\":\"\"}"));
+                // the poll page lists the person's reservation (food_reserve) under its menu day's food (food_reserves)
+                Assert.Contains("kebab\\u003cbr /\\u003e\\u003cinput type=\\\"button\\\" id=\\\"" + row + "\\\" onclick=\\\"show_poll(\\u0027" + day,
+                    LoginTests.post(c, "page_food_reserve_poll.aspx/loading", "{\"prow\":" + person + ",\"edate\":\"" + day + "\"}"));
 
                 Assert.Contains("انتخاب غذا", LoginTests.post(c, page + "cancel_reserve", "{\"row\":" + row + ",\"index\":1,\"daily\":0}"));
                 Assert.Equal("0", d.Select("select zreserved from zfood where zid = @z", "@z", food).Rows[0][0].ToString());

@@ -107,15 +107,17 @@ namespace TimeWork.Tests
             var db = new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
             string name = "food" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string code = db.ExecuteScalar("INSERT INTO food_list (name, kind, cost, status) VALUES (N'" + name + "', 1, 100, 1)", "code");
-            db.DoCommand("INSERT INTO food_reserve (food_code) VALUES (@c)", "@c", int.Parse(code));
             using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
             {
                 LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                // a menu day of the food (food_reserves), as page_food_menu saves it
+                LoginTests.post(c, "page_food_menu.aspx/save_meal", "{\"code\":0,\"location_id\":1,\"force\":0,\"data\":\"[{\\\"str1\\\":\\\"sdate\\\",\\\"str2\\\":\\\"1405/01/01\\\"},{\\\"str1\\\":\\\"menu\\\",\\\"str2\\\":\\\"" + code + "\\\"}]\"}");
+                Assert.Equal("1", db.ExecuteScalar("SELECT COUNT(*) FROM food_reserves WHERE food_code = " + code));
                 Assert.Contains(name, LoginTests.post(c, "page_food_list.aspx/load_food", "{\"code\":" + code + "}"));
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_food_list.aspx/delete", "{\"code\":" + code + "}"));
                 Assert.DoesNotContain(name, LoginTests.post(c, "page_food_list.aspx/load_food", "{\"code\":" + code + "}"));
             }
-            Assert.Equal("0", db.ExecuteScalar("SELECT COUNT(*) FROM food_reserve WHERE food_code = " + code));
+            Assert.Equal("0", db.ExecuteScalar("SELECT COUNT(*) FROM food_reserves WHERE food_code = " + code));
         }
     }
 }
