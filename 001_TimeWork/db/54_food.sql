@@ -230,29 +230,15 @@ GO
 -- ZalleRex/request_food_reserve: a person's shift for a date, from the person's shift periods (a fixed shift, its
 -- week days off as a 0/1 text from Saturday, or a rotation), a day's access shift, the rotations (the shift of
 -- each cycle day, comma lists), the shifts, the holidays, and the periods in which other tokens are given.
-IF OBJECT_ID('p_prs_shift') IS NULL
-CREATE TABLE p_prs_shift (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    prow int NULL,
-    shift_code int NULL,
-    shift_name nvarchar(100) NULL,
-    rotation_id int NULL,
-    week_off nvarchar(7) NULL,
-    off_in_holiday int NOT NULL DEFAULT 0,
-    start_date nvarchar(10) NULL,
-    end_date nvarchar(10) NULL,
-    cancel int NOT NULL DEFAULT 0
-)
+-- The shift periods are the attendance engine's person_shift (its shift's name from shift; no days off, no rotation),
+-- and a day's access shift its one-day rows, which page_attendance's change of a day's shift writes.
+CREATE VIEW p_prs_shift AS
+SELECT s.id, s.prow, s.shift_id AS shift_code, (SELECT MAX(h.name) FROM shift h WHERE h.id = s.shift_id) AS shift_name, 0 AS rotation_id,
+    '0000000' AS week_off, 0 AS off_in_holiday, s.sdate AS start_date, COALESCE(NULLIF(s.edate, ''), '9999/99/99') AS end_date, 0 AS cancel FROM person_shift s
 GO
-IF OBJECT_ID('p_access') IS NULL
-CREATE TABLE p_access (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    prow int NULL,
-    date nvarchar(10) NULL,
-    shift_code int NULL,
-    shift_name nvarchar(100) NULL,
-    Cancel int NOT NULL DEFAULT 0
-)
+CREATE VIEW p_access AS
+SELECT s.id, s.prow, s.sdate AS date, s.shift_id AS shift_code, (SELECT MAX(h.name) FROM shift h WHERE h.id = s.shift_id) AS shift_name, 0 AS Cancel
+FROM person_shift s WHERE s.edate = s.sdate
 GO
 IF OBJECT_ID('p_shift') IS NULL
 CREATE TABLE p_shift (

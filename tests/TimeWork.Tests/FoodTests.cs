@@ -425,5 +425,18 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("\\\"guest_code\\\":\\\"" + guest + "\\\"", LoginTests.post(c, "page_jetton_mihman.aspx/load", "{}"));
             }
         }
+        [Fact]
+        public void the_reservation_request_reads_the_shift_of_a_day_the_attendance_page_changed()
+        {
+            var d = db();
+            int person = 100000 + new Random().Next(800000), shift = 100000 + new Random().Next(800000);
+            d.DoCommand("insert into shift (id, name) values (@s, N'night')", "@s", shift);
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift", "{\"prow\":" + person + ",\"date\":\"1405/09/25\",\"new_shid\":" + shift + ",\"old_shid\":0}"));
+                Assert.Matches("^{\"d\":\\[null,null,\"t\",.*,\"" + shift + "\",\"night\"", LoginTests.post(c, "ZalleRex/request_food_reserve.aspx/get_shift_date", "{\"prow\":" + person + ",\"date\":\"1405/09/25\"}"));
+                Assert.Contains("\"f\",null,null,\"no_shift\"", LoginTests.post(c, "ZalleRex/request_food_reserve.aspx/get_shift_date", "{\"prow\":" + person + ",\"date\":\"1405/09/26\"}"));
+            }
+        }
     }
 }
