@@ -41,7 +41,8 @@ namespace TimeWork
 
         public static void load_food_meal()
         {
-            DataTable dt = new MSSQL().Select("select * from tb_food_meal order by id");
+            // a meal is a titled row: page_jetton_options' save adds an untitled row (no 0) each time, which is none
+            DataTable dt = new MSSQL().Select("select * from tb_food_meal where title is not null order by id");
             Dictionary<int, meal> dic = new Dictionary<int, meal>();
             foreach (DataRow r in dt.Rows)
             {

@@ -298,7 +298,7 @@ namespace TimeWork.Tests
         public void a_meals_fields_are_saved_by_their_keys_and_a_minute_count_must_be_a_number()
         {
             var d = db();
-            string meal = d.ExecuteScalar("insert into tb_food_meal (title) values (N'm" + mark() + "')", "id");
+            string meal = d.ExecuteScalar("insert into tb_food_meal (title, [no]) values (N'm" + mark() + "', 0)", "id");
             Func<string, string, string> field = (key, value) => "{\\\"str1\\\":\\\"old_value_" + key + "_" + meal + "\\\",\\\"str2\\\":\\\"" + value + "\\\"}";
             using (var c = signed_in())
             {
@@ -436,6 +436,22 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift", "{\"prow\":" + person + ",\"date\":\"1405/09/25\",\"new_shid\":" + shift + ",\"old_shid\":0}"));
                 Assert.Matches("^{\"d\":\\[null,null,\"t\",.*,\"" + shift + "\",\"night\"", LoginTests.post(c, "ZalleRex/request_food_reserve.aspx/get_shift_date", "{\"prow\":" + person + ",\"date\":\"1405/09/25\"}"));
                 Assert.Contains("\"f\",null,null,\"no_shift\"", LoginTests.post(c, "ZalleRex/request_food_reserve.aspx/get_shift_date", "{\"prow\":" + person + ",\"date\":\"1405/09/26\"}"));
+            }
+        }
+        [Fact]
+        public void a_cards_lunch_amount_and_lock_are_read_back_and_the_rows_each_save_adds_are_no_meals()
+        {
+            string save = "{\"data\":\"[{\\\"str1\\\":\\\"meal-meal_lunch-2\\\",\\\"str2\\\":\\\"{0}\\\"},{\\\"str1\\\":\\\"lock-1-2\\\",\\\"str2\\\":\\\"1\\\"}]\"}";
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"اطلاعات با موفقیت در سرور ذخیره شد\"}", LoginTests.post(c, "page_jetton_options.aspx/save", save.Replace("{0}", "7000")));
+                Assert.Equal("{\"d\":\"اطلاعات با موفقیت در سرور ذخیره شد\"}", LoginTests.post(c, "page_jetton_options.aspx/save", save.Replace("{0}", "7000")));
+                string load = LoginTests.post(c, "page_jetton_options.aspx/load", "{}");
+                Assert.Contains("id=\\u0027meal-meal_lunch-2\\u0027 value=\\u00277000\\u0027", load);
+                Assert.Contains("id=\\u0027lock-1-2\\u0027 checked", load);
+                Assert.Contains("(x) معتبر نیست", LoginTests.post(c, "page_jetton_options.aspx/save", save.Replace("{0}", "x")));
+                // the reservation report has a column a meal
+                Assert.StartsWith("{\"d\":[", LoginTests.post(c, "page_report_reserve.aspx/search", "{\"prow\":\"1\",\"by_mihman\":0,\"range\":\"1399/01/01-1399/01/02\",\"manual_reserve_only\":1}"));
             }
         }
     }
