@@ -336,6 +336,12 @@ IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'reserve_mande_manfi')
 INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
     ('reserve_mande_manfi', N'0', N'مانده منفی مجاز رزرو غذا', 'money', N'مانده منفی مجاز رزرو غذا')
 GO
+-- ... and whether the reservation pages show a person's credit and what his reservations of the month took of it
+-- (options.reserve_credit_control, off until set there).
+IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'reserve_credit_control')
+INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
+    ('reserve_credit_control', N'0', N'کنترل اعتبار رزرو غذا', 'bool', N'کنترل اعتبار رزرو غذا')
+GO
 -- page_food_meal.save: the page posts each changed field of a meal as old_value_<key>_<meal id> (the program chose
 -- the keys: food the title, foodmeal the meal's number, before/distribution/jettonstart/jettonend its minutes) and
 -- each food ticked for a meal as #_x_<food>_<meal id>; sp_get_user_helper is called first and returns nothing.

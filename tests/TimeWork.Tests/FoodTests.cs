@@ -454,5 +454,20 @@ namespace TimeWork.Tests
                 Assert.StartsWith("{\"d\":[", LoginTests.post(c, "page_report_reserve.aspx/search", "{\"prow\":\"1\",\"by_mihman\":0,\"range\":\"1399/01/01-1399/01/02\",\"manual_reserve_only\":1}"));
             }
         }
+        [Fact]
+        public void a_persons_credit_and_what_his_reservations_of_the_month_took_are_shown_once_the_option_is_set()
+        {
+            var d = db();
+            int person = 100000 + new Random().Next(800000);
+            d.DoCommand("insert into ztanzimat (zrow, zcredit) values (@p, 5000)", "@p", person);
+            d.DoCommand("insert into zmeal (zperson, zdate, zdescription, zprice) values (@p, @d, N'2', -1500)", "@p", person, "@d", fnc.date_shamsi());
+            string option = "{\"data\":\"[{\\\"str1\\\":\\\"reserve_credit_control\\\",\\\"str2\\\":\\\"{0}\\\"}]\"}";
+            using (var c = signed_in())
+            {
+                LoginTests.post(c, "page_options.aspx/save", option.Replace("{0}", "1"));
+                try { Assert.StartsWith("{\"d\":[\"5,000\",\"1,500\",", LoginTests.post(c, "ZalleRex/page_food_reserve_single.aspx/get_credit", "{\"prow\":" + person + "}")); }
+                finally { LoginTests.post(c, "page_options.aspx/save", option.Replace("{0}", "0")); }
+            }
+        }
     }
 }
