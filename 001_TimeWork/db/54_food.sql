@@ -102,6 +102,8 @@ CREATE TABLE zmeal (
     zcancel_user nvarchar(20) NULL,
     zcancel_date nvarchar(10) NULL,
     zcancel_time nvarchar(8) NULL,
+    -- the food (menu item) reserved, kept when its menu day is deleted (page_food_list.delete reads it as food_reserve's food_code)
+    zcode int NULL,
     -- the day under the name report_.check_free_day reads when the free days (zkind 3) are handed to it
     [date] nvarchar(10) GENERATED ALWAYS AS (zdate) VIRTUAL
 )
@@ -109,7 +111,7 @@ GO
 -- page_food_reserve_poll, page_food_list.delete (made in 40_pages.sql as tables no page writes): a food's menu days
 -- (food_reserves: the date, its Persian date, the meal 1..6, the food's name and its sides) are the menu page's
 -- food_meal, and each person's reservations of a day's meal (food_reserve: the count; nothing is returned or polled)
--- the reservation pages' zmeal (zkind 1) of a menu day.
+-- the reservation pages' zmeal (zkind 1).
 IF OBJECT_ID(N'food_reserves') IS NOT NULL DROP TABLE food_reserves
 GO
 CREATE VIEW food_reserves AS
@@ -119,10 +121,10 @@ GO
 IF OBJECT_ID(N'food_reserve') IS NOT NULL DROP TABLE food_reserve
 GO
 CREATE VIEW food_reserve AS
-SELECT m.zrow AS id, (SELECT f.menu FROM food_meal f WHERE f.code = m.zpaseuno) AS food_code, m.zperson AS personnel_code, miladi_date(m.zdate) AS fdate,
+SELECT m.zrow AS id, m.zcode AS food_code, m.zperson AS personnel_code, miladi_date(m.zdate) AS fdate,
     CAST(m.zdescription AS int) AS meal_name, m.zcount AS food_count, 0 AS ret_count, 0 AS poll_count, 0 AS fpoll_check, CAST(NULL AS nvarchar(50)) AS isatoms,
     CAST(NULL AS nvarchar(50)) AS [lock], CAST(NULL AS int) AS [row], m.zcancel AS is_delete
-FROM zmeal m WHERE m.zkind = 1 AND m.zpaseuno IN (SELECT f.code FROM food_meal f)
+FROM zmeal m WHERE m.zkind = 1 AND m.zcode IS NOT NULL
 GO
 IF OBJECT_ID('zmeal_permission') IS NULL
 CREATE TABLE zmeal_permission (
@@ -396,9 +398,11 @@ CREATE TABLE eitaa_sound (
 )
 GO
 -- ZalleRex/page_food_reserve_single: a reservation's charge (zmeal.zprice, which cancel_reserve refunds and get_credit
--- sums) is its food's price as save_reserve logs it in zcredit_log, negative; save_reserve's insert leaves it out.
+-- sums) is its food's price as save_reserve logs it in zcredit_log, negative; save_reserve's insert leaves it out. Its
+-- food (zcode) is its menu day's.
 CREATE TRIGGER zmeal_price BEFORE INSERT ON zmeal FOR EACH ROW
-SET NEW.zprice = IF(NEW.zprice = 0, -COALESCE((SELECT f.zprice FROM zfood f WHERE f.zid = NEW.zpaseuno), 0), NEW.zprice)
+SET NEW.zprice = IF(NEW.zprice = 0, -COALESCE((SELECT f.zprice FROM zfood f WHERE f.zid = NEW.zpaseuno), 0), NEW.zprice),
+    NEW.zcode = COALESCE(NEW.zcode, (SELECT f.menu FROM food_meal f WHERE f.code = NEW.zpaseuno))
 GO
 -- page_report_jetton_in_meal: the level of a user (relate_to_user: 1 admin, 2 the board's manager, 5 the welfare
 -- manager, 6 the cafeteria manager); the first user is the admin. page_report_jetton_recived asks for the report access.

@@ -113,9 +113,14 @@ namespace TimeWork.Tests
                 // a menu day of the food (food_reserves), as page_food_menu saves it
                 LoginTests.post(c, "page_food_menu.aspx/save_meal", "{\"code\":0,\"location_id\":1,\"force\":0,\"data\":\"[{\\\"str1\\\":\\\"sdate\\\",\\\"str2\\\":\\\"1405/01/01\\\"},{\\\"str1\\\":\\\"menu\\\",\\\"str2\\\":\\\"" + code + "\\\"}]\"}");
                 Assert.Equal("1", db.ExecuteScalar("SELECT COUNT(*) FROM food_reserves WHERE food_code = " + code));
+                // and a reservation of that day (food_reserve), as the reservation pages keep it
+                string day = db.ExecuteScalar("SELECT code FROM food_meal WHERE menu = " + code);
+                db.DoCommand("INSERT INTO zmeal (zperson, zpaseuno, zdate, zdescription) VALUES (1, " + day + ", N'1405/01/01', N'1')");
+                Assert.Equal("1", db.ExecuteScalar("SELECT COUNT(*) FROM food_reserve WHERE food_code = " + code));
                 Assert.Contains(name, LoginTests.post(c, "page_food_list.aspx/load_food", "{\"code\":" + code + "}"));
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_food_list.aspx/delete", "{\"code\":" + code + "}"));
                 Assert.DoesNotContain(name, LoginTests.post(c, "page_food_list.aspx/load_food", "{\"code\":" + code + "}"));
+                Assert.Equal("0", db.ExecuteScalar("SELECT COUNT(*) FROM zmeal WHERE zpaseuno = " + day));
             }
             Assert.Equal("0", db.ExecuteScalar("SELECT COUNT(*) FROM food_reserves WHERE food_code = " + code));
         }
