@@ -17,12 +17,8 @@ IF COL_LENGTH('tbl_Food_Material','Radif') IS NULL ALTER TABLE tbl_Food_Material
 GO
 -- page_food_list.copy: the new food (new_code, a copy of old_code's row) takes a copy of old_code's menu days.
 CREATE PROCEDURE copy_food(new_code int, old_code int) MODIFIES SQL DATA
-BEGIN
-    CREATE TEMPORARY TABLE copy_food_rows AS SELECT * FROM food_reserves WHERE food_code = old_code;
-    UPDATE copy_food_rows SET food_code = new_code;
-    INSERT INTO food_reserves SELECT * FROM copy_food_rows;
-    DROP TEMPORARY TABLE copy_food_rows;
-END
+INSERT INTO food_meal (location, sdate, meal_type, meal, menu, material1, material2, material3, for_person, cost, price, status, season, active)
+SELECT location, sdate, meal_type, meal, new_code, material1, material2, material3, for_person, cost, price, status, season, active FROM food_meal WHERE menu = old_code
 GO
 -- report_reserve_meal: the clock records of the people who reserve (by their finger key), with the record's
 -- event title, and a reservation's manual flag.
@@ -78,31 +74,6 @@ GO
 CREATE FUNCTION shamsi_date(d DATETIME) RETURNS VARCHAR(10) DETERMINISTIC
 RETURN shamsi(d)
 GO
--- page_food_reserve_poll: a food's menu days (food_reserves: the date, its Persian date, the meal 1..6, the
--- title and up to five sides) and each person's reservations of a day's meal (food_reserve: the count, the
--- returned and polled counts, the side choice, the lock and the row it was reserved under).
-IF COL_LENGTH('food_reserves','fdate') IS NULL ALTER TABLE food_reserves ADD fdate date NULL
-GO
-IF COL_LENGTH('food_reserves','pdate') IS NULL ALTER TABLE food_reserves ADD pdate nvarchar(10) NULL
-GO
-IF COL_LENGTH('food_reserves','meal') IS NULL ALTER TABLE food_reserves ADD meal int NULL
-GO
-IF COL_LENGTH('food_reserves','name') IS NULL ALTER TABLE food_reserves ADD name nvarchar(200) NULL
-GO
-IF COL_LENGTH('food_reserves','f1') IS NULL ALTER TABLE food_reserves ADD f1 nvarchar(100) NULL, f2 nvarchar(100) NULL, f3 nvarchar(100) NULL, f4 nvarchar(100) NULL, f5 nvarchar(100) NULL
-GO
-IF COL_LENGTH('food_reserve','id') IS NULL ALTER TABLE food_reserve ADD id int NULL
-GO
-IF COL_LENGTH('food_reserve','personnel_code') IS NULL ALTER TABLE food_reserve ADD personnel_code int NULL
-GO
-IF COL_LENGTH('food_reserve','fdate') IS NULL ALTER TABLE food_reserve ADD fdate date NULL
-GO
-IF COL_LENGTH('food_reserve','meal_name') IS NULL ALTER TABLE food_reserve ADD meal_name int NULL
-GO
-IF COL_LENGTH('food_reserve','food_count') IS NULL ALTER TABLE food_reserve ADD food_count int NOT NULL DEFAULT 1, ret_count int NOT NULL DEFAULT 0, poll_count int NOT NULL DEFAULT 0, fpoll_check int NOT NULL DEFAULT 0
-GO
-IF COL_LENGTH('food_reserve','isatoms') IS NULL ALTER TABLE food_reserve ADD isatoms nvarchar(50) NULL, [lock] nvarchar(50) NULL, [row] int NULL, is_delete int NOT NULL DEFAULT 0
-GO
 -- ZalleRex/page_food_reserve_single (and page_food_reserve_single_daily): a day's foods of a meal (zfood: zdescription
 -- the meal, zcredit/zprice its price, zremain what is left, zreserved how many are reserved, zdaily_only offered to
 -- the daily page), the reservations (zmeal zkind 1: zrow the reservation, zperson the person, zpaseuno the zfood;
@@ -131,9 +102,29 @@ CREATE TABLE zmeal (
     zcancel_user nvarchar(20) NULL,
     zcancel_date nvarchar(10) NULL,
     zcancel_time nvarchar(8) NULL,
+    -- the food (menu item) reserved, kept when its menu day is deleted (page_food_list.delete reads it as food_reserve's food_code)
+    zcode int NULL,
     -- the day under the name report_.check_free_day reads when the free days (zkind 3) are handed to it
     [date] nvarchar(10) GENERATED ALWAYS AS (zdate) VIRTUAL
 )
+GO
+-- page_food_reserve_poll, page_food_list.delete (made in 40_pages.sql as tables no page writes): a food's menu days
+-- (food_reserves: the date, its Persian date, the meal 1..6, the food's name and its sides) are the menu page's
+-- food_meal, and each person's reservations of a day's meal (food_reserve: the count; nothing is returned or polled)
+-- the reservation pages' zmeal (zkind 1).
+IF OBJECT_ID(N'food_reserves') IS NOT NULL DROP TABLE food_reserves
+GO
+CREATE VIEW food_reserves AS
+SELECT f.menu AS food_code, miladi_date(f.sdate) AS fdate, f.sdate AS pdate, f.meal, (SELECT t.NameFood FROM tbl_Food t WHERE t.ID_Food = f.menu) AS name,
+    f.material1 AS f1, f.material2 AS f2, f.material3 AS f3, CAST(NULL AS nvarchar(100)) AS f4, CAST(NULL AS nvarchar(100)) AS f5 FROM food_meal f
+GO
+IF OBJECT_ID(N'food_reserve') IS NOT NULL DROP TABLE food_reserve
+GO
+CREATE VIEW food_reserve AS
+SELECT m.zrow AS id, m.zcode AS food_code, m.zperson AS personnel_code, miladi_date(m.zdate) AS fdate,
+    CAST(m.zdescription AS int) AS meal_name, m.zcount AS food_count, 0 AS ret_count, 0 AS poll_count, 0 AS fpoll_check, CAST(NULL AS nvarchar(50)) AS isatoms,
+    CAST(NULL AS nvarchar(50)) AS [lock], CAST(NULL AS int) AS [row], m.zcancel AS is_delete
+FROM zmeal m WHERE m.zkind = 1 AND m.zcode IS NOT NULL
 GO
 IF OBJECT_ID('zmeal_permission') IS NULL
 CREATE TABLE zmeal_permission (
@@ -241,29 +232,15 @@ GO
 -- ZalleRex/request_food_reserve: a person's shift for a date, from the person's shift periods (a fixed shift, its
 -- week days off as a 0/1 text from Saturday, or a rotation), a day's access shift, the rotations (the shift of
 -- each cycle day, comma lists), the shifts, the holidays, and the periods in which other tokens are given.
-IF OBJECT_ID('p_prs_shift') IS NULL
-CREATE TABLE p_prs_shift (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    prow int NULL,
-    shift_code int NULL,
-    shift_name nvarchar(100) NULL,
-    rotation_id int NULL,
-    week_off nvarchar(7) NULL,
-    off_in_holiday int NOT NULL DEFAULT 0,
-    start_date nvarchar(10) NULL,
-    end_date nvarchar(10) NULL,
-    cancel int NOT NULL DEFAULT 0
-)
+-- The shift periods are the attendance engine's person_shift (its shift's name from shift; no days off, no rotation),
+-- and a day's access shift its one-day rows, which page_attendance's change of a day's shift writes.
+CREATE VIEW p_prs_shift AS
+SELECT s.id, s.prow, s.shift_id AS shift_code, (SELECT MAX(h.name) FROM shift h WHERE h.id = s.shift_id) AS shift_name, 0 AS rotation_id,
+    '0000000' AS week_off, 0 AS off_in_holiday, s.sdate AS start_date, COALESCE(NULLIF(s.edate, ''), '9999/99/99') AS end_date, 0 AS cancel FROM person_shift s
 GO
-IF OBJECT_ID('p_access') IS NULL
-CREATE TABLE p_access (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    prow int NULL,
-    date nvarchar(10) NULL,
-    shift_code int NULL,
-    shift_name nvarchar(100) NULL,
-    Cancel int NOT NULL DEFAULT 0
-)
+CREATE VIEW p_access AS
+SELECT s.id, s.prow, s.sdate AS date, s.shift_id AS shift_code, (SELECT MAX(h.name) FROM shift h WHERE h.id = s.shift_id) AS shift_name, 0 AS Cancel
+FROM person_shift s WHERE s.edate = s.sdate
 GO
 IF OBJECT_ID('p_shift') IS NULL
 CREATE TABLE p_shift (
@@ -361,6 +338,12 @@ IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'reserve_mande_manfi')
 INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
     ('reserve_mande_manfi', N'0', N'مانده منفی مجاز رزرو غذا', 'money', N'مانده منفی مجاز رزرو غذا')
 GO
+-- ... and whether the reservation pages show a person's credit and what his reservations of the month took of it
+-- (options.reserve_credit_control, off until set there).
+IF NOT EXISTS (SELECT 1 FROM vazayef WHERE ref1 = 'reserve_credit_control')
+INSERT INTO vazayef (ref1, param1, type, datatype, org_name) VALUES
+    ('reserve_credit_control', N'0', N'کنترل اعتبار رزرو غذا', 'bool', N'کنترل اعتبار رزرو غذا')
+GO
 -- page_food_meal.save: the page posts each changed field of a meal as old_value_<key>_<meal id> (the program chose
 -- the keys: food the title, foodmeal the meal's number, before/distribution/jettonstart/jettonend its minutes) and
 -- each food ticked for a meal as #_x_<food>_<meal id>; sp_get_user_helper is called first and returns nothing.
@@ -415,9 +398,11 @@ CREATE TABLE eitaa_sound (
 )
 GO
 -- ZalleRex/page_food_reserve_single: a reservation's charge (zmeal.zprice, which cancel_reserve refunds and get_credit
--- sums) is its food's price as save_reserve logs it in zcredit_log, negative; save_reserve's insert leaves it out.
+-- sums) is its food's price as save_reserve logs it in zcredit_log, negative; save_reserve's insert leaves it out. Its
+-- food (zcode) is its menu day's.
 CREATE TRIGGER zmeal_price BEFORE INSERT ON zmeal FOR EACH ROW
-SET NEW.zprice = IF(NEW.zprice = 0, -COALESCE((SELECT f.zprice FROM zfood f WHERE f.zid = NEW.zpaseuno), 0), NEW.zprice)
+SET NEW.zprice = IF(NEW.zprice = 0, -COALESCE((SELECT f.zprice FROM zfood f WHERE f.zid = NEW.zpaseuno), 0), NEW.zprice),
+    NEW.zcode = COALESCE(NEW.zcode, (SELECT f.menu FROM food_meal f WHERE f.code = NEW.zpaseuno))
 GO
 -- page_report_jetton_in_meal: the level of a user (relate_to_user: 1 admin, 2 the board's manager, 5 the welfare
 -- manager, 6 the cafeteria manager); the first user is the admin. page_report_jetton_recived asks for the report access.

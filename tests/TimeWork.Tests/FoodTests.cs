@@ -220,15 +220,15 @@ namespace TimeWork.Tests
         {
             var d = db();
             int person = 100000 + new Random().Next(800000);
-            // 1403/12/30 is 2025-03-20, the last day of a leap year
-            d.DoCommand("insert into food_reserves (food_code, fdate, pdate, meal, name, f1) values (@p, '2025-03-20', N'1403/12/30', 3, N'kebab', N'yogurt')", "@p", person);
-            d.DoCommand("insert into food_reserve (id, personnel_code, fdate, meal_name, food_code, food_count, ret_count, isatoms, [row]) values (@p, @p, '2025-03-20', 3, @p, 3, 1, N'0', 0)", "@p", person);
+            // 1403/12/30 is 2025-03-20, the last day of a leap year: a menu day (food_meal) of meal 3 and a reservation of 3 (zmeal)
+            string food = d.ExecuteScalar("insert into food_meal (sdate, meal, menu, material1) values (N'1403/12/30', 3, " + d.ExecuteScalar("insert into food_meal_menu (name) values (N'kebab')", "code") + ", N'yogurt')", "code");
+            string row = d.ExecuteScalar("insert into zmeal (zperson, zpaseuno, zdate, zdescription, zcount) values (" + person + ", " + food + ", N'1403/12/30', N'3', 3)", "zrow");
             using (var c = signed_in())
             {
                 string table = LoginTests.post(c, "page_food_reserve_poll.aspx/loading", "{\"prow\":" + person + ",\"edate\":\"1403/12/30\"}");
-                Assert.Contains("show_poll(\\u00271403/12/30\\u0027,\\u00272025/03/20\\u0027,\\u0027kebab,yogurt\\u0027)\\\" value=\\\"2\\\"", table);
+                Assert.Contains("show_poll(\\u00271403/12/30\\u0027,\\u00272025/03/20\\u0027,\\u0027kebab,yogurt\\u0027)\\\" value=\\\"3\\\"", table);
                 Assert.Contains("\"001000\"", table);
-                Assert.Equal("{\"d\":[\"1\",\"(2,0)\"]}", LoginTests.post(c, "page_food_reserve_poll.aspx/get_refresh", "{\"reserve_id\":" + person + "}"));
+                Assert.Equal("{\"d\":[\"1\",\"(3,)\"]}", LoginTests.post(c, "page_food_reserve_poll.aspx/get_refresh", "{\"reserve_id\":" + row + "}"));
             }
         }
         [Fact]
@@ -283,6 +283,9 @@ namespace TimeWork.Tests
                 Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":" + food + ",\"index\":1,\"food_name\":\"\"}"));
                 string row = d.Select("select zrow from zmeal where zperson = @p and zcancel = 0", "@p", person).Rows[0][0].ToString();
                 Assert.Contains("jetton_reserved", LoginTests.post(c, "page_food_reserve_single_daily.aspx/loading", "{\"prow\":" + person + ",\"sdate\":\"\"}"));
+                // the poll page lists the person's reservation (food_reserve) under its menu day's food (food_reserves)
+                Assert.Contains("kebab\\u003cbr /\\u003e\\u003cinput type=\\\"button\\\" id=\\\"" + row + "\\\" onclick=\\\"show_poll(\\u0027" + day,
+                    LoginTests.post(c, "page_food_reserve_poll.aspx/loading", "{\"prow\":" + person + ",\"edate\":\"" + day + "\"}"));
 
                 Assert.Contains("انتخاب غذا", LoginTests.post(c, page + "cancel_reserve", "{\"row\":" + row + ",\"index\":1,\"daily\":0}"));
                 Assert.Equal("0", d.Select("select zreserved from zfood where zid = @z", "@z", food).Rows[0][0].ToString());
@@ -295,7 +298,7 @@ namespace TimeWork.Tests
         public void a_meals_fields_are_saved_by_their_keys_and_a_minute_count_must_be_a_number()
         {
             var d = db();
-            string meal = d.ExecuteScalar("insert into tb_food_meal (title) values (N'm" + mark() + "')", "id");
+            string meal = d.ExecuteScalar("insert into tb_food_meal (title, [no]) values (N'm" + mark() + "', 0)", "id");
             Func<string, string, string> field = (key, value) => "{\\\"str1\\\":\\\"old_value_" + key + "_" + meal + "\\\",\\\"str2\\\":\\\"" + value + "\\\"}";
             using (var c = signed_in())
             {
@@ -420,6 +423,50 @@ namespace TimeWork.Tests
                 Assert.Contains("{\\\"rows\\\":\\\"" + row + "\\\",\\\"visible\\\":\\\"1\\\",\\\"guest_code\\\":\\\"" + guest + "\\\",\\\"date\\\":\\\"" + date + "\\\"", LoginTests.post(c, "page_jetton_mihman.aspx/load", "{}"));
                 Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_jetton_mihman.aspx/delete", "{\"code\":" + row + "}"));
                 Assert.DoesNotContain("\\\"guest_code\\\":\\\"" + guest + "\\\"", LoginTests.post(c, "page_jetton_mihman.aspx/load", "{}"));
+            }
+        }
+        [Fact]
+        public void the_reservation_request_reads_the_shift_of_a_day_the_attendance_page_changed()
+        {
+            var d = db();
+            int person = 100000 + new Random().Next(800000), shift = 100000 + new Random().Next(800000);
+            d.DoCommand("insert into shift (id, name) values (@s, N'night')", "@s", shift);
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift", "{\"prow\":" + person + ",\"date\":\"1405/09/25\",\"new_shid\":" + shift + ",\"old_shid\":0}"));
+                Assert.Matches("^{\"d\":\\[null,null,\"t\",.*,\"" + shift + "\",\"night\"", LoginTests.post(c, "ZalleRex/request_food_reserve.aspx/get_shift_date", "{\"prow\":" + person + ",\"date\":\"1405/09/25\"}"));
+                Assert.Contains("\"f\",null,null,\"no_shift\"", LoginTests.post(c, "ZalleRex/request_food_reserve.aspx/get_shift_date", "{\"prow\":" + person + ",\"date\":\"1405/09/26\"}"));
+            }
+        }
+        [Fact]
+        public void a_cards_lunch_amount_and_lock_are_read_back_and_the_rows_each_save_adds_are_no_meals()
+        {
+            string save = "{\"data\":\"[{\\\"str1\\\":\\\"meal-meal_lunch-2\\\",\\\"str2\\\":\\\"{0}\\\"},{\\\"str1\\\":\\\"lock-1-2\\\",\\\"str2\\\":\\\"1\\\"}]\"}";
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"اطلاعات با موفقیت در سرور ذخیره شد\"}", LoginTests.post(c, "page_jetton_options.aspx/save", save.Replace("{0}", "7000")));
+                Assert.Equal("{\"d\":\"اطلاعات با موفقیت در سرور ذخیره شد\"}", LoginTests.post(c, "page_jetton_options.aspx/save", save.Replace("{0}", "7000")));
+                string load = LoginTests.post(c, "page_jetton_options.aspx/load", "{}");
+                Assert.Contains("id=\\u0027meal-meal_lunch-2\\u0027 value=\\u00277000\\u0027", load);
+                Assert.Contains("id=\\u0027lock-1-2\\u0027 checked", load);
+                Assert.Contains("(x) معتبر نیست", LoginTests.post(c, "page_jetton_options.aspx/save", save.Replace("{0}", "x")));
+                // the reservation report has a column a meal
+                Assert.StartsWith("{\"d\":[", LoginTests.post(c, "page_report_reserve.aspx/search", "{\"prow\":\"1\",\"by_mihman\":0,\"range\":\"1399/01/01-1399/01/02\",\"manual_reserve_only\":1}"));
+            }
+        }
+        [Fact]
+        public void a_persons_credit_and_what_his_reservations_of_the_month_took_are_shown_once_the_option_is_set()
+        {
+            var d = db();
+            int person = 100000 + new Random().Next(800000);
+            d.DoCommand("insert into ztanzimat (zrow, zcredit) values (@p, 5000)", "@p", person);
+            d.DoCommand("insert into zmeal (zperson, zdate, zdescription, zprice) values (@p, @d, N'2', -1500)", "@p", person, "@d", fnc.date_shamsi());
+            string option = "{\"data\":\"[{\\\"str1\\\":\\\"reserve_credit_control\\\",\\\"str2\\\":\\\"{0}\\\"}]\"}";
+            using (var c = signed_in())
+            {
+                LoginTests.post(c, "page_options.aspx/save", option.Replace("{0}", "1"));
+                try { Assert.StartsWith("{\"d\":[\"5,000\",\"1,500\",", LoginTests.post(c, "ZalleRex/page_food_reserve_single.aspx/get_credit", "{\"prow\":" + person + "}")); }
+                finally { LoginTests.post(c, "page_options.aspx/save", option.Replace("{0}", "0")); }
             }
         }
     }
