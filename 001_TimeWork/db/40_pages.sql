@@ -158,24 +158,7 @@ CREATE TABLE saray_other_tbl (
     factor int NULL
 )
 GO
--- page_report_reserve: reservations per day (the six meal ratios), of guests, and per person.
-IF OBJECT_ID(N'_data_report') IS NULL
-CREATE TABLE _data_report (
-    person nvarchar(50) NULL,
-    Date nvarchar(10) NULL,
-    departure nvarchar(100) NULL,
-    [نسبت 1] int NULL, [نسبت 2] int NULL, [نسبت 3] int NULL, [نسبت 4] int NULL, [نسبت 5] int NULL, [نسبت 6] int NULL
-)
-GO
-IF OBJECT_ID(N'_data_report_mihman') IS NULL
-CREATE TABLE _data_report_mihman (
-    person nvarchar(50) NULL,
-    mid int NULL,
-    Date nvarchar(10) NULL,
-    departure nvarchar(100) NULL,
-    [نسبت 1] int NULL, [نسبت 2] int NULL, [نسبت 3] int NULL, [نسبت 4] int NULL, [نسبت 5] int NULL, [نسبت 6] int NULL
-)
-GO
+-- page_report_reserve: reservations per person (the per-day and guests' reports are views in 60_food.sql).
 IF OBJECT_ID(N'_data_report_personel') IS NULL
 CREATE TABLE _data_report_personel (
     p_id nvarchar(50) NULL,
@@ -663,16 +646,6 @@ CREATE TABLE tblLimitCheckDate (
     kind int NULL
 )
 GO
--- page_change_password: the users' numeric passwords, kept as bytes (User_ID, pass, logindisabled compared
--- as varbinary(40)).
-IF OBJECT_ID(N'userinfo') IS NULL
-CREATE TABLE userinfo (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    User_ID varbinary(40) NULL,
-    pass varbinary(40) NULL,
-    logindisabled varbinary(40) NULL
-)
-GO
 -- page_stop_work_list.search: the stops of work recorded (save) between two dates, in date order
 -- (MariaDB's dialect, as the stand-in passes procedures; pdebug is taken and unused).
 CREATE PROCEDURE sp_get_stop_work_list_new(fdate varchar(10), tdate varchar(10), pdebug varchar(100)) READS SQL DATA
@@ -720,18 +693,6 @@ CREATE TABLE sys_adv.employments (
 )
 GO
 -- s3c
--- page_food_list.delete also removes the food's menu days and reservations (by food_code); the reservation
--- pages read more columns of these two, to be added when they come in.
-IF OBJECT_ID(N'food_reserves') IS NULL
-CREATE TABLE food_reserves (
-    food_code int NULL
-)
-GO
-IF OBJECT_ID(N'food_reserve') IS NULL
-CREATE TABLE food_reserve (
-    food_code int NULL
-)
-GO
 -- s3b
 -- page/page_set_alarm: the days marked in the calendar (tblAssignment.date), and each computer's alarm note
 -- of a day (read by position: the text is the fourth column; is_show 1 once it has been seen).

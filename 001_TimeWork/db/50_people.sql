@@ -333,10 +333,7 @@ GO
 IF COL_LENGTH('personnel','mobile') IS NULL ALTER TABLE personnel ADD mobile nvarchar(20) NULL
 GO
 -- page_change_password: the users' passwords as the page reads and writes them ([TimeWork2].[dbo].[userinfo]: the
--- user id and password as bytes, logindisabled 'true' for a deleted user), over the users table the login reads
--- (so the table of that name that db/40_pages.sql makes, which no login reads, gives way to it).
-DROP TABLE IF EXISTS userinfo
-GO
+-- user id and password as bytes, logindisabled 'true' for a deleted user), over the users table the login reads.
 CREATE VIEW userinfo AS
 SELECT user_id AS id, user_id AS User_ID, password AS pass, CASE WHEN deleted = 1 THEN 'true' ELSE 'false' END AS logindisabled FROM users
 GO

@@ -108,17 +108,13 @@ CREATE TABLE zmeal (
     [date] nvarchar(10) GENERATED ALWAYS AS (zdate) VIRTUAL
 )
 GO
--- page_food_reserve_poll, page_food_list.delete (made in 40_pages.sql as tables no page writes): a food's menu days
+-- page_food_reserve_poll, page_food_list.delete: a food's menu days
 -- (food_reserves: the date, its Persian date, the meal 1..6, the food's name and its sides) are the menu page's
 -- food_meal, and each person's reservations of a day's meal (food_reserve: the count; nothing is returned or polled)
 -- the reservation pages' zmeal (zkind 1).
-IF OBJECT_ID(N'food_reserves') IS NOT NULL DROP TABLE food_reserves
-GO
 CREATE VIEW food_reserves AS
 SELECT f.menu AS food_code, miladi_date(f.sdate) AS fdate, f.sdate AS pdate, f.meal, (SELECT t.NameFood FROM tbl_Food t WHERE t.ID_Food = f.menu) AS name,
     f.material1 AS f1, f.material2 AS f2, f.material3 AS f3, CAST(NULL AS nvarchar(100)) AS f4, CAST(NULL AS nvarchar(100)) AS f5 FROM food_meal f
-GO
-IF OBJECT_ID(N'food_reserve') IS NOT NULL DROP TABLE food_reserve
 GO
 CREATE VIEW food_reserve AS
 SELECT m.zrow AS id, m.zcode AS food_code, m.zperson AS personnel_code, miladi_date(m.zdate) AS fdate,

@@ -18,11 +18,8 @@ FROM zmeal m WHERE m.zkind = 1 AND m.zcancel = 0
 UNION ALL
 SELECT j.id, j.person_id, j.date, j.meal_id, 1, 0 FROM jetton_recived j
 GO
--- page_report_reserve: a person's reservations of each day (_data_report, made in 40_pages.sql as a table no page
--- writes) are the reservation pages' (zmeal zkind 1 not cancelled): [نسبت n] the count reserved of meal n, departure
+-- page_report_reserve: a person's reservations of each day (_data_report) are the reservation pages' (zmeal zkind 1 not cancelled): [نسبت n] the count reserved of meal n, departure
 -- the person's current section.
-IF OBJECT_ID(N'_data_report') IS NOT NULL DROP TABLE _data_report
-GO
 CREATE VIEW _data_report AS
 SELECT CAST(m.zperson AS nvarchar(50)) AS person, m.zdate AS Date,
     (SELECT MAX(s.sec_name) FROM hrm_job_person j JOIN Section s ON s.code = j.section_id WHERE j.person_id = m.zperson AND j.end_date IS NULL) AS departure,
@@ -37,10 +34,7 @@ CREATE VIEW jetton_mihmanan AS
 SELECT d.id AS [rows], CASE WHEN d.cancel = 0 THEN 1 ELSE 0 END AS visible, d.guest_code, d.date, d.meal_id, d.food_id, d.reserve_count, d.detail
 FROM food_reserve_group_detail d WHERE d.guest_code <> 0
 GO
--- page_report_reserve: the guests' reservations of each day (_data_report_mihman, made in 40_pages.sql as a table no
--- page writes) are those rows too: person the person who reserved them (insert_user), mid the guest, departure his organization.
-IF OBJECT_ID(N'_data_report_mihman') IS NOT NULL DROP TABLE _data_report_mihman
-GO
+-- page_report_reserve: the guests' reservations of each day (_data_report_mihman) are those rows too: person the person who reserved them (insert_user), mid the guest, departure his organization.
 CREATE VIEW _data_report_mihman AS
 SELECT CAST(d.insert_user AS nvarchar(50)) AS person, d.guest_code AS mid, d.date AS Date, MAX(g.organization) AS departure,
     SUM(CASE WHEN d.meal_id = 1 THEN d.reserve_count ELSE 0 END) AS [نسبت 1], SUM(CASE WHEN d.meal_id = 2 THEN d.reserve_count ELSE 0 END) AS [نسبت 2],
