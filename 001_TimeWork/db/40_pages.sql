@@ -423,17 +423,8 @@ CREATE TABLE tbl_log_device (
     minute int NULL
 )
 GO
--- page_time_month, page_export_data, page_import_data: holidays (by hdate, or by year and date with a title)
--- and the terms that shade a span of days.
-IF OBJECT_ID(N'tbl_holiday') IS NULL
-CREATE TABLE tbl_holiday (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    year int NULL,
-    date nvarchar(10) NULL,
-    hdate nvarchar(10) NULL,
-    title nvarchar(200) NULL
-)
-GO
+-- page_time_month, page_export_data, page_import_data: the terms that shade a span of days (their holidays,
+-- tbl_holiday, are a view in 51_shifts.sql over page_calendar's days).
 IF OBJECT_ID(N'tbl_term') IS NULL
 CREATE TABLE tbl_term (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -149,6 +149,11 @@ CREATE TABLE users_zoon (
     [year] int GENERATED ALWAYS AS (CAST(LEFT(ztag, 4) AS int)) VIRTUAL
 )
 GO
+-- page_export_data, page_import_data and page_time_month read the holidays as tbl_holiday: the days page_calendar keeps.
+DROP VIEW IF EXISTS tbl_holiday
+GO
+CREATE VIEW tbl_holiday AS SELECT id, [year], ztag AS [date], ztag AS hdate, znote AS title FROM users_zoon
+GO
 IF OBJECT_ID(N'event') IS NULL
 CREATE TABLE event (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -178,14 +183,11 @@ CREATE TABLE tbl_shift_rotatory (
     shift_name nvarchar(200) NULL
 )
 GO
-IF OBJECT_ID(N'tbl_absent') IS NULL
-CREATE TABLE tbl_absent (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    per_id int NOT NULL,
-    date_ nvarchar(10) NOT NULL,
-    comment int NULL,
-    section_id int NULL
-)
+-- A person's shift of a day is the one the daily review sets (ZalleRex/page_attendance change_shift writes it to
+-- person_shift), so page_reset_shift_group clears those days; person_shift holds no section.
+DROP VIEW IF EXISTS tbl_absent
+GO
+CREATE VIEW tbl_absent AS SELECT id, prow AS per_id, sdate AS date_, shift_id AS comment, CAST(NULL AS int) AS section_id FROM person_shift
 GO
 IF OBJECT_ID(N'tbl_absent_edit') IS NULL
 CREATE TABLE tbl_absent_edit (

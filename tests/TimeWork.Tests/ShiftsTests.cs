@@ -86,15 +86,16 @@ namespace TimeWork.Tests
         {
             int prow = 100000 + new Random().Next(800000);
             var d = db();
-            foreach (string date in new[] { "1402/01/01", "1402/01/20", "1402/02/01" })
-                d.DoCommand("insert into tbl_absent (per_id, date_, comment) values (@p, @d, 1)", "@p", prow, "@d", date);
-            d.DoCommand("insert into tbl_absent (per_id, date_, comment) values (@p, '1402/01/05', 1)", "@p", prow + 1);
             using (var c = login())
             {
+                // the days' shifts as the daily review sets them
+                foreach (string day in new[] { "14020101", "14020120", "14020201" })
+                    LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift", "{\"prow\":" + prow + ",\"date\":\"" + day + "\",\"new_shid\":1,\"old_shid\":0}");
+                LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift", "{\"prow\":" + (prow + 1) + ",\"date\":\"14020105\",\"new_shid\":1,\"old_shid\":0}");
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_reset_shift_group.aspx/save",
                     "{\"prow\":\"" + prow + "\",\"data\":\"nodec1_1402/01/01,nodec2_1402/01/31\"}"));
-                Assert.Equal("1", d.Select("select count(*) from tbl_absent where per_id = @p", "@p", prow).Rows[0][0].ToString());
-                Assert.Equal("1", d.Select("select count(*) from tbl_absent where per_id = @p", "@p", prow + 1).Rows[0][0].ToString());
+                Assert.Equal("1", d.Select("select count(*) from person_shift where prow = @p", "@p", prow).Rows[0][0].ToString());
+                Assert.Equal("1", d.Select("select count(*) from person_shift where prow = @p", "@p", prow + 1).Rows[0][0].ToString());
 
                 Assert.Equal("{\"d\":\"تاریخ شروع بعد از تاریخ پایان است\"}", LoginTests.post(c, "page_reset_shift_group.aspx/save",
                     "{\"prow\":\"" + prow + "\",\"data\":\"nodec1_1402/02/01,nodec2_1402/01/31\"}"));
@@ -115,6 +116,8 @@ namespace TimeWork.Tests
                 string cal = LoginTests.post(c, "page_calendar.aspx/get_clendar", "{\"year\":" + year + "}");
                 Assert.Contains("tag=\\u0027" + year + "/01/05\\u0027 cl=\\u0027ok \\u0027", cal);
                 Assert.Contains("zcolor=\\u00274\\u0027", cal);
+                // the export page's calendar shows them as holidays
+                Assert.Contains("title=\\\"" + year + "/01/05\\\" class=\\\" bgi\\\"", LoginTests.post(c, "page_export_data.aspx/get_clendar", "{\"year\":" + year + "}"));
 
                 Assert.Equal("{\"d\":\"تاریخ شروع بعد از تاریخ پایان است\"}", LoginTests.post(c, "page_calendar.aspx/save",
                     "{\"year\":" + year + ",\"free_day\":\"\",\"sdate1\":\"" + year + "/02/01\",\"edate1\":\"" + year + "/01/01\",\"sdate2\":\"\",\"edate2\":\"\"}"));
