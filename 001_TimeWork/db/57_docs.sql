@@ -502,6 +502,8 @@ CREATE TABLE tbl_ips_setting_user (
 GO
 -- page/set_document: a filed document (its tags and files as '$' lists of ids; assign/unassign: who may see it),
 -- the links of documents to their tags (the tags of page/set_document_tags), and the files (content_data).
+-- load_data reads a document's tags from document_tag_rel: a view of the '$' list that file_upload and
+-- file_upload_update write, so an edit's tags are the ones read back.
 IF OBJECT_ID(N'document') IS NULL
 CREATE TABLE document (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -523,10 +525,8 @@ CREATE TABLE document (
 )
 GO
 IF OBJECT_ID(N'document_tag_rel') IS NULL
-CREATE TABLE document_tag_rel (
-    tag_id int NOT NULL,
-    doc_id int NOT NULL
-)
+CREATE VIEW document_tag_rel AS
+SELECT t.id AS tag_id, d.id AS doc_id FROM document d JOIN tags t ON concat('$', d.tags, '$') LIKE concat('%$', t.id, '$%')
 GO
 IF OBJECT_ID(N'content_data') IS NULL
 CREATE TABLE content_data (

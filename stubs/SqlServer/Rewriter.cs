@@ -483,6 +483,17 @@ namespace TimeWork.SqlServer
                 if (t.IsName && t.text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && next != null && next.IsOp(".")) { i++; continue; }
                 if (t.IsName && next != null && next.IsOp(".") && next2 != null && next2.IsOp(".")) { i += 2; continue; }  // db..table
                 if (t.kind == 'w' && t.text.StartsWith("#")) { o.Add(new Tok('q', t.text)); continue; }
+                if (t.IsName && t.text.Equals("sys", StringComparison.OrdinalIgnoreCase) && next != null && next.IsOp(".") && next2 != null
+                    && next2.text.Equals("databases", StringComparison.OrdinalIgnoreCase))
+                {   // sys.databases: the server's databases, read with or without a database open (ids 1..4 are the system ones)
+                    o.Add(G(Tsql.tokenize("SELECT SCHEMA_NAME AS name, IF(FIELD(SCHEMA_NAME, 'mysql', 'information_schema', 'performance_schema', 'sys') > 0, "
+                        + "FIELD(SCHEMA_NAME, 'mysql', 'information_schema', 'performance_schema', 'sys'), 4 + ROW_NUMBER() OVER (ORDER BY SCHEMA_NAME)) AS database_id, "
+                        + "NULL AS source_database_id FROM information_schema.SCHEMATA").ToArray()));
+                    i += 2;
+                    var after = i + 1 < l.Count ? l[i + 1] : null;
+                    if (after == null || !(after.Is("AS") || after.kind == 'q' || after.kind == 'w' && !Keywords.Contains(after.text))) { o.Add(W("AS")); o.Add(new Tok('q', "databases")); }
+                    continue;
+                }
                 if (t.IsName && t.text.Equals("sys", StringComparison.OrdinalIgnoreCase) && next != null && next.IsOp(".") && next2 != null && next2.IsName)
                 { o.Add(new Tok('q', "tw_sys_" + next2.text.ToLowerInvariant())); i += 2; continue; }   // sys.X: the catalog view tw_sys_X
                 if (t.IsName && t.text.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase) && next != null && next.IsOp(".") && next2 != null)

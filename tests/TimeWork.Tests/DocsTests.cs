@@ -92,6 +92,7 @@ namespace TimeWork.Tests
                     "\",\"description\":\"\",\"tags\":\"[{\\\"id\\\":" + tag + "},{\\\"id\\\":" + tag2 + "}]\",\"topic_id\":\"" + topic + "\",\"is_disable\":\"\",\"is_force\":\"0\",\"sdate\":\"\",\"edate\":\"\",\"assign\":\"\",\"unassign\":\"\",\"views\":\"N\"}"));
                 Assert.Contains("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
                     "{\"tags\":\"new" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
+                Assert.Contains("\"" + tag + "$" + tag2 + "\",\"lease" + mark + "\"", LoginTests.post(c, "page/set_document.aspx/load_data", "{\"code\":\"" + id + "\"}"));
                 // a tag or topic that a document has is not deleted
                 Assert.Equal("{\"d\":\"already\"}", LoginTests.post(c, "page/set_document_tags.aspx/deletedata", "{\"code\":\"" + tag + "\"}"));
                 Assert.Equal("{\"d\":\"already\"}", LoginTests.post(c, "page/set_document_topics.aspx/deletedata", "{\"code\":\"" + topic + "\"}"));
@@ -273,6 +274,40 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":[\"عنوان وارد شده تکراری میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data));
                 Assert.Equal("{\"d\":[\"ورود عنوان الزامی میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data.Replace("s" + mark, " ")));
             }
+        }
+
+        [Fact]
+        public void a_job_title_saved_as_new_is_read_back_and_a_repeated_or_empty_title_is_refused()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = signed_in())
+            {
+                string data = "{\"code\":-90000,\"data\":\"[{\\\"str1\\\":\\\"cname\\\",\\\"str2\\\":\\\"j" + mark + "\\\"},{\\\"str1\\\":\\\"cconf\\\",\\\"str2\\\":\\\"x\\\"}]\"}";
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "92-code.aspx/save", data));
+                string code = db().ExecuteScalar("SELECT cod FROM tbl_salary_external_job_title_without_basecode WHERE name = 'j" + mark + "'");
+                Assert.Contains("\\\"conf\\\":\\\"~cname=j" + mark + "#~cconf=x#\\\"", LoginTests.post(c, "92-code.aspx/load", "{\"code\":" + code + "}"));
+                Assert.Equal("{\"d\":\"عنوان وارد شده تکراری میباشد\"}", LoginTests.post(c, "92-code.aspx/save", data));
+                Assert.Equal("{\"d\":\"ورود عنوان الزامی میباشد\"}", LoginTests.post(c, "92-code.aspx/save", data.Replace("j" + mark, " ")));
+            }
+        }
+
+        [Fact]
+        public void the_connection_page_lists_the_servers_t3_databases_and_refuses_a_wrong_password()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            string server = "127.0.0.1" + (port != null ? "," + port : "");
+            var d = db();
+            d.DoCommand("CREATE DATABASE t3_" + mark);
+            try
+            {
+                using (var c = signed_in())
+                {
+                    Assert.Contains("t3_" + mark, LoginTests.post(c, "cs.aspx/test_connection", "{\"server\":\"" + server + "\",\"user\":\"timework\",\"pass\":\"timework\"}"));
+                    Assert.Contains("Login failed", LoginTests.post(c, "cs.aspx/test_connection", "{\"server\":\"" + server + "\",\"user\":\"timework\",\"pass\":\"wrong\"}"));
+                }
+            }
+            finally { d.DoCommand("DROP DATABASE t3_" + mark); }
         }
 
         [Fact]

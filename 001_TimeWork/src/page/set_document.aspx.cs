@@ -118,7 +118,6 @@ namespace TimeWork.page
                 foreach (DataRow row in tdt.Rows)
                 {
                     tids += $"{row[0]}$";
-                    db.DoCommand("insert into document_tag_rel (tag_id, doc_id) values (@tag, @doc)", "@tag", fnc.cint(row[0]), "@doc", fnc.cint(id));
                 }
                 tids = tids.Remove(tids.Length - 1);
             }
