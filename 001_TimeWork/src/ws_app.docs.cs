@@ -74,12 +74,15 @@ namespace TimeWork
 
     public partial class cls_mail
     {
-        /// <summary>The unread messages (messages.view_date '0') of each person: prow, row (the last), mailcnt.</summary>
+        /// <summary>
+        /// The mails waiting in each person's cartable (productions_rows the cartable lists: his, not passed on,
+        /// not answered): prow, row (the last), mailcnt.
+        /// </summary>
         public static DataTable dt_mail_cnt
         {
             get
             {
-                return new MSSQL().Select("select row_to_user as prow, max(row) as row, count(*) as mailcnt from messages where view_date='0' group by row_to_user");
+                return new MSSQL().Select("select cast(reciver as int) as prow, max([row]) as [row], count(*) as mailcnt from productions_rows where r_send = 0 and date_accept is null group by reciver");
             }
         }
     }

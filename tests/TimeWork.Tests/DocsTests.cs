@@ -216,6 +216,17 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void the_app_counts_the_mails_waiting_in_a_persons_cartable()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            // a mail waiting for him, one he answered and one passed on to the next receiver
+            db().DoCommand("INSERT INTO productions_rows (pcode, reciver, r_send, date_accept) VALUES ('1', @p, 0, NULL), ('2', @p, 0, '1405/01/01'), ('3', @p, 1, NULL)", "@p", prow.ToString());
+            LoginTests.ensure_started();
+            using (var c = new HttpClient())
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "ws_app.asmx/cartabl_cnt", "{\"prow\":\"" + prow + "\"}"));
+        }
+
+        [Fact]
         public void a_draft_saved_with_its_columns_is_read_back_and_deleted_from_the_list()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
