@@ -219,8 +219,8 @@ namespace TimeWork.Tests
         public void the_app_counts_the_mails_waiting_in_a_persons_cartable()
         {
             int prow = 100000 + new Random().Next(800000);
-            // a mail waiting for him, one he answered and one passed on to the next receiver
-            db().DoCommand("INSERT INTO productions_rows (pcode, reciver, r_send, date_accept) VALUES ('1', @p, 0, NULL), ('2', @p, 0, '1405/01/01'), ('3', @p, 1, NULL)", "@p", prow.ToString());
+            // a mail waiting for him, one he answered and one passed on to the next receiver (of requests no page files)
+            db().DoCommand("INSERT INTO productions_rows (pcode, reciver, r_send, date_accept) VALUES (@r, @p, 0, NULL), (@r, @p, 0, '1405/01/01'), (@r, @p, 1, NULL)", "@p", prow.ToString(), "@r", (-prow).ToString());
             LoginTests.ensure_started();
             using (var c = new HttpClient())
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "ws_app.asmx/cartabl_cnt", "{\"prow\":\"" + prow + "\"}"));
