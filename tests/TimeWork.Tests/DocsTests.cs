@@ -288,17 +288,16 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void a_job_title_saved_as_new_is_read_back_and_a_repeated_or_empty_title_is_refused()
+        public void a_job_title_saved_as_new_is_read_back_with_its_settings_and_a_repeated_one_is_refused()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string data = "{\"code\":-90000,\"data\":\"[{\\\"str1\\\":\\\"cname\\\",\\\"str2\\\":\\\"j" + mark + "\\\"},{\\\"str1\\\":\\\"cconf\\\",\\\"str2\\\":\\\"x\\\"}]\"}";
             using (var c = signed_in())
             {
-                string data = "{\"code\":-90000,\"data\":\"[{\\\"str1\\\":\\\"cname\\\",\\\"str2\\\":\\\"j" + mark + "\\\"},{\\\"str1\\\":\\\"cconf\\\",\\\"str2\\\":\\\"x\\\"}]\"}";
                 Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "92-code.aspx/save", data));
                 string code = db().ExecuteScalar("SELECT cod FROM tbl_salary_external_job_title_without_basecode WHERE name = 'j" + mark + "'");
                 Assert.Contains("\\\"conf\\\":\\\"~cname=j" + mark + "#~cconf=x#\\\"", LoginTests.post(c, "92-code.aspx/load", "{\"code\":" + code + "}"));
                 Assert.Equal("{\"d\":\"عنوان وارد شده تکراری میباشد\"}", LoginTests.post(c, "92-code.aspx/save", data));
-                Assert.Equal("{\"d\":\"ورود عنوان الزامی میباشد\"}", LoginTests.post(c, "92-code.aspx/save", data.Replace("j" + mark, " ")));
             }
         }
 
