@@ -205,13 +205,18 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void the_client_api_signs_in_a_user_and_refuses_a_wrong_password()
+        public void the_client_api_signs_in_a_user_also_with_a_reset_password_and_refuses_a_wrong_password()
         {
-            LoginTests.ensure_started();
-            using (var c = new HttpClient())
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO personnel (prow, pid, fname, lname) VALUES (@p, @pid, N'a', N'pp')", "@p", id, "@pid", "9" + id);
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, prow, user_acts) VALUES (@i, @n, N'123', N'app', @i, N';1;')", "@i", id, "@n", "app" + id);
+            using (var c = signed_in())
             {
                 Assert.StartsWith("{\"d\":[\"ok\",", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"admin\",\"pass\":\"admin\"}"));
                 Assert.Equal("{\"d\":[\"no\",\"NONAME\"]}", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"admin\",\"pass\":\"wrong\"}"));
+                // a password the administrator reset is the personnel code, kept hashed
+                LoginTests.post(c, "page_user_access.aspx/reset_password", "{\"prow\":" + id + "}");
+                Assert.Equal("{\"d\":[\"ok\",\"app;" + id + ";0;\"]}", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"app" + id + "\",\"pass\":\"9" + id + "\"}"));
             }
         }
 
