@@ -92,6 +92,7 @@ namespace TimeWork.Tests
                     "\",\"description\":\"\",\"tags\":\"[{\\\"id\\\":" + tag + "},{\\\"id\\\":" + tag2 + "}]\",\"topic_id\":\"" + topic + "\",\"is_disable\":\"\",\"is_force\":\"0\",\"sdate\":\"\",\"edate\":\"\",\"assign\":\"\",\"unassign\":\"\",\"views\":\"N\"}"));
                 Assert.Contains("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
                     "{\"tags\":\"new" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
+                Assert.Contains("\"" + tag + "$" + tag2 + "\",\"lease" + mark + "\"", LoginTests.post(c, "page/set_document.aspx/load_data", "{\"code\":\"" + id + "\"}"));
                 // a tag or topic that a document has is not deleted
                 Assert.Equal("{\"d\":\"already\"}", LoginTests.post(c, "page/set_document_tags.aspx/deletedata", "{\"code\":\"" + tag + "\"}"));
                 Assert.Equal("{\"d\":\"already\"}", LoginTests.post(c, "page/set_document_topics.aspx/deletedata", "{\"code\":\"" + topic + "\"}"));
@@ -204,14 +205,30 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void the_client_api_signs_in_a_user_and_refuses_a_wrong_password()
+        public void the_client_api_signs_in_a_user_also_with_a_reset_password_and_refuses_a_wrong_password()
         {
-            LoginTests.ensure_started();
-            using (var c = new HttpClient())
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO personnel (prow, pid, fname, lname) VALUES (@p, @pid, N'a', N'pp')", "@p", id, "@pid", "9" + id);
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, prow, user_acts) VALUES (@i, @n, N'123', N'app', @i, N';1;')", "@i", id, "@n", "app" + id);
+            using (var c = signed_in())
             {
                 Assert.StartsWith("{\"d\":[\"ok\",", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"admin\",\"pass\":\"admin\"}"));
                 Assert.Equal("{\"d\":[\"no\",\"NONAME\"]}", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"admin\",\"pass\":\"wrong\"}"));
+                // a password the administrator reset is the personnel code, kept hashed
+                LoginTests.post(c, "page_user_access.aspx/reset_password", "{\"prow\":" + id + "}");
+                Assert.Equal("{\"d\":[\"ok\",\"app;" + id + ";0;\"]}", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"app" + id + "\",\"pass\":\"9" + id + "\"}"));
             }
+        }
+
+        [Fact]
+        public void the_app_counts_the_mails_waiting_in_a_persons_cartable()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            // a mail waiting for him, one he answered and one passed on to the next receiver (of requests no page files)
+            db().DoCommand("INSERT INTO productions_rows (pcode, reciver, r_send, date_accept) VALUES (@r, @p, 0, NULL), (@r, @p, 0, '1405/01/01'), (@r, @p, 1, NULL)", "@p", prow.ToString(), "@r", (-prow).ToString());
+            LoginTests.ensure_started();
+            using (var c = new HttpClient())
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "ws_app.asmx/cartabl_cnt", "{\"prow\":\"" + prow + "\"}"));
         }
 
         [Fact]
@@ -273,6 +290,39 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":[\"عنوان وارد شده تکراری میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data));
                 Assert.Equal("{\"d\":[\"ورود عنوان الزامی میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data.Replace("s" + mark, " ")));
             }
+        }
+
+        [Fact]
+        public void a_job_title_saved_as_new_is_read_back_with_its_settings_and_a_repeated_one_is_refused()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string data = "{\"code\":-90000,\"data\":\"[{\\\"str1\\\":\\\"cname\\\",\\\"str2\\\":\\\"j" + mark + "\\\"},{\\\"str1\\\":\\\"cconf\\\",\\\"str2\\\":\\\"x\\\"}]\"}";
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "92-code.aspx/save", data));
+                string code = db().ExecuteScalar("SELECT cod FROM tbl_salary_external_job_title_without_basecode WHERE name = 'j" + mark + "'");
+                Assert.Contains("\\\"conf\\\":\\\"~cname=j" + mark + "#~cconf=x#\\\"", LoginTests.post(c, "92-code.aspx/load", "{\"code\":" + code + "}"));
+                Assert.Equal("{\"d\":\"عنوان وارد شده تکراری میباشد\"}", LoginTests.post(c, "92-code.aspx/save", data));
+            }
+        }
+
+        [Fact]
+        public void the_connection_page_lists_the_servers_t3_databases_and_refuses_a_wrong_password()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            string server = "127.0.0.1" + (port != null ? "," + port : "");
+            var d = db();
+            d.DoCommand("CREATE DATABASE t3_" + mark);
+            try
+            {
+                using (var c = signed_in())
+                {
+                    Assert.Contains("t3_" + mark, LoginTests.post(c, "cs.aspx/test_connection", "{\"server\":\"" + server + "\",\"user\":\"timework\",\"pass\":\"timework\"}"));
+                    Assert.Contains("Login failed", LoginTests.post(c, "cs.aspx/test_connection", "{\"server\":\"" + server + "\",\"user\":\"timework\",\"pass\":\"wrong\"}"));
+                }
+            }
+            finally { d.DoCommand("DROP DATABASE t3_" + mark); }
         }
 
         [Fact]
