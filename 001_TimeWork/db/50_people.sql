@@ -145,6 +145,12 @@ CREATE TABLE unit (
     sort int NOT NULL DEFAULT 0
 )
 GO
+-- The root of each tree, id 1: the code the pages' save takes for a new row (code 1 inserts), so no saved row gets it;
+-- the unit root is the organisation (its parent NULL), under which page_job counts the units whose parent is ''.
+INSERT INTO unit (id, sort) VALUES (1, 0)
+GO
+INSERT INTO job (id) VALUES (1)
+GO
 CREATE TRIGGER job_name BEFORE UPDATE ON job FOR EACH ROW SET NEW.name = COALESCE(NEW.i, NEW.name)
 GO
 CREATE TRIGGER unit_name BEFORE UPDATE ON unit FOR EACH ROW SET NEW.name = COALESCE(NEW.i, NEW.name)
@@ -230,7 +236,7 @@ CREATE TABLE employment_kind (
 GO
 -- Login (main.keep_access): a user's kinds of access, as Session["dt_access"] holds them: tab (a user.access_kind
 -- name), owner (the prow whose people it covers, 0 all) and sid (the comma list of sections, '' none). Seed: the
--- first user (admin) may read and edit people and sections.
+-- first user (admin) may read and edit people and sections; his sections are the organisation's root (1792).
 IF OBJECT_ID(N'user_access') IS NULL
 CREATE TABLE user_access (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -240,7 +246,7 @@ CREATE TABLE user_access (
     sid nvarchar(4000) NOT NULL DEFAULT ''
 )
 GO
-INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'read', N'0', N''), (1, N'person_data_info', N'0', N''), (1, N'section', N'0', N'')
+INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'read', N'0', N''), (1, N'person_data_info', N'0', N''), (1, N'section', N'0', N'1792')
 GO
 -- s4-people2
 -- page_section: the sections as a tree (section_id the parent, sort the order among siblings, 1792 the
@@ -325,7 +331,7 @@ CREATE VIEW v_timeline AS
 SELECT e.station_id AS person_id, k.name AS title, e.start_date, e.stop_date AS end_date
 FROM employment e LEFT JOIN employment_kind k ON k.code = e.employment_id
 GO
--- page_user_access: a user may be suspended; the reset password may be a person's national code or mobile number.
+-- page_user_access: a user may be suspended (the login refuses him); the reset password may be a person's national code or mobile number.
 IF COL_LENGTH('users','suspended') IS NULL ALTER TABLE users ADD suspended nvarchar(1) NOT NULL DEFAULT '0'
 GO
 IF COL_LENGTH('personnel','national_code') IS NULL ALTER TABLE personnel ADD national_code nvarchar(20) NULL

@@ -23,10 +23,11 @@ namespace TimeWork.dll_lib
 
         public User_Login(string user_name, string password)
         {
-            // a password reset by page_user_access is kept as its convert_to_md5 (of the user's index and the password)
+            // a password reset by page_user_access is kept as its convert_to_md5 (of the user's index and the password);
+            // a user page_user_access suspends (suspended '1') is refused
             DataTable dt = new MSSQL().Select("select user_id from users where user_name=@name and deleted=0", "@name", user_name);
             string hash = dt.Rows.Count == 0 ? "" : page_user_access.convert_to_md5(dt.Rows[0]["user_id"].ToString(), password);
-            dt = new MSSQL().Select("select * from users where user_name=@name and (password=@password or password=@hash) and deleted=0",
+            dt = new MSSQL().Select("select * from users where user_name=@name and (password=@password or password=@hash) and deleted=0 and suspended<>'1'",
                 "@name", user_name, "@password", password, "@hash", hash);
             keep(dt);
             if (user_id != "")

@@ -417,5 +417,34 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("E" + id, LoginTests.post(c, "page/set_document.aspx/load_list", "{\"data\":\"\"}"));
             }
         }
+
+        [Fact]
+        public void a_suspended_user_is_refused_at_login_until_his_suspension_is_lifted()
+        {
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, user_acts) VALUES (@i, @n, N'pw', N'sus', N'')", "@i", id, "@n", "sus" + id);
+            using (var c = admin())
+                Assert.Contains("با موفقیت", LoginTests.post(c, "page_user_access.aspx/save", "{\"prow\":" + id + ",\"data\":\"txt_suspended|1\"}"));
+            using (var c = login("sus" + id, "pw"))
+                Assert.Contains("اشتباه است", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"sus" + id + ";pw\"}"));
+            using (var c = admin())
+                LoginTests.post(c, "page_user_access.aspx/save", "{\"prow\":" + id + ",\"data\":\"txt_suspended|0\"}");
+            using (var c = login("sus" + id, "pw"))
+                Assert.Contains("\"1\",\"1\",", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"sus" + id + ";pw\"}"));
+        }
+
+        [Fact]
+        public void the_organisation_is_the_root_of_the_admins_sections_and_of_the_units_counted()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = admin())
+            {
+                Assert.Contains("id=\\u00271792\\u0027", LoginTests.post(c, "page_section.aspx/load", "{}"));
+                string unit = LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"[{\\\"str1\\\":\\\"i\\\",\\\"str2\\\":\\\"U" + mark + "\\\"},{\\\"str1\\\":\\\"e\\\",\\\"str2\\\":\\\"\\\"}]\"}");
+                unit = unit.Substring(unit.LastIndexOf(',') + 2).TrimEnd('}', ']', '"');
+                Assert.NotEqual("1", unit);
+                Assert.Contains("\\\"code\\\":\\\"" + unit + "\\\",\\\"cnt\\\":\\\"0\\\"", LoginTests.post(c, "page_job.aspx/refresh_cnt", "{}"));
+            }
+        }
     }
 }
