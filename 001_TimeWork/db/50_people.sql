@@ -142,7 +142,8 @@ CREATE TABLE unit (
     path nvarchar(4000) NULL,
     i nvarchar(200) NULL,
     e nvarchar(50) NULL,
-    sort int NOT NULL DEFAULT 0
+    sort int NOT NULL DEFAULT 0,
+    signoff int NOT NULL DEFAULT 0
 )
 GO
 -- The root of each tree, id 1: the code the pages' save takes for a new row (code 1 inserts), so no saved row gets it;
@@ -402,20 +403,15 @@ CREATE FUNCTION hrm_date_2_int(d varchar(10)) RETURNS varchar(10) DETERMINISTIC
 RETURN d
 GO
 -- page_job_unit, page_job_person_add, page_job_person_edit: the job units as a tree by code (job_unit, signoff -1
--- when deleted; the root's code is the setting auto_job_unit), their serial groups (sn_code), the organisation's
+-- when deleted; the root's code is the setting auto_job_unit): the units page_job_unit_new saves (unit: the root 1,
+-- the units saved without a parent under it), their serial groups (sn_code), the organisation's
 -- order (organize), the posts of a unit (job_person), who holds a post from when (job_person_log, dates as datetime),
 -- the people (emp_person) and their photos (emp_photo), the levels of a post (job_level), a unit's children
 -- (job_child) and the option codes the pages list by kind (option_code).
-IF OBJECT_ID(N'job_unit') IS NULL
-CREATE TABLE job_unit (
-    job_unit_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    parent_id nvarchar(50) NOT NULL DEFAULT '',
-    job_unit_code nvarchar(50) NOT NULL,
-    job_unit nvarchar(200) NULL,
-    job_unit_order int NOT NULL DEFAULT 0,
-    head_id nvarchar(50) NULL,
-    signoff int NOT NULL DEFAULT 0
-)
+CREATE VIEW job_unit AS
+SELECT u.id AS job_unit_id, CASE WHEN u.e IS NULL THEN '' WHEN u.e = '' THEN '1' ELSE u.e END AS parent_id, CAST(u.id AS nvarchar(50)) AS job_unit_code,
+    u.name AS job_unit, u.sort AS job_unit_order, CAST(NULL AS nvarchar(50)) AS head_id, u.signoff
+FROM unit u
 GO
 IF OBJECT_ID(N'sn_code') IS NULL
 CREATE TABLE sn_code (
@@ -493,13 +489,13 @@ CREATE TABLE option_code (
 )
 GO
 -- page_job: the organisation's units as a tree (lib_unit: p_id the parent's code, NULL for the root; en 'True' in
--- use; the planned head count), their job titles (lib_job_title), the people (cons_constitution), who is in which
+-- use, not deleted on page_job_unit; the planned head count), their job titles (lib_job_title), the people (cons_constitution), who is in which
 -- unit (cons_unit_job) and the placements the page ends or moves (cons_relation_jobs: stimes/stime when it began,
 -- dtime the minutes it lasted once ended).
 -- The units and jobs are the ones page_job_unit_new and page_job_new save (unit, job): the same list ("job_list").
 CREATE VIEW lib_unit AS
 SELECT u.id, u.e AS p_id, u.id AS code, u.name, CAST(NULL AS nvarchar(4000)) AS description, CAST(NULL AS nvarchar(200)) AS icon,
-    CAST(NULL AS nvarchar(200)) AS path_icon, CAST(NULL AS nvarchar(400)) AS url, CAST(NULL AS nvarchar(50)) AS ver, 'True' AS en, CAST(NULL AS int) AS cnt_personel, u.sort
+    CAST(NULL AS nvarchar(200)) AS path_icon, CAST(NULL AS nvarchar(400)) AS url, CAST(NULL AS nvarchar(50)) AS ver, CASE WHEN u.signoff = 0 THEN 'True' ELSE 'False' END AS en, CAST(NULL AS int) AS cnt_personel, u.sort
 FROM unit u
 GO
 CREATE VIEW lib_job_title AS

@@ -17,11 +17,11 @@ namespace TimeWork
         /// <summary>
         /// The rows (id, name, parent_id, path) of table as JSON, for the tree list list_name; for the unit table
         /// only the units of org when one is given. script hands the same rows to the list on the page
-        /// (the program chose "list_name = rows;").
+        /// (the program chose "list_name = rows;"). A unit page_job_unit deleted (signoff) is left out.
         /// </summary>
         public static string load_kp7(int selected, bool multi, string table, string org, string widget, string list_name, out string script)
         {
-            DataTable dt = new MSSQL().Select("select id,name,parent_id,path from " + (table == "unit" ? "unit" : "job") + " order by path,name");
+            DataTable dt = new MSSQL().Select("select id,name,parent_id,path from " + (table == "unit" ? "unit where signoff = 0" : "job") + " order by path,name");
             string json = fnc.rows_json(dt);
             script = list_name + " = " + json + ";";
             return json;

@@ -98,7 +98,7 @@ namespace TimeWork
         public static bool full_moment;
         public static bool azan_time;
         public static bool auto_job_unit_active;
-        public static string auto_job_unit = "";
+        public static string auto_job_unit = "1";   // the job units' root (unit 1, db/50_people.sql) unless stored
         public static string count_work_unit = "";
         public static string allow_twice_atten = "";
         public static string lbl_work_unit = "";

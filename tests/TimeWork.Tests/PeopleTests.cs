@@ -446,5 +446,23 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"code\\\":\\\"" + unit + "\\\",\\\"cnt\\\":\\\"0\\\"", LoginTests.post(c, "page_job.aspx/refresh_cnt", "{}"));
             }
         }
+
+        [Fact]
+        public void a_unit_saved_is_on_the_unit_page_under_the_organisation_until_deleted_there()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string name = "[{\\\"str1\\\":\\\"i\\\",\\\"str2\\\":\\\"{0}\\\"},{\\\"str1\\\":\\\"e\\\",\\\"str2\\\":\\\"{1}\\\"}]";
+            Func<string, string> id = answer => answer.Substring(answer.LastIndexOf(',') + 2).TrimEnd('}', ']', '"');
+            using (var c = admin())
+            {
+                string unit = id(LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + name.Replace("{0}", "U" + mark).Replace("{1}", "") + "\"}"));
+                string child = id(LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + name.Replace("{0}", "C" + mark).Replace("{1}", unit) + "\"}"));
+                Assert.Contains("cd=" + unit + "&parent=1\\\",\\\"job_unit_code\\\":\\\"" + unit + "\\\",\\\"text\\\":\\\"U" + mark, LoginTests.post(c, "page_job_unit.aspx/load", "{}"));
+                Assert.Contains("無法自動刪除", LoginTests.post(c, "page_job_unit.aspx/delete", "{\"code\":" + unit + "}"));
+                Assert.Equal("{\"d\":\"成功\"}", LoginTests.post(c, "page_job_unit.aspx/delete", "{\"code\":" + child + "}"));
+                Assert.DoesNotContain("C" + mark, LoginTests.post(c, "page_job_unit.aspx/load", "{}"));
+                Assert.DoesNotContain("C" + mark, LoginTests.post(c, "page_job.aspx/load", "{}"));
+            }
+        }
     }
 }
