@@ -45,7 +45,10 @@ namespace TimeWork
             return functions.IsValidPersianDates(sdate, edate, out msg);
         }
 
-        /// <summary>A return to work for prow from sdate to edate: "1" when it may be done (prow among the people the user may see), else the reason.</summary>
+        /// <summary>
+        /// A return to work for prow from sdate to edate: "1" when it may be done (prow among the people the user may see),
+        /// and then his stoppage that began on sdate ends on edate (no other code writes a stoppage's end); else the reason.
+        /// </summary>
         public static string chk_access(string prow, string sdate, string edate, string detail)
         {
             if (!user.signed_in) return "های لاگین خود را چک و دوباره تلاش کنید";
@@ -53,6 +56,7 @@ namespace TimeWork
             if (!functions.IsValidPersianDates(sdate, edate, out msg)) return msg;
             if (new MSSQL().Select("select prow from personnel where prow=@prow and" + system.get_personnel_access_filter(sdate, ""), "@prow", prow).Rows.Count == 0)
                 return "شما به اطلاعات این پرسنل دسترسی ندارید";
+            new MSSQL().DoCommand("update stop_works set edate=@edate where prow=@prow and sdate=@sdate", "@edate", edate, "@prow", prow, "@sdate", sdate);
             return "1";
         }
 

@@ -33,7 +33,8 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_stop_work.aspx/save",
                     "{\"prow\":\"" + prow + "\",\"sdate\":\"1402/03/10\",\"edate\":\"\",\"back\":false,\"detail\":\"sick\",\"by_reserve\":false}"));
                 Assert.Contains("\"1402/03/10\"", LoginTests.post(c, "page_stop_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
-                db().DoCommand("UPDATE stop_works SET edate='1402/03/20' WHERE prow=@p", "@p", prow);
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_stop_work.aspx/save",
+                    "{\"prow\":\"" + prow + "\",\"sdate\":\"1402/03/10\",\"edate\":\"1402/03/20\",\"back\":true,\"detail\":\"\",\"by_reserve\":false}"));
                 string month = LoginTests.post(c, "page_personnel_exp.aspx/search", "{\"data\":\"start=1402/03/01,end=1402/03/31,prow=" + prow + "\"}");
                 Assert.Contains("sick", month);
 
