@@ -443,15 +443,8 @@ CREATE TABLE tbl_term (
     date_end nvarchar(10) NULL
 )
 GO
--- return_work: a person's father's name, section and post; employment spans (year 550 is a return to work).
-IF OBJECT_ID(N'tbl_personnel_all_include_finance') IS NULL
-CREATE TABLE tbl_personnel_all_include_finance (
-    prow int NOT NULL PRIMARY KEY,
-    father_name nvarchar(100) NULL,
-    section nvarchar(200) NULL,
-    posti nvarchar(200) NULL
-)
-GO
+-- return_work: employment spans (year 550 is a return to work); the person's father's name, section and post are
+-- db/50_people.sql's tbl_personnel_all_include_finance.
 IF OBJECT_ID(N'employment') IS NULL
 CREATE TABLE employment (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -16,7 +16,8 @@ CREATE TABLE personnel (
     rotatory nvarchar(200) NULL,
     employment_status nvarchar(200) NULL,
     personnel_guid nvarchar(50) NULL,
-    personnel_location_guid nvarchar(50) NULL
+    personnel_location_guid nvarchar(50) NULL,
+    father_name nvarchar(100) NULL
 )
 GO
 -- page_personnel_single: a person's stay at a location (sdate..edate) and the locations.
@@ -346,6 +347,10 @@ DROP TABLE IF EXISTS userinfo
 GO
 CREATE VIEW userinfo AS
 SELECT user_id AS id, user_id AS User_ID, password AS pass, CASE WHEN deleted = 1 THEN 'true' ELSE 'false' END AS logindisabled FROM users
+GO
+-- return_work: a person's father's name, section and post, the ones his placement writes (user.fill_person).
+CREATE VIEW tbl_personnel_all_include_finance AS
+SELECT prow, father_name, section_name1 AS section, post_title AS posti FROM personnel
 GO
 -- select2: a person's user name (the picker's order), sub-system (the section he is filed under: his current placement,
 -- which user.fill_person writes when he is placed) and uprow.

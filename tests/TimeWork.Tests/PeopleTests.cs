@@ -347,14 +347,16 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void a_return_to_work_is_listed_on_the_persons_employment_timeline()
+        public void a_return_to_work_shows_the_persons_section_and_is_listed_on_his_employment_timeline()
         {
             int prow = 100000 + new Random().Next(800000);
-            db().DoCommand("INSERT INTO tbl_personnel_all_include_finance (prow, father_name, section, posti) VALUES (@p, N'F', N'S', N'P')", "@p", prow);
+            db().DoCommand("INSERT INTO personnel (prow, pid, father_name) VALUES (@p, @p, N'F')", "@p", prow);
+            db().DoCommand("INSERT INTO Section (code, sec_name, section_id, sort) VALUES (@p, @n, 0, 1)", "@p", prow, "@n", "S" + prow);
             string save = "{\"prow\":\"" + prow + "\",\"sdate\":\"{0}\",\"edate\":\"{1}\",\"detail\":\"\"}";
             using (var c = admin())
             {
-                Assert.Equal("{\"d\":[\"F\",\"S\",\"P\"]}", LoginTests.post(c, "return_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
+                LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":" + prow + ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"1403/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}");
+                Assert.Equal("{\"d\":[\"F\",\"S" + prow + "\",\"\"]}", LoginTests.post(c, "return_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
                 Assert.Contains("بعد از تاریخ پایان", LoginTests.post(c, "return_work.aspx/save", save.Replace("{0}", "1403/06/01").Replace("{1}", "1403/05/01")));
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "return_work.aspx/save", save.Replace("{0}", "1403/05/01").Replace("{1}", "1403/06/01")));
                 Assert.Contains("\\\"start_date\\\":\\\"1403/05/01\\\",\\\"end_date\\\":\\\"1403/06/01\\\"", LoginTests.post(c, "ZalleRex/person_employment.aspx/load", "{\"code\":" + prow + "}"));
