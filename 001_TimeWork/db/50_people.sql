@@ -333,6 +333,9 @@ CREATE VIEW v_timeline AS
 SELECT e.station_id AS person_id, k.name AS title, e.start_date, e.stop_date AS end_date
 FROM employment e LEFT JOIN employment_kind k ON k.code = e.employment_id
 GO
+-- page_change_id: a device log row as it reads it back (_id, the row it then updates or deletes by id).
+IF COL_LENGTH('tbl_log_device','_id') IS NULL ALTER TABLE tbl_log_device ADD _id int GENERATED ALWAYS AS (id) VIRTUAL
+GO
 -- page_user_access: a user may be suspended (the login refuses him); the reset password may be a person's national code or mobile number.
 IF COL_LENGTH('users','suspended') IS NULL ALTER TABLE users ADD suspended nvarchar(1) NOT NULL DEFAULT '0'
 GO

@@ -234,6 +234,9 @@ namespace TimeWork.Tests
         {
             int id = 100000 + new Random().Next(800000);
             db().DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@i, @i, @n), (@j, @j, N'taken')", "@i", id, "@j", id + 1, "@n", "N" + id);
+            // a device record logged twice is kept once, with its minute
+            db().DoCommand("INSERT INTO tbl_device (pid, date, time, ControllType) VALUES (@i, '1403/02/02', '08:05', 1)", "@i", id.ToString());
+            db().DoCommand("INSERT INTO tbl_log_device (UserID, date, time) VALUES (@i, '1403/02/02', '08:05'), (@i, '1403/02/02', '08:05')", "@i", id.ToString());
             string change = "{\"data\":\"begin_date:1403/01/01~end_date:1403/12/29~sp_id:" + id + "~rp_id:{0}~file_updat:true\"}";
             using (var c = admin())
             {
@@ -243,6 +246,9 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"N" + id + "\"}", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + (id + 2) + "\"}"));
                 Assert.Contains("اشتباه", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + id + "\"}"));
             }
+            DataTable logged = db().Select("SELECT minute FROM tbl_log_device WHERE UserID=@i", "@i", id.ToString());
+            Assert.Equal(1, logged.Rows.Count);
+            Assert.Equal("485", logged.Rows[0][0].ToString());
         }
 
         [Fact]
