@@ -355,14 +355,8 @@ CREATE TABLE tbl_access_list_nods (
     [row] int NULL
 )
 GO
-IF OBJECT_ID(N'tbl_positions') IS NULL
-CREATE TABLE tbl_positions (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL,
-    section_id nvarchar(50) NULL
-)
-GO
--- The positions, id and name, that the workflow pages list (MariaDB's dialect, as the stand-in passes procedures).
+-- The positions, id and name, that the workflow pages list (MariaDB's dialect, as the stand-in passes procedures);
+-- tbl_positions is db/50_people.sql's.
 CREATE PROCEDURE get_position_list() READS SQL DATA
 SELECT id, name FROM tbl_positions ORDER BY id
 GO

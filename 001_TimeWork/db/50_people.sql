@@ -147,11 +147,20 @@ CREATE TABLE unit (
     signoff int NOT NULL DEFAULT 0
 )
 GO
--- The root of each tree, id 1: the code the pages' save takes for a new row (code 1 inserts), so no saved row gets it;
--- the unit root is the organisation (its parent NULL), under which page_job counts the units whose parent is ''.
+-- Id 1 is the code the pages' save takes for a new row (code 1 inserts), so no saved row may get it: in unit it is the
+-- root, the organisation (its parent NULL), under which page_job counts the units whose parent is ''; in job it is
+-- taken once and given back, so the first job saved is 2.
 INSERT INTO unit (id, sort) VALUES (1, 0)
 GO
 INSERT INTO job (id) VALUES (1)
+GO
+DELETE FROM job WHERE id = 1
+GO
+-- personnel_add, page_section_person_edit, ZalleRex/w.page.section, the workflow pages: the positions of the job chart
+-- a person is placed in (tbl_positions: id, name, section_id the unit it belongs to, whether people may be added to
+-- it) are the jobs page_job_new saves; page_person_job lists who holds one (hrm_job_person.position_id).
+CREATE VIEW tbl_positions AS
+SELECT j.id, j.name, CAST(j.unit_id AS nvarchar(50)) AS section_id, 1 AS general_can_add FROM job j
 GO
 CREATE TRIGGER job_name BEFORE UPDATE ON job FOR EACH ROW SET NEW.name = COALESCE(NEW.i, NEW.name)
 GO
@@ -324,11 +333,8 @@ IF COL_LENGTH('sys_adv.details','st') IS NULL ALTER TABLE sys_adv.details ADD st
 GO
 IF COL_LENGTH('sys_adv.details','ft') IS NULL ALTER TABLE sys_adv.details ADD ft datetime NULL
 GO
--- ZalleRex/w.page.section: whether people may be added to a position; ZalleRex/person_employment: a person's
--- employment spans (employment, which employment_add writes: station_id the person, employment_id the kind),
--- as w_manage.load_timeline reads them.
-IF COL_LENGTH('tbl_positions','general_can_add') IS NULL ALTER TABLE tbl_positions ADD general_can_add int NOT NULL DEFAULT 1
-GO
+-- ZalleRex/person_employment: a person's employment spans (employment, which employment_add writes: station_id the
+-- person, employment_id the kind), as w_manage.load_timeline reads them.
 CREATE VIEW v_timeline AS
 SELECT e.station_id AS person_id, k.name AS title, e.start_date, e.stop_date AS end_date
 FROM employment e LEFT JOIN employment_kind k ON k.code = e.employment_id

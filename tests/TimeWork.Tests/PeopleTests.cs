@@ -473,5 +473,22 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("C" + mark, LoginTests.post(c, "page_job.aspx/load", "{}"));
             }
         }
+
+        [Fact]
+        public void a_job_saved_is_a_position_a_person_is_placed_in_and_listed_under()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO personnel (prow, pid) VALUES (@p, @p)", "@p", prow);
+            string name = "[{\\\"str1\\\":\\\"i\\\",\\\"str2\\\":\\\"J" + prow + "\\\"},{\\\"str1\\\":\\\"e\\\",\\\"str2\\\":\\\"\\\"}]";
+            using (var c = admin())
+            {
+                string job = LoginTests.post(c, "page_job_new.aspx/save", "{\"code\":1,\"unit_id\":1,\"data\":\"" + name + "\"}");
+                job = job.Substring(job.LastIndexOf(',') + 2).TrimEnd('}', ']', '"');
+                Assert.Contains("{\\\"id\\\":\\\"" + job + "\\\",\\\"name\\\":\\\"J" + prow, LoginTests.post(c, "personnel_add.aspx/load", "{\"rows\":\"\"}"));
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":1792,\"position_id\":" + job + ",\"job_title\":\"\",\"date\":\"1404/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
+                Assert.Contains("\\\"person_id\\\":\\\"" + prow, LoginTests.post(c, "page_person_job.aspx/load", "{\"job_id\":" + job + "}"));
+                Assert.Equal("{\"d\":[\"\",\"\",\"J" + prow + "\"]}", LoginTests.post(c, "return_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
+            }
+        }
     }
 }
