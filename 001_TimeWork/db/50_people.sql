@@ -342,7 +342,8 @@ GO
 -- page_change_id: a device log row as it reads it back (_id, the row it then updates or deletes by id).
 IF COL_LENGTH('tbl_log_device','_id') IS NULL ALTER TABLE tbl_log_device ADD _id int GENERATED ALWAYS AS (id) VIRTUAL
 GO
--- page_user_access: a user may be suspended (the login refuses him); the reset password may be a person's national code or mobile number.
+-- page_user_access: a user may be suspended (the login refuses him); the reset password may be a person's national
+-- code or mobile number.
 IF COL_LENGTH('users','suspended') IS NULL ALTER TABLE users ADD suspended nvarchar(1) NOT NULL DEFAULT '0'
 GO
 IF COL_LENGTH('personnel','national_code') IS NULL ALTER TABLE personnel ADD national_code nvarchar(20) NULL
@@ -503,9 +504,9 @@ CREATE TABLE option_code (
 )
 GO
 -- page_job: the organisation's units as a tree (lib_unit: p_id the parent's code, NULL for the root; en 'True' in
--- use, not deleted on page_job_unit; the planned head count), their job titles (lib_job_title), the people (cons_constitution), who is in which
--- unit (cons_unit_job) and the placements the page ends or moves (cons_relation_jobs: stimes/stime when it began,
--- dtime the minutes it lasted once ended).
+-- use, not deleted on page_job_unit; the planned head count), their job titles (lib_job_title), the people
+-- (cons_constitution), who is in which unit (cons_unit_job) and the placements the page ends or moves
+-- (cons_relation_jobs: stimes/stime when it began, dtime the minutes it lasted once ended).
 -- The units and jobs are the ones page_job_unit_new and page_job_new save (unit, job): the same list ("job_list").
 CREATE VIEW lib_unit AS
 SELECT u.id, u.e AS p_id, u.id AS code, u.name, CAST(NULL AS nvarchar(4000)) AS description, CAST(NULL AS nvarchar(200)) AS icon,
