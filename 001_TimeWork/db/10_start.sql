@@ -9,7 +9,7 @@ CREATE TABLE users (
     org_name nvarchar(100) NULL,
     prow int NULL,
     user_acts nvarchar(4000) NOT NULL,
-    reset_password bit NOT NULL DEFAULT 0,
+    reset_password int NOT NULL DEFAULT 0,
     deleted bit NOT NULL DEFAULT 0,
     ip nvarchar(50) NULL
 )

@@ -433,7 +433,11 @@ namespace TimeWork.Tests
             int id = 100000 + new Random().Next(800000);
             db().DoCommand("INSERT INTO users (user_id, user_name, password, name, user_acts) VALUES (@i, @n, N'pw', N'sus', N'')", "@i", id, "@n", "sus" + id);
             using (var c = admin())
-                Assert.Contains("با موفقیت", LoginTests.post(c, "page_user_access.aspx/save", "{\"prow\":" + id + ",\"data\":\"txt_suspended|1\"}"));
+            {
+                Assert.Contains("با موفقیت", LoginTests.post(c, "page_user_access.aspx/save", "{\"prow\":" + id + ",\"data\":\"txt_suspended|1`txt_reset_password|1\"}"));
+                // the rights read back as the page writes them (1, as the login's forced password change compares)
+                Assert.Contains("\\\"reset_password\\\":\\\"1\\\",\\\"suspended\\\":\\\"1\\\"", LoginTests.post(c, "page_user_access.aspx/load", "{\"prow\":" + id + "}"));
+            }
             using (var c = login("sus" + id, "pw"))
                 Assert.Contains("اشتباه است", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"sus" + id + ";pw\"}"));
             using (var c = admin())
