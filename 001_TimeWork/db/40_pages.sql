@@ -338,14 +338,8 @@ CREATE TABLE tbl_access_list_nods (
     [row] int NULL
 )
 GO
-IF OBJECT_ID(N'tbl_positions') IS NULL
-CREATE TABLE tbl_positions (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL,
-    section_id nvarchar(50) NULL
-)
-GO
--- The positions, id and name, that the workflow pages list (MariaDB's dialect, as the stand-in passes procedures).
+-- The positions, id and name, that the workflow pages list (MariaDB's dialect, as the stand-in passes procedures);
+-- tbl_positions is db/50_people.sql's.
 CREATE PROCEDURE get_position_list() READS SQL DATA
 SELECT id, name FROM tbl_positions ORDER BY id
 GO
@@ -417,15 +411,8 @@ CREATE TABLE tbl_term (
     date_end nvarchar(10) NULL
 )
 GO
--- return_work: a person's father's name, section and post; employment spans (year 550 is a return to work).
-IF OBJECT_ID(N'tbl_personnel_all_include_finance') IS NULL
-CREATE TABLE tbl_personnel_all_include_finance (
-    prow int NOT NULL PRIMARY KEY,
-    father_name nvarchar(100) NULL,
-    section nvarchar(200) NULL,
-    posti nvarchar(200) NULL
-)
-GO
+-- return_work: employment spans (year 550 is a return to work); the person's father's name, section and post are
+-- db/50_people.sql's tbl_personnel_all_include_finance.
 IF OBJECT_ID(N'employment') IS NULL
 CREATE TABLE employment (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,

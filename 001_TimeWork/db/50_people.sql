@@ -16,7 +16,8 @@ CREATE TABLE personnel (
     rotatory nvarchar(200) NULL,
     employment_status nvarchar(200) NULL,
     personnel_guid nvarchar(50) NULL,
-    personnel_location_guid nvarchar(50) NULL
+    personnel_location_guid nvarchar(50) NULL,
+    father_name nvarchar(100) NULL
 )
 GO
 -- page_personnel_single: a person's stay at a location (sdate..edate) and the locations.
@@ -142,8 +143,24 @@ CREATE TABLE unit (
     path nvarchar(4000) NULL,
     i nvarchar(200) NULL,
     e nvarchar(50) NULL,
-    sort int NOT NULL DEFAULT 0
+    sort int NOT NULL DEFAULT 0,
+    signoff int NOT NULL DEFAULT 0
 )
+GO
+-- Id 1 is the code the pages' save takes for a new row (code 1 inserts), so no saved row may get it: in unit it is the
+-- root, the organisation (its parent NULL), under which page_job counts the units whose parent is ''; in job it is
+-- taken once and given back, so the first job saved is 2.
+INSERT INTO unit (id, sort) VALUES (1, 0)
+GO
+INSERT INTO job (id) VALUES (1)
+GO
+DELETE FROM job WHERE id = 1
+GO
+-- personnel_add, page_section_person_edit, ZalleRex/w.page.section, the workflow pages: the positions of the job chart
+-- a person is placed in (tbl_positions: id, name, section_id the unit it belongs to, whether people may be added to
+-- it) are the jobs page_job_new saves; page_person_job lists who holds one (hrm_job_person.position_id).
+CREATE VIEW tbl_positions AS
+SELECT j.id, j.name, CAST(j.unit_id AS nvarchar(50)) AS section_id, 1 AS general_can_add FROM job j
 GO
 CREATE TRIGGER job_name BEFORE UPDATE ON job FOR EACH ROW SET NEW.name = COALESCE(NEW.i, NEW.name)
 GO
@@ -230,7 +247,7 @@ CREATE TABLE employment_kind (
 GO
 -- Login (main.keep_access): a user's kinds of access, as Session["dt_access"] holds them: tab (a user.access_kind
 -- name), owner (the prow whose people it covers, 0 all) and sid (the comma list of sections, '' none). Seed: the
--- first user (admin) may read and edit people and sections.
+-- first user (admin) may read and edit people and sections; his sections are the organisation's root (1792).
 IF OBJECT_ID(N'user_access') IS NULL
 CREATE TABLE user_access (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -240,7 +257,7 @@ CREATE TABLE user_access (
     sid nvarchar(4000) NOT NULL DEFAULT ''
 )
 GO
-INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'read', N'0', N''), (1, N'person_data_info', N'0', N''), (1, N'section', N'0', N'')
+INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'read', N'0', N''), (1, N'person_data_info', N'0', N''), (1, N'section', N'0', N'1792')
 GO
 -- s4-people2
 -- page_section: the sections as a tree (section_id the parent, sort the order among siblings, 1792 the
@@ -316,16 +333,17 @@ IF COL_LENGTH('sys_adv.details','st') IS NULL ALTER TABLE sys_adv.details ADD st
 GO
 IF COL_LENGTH('sys_adv.details','ft') IS NULL ALTER TABLE sys_adv.details ADD ft datetime NULL
 GO
--- ZalleRex/w.page.section: whether people may be added to a position; ZalleRex/person_employment: a person's
--- employment spans (employment, which employment_add writes: station_id the person, employment_id the kind),
--- as w_manage.load_timeline reads them.
-IF COL_LENGTH('tbl_positions','general_can_add') IS NULL ALTER TABLE tbl_positions ADD general_can_add int NOT NULL DEFAULT 1
-GO
+-- ZalleRex/person_employment: a person's employment spans (employment, which employment_add writes: station_id the
+-- person, employment_id the kind), as w_manage.load_timeline reads them.
 CREATE VIEW v_timeline AS
 SELECT e.station_id AS person_id, k.name AS title, e.start_date, e.stop_date AS end_date
 FROM employment e LEFT JOIN employment_kind k ON k.code = e.employment_id
 GO
--- page_user_access: a user may be suspended; the reset password may be a person's national code or mobile number.
+-- page_change_id: a device log row as it reads it back (_id, the row it then updates or deletes by id).
+IF COL_LENGTH('tbl_log_device','_id') IS NULL ALTER TABLE tbl_log_device ADD _id int GENERATED ALWAYS AS (id) VIRTUAL
+GO
+-- page_user_access: a user may be suspended (the login refuses him); the reset password may be a person's national
+-- code or mobile number.
 IF COL_LENGTH('users','suspended') IS NULL ALTER TABLE users ADD suspended nvarchar(1) NOT NULL DEFAULT '0'
 GO
 IF COL_LENGTH('personnel','national_code') IS NULL ALTER TABLE personnel ADD national_code nvarchar(20) NULL
@@ -336,6 +354,10 @@ GO
 -- user id and password as bytes, logindisabled 'true' for a deleted user), over the users table the login reads.
 CREATE VIEW userinfo AS
 SELECT user_id AS id, user_id AS User_ID, password AS pass, CASE WHEN deleted = 1 THEN 'true' ELSE 'false' END AS logindisabled FROM users
+GO
+-- return_work: a person's father's name, section and post, the ones his placement writes (user.fill_person).
+CREATE VIEW tbl_personnel_all_include_finance AS
+SELECT prow, father_name, section_name1 AS section, post_title AS posti FROM personnel
 GO
 -- select2: a person's user name (the picker's order), sub-system (the section he is filed under: his current placement,
 -- which user.fill_person writes when he is placed) and uprow.
@@ -393,20 +415,15 @@ CREATE FUNCTION hrm_date_2_int(d varchar(10)) RETURNS varchar(10) DETERMINISTIC
 RETURN d
 GO
 -- page_job_unit, page_job_person_add, page_job_person_edit: the job units as a tree by code (job_unit, signoff -1
--- when deleted; the root's code is the setting auto_job_unit), their serial groups (sn_code), the organisation's
+-- when deleted; the root's code is the setting auto_job_unit): the units page_job_unit_new saves (unit: the root 1,
+-- the units saved without a parent under it), their serial groups (sn_code), the organisation's
 -- order (organize), the posts of a unit (job_person), who holds a post from when (job_person_log, dates as datetime),
 -- the people (emp_person) and their photos (emp_photo), the levels of a post (job_level), a unit's children
 -- (job_child) and the option codes the pages list by kind (option_code).
-IF OBJECT_ID(N'job_unit') IS NULL
-CREATE TABLE job_unit (
-    job_unit_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    parent_id nvarchar(50) NOT NULL DEFAULT '',
-    job_unit_code nvarchar(50) NOT NULL,
-    job_unit nvarchar(200) NULL,
-    job_unit_order int NOT NULL DEFAULT 0,
-    head_id nvarchar(50) NULL,
-    signoff int NOT NULL DEFAULT 0
-)
+CREATE VIEW job_unit AS
+SELECT u.id AS job_unit_id, CASE WHEN u.e IS NULL THEN '' WHEN u.e = '' THEN '1' ELSE u.e END AS parent_id, CAST(u.id AS nvarchar(50)) AS job_unit_code,
+    u.name AS job_unit, u.sort AS job_unit_order, CAST(NULL AS nvarchar(50)) AS head_id, u.signoff
+FROM unit u
 GO
 IF OBJECT_ID(N'sn_code') IS NULL
 CREATE TABLE sn_code (
@@ -484,13 +501,13 @@ CREATE TABLE option_code (
 )
 GO
 -- page_job: the organisation's units as a tree (lib_unit: p_id the parent's code, NULL for the root; en 'True' in
--- use; the planned head count), their job titles (lib_job_title), the people (cons_constitution), who is in which
--- unit (cons_unit_job) and the placements the page ends or moves (cons_relation_jobs: stimes/stime when it began,
--- dtime the minutes it lasted once ended).
+-- use, not deleted on page_job_unit; the planned head count), their job titles (lib_job_title), the people
+-- (cons_constitution), who is in which unit (cons_unit_job) and the placements the page ends or moves
+-- (cons_relation_jobs: stimes/stime when it began, dtime the minutes it lasted once ended).
 -- The units and jobs are the ones page_job_unit_new and page_job_new save (unit, job): the same list ("job_list").
 CREATE VIEW lib_unit AS
 SELECT u.id, u.e AS p_id, u.id AS code, u.name, CAST(NULL AS nvarchar(4000)) AS description, CAST(NULL AS nvarchar(200)) AS icon,
-    CAST(NULL AS nvarchar(200)) AS path_icon, CAST(NULL AS nvarchar(400)) AS url, CAST(NULL AS nvarchar(50)) AS ver, 'True' AS en, CAST(NULL AS int) AS cnt_personel, u.sort
+    CAST(NULL AS nvarchar(200)) AS path_icon, CAST(NULL AS nvarchar(400)) AS url, CAST(NULL AS nvarchar(50)) AS ver, CASE WHEN u.signoff = 0 THEN 'True' ELSE 'False' END AS en, CAST(NULL AS int) AS cnt_personel, u.sort
 FROM unit u
 GO
 CREATE VIEW lib_job_title AS

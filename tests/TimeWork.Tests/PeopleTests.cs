@@ -33,7 +33,8 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_stop_work.aspx/save",
                     "{\"prow\":\"" + prow + "\",\"sdate\":\"1402/03/10\",\"edate\":\"\",\"back\":false,\"detail\":\"sick\",\"by_reserve\":false}"));
                 Assert.Contains("\"1402/03/10\"", LoginTests.post(c, "page_stop_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
-                db().DoCommand("UPDATE stop_works SET edate='1402/03/20' WHERE prow=@p", "@p", prow);
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_stop_work.aspx/save",
+                    "{\"prow\":\"" + prow + "\",\"sdate\":\"1402/03/10\",\"edate\":\"1402/03/20\",\"back\":true,\"detail\":\"\",\"by_reserve\":false}"));
                 string month = LoginTests.post(c, "page_personnel_exp.aspx/search", "{\"data\":\"start=1402/03/01,end=1402/03/31,prow=" + prow + "\"}");
                 Assert.Contains("sick", month);
 
@@ -233,6 +234,9 @@ namespace TimeWork.Tests
         {
             int id = 100000 + new Random().Next(800000);
             db().DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@i, @i, @n), (@j, @j, N'taken')", "@i", id, "@j", id + 1, "@n", "N" + id);
+            // a device record logged twice is kept once, with its minute
+            db().DoCommand("INSERT INTO tbl_device (pid, date, time, ControllType) VALUES (@i, '1403/02/02', '08:05', 1)", "@i", id.ToString());
+            db().DoCommand("INSERT INTO tbl_log_device (UserID, date, time) VALUES (@i, '1403/02/02', '08:05'), (@i, '1403/02/02', '08:05')", "@i", id.ToString());
             string change = "{\"data\":\"begin_date:1403/01/01~end_date:1403/12/29~sp_id:" + id + "~rp_id:{0}~file_updat:true\"}";
             using (var c = admin())
             {
@@ -242,6 +246,9 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"N" + id + "\"}", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + (id + 2) + "\"}"));
                 Assert.Contains("اشتباه", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + id + "\"}"));
             }
+            DataTable logged = db().Select("SELECT minute FROM tbl_log_device WHERE UserID=@i", "@i", id.ToString());
+            Assert.Equal(1, logged.Rows.Count);
+            Assert.Equal("485", logged.Rows[0][0].ToString());
         }
 
         [Fact]
@@ -346,14 +353,16 @@ namespace TimeWork.Tests
         }
 
         [Fact]
-        public void a_return_to_work_is_listed_on_the_persons_employment_timeline()
+        public void a_return_to_work_shows_the_persons_section_and_is_listed_on_his_employment_timeline()
         {
             int prow = 100000 + new Random().Next(800000);
-            db().DoCommand("INSERT INTO tbl_personnel_all_include_finance (prow, father_name, section, posti) VALUES (@p, N'F', N'S', N'P')", "@p", prow);
+            db().DoCommand("INSERT INTO personnel (prow, pid, father_name) VALUES (@p, @p, N'F')", "@p", prow);
+            db().DoCommand("INSERT INTO Section (code, sec_name, section_id, sort) VALUES (@p, @n, 0, 1)", "@p", prow, "@n", "S" + prow);
             string save = "{\"prow\":\"" + prow + "\",\"sdate\":\"{0}\",\"edate\":\"{1}\",\"detail\":\"\"}";
             using (var c = admin())
             {
-                Assert.Equal("{\"d\":[\"F\",\"S\",\"P\"]}", LoginTests.post(c, "return_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
+                LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":" + prow + ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"1403/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}");
+                Assert.Equal("{\"d\":[\"F\",\"S" + prow + "\",\"\"]}", LoginTests.post(c, "return_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
                 Assert.Contains("بعد از تاریخ پایان", LoginTests.post(c, "return_work.aspx/save", save.Replace("{0}", "1403/06/01").Replace("{1}", "1403/05/01")));
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "return_work.aspx/save", save.Replace("{0}", "1403/05/01").Replace("{1}", "1403/06/01")));
                 Assert.Contains("\\\"start_date\\\":\\\"1403/05/01\\\",\\\"end_date\\\":\\\"1403/06/01\\\"", LoginTests.post(c, "ZalleRex/person_employment.aspx/load", "{\"code\":" + prow + "}"));
@@ -415,6 +424,74 @@ namespace TimeWork.Tests
                 string found = LoginTests.post(c, "page_performance_new.aspx/load_list", "{\"data\":\"/0" + id + "\"}");
                 Assert.Contains("E" + id, found);
                 Assert.DoesNotContain("E" + id, LoginTests.post(c, "page/set_document.aspx/load_list", "{\"data\":\"\"}"));
+            }
+        }
+
+        [Fact]
+        public void a_suspended_user_is_refused_at_login_until_his_suspension_is_lifted()
+        {
+            int id = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, user_acts) VALUES (@i, @n, N'pw', N'sus', N'')", "@i", id, "@n", "sus" + id);
+            using (var c = admin())
+            {
+                Assert.Contains("با موفقیت", LoginTests.post(c, "page_user_access.aspx/save", "{\"prow\":" + id + ",\"data\":\"txt_suspended|1`txt_reset_password|1\"}"));
+                // the rights read back as the page writes them (1, as the login's forced password change compares)
+                Assert.Contains("\\\"reset_password\\\":\\\"1\\\",\\\"suspended\\\":\\\"1\\\"", LoginTests.post(c, "page_user_access.aspx/load", "{\"prow\":" + id + "}"));
+            }
+            using (var c = login("sus" + id, "pw"))
+                Assert.Contains("اشتباه است", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"sus" + id + ";pw\"}"));
+            using (var c = admin())
+                LoginTests.post(c, "page_user_access.aspx/save", "{\"prow\":" + id + ",\"data\":\"txt_suspended|0\"}");
+            using (var c = login("sus" + id, "pw"))
+                Assert.Contains("\"1\",\"1\",", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"sus" + id + ";pw\"}"));
+        }
+
+        [Fact]
+        public void the_organisation_is_the_root_of_the_admins_sections_and_of_the_units_counted()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = admin())
+            {
+                Assert.Contains("id=\\u00271792\\u0027", LoginTests.post(c, "page_section.aspx/load", "{}"));
+                string unit = LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"[{\\\"str1\\\":\\\"i\\\",\\\"str2\\\":\\\"U" + mark + "\\\"},{\\\"str1\\\":\\\"e\\\",\\\"str2\\\":\\\"\\\"}]\"}");
+                unit = unit.Substring(unit.LastIndexOf(',') + 2).TrimEnd('}', ']', '"');
+                Assert.NotEqual("1", unit);
+                Assert.Contains("\\\"code\\\":\\\"" + unit + "\\\",\\\"cnt\\\":\\\"0\\\"", LoginTests.post(c, "page_job.aspx/refresh_cnt", "{}"));
+            }
+        }
+
+        [Fact]
+        public void a_unit_saved_is_on_the_unit_page_under_the_organisation_until_deleted_there()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string name = "[{\\\"str1\\\":\\\"i\\\",\\\"str2\\\":\\\"{0}\\\"},{\\\"str1\\\":\\\"e\\\",\\\"str2\\\":\\\"{1}\\\"}]";
+            Func<string, string> id = answer => answer.Substring(answer.LastIndexOf(',') + 2).TrimEnd('}', ']', '"');
+            using (var c = admin())
+            {
+                string unit = id(LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + name.Replace("{0}", "U" + mark).Replace("{1}", "") + "\"}"));
+                string child = id(LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1,\"data\":\"" + name.Replace("{0}", "C" + mark).Replace("{1}", unit) + "\"}"));
+                Assert.Contains("cd=" + unit + "&parent=1\\\",\\\"job_unit_code\\\":\\\"" + unit + "\\\",\\\"text\\\":\\\"U" + mark, LoginTests.post(c, "page_job_unit.aspx/load", "{}"));
+                Assert.Contains("無法自動刪除", LoginTests.post(c, "page_job_unit.aspx/delete", "{\"code\":" + unit + "}"));
+                Assert.Equal("{\"d\":\"成功\"}", LoginTests.post(c, "page_job_unit.aspx/delete", "{\"code\":" + child + "}"));
+                Assert.DoesNotContain("C" + mark, LoginTests.post(c, "page_job_unit.aspx/load", "{}"));
+                Assert.DoesNotContain("C" + mark, LoginTests.post(c, "page_job.aspx/load", "{}"));
+            }
+        }
+
+        [Fact]
+        public void a_job_saved_is_a_position_a_person_is_placed_in_and_listed_under()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO personnel (prow, pid) VALUES (@p, @p)", "@p", prow);
+            string name = "[{\\\"str1\\\":\\\"i\\\",\\\"str2\\\":\\\"J" + prow + "\\\"},{\\\"str1\\\":\\\"e\\\",\\\"str2\\\":\\\"\\\"}]";
+            using (var c = admin())
+            {
+                string job = LoginTests.post(c, "page_job_new.aspx/save", "{\"code\":1,\"unit_id\":1,\"data\":\"" + name + "\"}");
+                job = job.Substring(job.LastIndexOf(',') + 2).TrimEnd('}', ']', '"');
+                Assert.Contains("{\\\"id\\\":\\\"" + job + "\\\",\\\"name\\\":\\\"J" + prow, LoginTests.post(c, "personnel_add.aspx/load", "{\"rows\":\"\"}"));
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":1792,\"position_id\":" + job + ",\"job_title\":\"\",\"date\":\"1404/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
+                Assert.Contains("\\\"person_id\\\":\\\"" + prow, LoginTests.post(c, "page_person_job.aspx/load", "{\"job_id\":" + job + "}"));
+                Assert.Equal("{\"d\":[\"\",\"\",\"J" + prow + "\"]}", LoginTests.post(c, "return_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
             }
         }
     }
