@@ -208,6 +208,12 @@ GO
 IF OBJECT_ID(N'Tbl_personal_request') IS NULL
 EXEC('CREATE VIEW Tbl_personal_request AS SELECT permission_id AS psrow, worker_id AS personal_code, sdate AS start_date, edate AS end_date, val1 AS start_time, val2 AS end_time, duration, kind AS request_kind, description FROM permission')
 GO
+-- page_permission_daily.load: the daily leave of row psrow, to edit it
+DROP PROCEDURE IF EXISTS Sp_GetPermission_psel
+GO
+CREATE PROCEDURE Sp_GetPermission_psel(p_psrow int) READS SQL DATA
+SELECT * FROM Tbl_personal_request WHERE psrow = p_psrow
+GO
 -- the day of a row is its first day, whichever of the two names wrote it (MariaDB's dialect)
 DROP TRIGGER IF EXISTS permission_day_ins
 GO

@@ -75,5 +75,12 @@ namespace TimeWork
                 return -1;
             }
         }
+
+        /// <summary>The rows of a stored procedure written "name:param=value" (page_permission_daily's form), the value as a parameter.</summary>
+        public DataTable Get_DataTable(string command)
+        {
+            int colon = command.IndexOf(':');
+            return Select(command.Substring(0, colon), "@" + command.Substring(colon + 1));
+        }
     }
 }

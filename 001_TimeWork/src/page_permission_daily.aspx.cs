@@ -24,7 +24,7 @@ namespace TimeWork
 
             if (row != "-1" && row != "0" && row != "sel")
             {
-                DataTable dt = ms.Select("Sp_GetPermission_psel:psrow=" + row);
+                DataTable dt = ms.Get_DataTable("Sp_GetPermission_psel:psrow=" + row);
 
                 result[2] = c_manager.data_rows_to_string(
                                 cls_request.dt_request.Select("kind=" + dt.Rows[0]["request_kind"].ToString()

@@ -54,6 +54,10 @@ namespace TimeWork.Tests
                 Assert.Contains("leave one", list);
                 Assert.Contains("leave two", list);
                 Assert.Contains("1403/02/12", list);
+
+                // one of them opened again to be edited (Sp_GetPermission_psel)
+                string row = db().Select("SELECT psrow FROM Tbl_personal_request WHERE personal_code = @p", "@p", p2).Rows[0][0].ToString();
+                Assert.Contains("\\\"personal_code\\\":\\\"" + p2 + "\\\",\\\"start_date\\\":\\\"1403/02/10\\\"", LoginTests.post(c, "page_permission_daily.aspx/load", "{\"row\":\"" + row + "\"}"));
             }
         }
 
