@@ -281,6 +281,11 @@ CREATE TABLE request_items (
     row_no int NOT NULL DEFAULT 0
 )
 GO
+-- a new field comes last in its group (page_request_fields.save_item gives no row_no; item_up/item_down swap neighbours)
+DROP TRIGGER IF EXISTS request_items_row_no
+GO
+CREATE TRIGGER request_items_row_no BEFORE INSERT ON request_items FOR EACH ROW SET NEW.row_no = (SELECT COALESCE(MAX(row_no) + 1, 0) FROM request_items WHERE item_row = NEW.item_row)
+GO
 -- page_agent_new: deputies: the person rprow answers the requests request_id of the person prow from sdate to edate.
 IF OBJECT_ID(N'agents_requests') IS NULL
 CREATE TABLE agents_requests (

@@ -148,7 +148,12 @@ namespace TimeWork.Tests
                 string all = LoginTests.post(c, "page_request_fields.aspx/load", "{}");
                 string group = System.Text.RegularExpressions.Regex.Match(all, "\\\\\"rows\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"name\\\\\":\\\\\"g" + mark).Groups[1].Value;
                 Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_request_fields.aspx/save_item", "{\"item_group_id\":" + group + ",\"name\":\"f" + mark + "\"}"));
-                Assert.Contains("f" + mark, LoginTests.post(c, "page_request_fields.aspx/load", "{}"));
+                // a second field comes after it, and moving the first down puts it after the second
+                LoginTests.post(c, "page_request_fields.aspx/save_item", "{\"item_group_id\":" + group + ",\"name\":\"s" + mark + "\"}");
+                string first = db().Select("SELECT rows FROM request_items WHERE name = @n", "@n", "f" + mark).Rows[0][0].ToString();
+                Assert.Equal("{\"d\":[\"y\",\"\"]}", LoginTests.post(c, "page_request_fields.aspx/item_down", "{\"code\":" + first + "}"));
+                string fields = LoginTests.post(c, "page_request_fields.aspx/load", "{}");
+                Assert.True(fields.IndexOf("s" + mark) < fields.IndexOf("f" + mark));
                 Assert.Equal("{\"d\":\"امکان حذف فوق وجود ندارد\"}", LoginTests.post(c, "page_request_fields.aspx/delete_group", "{\"code\":" + group + "}"));
             }
         }
