@@ -321,15 +321,10 @@ CREATE TABLE leave_mande_start (
 )
 GO
 -- report_.get_employment_date (the leave cardex's day length): a person's employment spans (request_id the
--- person's prow) and the kinds of employment with their rules.
+-- person's prow), those that employment_add enters (employment: station_id the person, employment_id the kind),
+-- and the kinds of employment with their rules.
 IF OBJECT_ID(N'tbl_employment') IS NULL
-CREATE TABLE tbl_employment (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    request_id nvarchar(50) NULL,
-    employment_id int NULL,
-    [date] nvarchar(10) NULL,
-    date_to nvarchar(10) NULL
-)
+EXEC('CREATE VIEW tbl_employment AS SELECT id, station_id AS request_id, employment_id, start_date AS [date], stop_date AS date_to FROM employment')
 GO
 IF OBJECT_ID(N'tbl_employment_kind') IS NULL
 CREATE TABLE tbl_employment_kind (
