@@ -32,18 +32,8 @@ CREATE TABLE urt_dsc (
     urt_name nvarchar(200) NULL
 )
 GO
--- page_request, page_request_new: the request types (request_statuse 2 is deleted) and their rows.
-IF OBJECT_ID(N'request_dsc') IS NULL
-CREATE TABLE request_dsc (
-    request_code int NOT NULL PRIMARY KEY,
-    cst_code nvarchar(50) NULL,
-    request_statuse int NOT NULL DEFAULT 0,
-    urt_code int NULL,
-    unit int NULL,
-    unit_priority int NULL,
-    pro_product_code int NULL
-)
-GO
+-- page_request, page_request_new: the request types (request_statuse 2 is deleted). page_request_new saves them as
+-- NVRequestZ and reads them back, as page_request lists them, as request_dsc: one table, request_dsc its view.
 IF OBJECT_ID(N'NVRequestZ') IS NULL
 CREATE TABLE NVRequestZ (
     request_code int NULL,
@@ -53,8 +43,19 @@ CREATE TABLE NVRequestZ (
     proc_desc nvarchar(4000) NULL,
     proc_statuse nvarchar(400) NULL,
     user_code nvarchar(50) NULL,
-    list_action nvarchar(4000) NULL
+    list_action nvarchar(4000) NULL,
+    cst_code nvarchar(50) NULL,
+    request_statuse int NOT NULL DEFAULT 0,
+    unit_priority int NULL
 )
+GO
+IF OBJECT_ID(N'request_dsc') IS NULL
+EXEC('CREATE VIEW request_dsc AS SELECT * FROM NVRequestZ')
+GO
+-- a new request type takes the next code (page_request_new counts it, GetMaximumCode, but its packed fields hold no code)
+DROP TRIGGER IF EXISTS NVRequestZ_code
+GO
+CREATE TRIGGER NVRequestZ_code BEFORE INSERT ON NVRequestZ FOR EACH ROW SET NEW.request_code = COALESCE(NEW.request_code, (SELECT COALESCE(MAX(request_code), 0) + 1 FROM NVRequestZ))
 GO
 -- wfnc.fn_register, fn_history_delete, fn_deleterequest: the actions of the workflow pages.
 IF OBJECT_ID(N'wf_action') IS NULL

@@ -334,7 +334,10 @@ namespace TimeWork.Tests
                 // the posted fields go to NVRequestZ through wfnc.fn_pack's packed text (the separator @ inside a value kept)
                 Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_request_new.aspx/save",
                     "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"pro_product_code\\\",\\\"str2\\\":\\\"\\\"},{\\\"str1\\\":\\\"proc_desc\\\",\\\"str2\\\":\\\"d" + mark + "@x\\\"}]\"}"));
-                Assert.Equal(1, db.Select("SELECT * FROM NVRequestZ WHERE proc_desc = @d", "@d", "d" + mark + "@x").Rows.Count);
+                // listed by page_request and read back by its code (request_dsc is the saved rows' view)
+                string saved = db.Select("SELECT request_code FROM NVRequestZ WHERE proc_desc = @d", "@d", "d" + mark + "@x").Rows[0][0].ToString();
+                Assert.Contains("d" + mark, LoginTests.post(c, "page_request.aspx/load", "{}"));
+                Assert.Contains("d" + mark, LoginTests.post(c, "page_request_new.aspx/load", "{\"code\":" + saved + "}"));
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_request_new.aspx/save",
                     "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"pro_product_code\\\",\\\"str2\\\":\\\"7\\\"}]\"}"));
 
