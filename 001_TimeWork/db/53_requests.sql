@@ -32,18 +32,8 @@ CREATE TABLE urt_dsc (
     urt_name nvarchar(200) NULL
 )
 GO
--- page_request, page_request_new: the request types (request_statuse 2 is deleted) and their rows.
-IF OBJECT_ID(N'request_dsc') IS NULL
-CREATE TABLE request_dsc (
-    request_code int NOT NULL PRIMARY KEY,
-    cst_code nvarchar(50) NULL,
-    request_statuse int NOT NULL DEFAULT 0,
-    urt_code int NULL,
-    unit int NULL,
-    unit_priority int NULL,
-    pro_product_code int NULL
-)
-GO
+-- page_request, page_request_new: the request types (request_statuse 2 is deleted). page_request_new saves them as
+-- NVRequestZ and reads them back, as page_request lists them, as request_dsc: one table, request_dsc its view.
 IF OBJECT_ID(N'NVRequestZ') IS NULL
 CREATE TABLE NVRequestZ (
     request_code int NULL,
@@ -53,8 +43,19 @@ CREATE TABLE NVRequestZ (
     proc_desc nvarchar(4000) NULL,
     proc_statuse nvarchar(400) NULL,
     user_code nvarchar(50) NULL,
-    list_action nvarchar(4000) NULL
+    list_action nvarchar(4000) NULL,
+    cst_code nvarchar(50) NULL,
+    request_statuse int NOT NULL DEFAULT 0,
+    unit_priority int NULL
 )
+GO
+IF OBJECT_ID(N'request_dsc') IS NULL
+EXEC('CREATE VIEW request_dsc AS SELECT * FROM NVRequestZ')
+GO
+-- a new request type takes the next code (page_request_new counts it, GetMaximumCode, but its packed fields hold no code)
+DROP TRIGGER IF EXISTS NVRequestZ_code
+GO
+CREATE TRIGGER NVRequestZ_code BEFORE INSERT ON NVRequestZ FOR EACH ROW SET NEW.request_code = COALESCE(NEW.request_code, (SELECT COALESCE(MAX(request_code), 0) + 1 FROM NVRequestZ))
 GO
 -- wfnc.fn_register, fn_history_delete, fn_deleterequest: the actions of the workflow pages.
 IF OBJECT_ID(N'wf_action') IS NULL
@@ -208,6 +209,12 @@ GO
 IF OBJECT_ID(N'Tbl_personal_request') IS NULL
 EXEC('CREATE VIEW Tbl_personal_request AS SELECT permission_id AS psrow, worker_id AS personal_code, sdate AS start_date, edate AS end_date, val1 AS start_time, val2 AS end_time, duration, kind AS request_kind, description FROM permission')
 GO
+-- page_permission_daily.load: the daily leave of row psrow, to edit it
+DROP PROCEDURE IF EXISTS Sp_GetPermission_psel
+GO
+CREATE PROCEDURE Sp_GetPermission_psel(p_psrow int) READS SQL DATA
+SELECT * FROM Tbl_personal_request WHERE psrow = p_psrow
+GO
 -- the day of a row is its first day, whichever of the two names wrote it (MariaDB's dialect)
 DROP TRIGGER IF EXISTS permission_day_ins
 GO
@@ -275,6 +282,11 @@ CREATE TABLE request_items (
     row_no int NOT NULL DEFAULT 0
 )
 GO
+-- a new field comes last in its group (page_request_fields.save_item gives no row_no; item_up/item_down swap neighbours)
+DROP TRIGGER IF EXISTS request_items_row_no
+GO
+CREATE TRIGGER request_items_row_no BEFORE INSERT ON request_items FOR EACH ROW SET NEW.row_no = (SELECT COALESCE(MAX(row_no) + 1, 0) FROM request_items WHERE item_row = NEW.item_row)
+GO
 -- page_agent_new: deputies: the person rprow answers the requests request_id of the person prow from sdate to edate.
 IF OBJECT_ID(N'agents_requests') IS NULL
 CREATE TABLE agents_requests (
@@ -310,15 +322,10 @@ CREATE TABLE leave_mande_start (
 )
 GO
 -- report_.get_employment_date (the leave cardex's day length): a person's employment spans (request_id the
--- person's prow) and the kinds of employment with their rules.
+-- person's prow), those that employment_add enters (employment: station_id the person, employment_id the kind),
+-- and the kinds of employment with their rules.
 IF OBJECT_ID(N'tbl_employment') IS NULL
-CREATE TABLE tbl_employment (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    request_id nvarchar(50) NULL,
-    employment_id int NULL,
-    [date] nvarchar(10) NULL,
-    date_to nvarchar(10) NULL
-)
+EXEC('CREATE VIEW tbl_employment AS SELECT id, station_id AS request_id, employment_id, start_date AS [date], stop_date AS date_to FROM employment')
 GO
 IF OBJECT_ID(N'tbl_employment_kind') IS NULL
 CREATE TABLE tbl_employment_kind (

@@ -54,6 +54,10 @@ namespace TimeWork.Tests
                 Assert.Contains("leave one", list);
                 Assert.Contains("leave two", list);
                 Assert.Contains("1403/02/12", list);
+
+                // one of them opened again to be edited (Sp_GetPermission_psel)
+                string row = db().Select("SELECT psrow FROM Tbl_personal_request WHERE personal_code = @p", "@p", p2).Rows[0][0].ToString();
+                Assert.Contains("\\\"personal_code\\\":\\\"" + p2 + "\\\",\\\"start_date\\\":\\\"1403/02/10\\\"", LoginTests.post(c, "page_permission_daily.aspx/load", "{\"row\":\"" + row + "\"}"));
             }
         }
 
@@ -88,6 +92,9 @@ namespace TimeWork.Tests
                 // back to back is no overlap
                 Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
                     "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/05", "val1", "11:00", "val2", "12:00", "kind", "3") + "\"}"));
+                // an hourly leave (the first hour kind) beside the missions
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/07", "val1", "09:00", "val2", "10:00", "kind", "2", "description", "dentist") + "\"}"));
                 Assert.Equal("{\"d\":\"نوع ساعت نا مشخص\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
                     "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/06", "val1", "09:00", "val2", "10:00", "kind", "0") + "\"}"));
 
@@ -95,6 +102,7 @@ namespace TimeWork.Tests
                     "{\"data\":\"" + form("worker_id", p.ToString(), "sdate", "1403/04/01", "edate", "1403/04/31") + "\"}");
                 Assert.Contains("doctor", list);
                 Assert.Contains("11:00", list);
+                Assert.Contains("dentist", list);
             }
         }
 
@@ -140,7 +148,12 @@ namespace TimeWork.Tests
                 string all = LoginTests.post(c, "page_request_fields.aspx/load", "{}");
                 string group = System.Text.RegularExpressions.Regex.Match(all, "\\\\\"rows\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"name\\\\\":\\\\\"g" + mark).Groups[1].Value;
                 Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_request_fields.aspx/save_item", "{\"item_group_id\":" + group + ",\"name\":\"f" + mark + "\"}"));
-                Assert.Contains("f" + mark, LoginTests.post(c, "page_request_fields.aspx/load", "{}"));
+                // a second field comes after it, and moving the first down puts it after the second
+                LoginTests.post(c, "page_request_fields.aspx/save_item", "{\"item_group_id\":" + group + ",\"name\":\"s" + mark + "\"}");
+                string first = db().Select("SELECT rows FROM request_items WHERE name = @n", "@n", "f" + mark).Rows[0][0].ToString();
+                Assert.Equal("{\"d\":[\"y\",\"\"]}", LoginTests.post(c, "page_request_fields.aspx/item_down", "{\"code\":" + first + "}"));
+                string fields = LoginTests.post(c, "page_request_fields.aspx/load", "{}");
+                Assert.True(fields.IndexOf("s" + mark) < fields.IndexOf("f" + mark));
                 Assert.Equal("{\"d\":\"امکان حذف فوق وجود ندارد\"}", LoginTests.post(c, "page_request_fields.aspx/delete_group", "{\"code\":" + group + "}"));
             }
         }
@@ -262,6 +275,20 @@ namespace TimeWork.Tests
             }
         }
         [Fact]
+        public void the_leave_cardex_reads_the_employment_that_employment_add_enters()
+        {
+            int p = person("employed");
+            // the engine's person and the kind of employment with its leave of the year: no page writes them
+            db().DoCommand("INSERT INTO people ([row], pid, pcode, name) VALUES (@p, @p, @p, N'employed')", "@p", p);
+            db().DoCommand("INSERT INTO tbl_employment_kind (code, EMP_TITLE, save_leave_year, day_time) VALUES (@p, N'full', 6000, '480')", "@p", p);
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "employment_add.aspx/add", "{\"prow\":\"" + p + "\",\"employment_id\":" + p + ",\"date\":\"1400/01/01\",\"detail\":\"\",\"replaced\":\"\"}"));
+                Assert.Contains("{\\\"caption\\\":\\\"leave_year\\\",\\\"value\\\":\\\"6000\\\"}", LoginTests.post(c, "page_cardex_leave.aspx/search", "{\"prow\":" + p + ",\"year\":1405}"));
+            }
+        }
+
+        [Fact]
         public void a_leave_item_given_to_a_group_is_listed_by_company_and_branch()
         {
             int prs = 100000 + new Random().Next(800000);
@@ -307,7 +334,10 @@ namespace TimeWork.Tests
                 // the posted fields go to NVRequestZ through wfnc.fn_pack's packed text (the separator @ inside a value kept)
                 Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_request_new.aspx/save",
                     "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"pro_product_code\\\",\\\"str2\\\":\\\"\\\"},{\\\"str1\\\":\\\"proc_desc\\\",\\\"str2\\\":\\\"d" + mark + "@x\\\"}]\"}"));
-                Assert.Equal(1, db.Select("SELECT * FROM NVRequestZ WHERE proc_desc = @d", "@d", "d" + mark + "@x").Rows.Count);
+                // listed by page_request and read back by its code (request_dsc is the saved rows' view)
+                string saved = db.Select("SELECT request_code FROM NVRequestZ WHERE proc_desc = @d", "@d", "d" + mark + "@x").Rows[0][0].ToString();
+                Assert.Contains("d" + mark, LoginTests.post(c, "page_request.aspx/load", "{}"));
+                Assert.Contains("d" + mark, LoginTests.post(c, "page_request_new.aspx/load", "{\"code\":" + saved + "}"));
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_request_new.aspx/save",
                     "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"pro_product_code\\\",\\\"str2\\\":\\\"7\\\"}]\"}"));
 
