@@ -69,7 +69,7 @@ namespace TimeWork
                 " LEFT JOIN [group] AS [g] ON [g].[group_id] = [w].[group_id] " +
                 " LEFT JOIN [program] AS [pro7] ON [pro7].[program_id] = [p].[program_id] " +
                 " LEFT JOIN [program] AS [pro16] ON [pro16].[program_id] = [p].[program_id2] " +
-                " WHERE [p].[source_type]=" + Convert.ToInt32(static_data.calc_in_day_status.change_status_customer) + " AND [p].[kind] >= " + Convert.ToInt32(static_data.in_day.kind_permission_inday_range) +
+                " WHERE [p].[source_type]=" + Convert.ToInt32(static_data.calc_in_day_status.change_status_customer) + " AND [p].[kind] = " + Convert.ToInt32(static_data.in_day.kind_permission_inday_range) +
                 " AND [w].[worker_id] IN (" + worker_id + ") " + kind +
                 " AND [p].[date] <= '" + sqlText(edate) + "' AND [p].[date] >= '" + sqlText(sdate) + "'" +
                 " ORDER BY [p].[date] DESC, [p].[sday] DESC";

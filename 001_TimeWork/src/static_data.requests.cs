@@ -20,9 +20,8 @@ namespace TimeWork
         /// <summary>The state of a permission row: entered by a user, or an entry that changed a customer's state.</summary>
         public enum calc_in_day_status { customer = 0, change_status_customer = 1 }
 
-        /// <summary>The kinds of permission rows: hour kinds from kind_penalty_hours up, all of which the in-day list
-        /// (kind_permission_inday_range) holds and page_permission_inday edits.</summary>
-        public enum in_day { kind_unset = 0, kind_permission_daily = 1, kind_penalty_hours = 2, kind_permission_inday_range = 2 }
+        /// <summary>The kinds of permission rows: hour kinds from kind_penalty_hours up.</summary>
+        public enum in_day { kind_unset = 0, kind_permission_daily = 1, kind_penalty_hours = 2, kind_permission_inday_range = 3 }
 
         /// <summary>The period a list opens with (the first day of this month to today) and its page size.</summary>
         public static void getLoad(HttpContext context, out string sdate, out string edate, out int pageSize)

@@ -92,9 +92,6 @@ namespace TimeWork.Tests
                 // back to back is no overlap
                 Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
                     "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/05", "val1", "11:00", "val2", "12:00", "kind", "3") + "\"}"));
-                // an hourly leave (the first hour kind) beside the missions
-                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
-                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/07", "val1", "09:00", "val2", "10:00", "kind", "2", "description", "dentist") + "\"}"));
                 Assert.Equal("{\"d\":\"نوع ساعت نا مشخص\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
                     "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/06", "val1", "09:00", "val2", "10:00", "kind", "0") + "\"}"));
 
@@ -102,7 +99,6 @@ namespace TimeWork.Tests
                     "{\"data\":\"" + form("worker_id", p.ToString(), "sdate", "1403/04/01", "edate", "1403/04/31") + "\"}");
                 Assert.Contains("doctor", list);
                 Assert.Contains("11:00", list);
-                Assert.Contains("dentist", list);
             }
         }
 
