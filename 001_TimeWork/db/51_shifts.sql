@@ -150,8 +150,6 @@ CREATE TABLE users_zoon (
 )
 GO
 -- page_export_data, page_import_data and page_time_month read the holidays as tbl_holiday: the days page_calendar keeps.
-DROP VIEW IF EXISTS tbl_holiday
-GO
 CREATE VIEW tbl_holiday AS SELECT id, [year], ztag AS [date], ztag AS hdate, znote AS title FROM users_zoon
 GO
 IF OBJECT_ID(N'event') IS NULL
@@ -184,10 +182,9 @@ CREATE TABLE tbl_shift_rotatory (
 )
 GO
 -- A person's shift of a day is the one the daily review sets (ZalleRex/page_attendance change_shift writes it to
--- person_shift), so page_reset_shift_group clears those days; person_shift holds no section.
-DROP VIEW IF EXISTS tbl_absent
-GO
-CREATE VIEW tbl_absent AS SELECT id, prow AS per_id, sdate AS date_, shift_id AS comment, CAST(NULL AS int) AS section_id FROM person_shift
+-- person_shift as a one-day period), so page_reset_shift_group clears those days; person_shift holds no section, so
+-- cls_shift's writes with a section_id (called by no page in the build) can't go through this view.
+CREATE VIEW tbl_absent AS SELECT id, prow AS per_id, sdate AS date_, shift_id AS comment, CAST(NULL AS int) AS section_id FROM person_shift WHERE edate = sdate
 GO
 IF OBJECT_ID(N'tbl_absent_edit') IS NULL
 CREATE TABLE tbl_absent_edit (
@@ -224,8 +221,6 @@ CREATE TABLE T64530_Proced (
 )
 GO
 -- page_rulls lists and deletes (remove = 1) the rules that page_rull_new saves.
-DROP VIEW IF EXISTS SERVER_REG_RULL
-GO
 CREATE VIEW SERVER_REG_RULL AS SELECT id AS id_rull, name, remove FROM T64530_Proced
 GO
 IF OBJECT_ID(N'T41642_GradeProc') IS NULL
@@ -266,8 +261,6 @@ CREATE TABLE tbl_WorkRule (
 GO
 -- page_rll_events lists, deletes (remove = 1) and reorders (priority) the events that page_rull_events_new saves
 -- (Ordered is their order); a removed event is no longer present.
-DROP VIEW IF EXISTS SERVER_REG_EVENTS_ITEM
-GO
 CREATE VIEW SERVER_REG_EVENTS_ITEM AS SELECT ID_WorkRule AS id, Name_WorkRule AS name, Ordered AS priority, remove FROM tbl_WorkRule
 GO
 IF OBJECT_ID(N'tbl_personal') IS NULL

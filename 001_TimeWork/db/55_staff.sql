@@ -477,18 +477,8 @@ GO
 IF COL_LENGTH(N'people', N'section_id') IS NULL
 ALTER TABLE people ADD section_id int NULL
 GO
--- Not made: 50_people.sql's Section stands under this name first (its section_id is the parent, not the section),
--- so calc_box's section columns (another version's) are not there.
-IF OBJECT_ID(N'section') IS NULL
-CREATE TABLE section (
-    section_id int NOT NULL PRIMARY KEY,
-    people_id int NULL,
-    section_parent int NULL,
-    section_parents nvarchar(4000) NULL,
-    have_qualification int NULL,
-    is_active int NOT NULL DEFAULT 1
-)
-GO
+-- calc_box's section (section_id, people_id, section_parent, section_parents, have_qualification, is_active: another
+-- version's) is not made: 50_people.sql's Section stands under this name first (its section_id is the parent).
 -- SmsMakerManagement: the messenger's packages (a message sent on a schedule: its kind in link, sms, email, fax
 -- or voice; status and state are the texts the page shows), each package's windows and files, and the errors the
 -- messenger service reports.

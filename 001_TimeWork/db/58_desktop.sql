@@ -98,14 +98,9 @@ CREATE TABLE incdec (
 )
 GO
 
--- Food items of the desktop food list (frm_food_list, frm_food): state 1 is an item out of use.
-IF OBJECT_ID(N'food_list') IS NULL
-CREATE TABLE food_list (
-    fid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    goods_name nvarchar(200) NULL,
-    state int NOT NULL DEFAULT 0
-)
-GO
+-- The desktop food list (frm_food_list, frm_food) reads and writes food_list's fid, goods_name and state (1 out of
+-- use); food_list is 30_food.sql's view of page_food's foods, which page_food_list copies into and which has none of
+-- those columns (another version's list), so the desktop food forms find no food.
 IF OBJECT_ID(N'food_price') IS NULL
 CREATE TABLE food_price (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -54,5 +54,5 @@ CREATE VIEW food_schema AS
 SELECT m.zrow AS id, m.zpaseuno AS tip_id, m.zperson AS prow, m.zcount AS food_count FROM zmeal m WHERE m.zkind = 1 AND m.zcancel = 0
 GO
 CREATE VIEW food_meals AS
-SELECT id AS cen_id, title AS cen_name, CONCAT(LPAD(distribution_start DIV 60, 2, '0'), ':', LPAD(distribution_start MOD 60, 2, '0')) AS time_start FROM tb_food_meal
+SELECT id AS cen_id, title AS cen_name, CONCAT(LPAD(distribution_start DIV 60, 2, '0'), ':', LPAD(distribution_start MOD 60, 2, '0')) AS time_start FROM tb_food_meal WHERE title IS NOT NULL
 GO

@@ -34,7 +34,7 @@ namespace TimeWork
             get { return options.user_name; }
         }
 
-        /// <summary>The people (people.people_id, a comma list) placed in the sections (a comma list of ids) on some day
+        /// <summary>The people (their ids, a comma list) placed in the sections (a comma list of ids) on some day
         /// from start_date to end_date (hrm_job_person, which personnel_add writes); kind names the user's access the
         /// list keeps to (all: everybody).</summary>
         public static string people_list(string start_date, string end_date, string sections, user.access_kind kind)

@@ -20,7 +20,7 @@ namespace TimeWork
         {
             DataTable dt = new MSSQL().Select("select user_id from users where user_name=@name and deleted=0", "@name", user_name ?? "");
             string hash = dt.Rows.Count == 0 ? "" : page_user_access.convert_to_md5(fnc.cstr(dt.Rows[0][0]), password ?? "");
-            dt = new MSSQL().Select("select name, prow from users where user_name=@name and (password=@password or password=@hash) and deleted=0",
+            dt = new MSSQL().Select("select name, prow from users where user_name=@name and (password=@password or password=@hash) and deleted=0 and suspended<>'1'",
                 "@name", user_name ?? "", "@password", password ?? "", "@hash", hash);
             if (dt.Rows.Count == 0) return new[] { "no", "", "" };
             return new[] { "ok", (string.IsNullOrEmpty(kind) ? "_" : kind.Substring(0, 1)) + fnc.cstr(dt.Rows[0]["name"]), fnc.cstr(dt.Rows[0]["prow"]) };

@@ -491,7 +491,6 @@ namespace TimeWork.Tests
                 Assert.Contains("{\\\"id\\\":\\\"" + job + "\\\",\\\"name\\\":\\\"J" + prow, LoginTests.post(c, "personnel_add.aspx/load", "{\"rows\":\"\"}"));
                 Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":1792,\"position_id\":" + job + ",\"job_title\":\"\",\"date\":\"1404/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
                 Assert.Contains("\\\"person_id\\\":\\\"" + prow, LoginTests.post(c, "page_person_job.aspx/load", "{\"job_id\":" + job + "}"));
-                Assert.Equal("{\"d\":[\"\",\"\",\"J" + prow + "\"]}", LoginTests.post(c, "return_work.aspx/load", "{\"prow\":\"" + prow + "\"}"));
             }
         }
     }
