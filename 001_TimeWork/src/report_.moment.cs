@@ -14,7 +14,7 @@ namespace TimeWork
     {
         /// <summary>
         /// run for each person of prow_list (people.row; the engine's person query takes one a run) from date_st to
-        /// date_en, with the day rows kept. dt_mah (its total rows dropped) and dt_roz then also carry the moment
+        /// date_en, with the day rows kept. dt_mah (its total rows and the people not employed then dropped) and dt_roz then also carry the moment
         /// report's columns: the person (cl_prow ...), the day (persian_date, count of records, cl_in1..cl_out6, the
         /// shift), the late arrival, early exit, overtime and shortfall (takhir, tajil, ezafe_kar, kasr_kar as hh:mm),
         /// and the leave or mission of the day: the whole shift taken ("1" in morkhasi_roozane, mamoriat_roozane,
@@ -25,7 +25,8 @@ namespace TimeWork
         {
             foreach (string one in prow_list.Split(','))
                 run(one, date_st, date_en, rowlist, save_report_, only_mande_, true);
-            foreach (DataRow total in dt_mah.Select("prow is null"))
+            // the total rows, and a person the period lies outside the employment of (run keeps their row, without days)
+            foreach (DataRow total in dt_mah.Select("prow is null or calculated = 'False'"))
                 dt_mah.Rows.Remove(total);
             foreach (string c in ("cl_prow cl_pcode cl_pname cl_family cl_name cl_place cl_post work_head_place cl_day_work_type cl_shift_type " +
                 "persian_date cl_business_name count morkhasi_saati mamoriat_saati takhir tajil ezafe_kar kasr_kar morkhasi_roozane mamoriat_roozane " +

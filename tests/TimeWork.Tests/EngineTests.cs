@@ -160,5 +160,19 @@ namespace TimeWork.Tests
             Assert.Single(day.Select("cl_prow = '" + b + "' and cl_status = 'خروج' and cl_out1 = '09:00'"));
             Assert.Single(day.Select("cl_prow = '" + c + "' and cl_status = 'morkhasi_roozane'"));
         }
+
+        // A member of the group whose employment ended before the moment has no day there: left out in both modes.
+        [Fact]
+        public void the_moment_report_leaves_out_a_member_whose_employment_ended()
+        {
+            string a = person("e_m4", "1403/07/01 08:00"), gone = person("e_m5");
+            connect().DoCommand("update people set org_end_date = '1403/06/01' where [row] = @r", "@r", int.Parse(gone));
+            foreach (bool full in new[] { false, true })
+            {
+                System.Data.DataTable now = new report_moment().CheckShift(a + "," + gone, "1403/07/01", "10:00", "", full);
+                Assert.Single(now.Select("cl_prow = '" + a + "' and cl_status = 'حضور'"));
+                Assert.Empty(now.Select("cl_prow = '" + gone + "'"));
+            }
+        }
     }
 }
