@@ -234,7 +234,7 @@ CREATE TABLE log_user (
 GO
 -- daily review (ZalleRex/page_attendance): the persons the month runs for (tb_tmmshindr, over the engine's
 -- people), days off and daily permissions (tb_days_off_per; tbl_days_off_per is the same rows), hourly
--- permissions (st_tbl_per_hour_of_prw), devices, the user's report columns, the kinds of permission, the
+-- permissions (st_tbl_per_hour_of_prw: shown on the day of their shift ghshift, with their text and span desc_per, from_hm, to_hm), devices, the user's report columns, the kinds of permission, the
 -- kind of each clock record (t_att_perdayhour) and the options of a day and their values
 CREATE VIEW tb_tmmshindr AS SELECT [row] AS prw, [row] AS prow, pid FROM people
 GO
@@ -269,7 +269,10 @@ CREATE TABLE st_tbl_per_hour_of_prw (
     from_time int NOT NULL DEFAULT 0,
     to_time int NOT NULL DEFAULT 0,
     pr_type_in nvarchar(2) NULL,
-    [8prt_hm] nvarchar(10) NULL
+    [8prt_hm] nvarchar(10) NULL,
+    desc_per nvarchar(200) NULL,
+    from_hm nvarchar(10) NULL,
+    to_hm nvarchar(10) NULL
 )
 GO
 IF OBJECT_ID(N'tbl_devices') IS NULL

@@ -248,6 +248,7 @@ namespace TimeWork.Tests
                 Assert.Contains("!#dirdb!#", LoginTests.post(c, "ZalleRex/page_attendance.aspx/get_reports", review));   // a month never run
 
                 add(c, prow, "1405/05/03", "08:30", "16:00");
+                add(c, prow, "1405/05/05", "08:00", "18:00");
                 // a daily permission given on a day as the review posts it (its date_of) shows on that day
                 Assert.Contains("done", LoginTests.post(c, "ZalleRex/page_attendance.aspx/permission_daily", "{\"data\":\"" + row + "|14050504|1|x\"}"));
                 // the month's report over the whole month leaves its month file, which the review reads first
@@ -257,6 +258,11 @@ namespace TimeWork.Tests
                 Assert.Matches("\\\\\"date_of\\\\\":\\\\\"14050503\\\\\"[^}]*\\\\\"day_kind\\\\\":\\\\\"1\\\\\",\\\\\"cnt_tr\\\\\":\\\\\"2\\\\\"[^}]*\\\\\"in_1\\\\\":\\\\\"08:30\\\\\"", rep);
                 Assert.Matches("\\\\\"date\\\\\":\\\\\"1405/05/03\\\\\"[^}]*\\\\\"da\\\\\":\\\\\"30\\\\\"", rep);   // 30 minutes late
                 Assert.Matches("\\\\\"date_of\\\\\":\\\\\"14050504\\\\\"[^}]*day_off", rep);
+
+                // the two hours past the shift of the long day (day row 4), accepted, show among that day's permits
+                Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/accept_otg", "{\"data\":\"" + row + "|4|14050505|x|out1\"}"));
+                rep = LoginTests.post(c, "ZalleRex/page_attendance.aspx/get_reports", review.Replace("1390", "1405").Replace(":1}", ":5}"));
+                Assert.Matches("\\\\\"date_of\\\\\":\\\\\"14050505\\\\\"[^}]*permit_item[^}]*00:00 تا 02:00", rep);
             }
         }
 

@@ -190,11 +190,20 @@ namespace ZalleRex
                 "@p", fnc.cint(prow), "@d", date, "@k", type, "@e", fnc.cint(end_min));
         }
 
-        /// <summary>An hourly permission (overtime or shortage accepted: kind) of length hm on date.</summary>
+        /// <summary>
+        /// An hourly permission (overtime or shortage accepted: kind) of length hm from minute from on date, under the
+        /// shift the person works that day (ghshift, by which the review shows a day's permits; 0 when none).
+        /// </summary>
         public static void Save_per_hour(int type, string prow, string date, string from, string hm, string code, string detail, string kind, string title, bool next_day)
         {
-            new MSSQL().DoCommand("insert into st_tbl_per_hour_of_prw (prw, from_date, to_date, date_per, kind, type, code, hm, title) values (@p, @d, @d, @d, @k, @t, @c, @hm, @ti)",
-                "@p", fnc.cint(prow), "@d", date, "@k", fnc.cint(kind), "@t", type, "@c", code, "@hm", hm, "@ti", title);
+            MSSQL db = new MSSQL();
+            DataTable shift = db.Select("select top 1 shift_id from person_shift where prow = @p and sdate <= @d and (edate is null or edate = '' or edate >= @d) order by sdate desc, id desc",
+                "@p", fnc.cint(prow), "@d", report_.slash_date(date));
+            db.DoCommand("insert into st_tbl_per_hour_of_prw (prw, from_date, to_date, date_per, kind, type, code, hm, title, ghshift, desc_per, from_hm, to_hm) " +
+                "values (@p, @d, @d, @d, @k, @t, @c, @hm, @ti, @sh, @de, @fh, @th)",
+                "@p", fnc.cint(prow), "@d", date, "@k", fnc.cint(kind), "@t", type, "@c", code, "@hm", hm, "@ti", title,
+                "@sh", shift.Rows.Count == 0 ? 0 : fnc.cint(shift.Rows[0][0]), "@de", detail,
+                "@fh", fnc.minute_to_time(fnc.cint(from)), "@th", fnc.minute_to_time(fnc.cint(from) + fnc.time_to_minute(hm)));
         }
 
         /// <summary>The clock record at time value time counts as a normal record again.</summary>
