@@ -320,6 +320,10 @@ CREATE TABLE tbl_day_option_value (
     end_min int NULL
 )
 GO
+-- the option a day can be given: its kind (the column end_day names, day_kind)
+IF NOT EXISTS (SELECT 1 FROM tbl_day_option)
+INSERT INTO tbl_day_option (code, ctype, title) VALUES (N'day_kind', N'text', N'نوع روز')
+GO
 -- the daily review's report columns of the first user (under the name the login keeps as options.user_name):
 -- no extra day columns and no month sums chosen yet
 IF NOT EXISTS (SELECT 1 FROM tbl_user_report r JOIN users u ON u.name = r.user_name WHERE u.user_id = 1)

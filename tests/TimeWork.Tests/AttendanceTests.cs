@@ -263,6 +263,10 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/accept_otg", "{\"data\":\"" + row + "|4|14050505|x|out1\"}"));
                 rep = LoginTests.post(c, "ZalleRex/page_attendance.aspx/get_reports", review.Replace("1390", "1405").Replace(":1}", ":5}"));
                 Assert.Matches("\\\\\"date_of\\\\\":\\\\\"14050505\\\\\"[^}]*permit_item[^}]*00:00 تا 02:00", rep);
+
+                // the kind given to a day among its options is read back
+                Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/save_day_option", "{\"data\":\"" + row + "|14050506|0\",\"div_data\":\"day_kind=2\"}"));
+                Assert.Contains("id=\\\"opt_day_kind\\\" class=\\\"form-control\\\" value=\\\"2\\\"", LoginTests.post(c, "ZalleRex/page_attendance.aspx/day_option", "{\"data\":\"" + row + "|14050506|0\"}"));
             }
         }
 
