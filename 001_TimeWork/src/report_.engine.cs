@@ -557,10 +557,21 @@ namespace TimeWork
             run(prow.ToString(), sdate, edate, null, false, false, true);
         }
 
-        /// <summary>The month report of the ids from sdate to edate in dt_mah (nothing stored).</summary>
+        /// <summary>
+        /// The month report of the ids (a comma list) from sdate to edate in dt_mah (nothing stored): the engine's person
+        /// query takes one person a run, so each is run in turn (the last first, as run puts each new row on top) and
+        /// the rows are numbered and the total row made once, over them all.
+        /// </summary>
         public void report_sb_1(string prow, string sdate, string edate)
         {
-            run(prow, sdate, edate, null, false, false, false);
+            string[] ids = prow.Split(',');
+            for (int i = ids.Length - 1; i >= 0; i--)
+                run(ids[i], sdate, edate, null, false, false, false);
+            foreach (DataRow total in dt_mah.Select("prow is null"))
+                dt_mah.Rows.Remove(total);
+            for (int i = 0; i < dt_mah.Rows.Count; i++)
+                dt_mah.Rows[i]["row"] = i + 1;
+            sum_markaz();
         }
     }
 }

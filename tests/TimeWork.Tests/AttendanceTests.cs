@@ -138,6 +138,22 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void the_month_report_of_a_selection_of_people_gives_each_their_row_and_the_total()
+        {
+            int a = 100000 + new Random().Next(800000), b = a + 1;
+            string ra = person(a), rb = person(b);
+            using (HttpClient c = login())
+            {
+                add(c, a, "1405/02/01", "08:00", "16:00");
+                add(c, b, "1405/02/01", "08:00", "12:00");
+                string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/01\",\"prow\":\"" + ra + "/" + rb + "\"}");
+                Assert.Contains("\\\"name\\\":\\\"Ali " + a + "\\\"", rep);
+                Assert.Contains("\\\"name\\\":\\\"Ali " + b + "\\\"", rep);
+                Assert.Matches("\\\\\"name\\\\\":\\\\\"جمع\\\\\"[^}]*\\\\\"presence_all\\\\\":\\\\\"12:00\\\\\"", rep);
+            }
+        }
+
+        [Fact]
         public void month_report_refuses_a_wrong_range_and_no_person()
         {
             using (HttpClient c = login())
