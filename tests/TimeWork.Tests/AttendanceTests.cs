@@ -138,6 +138,22 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void the_month_report_of_a_selection_of_people_gives_each_their_row_and_the_total()
+        {
+            int a = 100000 + new Random().Next(800000), b = a + 1;
+            string ra = person(a), rb = person(b);
+            using (HttpClient c = login())
+            {
+                add(c, a, "1405/02/01", "08:00", "16:00");
+                add(c, b, "1405/02/01", "08:00", "12:00");
+                string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/01\",\"prow\":\"" + ra + "/" + rb + "\"}");
+                Assert.Contains("\\\"name\\\":\\\"Ali " + a + "\\\"", rep);
+                Assert.Contains("\\\"name\\\":\\\"Ali " + b + "\\\"", rep);
+                Assert.Matches("\\\\\"name\\\\\":\\\\\"جمع\\\\\"[^}]*\\\\\"presence_all\\\\\":\\\\\"12:00\\\\\"", rep);
+            }
+        }
+
+        [Fact]
         public void month_report_refuses_a_wrong_range_and_no_person()
         {
             using (HttpClient c = login())
@@ -248,6 +264,7 @@ namespace TimeWork.Tests
                 Assert.Contains("!#dirdb!#", LoginTests.post(c, "ZalleRex/page_attendance.aspx/get_reports", review));   // a month never run
 
                 add(c, prow, "1405/05/03", "08:30", "16:00");
+                add(c, prow, "1405/05/05", "08:00", "18:00");
                 // a daily permission given on a day as the review posts it (its date_of) shows on that day
                 Assert.Contains("done", LoginTests.post(c, "ZalleRex/page_attendance.aspx/permission_daily", "{\"data\":\"" + row + "|14050504|1|x\"}"));
                 // the month's report over the whole month leaves its month file, which the review reads first
@@ -257,6 +274,15 @@ namespace TimeWork.Tests
                 Assert.Matches("\\\\\"date_of\\\\\":\\\\\"14050503\\\\\"[^}]*\\\\\"day_kind\\\\\":\\\\\"1\\\\\",\\\\\"cnt_tr\\\\\":\\\\\"2\\\\\"[^}]*\\\\\"in_1\\\\\":\\\\\"08:30\\\\\"", rep);
                 Assert.Matches("\\\\\"date\\\\\":\\\\\"1405/05/03\\\\\"[^}]*\\\\\"da\\\\\":\\\\\"30\\\\\"", rep);   // 30 minutes late
                 Assert.Matches("\\\\\"date_of\\\\\":\\\\\"14050504\\\\\"[^}]*day_off", rep);
+
+                // the two hours past the shift of the long day (day row 4), accepted, show among that day's permits
+                Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/accept_otg", "{\"data\":\"" + row + "|4|14050505|x|out1\"}"));
+                rep = LoginTests.post(c, "ZalleRex/page_attendance.aspx/get_reports", review.Replace("1390", "1405").Replace(":1}", ":5}"));
+                Assert.Matches("\\\\\"date_of\\\\\":\\\\\"14050505\\\\\"[^}]*permit_item[^}]*00:00 تا 02:00", rep);
+
+                // the kind given to a day among its options is read back
+                Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/save_day_option", "{\"data\":\"" + row + "|14050506|0\",\"div_data\":\"day_kind=2\"}"));
+                Assert.Contains("id=\\\"opt_day_kind\\\" class=\\\"form-control\\\" value=\\\"2\\\"", LoginTests.post(c, "ZalleRex/page_attendance.aspx/day_option", "{\"data\":\"" + row + "|14050506|0\"}"));
             }
         }
 
