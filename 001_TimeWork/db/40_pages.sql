@@ -158,23 +158,6 @@ CREATE TABLE saray_other_tbl (
     factor int NULL
 )
 GO
--- page_report_reserve: reservations per person (the per-day and guests' reports are views in 60_food.sql).
-IF OBJECT_ID(N'_data_report_personel') IS NULL
-CREATE TABLE _data_report_personel (
-    p_id nvarchar(50) NULL,
-    mid int NULL,
-    Date nvarchar(10) NULL,
-    personal_code nvarchar(50) NULL,
-    name nvarchar(200) NULL,
-    rade_shoghli nvarchar(100) NULL,
-    cast nvarchar(100) NULL,
-    reserve_tag nvarchar(50) NULL,
-    reject_tag nvarchar(50) NULL,
-    not_reserve_tag nvarchar(50) NULL,
-    change_meal_tag nvarchar(50) NULL,
-    remain nvarchar(50) NULL
-)
-GO
 -- report_reserve_meal_sub: meal reservations, the people who reserve and their centres.
 IF OBJECT_ID(N'TB_I_parent') IS NULL
 CREATE TABLE TB_I_parent (

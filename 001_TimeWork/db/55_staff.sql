@@ -297,15 +297,16 @@ CREATE TABLE SMS (
 )
 GO
 -- smsLog and smsMakerLog name the sender (LogerUsername) and the account (Username) through users' columns of
--- their own; the SMS rows keep the login name (users.user_name), so Username is user_name (MariaDB's dialect).
+-- their own; the SMS rows keep the login name (users.user_name), so Username is user_name, and the sender's
+-- FirstName and LastName are the user's name and family (MariaDB's dialect).
 IF COL_LENGTH(N'users', N'Username') IS NULL
 ALTER TABLE users ADD Username nvarchar(50) GENERATED ALWAYS AS (user_name) VIRTUAL
 GO
 IF COL_LENGTH(N'users', N'FirstName') IS NULL
-ALTER TABLE users ADD FirstName nvarchar(100) NULL
+ALTER TABLE users ADD FirstName nvarchar(100) GENERATED ALWAYS AS (name) VIRTUAL
 GO
 IF COL_LENGTH(N'users', N'LastName') IS NULL
-ALTER TABLE users ADD LastName nvarchar(100) NULL
+ALTER TABLE users ADD LastName nvarchar(100) GENERATED ALWAYS AS (family) VIRTUAL
 GO
 IF COL_LENGTH(N'users', N'UserType') IS NULL
 ALTER TABLE users ADD UserType nvarchar(50) NULL

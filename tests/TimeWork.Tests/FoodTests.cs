@@ -81,6 +81,7 @@ namespace TimeWork.Tests
                 string person = d.Select("select [row] from people where pid = @m", "@m", m).Rows[0][0].ToString();
                 // a new person has no credit: the food is reserved on the allowance below zero that page_options sets
                 string reserve = "{\"prow\":" + person + ",\"code\":" + meal + ",\"index\":1,\"food_name\":\"\"}", allowance = "{\"data\":\"[{\\\"str1\\\":\\\"reserve_mande_manfi\\\",\\\"str2\\\":\\\"{0}\\\"}]\"}";
+                LoginTests.post(c, "page_options.aspx/save", allowance.Replace("{0}", "0"));
                 Assert.Contains("مانده اعتبار شما 0 ریال", LoginTests.post(c, "ZalleRex/page_food_reserve_single.aspx/save_reserve", reserve));
                 LoginTests.post(c, "page_options.aspx/save", allowance.Replace("{0}", "1000"));
                 try { Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, "ZalleRex/page_food_reserve_single.aspx/save_reserve", reserve)); }
@@ -216,6 +217,48 @@ namespace TimeWork.Tests
             }
         }
         [Fact]
+        public void a_days_reservations_of_people_a_group_and_its_guests_are_counted_in_the_reports_and_listed_by_who_reserved()
+        {
+            var d = db();
+            var r = new Random();
+            string m = mark(), date = (1450 + r.Next(49)) + "/0" + (1 + r.Next(9)) + "/1" + r.Next(10), other = (100000 + r.Next(800000)).ToString();
+            using (var c = signed_in())
+            {
+                // a free food on the day's menu (meal 2), two people and a guest
+                LoginTests.post(c, "page_food.aspx/save", "{\"code\":0,\"name\":\"soup" + m + "\",\"price\":\"0\",\"cook_price\":\"\",\"food_kind\":1,\"material\":\"\",\"disable\":\"false\"}");
+                string food = d.Select("select ID_Food from tbl_Food where NameFood = @n", "@n", "soup" + m).Rows[0][0].ToString();
+                Assert.Equal("{\"d\":[\"ok\",null,null]}", LoginTests.post(c, "page_food_menu.aspx/save_meal", "{\"code\":0,\"location_id\":1,\"force\":0,\"data\":\"[" +
+                    "{\\\"str1\\\":\\\"sdate\\\",\\\"str2\\\":\\\"" + date + "\\\"},{\\\"str1\\\":\\\"meal\\\",\\\"str2\\\":\\\"2\\\"},{\\\"str1\\\":\\\"menu\\\",\\\"str2\\\":\\\"" + food + "\\\"}," +
+                    "{\\\"str1\\\":\\\"price\\\",\\\"str2\\\":\\\"0\\\"},{\\\"str1\\\":\\\"for_person\\\",\\\"str2\\\":\\\"9\\\"}]\"}"));
+                string meal = d.Select("select code from food_meal where menu = @f", "@f", int.Parse(food)).Rows[0][0].ToString();
+                d.DoCommand("insert into people (pid, pcode, fname, lname) values (@a, @a, N'a', @m), (@b, @b, N'b', @m)", "@a", "a" + m, "@b", "b" + m, "@m", m);
+                string a = d.Select("select [row] from people where pid = @p", "@p", "a" + m).Rows[0][0].ToString(), b = d.Select("select [row] from people where pid = @p", "@p", "b" + m).Rows[0][0].ToString();
+                LoginTests.post(c, "page_guest.aspx/save", "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"guest" + m + "\\\"}]\"}");
+                string guest = d.Select("select id from guest where name = @n", "@n", "guest" + m).Rows[0][0].ToString();
+                Func<string, string, string> row = (who, count) => "{\\\"str1\\\":\\\"" + who + "\\\",\\\"str3\\\":\\\"" + meal + "\\\",\\\"str4\\\":\\\"" + count + "\\\"}";
+
+                // a reserves on the reservation page; b, the guest (2) and another guest (3) on the group reservation
+                Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, "ZalleRex/page_food_reserve_single.aspx/save_reserve", "{\"prow\":" + a + ",\"code\":" + meal + ",\"index\":1,\"food_name\":\"\"}"));
+                Assert.Contains("ثبت گردید", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", "{\"code\":\"0\",\"food_location_id\":\"1\",\"date\":\"" + date +
+                    "\",\"meal_id\":\"2\",\"detail\":\"\",\"data\":\"[" + row("c" + b, "1") + "," + row("g" + guest, "2") + "," + row("g" + other, "3") + "]\"}"));
+
+                // the reservation report: the day's whole with no person chosen (all people and every guest), b's group meal
+                string report = "page_report_reserve.aspx/search", range = "\"range\":\"" + date + "-" + date + "\"";
+                Assert.Contains("\\\"m_شیفت کاری 1\\\":\\\"7\\\"", LoginTests.post(c, report, "{\"prow\":\"\",\"by_mihman\":1," + range + ",\"manual_reserve_only\":0}"));
+                Assert.Contains("\\\"m_شیفت کاری 1\\\":\\\"1\\\"", LoginTests.post(c, report, "{\"prow\":\"" + b + "\",\"by_mihman\":0," + range + ",\"manual_reserve_only\":1}"));
+                // the kitchen's report and the people's report count the group's rows
+                Assert.Contains("\\\"food_sum_count\\\":\\\"7\\\",\\\"food_min_count\\\":\\\"1\\\",\\\"food_max_count\\\":\\\"3\\\",\\\"row_count\\\":\\\"4\\\"",
+                    LoginTests.post(c, "reserve_food.aspx/search", "{" + range + ",\"food_meal_id\":2,\"food_id\":0}"));
+                Assert.Contains("{\\\"food_name\\\":\\\"soup" + m + "\\\",\\\"food_meal_name\\\":\\\"شیفت کاری 1\\\",\\\"food_count\\\":\\\"2\\\",\\\"row_count\\\":\\\"2\\\"}",
+                    LoginTests.post(c, "reserve_person.aspx/search", "{\"prow\":\"" + a + "," + b + "\"," + range + ",\"food_meal_id\":\"0\"}"));
+                // who reserved that day: b with his number, name and count; the guests by name
+                string who = "page_report_reserve.aspx/load_personel";
+                Assert.Contains("{\\\"p_id\\\":\\\"" + b + "\\\",\\\"mid\\\":\\\"0\\\",\\\"Date\\\":\\\"" + date + "\\\",\\\"personal_code\\\":\\\"b" + m + "\\\",\\\"name\\\":\\\"b " + m + "\\\"",
+                    LoginTests.post(c, who, "{\"prow\":\"" + b + "\",\"by_mihman\":0,\"date\":\"" + date + "\",\"manual_reserve_only\":1}"));
+                Assert.Contains("\\\"name\\\":\\\"guest" + m + "\\\"", LoginTests.post(c, who, "{\"prow\":\"\",\"by_mihman\":1,\"date\":\"" + date + "\",\"manual_reserve_only\":1}"));
+            }
+        }
+        [Fact]
         public void the_poll_table_shows_a_reserved_meal_on_its_persian_day_with_the_count_left()
         {
             var d = db();
@@ -278,7 +321,9 @@ namespace TimeWork.Tests
             string page = "ZalleRex/page_food_reserve_single.aspx/";
             using (var c = signed_in())
             {
-                Assert.Contains("\\u0027" + food + "|| (4,000 ریال)||||" + k + "|kebab\\u0027", LoginTests.post(c, page + "loading", "{\"prow\":" + person + ",\"sdate\":\"\",\"daily\":0}"));
+                // no allowance below the credit; the day's foods are listed '#'-joined between quotes, other menus' too
+                LoginTests.post(c, "page_options.aspx/save", "{\"data\":\"[{\\\"str1\\\":\\\"reserve_mande_manfi\\\",\\\"str2\\\":\\\"0\\\"}]\"}");
+                Assert.Matches("(u0027|#)" + Regex.Escape(food + "|| (4,000 ریال)||||" + k + "|kebab") + "(#|\\\\u0027)", LoginTests.post(c, page + "loading", "{\"prow\":" + person + ",\"sdate\":\"\",\"daily\":0}"));
                 Assert.Contains("مانده اعتبار شما 5,000 ریال", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":" + dear + ",\"index\":1,\"food_name\":\"\"}"));
                 Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":" + food + ",\"index\":1,\"food_name\":\"\"}"));
                 string row = d.Select("select zrow from zmeal where zperson = @p and zcancel = 0", "@p", person).Rows[0][0].ToString();

@@ -306,7 +306,9 @@ namespace TimeWork.Tests
                 Assert.Contains(number, kept);
                 Assert.Contains("t" + mark, kept);
                 Assert.Contains("t" + mark, LoginTests.post(c, "smsLog.aspx/GetSmsList", "{\"range\":\"0\"}"));
-                Assert.Contains("t" + mark, LoginTests.post(c, "smsLog.aspx/GetDetailedReport", "{\"type\":\"sent\",\"startDate\":\"1300/01/01\",\"endDate\":\"1500/01/01\",\"userData\":\"u" + mark + "\"}"));
+                string detailed = LoginTests.post(c, "smsLog.aspx/GetDetailedReport", "{\"type\":\"sent\",\"startDate\":\"1300/01/01\",\"endDate\":\"1500/01/01\",\"userData\":\"u" + mark + "\"}");
+                Assert.Contains("t" + mark, detailed);
+                Assert.Contains("\\\"LogerName\\\":\\\"u" + mark + " \\\"", detailed); // the sender: his user's name and family
                 Assert.Contains("گزارش حاصل از 2 پیامک", LoginTests.post(c, "smsLog.aspx/GetSummaryReport", "{\"type\":\"all\",\"startDate\":\"1300/01/01\",\"endDate\":\"1500/01/01\",\"userData\":\"u" + mark + "\"}"));
                 Assert.Equal("1", db().Select("select count(*) from SMS where Receiver = @r and Status = N'ارسال شده'", "@r", number).Rows[0][0].ToString());
 
