@@ -488,16 +488,10 @@ CREATE TABLE r_message_record (
     time nvarchar(20) NULL
 )
 GO
--- ws_main: inbox messages, missions and their reports, each person's section per year (work), the sections
+-- ws_main: missions and their reports, each person's section per year (work), the sections
 -- (work_kind: a tree by row/parent, with the report field each names) and their moment counts
 -- (work_kind_state: a row per section with a column per state), and report forms (tb_repform.show1: sections).
-IF OBJECT_ID(N'messages') IS NULL
-CREATE TABLE messages (
-    row int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    row_to_user int NULL,
-    view_date nvarchar(10) NOT NULL DEFAULT '0'
-)
-GO
+-- Its inbox (messages) is a view over the cartable's rows, in 53_requests.sql.
 IF OBJECT_ID(N'missions') IS NULL
 CREATE TABLE missions (
     row int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -671,6 +671,10 @@ DROP TRIGGER IF EXISTS productions_rows_answer
 GO
 CREATE TRIGGER productions_rows_answer AFTER UPDATE ON productions_rows FOR EACH ROW UPDATE tbl_requests SET answer = NEW.comment, answer_person = (SELECT name FROM tbl_person WHERE prow = NEW.accept_by), status = COALESCE(NEW.r_status, status) WHERE request_id = NEW.pcode AND NEW.date_accept IS NOT NULL
 GO
+-- ws_main.get_inbox_cnt (the start page's inbox count): a user's messages not yet seen are the requests waiting in
+-- the cartable of the user's person (rows not passed on and not answered), as cls_mail.dt_mail_cnt counts them.
+CREATE VIEW messages AS SELECT pr.[row], u.user_id AS row_to_user, CASE WHEN pr.r_send = 0 AND pr.date_accept IS NULL THEN '0' ELSE pr.date_accept END AS view_date FROM productions_rows pr JOIN users u ON CAST(u.prow AS nvarchar(50)) = pr.reciver
+GO
 -- ws_mail.send_to_next_reciver_read_only: the receivers who only see a request (signer_uid), by level.
 IF OBJECT_ID(N'tb_signer_request') IS NULL
 CREATE TABLE tb_signer_request (

@@ -63,6 +63,9 @@ namespace TimeWork
                MSSQL.Timeout = dgfunctions.sql_timeout;
                 // the request kinds the leave and request pages read
                 cls_request.initial();
+                // the shifts (cls_shift.dt_all_shift) and overtime kinds (cls_overtime.dt_overtime_kind) the pages read
+                cls_shift.initial();
+                cls_overtime.initial();
                 // the stored settings (days a reservation runs ahead ...) the pages read
                 options.load_options();
                 // Creates _options on first run; the identity key means later inserts supply only

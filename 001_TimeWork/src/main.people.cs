@@ -21,6 +21,11 @@ namespace TimeWork
             user.access_kind kind = user.access_kind.own;
             if (dt.Rows.Count > 0) System.Enum.TryParse(dt.Rows[0]["tab"].ToString(), out kind);
             HttpContext.Current.Session["_access"] = kind;
+            // the same kind, as the number page_attendance_sub_report_group reads
+            HttpContext.Current.Session["user_access_kind"] = (int)kind;
+            // The clock-record pages (page_time_month, page_add_time, page_edit_time, page_delete_time) send a session
+            // without "newer" to login.aspx, which is no page: the login marks its session.
+            HttpContext.Current.Session["newer"] = user_id;
             // The user's level in the organisation, under the session key the setting sec_level names (page_job): 0, all of it.
             HttpContext.Current.Session[options.sec_level] = "0";
             // The session's key that page_workgroup hands to wfnc.chekey.

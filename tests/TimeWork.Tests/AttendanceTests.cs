@@ -138,6 +138,18 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void the_clock_record_pages_open_for_a_signed_in_user()
+        {
+            LoginTests.ensure_started();
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                foreach (string page in new[] { "page_time_month", "page_add_time", "page_edit_time", "page_delete_time" })
+                    Assert.Equal(HttpStatusCode.OK, c.GetAsync(LoginTests.url + page + ".aspx").Result.StatusCode);
+            }
+        }
+
+        [Fact]
         public void month_report_refuses_a_wrong_range_and_no_person()
         {
             using (HttpClient c = login())

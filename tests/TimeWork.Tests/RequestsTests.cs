@@ -431,7 +431,10 @@ namespace TimeWork.Tests
             {
                 string row = System.Text.RegularExpressions.Regex.Match(inbox(b), "\\\\\"row\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"request_id\\\\\":\\\\\"" + id + "\\\\\"").Groups[1].Value;
                 Assert.NotEqual("", row);
+                // the start page's inbox count is the cartable's
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(b, "ws_main.asmx/get_inbox_cnt", "{}"));
                 Assert.Contains("^" + row + "^", LoginTests.post(b, "ws_mail.asmx/save_cancel", "{\"mbrow\":\"" + row + "\",\"comment\":\"not this month\"}"));
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(b, "ws_main.asmx/get_inbox_cnt", "{}"));
                 Assert.DoesNotContain("a trip", inbox(b));
             }
             using (var a = user_of(asker))
