@@ -24,8 +24,9 @@ namespace TimeWork
             // the same kind, as the number page_attendance_sub_report_group reads
             HttpContext.Current.Session["user_access_kind"] = (int)kind;
             // The clock-record pages (page_time_month, page_add_time, page_edit_time, page_delete_time) send a session
-            // without "newer" to login.aspx, which is no page: the login marks its session.
-            HttpContext.Current.Session["newer"] = user_id;
+            // without "newer" to login.aspx, which is no page, and page_attendance_month reads the user as "id":
+            // the login marks its session with the user.
+            HttpContext.Current.Session["newer"] = HttpContext.Current.Session["id"] = user_id;
             // The user's level in the organisation, under the session key the setting sec_level names (page_job): 0, all of it.
             HttpContext.Current.Session[options.sec_level] = "0";
             // The session's key that page_workgroup hands to wfnc.chekey.

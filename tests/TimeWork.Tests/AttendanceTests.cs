@@ -146,6 +146,8 @@ namespace TimeWork.Tests
                 LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
                 foreach (string page in new[] { "page_time_month", "page_add_time", "page_edit_time", "page_delete_time" })
                     Assert.Equal(HttpStatusCode.OK, c.GetAsync(LoginTests.url + page + ".aspx").Result.StatusCode);
+                // and the month report page knows the user
+                Assert.StartsWith("{\"d\":[null,null,\"1\",", LoginTests.post(c, "page_attendance_month.aspx/loading", "{}"));
             }
         }
 
