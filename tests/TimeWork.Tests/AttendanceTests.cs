@@ -152,6 +152,23 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_user_with_attendance_access_to_everyone_has_the_sub_reports_of_any_section()
+        {
+            int mark = 100000 + new Random().Next(800000);
+            MSSQL m = db();
+            m.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "att" + mark, "@p", mark);
+            m.DoCommand("insert into user_access (user_id, tab, owner, sid) select user_id, 'att', '0', '' from users where user_name = @u", "@u", "att" + mark);
+            m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "att " + mark);
+            string section = m.Select("select code from Section where sec_name=@n", "@n", "att " + mark).Rows[0][0].ToString();
+            LoginTests.ensure_started();
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"att" + mark + ";pw1\"}");
+                Assert.DoesNotContain("اطلاعاتی برای گزارش گیری موجود نیست", LoginTests.post(c, "page_attendance_sub_report_group.aspx/run", "{\"year\":1405,\"month\":2,\"section_id\":" + section + "}"));
+            }
+        }
+
+        [Fact]
         public void month_report_refuses_a_wrong_range_and_no_person()
         {
             using (HttpClient c = login())
