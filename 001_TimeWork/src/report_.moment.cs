@@ -23,6 +23,9 @@ namespace TimeWork
         /// </summary>
         public void single_record(string prow_list, string date_st, string date_en, DataTable rowlist, bool save_report_, bool only_mande_, bool save_day_)
         {
+            // CheckShift (its report_ new, dt_roz empty) finds a person's days by "prow = " and the number: on a text column
+            // Select misses 10 among 8, 9 and 10 (its index holds them in text order), so here the days' prow is a number.
+            dt_roz.Columns["prow"].DataType = typeof(int);
             foreach (string one in prow_list.Split(','))
                 run(one, date_st, date_en, rowlist, save_report_, only_mande_, true);
             // the total rows, and a person the period lies outside the employment of (run keeps their row, without days)
