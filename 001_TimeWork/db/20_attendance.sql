@@ -1,7 +1,7 @@
 -- Attendance engine (report_.run): the tables it reads for one person's period. people (the persons run
 -- selects through options.option_per_id_all), shift and person_shift (the shift in force on each day),
 -- history (clock records: time is minutes since 2000-01-01 at midnight plus the minutes of the time,
--- action in/out), TF_FreeDay (official holidays, solar yyyy/MM/dd), x_ramezan (fasting-month ranges),
+-- action in/out), x_ramezan (fasting-month ranges),
 -- request_kind (request kinds summed per person), cnt_leave (daily leave counted by calc_mande's helpers);
 -- report_.11 (report_.mail.cs's map): permission_hour, permission_day and mail_confirm, the approved
 -- requests it turns into permissions and clock records (history.detail marks a record with its request,
@@ -55,12 +55,6 @@ CREATE TABLE history (
     sys_time int NOT NULL DEFAULT 0,
     detail nvarchar(200) NOT NULL DEFAULT '',
     flow nvarchar(5) NOT NULL DEFAULT ''
-)
-GO
-CREATE TABLE TF_FreeDay (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    date nvarchar(10) NOT NULL,
-    title nvarchar(100) NULL
 )
 GO
 CREATE TABLE x_ramezan (

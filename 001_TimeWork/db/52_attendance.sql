@@ -80,13 +80,13 @@ IF COL_LENGTH('users', 'office_type') IS NULL ALTER TABLE users ADD office_type 
 GO
 IF COL_LENGTH('users', 'office') IS NULL ALTER TABLE users ADD office nvarchar(50) NOT NULL DEFAULT '0'
 GO
--- the persons of each section (page_overtime_list's section filter)
-IF OBJECT_ID(N'pr_unit_personnel') IS NULL
-CREATE TABLE pr_unit_personnel (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    pr_unit_id int NOT NULL,
-    personnel_id nvarchar(20) NOT NULL
-)
+-- the persons of each section (page_overtime_list's section filter, who is present now): the current placements
+-- personnel_add writes (hrm_job_person), each person by the number the engine and the pages share (tbl_person.person_id)
+CREATE VIEW pr_unit_personnel AS SELECT j.row_id AS id, j.section_id AS pr_unit_id, t.person_id AS personnel_id
+FROM hrm_job_person j JOIN tbl_person t ON t.prow = j.person_id WHERE j.end_date IS NULL
+GO
+-- the official holidays the engine reads (report_.initial_free_day, yyyy/MM/dd): the days page_calendar keeps, once a day
+CREATE VIEW TF_FreeDay AS SELECT MIN(id) AS id, ztag AS [date], MAX(znote) AS title FROM users_zoon GROUP BY ztag
 GO
 CREATE VIEW view_personnel AS SELECT person_id AS id, prow, name AS full_name FROM tbl_person
 GO

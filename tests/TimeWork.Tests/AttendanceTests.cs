@@ -16,14 +16,14 @@ namespace TimeWork.Tests
             return new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
         }
 
-        // A person "Ali <prow>" with a shift of 08:00-16:00 from 1405/01/01: the engine's people row (returned) and the pages' tbl_person row prow.
-        static string person(int prow)
+        // A person "Ali <prow>" with a shift of 08:00-16:00 from 1405/01/01: the engine's people row (returned; prow unless people_row) and the pages' tbl_person row prow.
+        static string person(int prow, int people_row = 0)
         {
             MSSQL m = db();
             int shift = prow % 100000 + 1000;
             m.DoCommand("insert into shift (id, name, daily_start, daily_time) values (@id, N'day', 480, 480)", "@id", shift);
             // the people row has the pages' number, so the pages that run the engine with their prow (the leave cardexes) find it
-            m.DoCommand("insert into people ([row], pid, pcode, fname, lname, name) values (@r, @p, @p, N'Ali', @p, @n)", "@r", prow, "@p", prow.ToString(), "@n", "Ali " + prow);
+            m.DoCommand("insert into people ([row], pid, pcode, fname, lname, name) values (@r, @p, @p, N'Ali', @p, @n)", "@r", people_row == 0 ? prow : people_row, "@p", prow.ToString(), "@n", "Ali " + prow);
             string row = m.Select("select [row] from people where pid=@p", "@p", prow.ToString()).Rows[0][0].ToString();
             m.DoCommand("insert into person_shift (prow, shift_id, sdate) values (@r, @s, '1405/01/01')", "@r", int.Parse(row), "@s", shift);
             m.DoCommand("insert into tbl_person (prow, person_id, name, tag_prow) values (@p, @p, @n, @p)", "@p", prow, "@n", "Ali " + prow);
@@ -150,6 +150,45 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"name\\\":\\\"Ali " + a + "\\\"", rep);
                 Assert.Contains("\\\"name\\\":\\\"Ali " + b + "\\\"", rep);
                 Assert.Matches("\\\\\"name\\\\\":\\\\\"جمع\\\\\"[^}]*\\\\\"presence_all\\\\\":\\\\\"12:00\\\\\"", rep);
+            }
+        }
+
+        // A day marked on the calendar (page_calendar's upload, here under the person's own zone) is an official holiday in the month report, not an absence.
+        [Fact]
+        public void a_day_uploaded_to_the_calendar_is_a_holiday_in_the_month_report()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string row = person(prow);
+            string file = prow + "@1405@5@x@1405/07/05@3@" + new string('-', 13);
+            using (HttpClient c = login())
+            {
+                Assert.Equal("{\"d\":\"" + prow + "\"}", LoginTests.post(c, "page_calendar.aspx/upload",
+                    "{\"val\":\"data:application/octet-stream;base64," + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(file)) + "\"}"));
+                string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/07/05-1405/07/05\",\"prow\":\"" + row + "\"}");
+                Assert.Equal("1", field(rep, "cnt_free_rasmi"));
+                Assert.Equal("0", field(rep, "cnt_gheybat"));
+            }
+        }
+
+        // People placed in a section on personnel_add are its members for who is present now and in its sub-report,
+        // also when the engine's number of the person (people row) is not the pages' one (prow).
+        [Fact]
+        public void people_placed_in_a_section_are_its_members_now_and_in_its_sub_report()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            person(prow, prow + 1000000);
+            MSSQL m = db();
+            m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "placed " + prow);
+            string section = m.Select("select code from Section where sec_name=@n", "@n", "placed " + prow).Rows[0][0].ToString();
+            using (HttpClient c = login())
+            {
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":" + section +
+                    ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"1405/01/01\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
+                add(c, prow, "1405/02/05", "08:30", "");
+                Assert.Equal("{\"d\":[\"1\",\"[{\\\"pid\\\":\\\"" + prow + "\\\",\\\"name\\\":\\\"Ali " + prow + "\\\",\\\"status\\\":\\\"in\\\",\\\"last\\\":\\\"08:30\\\"}]\"]}",
+                    LoginTests.post(c, "page_attendance_realtime.aspx/refresh", "{\"code\":\"" + section + "\",\"by_child\":1,\"manual\":true,\"date\":\"1405/02/05\",\"time\":\"10:00\"}"));
+                LoginTests.post(c, "page_attendance_sub_report_group.aspx/run", "{\"year\":1405,\"month\":2,\"section_id\":" + section + "}");
+                Assert.Contains("\\\"date_work\\\":\\\"1405/02/05\\\",\\\"nobat\\\":\\\"day\\\",\\\"track_num\\\":\\\"1\\\"", LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"track_num\"}"));
             }
         }
 

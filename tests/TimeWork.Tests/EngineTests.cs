@@ -42,7 +42,7 @@ namespace TimeWork.Tests
             m.DoCommand("delete from person_shift where prow in (select [row] from people where pid=@p)", "@p", pid);
             m.DoCommand("delete from people where pid=@p", "@p", pid);
             m.DoCommand("delete from shift where id=7");
-            m.DoCommand("delete from TF_FreeDay where date like '1403/07/%'");
+            m.DoCommand("delete from users_zoon where ztag like '1403/07/%'");
             m.DoCommand("insert into shift (id, name, daily_start, daily_time, max_delay_arrival) values (7, N'day', 480, 480, 15)");
             m.DoCommand("insert into people (pid, pcode, fname, lname, sex, org_start_date) values (@p, @p, N'Sara', N'Karimi', 1, '1400/01/01')", "@p", pid);
             string row = m.Select("select [row] from people where pid=@p", "@p", pid).Rows[0][0].ToString();
@@ -95,7 +95,7 @@ namespace TimeWork.Tests
         public void holidays_and_fridays_without_records_are_free_days_not_absence()
         {
             string row = person("e_t2", "1403/07/01 08:00", "1403/07/01 12:00");
-            connect().DoCommand("insert into TF_FreeDay (date, title) values ('1403/07/02', N'holiday')");
+            connect().DoCommand("insert into users_zoon (user_id, ztag, zcolor) values ('7', '1403/07/02', '3')");   // a day of page_calendar
 
             // 1403/07/01 Sunday (incomplete: 4 hours), 07/02 holiday, 07/03-07/05 no records, 07/06 Friday
             report_ r = run(row, "1403/07/01", "1403/07/06");
