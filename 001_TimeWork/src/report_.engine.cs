@@ -247,7 +247,8 @@ namespace TimeWork
         /// One person's period, date_start to date_end: for each day the shift in force, whether
         /// the day is free (official holiday, Friday, no shift or a free shift), the clock records
         /// taken in pairs (in, out), presence, presence inside the shift, late arrival beyond the
-        /// shift's allowance, early exit, absence, overtime (presence outside the shift on a work day); the totals go to PsumMonth, the days to dt_roz.
+        /// shift's allowance, early exit, absence, overtime (presence outside the shift on a work day), the days of a work stoppage
+        /// (cnt_stop_day); the totals go to PsumMonth, the days to dt_roz.
         /// </summary>
         void calc_row()
         {
@@ -258,6 +259,9 @@ namespace TimeWork
             DataRow[] assigned = dt_person_shift.Select("prow = " + fnc.cint(prow), "sdate");
             roz_rows.Clear();
             load_leave();
+            // the work stoppages page_stop_work enters for the pages' person of the same number (one not ended has no edate)
+            DataTable stops = sql.Select("select s.sdate, isnull(s.edate, '') as edate from stop_works s join tbl_person t on t.prow = s.prow " +
+                "where t.person_id = @pid and s.sdate <= @edate and (s.edate is null or s.edate = '' or s.edate >= @sdate)", "@pid", pid, "@edate", date_end, "@sdate", date_start);
 
             for (string d = date_start; fnc.date_le(d, date_end); d = fnc.NextDay(d))
             {
@@ -289,6 +293,8 @@ namespace TimeWork
                 bool free = pday.free_rasmi == 1 || pday.free_jome == 1 || shid == 0 || shift_.free_shift;
                 bool on_leave;
                 int leave_taken = leave_of_day(d, free, out on_leave);
+                bool stopped = stops.Select("sdate <= '" + d + "' and (edate = '' or edate >= '" + d + "')").Length > 0;
+                if (stopped) PsumMonth.cnt_stop_day++;
                 if (free)
                 {
                     PsumMonth.cnt_free_day++;
@@ -306,8 +312,8 @@ namespace TimeWork
                     PsumMonth.cnt_shift++;
                     PsumMonth.cnt_day_work++;
                     PsumMonth.day_time = shift_.shift_lenght_int;
-                    // A day of daily leave without records is no absence.
-                    if (rec.Length == 0 && !on_leave)
+                    // A day of daily leave or of a work stoppage without records is no absence.
+                    if (rec.Length == 0 && !on_leave && !stopped)
                     {
                         pday.gheybat = 1;
                         pday.kasr_gheybat = shift_.shift_lenght_int;

@@ -192,6 +192,21 @@ namespace TimeWork.Tests
             }
         }
 
+        // The days of a work stoppage entered on page_stop_work (not ended) count as stoppage days in the month report, not as absence.
+        [Fact]
+        public void the_days_of_a_work_stoppage_are_stoppage_days_not_absence()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string row = person(prow);
+            using (HttpClient c = login())
+            {
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_stop_work.aspx/save", "{\"prow\":\"" + prow + "\",\"sdate\":\"1405/08/03\",\"edate\":\"\",\"back\":false,\"detail\":\"x\",\"by_reserve\":false}"));
+                string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/08/02-1405/08/04\",\"prow\":\"" + row + "\"}");
+                Assert.Equal("2", field(rep, "cnt_stop_day"));
+                Assert.Equal("1", field(rep, "cnt_gheybat"));   // 08/02, before it
+            }
+        }
+
         [Fact]
         public void month_report_refuses_a_wrong_range_and_no_person()
         {
