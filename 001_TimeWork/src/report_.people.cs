@@ -9,7 +9,7 @@ namespace TimeWork
         /// <summary>
         /// The sub-report of a group of sections (page_attendance_sub_report_group): runs the engine for the people
         /// placed in those sections in the period (hrm_job_person, the pages' prow: the engine's people row of the
-        /// same pid), then gives x.dt_sub_rep one row a person a day
+        /// same pid; a number no pages' person has is taken as the people row, as the leave cardexes run it), then gives x.dt_sub_rep one row a person a day
         /// from dt_roz, under the person's section: name the level ('بخش'), code_melli the person's number, num_code_p
         /// the person (the pages' prow), num_code_b the section, date_work, nobat the shift, track_num 1 on a late day, absent and kasr
         /// the minutes of absence (the shift's minutes on an absent day) and of lateness plus early leaving, absent_day 1
@@ -17,7 +17,7 @@ namespace TimeWork
         /// </summary>
         public static void set_section(report_ x, string sections, string date_min, string date_max, DataTable rowlist, bool hierarchy, bool show_ot_discount, bool sum_ot_in_one_column)
         {
-            DataTable placed = new MSSQL().Select("select p.[row], j.person_id, j.section_id from hrm_job_person j join tbl_person t on t.prow = j.person_id join people p on p.pid = t.person_id" +
+            DataTable placed = new MSSQL().Select("select p.[row], j.person_id, j.section_id from hrm_job_person j left join tbl_person t on t.prow = j.person_id join people p on p.pid = t.person_id or t.prow is null and p.[row] = j.person_id" +
                 " where j.section_id in (" + string.Join(",", (sections ?? "").Split(',').Select(fnc.cint)) + ") and j.start_date <= @max and (j.end_date is null or j.end_date >= @min)",
                 "@max", date_max, "@min", date_min);
             DataTable sub = new DataTable();
