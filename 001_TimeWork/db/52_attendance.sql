@@ -1,7 +1,9 @@
 -- Attendance pages (page_report_attendance_month, page_delete_time, cls_overtime ...): the tables they read
 -- and write besides the engine's (20_attendance.sql).
 -- settings: options.load_options reads name/value pairs; the engine's person query is seeded here
--- (report_.run appends the people row and " order by " + option_main_order: one person a query).
+-- (report_.run appends the people row and " order by " + option_main_order: one person a query). The person's row
+-- as the engine reads it (v_people_employment): the start of work is the first employment employment_add enters
+-- for the pages' person of the same number (year 7 its employments), else the row's own.
 IF OBJECT_ID(N'settings') IS NULL
 CREATE TABLE settings (
     name nvarchar(100) NOT NULL PRIMARY KEY,
@@ -9,7 +11,11 @@ CREATE TABLE settings (
 )
 GO
 IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'option_per_id_all')
-INSERT INTO settings (name, value) VALUES ('option_per_id_all', 'select * from people where [row] = ')
+INSERT INTO settings (name, value) VALUES ('option_per_id_all', 'select * from v_people_employment where [row] = ')
+GO
+CREATE VIEW v_people_employment AS SELECT p.[row], p.pid, p.pcode, p.fname, p.lname, p.name, p.sex, p.org_end_date, p.organ_start_date, p.date_organ_end, p.sanavat_start,
+    COALESCE((SELECT MIN(e.start_date) FROM employment e JOIN tbl_person t ON t.prow = e.station_id WHERE e.year = 7 AND t.person_id = p.pid), p.org_start_date) AS org_start_date
+FROM people p
 GO
 IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'option_main_order')
 INSERT INTO settings (name, value) VALUES ('option_main_order', 'pid')

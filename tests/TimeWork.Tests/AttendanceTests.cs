@@ -207,6 +207,20 @@ namespace TimeWork.Tests
             }
         }
 
+        // An employment entered on employment_add starts the person's work: the month report counts no day before it.
+        [Fact]
+        public void the_month_report_starts_at_the_employment_entered_for_the_person()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string row = person(prow);
+            using (HttpClient c = login())
+            {
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "employment_add.aspx/add", "{\"prow\":\"" + prow + "\",\"employment_id\":1,\"date\":\"1405/08/04\",\"detail\":\"\",\"replaced\":\"\"}"));
+                string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/08/02-1405/08/04\",\"prow\":\"" + row + "\"}");
+                Assert.Equal("1", field(rep, "cnt_gheybat"));   // 08/04 alone
+            }
+        }
+
         [Fact]
         public void month_report_refuses_a_wrong_range_and_no_person()
         {
