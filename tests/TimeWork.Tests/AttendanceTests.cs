@@ -170,15 +170,17 @@ namespace TimeWork.Tests
             }
         }
 
-        // People placed in a section on personnel_add are its members for who is present now and in its sub-report,
-        // also when the engine's number of the person (people row) is not the pages' one (prow).
+        // People placed in a section on personnel_add are its members for who is present now (there with those of the
+        // sections under it) and in its sub-report, also when the engine's number of the person (people row) is not the pages' one (prow).
         [Fact]
         public void people_placed_in_a_section_are_its_members_now_and_in_its_sub_report()
         {
             int prow = 100000 + new Random().Next(800000);
             person(prow, prow + 1000000);
             MSSQL m = db();
-            m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "placed " + prow);
+            m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "parent " + prow);
+            string parent = m.Select("select code from Section where sec_name=@n", "@n", "parent " + prow).Rows[0][0].ToString();
+            m.DoCommand("insert into Section (sec_name, section_id) values (@n, @p)", "@n", "placed " + prow, "@p", int.Parse(parent));
             string section = m.Select("select code from Section where sec_name=@n", "@n", "placed " + prow).Rows[0][0].ToString();
             using (HttpClient c = login())
             {
@@ -186,7 +188,7 @@ namespace TimeWork.Tests
                     ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"1405/01/01\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
                 add(c, prow, "1405/02/05", "08:30", "");
                 Assert.Equal("{\"d\":[\"1\",\"[{\\\"pid\\\":\\\"" + prow + "\\\",\\\"name\\\":\\\"Ali " + prow + "\\\",\\\"status\\\":\\\"in\\\",\\\"last\\\":\\\"08:30\\\"}]\"]}",
-                    LoginTests.post(c, "page_attendance_realtime.aspx/refresh", "{\"code\":\"" + section + "\",\"by_child\":1,\"manual\":true,\"date\":\"1405/02/05\",\"time\":\"10:00\"}"));
+                    LoginTests.post(c, "page_attendance_realtime.aspx/refresh", "{\"code\":\"" + parent + "\",\"by_child\":1,\"manual\":true,\"date\":\"1405/02/05\",\"time\":\"10:00\"}"));
                 LoginTests.post(c, "page_attendance_sub_report_group.aspx/run", "{\"year\":1405,\"month\":2,\"section_id\":" + section + "}");
                 Assert.Contains("\\\"date_work\\\":\\\"1405/02/05\\\",\\\"nobat\\\":\\\"day\\\",\\\"track_num\\\":\\\"1\\\"", LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"track_num\"}"));
             }
