@@ -7,7 +7,7 @@ namespace TimeWork
     public static partial class report2
     {
         /// <summary>
-        /// The people of sections (a comma list of sections of pr_unit_personnel; "" or "0" all people)
+        /// The people employed on date of sections (a comma list of sections of pr_unit_personnel; "" or "0" all people)
         /// with their clock records of date up to time: an odd count is present ("in"), an even one
         /// has left ("out"), none is absent. [0] the number present, [1] the rows as JSON
         /// (pid, name, status, last).
@@ -17,8 +17,9 @@ namespace TimeWork
             List<string> ids = new List<string>();
             foreach (string s in (sections ?? "").Split(','))
                 if (util.validation.is_number(s) && s.Trim() != "0") ids.Add(s.Trim());
-            DataTable people = db.Select("select [row], pid, name from people" +
-                (ids.Count == 0 ? "" : " where pid in (select personnel_id from pr_unit_personnel where pr_unit_id in (" + string.Join(",", ids) + "))") + " order by pid");
+            // a person whose employment (the engine's person row) has not begun or has ended on date is left out, as the moment report does
+            DataTable people = db.Select("select [row], pid, name from v_people_employment where org_start_date <= @d and (org_end_date = '' or org_end_date >= @d)" +
+                (ids.Count == 0 ? "" : " and pid in (select personnel_id from pr_unit_personnel where pr_unit_id in (" + string.Join(",", ids) + "))") + " order by pid", "@d", date);
 
             DataTable records = new report_().records_of_day(date);
             int until = report_.date_to_tv(date, "yyyy/MM/dd") + fnc.time_to_minute(time);

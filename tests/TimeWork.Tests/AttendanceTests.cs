@@ -220,6 +220,10 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "employment_add.aspx/add", "{\"prow\":\"" + prow + "\",\"employment_id\":1,\"date\":\"1405/08/04\",\"detail\":\"\",\"replaced\":\"\"}"));
                 string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/08/02-1405/08/04\",\"prow\":\"" + row + "\"}");
                 Assert.Equal("1", field(rep, "cnt_gheybat"));   // 08/04 alone
+                // nor is the person among who is present before it
+                string at = "{\"code\":\"0\",\"by_child\":0,\"manual\":true,\"time\":\"10:00\",\"date\":\"1405/08/0";
+                Assert.DoesNotContain("\\\"" + prow + "\\\"", LoginTests.post(c, "page_attendance_realtime.aspx/refresh", at + "3\"}"));
+                Assert.Contains("\\\"" + prow + "\\\"", LoginTests.post(c, "page_attendance_realtime.aspx/refresh", at + "4\"}"));
             }
         }
 
