@@ -1,7 +1,9 @@
 -- Attendance pages (page_report_attendance_month, page_delete_time, cls_overtime ...): the tables they read
 -- and write besides the engine's (20_attendance.sql).
 -- settings: options.load_options reads name/value pairs; the engine's person query is seeded here
--- (report_.run appends the people row and " order by " + option_main_order: one person a query).
+-- (report_.run appends the people row and " order by " + option_main_order: one person a query). The person's row
+-- as the engine reads it (v_people_employment): the start of work is the first employment employment_add enters
+-- for the pages' person of the same number (year 7 its employments), else the row's own.
 IF OBJECT_ID(N'settings') IS NULL
 CREATE TABLE settings (
     name nvarchar(100) NOT NULL PRIMARY KEY,
@@ -9,7 +11,11 @@ CREATE TABLE settings (
 )
 GO
 IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'option_per_id_all')
-INSERT INTO settings (name, value) VALUES ('option_per_id_all', 'select * from people where [row] = ')
+INSERT INTO settings (name, value) VALUES ('option_per_id_all', 'select * from v_people_employment where [row] = ')
+GO
+CREATE VIEW v_people_employment AS SELECT p.[row], p.pid, p.pcode, p.fname, p.lname, p.name, p.sex, p.org_end_date, p.organ_start_date, p.date_organ_end, p.sanavat_start,
+    COALESCE((SELECT MIN(e.start_date) FROM employment e JOIN tbl_person t ON t.prow = e.station_id WHERE e.year = 7 AND t.person_id = p.pid), p.org_start_date) AS org_start_date
+FROM people p
 GO
 IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'option_main_order')
 INSERT INTO settings (name, value) VALUES ('option_main_order', 'pid')
@@ -80,13 +86,13 @@ IF COL_LENGTH('users', 'office_type') IS NULL ALTER TABLE users ADD office_type 
 GO
 IF COL_LENGTH('users', 'office') IS NULL ALTER TABLE users ADD office nvarchar(50) NOT NULL DEFAULT '0'
 GO
--- the persons of each section (page_overtime_list's section filter)
-IF OBJECT_ID(N'pr_unit_personnel') IS NULL
-CREATE TABLE pr_unit_personnel (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    pr_unit_id int NOT NULL,
-    personnel_id nvarchar(20) NOT NULL
-)
+-- the persons of each section (page_overtime_list's section filter, who is present now): the current placements
+-- personnel_add writes (hrm_job_person), each person by the number the engine and the pages share (tbl_person.person_id)
+CREATE VIEW pr_unit_personnel AS SELECT j.row_id AS id, j.section_id AS pr_unit_id, t.person_id AS personnel_id
+FROM hrm_job_person j JOIN tbl_person t ON t.prow = j.person_id WHERE j.end_date IS NULL
+GO
+-- the official holidays the engine reads (report_.initial_free_day, yyyy/MM/dd): the days page_calendar keeps, once a day
+CREATE VIEW TF_FreeDay AS SELECT MIN(id) AS id, ztag AS [date], MAX(znote) AS title FROM users_zoon GROUP BY ztag
 GO
 CREATE VIEW view_personnel AS SELECT person_id AS id, prow, name AS full_name FROM tbl_person
 GO
