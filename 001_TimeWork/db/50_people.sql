@@ -616,13 +616,15 @@ CREATE TABLE Staff_Delete (
 )
 GO
 -- page_attendance_sub_report_group: who was in which section when (attendance_view, over hrm_job_person: code_melli
--- the person's number, num_code_p the person, num_code_b and code_section the section, name1 and group_name its
+-- the person's number (the pages' person's, or the engine's row's where the placed number is no pages' person),
+-- num_code_p the person, num_code_b and code_section the section, name1 and group_name its
 -- name and kind), the kinds of sub-report it offers (tbl_attendance_report_setting; activity, empty, is the column
 -- its "kind not in (activity)" compares) and the help texts of the report columns (tbl_exp_help).
 CREATE VIEW attendance_view AS
-SELECT j.row_id, p.pid AS code_melli, j.person_id AS num_code_p, j.section_id AS num_code_b, j.section_id AS code_section,
+SELECT j.row_id, COALESCE(t.person_id, p.pid) AS code_melli, j.person_id AS num_code_p, j.section_id AS num_code_b, j.section_id AS code_section,
     s.sec_name AS name1, s.sec_kind AS group_name, s.code AS group_code, j.start_date AS date_from, COALESCE(j.end_date, '9999/12/29') AS date_to
-FROM hrm_job_person j LEFT JOIN people p ON p.[row] = j.person_id LEFT JOIN Section s ON s.code = j.section_id
+FROM hrm_job_person j LEFT JOIN tbl_person t ON t.prow = j.person_id LEFT JOIN people p ON p.[row] = j.person_id AND t.prow IS NULL
+    LEFT JOIN Section s ON s.code = j.section_id
 GO
 IF OBJECT_ID(N'tbl_attendance_report_setting') IS NULL
 CREATE TABLE tbl_attendance_report_setting (
