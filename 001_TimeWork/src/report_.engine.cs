@@ -450,12 +450,16 @@ namespace TimeWork
             dt_mah.Rows.Add(total);
         }
 
-        /// <summary>Stores the month rows in table report_mah (save_report).</summary>
+        /// <summary>Stores the month rows in table report_mah (save_report), without their messages (description,
+        /// remark, error_text: "Start in organization: 1405/01/02" is text, which save_sql would read as a date).</summary>
         void insert_row_mah()
         {
             if (dt_mah.Rows.Count == 0) return;
-            create_table("report_mah", dt_mah);
-            save_sql("report_mah", dt_mah);
+            DataTable rows = dt_mah.Copy();
+            foreach (string c in new[] { "description", "remark", "error_text" })
+                if (rows.Columns.Contains(c)) rows.Columns.Remove(c);
+            create_table("report_mah", rows);
+            save_sql("report_mah", rows);
         }
 
         /// <summary>Minutes at midnight of date since 2000-01-01; date is solar yyyy/MM/dd, or Gregorian yyyyMMdd.</summary>

@@ -224,6 +224,8 @@ namespace TimeWork.Tests
                 string at = "{\"code\":\"0\",\"by_child\":0,\"manual\":true,\"time\":\"10:00\",\"date\":\"1405/08/0";
                 Assert.DoesNotContain("\\\"" + prow + "\\\"", LoginTests.post(c, "page_attendance_realtime.aspx/refresh", at + "3\"}"));
                 Assert.Contains("\\\"" + prow + "\\\"", LoginTests.post(c, "page_attendance_realtime.aspx/refresh", at + "4\"}"));
+                // the year's cardex stores its month rows too, the start of work's message among them
+                Assert.StartsWith("{\"d\":[\"{\\\"rows\\\"", LoginTests.post(c, "page_personnel_permission.aspx/get_cardex", "{\"prow\":\"" + row + "\",\"year\":1405}"));
             }
         }
 
