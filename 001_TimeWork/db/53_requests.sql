@@ -325,7 +325,7 @@ GO
 -- person's prow), those that employment_add enters (employment: station_id the person, employment_id the kind),
 -- and the kinds of employment with their rules.
 IF OBJECT_ID(N'tbl_employment') IS NULL
-EXEC('CREATE VIEW tbl_employment AS SELECT id, station_id AS request_id, employment_id, start_date AS [date], stop_date AS date_to FROM employment')
+EXEC('CREATE VIEW tbl_employment AS SELECT id, station_id AS request_id, employment_id, start_date AS [date], stop_date AS date_to FROM employment WHERE year = 7')
 GO
 IF OBJECT_ID(N'tbl_employment_kind') IS NULL
 CREATE TABLE tbl_employment_kind (

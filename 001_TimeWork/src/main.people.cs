@@ -21,8 +21,8 @@ namespace TimeWork
             user.access_kind kind = user.access_kind.own;
             if (dt.Rows.Count > 0) System.Enum.TryParse(dt.Rows[0]["tab"].ToString(), out kind);
             HttpContext.Current.Session["_access"] = kind;
-            // the same kind, as the number page_attendance_sub_report_group reads
-            HttpContext.Current.Session["user_access_kind"] = (int)kind;
+            // the user's attendance access (att), else all, as the number page_attendance_sub_report_group reads
+            HttpContext.Current.Session["user_access_kind"] = (int)(dt.Select("tab='att'").Length > 0 ? user.access_kind.att : user.access_kind.all);
             // The clock-record pages (page_time_month, page_add_time, page_edit_time, page_delete_time) send a session
             // without "newer" to login.aspx, which is no page, and page_attendance_month reads the user as "id":
             // the login marks its session with the user.

@@ -11,9 +11,11 @@ namespace TimeWork
             return dt_access == null ? "0" : get_access_section(kind);
         }
 
-        /// <summary>Section code and those under it (Section.section_id the parent, page_section's tree; level 0, all levels).</summary>
+        /// <summary>Section code and those under it (Section.section_id the parent, page_section's tree; level 0, all levels);
+        /// code 0, the whole organisation, stays 0 (everybody).</summary>
         public static string childs_of_level_garanteed(string code, int level)
         {
+            if (fnc.cint(code) == 0) return code;
             System.Data.DataTable sections = new MSSQL().Select("select code, section_id from Section");
             System.Collections.Generic.List<string> all = new System.Collections.Generic.List<string> { code };
             for (int i = 0; i < all.Count; i++)

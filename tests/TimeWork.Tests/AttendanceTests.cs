@@ -111,9 +111,9 @@ namespace TimeWork.Tests
             person(prow);
             // an employment of 8-hour days of which 120 hours may be carried to the next year
             db().DoCommand("insert into tbl_employment_kind (code, EMP_TITLE, save_leave_year, day_time) values (@p, N'full', 7200, '480')", "@p", prow);
-            db().DoCommand("insert into tbl_employment (request_id, employment_id, [date]) values (@p, @p, '1400/01/01')", "@p", prow);
             using (HttpClient c = login())
             {
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "employment_add.aspx/add", "{\"prow\":\"" + prow + "\",\"employment_id\":" + prow + ",\"date\":\"1400/01/01\",\"detail\":\"\",\"replaced\":\"\"}"));
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_permission_daily.aspx/save", "{\"row\":0,\"prow\":\"" + prow +
                     "\",\"data\":\"request_kind\\u00ff1\\u00festart_date\\u00ff1405/02/05\\u00feend_date\\u00ff1405/02/06\\u00fedescription\\u00fftrip\"}"));
                 Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save", "{\"row\":0,\"prow\":\"" + prow +

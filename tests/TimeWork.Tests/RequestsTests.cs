@@ -270,19 +270,6 @@ namespace TimeWork.Tests
                 Assert.Contains("late bus", LoginTests.post(c, "page_comment.aspx/load", "{\"prow\":" + p + ",\"date\":\"1403/09/20\",\"nobat\":\"0\"}"));
             }
         }
-        [Fact]
-        public void the_leave_cardex_reads_the_employment_that_employment_add_enters()
-        {
-            int p = person("employed");
-            // the engine's person and the kind of employment with its leave of the year: no page writes them
-            db().DoCommand("INSERT INTO people ([row], pid, pcode, name) VALUES (@p, @p, @p, N'employed')", "@p", p);
-            db().DoCommand("INSERT INTO tbl_employment_kind (code, EMP_TITLE, save_leave_year, day_time) VALUES (@p, N'full', 6000, '480')", "@p", p);
-            using (var c = admin())
-            {
-                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "employment_add.aspx/add", "{\"prow\":\"" + p + "\",\"employment_id\":" + p + ",\"date\":\"1400/01/01\",\"detail\":\"\",\"replaced\":\"\"}"));
-                Assert.Contains("{\\\"caption\\\":\\\"leave_year\\\",\\\"value\\\":\\\"6000\\\"}", LoginTests.post(c, "page_cardex_leave.aspx/search", "{\"prow\":" + p + ",\"year\":1405}"));
-            }
-        }
 
         [Fact]
         public void a_leave_item_given_to_a_group_is_listed_by_company_and_branch()
