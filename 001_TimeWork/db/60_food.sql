@@ -6,11 +6,11 @@ SELECT m.zperson AS code_melli, f.znam AS food_name, m.zdescription AS meal_id, 
     (SELECT MIN(j.time) FROM jetton_recived j WHERE j.person_id = m.zperson AND j.meal_id = m.zdescription AND j.date = m.zdate) AS meal_recived
 FROM zmeal m LEFT JOIN zfood f ON f.zid = m.zpaseuno WHERE m.zkind = 1 AND m.zcancel = 0
 GO
--- jetton_person_month, reserve_person_month: the cafeteria's people (people) and their orders, a day's order of a
+-- jetton_person_month, reserve_person_month: the cafeteria's people (the pages' people tbl_person.prow, named in people) and their orders, a day's order of a
 -- meal: value -1 a reservation of the reservation pages (zmeal zkind 1 not cancelled; charge its price, which zmeal
 -- keeps negative), value 1 a token the person took (jetton_recived).
 CREATE VIEW cafeines_persons AS
-SELECT p.[row] AS row_id, p.pcode AS code, CONCAT(COALESCE(p.fname, ''), ' ', COALESCE(p.lname, '')) AS name FROM people p
+SELECT t.prow AS row_id, p.pcode AS code, CONCAT(COALESCE(p.fname, ''), ' ', COALESCE(p.lname, '')) AS name FROM tbl_person t JOIN people p ON p.pid = t.person_id
 GO
 CREATE VIEW cafeines_orders AS
 SELECT m.zrow AS row_id, m.zperson AS person_id, m.zdate AS date, m.zdescription AS food_meal_id, -1 AS value, -m.zprice AS charge
@@ -26,7 +26,7 @@ FROM food_reserve_group_detail d WHERE d.guest_code <> 0
 GO
 -- reserve_food, reserve_person: a day's menu items (food_map: the food of a meal on a date id yyyyMMdd, free 1 out of
 -- the programme) are the menu page's food_meal (its food is food_list's code), their reservations (food_schema: a
--- person's count of an item, its date and meal) the reservation pages' zmeal (zkind 1 not cancelled) and the group
+-- person's count of an item, its date and meal; the person the pages' tbl_person.prow) the reservation pages' zmeal (zkind 1 not cancelled) and the group
 -- reservation's rows (ZalleRex/page_food_reserve_group: food_reserve_group_detail not cancelled; a guest's has no prow),
 -- and the meals (food_meals: cen_id, name, start time) tb_food_meal, its distribution start as HH:mm.
 CREATE VIEW food_map AS
@@ -65,7 +65,7 @@ FROM food_reserve_group_detail d LEFT JOIN guest g ON g.id = d.guest_code
 WHERE d.guest_code <> 0 AND d.cancel = 0 GROUP BY d.date, d.insert_user WITH ROLLUP
 GO
 -- page_report_reserve.load_personel: who reserved on a day (_data_report_personel): a person (p_id, mid 0) of food_schema,
--- his number and name (people), his current job (cast), what he reserved that day (reserve_tag) and his credit
+-- his number and name (people, of the pages' person tbl_person.prow), his current job (cast), what he reserved that day (reserve_tag) and his credit
 -- (remain: ztanzimat); a guest (mid) of the group reservation, p_id the person who reserved him, his name and post.
 -- Nothing writes a job category, a substitute, a non-reservation or a change of meal.
 CREATE VIEW _data_report_personel AS
@@ -73,7 +73,7 @@ SELECT CAST(s.prow AS nvarchar(50)) AS p_id, 0 AS mid, s.date AS Date, MAX(p.pco
     CAST(NULL AS nvarchar(100)) AS rade_shoghli, (SELECT MAX(j.job_title) FROM hrm_job_person j WHERE j.person_id = s.prow AND j.end_date IS NULL) AS cast,
     SUM(s.food_count) AS reserve_tag, CAST(NULL AS nvarchar(50)) AS reject_tag, CAST(NULL AS nvarchar(50)) AS not_reserve_tag, CAST(NULL AS nvarchar(50)) AS change_meal_tag,
     (SELECT MAX(z.zcredit) FROM ztanzimat z WHERE z.zrow = s.prow) AS remain
-FROM food_schema s LEFT JOIN people p ON p.[row] = s.prow WHERE s.prow IS NOT NULL GROUP BY s.prow, s.date
+FROM food_schema s LEFT JOIN tbl_person t ON t.prow = s.prow LEFT JOIN people p ON p.pid = t.person_id WHERE s.prow IS NOT NULL GROUP BY s.prow, s.date
 UNION ALL
 SELECT CAST(d.insert_user AS nvarchar(50)), d.guest_code, d.date, NULL, MAX(g.name), NULL, MAX(g.post), SUM(d.reserve_count), NULL, NULL, NULL, NULL
 FROM food_reserve_group_detail d LEFT JOIN guest g ON g.id = d.guest_code WHERE d.guest_code <> 0 AND d.cancel = 0 GROUP BY d.insert_user, d.guest_code, d.date

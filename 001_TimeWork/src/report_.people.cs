@@ -40,6 +40,14 @@ namespace TimeWork
             x.dt_sub_rep = sub;
         }
 
+        /// <summary>The engine's people row of a pages' person number (tbl_person.prow: the people row of the same pid), as
+        /// set_section maps the placed; a number no pages' person has is taken as the people row.</summary>
+        public static int people_row(int prow)
+        {
+            DataTable dt = new MSSQL().Select("select p.[row] from tbl_person t join people p on p.pid = t.person_id where t.prow = @p", "@p", prow);
+            return dt.Rows.Count > 0 ? fnc.cint(dt.Rows[0][0]) : prow;
+        }
+
         /// <summary>The minutes of a "HH:mm" text (or a number), 0 for none.</summary>
         static int minutes(object value)
         {

@@ -129,7 +129,7 @@ namespace TimeWork
         /// <summary>Runs the attendance of the person with the code recording_code again for the days from .. to (yyyyMMdd).</summary>
         public static void Refresh_intime(string recording_code, int from, int to)
         {
-            string prow = wfnc.get_first_value(new MSSQL().Select("select prow from tbl_person where person_id = @c", "@c", recording_code));
+            string prow = wfnc.get_first_value(new MSSQL().Select("select [row] from people where pid = @c", "@c", recording_code));
             report_ r = new report_();
             r.init();
             r.run(prow, from.ToString("0000/00/00"), to.ToString("0000/00/00"), null, true, false, true);

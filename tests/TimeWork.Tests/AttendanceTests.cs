@@ -22,7 +22,6 @@ namespace TimeWork.Tests
             MSSQL m = db();
             int shift = prow % 100000 + 1000;
             m.DoCommand("insert into shift (id, name, daily_start, daily_time) values (@id, N'day', 480, 480)", "@id", shift);
-            // the people row has the pages' number, so the pages that run the engine with their prow (the leave cardexes) find it
             m.DoCommand("insert into people ([row], pid, pcode, fname, lname, name) values (@r, @p, @p, N'Ali', @p, @n)", "@r", people_row == 0 ? prow : people_row, "@p", prow.ToString(), "@n", "Ali " + prow);
             string row = m.Select("select [row] from people where pid=@p", "@p", prow.ToString()).Rows[0][0].ToString();
             m.DoCommand("insert into person_shift (prow, shift_id, sdate) values (@r, @s, '1405/01/01')", "@r", int.Parse(row), "@s", shift);
@@ -134,6 +133,22 @@ namespace TimeWork.Tests
 
                 Assert.Equal("{\"d\":[\"سال صحیح را وارد کنید\"]}", LoginTests.post(c, "page_personnel_permission.aspx/get_cardex", "{\"prow\":\"" + prow + "\",\"year\":0}"));
                 Assert.Contains("0 روز و 2 ساعت", LoginTests.post(c, "ws_main.asmx/inquiry_leave", "{\"prow\":" + prow + "}"));
+            }
+        }
+
+        // A signed-in user's own leave cardex and remaining leave run the engine's people row of the user's person (users.prow, the pages' number).
+        [Fact]
+        public void a_signed_in_users_own_leave_cardex_runs_the_people_row_of_his_person()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            person(prow, prow + 1000000);
+            db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "own" + prow, "@p", prow);
+            LoginTests.ensure_started();
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"own" + prow + ";pw1\"}");
+                Assert.Contains("{\\\"caption\\\":\\\"used\\\",\\\"value\\\":\\\"0\\\"}", LoginTests.post(c, "page_cardex_leave.aspx/search", "{\"prow\":0,\"year\":1405}"));
+                Assert.Contains("مانده مرخصی", LoginTests.post(c, "ws_main.asmx/inquiry_leave", "{\"prow\":" + prow + "}"));
             }
         }
 

@@ -28,6 +28,15 @@ namespace TimeWork.Tests
             return Guid.NewGuid().ToString("N").Substring(0, 8);
         }
 
+        // a person of the pages (tbl_person.prow, answered; the food pages' number) and his people row of the same pid, another number
+        static string pages_person(MSSQL d, string pid, string fname, string lname)
+        {
+            d.DoCommand("insert into people (pid, pcode, fname, lname) values (@m, @m, @f, @l)", "@m", pid, "@f", fname, "@l", lname);
+            int prow = 100000 + new Random().Next(800000);
+            d.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, @m, @n)", "@p", prow, "@m", pid, "@n", fname + " " + lname);
+            return prow.ToString();
+        }
+
         [Fact]
         public void a_material_and_a_food_made_of_it_are_read_back()
         {
@@ -77,8 +86,7 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"title\\\":\\\"stew" + m + "\\\",\\\"remain_count\\\":\\\"5\\\"", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/load_food", "{\"food_location_id\":1,\"date\":\"" + date + "\"}"));
 
                 string meal = d.Select("select code from food_meal where menu = @f", "@f", int.Parse(food)).Rows[0][0].ToString();
-                d.DoCommand("insert into people (pid, pcode, fname, lname) values (@m, @m, N'f', @m)", "@m", m);
-                string person = d.Select("select [row] from people where pid = @m", "@m", m).Rows[0][0].ToString();
+                string person = pages_person(d, m, "f", m);
                 // a new person has no credit: the food is reserved on the allowance below zero that page_options sets
                 string reserve = "{\"prow\":" + person + ",\"code\":" + meal + ",\"index\":1,\"food_name\":\"\"}", allowance = "{\"data\":\"[{\\\"str1\\\":\\\"reserve_mande_manfi\\\",\\\"str2\\\":\\\"{0}\\\"}]\"}";
                 LoginTests.post(c, "page_options.aspx/save", allowance.Replace("{0}", "0"));
@@ -169,7 +177,7 @@ namespace TimeWork.Tests
             var d = db();
             string year = (1300 + new Random().Next(99)).ToString();
             // the reports read the reservations (zmeal, charged their food's price) and the tokens taken (jetton_recived)
-            string person = d.ExecuteScalar("insert into people (pid, pcode, fname, lname) values (N'c', N'c', N'month', N'" + mark() + "')", "row");
+            string person = pages_person(d, "c" + mark(), "month", mark());
             string food = d.ExecuteScalar("insert into food_meal (sdate, meal, price) values (N'" + year + "/01/01', 1, 1500)", "code");
             foreach (string day in new[] { year + "/01/01", year + "/01/03" })
                 d.DoCommand("insert into zmeal (zperson, zkind, zpaseuno, zdate, zdescription) values (@p, 1, @f, @d, N'1')", "@p", int.Parse(person), "@f", int.Parse(food), "@d", day);
@@ -231,8 +239,7 @@ namespace TimeWork.Tests
                     "{\\\"str1\\\":\\\"sdate\\\",\\\"str2\\\":\\\"" + date + "\\\"},{\\\"str1\\\":\\\"meal\\\",\\\"str2\\\":\\\"2\\\"},{\\\"str1\\\":\\\"menu\\\",\\\"str2\\\":\\\"" + food + "\\\"}," +
                     "{\\\"str1\\\":\\\"price\\\",\\\"str2\\\":\\\"0\\\"},{\\\"str1\\\":\\\"for_person\\\",\\\"str2\\\":\\\"9\\\"}]\"}"));
                 string meal = d.Select("select code from food_meal where menu = @f", "@f", int.Parse(food)).Rows[0][0].ToString();
-                d.DoCommand("insert into people (pid, pcode, fname, lname) values (@a, @a, N'a', @m), (@b, @b, N'b', @m)", "@a", "a" + m, "@b", "b" + m, "@m", m);
-                string a = d.Select("select [row] from people where pid = @p", "@p", "a" + m).Rows[0][0].ToString(), b = d.Select("select [row] from people where pid = @p", "@p", "b" + m).Rows[0][0].ToString();
+                string a = pages_person(d, "a" + m, "a", m), b = pages_person(d, "b" + m, "b", m);
                 LoginTests.post(c, "page_guest.aspx/save", "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"guest" + m + "\\\"}]\"}");
                 string guest = d.Select("select id from guest where name = @n", "@n", "guest" + m).Rows[0][0].ToString();
                 Func<string, string, string> row = (who, count) => "{\\\"str1\\\":\\\"" + who + "\\\",\\\"str3\\\":\\\"" + meal + "\\\",\\\"str4\\\":\\\"" + count + "\\\"}";
@@ -512,6 +519,33 @@ namespace TimeWork.Tests
                 LoginTests.post(c, "page_options.aspx/save", option.Replace("{0}", "1"));
                 try { Assert.StartsWith("{\"d\":[\"5,000\",\"1,500\",", LoginTests.post(c, "ZalleRex/page_food_reserve_single.aspx/get_credit", "{\"prow\":" + person + "}")); }
                 finally { LoginTests.post(c, "page_options.aspx/save", option.Replace("{0}", "0")); }
+            }
+        }
+
+        // A signed-in user reserves for himself (his pages' number, users.prow) and the group reservation reserves for the same
+        // person: the day's report of who reserved has him once, named, with both reservations.
+        [Fact]
+        public void a_users_own_reservation_and_the_groups_for_him_are_one_person()
+        {
+            var d = db();
+            string m = mark(), date = fnc.add_days(fnc.date_shamsi(), 2);
+            LoginTests.ensure_started();
+            string p = pages_person(d, "s" + m, "Sara", m);
+            d.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "s" + m, "@p", int.Parse(p));
+            string meal = d.ExecuteScalar("insert into food_meal (location, sdate, meal, menu, for_person, price) values (1, N'" + date + "', 2, " + d.ExecuteScalar("insert into food_meal_menu (name) values (N'rice')", "code") + ", 9, 0)", "code");
+            using (var u = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(u, "main.aspx/login_check", "{\"str\":\"s" + m + ";pw1\"}");
+                Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(u, "ZalleRex/page_food_reserve_single.aspx/save_reserve", "{\"prow\":0,\"code\":" + meal + ",\"index\":1,\"food_name\":\"\"}"));
+            }
+            using (var c = signed_in())
+            {
+                Assert.Contains("ثبت گردید", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", "{\"code\":\"0\",\"food_location_id\":\"1\",\"date\":\"" + date +
+                    "\",\"meal_id\":\"2\",\"detail\":\"\",\"data\":\"[{\\\"str1\\\":\\\"c" + p + "\\\",\\\"str3\\\":\\\"" + meal + "\\\",\\\"str4\\\":\\\"2\\\"}]\"}"));
+                string who = LoginTests.post(c, "page_report_reserve.aspx/load_personel", "{\"prow\":\"" + p + "\",\"by_mihman\":0,\"date\":\"" + date + "\",\"manual_reserve_only\":1}");
+                Assert.Single(Regex.Matches(who, "p_id"));
+                Assert.Contains("\\\"personal_code\\\":\\\"s" + m + "\\\",\\\"name\\\":\\\"Sara " + m + "\\\"", who);
+                Assert.Contains("\\\"reserve_tag\\\":\\\"3\\\"", who);
             }
         }
     }
