@@ -81,7 +81,17 @@ GO
 -- zfood is the menu page's food_meal (a day's food of a meal, its menu item's name, price and count for persons).
 IF COL_LENGTH('food_meal','reserved') IS NULL ALTER TABLE food_meal ADD reserved int NOT NULL DEFAULT 0
 GO
-CREATE VIEW zfood AS SELECT f.code AS zid, CAST(f.menu AS CHAR(50)) AS zcode, m.name AS znam, f.sdate AS zdate, CAST(f.meal AS CHAR(20)) AS zdescription, CAST(NULL AS CHAR(100)) AS zvazeyat, f.material1 AS zp1, f.material2 AS zp2, f.material3 AS zp3, 0 AS zdaily_only, 0 AS zshift_before_time, f.price AS zcredit, f.price AS zprice, f.for_person AS zremain, f.reserved AS zreserved, CAST(NULL AS CHAR(20)) AS zokno_control, f.active AS zactive1, 0 AS zcancel FROM food_meal f LEFT JOIN food_meal_menu m ON m.code = f.menu
+-- What is left of a day's food (zfood's zremain, food_plan's remain_count) is its own column: the count for persons
+-- less the single page's reservations (reserved) and less what the group page takes off remain_count, so both pages
+-- see one remainder and the menu's count for persons (for_person) is not the group page's to change.
+IF COL_LENGTH('food_meal','remain') IS NULL ALTER TABLE food_meal ADD remain int NOT NULL DEFAULT 0
+GO
+CREATE TRIGGER food_meal_remain_new BEFORE INSERT ON food_meal FOR EACH ROW SET NEW.remain = COALESCE(NEW.for_person, 0) - NEW.reserved
+GO
+CREATE TRIGGER food_meal_remain BEFORE UPDATE ON food_meal FOR EACH ROW
+SET NEW.remain = NEW.remain + COALESCE(NEW.for_person, 0) - COALESCE(OLD.for_person, 0) - (NEW.reserved - OLD.reserved)
+GO
+CREATE VIEW zfood AS SELECT f.code AS zid, CAST(f.menu AS CHAR(50)) AS zcode, m.name AS znam, f.sdate AS zdate, CAST(f.meal AS CHAR(20)) AS zdescription, CAST(NULL AS CHAR(100)) AS zvazeyat, f.material1 AS zp1, f.material2 AS zp2, f.material3 AS zp3, 0 AS zdaily_only, 0 AS zshift_before_time, f.price AS zcredit, f.price AS zprice, f.remain AS zremain, f.reserved AS zreserved, CAST(NULL AS CHAR(20)) AS zokno_control, f.active AS zactive1, 0 AS zcancel FROM food_meal f LEFT JOIN food_meal_menu m ON m.code = f.menu
 GO
 IF OBJECT_ID('zmeal') IS NULL
 CREATE TABLE zmeal (
@@ -169,7 +179,7 @@ GO
 CREATE VIEW food_location AS SELECT code AS code_food_location, name AS name_food_location FROM kala_location
 GO
 -- food_plan is the menu page's food_meal too (its complex, day, meal, item's name, the count left and the price).
-CREATE VIEW food_plan AS SELECT f.code, f.location AS food_location_id, f.sdate AS date, f.meal AS meal_id, m.name AS title, f.for_person AS remain_count, CAST(f.price AS CHAR(20)) AS price, CAST(NULL AS CHAR(50)) AS morning_plan, CAST(NULL AS CHAR(50)) AS lunch_plan, CAST(NULL AS CHAR(50)) AS evening_or_dinner_plan, CAST(NULL AS CHAR(50)) AS supper_plan, CAST(NULL AS CHAR(50)) AS before_supper_plan, CAST(NULL AS CHAR(50)) AS germ_foodstuff_plan FROM food_meal f LEFT JOIN food_meal_menu m ON m.code = f.menu
+CREATE VIEW food_plan AS SELECT f.code, f.location AS food_location_id, f.sdate AS date, f.meal AS meal_id, m.name AS title, f.remain AS remain_count, CAST(f.price AS CHAR(20)) AS price, CAST(NULL AS CHAR(50)) AS morning_plan, CAST(NULL AS CHAR(50)) AS lunch_plan, CAST(NULL AS CHAR(50)) AS evening_or_dinner_plan, CAST(NULL AS CHAR(50)) AS supper_plan, CAST(NULL AS CHAR(50)) AS before_supper_plan, CAST(NULL AS CHAR(50)) AS germ_foodstuff_plan FROM food_meal f LEFT JOIN food_meal_menu m ON m.code = f.menu
 GO
 IF OBJECT_ID('food_reserve_group') IS NULL
 CREATE TABLE food_reserve_group (

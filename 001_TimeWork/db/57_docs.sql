@@ -316,6 +316,9 @@ CREATE TABLE tw_data_style (
     ds_code nvarchar(100) NOT NULL
 )
 GO
+-- a view saved in page_view_generate has no style of its own (data_style empty): it loads the default style, no text.
+IF NOT EXISTS (SELECT * FROM tw_data_style WHERE ds_code = N'') INSERT INTO tw_data_style (ds_style, ds_code) VALUES (N'', N'')
+GO
 IF OBJECT_ID(N'lesson_online') IS NULL
 CREATE TABLE lesson_online (
     code nvarchar(50) NOT NULL PRIMARY KEY,

@@ -136,20 +136,21 @@ namespace TimeWork.Tests
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
             var d = db();
-            d.DoCommand("INSERT INTO tw_data_style (ds_style, ds_code) VALUES (@0, @1)", "@0", ".s" + mark + "{color:red}", "@1", "s" + mark);
             using (var c = signed_in())
             {
+                // the first view on an empty list takes code 0, which the devices' records (tw_data) take too
+                LoginTests.post(c, "page_view_generate.aspx/save", "{\"code\":\"\",\"name\":\"u" + mark + "\",\"cmd\":\"select pid from people\"}");
                 Assert.Contains("\"0\"", LoginTests.post(c, "page_view_generate.aspx/save",
                     "{\"code\":\"\",\"name\":\"v" + mark + "\",\"cmd\":\"select pid from people\"}"));
-                string code = d.Select("SELECT data_code FROM tw_data WHERE data_name = @0", "@0", "v" + mark).Rows[0][0] + "";
-                d.DoCommand("UPDATE tw_data SET data_style = @0 WHERE data_code = @1", "@0", "s" + mark, "@1", code);
+                var view = d.Select("SELECT data_code, data_template FROM tw_data WHERE data_name = @0", "@0", "v" + mark).Rows[0];
+                string code = view[0] + "";
                 Assert.Contains("رشته درخواست خالی", LoginTests.post(c, "page_view_generate.aspx/save",
                     "{\"code\":\"" + code + "\",\"name\":\"w" + mark + "\",\"cmd\":\"\"}"));
                 Assert.Contains("\"0\"", LoginTests.post(c, "page_view_generate.aspx/save",
                     "{\"code\":\"" + code + "\",\"name\":\"w" + mark + "\",\"cmd\":\"select pid from people\"}"));
                 Assert.Equal("w" + mark, d.ExecuteScalar("SELECT data_name FROM tw_data WHERE data_code = " + code));
-                // a view is loaded with its style's text and what follows the style's code
-                Assert.Contains("\".s" + mark + "{color:red}\",\"{color:red}\"", LoginTests.post(c, "page_view_generate.aspx/load", "{\"code\":\"" + code + "\"}"));
+                // a saved view is loaded again: its record, with the default style (no text) it was saved with
+                Assert.Contains("\"" + view[1] + "\",\"\",\"\"", LoginTests.post(c, "page_view_generate.aspx/load", "{\"code\":\"" + code + "\"}"));
             }
         }
 

@@ -217,6 +217,30 @@ namespace TimeWork.Tests
             }
         }
         [Fact]
+        public void the_single_and_group_pages_take_a_days_food_from_one_remainder_and_leave_the_menus_count()
+        {
+            var d = db();
+            string date = fnc.add_days(fnc.date_shamsi(), 4);
+            string place = d.ExecuteScalar("insert into food_location (name_food_location) values (N'hall')", "code_food_location");
+            string food = d.ExecuteScalar("insert into food_meal (location, sdate, meal, menu, for_person, price) values (" + place + ", N'" + date + "', 2, " + d.ExecuteScalar("insert into food_meal_menu (name) values (N'soup')", "code") + ", 2, 0)", "code");
+            int one = 100000 + new Random().Next(800000), two = one + 1;
+            foreach (int p in new[] { one, two })
+                d.DoCommand("insert into ztanzimat (zrow) values (@p)", "@p", p);
+            string single = "ZalleRex/page_food_reserve_single.aspx/save_reserve", reserve = "{\"prow\":{0},\"code\":" + food + ",\"index\":1,\"food_name\":\"\"}";
+            using (var c = signed_in())
+            {
+                Assert.StartsWith("{\"d\":[\"\",", LoginTests.post(c, single, reserve.Replace("{0}", one.ToString())));
+                Assert.Contains("\\\"remain_count\\\":\\\"1\\\"", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/load_food", "{\"food_location_id\":" + place + ",\"date\":\"" + date + "\"}"));
+                Assert.Contains("ثبت گردید", LoginTests.post(c, "ZalleRex/page_food_reserve_group.aspx/save", "{\"code\":\"0\",\"food_location_id\":\"" + place + "\",\"date\":\"" + date +
+                    "\",\"meal_id\":\"2\",\"detail\":\"\",\"data\":\"[{\\\"str1\\\":\\\"g7\\\",\\\"str3\\\":\\\"" + food + "\\\",\\\"str4\\\":\\\"1\\\"}]\"}"));
+                // nothing is left for a second person, and the menu keeps its count for persons
+                Assert.Contains("کاربر یافت نشد", LoginTests.post(c, single, reserve.Replace("{0}", two.ToString())));
+                var row = d.Select("select for_person, remain from food_meal where code = @c", "@c", food).Rows[0];
+                Assert.Equal("2 0", row[0] + " " + row[1]);
+            }
+        }
+
+        [Fact]
         public void a_days_reservations_of_people_a_group_and_its_guests_are_counted_in_the_reports_and_listed_by_who_reserved()
         {
             var d = db();
