@@ -842,12 +842,20 @@ GO
 -- (productions_rows), grouped under its request (group_id, group_key the request), dated when it was sent (else the
 -- request's date); area_id its level, cartable_parent the receiver, prow the request's person; status_id 8 waiting,
 -- 9 answered. A request (request_report): mail 1 once it has been sent to a receiver, last_mail_id its last row. The
--- names mail and request are other pages' tables here; a request is deleted through its view (one table).
+-- names mail and request are other pages' tables here; a request is deleted through its view (one table), a mail
+-- through its own (one table: what it shows of its request is read in subqueries); the page sets a request's
+-- last_mail_id to its mail before the one it deletes, so it is the request's column, which a mail sent sets.
+IF COL_LENGTH('tbl_requests','last_mail_id') IS NULL ALTER TABLE tbl_requests ADD last_mail_id int NULL
+GO
+DROP TRIGGER IF EXISTS productions_rows_last
+GO
+CREATE TRIGGER productions_rows_last AFTER INSERT ON productions_rows FOR EACH ROW UPDATE tbl_requests SET last_mail_id = NEW.[row] WHERE request_id = NEW.pcode
+GO
 IF OBJECT_ID(N'request_report_mail') IS NULL
-EXEC('CREATE VIEW request_report_mail AS SELECT pr.[row] AS id, r.request_id AS request_id, r.request_id AS group_id, r.request_id AS group_key, pr.[row] AS code, COALESCE(pr.date_send, r.d_date) AS [date], k.name AS subject, pr.tank AS content, CASE WHEN pr.date_accept IS NULL THEN 8 ELSE 9 END AS status_id, CAST(pr.level_id AS int) AS area_id, CAST(pr.reciver AS int) AS cartable_parent, r.person_id AS prow, pr.comment, pr.accept_by, 0 AS priority_id, 0 AS type_id, CAST(NULL AS int) AS parent_id, CAST(NULL AS int) AS reply_id, CAST(NULL AS nvarchar(50)) AS to_ids FROM productions_rows pr INNER JOIN tbl_requests r ON r.request_id = pr.pcode LEFT JOIN t_lady_request_kind k ON k.code = r.kind_id')
+EXEC('CREATE VIEW request_report_mail AS SELECT pr.[row] AS id, CAST(pr.pcode AS int) AS request_id, CAST(pr.pcode AS int) AS group_id, CAST(pr.pcode AS int) AS group_key, pr.[row] AS code, COALESCE(pr.date_send, (SELECT r.d_date FROM tbl_requests r WHERE r.request_id = pr.pcode)) AS [date], (SELECT k.name FROM tbl_requests r INNER JOIN t_lady_request_kind k ON k.code = r.kind_id WHERE r.request_id = pr.pcode) AS subject, pr.tank AS content, CASE WHEN pr.date_accept IS NULL THEN 8 ELSE 9 END AS status_id, CAST(pr.level_id AS int) AS area_id, CAST(pr.reciver AS int) AS cartable_parent, (SELECT r.person_id FROM tbl_requests r WHERE r.request_id = pr.pcode) AS prow, pr.comment, pr.accept_by, 0 AS priority_id, 0 AS type_id, CAST(NULL AS int) AS parent_id, CAST(NULL AS int) AS reply_id, CAST(NULL AS nvarchar(50)) AS to_ids FROM productions_rows pr WHERE EXISTS (SELECT 1 FROM tbl_requests r WHERE r.request_id = pr.pcode)')
 GO
 IF OBJECT_ID(N'request_report') IS NULL
-EXEC('CREATE VIEW request_report AS SELECT r.request_id AS id, CASE WHEN EXISTS (SELECT 1 FROM productions_rows p WHERE p.pcode = r.request_id) THEN 1 ELSE 0 END AS mail, (SELECT MAX(p.[row]) FROM productions_rows p WHERE p.pcode = r.request_id) AS last_mail_id, (SELECT k.name FROM t_lady_request_kind k WHERE k.code = r.kind_id) AS subject, r.d_date AS [date], r.request_sender_person_id AS creator_id FROM tbl_requests r')
+EXEC('CREATE VIEW request_report AS SELECT r.request_id AS id, CASE WHEN EXISTS (SELECT 1 FROM productions_rows p WHERE p.pcode = r.request_id) THEN 1 ELSE 0 END AS mail, r.last_mail_id, (SELECT k.name FROM t_lady_request_kind k WHERE k.code = r.kind_id) AS subject, r.d_date AS [date], r.request_sender_person_id AS creator_id FROM tbl_requests r')
 GO
 -- report_request's procedure (MariaDB's dialect): the requests with a mail from date_from to range_to_date that meets
 -- condition_mail (on the mail m; @prow and @rprow the persons given) and condition_request_id (on id, the request),

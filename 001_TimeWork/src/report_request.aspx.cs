@@ -409,7 +409,7 @@ order by m.id desc
                             }
                         }
                     }
-                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request.id and id not in (" + ids_for_user + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request_report.id and id not in (" + ids_for_user + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
                     delete = db.DoCommand("delete from request_report_mail where id in (" + ids_for_user + ")", true);
                     result[0] = "حذف شد";
                 }
@@ -430,7 +430,7 @@ order by m.id desc
             {
                 try
                 {
-                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request.id and id not in (" + safe_ids(row) + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request_report.id and id not in (" + safe_ids(row) + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
                     delete = db.DoCommand("delete from request_report_mail where id in (" + safe_ids(row) + ")", true);
                     result[0] = "حذف شد";
                 }
@@ -495,7 +495,7 @@ order by m.id desc
                             ids_for_deletemail += "," + dt.Rows[i]["id"];
                         }
                     }
-                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request.id and id not in (" + ids_for_deletemail + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request_report.id and id not in (" + ids_for_deletemail + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
                     delete = db.DoCommand("delete from request_report_mail where id in (" + ids_for_deletemail + ")", true);
                     DataTable dt_delete_request;                    
                     string ids_for_deleterequest = "0";

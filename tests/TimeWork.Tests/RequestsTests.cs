@@ -555,5 +555,21 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("fine, report it", LoginTests.post(c, "report_request.aspx/search", search));
             }
         }
+
+        [Fact]
+        public void a_waiting_mail_deleted_in_the_request_report_leaves_the_receivers_cartable()
+        {
+            int asker = person("mail asker"), boss = person("mail boss");
+            using (var c = admin())
+                LoginTests.post(c, "user_reciver_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}");
+            int id = request(asker);
+            using (var a = user_of(asker))
+                Assert.Contains("1 گیرنده ارسال شد", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
+            string row = db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows[0][0].ToString();
+            using (var c = admin())
+                Assert.Equal("{\"d\":[\"\",\";" + row + "\",\";" + row + "\",\"\"]}", LoginTests.post(c, "report_request.aspx/delete_reply", "{\"row\":\"" + row + "\"}"));
+            Assert.Equal(0, db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows.Count);
+        }
 }
 }
