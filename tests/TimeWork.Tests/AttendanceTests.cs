@@ -152,6 +152,22 @@ namespace TimeWork.Tests
             }
         }
 
+        // "*" in the month report is the signed-in user's own person, run on the engine's people row of his pages' number.
+        [Fact]
+        public void a_signed_in_users_own_month_report_runs_the_people_row_of_his_person()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            person(prow, prow + 1000000);
+            db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "me" + prow, "@p", prow);
+            using (HttpClient a = login())
+                add(a, prow, "1405/02/01", "08:30", "16:00");
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"me" + prow + ";pw1\"}");
+                Assert.Equal("00:30", field(LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/01\",\"prow\":\"*\"}"), "da"));
+            }
+        }
+
         [Fact]
         public void the_month_report_of_a_selection_of_people_gives_each_their_row_and_the_total()
         {
