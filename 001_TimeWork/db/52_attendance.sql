@@ -100,7 +100,7 @@ CREATE VIEW view_overtime AS SELECT o.id, o.personnel_id, o.date, o.hours, o.fro
     k.title AS overtime_kind_title, '' AS time FROM overtime o LEFT JOIN _overtime_kind k ON k.item_id = o.overtime_kind_id
 GO
 -- delay forgiveness (page_delay_snap, page_delay_snap_list): a late arrival (kind, the minutes stime, the
--- date) forgiven for people row prow until edate; emp_name, who entered it. The procedures are in
+-- date) forgiven for the pages' person prow (tbl_person.prow) until edate; emp_name, who entered it. The procedures are in
 -- MariaDB's dialect, as the stand-in passes procedures.
 IF OBJECT_ID(N'delay_snap') IS NULL
 CREATE TABLE delay_snap (

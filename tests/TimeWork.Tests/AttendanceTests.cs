@@ -168,6 +168,19 @@ namespace TimeWork.Tests
             }
         }
 
+        // a forgiven delay is saved for the pages' number and listed with the person of that number
+        [Fact]
+        public void a_forgiven_delay_of_a_pages_number_is_listed_with_its_person()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            person(prow, prow + 1000000);
+            using (HttpClient c = login())
+            {
+                Assert.Equal("{\"d\":\"1|\"}", LoginTests.post(c, "page_delay_snap.aspx/save", "{\"row\":0,\"prow\":\"" + prow + "\",\"data\":\"s=1;st=00:20;en=1405/05/10;dt=1405/05/01\"}"));
+                Assert.Contains("\\\"pname\\\":\\\"Ali " + prow + "\\\"", LoginTests.post(c, "page_delay_snap_list.aspx/search", "{\"data\":\"from:1405/05/01;to:1405/05/31;add:" + prow + "\"}"));
+            }
+        }
+
         [Fact]
         public void the_month_report_of_a_selection_of_people_gives_each_their_row_and_the_total()
         {
