@@ -1055,10 +1055,10 @@ namespace TimeWork
             get { return pid; }
         }
 
-        /// <summary>The people a user sees for a kind of access: himself for own, else the owner of that access.</summary>
+        /// <summary>The people a user sees for a kind of access: himself for own ("0", no one, for a user with no person), else the owner of that access.</summary>
         public static string getWorkerIds(access_kind kind)
         {
-            return kind == access_kind.own ? prow : get_access_prow(kind);
+            return kind == access_kind.own ? (prow == "" ? "0" : prow) : get_access_prow(kind);
         }
 
         /// <summary>The comma list of sections the user is given for section access (get_access_section), "0" when none.</summary>

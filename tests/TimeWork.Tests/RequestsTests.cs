@@ -61,6 +61,14 @@ namespace TimeWork.Tests
             }
         }
 
+        // a user with no person of his own (admin) asking his own daily leaves gets an empty list
+        [Fact]
+        public void the_own_daily_leave_list_of_a_user_without_a_person_is_empty()
+        {
+            using (var c = admin())
+                Assert.Matches("^\\{\"d\":\\[\"true\",\"\\{.*\"\\[\\]\"\\]\\}$", LoginTests.post(c, "page_permission_daily_list.aspx/search", "{\"data\":\"\"}"));
+        }
+
         [Fact]
         public void daily_leave_checks_its_person_and_dates()
         {
