@@ -100,7 +100,7 @@ CREATE VIEW view_overtime AS SELECT o.id, o.personnel_id, o.date, o.hours, o.fro
     k.title AS overtime_kind_title, '' AS time FROM overtime o LEFT JOIN _overtime_kind k ON k.item_id = o.overtime_kind_id
 GO
 -- delay forgiveness (page_delay_snap, page_delay_snap_list): a late arrival (kind, the minutes stime, the
--- date) forgiven for people row prow until edate; emp_name, who entered it. The procedures are in
+-- date) forgiven for the pages' person prow (tbl_person.prow) until edate; emp_name, who entered it. The procedures are in
 -- MariaDB's dialect, as the stand-in passes procedures.
 IF OBJECT_ID(N'delay_snap') IS NULL
 CREATE TABLE delay_snap (
@@ -334,4 +334,9 @@ GO
 -- no extra day columns and no month sums chosen yet
 IF NOT EXISTS (SELECT 1 FROM tbl_user_report r JOIN users u ON u.name = r.user_name WHERE u.user_id = 1)
 INSERT INTO tbl_user_report (user_name, sub_cols, sum_cols) SELECT name, N'', N'' FROM users WHERE user_id = 1
+GO
+-- a pages' person's number changed (page_change_id) is the engine's person's too: people.pid follows tbl_person.person_id (MariaDB's dialect)
+DROP TRIGGER IF EXISTS tbl_person_pid
+GO
+CREATE TRIGGER tbl_person_pid AFTER UPDATE ON tbl_person FOR EACH ROW UPDATE people SET pid = NEW.person_id WHERE pid = OLD.person_id AND NEW.person_id <> OLD.person_id
 GO
