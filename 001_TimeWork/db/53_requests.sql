@@ -851,21 +851,30 @@ DROP TRIGGER IF EXISTS productions_rows_last
 GO
 CREATE TRIGGER productions_rows_last AFTER INSERT ON productions_rows FOR EACH ROW UPDATE tbl_requests SET last_mail_id = NEW.[row] WHERE request_id = NEW.pcode
 GO
+-- a request deleted (report_request deletes it through its view) takes its mails with it
+DROP TRIGGER IF EXISTS tbl_requests_mails
+GO
+CREATE TRIGGER tbl_requests_mails AFTER DELETE ON tbl_requests FOR EACH ROW DELETE FROM productions_rows WHERE pcode = OLD.request_id
+GO
 IF OBJECT_ID(N'request_report_mail') IS NULL
 EXEC('CREATE VIEW request_report_mail AS SELECT pr.[row] AS id, CAST(pr.pcode AS int) AS request_id, CAST(pr.pcode AS int) AS group_id, CAST(pr.pcode AS int) AS group_key, pr.[row] AS code, COALESCE(pr.date_send, (SELECT r.d_date FROM tbl_requests r WHERE r.request_id = pr.pcode)) AS [date], (SELECT k.name FROM tbl_requests r INNER JOIN t_lady_request_kind k ON k.code = r.kind_id WHERE r.request_id = pr.pcode) AS subject, pr.tank AS content, CASE WHEN pr.date_accept IS NULL THEN 8 ELSE 9 END AS status_id, CAST(pr.level_id AS int) AS area_id, CAST(pr.reciver AS int) AS cartable_parent, (SELECT r.person_id FROM tbl_requests r WHERE r.request_id = pr.pcode) AS prow, pr.comment, pr.accept_by, 0 AS priority_id, 0 AS type_id, CAST(NULL AS int) AS parent_id, CAST(NULL AS int) AS reply_id, CAST(NULL AS nvarchar(50)) AS to_ids FROM productions_rows pr WHERE EXISTS (SELECT 1 FROM tbl_requests r WHERE r.request_id = pr.pcode)')
 GO
-IF OBJECT_ID(N'request_report') IS NULL
-EXEC('CREATE VIEW request_report AS SELECT r.request_id AS id, CASE WHEN EXISTS (SELECT 1 FROM productions_rows p WHERE p.pcode = r.request_id) THEN 1 ELSE 0 END AS mail, r.last_mail_id, (SELECT k.name FROM t_lady_request_kind k WHERE k.code = r.kind_id) AS subject, r.d_date AS [date], r.request_sender_person_id AS creator_id FROM tbl_requests r')
+-- mail is read from last_mail_id, not from productions_rows: a request deleted through the view takes its mails with
+-- it (trigger tbl_requests_mails), which MariaDB refuses to a statement that reads productions_rows.
+DROP VIEW IF EXISTS request_report
+GO
+EXEC('CREATE VIEW request_report AS SELECT r.request_id AS id, CASE WHEN r.last_mail_id IS NULL THEN 0 ELSE 1 END AS mail, r.last_mail_id, (SELECT k.name FROM t_lady_request_kind k WHERE k.code = r.kind_id) AS subject, r.d_date AS [date], r.request_sender_person_id AS creator_id FROM tbl_requests r')
 GO
 -- report_request's procedure (MariaDB's dialect): the requests with a mail from date_from to range_to_date that meets
 -- condition_mail (on the mail m; @prow and @rprow the persons given) and condition_request_id (on id, the request),
--- each as the group of its mails (group_key 0).
+-- each as the group of its mails (group_key 0). id is cast: bare, the view's column keeps its origin when the optimizer
+-- finds no request (a BIGINT column to the stand-in), else not (an int, as the page's other ids): Merge needs one type.
 DROP PROCEDURE IF EXISTS sp_report_request
 GO
 CREATE PROCEDURE sp_report_request(date_from varchar(10), range_to_date varchar(10), condition_mail text, prow varchar(20), rprow varchar(20), condition_request_id text, `user` varchar(50)) READS SQL DATA
 BEGIN
     SET @prow = prow, @rprow = rprow;
-    SET @report_sql = CONCAT('SELECT DISTINCT m.request_id AS id, 0 AS group_key FROM request_report_mail m WHERE m.date >= ? AND m.date <= ? AND ', condition_mail, IF(COALESCE(condition_request_id, '') = '', '', CONCAT(' AND m.request_id IN (SELECT id FROM request_report WHERE ', condition_request_id, ')')));
+    SET @report_sql = CONCAT('SELECT DISTINCT CAST(m.request_id AS INTEGER) AS id, 0 AS group_key FROM request_report_mail m WHERE m.date >= ? AND m.date <= ? AND ', condition_mail, IF(COALESCE(condition_request_id, '') = '', '', CONCAT(' AND m.request_id IN (SELECT id FROM request_report WHERE ', condition_request_id, ')')));
     SET @report_from = date_from, @report_to = range_to_date;
     PREPARE report_statement FROM @report_sql;
     EXECUTE report_statement USING @report_from, @report_to;

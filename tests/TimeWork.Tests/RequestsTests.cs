@@ -565,6 +565,43 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void the_request_report_searched_by_a_request_number_lists_its_mail_and_none_for_a_request_without_mails()
+        {
+            int asker = person("numbered asker"), boss = person("numbered boss");
+            using (var c = admin())
+                LoginTests.post(c, "user_reciver_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}");
+            int id = request(asker), unsent = request(asker);
+            using (var a = user_of(asker))
+                Assert.Contains("1 گیرنده ارسال شد", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
+            string search = "{\"prow\":\"\",\"rprow\":\"\",\"request_id\":\"@\",\"sdate\":\"1403/05/01\",\"edate\":\"1403/05/31\",\"mail_status_id\":\"9\"}";
+            using (var c = admin())
+            {
+                Assert.Contains("\\\"request_id\\\":\\\"" + id + "\\\"", LoginTests.post(c, "report_request.aspx/search", search.Replace("@", id.ToString())));
+                // a request without mails, none numbered 0 and no such request: an empty list
+                foreach (string none in new[] { unsent.ToString(), "0", "2147483647" })
+                    Assert.Contains("\\\"rows\\\":[{\\\"id\\\":\\\"\\\"", LoginTests.post(c, "report_request.aspx/search", search.Replace("@", none)));
+            }
+        }
+
+        [Fact]
+        public void a_waiting_request_deleted_in_the_request_report_takes_its_mails_with_it()
+        {
+            int asker = person("deleted asker"), boss = person("deleted boss");
+            using (var c = admin())
+                LoginTests.post(c, "user_reciver_new.aspx/save",
+                    "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}");
+            int id = request(asker);
+            using (var a = user_of(asker))
+                Assert.Contains("1 گیرنده ارسال شد", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
+            string row = db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows[0][0].ToString();
+            using (var c = admin())
+                Assert.Contains("حذف شد", LoginTests.post(c, "report_request.aspx/delete_mail", "{\"row\":\"" + row + "\"}"));
+            Assert.Equal(0, db().Select("SELECT request_id FROM tbl_requests WHERE request_id = @r", "@r", id).Rows.Count);
+            Assert.Equal(0, db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows.Count);
+        }
+
+        [Fact]
         public void a_waiting_mail_deleted_in_the_request_report_leaves_the_receivers_cartable()
         {
             int asker = person("mail asker"), boss = person("mail boss");
