@@ -564,16 +564,29 @@ namespace TimeWork.Tests
             }
         }
 
-        [Fact]
-        public void the_request_report_searched_by_a_request_number_lists_its_mail_and_none_for_a_request_without_mails()
+        // a request of a new person sent to his receiver (a new person) at level 1, and the row of its mail
+        static int sent_request(string name, out int asker)
         {
-            int asker = person("numbered asker"), boss = person("numbered boss");
+            asker = person(name + " asker");
+            int boss = person(name + " boss");
             using (var c = admin())
                 LoginTests.post(c, "user_reciver_new.aspx/save",
                     "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}");
-            int id = request(asker), unsent = request(asker);
+            int id = request(asker);
             using (var a = user_of(asker))
                 Assert.Contains("1 گیرنده ارسال شد", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
+            return id;
+        }
+
+        static string mail_of(int id)
+        {
+            return db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows[0][0].ToString();
+        }
+
+        [Fact]
+        public void the_request_report_searched_by_a_request_number_lists_its_mail_and_none_for_a_request_without_mails()
+        {
+            int asker, id = sent_request("numbered", out asker), unsent = request(asker);
             string search = "{\"prow\":\"\",\"rprow\":\"\",\"request_id\":\"@\",\"sdate\":\"1403/05/01\",\"edate\":\"1403/05/31\",\"mail_status_id\":\"9\"}";
             using (var c = admin())
             {
@@ -587,14 +600,8 @@ namespace TimeWork.Tests
         [Fact]
         public void a_waiting_request_deleted_in_the_request_report_takes_its_mails_with_it()
         {
-            int asker = person("deleted asker"), boss = person("deleted boss");
-            using (var c = admin())
-                LoginTests.post(c, "user_reciver_new.aspx/save",
-                    "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}");
-            int id = request(asker);
-            using (var a = user_of(asker))
-                Assert.Contains("1 گیرنده ارسال شد", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
-            string row = db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows[0][0].ToString();
+            int asker, id = sent_request("deleted", out asker);
+            string row = mail_of(id);
             using (var c = admin())
                 Assert.Contains("حذف شد", LoginTests.post(c, "report_request.aspx/delete_mail", "{\"row\":\"" + row + "\"}"));
             Assert.Equal(0, db().Select("SELECT request_id FROM tbl_requests WHERE request_id = @r", "@r", id).Rows.Count);
@@ -604,14 +611,8 @@ namespace TimeWork.Tests
         [Fact]
         public void a_waiting_mail_deleted_in_the_request_report_leaves_the_receivers_cartable()
         {
-            int asker = person("mail asker"), boss = person("mail boss");
-            using (var c = admin())
-                LoginTests.post(c, "user_reciver_new.aspx/save",
-                    "{\"row\":0,\"prow\":" + asker + ",\"prow_reciver\":" + boss + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":1}");
-            int id = request(asker);
-            using (var a = user_of(asker))
-                Assert.Contains("1 گیرنده ارسال شد", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
-            string row = db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows[0][0].ToString();
+            int asker, id = sent_request("mail", out asker);
+            string row = mail_of(id);
             using (var c = admin())
                 Assert.Equal("{\"d\":[\"\",\";" + row + "\",\";" + row + "\",\"\"]}", LoginTests.post(c, "report_request.aspx/delete_reply", "{\"row\":\"" + row + "\"}"));
             Assert.Equal(0, db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows.Count);
