@@ -84,17 +84,20 @@ namespace TimeWork.Tests
         [Fact]
         public void resetting_a_group_clears_only_that_persons_days_in_the_range()
         {
-            int prow = 100000 + new Random().Next(800000);
+            // the picker gives the pages' number prow; the review keys the person's days by his engine row
+            int prow = 100000 + new Random().Next(800000), row = prow + 1000000;
             var d = db();
+            d.DoCommand("insert into people ([row], pid, pcode, name) values (@r, @p, @p, @p)", "@r", row, "@p", prow.ToString());
+            d.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, @p, @p)", "@p", prow);
             using (var c = login())
             {
                 // the days' shifts as the daily review sets them
                 foreach (string day in new[] { "14020101", "14020120", "14020201" })
-                    LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift", "{\"prow\":" + prow + ",\"date\":\"" + day + "\",\"new_shid\":1,\"old_shid\":0}");
+                    LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift", "{\"prow\":" + row + ",\"date\":\"" + day + "\",\"new_shid\":1,\"old_shid\":0}");
                 LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift", "{\"prow\":" + (prow + 1) + ",\"date\":\"14020105\",\"new_shid\":1,\"old_shid\":0}");
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_reset_shift_group.aspx/save",
                     "{\"prow\":\"" + prow + "\",\"data\":\"nodec1_1402/01/01,nodec2_1402/01/31\"}"));
-                Assert.Equal("1", d.Select("select count(*) from person_shift where prow = @p", "@p", prow).Rows[0][0].ToString());
+                Assert.Equal("1", d.Select("select count(*) from person_shift where prow = @p", "@p", row).Rows[0][0].ToString());
                 Assert.Equal("1", d.Select("select count(*) from person_shift where prow = @p", "@p", prow + 1).Rows[0][0].ToString());
 
                 Assert.Equal("{\"d\":\"تاریخ شروع بعد از تاریخ پایان است\"}", LoginTests.post(c, "page_reset_shift_group.aspx/save",
