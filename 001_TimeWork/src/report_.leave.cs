@@ -41,7 +41,7 @@ namespace TimeWork
         }
 
         /// <summary>Which month column a permission kind counts in, by the kind's name.</summary>
-        static string leave_class(string kind_name)
+        internal static string leave_class(string kind_name)
         {
             if (kind_name.Contains("ماموریت")) return "mamuriat";
             if (kind_name.Contains("استعلاجی")) return "estelaji";

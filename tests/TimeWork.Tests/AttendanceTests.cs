@@ -369,6 +369,27 @@ namespace TimeWork.Tests
             }
         }
 
+        // Who is present now gives a person without records on a daily leave (page_permission_daily, for his pages' number
+        // while the engine's row differs) or on a calendar holiday the moment report's status of it, not absence.
+        [Fact]
+        public void who_is_present_gives_a_daily_leave_or_a_holiday_its_status_not_absence()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            person(prow, prow + 1000000);
+            string file = prow + "@1405@5@x@1405/09/12@3@" + new string('-', 13);
+            using (HttpClient c = login())
+            {
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_permission_daily.aspx/save", "{\"row\":0,\"prow\":\"" + prow +
+                    "\",\"data\":\"request_kind\\u00ff1\\u00festart_date\\u00ff1405/09/10\\u00feend_date\\u00ff1405/09/10\\u00fedescription\\u00ffx\"}"));
+                Assert.Equal("{\"d\":\"" + prow + "\"}", LoginTests.post(c, "page_calendar.aspx/upload",
+                    "{\"val\":\"data:application/octet-stream;base64," + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(file)) + "\"}"));
+                string at = "{\"code\":\"0\",\"by_child\":0,\"manual\":true,\"time\":\"10:00\",\"date\":\"1405/09/1", who = "\\\"" + prow + "\\\",\\\"name\\\":\\\"Ali " + prow + "\\\",\\\"status\\\":\\\"";
+                Assert.Contains(who + "morkhasi_roozane\\\"", LoginTests.post(c, "page_attendance_realtime.aspx/refresh", at + "0\"}"));
+                Assert.Contains(who + "absent\\\"", LoginTests.post(c, "page_attendance_realtime.aspx/refresh", at + "1\"}"));
+                Assert.Contains(who + "تعطیل\\\"", LoginTests.post(c, "page_attendance_realtime.aspx/refresh", at + "2\"}"));
+            }
+        }
+
         [Fact]
         public void a_group_entry_leaves_days_with_an_unpaired_record_among_the_unknown()
         {
