@@ -28,7 +28,7 @@ namespace TimeWork
 
         public void Send(List<long> chatIds, string message)
         {
-            EnqueueMessages(chatIds, message);
+            EnqueueMessages(new List<long>(chatIds), message); // the callback removes from the caller's list
         }
     }
 }

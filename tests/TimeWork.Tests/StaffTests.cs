@@ -321,6 +321,12 @@ namespace TimeWork.Tests
                 Assert.Contains("p" + mark + "@example.com", g.GetStringAsync(gateway).Result);
                 db().DoCommand("UPDATE tbl_person SET gapchatid = @p WHERE prow = @p", "@p", prow);
                 Assert.Equal("{\"d\":[\"1 پیام ارسال شد\",\"#" + prow + "#\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"gap\",\"message\":\"b" + mark + "\",\"prow\":\"" + prow + "\"}"));
+                // to two people, both get it (the page's callback removes each from its list while the bot sends)
+                db().DoCommand("INSERT INTO tbl_person (prow, person_id, name, gapchatid) VALUES (@q, @q, N'q', @q)", "@q", prow + 1);
+                LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"gap\",\"message\":\"two" + mark + "\",\"prow\":\"[{\\\"prow\\\":\\\"" + prow + "\\\"},{\\\"prow\\\":\\\"" + (prow + 1) + "\\\"}]\"}");
+                for (int i = 0; i < 150 && !g.GetStringAsync(gateway).Result.Contains("\"to\": \"" + (prow + 1) + "\""); i++) System.Threading.Thread.Sleep(100);
+                Assert.Contains("\"to\": \"" + prow + "\", \"text\": \"two" + mark, g.GetStringAsync(gateway).Result);
+                Assert.Contains("\"to\": \"" + (prow + 1) + "\", \"text\": \"two" + mark, g.GetStringAsync(gateway).Result);
                 Assert.Equal("{\"d\":[\"شماره گیرنده یا فرد گیرنده را وارد کنید\",\"\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"\",\"message\":\"x\",\"prow\":\"\"}"));
                 Assert.Equal("{\"d\":[\"گیرنده را وارد کنید\",\"سرویس ربات انتخاب شده پشتیبانی نمی شود\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"other\",\"message\":\"x\",\"prow\":\"" + prow + "\"}"));
             }
