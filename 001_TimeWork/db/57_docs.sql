@@ -545,7 +545,8 @@ GO
 -- without its schema): the subject as title, the labels of its tags, its topic (documents_title_cat) as its
 -- category and topics, its files, the day it was filed (tags, files: the '$' lists of ids it keeps, which both
 -- file_upload and file_upload_update write); is_active is the document's own (delete_doc clears
--- it). Every filed document is of main type 1 (the program's choice: set_document asks for no type).
+-- it, and the lists no longer show it). Every filed document is of main type 1 (the program's choice:
+-- set_document asks for no type).
 -- set_document_tags and set_document_topics refuse to delete a tag or topic that a document (id_doc) has.
 IF COL_LENGTH('document', 'is_active') IS NULL ALTER TABLE document ADD is_active int NOT NULL DEFAULT 1
 GO
@@ -556,7 +557,7 @@ SELECT d.id, CAST(d.topic_id AS int) AS file_cat_id, d.subject AS title,
     (SELECT c.label FROM documents_title_cat c WHERE c.id = d.topic_id) AS topics,
     (SELECT group_concat(concat(f.d_id, '.', f.d_ext) SEPARATOR ', ') FROM content_data f WHERE concat('$', d.content_id, '$') LIKE concat('%$', f.id, '$%')) AS files,
     '1' AS main_type, d.description AS discription, d.rdate AS ins_date, d.is_active
-FROM document d WHERE d.isdel = '0'
+FROM document d WHERE d.isdel = '0' AND d.is_active = 1
 GO
 IF OBJECT_ID(N'gagrm_file_upload_content') IS NULL
 CREATE VIEW gagrm_file_upload_content AS SELECT * FROM general_gagrm_file_upload_content

@@ -99,6 +99,7 @@ namespace TimeWork.Tests
 
                 LoginTests.post(c, "page/search_document.aspx/delete_doc", "{\"doc_id\":\"" + id + "\"}");
                 Assert.Equal("0", d.ExecuteScalar("SELECT is_active FROM document WHERE id = " + id));
+                Assert.DoesNotContain("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_all_file", "{}"));
 
                 // a document example is a sub-category of category 1; a second of the same name is refused
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page/set_document_example.aspx/insertdata", "{\"new_item\":\"ex" + mark + "\",\"message\":\"m\"}"));
