@@ -291,6 +291,10 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"name\\\":\\\"s" + mark + "\\\"", LoginTests.post(c, "93-code.aspx/load", "{\"code\":" + code + "}"));
                 Assert.Equal("{\"d\":[\"عنوان وارد شده تکراری میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data));
                 Assert.Equal("{\"d\":[\"ورود عنوان الزامی میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", data.Replace("s" + mark, " ")));
+                // a section under it, and again: the repeat is refused under that parent (its parent is read from conf)
+                string sub = data.Replace("s" + mark, "t" + mark).Replace("cparent\\\",\\\"str2\\\":\\\"", "cparent\\\",\\\"str2\\\":\\\"" + code);
+                Assert.StartsWith("{\"d\":[\"0\"", LoginTests.post(c, "93-code.aspx/save", sub));
+                Assert.Equal("{\"d\":[\"عنوان وارد شده تکراری میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", sub));
             }
         }
 
