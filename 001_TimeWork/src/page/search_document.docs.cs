@@ -71,10 +71,12 @@ namespace TimeWork.page
             return fnc.rows_json(dt);
         }
 
-        /// <summary>The SMS account: "api key;sender number" (setting sms_account).</summary>
+        /// <summary>The SMS account: "api key;sender number", the SMS job's settings (mySms_tbl's apiKey and smsNumber).</summary>
         static string sms_account()
         {
-            return options.get_setting("sms_account");
+            var s = new Dictionary<string, string> { { "apiKey", "" }, { "smsNumber", "" } };
+            DbMain.LoadSettings(s);
+            return s["apiKey"] + ";" + s["smsNumber"];
         }
 
         static bool send_sms(string account, string mobiles, string message, out string result, out string error)
