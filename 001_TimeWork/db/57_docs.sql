@@ -432,15 +432,16 @@ CREATE TABLE tbl_salary_external_job_title_without_basecode (
     active int NOT NULL DEFAULT 0
 )
 GO
--- 93-code (page_section_new): sections (a tree: parent, and path, the comma list of the sections above),
--- their settings as ~name=value# pairs, the natures a section may have, and the users' section access.
+-- 93-code (page_section_new): sections (a tree: parent, and path, the comma list of the sections above,
+-- read from the ~cparent= and ~cpath= that 93-code writes in conf), their settings as ~name=value# pairs,
+-- the natures a section may have, and the users' section access.
 IF OBJECT_ID(N'tbl_section') IS NULL
 CREATE TABLE tbl_section (
     cod int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(200) NULL,
-    parent int NOT NULL DEFAULT 0,
-    path nvarchar(4000) NULL,
-    conf nvarchar(4000) NULL
+    conf nvarchar(4000) NULL,
+    parent int GENERATED ALWAYS AS (CASE WHEN conf LIKE '%~cparent=%' THEN COALESCE(CAST(NULLIF(SUBSTRING_INDEX(SUBSTRING_INDEX(conf, '~cparent=', -1), '#', 1), '') AS int), 0) ELSE 0 END) VIRTUAL,
+    path nvarchar(4000) GENERATED ALWAYS AS (CASE WHEN conf LIKE '%~cpath=%' THEN SUBSTRING_INDEX(SUBSTRING_INDEX(conf, '~cpath=', -1), '#', 1) END) VIRTUAL
 )
 GO
 IF OBJECT_ID(N'tbl_section_nature') IS NULL
@@ -545,7 +546,8 @@ GO
 -- without its schema): the subject as title, the labels of its tags, its topic (documents_title_cat) as its
 -- category and topics, its files, the day it was filed (tags, files: the '$' lists of ids it keeps, which both
 -- file_upload and file_upload_update write); is_active is the document's own (delete_doc clears
--- it). Every filed document is of main type 1 (the program's choice: set_document asks for no type).
+-- it, and the lists no longer show it). Every filed document is of main type 1 (the program's choice:
+-- set_document asks for no type).
 -- set_document_tags and set_document_topics refuse to delete a tag or topic that a document (id_doc) has.
 IF COL_LENGTH('document', 'is_active') IS NULL ALTER TABLE document ADD is_active int NOT NULL DEFAULT 1
 GO
@@ -556,7 +558,7 @@ SELECT d.id, CAST(d.topic_id AS int) AS file_cat_id, d.subject AS title,
     (SELECT c.label FROM documents_title_cat c WHERE c.id = d.topic_id) AS topics,
     (SELECT group_concat(concat(f.d_id, '.', f.d_ext) SEPARATOR ', ') FROM content_data f WHERE concat('$', d.content_id, '$') LIKE concat('%$', f.id, '$%')) AS files,
     '1' AS main_type, d.description AS discription, d.rdate AS ins_date, d.is_active
-FROM document d WHERE d.isdel = '0'
+FROM document d WHERE d.isdel = '0' AND d.is_active = 1
 GO
 IF OBJECT_ID(N'gagrm_file_upload_content') IS NULL
 CREATE VIEW gagrm_file_upload_content AS SELECT * FROM general_gagrm_file_upload_content
