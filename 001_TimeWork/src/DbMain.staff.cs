@@ -34,7 +34,8 @@ namespace TimeWork
             return messageIds.Count > 0;
         }
 
-        /// <summary>One SMS row a message sent by another way (kind: a bot's key, email, alarm) to destinations[i].</summary>
+        /// <summary>One SMS row a message sent by another way (kind: a bot's key, email, alarm) to destinations[i]; no delivery
+        /// report comes for these, so it is logged as a finished send (ResponseValue Deliveried).</summary>
         public static bool CreateMessageLog(List<int> prows, List<string> destinations, string message, int userId, string kind, string sender)
         {
             MSSQL sql = new MSSQL();
@@ -42,7 +43,7 @@ namespace TimeWork
             for (int i = 0; i < destinations.Count; i++)
                 sql.ExceuteQuery("insert into SMS (Type, Status, Content, Receiver, LogDate, LogMessage, ResponseValue, LogerUsername, Username, Prow, SenderName) " +
                     "values (@1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11)",
-                    kind, ConstantConfigs.smsStatusSent, message, destinations[i], now(), "", (int)MessageStatus.Telecommunications,
+                    kind, ConstantConfigs.smsStatusSent, message, destinations[i], now(), "", (int)MessageStatus.Deliveried,
                     name, name, i < prows.Count && prows[i] > 0 ? (object)prows[i] : null, sender);
             return destinations.Count > 0;
         }

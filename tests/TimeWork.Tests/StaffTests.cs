@@ -321,6 +321,10 @@ namespace TimeWork.Tests
                 Assert.Contains("p" + mark + "@example.com", g.GetStringAsync(gateway).Result);
                 db().DoCommand("UPDATE tbl_person SET gapchatid = @p WHERE prow = @p", "@p", prow);
                 Assert.Equal("{\"d\":[\"1 پیام ارسال شد\",\"#" + prow + "#\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"gap\",\"message\":\"b" + mark + "\",\"prow\":\"" + prow + "\"}"));
+                // neither has a delivery report: the summary counts them sent, not being sent for ever
+                string summary = LoginTests.post(c, "smsLog.aspx/GetSummaryReport", "{\"type\":\"all\",\"startDate\":\"1300/01/01\",\"endDate\":\"1500/01/01\",\"userData\":\"u" + mark + "\"}");
+                Assert.Contains("گزارش حاصل از 4 پیامک", summary);
+                Assert.DoesNotContain("درحال ارسال", summary);
                 // to two people, both get it (the page's callback removes each from its list while the bot sends)
                 db().DoCommand("INSERT INTO tbl_person (prow, person_id, name, gapchatid) VALUES (@q, @q, N'q', @q)", "@q", prow + 1);
                 LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"gap\",\"message\":\"two" + mark + "\",\"prow\":\"[{\\\"prow\\\":\\\"" + prow + "\\\"},{\\\"prow\\\":\\\"" + (prow + 1) + "\\\"}]\"}");
