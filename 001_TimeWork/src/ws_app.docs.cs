@@ -13,15 +13,12 @@ namespace TimeWork
         /// <summary>
         /// Checks a user (users.user_name) and password: {"ok", the user's name after a one-letter mark of how
         /// he signed in (the first letter of kind; the program chose this mark, which ws_app drops), his prow};
-        /// {"no", "", ""} when they don't match. As at the program's login, a password reset by page_user_access is
-        /// kept as its convert_to_md5 (of the user's index and the password).
+        /// {"no", "", ""} when they don't match. The pair is checked as the program's login checks it
+        /// (dll_lib.User_Login.matching).
         /// </summary>
         public static string[] login(string user_name, string password, string kind)
         {
-            DataTable dt = new MSSQL().Select("select user_id from users where user_name=@name and deleted=0", "@name", user_name ?? "");
-            string hash = dt.Rows.Count == 0 ? "" : page_user_access.convert_to_md5(fnc.cstr(dt.Rows[0][0]), password ?? "");
-            dt = new MSSQL().Select("select name, prow from users where user_name=@name and (password=@password or password=@hash) and deleted=0 and suspended<>'1'",
-                "@name", user_name ?? "", "@password", password ?? "", "@hash", hash);
+            DataTable dt = dll_lib.User_Login.matching(user_name ?? "", password ?? "");
             if (dt.Rows.Count == 0) return new[] { "no", "", "" };
             return new[] { "ok", (string.IsNullOrEmpty(kind) ? "_" : kind.Substring(0, 1)) + fnc.cstr(dt.Rows[0]["name"]), fnc.cstr(dt.Rows[0]["prow"]) };
         }
