@@ -235,9 +235,10 @@ namespace TimeWork.SqlServer
             // (p_name or name), in its order; one it declares and the call leaves out is NULL (T-SQL's "= NULL" default).
             var named = Tsql.split(toks.Skip(2).ToList()).Where(x => x.Count > 0).ToList();
             var declared = named.Count == args.Count && named.All(a => a.Count == 1 && a[0].kind == 'v' && prms.ContainsKey(a[0].text)) ? proc_params(object_name(t[0].text)) : new List<string>();
-            int at(string d) => named.FindIndex(a => a[0].text.TrimStart('@').Equals(Regex.Replace(d, "^p_", ""), StringComparison.OrdinalIgnoreCase));
-            if (declared.Count > 0 && named.All(a => declared.Any(d => at(d) == named.IndexOf(a))))
-                args = declared.Select(d => at(d) is var i && i >= 0 ? args[i] : L(W("NULL"))).ToList();
+            // where each declared parameter stands among the call's (-1: left out); mapped only when every one the call names is declared
+            var at = declared.Select(d => named.FindIndex(a => a[0].text.TrimStart('@').Equals(Regex.Replace(d, "^p_", ""), StringComparison.OrdinalIgnoreCase))).ToList();
+            if (declared.Count > 0 && Enumerable.Range(0, named.Count).All(at.Contains))
+                args = at.Select(i => i >= 0 ? args[i] : L(W("NULL"))).ToList();
             var call = L(W("CALL"), t[0], Tok.G(Tsql.join(args)));
             return new Step { sql = Tsql.emit(call) };
         }
