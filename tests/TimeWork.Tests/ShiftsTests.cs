@@ -39,7 +39,7 @@ namespace TimeWork.Tests
                 string save = "{\"code\":" + code + ",\"wgid\":7,\"data\":" + rows("in1a", "08:00", "out1a", "16:00") +
                     ",\"data1\":" + rows("in1b", "normal") + ",\"data2\":" + rows("out1b", "normal") + "}";
                 Assert.Equal("{\"d\":[\"success\",\"\",\"\",\"\"]}", LoginTests.post(c, "page_shift.aspx/save", save));
-                Assert.Contains("\"" + code + "\",\"7-" + code + "\"", LoginTests.post(c, "page_shift.aspx/load_shift", "{\"code\":" + code + "}"));
+                Assert.Equal("{\"d\":[\"08:00\",\"16:00\",\"normal\",\"normal\"]}", LoginTests.post(c, "page_shift.aspx/load_shift", "{\"code\":" + code + "}"));
                 Assert.Equal("08:00", db().Select("select in1a from shift_data where shift = @c", "@c", code).Rows[0][0]);
 
                 // a new shift (code -1) of a work group that has no shift number yet
