@@ -158,9 +158,10 @@ CREATE TABLE tblAttSchedulePerson (
     code nvarchar(50) NULL
 )
 GO
--- page_add_time_group: the persons by file number (Parvandeh, the pages' prow) and name, and their clock
--- records by day, both over the pages' own tables
-CREATE VIEW employee_list AS SELECT prow AS Parvandeh, name AS ename, tag_prow FROM tbl_person
+-- page_add_time_group: the persons by file number (Parvandeh, the pages' prow) with the key its records are filed
+-- by (ename, which write_time_log_new looks up: the person's own prow, as two people may share a name), and their
+-- clock records by day, both over the pages' own tables
+CREATE VIEW employee_list AS SELECT prow AS Parvandeh, prow AS ename, tag_prow FROM tbl_person
 GO
 CREATE VIEW time_log AS SELECT prow AS Parvandeh, hdate AS date_, htime AS time_ FROM tbl_history WHERE hdeleted = 0
 GO

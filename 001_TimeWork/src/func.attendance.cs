@@ -105,12 +105,12 @@ namespace TimeWork.func
     public class time_log
     {
         /// <summary>
-        /// A clock record entered by hand for the person named name (employee_list), filed as the pages
+        /// A clock record entered by hand for the person of employee_list's ename (his prow), filed as the pages
         /// file theirs (MSSQL.insert_instant_history under the person's tag prow); kind is not kept.
         /// </summary>
-        public void write_time_log_new(string name, string date, string time, string device, string detail, string kind)
+        public void write_time_log_new(string ename, string date, string time, string device, string detail, string kind)
         {
-            DataTable dt = new MSSQL().Select("select tag_prow from employee_list where ename = @name", "@name", name);
+            DataTable dt = new MSSQL().Select("select tag_prow from employee_list where ename = @ename", "@ename", ename);
             if (dt.Rows.Count == 0) return;
             MSSQL.insert_instant_history(fnc.cstr(dt.Rows[0]["tag_prow"]), date, time, "manual", "-1");
         }

@@ -481,5 +481,21 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"LastName\\\":\\\"" + b + "\\\",\\\"DateTimeRecord\\\":\\\"\\\",\\\"jetton_status\\\":\\\"غایب\\\"", rep);
             }
         }
+
+        [Fact]
+        public void a_group_entry_files_the_records_of_two_people_of_one_name_each_under_his_own()
+        {
+            int a = 100000 + new Random().Next(800000), b = a + 1;
+            person(a);
+            person(b);
+            db().DoCommand("update tbl_person set name = @n where prow in (@a, @b)", "@n", "Ali " + a, "@a", a, "@b", b);
+            using (HttpClient c = login())
+            {
+                Assert.Contains("1|", LoginTests.post(c, "page_add_time_group.aspx/save", "{\"prow\":\"" + a + "," + b + "\",\"data\":\"dt=1405/03/01;td=1405/03/02;st=08:00;htype=1\"}"));
+                Assert.Contains("[\"2\",", LoginTests.post(c, "page_add_time_group.aspx/save", "{\"prow\":\"" + b + "\",\"data\":\"dt=1405/03/04;td=1405/03/03;st=08:00;htype=1\"}"));
+                Assert.Equal(2, db().Select("select hrow from tbl_history where prow = @p", "@p", a).Rows.Count);
+                Assert.Equal(2, db().Select("select hrow from tbl_history where prow = @p", "@p", b).Rows.Count);
+            }
+        }
     }
 }
