@@ -20,6 +20,12 @@ GO
 IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'option_main_order')
 INSERT INTO settings (name, value) VALUES ('option_main_order', 'pid')
 GO
+-- the least minutes of lateness (w_min_da), early exit (w_min_se) and overtime (w_min_otbg, w_min_otng, w_min_otdg:
+-- the sub-report's ot_b, ot_n, ot_d) for which page_attendance_sub_report_group and the start page list a day: the
+-- seed's choice is one minute, so a day without any is left out
+IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'w_min_da')
+INSERT INTO settings (name, value) VALUES ('w_min_da', '1'), ('w_min_se', '1'), ('w_min_otbg', '1'), ('w_min_otng', '1'), ('w_min_otdg', '1')
+GO
 -- the reports a user may open (page_report_attendance_month.get_report_list, pub_Report.get_header)
 IF OBJECT_ID(N'tbl_report_list') IS NULL
 CREATE TABLE tbl_report_list (

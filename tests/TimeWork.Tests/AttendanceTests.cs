@@ -497,5 +497,27 @@ namespace TimeWork.Tests
                 Assert.Equal(2, db().Select("select hrow from tbl_history where prow = @p", "@p", b).Rows.Count);
             }
         }
+
+        // The group sub-report lists among the absent/late and the overtime days only those that reach the seeded least minutes.
+        [Fact]
+        public void the_group_sub_report_leaves_an_ordinary_day_out_of_the_absent_and_overtime_days()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string row = person(prow);
+            MSSQL m = db();
+            m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "sub " + prow);
+            string section = m.Select("select code from Section where sec_name=@n", "@n", "sub " + prow).Rows[0][0].ToString();
+            m.DoCommand("insert into hrm_job_person (person_id, section_id, start_date) values (@p, @s, '1405/01/01')", "@p", int.Parse(row), "@s", int.Parse(section));
+            using (HttpClient c = login())
+            {
+                add(c, prow, "1405/02/01", "08:00", "16:00");   // an ordinary day
+                add(c, prow, "1405/02/03", "08:00", "18:00");   // two hours past the shift
+                LoginTests.post(c, "page_attendance_sub_report_group.aspx/run", "{\"year\":1405,\"month\":2,\"section_id\":" + section + "}");
+                string ot = LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"ot\"}");
+                Assert.Contains("1405/02/03", ot);
+                Assert.DoesNotContain("1405/02/01", ot);
+                Assert.DoesNotContain("1405/02/01", LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"absent\"}"));
+            }
+        }
     }
 }

@@ -56,11 +56,12 @@ public class HelpersTests
         options.set_value("calc_all_mande", "1");
         options.set_value("start_month", "7");
         options.set_value("organization_n", "org");   // page_options stores the name under this key
+        int kept = options.w_min_da;
         options.set_value("w_min_da", "abc");         // no number: the field keeps its value
         Assert.True(options.calc_all_mande);
         Assert.Equal(7, options.start_month);
         Assert.Equal("org", options.name_org);
-        Assert.Equal(0, options.w_min_da);
+        Assert.Equal(kept, options.w_min_da);
         Assert.Equal("7", options.get_setting("START_MONTH"));
         Assert.Equal("", options.get_setting("never_stored"));
         options.set_value("calc_all_mande", "false");

@@ -418,6 +418,8 @@ namespace TimeWork.Tests
             db().DoCommand("INSERT INTO user_access (user_id, tab, owner, sid) VALUES (@i, N'read', N'0', @s), (@i, N'section', N'0', @s)", "@i", id, "@s", id.ToString());
             db().DoCommand("INSERT INTO Section (code, sec_name, section_id, sort, sec_kind) VALUES (@s, @n, 0, 1, N'unit')", "@s", id, "@n", "S" + id);
             db().DoCommand("INSERT INTO people ([row], pid, name) VALUES (@p, @p, N'p')", "@p", id);
+            db().DoCommand("INSERT INTO shift (id, name, daily_start, daily_time) VALUES (@s, N'day', 480, 480)", "@s", id + 1000000);
+            db().DoCommand("INSERT INTO person_shift (prow, shift_id, sdate) VALUES (@p, @s, '1405/01/01')", "@p", id, "@s", id + 1000000);   // absent days to list
             using (var c = login("grp" + id, "pw"))
             {
                 Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + id + "\",\"section_id\":" + id + ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"1405/09/01\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
