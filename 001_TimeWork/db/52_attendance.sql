@@ -20,6 +20,12 @@ GO
 IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'option_main_order')
 INSERT INTO settings (name, value) VALUES ('option_main_order', 'pid')
 GO
+-- the least minutes of lateness (w_min_da), early exit (w_min_se) and overtime (w_min_otbg, w_min_otng, w_min_otdg:
+-- the sub-report's ot_b, ot_n, ot_d) for which page_attendance_sub_report_group and the start page list a day: the
+-- seed's choice is one minute, so a day without any is left out
+IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'w_min_da')
+INSERT INTO settings (name, value) VALUES ('w_min_da', '1'), ('w_min_se', '1'), ('w_min_otbg', '1'), ('w_min_otng', '1'), ('w_min_otdg', '1')
+GO
 -- the reports a user may open (page_report_attendance_month.get_report_list, pub_Report.get_header)
 IF OBJECT_ID(N'tbl_report_list') IS NULL
 CREATE TABLE tbl_report_list (
@@ -158,9 +164,10 @@ CREATE TABLE tblAttSchedulePerson (
     code nvarchar(50) NULL
 )
 GO
--- page_add_time_group: the persons by file number (Parvandeh, the pages' prow) and name, and their clock
--- records by day, both over the pages' own tables
-CREATE VIEW employee_list AS SELECT prow AS Parvandeh, name AS ename, tag_prow FROM tbl_person
+-- page_add_time_group: the persons by file number (Parvandeh, the pages' prow) with the key its records are filed
+-- by (ename, which write_time_log_new looks up: the person's own prow, as two people may share a name), and their
+-- clock records by day, both over the pages' own tables
+CREATE VIEW employee_list AS SELECT prow AS Parvandeh, prow AS ename, tag_prow FROM tbl_person
 GO
 CREATE VIEW time_log AS SELECT prow AS Parvandeh, hdate AS date_, htime AS time_ FROM tbl_history WHERE hdeleted = 0
 GO
