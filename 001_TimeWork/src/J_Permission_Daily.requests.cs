@@ -14,10 +14,13 @@ namespace TimeWork
 
         /// <summary>
         /// Saves the daily leave row (0 a new one, whose number row then holds) of the person prow from sdate to edate;
-        /// "ok", or the reason it was not saved (an overlapping leave, a failed write).
+        /// "ok", or the reason it was not saved (dates that page_permission_daily_group's check refuses, an overlapping leave, a failed write).
         /// </summary>
         public static string save(ref int row, string prow, string sdate, string edate, string nobat, string request_kind, string description, string data)
         {
+            string error;
+            if (!message.permission_daily_date_valid(sdate, edate, out error))
+                return error;
             MSSQL ms = new MSSQL();
             if (ms.Select("SELECT psrow FROM Tbl_personal_request WHERE personal_code = @p AND psrow <> @row AND start_date <= @e AND end_date >= @s",
                     "@p", prow, "@row", row, "@e", edate, "@s", sdate).Rows.Count > 0)

@@ -617,5 +617,20 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":[\"\",\";" + row + "\",\";" + row + "\",\"\"]}", LoginTests.post(c, "report_request.aspx/delete_reply", "{\"row\":\"" + row + "\"}"));
             Assert.Equal(0, db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows.Count);
         }
+
+        [Fact]
+        public void one_persons_daily_leave_checks_its_dates_as_the_group_page_does()
+        {
+            int p = person("leave one date");
+            using (var c = admin())
+            {
+                foreach (var bad in new[] { new[] { "1403/06/12", "1403/06/10", "تاریخ شروع بعد از تاریخ پایان است" }, new[] { "1403/13/45", "1403/13/45", "تاریخ شروع معتبر نیست" }, new[] { "", "", "تاریخ شروع معتبر نیست" } })
+                    Assert.Equal("{\"d\":\"" + bad[2] + "\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
+                        "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("request_kind", "1", "start_date", bad[0], "end_date", bad[1]) + "\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("request_kind", "1", "start_date", "1403/06/10", "end_date", "1403/06/12") + "\"}"));
+            }
+            Assert.Equal("1403/06/10", db().Select("SELECT start_date FROM Tbl_personal_request WHERE personal_code = @p", "@p", p).Rows[0][0].ToString());
+        }
 }
 }
