@@ -186,7 +186,9 @@ CREATE TABLE t_lady_TimePermit (
 GO
 -- The leave and permissions of a worker (a person: the view worker over tbl_person). page_permission_inday and
 -- the lists read and write them as permission; page_permission_daily(_group) write the daily ones under the name
--- Tbl_personal_request (a view of the same rows: kind the request kind, source_type 1 an entry by a user).
+-- Tbl_personal_request (a view of the same rows, source_type 1 an entry by a user). kind is the row's kind, which the
+-- lists filter by (static_data.in_day: 1 daily, the default of a row the daily pages write, 3 an in-day range);
+-- request_kind the request kind (t_lady_request_kind.kind), which the engine's leave counts.
 IF OBJECT_ID(N'permission') IS NULL
 CREATE TABLE permission (
     permission_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -198,7 +200,8 @@ CREATE TABLE permission (
     val1 nvarchar(8) NULL,
     val2 nvarchar(8) NULL,
     duration int NULL,
-    kind int NULL,
+    kind int NULL DEFAULT 1,
+    request_kind int NULL,
     description nvarchar(4000) NULL,
     status int NOT NULL DEFAULT 0,
     source_type int NOT NULL DEFAULT 1,
@@ -207,7 +210,7 @@ CREATE TABLE permission (
 )
 GO
 IF OBJECT_ID(N'Tbl_personal_request') IS NULL
-EXEC('CREATE VIEW Tbl_personal_request AS SELECT permission_id AS psrow, worker_id AS personal_code, sdate AS start_date, edate AS end_date, val1 AS start_time, val2 AS end_time, duration, kind AS request_kind, description FROM permission')
+EXEC('CREATE VIEW Tbl_personal_request AS SELECT permission_id AS psrow, worker_id AS personal_code, sdate AS start_date, edate AS end_date, val1 AS start_time, val2 AS end_time, duration, request_kind, description FROM permission')
 GO
 -- page_permission_daily.load: the daily leave of row psrow, to edit it
 DROP PROCEDURE IF EXISTS Sp_GetPermission_psel

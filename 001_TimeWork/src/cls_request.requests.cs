@@ -75,7 +75,8 @@ namespace TimeWork
         }
 
         /// <summary>
-        /// Saves an in-day permission (row 0 a new one) of the worker prow on day from val1 to val2 (hh:mm) of the kind;
+        /// Saves an in-day permission (row 0 a new one) of the worker prow on day from val1 to val2 (hh:mm) of the request
+        /// kind kind (request_kind; the row's kind is the in-day range that page_permission_inday_list lists);
         /// "true", or the reason it was not saved.
         /// </summary>
         public static string wsr_save_modal(ref int row, string prow, string day, string val1, string val2, string kind, string description, string data)
@@ -87,11 +88,11 @@ namespace TimeWork
                     "@w", prow, "@d", day, "@row", row, "@v1", val1, "@v2", val2).Rows.Count > 0)
                 return "در این ساعت برای این پرسنل مجوز ثبت شده است";
             if (row > 0)
-                ms.DoCommand("UPDATE permission SET [date] = @d, sdate = @d, edate = @d, val1 = @v1, val2 = @v2, kind = @k, description = @t WHERE permission_id = @row",
+                ms.DoCommand("UPDATE permission SET [date] = @d, sdate = @d, edate = @d, val1 = @v1, val2 = @v2, request_kind = @k, description = @t WHERE permission_id = @row",
                     "@d", day, "@v1", val1, "@v2", val2, "@k", kind, "@t", description, "@row", row);
             else
-                row = fnc.cint(MSSQL.insert(ms, "INSERT INTO permission (worker_id, [date], sdate, edate, val1, val2, kind, description, status, source_type, program_id, program_id2) VALUES (@0, @1, @1, @1, @2, @3, @4, @5, @6, @7, 0, 0)",
-                    "permission_id", true, prow, day, val1, val2, kind, description, (int)static_data.calc_in_day_status.customer, (int)static_data.calc_in_day_status.change_status_customer));
+                row = fnc.cint(MSSQL.insert(ms, "INSERT INTO permission (worker_id, [date], sdate, edate, val1, val2, kind, request_kind, description, status, source_type, program_id, program_id2) VALUES (@0, @1, @1, @1, @2, @3, @4, @5, @6, @7, @8, 0, 0)",
+                    "permission_id", true, prow, day, val1, val2, (int)static_data.in_day.kind_permission_inday_range, kind, description, (int)static_data.calc_in_day_status.customer, (int)static_data.calc_in_day_status.change_status_customer));
             return "true";
         }
     }

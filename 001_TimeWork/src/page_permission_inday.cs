@@ -26,7 +26,7 @@ namespace TimeWork
                 if (row != "0" && row != "undefined" && int.TryParse(row, out rowId))
                 {
                     DataTable dt = mssql.Select("SELECT TOP 1 * FROM [permission] AS [p] INNER JOIN [worker] AS [w] ON [w].[worker_id] = [p].[worker_id] WHERE [p].[kind] >= " + Convert.ToInt32(static_data.in_day.kind_penalty_hours) + " AND [p].[permission_id] = " + rowId);
-                    res[1] = dt.Rows[0]["kind"].ToString();
+                    res[1] = dt.Rows[0]["request_kind"].ToString();
                     res[2] = function.recordsInfo(dt, "inday_row_permission");
                     return res;
                 }

@@ -26,7 +26,7 @@ namespace TimeWork
                 (ids.Count == 0 ? "" : " and pid in (select personnel_id from pr_unit_personnel where pr_unit_id in (" + string.Join(",", ids) + "))") + " order by pid", "@d", date);
 
             // a daily permission (page_permission_daily) of the person of the same pid, and page_calendar's holidays
-            DataTable leave = db.Select("select t.person_id, k.name from permission p join tbl_person t on t.prow = p.worker_id left join t_lady_request_kind k on k.kind = p.kind " +
+            DataTable leave = db.Select("select t.person_id, k.name from permission p join tbl_person t on t.prow = p.worker_id left join t_lady_request_kind k on k.kind = p.request_kind " +
                 "where isnull(p.val1, '') = '' and p.sdate <= @d and isnull(p.edate, p.sdate) >= @d", "@d", date);
             bool holiday = db.Select("select [date] from TF_FreeDay where [date] = @d", "@d", date).Rows.Count > 0;
             DataTable records = new report_().records_of_day(date);

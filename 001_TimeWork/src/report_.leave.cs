@@ -9,7 +9,7 @@ namespace TimeWork
     /// (page_personnel_permission) read it from dt_mah, dt_sub_rep and dt_roz. The leave is what the pages enter
     /// for the pages' person of the same number (tbl_person.person_id = people.pid): days and hours
     /// (permission: a row without a start time is a daily one, from sdate to edate) and additions and
-    /// deductions (personnel_incdec, person_guid 1 an addition). A permission's kind (t_lady_request_kind.kind)
+    /// deductions (personnel_incdec, person_guid 1 an addition). A permission's request kind (request_kind, t_lady_request_kind.kind)
     /// counts by its name as mission, sick leave, unpaid leave or else entitled leave; a daily one counts the
     /// shift's minutes on each work day it covers, which is then no absence. Minutes throughout.
     /// </summary>
@@ -33,7 +33,7 @@ namespace TimeWork
             dt_leave_permission.Columns.Add("kind_name");
             DataTable kinds = sql.Select("select kind, name from t_lady_request_kind");
             foreach (DataRow p in dt_leave_permission.Rows)
-                foreach (DataRow k in kinds.Select("kind = " + fnc.cint(p["kind"])))
+                foreach (DataRow k in kinds.Select("kind = " + fnc.cint(p["request_kind"])))
                     p["kind_name"] = k["name"];
             dt_leave_incdec_rows = sql.Select("select i.* from personnel_incdec i join tbl_person t on t.prow = i.prow " +
                 "where t.person_id = @pid and i.del = 0 and i.[date] >= @sdate and i.[date] <= @edate order by i.[date]",

@@ -115,8 +115,8 @@ namespace TimeWork.Tests
             MSSQL m = connect();
             int prow = pages_person(row, "e_t4");
             // kind 1 a daily leave over 07/04-07/06 (07/06 a Friday), kind 3 an hourly mission before the late arrival
-            m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/04', '1403/07/06', '', '', 1)", "@p", prow);
-            m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/01', '1403/07/01', '08:00', '10:00', 3)", "@p", prow);
+            m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, request_kind) values (@p, '1403/07/04', '1403/07/06', '', '', 1)", "@p", prow);
+            m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, request_kind) values (@p, '1403/07/01', '1403/07/01', '08:00', '10:00', 3)", "@p", prow);
 
             report_ r = run(row, "1403/07/01", "1403/07/06");
 
@@ -146,7 +146,7 @@ namespace TimeWork.Tests
             string a = person("e_m1", "1403/07/01 08:20"), b = person("e_m2", "1403/07/01 08:00", "1403/07/01 09:00"), c = person("e_m3");
             MSSQL m = connect();
             int prow = pages_person(c, "e_m3");
-            m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/01', '1403/07/01', '', '', 1)", "@p", prow);
+            m.DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, request_kind) values (@p, '1403/07/01', '1403/07/01', '', '', 1)", "@p", prow);
             string group = a + "," + b + "," + c;
 
             System.Data.DataTable now = new report_moment().CheckShift(group, "1403/07/01", "10:00", "", false);

@@ -632,5 +632,25 @@ namespace TimeWork.Tests
             }
             Assert.Equal("1403/06/10", db().Select("SELECT start_date FROM Tbl_personal_request WHERE personal_code = @p", "@p", p).Rows[0][0].ToString());
         }
+
+        [Fact]
+        public void an_hourly_leave_is_listed_with_the_in_day_permissions_and_opens_with_its_kind()
+        {
+            int p = person("hourly leave");
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/07", "val1", "09:00", "val2", "11:00", "kind", "2", "description", "dentist") + "\"}"));
+                Assert.Equal("{\"d\":\"ساعت پایان باید بعد از ساعت شروع باشد\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/08", "val1", "11:00", "val2", "09:00", "kind", "2", "description", "backwards") + "\"}"));
+                string list = LoginTests.post(c, "page_permission_inday_list.aspx/search",
+                    "{\"data\":\"" + form("worker_id", p.ToString(), "sdate", "1403/04/01", "edate", "1403/04/31") + "\"}");
+                Assert.Contains("dentist", list);
+                Assert.DoesNotContain("backwards", list);
+                // opened to be edited, its kind is the hourly leave's
+                string row = db().Select("SELECT permission_id FROM permission WHERE worker_id = @p", "@p", p).Rows[0][0].ToString();
+                Assert.Contains("\",\"2\",\"", LoginTests.post(c, "page_permission_inday.aspx/load", "{\"row\":\"" + row + "\"}"));
+            }
+        }
 }
 }
