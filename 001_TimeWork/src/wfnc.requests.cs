@@ -446,8 +446,9 @@ namespace TimeWork
         // ---------------------------------------------------------------- lists of the pages
 
         /// <summary>
-        /// The HTML table of a list's columns: one header cell per row of dt (field, title, shown "true"/"1",
-        /// width), with the row's field as its data-field and key as the table's key column.
+        /// The HTML table of a list: one header cell per row of dt (field, title, shown "true"/"1", width), with the
+        /// row's field as its data-field and key as the table's key column; then a row for each stored row of the
+        /// table dt is named after (dt.TableName), by key, its key as the row's data-key and a cell for each field.
         /// </summary>
         public static string CREAT_DT_HTML(DataTable dt, string key)
         {
@@ -460,7 +461,20 @@ namespace TimeWork
                   .Append(shown == "false" ? " style='display:none'" : "")
                   .Append(">").Append(HttpUtility.HtmlEncode(fnc.cstr(r[1]))).Append("</th>");
             }
-            sb.Append("</tr></thead><tbody></tbody></table>");
+            sb.Append("</tr></thead><tbody>");
+            DataTable stored = dt.TableName == "" ? new DataTable() : new MSSQL().Select("select * from " + dt.TableName + " order by " + key);
+            foreach (DataRow row in stored.Rows)
+            {
+                sb.Append("<tr data-key='").Append(HttpUtility.HtmlAttributeEncode(fnc.cstr(row[key]))).Append("'>");
+                foreach (DataRow r in dt.Rows)
+                {
+                    string field = fnc.cstr(r[0]);
+                    sb.Append("<td").Append(fnc.cstr(r[2]) == "false" ? " style='display:none'" : "").Append(">")
+                      .Append(HttpUtility.HtmlEncode(stored.Columns.Contains(field) ? fnc.cstr(row[field]) : "")).Append("</td>");
+                }
+                sb.Append("</tr>");
+            }
+            sb.Append("</tbody></table>");
             return sb.ToString();
         }
 

@@ -652,5 +652,22 @@ namespace TimeWork.Tests
                 Assert.Contains("\",\"2\",\"", LoginTests.post(c, "page_permission_inday.aspx/load", "{\"row\":\"" + row + "\"}"));
             }
         }
+
+        [Fact]
+        public void the_negative_leave_list_lists_what_was_entered()
+        {
+            int p = person("negative"), q = person("negative bad");
+            // leave_negative_new's form: fields parted by char 27, name (after a two-letter mark) and value by char 26
+            Func<string, string, string> entry = (days, note) => "tcdays\\u001a" + days + "\\u001btcdescription\\u001a" + note;
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":[\"\",\"\",\"\"]}", LoginTests.post(c, "leave_negative_new.aspx/save", "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + entry("5", "winter") + "\"}"));
+                Assert.Contains("تعداد روز معتبر نیست", LoginTests.post(c, "leave_negative_new.aspx/save", "{\"row\":0,\"prow\":\"" + q + "\",\"data\":\"" + entry("five", "spring") + "\"}"));
+                string list = LoginTests.post(c, "page_leave_negative_list.aspx/load", "{}");
+                Assert.Contains("negative\\u003c/td\\u003e", list);
+                Assert.Contains("winter", list);
+                Assert.DoesNotContain("spring", list);
+            }
+        }
 }
 }
