@@ -494,7 +494,10 @@ IF NOT EXISTS (SELECT 1 FROM tbl_mail_setting WHERE section = 0)
 INSERT INTO tbl_mail_setting (section, code) VALUES (0, 0)
 GO
 -- page_cartabl_monitoring: the banks a user watches, the people under a manager or deputy (codes as the
--- human-resource code) and the holidays of the list; their requests (r_request, below) are the cartable's.
+-- human-resource code) and the holidays of the list; their requests (r_request, below) are the cartable's. The
+-- people under a manager (r_personnel) are who reports to him in the routing that user_sender_new and
+-- user_reciver_new save (tbl_user_reciver): code and name the sender, manager_code each of his receivers,
+-- unit_level the level at which that one receives his requests; the routing names no deputy (substitute_code).
 IF OBJECT_ID(N'bank_category') IS NULL
 CREATE TABLE bank_category (
     bank_id nvarchar(50) NOT NULL PRIMARY KEY,
@@ -508,13 +511,9 @@ CREATE PROCEDURE get_banks_title(pcur int) READS SQL DATA
 SELECT bank_id, name AS title FROM bank_category ORDER BY name
 GO
 IF OBJECT_ID(N'r_personnel') IS NULL
-CREATE TABLE r_personnel (
-    code int NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL,
-    manager_code nvarchar(50) NULL,
-    substitute_code nvarchar(50) NULL,
-    unit_level int NOT NULL DEFAULT 0
-)
+CREATE VIEW r_personnel AS
+SELECT CAST(s.person_id AS int) AS code, s.name, m.person_id AS manager_code, CAST(NULL AS nvarchar(50)) AS substitute_code, r.level_id AS unit_level
+FROM tbl_user_reciver r JOIN tbl_person s ON CAST(s.prow AS nvarchar(50)) = r.sender JOIN tbl_person m ON FIND_IN_SET(m.prow, r.reciver) > 0
 GO
 IF OBJECT_ID(N'r_holiday') IS NULL
 CREATE TABLE r_holiday (

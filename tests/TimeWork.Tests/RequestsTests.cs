@@ -379,12 +379,12 @@ namespace TimeWork.Tests
             using (var f = user_of(first))
                 Assert.Contains(first + ": ارسال شده", LoginTests.post(f, "ws_mail.asmx/save_accept", "{\"mbrow\":\"" + id + "\",\"comment\":\"ok by me\"}"));
             Assert.Equal("2", db().Select("SELECT status_id FROM tbl_requests WHERE request_id = @r", "@r", id).Rows[0][0].ToString());
-            db().DoCommand("INSERT INTO r_personnel (code, name, manager_code) VALUES (@a, N'asker', @m)", "@a", asker, "@m", second.ToString());
             using (var s = user_of(second))
             {
                 Assert.Contains("آماده به پرینت", LoginTests.post(s, "ws_mail.asmx/save_accept", "{\"mbrow\":\"" + id + "\",\"comment\":\"approved, have a good trip\"}"));
-                // the manager's monitoring lists the request with its answer
-                Assert.Contains("approved, have a good trip", LoginTests.post(s, "page_cartabl_monitoring.aspx/get_list", "{\"prow\":0}"));
+                // the manager's monitoring lists the request with its answer: the asker reports to him at level 2 of the routing
+                Assert.Contains("approved, have a good trip", LoginTests.post(s, "page_cartabl_monitoring.aspx/get_list", "{\"prow\":2}"));
+                Assert.DoesNotContain("a trip", LoginTests.post(s, "page_cartabl_monitoring.aspx/get_list", "{\"prow\":1}"));
             }
             using (var a = user_of(asker))
             {
