@@ -131,7 +131,8 @@ CREATE TABLE bases_in_users_Access_grp (
 GO
 -- ws_app (the client API): the places the app sends (location), the places a person may clock in from, in
 -- a date range (location_place: a point and a radius in metres), the missions that count as places, and who
--- may read whose mail (permision_mail).
+-- may read whose mail (permision_mail). A mission is a daily permission (no start time) that the leave pages
+-- enter (db/53_requests.sql) of a request kind that is a mission (by its name, as report_.leave_class counts it).
 IF OBJECT_ID(N'location') IS NULL
 CREATE TABLE location (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -165,12 +166,9 @@ CREATE TABLE location_place (
 )
 GO
 IF OBJECT_ID(N'mission') IS NULL
-CREATE TABLE mission (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    prow nvarchar(50) NOT NULL,
-    date1 nvarchar(10) NOT NULL,
-    date2 nvarchar(10) NOT NULL
-)
+CREATE VIEW mission AS
+SELECT p.permission_id AS id, CAST(p.worker_id AS nvarchar(50)) AS prow, p.sdate AS date1, COALESCE(p.edate, p.sdate) AS date2
+FROM permission p JOIN t_lady_request_kind k ON k.kind = p.request_kind WHERE COALESCE(p.val1, '') = '' AND k.name LIKE N'%ماموریت%'
 GO
 IF OBJECT_ID(N'permision_mail') IS NULL
 CREATE TABLE permision_mail (

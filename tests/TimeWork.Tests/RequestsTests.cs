@@ -669,5 +669,26 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("spring", list);
             }
         }
+
+        [Fact]
+        public void a_daily_mission_entered_on_the_leave_pages_lets_the_app_clock_in_anywhere()
+        {
+            int p = person("on mission");
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, prow, user_acts, ip) SELECT MAX(user_id) + 1, @u, 'pw1', @u, @p, ';1;2;', '127.0.0.1' FROM users", "@u", p.ToString(), "@p", p);
+            using (var app = new HttpClient())
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":[\"ok\",\"" + p + ";" + p + ";0;\"]}", LoginTests.post(app, "ws_app.asmx/login_url", "{\"pid\":\"" + p + "\",\"pass\":\"pw1\"}"));
+                string here = "{\"prow\":\"" + p + "\",\"pid\":\"" + p + "\",\"lat\":\"35.7\",\"lon\":\"51.4\",\"img\":\"\",\"other\":\"{\\\"phonemodel\\\":\\\"X1\\\"}\"}";
+                Func<string, string> daily = kind => form("request_kind", kind, "start_date", "1400/01/01", "end_date", "1410/12/29");
+                // a daily leave is no mission: the app has no place for him
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_permission_daily.aspx/save", "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + daily("1") + "\"}"));
+                Assert.Equal("{\"d\":\"محلی برای این کاربر تعریف نشده\"}", LoginTests.post(app, "ws_app.asmx/save_location", here));
+                string row = db().Select("SELECT psrow FROM Tbl_personal_request WHERE personal_code = @p", "@p", p).Rows[0][0].ToString();
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_permission_daily.aspx/save", "{\"row\":" + row + ",\"prow\":\"" + p + "\",\"data\":\"" + daily("3") + "\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(app, "ws_app.asmx/save_location", here));
+            }
+            Assert.Equal("1", db().Select("SELECT count(*) FROM tbl_history WHERE prow = @p AND htype = 'G*'", "@p", p).Rows[0][0].ToString());
+        }
 }
 }
