@@ -186,7 +186,9 @@ CREATE TABLE t_lady_TimePermit (
 GO
 -- The leave and permissions of a worker (a person: the view worker over tbl_person). page_permission_inday and
 -- the lists read and write them as permission; page_permission_daily(_group) write the daily ones under the name
--- Tbl_personal_request (a view of the same rows: kind the request kind, source_type 1 an entry by a user).
+-- Tbl_personal_request (a view of the same rows, source_type 1 an entry by a user). kind is the row's kind, which the
+-- lists filter by (static_data.in_day: 1 daily, the default of a row the daily pages write, 3 an in-day range);
+-- request_kind the request kind (t_lady_request_kind.kind), which the engine's leave counts.
 IF OBJECT_ID(N'permission') IS NULL
 CREATE TABLE permission (
     permission_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -198,7 +200,8 @@ CREATE TABLE permission (
     val1 nvarchar(8) NULL,
     val2 nvarchar(8) NULL,
     duration int NULL,
-    kind int NULL,
+    kind int NULL DEFAULT 1,
+    request_kind int NULL,
     description nvarchar(4000) NULL,
     status int NOT NULL DEFAULT 0,
     source_type int NOT NULL DEFAULT 1,
@@ -207,7 +210,7 @@ CREATE TABLE permission (
 )
 GO
 IF OBJECT_ID(N'Tbl_personal_request') IS NULL
-EXEC('CREATE VIEW Tbl_personal_request AS SELECT permission_id AS psrow, worker_id AS personal_code, sdate AS start_date, edate AS end_date, val1 AS start_time, val2 AS end_time, duration, kind AS request_kind, description FROM permission')
+EXEC('CREATE VIEW Tbl_personal_request AS SELECT permission_id AS psrow, worker_id AS personal_code, sdate AS start_date, edate AS end_date, val1 AS start_time, val2 AS end_time, duration, request_kind, description FROM permission')
 GO
 -- page_permission_daily.load: the daily leave of row psrow, to edit it
 DROP PROCEDURE IF EXISTS Sp_GetPermission_psel
@@ -491,7 +494,10 @@ IF NOT EXISTS (SELECT 1 FROM tbl_mail_setting WHERE section = 0)
 INSERT INTO tbl_mail_setting (section, code) VALUES (0, 0)
 GO
 -- page_cartabl_monitoring: the banks a user watches, the people under a manager or deputy (codes as the
--- human-resource code) and the holidays of the list; their requests (r_request, below) are the cartable's.
+-- human-resource code) and the holidays of the list; their requests (r_request, below) are the cartable's. The
+-- people under a manager (r_personnel) are who reports to him in the routing that user_sender_new and
+-- user_reciver_new save (tbl_user_reciver): code and name the sender, manager_code each of his receivers,
+-- unit_level the level at which that one receives his requests; the routing names no deputy (substitute_code).
 IF OBJECT_ID(N'bank_category') IS NULL
 CREATE TABLE bank_category (
     bank_id nvarchar(50) NOT NULL PRIMARY KEY,
@@ -505,13 +511,9 @@ CREATE PROCEDURE get_banks_title(pcur int) READS SQL DATA
 SELECT bank_id, name AS title FROM bank_category ORDER BY name
 GO
 IF OBJECT_ID(N'r_personnel') IS NULL
-CREATE TABLE r_personnel (
-    code int NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL,
-    manager_code nvarchar(50) NULL,
-    substitute_code nvarchar(50) NULL,
-    unit_level int NOT NULL DEFAULT 0
-)
+CREATE VIEW r_personnel AS
+SELECT CAST(s.person_id AS int) AS code, s.name, m.person_id AS manager_code, CAST(NULL AS nvarchar(50)) AS substitute_code, r.level_id AS unit_level
+FROM tbl_user_reciver r JOIN tbl_person s ON CAST(s.prow AS nvarchar(50)) = r.sender JOIN tbl_person m ON FIND_IN_SET(m.prow, r.reciver) > 0
 GO
 IF OBJECT_ID(N'r_holiday') IS NULL
 CREATE TABLE r_holiday (

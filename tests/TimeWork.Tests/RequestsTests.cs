@@ -379,12 +379,12 @@ namespace TimeWork.Tests
             using (var f = user_of(first))
                 Assert.Contains(first + ": ارسال شده", LoginTests.post(f, "ws_mail.asmx/save_accept", "{\"mbrow\":\"" + id + "\",\"comment\":\"ok by me\"}"));
             Assert.Equal("2", db().Select("SELECT status_id FROM tbl_requests WHERE request_id = @r", "@r", id).Rows[0][0].ToString());
-            db().DoCommand("INSERT INTO r_personnel (code, name, manager_code) VALUES (@a, N'asker', @m)", "@a", asker, "@m", second.ToString());
             using (var s = user_of(second))
             {
                 Assert.Contains("آماده به پرینت", LoginTests.post(s, "ws_mail.asmx/save_accept", "{\"mbrow\":\"" + id + "\",\"comment\":\"approved, have a good trip\"}"));
-                // the manager's monitoring lists the request with its answer
-                Assert.Contains("approved, have a good trip", LoginTests.post(s, "page_cartabl_monitoring.aspx/get_list", "{\"prow\":0}"));
+                // the manager's monitoring lists the request with its answer: the asker reports to him at level 2 of the routing
+                Assert.Contains("approved, have a good trip", LoginTests.post(s, "page_cartabl_monitoring.aspx/get_list", "{\"prow\":2}"));
+                Assert.DoesNotContain("a trip", LoginTests.post(s, "page_cartabl_monitoring.aspx/get_list", "{\"prow\":1}"));
             }
             using (var a = user_of(asker))
             {
@@ -616,6 +616,79 @@ namespace TimeWork.Tests
             using (var c = admin())
                 Assert.Equal("{\"d\":[\"\",\";" + row + "\",\";" + row + "\",\"\"]}", LoginTests.post(c, "report_request.aspx/delete_reply", "{\"row\":\"" + row + "\"}"));
             Assert.Equal(0, db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows.Count);
+        }
+
+        [Fact]
+        public void one_persons_daily_leave_checks_its_dates_as_the_group_page_does()
+        {
+            int p = person("leave one date");
+            using (var c = admin())
+            {
+                foreach (var bad in new[] { new[] { "1403/06/12", "1403/06/10", "تاریخ شروع بعد از تاریخ پایان است" }, new[] { "1403/13/45", "1403/13/45", "تاریخ شروع معتبر نیست" }, new[] { "", "", "تاریخ شروع معتبر نیست" } })
+                    Assert.Equal("{\"d\":\"" + bad[2] + "\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
+                        "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("request_kind", "1", "start_date", bad[0], "end_date", bad[1]) + "\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_permission_daily.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("request_kind", "1", "start_date", "1403/06/10", "end_date", "1403/06/12") + "\"}"));
+            }
+            Assert.Equal("1403/06/10", db().Select("SELECT start_date FROM Tbl_personal_request WHERE personal_code = @p", "@p", p).Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void an_hourly_leave_is_listed_with_the_in_day_permissions_and_opens_with_its_kind()
+        {
+            int p = person("hourly leave");
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/07", "val1", "09:00", "val2", "11:00", "kind", "2", "description", "dentist") + "\"}"));
+                Assert.Equal("{\"d\":\"ساعت پایان باید بعد از ساعت شروع باشد\"}", LoginTests.post(c, "page_permission_inday.aspx/save",
+                    "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + form("date", "1403/04/08", "val1", "11:00", "val2", "09:00", "kind", "2", "description", "backwards") + "\"}"));
+                string list = LoginTests.post(c, "page_permission_inday_list.aspx/search",
+                    "{\"data\":\"" + form("worker_id", p.ToString(), "sdate", "1403/04/01", "edate", "1403/04/31") + "\"}");
+                Assert.Contains("dentist", list);
+                Assert.DoesNotContain("backwards", list);
+                // opened to be edited, its kind is the hourly leave's
+                string row = db().Select("SELECT permission_id FROM permission WHERE worker_id = @p", "@p", p).Rows[0][0].ToString();
+                Assert.Contains("\",\"2\",\"", LoginTests.post(c, "page_permission_inday.aspx/load", "{\"row\":\"" + row + "\"}"));
+            }
+        }
+
+        [Fact]
+        public void the_negative_leave_list_lists_what_was_entered()
+        {
+            int p = person("negative"), q = person("negative bad");
+            // leave_negative_new's form: fields parted by char 27, name (after a two-letter mark) and value by char 26
+            Func<string, string, string> entry = (days, note) => "tcdays\\u001a" + days + "\\u001btcdescription\\u001a" + note;
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":[\"\",\"\",\"\"]}", LoginTests.post(c, "leave_negative_new.aspx/save", "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + entry("5", "winter") + "\"}"));
+                Assert.Contains("تعداد روز معتبر نیست", LoginTests.post(c, "leave_negative_new.aspx/save", "{\"row\":0,\"prow\":\"" + q + "\",\"data\":\"" + entry("five", "spring") + "\"}"));
+                string list = LoginTests.post(c, "page_leave_negative_list.aspx/load", "{}");
+                Assert.Contains("negative\\u003c/td\\u003e", list);
+                Assert.Contains("winter", list);
+                Assert.DoesNotContain("spring", list);
+            }
+        }
+
+        [Fact]
+        public void a_daily_mission_entered_on_the_leave_pages_lets_the_app_clock_in_anywhere()
+        {
+            int p = person("on mission");
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, prow, user_acts, ip) SELECT MAX(user_id) + 1, @u, 'pw1', @u, @p, ';1;2;', '127.0.0.1' FROM users", "@u", p.ToString(), "@p", p);
+            using (var app = new HttpClient())
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":[\"ok\",\"" + p + ";" + p + ";0;\"]}", LoginTests.post(app, "ws_app.asmx/login_url", "{\"pid\":\"" + p + "\",\"pass\":\"pw1\"}"));
+                string here = "{\"prow\":\"" + p + "\",\"pid\":\"" + p + "\",\"lat\":\"35.7\",\"lon\":\"51.4\",\"img\":\"\",\"other\":\"{\\\"phonemodel\\\":\\\"X1\\\"}\"}";
+                Func<string, string> daily = kind => form("request_kind", kind, "start_date", "1400/01/01", "end_date", "1410/12/29");
+                // a daily leave is no mission: the app has no place for him
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_permission_daily.aspx/save", "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\"" + daily("1") + "\"}"));
+                Assert.Equal("{\"d\":\"محلی برای این کاربر تعریف نشده\"}", LoginTests.post(app, "ws_app.asmx/save_location", here));
+                string row = db().Select("SELECT psrow FROM Tbl_personal_request WHERE personal_code = @p", "@p", p).Rows[0][0].ToString();
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_permission_daily.aspx/save", "{\"row\":" + row + ",\"prow\":\"" + p + "\",\"data\":\"" + daily("3") + "\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(app, "ws_app.asmx/save_location", here));
+            }
+            Assert.Equal("1", db().Select("SELECT count(*) FROM tbl_history WHERE prow = @p AND htype = 'G*'", "@p", p).Rows[0][0].ToString());
         }
 }
 }
