@@ -96,10 +96,12 @@ CREATE TABLE performance_marachel (
 )
 GO
 -- page_poll: poll events, the questions of a poll pattern and their options (answers go to poll_data_<pattern>).
+-- An event's pattern is written by page_poll_event as pattern_id and read by page_poll as poll_pattern_id: one value.
 IF OBJECT_ID(N'poll_event') IS NULL
 CREATE TABLE poll_event (
     poll_event_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    poll_pattern_id int NULL,
+    pattern_id bigint NULL,
+    poll_pattern_id int GENERATED ALWAYS AS (pattern_id) VIRTUAL,
     poll_event_title nvarchar(200) NULL,
     poll_event_comment nvarchar(4000) NULL
 )

@@ -104,12 +104,10 @@ CREATE TABLE tb_meta (
 GO
 -- page_poll_event, page_poll_event_list: an event's choices ("label!!value!*" each) for a poll setting
 -- (pattern_id), the poll settings and the answers given to an event.
--- poll_event is page_poll's table (40_pages.sql); page_poll_event's event rows share it with columns of their own.
+-- poll_event is page_poll's table (40_pages.sql, with the pattern_id page_poll reads as poll_pattern_id);
+-- page_poll_event's event rows share it with columns of their own.
 IF COL_LENGTH(N'poll_event', N'code') IS NULL
 ALTER TABLE poll_event ADD code int NULL
-GO
-IF COL_LENGTH(N'poll_event', N'pattern_id') IS NULL
-ALTER TABLE poll_event ADD pattern_id bigint NULL
 GO
 IF COL_LENGTH(N'poll_event', N'choices') IS NULL
 ALTER TABLE poll_event ADD choices nvarchar(4000) NULL

@@ -59,15 +59,19 @@ namespace TimeWork
             return JsonConvert.SerializeObject(pairs);
         }
 
+        /// <summary>The poll events page_poll_event saves, the list page_poll_event_list shows.</summary>
         public static DataTable Poll_Setting_List()
         {
-            return new MSSQL().Select("select * from Poll_Setting order by code");
+            return new MSSQL().Select(Class_SQLBuilder.PollEvents("", " order by code"));
         }
 
-        /// <summary>Appends text to the page's answer.</summary>
+        /// <summary>The list's answer: the filter is passed after the "##DESC1##" marker, and with one the answer is
+        /// the grid of the poll events that meet it.</summary>
         public static void Output(ref string output, string text)
         {
-            output = (output ?? "") + text;
+            string condition = text.Substring(text.IndexOf("##DESC1##") + "##DESC1##".Length);
+            if (condition != "")
+                output = MakeGridTable(new MSSQL().Select(Class_SQLBuilder.PollEvents("", condition + " order by code")));
         }
     }
 

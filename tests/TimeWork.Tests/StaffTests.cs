@@ -180,7 +180,7 @@ namespace TimeWork.Tests
                 // no page in the build writes a poll's questions (the pattern designer is hidden)
                 int pattern = 100000 + new Random().Next(800000);
                 var d = db();
-                d.DoCommand("INSERT INTO poll_event (poll_event_id, poll_pattern_id, poll_event_title) VALUES (@p, @p, @t)", "@p", pattern, "@t", "t" + mark);
+                d.DoCommand("INSERT INTO poll_event (poll_event_id, pattern_id, poll_event_title) VALUES (@p, @p, @t)", "@p", pattern, "@t", "t" + mark);
                 d.DoCommand("INSERT INTO poll_qustion (poll_pattern_id, name, title, poll_qustion_type, poll_qustion_required, poll_qustion_option_type) VALUES (@p, N'q1', N'Q', N'text', N'1', N'0')", "@p", pattern.ToString());
                 d.DoCommand("CREATE TABLE poll_data_" + pattern + " (id int IDENTITY(1,1) PRIMARY KEY, q1 nvarchar(100), poll_event_id int, users_id nvarchar(50), date_input nvarchar(10), time_input nvarchar(8))");
                 string save = "{\"_id\":\"\",\"module_name\":\"\",\"poll_pattern_id\":" + pattern + ",\"poll_event_id\":" + pattern + ",\"data\":\"#q1#&a" + mark + "\"}";
@@ -418,6 +418,24 @@ namespace TimeWork.Tests
                 string all = LoginTests.post(c, "page_performance_view.aspx/get_list", "{\"code\":" + prow + ",\"prow\":0}");
                 Assert.Contains("state_ok", all);
                 Assert.Contains("state_no", all);
+            }
+        }
+
+        [Fact]
+        public void the_poll_event_list_shows_the_saved_events_of_a_pattern()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                string save = "{\"code\":\"0\",\"data\":\"Question*{0},x,Question_Type*q" + mark + ",y\",\"assign\":\"" + prow + "\"}";
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_poll_event.aspx/save", save.Replace("{0}", "2")));
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_poll_event.aspx/save", save.Replace("{0}", "3")));
+                string list = LoginTests.post(c, "page_poll_event_list.aspx/search", "{\"pattern_id\":\"" + prow + "\"}");
+                Assert.EndsWith("}]\"}", list);
+                Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(list, "poll_event_id").Count);
+                Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(list, "q" + mark).Count);
+                // a pattern that is no number filters nothing
+                Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(LoginTests.post(c, "page_poll_event_list.aspx/search", "{\"pattern_id\":\"p" + prow + "\"}"), "q" + mark).Count);
             }
         }
     }
