@@ -128,6 +128,47 @@ CREATE TABLE Poll_Ans (
     answer nvarchar(4000) NULL
 )
 GO
+-- view.2 (page_poll_event_view): a pattern's fields and their items, its events and the values given to them.
+-- The patterns are the numbers page_poll's questions are kept under, the fields those questions (one with options
+-- is a list, its items the options), the events page_poll's; an event's or a vote's values (tbl_poll_value, one
+-- row a field's value, 'code' and 'text' among them, a vote's event under 'event') and the votes are tables.
+CREATE VIEW tbl_poll_event_pattern AS
+SELECT DISTINCT CAST(poll_pattern_id AS int) AS poll_event_pattern_id, CAST(poll_pattern_id AS int) AS poll_event_pattern_code, 0 AS deleted
+FROM poll_qustion
+GO
+CREATE VIEW tbl_poll_pattern_field AS
+SELECT CAST(poll_pattern_id AS int) AS poll_event_pattern_id, name AS field_name, title AS field_title,
+    CASE WHEN poll_qustion_option_type IN (N'1', N'2', N'3', N'4') THEN N'list' ELSE poll_qustion_type END AS field_type,
+    poll_qustion_id AS items_group_id, 0 AS deleted
+FROM poll_qustion
+GO
+CREATE VIEW tbl_items AS SELECT id, name, poll_qustion_id AS items_group_id, 0 AS deleted FROM poll_qustion_option
+GO
+CREATE VIEW tbl_poll_event AS
+SELECT poll_event_id, poll_pattern_id AS poll_event_pattern_id, CAST(NULL AS nvarchar(4000)) AS poll_result, 0 AS deleted FROM poll_event
+GO
+IF OBJECT_ID(N'tbl_poll_value') IS NULL
+CREATE TABLE tbl_poll_value (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    poll_event_id int NOT NULL,
+    poll_pattern_id int NOT NULL,
+    field_name nvarchar(100) NOT NULL,
+    field_value nvarchar(4000) NULL
+)
+GO
+IF OBJECT_ID(N'tbl_poll_vote') IS NULL
+CREATE TABLE tbl_poll_vote (
+    poll_event_id int NOT NULL PRIMARY KEY
+)
+GO
+-- get_poll_value(event or vote, pattern, field): the value given to the field; get_poll_vote_empty: 1 when the vote
+-- is for the event and leaves the field empty.
+CREATE FUNCTION get_poll_value(p_event int, p_pattern int, p_field varchar(100)) RETURNS varchar(4000) READS SQL DATA
+RETURN (SELECT field_value FROM tbl_poll_value WHERE poll_event_id = p_event AND poll_pattern_id = p_pattern AND field_name = p_field LIMIT 1)
+GO
+CREATE FUNCTION get_poll_vote_empty(p_vote int, p_pattern int, p_event int, p_field varchar(100)) RETURNS int READS SQL DATA
+RETURN IF(get_poll_value(p_vote, p_pattern, 'event') = p_event AND COALESCE(get_poll_value(p_vote, p_pattern, p_field), '') = '', 1, 0)
+GO
 -- page_performance_course_new: who a course is for (juicity_prw) and about (subject_prw), person rows.
 IF COL_LENGTH(N'performance_course', N'juicity_prw') IS NULL
 ALTER TABLE performance_course ADD juicity_prw nvarchar(4000) NULL

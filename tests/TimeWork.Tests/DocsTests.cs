@@ -429,5 +429,27 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("s" + mark, LoginTests.post(c, "page_payroll_salary_slip_accept_list.aspx/search", "{\"prows\":\"\",\"year\":" + year + ",\"month\":4}"));
             }
         }
+
+        [Fact]
+        public void view_2_opens_a_poll_pattern_with_the_values_of_its_event()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int pattern = 100000 + new Random().Next(800000);
+            var d = db();
+            // no page in the build writes a poll's questions (the pattern designer is hidden) or the values view.2 reads
+            string q = MSSQL.insert(d, "INSERT INTO poll_qustion (poll_pattern_id, name, title, poll_qustion_type, poll_qustion_option_type) VALUES (@0, @1, @1, N'0', N'4')", "poll_qustion_id", false, pattern.ToString(), "q" + mark);
+            string item = MSSQL.insert(d, "INSERT INTO poll_qustion_option (poll_qustion_id, name, poll_qustion_option_enable) VALUES (@0, @1, N'بله')", "id", false, q, "red" + mark);
+            using (var c = signed_in())
+            {
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_poll_event.aspx/save", "{\"code\":\"" + pattern + "\",\"data\":\"Question*1,x,Question_Type*t,y\",\"assign\":\"" + pattern + "\"}"));
+                string ev = d.ExecuteScalar("SELECT poll_event_id FROM poll_event WHERE code = " + pattern);
+                d.DoCommand("INSERT INTO tbl_poll_value (poll_event_id, poll_pattern_id, field_name, field_value) VALUES (@0, @1, N'code', N'c1'), (@0, @1, N'text', N'e1'), (@0, @1, @2, @3)", "@0", ev, "@1", pattern, "@2", "q" + mark, "@3", item);
+                Assert.Contains("[\"" + pattern + "\",\"[{\\\"field_name\\\":\\\"q" + mark + "\\\",\\\"field_title\\\":\\\"q" + mark + "\\\",\\\"field_type\\\":\\\"list\\\"}]\"]", LoginTests.post(c, "view.2.aspx/load", "{\"code\":\"" + pattern + "\"}"));
+                string data = "{\"code\":\"" + pattern + "\",\"poll_pattern_id\":\"{0}\",\"name\":\"q" + mark + "\",\"attr\":\"list\",\"filter\":\"\"}";
+                Assert.Contains("{\\\"name\\\":\\\"c1\\\",\\\"text\\\":\\\"e1\\\",\\\"value\\\":\\\"red" + mark + "\\\"}", LoginTests.post(c, "view.2.aspx/load_data", data.Replace("{0}", pattern.ToString())));
+                // a pattern that is no number opens none
+                Assert.DoesNotContain("red" + mark, LoginTests.post(c, "view.2.aspx/load_data", data.Replace("{0}", "p" + pattern)));
+            }
+        }
     }
 }
