@@ -7,9 +7,13 @@
 -- requests it turns into permissions and clock records (history.detail marks a record with its request,
 -- flow "M" one a request changed).
 -- No seed.
+-- people is the one table of a person: [row] his number, the engine's and the pages' (tbl_person.prow, personnel.prow,
+-- STAFF.ID, personel_data.mid), pid his device id (tbl_person.person_id, STAFF.code). tbl_person and employees
+-- (40_pages.sql), personnel, STAFF and personel_data (50_people.sql) are views of it with the columns their pages
+-- read, which are its columns after the engine's.
 CREATE TABLE people (
     [row] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    pid nvarchar(20) NOT NULL,
+    pid nvarchar(50) NULL,
     pcode nvarchar(20) NULL,
     fname nvarchar(100) NULL,
     lname nvarchar(100) NULL,
@@ -19,7 +23,45 @@ CREATE TABLE people (
     org_end_date nvarchar(10) NOT NULL DEFAULT '',
     organ_start_date nvarchar(10) NOT NULL DEFAULT '',
     date_organ_end nvarchar(10) NOT NULL DEFAULT '',
-    sanavat_start nvarchar(10) NOT NULL DEFAULT ''
+    sanavat_start nvarchar(10) NOT NULL DEFAULT '',
+    tag_prow int NULL,
+    Cartable nvarchar(50) NULL,
+    mobile nvarchar(20) NULL,
+    email nvarchar(200) NULL,
+    telegramchatid nvarchar(50) NULL,
+    gapchatid nvarchar(50) NULL,
+    org_organ nvarchar(200) NULL,
+    is_active int NOT NULL DEFAULT 1,
+    section_name1 nvarchar(200) NULL,
+    post_title nvarchar(200) NULL,
+    rotatory nvarchar(200) NULL,
+    employment_status nvarchar(200) NULL,
+    personnel_guid nvarchar(50) NULL,
+    personnel_location_guid nvarchar(50) NULL,
+    father_name nvarchar(100) NULL,
+    national_code nvarchar(20) NULL,
+    username nvarchar(100) NULL,
+    sub_system int NULL,
+    uprow int NOT NULL DEFAULT 0,
+    COMPESTITION nvarchar(200) NULL,
+    JOB nvarchar(200) NULL,
+    SERVICE nvarchar(200) NULL,
+    STATUS nvarchar(400) NULL,
+    FIN nvarchar(50) NULL,
+    B_YEAR nvarchar(10) NULL,
+    PLACE_OF_BIRTH nvarchar(100) NULL,
+    MARITAL_STATUS nvarchar(50) NULL,
+    company_id int NULL,
+    class_id int NULL,
+    unit_id int NULL,
+    tech_id int NULL,
+    post_id int NULL,
+    pic varbinary(max) NULL,
+    sig varbinary(max) NULL,
+    delete_mark int NOT NULL DEFAULT 0,
+    Is_Return_Child int NOT NULL DEFAULT 0,
+    Is_Merit_Child int NOT NULL DEFAULT 0,
+    c7 nvarchar(200) NULL
 )
 GO
 -- shift.id: the engine's number of a shift; one made on page_workgroup_shift has none (its code, 51_shifts.sql, is its number).

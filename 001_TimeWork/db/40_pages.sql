@@ -20,13 +20,10 @@ CREATE TABLE c6 (
 GO
 -- page/set_document_person, set_document_tags, set_document_topics: the document archive's people, tags,
 -- topic categories (c2 '0' is a live topic: the page inserts without it and lists c2='0'); their documents
--- (id_doc) are a view of page/set_document's, in 57_docs.sql.
-IF OBJECT_ID(N'employees') IS NULL
-CREATE TABLE employees (
-    code_employees nvarchar(50) NOT NULL PRIMARY KEY,
-    name nvarchar(100) NULL,
-    family nvarchar(100) NULL
-)
+-- (id_doc) are a view of page/set_document's, in 57_docs.sql. The people (employees: code, first and last name;
+-- CameraCropWelnebex's id and device c7) are the persons of people (20_attendance.sql).
+CREATE VIEW employees AS
+SELECT pid AS code_employees, fname AS name, lname AS family, [row] AS id, c7 FROM people
 GO
 IF OBJECT_ID(N'tags') IS NULL
 CREATE TABLE tags (
@@ -329,14 +326,11 @@ GO
 -- page_add_time, page_edit_time, page_time_month, page_change_id: people by prow, the prow their clock
 -- records are filed under (tag_prow) and their device id (person_id; get_name answers the third column, name);
 -- the clock records (hrow, Persian date and 'HH:mm' time as MSSQL.insert_instant_history writes them);
--- the work groups; cards, devices and device logs whose person id a change moves.
-IF OBJECT_ID(N'tbl_person') IS NULL
-CREATE TABLE tbl_person (
-    prow int NOT NULL PRIMARY KEY,
-    person_id nvarchar(50) NULL,
-    name nvarchar(200) NULL,
-    tag_prow int NULL
-)
+-- the work groups; cards, devices and device logs whose person id a change moves. tbl_person is a view of the
+-- persons (people, 20_attendance.sql: prow their number, person_id their pid, tag_prow their own number unless one
+-- is set), also with the family name, cartable, mobile, e-mail and messenger ids the group, message and cafeteria pages read.
+CREATE VIEW tbl_person AS
+SELECT [row] AS prow, pid AS person_id, name, COALESCE(tag_prow, [row]) AS tag_prow, lname AS family, Cartable, mobile, email, telegramchatid, gapchatid FROM people
 GO
 IF OBJECT_ID(N'tbl_history') IS NULL
 CREATE TABLE tbl_history (

@@ -1,24 +1,14 @@
 -- People and organisation (issue 12): the tables the people pages read and write, in the plainest form that lets
 -- their own SQL run; dates as the Persian 'yyyy/MM/dd' text the pages write. No seed rows.
 
--- Personnel: one row a person (prow); the work-stoppage pages (fname, lname, org_organ), the person's line of
--- information (cls_person_info), the single-location record (personnel_guid, personnel_location_guid).
-IF OBJECT_ID(N'personnel') IS NULL
-CREATE TABLE personnel (
-    prow int NOT NULL PRIMARY KEY,
-    pid nvarchar(50) NULL,
-    fname nvarchar(100) NULL,
-    lname nvarchar(100) NULL,
-    org_organ nvarchar(200) NULL,
-    is_active int NOT NULL DEFAULT 1,
-    section_name1 nvarchar(200) NULL,
-    post_title nvarchar(200) NULL,
-    rotatory nvarchar(200) NULL,
-    employment_status nvarchar(200) NULL,
-    personnel_guid nvarchar(50) NULL,
-    personnel_location_guid nvarchar(50) NULL,
-    father_name nvarchar(100) NULL
-)
+-- Personnel: a view of the persons (people, 20_attendance.sql: prow their number); the work-stoppage pages (fname,
+-- lname, org_organ), the person's line of information (cls_person_info), the single-location record (personnel_guid,
+-- personnel_location_guid), page_user_access (national code, mobile), select2 (the user name it orders by, the
+-- sub-system: the section he is filed under, his current placement, which user.fill_person writes, and uprow).
+CREATE VIEW personnel AS
+SELECT [row] AS prow, pid, fname, lname, org_organ, is_active, section_name1, post_title, rotatory, employment_status,
+    personnel_guid, personnel_location_guid, father_name, national_code, mobile, username, sub_system, uprow
+FROM people
 GO
 -- page_personnel_single: a person's stay at a location (sdate..edate) and the locations.
 IF OBJECT_ID(N'personnel_single') IS NULL
@@ -35,26 +25,14 @@ CREATE TABLE personnel_single (
     detail nvarchar(4000) NULL
 )
 GO
--- personnel_list: the staff file, its other list (OVERTIME) and contacts, by ID.
-IF OBJECT_ID(N'STAFF') IS NULL
-CREATE TABLE STAFF (
-    ID int NOT NULL PRIMARY KEY,
-    DISPLAY_NAME nvarchar(200) NULL,
-    NAME_NAME nvarchar(100) NULL,
-    FAMILY nvarchar(100) NULL,
-    COMPESTITION nvarchar(200) NULL,
-    POSITION nvarchar(200) NULL,
-    JOB nvarchar(200) NULL,
-    SERVICE nvarchar(200) NULL,
-    JOB_STATUS nvarchar(100) NULL,
-    FATHER_NAME nvarchar(100) NULL,
-    STATUS nvarchar(400) NULL,
-    FIN nvarchar(50) NULL,
-    B_YEAR nvarchar(10) NULL,
-    PLACE_OF_BIRTH nvarchar(100) NULL,
-    SEX nvarchar(10) NULL,
-    MARITAL_STATUS nvarchar(50) NULL
-)
+-- personnel_list: the staff file (a view of the persons, people: ID their number, DISPLAY_NAME the name, the post and
+-- employment status their placement writes, code their pid, parvande their personnel code), its other list
+-- (OVERTIME) and contacts, by ID; wuc_assign_unassign_select and page_personnel_delete (below) read it too.
+CREATE VIEW STAFF AS
+SELECT [row] AS ID, name AS DISPLAY_NAME, fname AS NAME_NAME, lname AS FAMILY, COMPESTITION, post_title AS POSITION, JOB, SERVICE,
+    employment_status AS JOB_STATUS, father_name AS FATHER_NAME, STATUS, FIN, B_YEAR, PLACE_OF_BIRTH, sex AS SEX, MARITAL_STATUS,
+    company_id, class_id, unit_id, tech_id, post_id, pcode AS parvande, name, pid AS code, fname, lname, pic, sig
+FROM people
 GO
 IF OBJECT_ID(N'STAFF_CONTACT') IS NULL
 CREATE TABLE STAFF_CONTACT (
@@ -230,10 +208,6 @@ CREATE TABLE group_access_member (
     pid nvarchar(50) NULL
 )
 GO
-IF COL_LENGTH('tbl_person','family') IS NULL ALTER TABLE tbl_person ADD family nvarchar(200) NULL
-GO
-IF COL_LENGTH('tbl_person','Cartable') IS NULL ALTER TABLE tbl_person ADD Cartable nvarchar(50) NULL
-GO
 -- employment_add: the kind of employment a span is and when it was entered; page_taskwork: the kinds.
 IF COL_LENGTH('employment','employment_id') IS NULL ALTER TABLE employment ADD employment_id int NULL
 GO
@@ -346,10 +320,6 @@ GO
 -- code or mobile number.
 IF COL_LENGTH('users','suspended') IS NULL ALTER TABLE users ADD suspended nvarchar(1) NOT NULL DEFAULT '0'
 GO
-IF COL_LENGTH('personnel','national_code') IS NULL ALTER TABLE personnel ADD national_code nvarchar(20) NULL
-GO
-IF COL_LENGTH('personnel','mobile') IS NULL ALTER TABLE personnel ADD mobile nvarchar(20) NULL
-GO
 -- page_change_password: the users' passwords as the page reads and writes them ([TimeWork2].[dbo].[userinfo]: the
 -- user id and password as bytes, logindisabled 'true' for a deleted user), over the users table the login reads.
 CREATE VIEW userinfo AS
@@ -359,27 +329,13 @@ GO
 CREATE VIEW tbl_personnel_all_include_finance AS
 SELECT prow, father_name, section_name1 AS section, post_title AS posti FROM personnel
 GO
--- select2: a person's user name (the picker's order), sub-system (the section he is filed under: his current placement,
--- which user.fill_person writes when he is placed) and uprow.
-IF COL_LENGTH('personnel','username') IS NULL ALTER TABLE personnel ADD username nvarchar(100) NULL
-GO
-IF COL_LENGTH('personnel','sub_system') IS NULL ALTER TABLE personnel ADD sub_system int NULL
-GO
-IF COL_LENGTH('personnel','uprow') IS NULL ALTER TABLE personnel ADD uprow int NOT NULL DEFAULT 0
-GO
 -- page_personnel_select: the picker's people (personel_data: mid, mGuid, name, end_work_date 'yyyy/MM', deleted,
 -- returned and merit children), sections (Mas_Section), each person's days with section, position, work group,
 -- rotation, employment and group (Mas_PDay: TypeId the person) and, in the lite version, work places (personel_money).
-IF OBJECT_ID(N'personel_data') IS NULL
-CREATE TABLE personel_data (
-    mid int NOT NULL PRIMARY KEY,
-    mGuid nvarchar(50) NULL,
-    name nvarchar(200) NULL,
-    end_work_date nvarchar(10) NULL,
-    IsDeleted int NOT NULL DEFAULT 0,
-    Is_Return_Child int NOT NULL DEFAULT 0,
-    Is_Merit_Child int NOT NULL DEFAULT 0
-)
+-- personel_data is a view of the persons (people: mid and mGuid their number, end_work_date the end of their work).
+CREATE VIEW personel_data AS
+SELECT [row] AS mid, [row] AS mGuid, name, NULLIF(org_end_date, '') AS end_work_date, delete_mark AS IsDeleted, Is_Return_Child, Is_Merit_Child
+FROM people
 GO
 IF OBJECT_ID(N'Mas_Section') IS NULL
 CREATE TABLE Mas_Section (
@@ -557,16 +513,6 @@ CREATE TABLE form_access (
 GO
 -- wuc_assign_unassign_select: the employees' company, class, unit, technical unit and post, and the tables of those
 -- (ID, Title) the picker lists by key (/A Branch, /B Company, /C Class, /E Post, /G Groups; /D Unit is unit, given a Title).
-IF COL_LENGTH('STAFF','company_id') IS NULL ALTER TABLE STAFF ADD company_id int NULL
-GO
-IF COL_LENGTH('STAFF','class_id') IS NULL ALTER TABLE STAFF ADD class_id int NULL
-GO
-IF COL_LENGTH('STAFF','unit_id') IS NULL ALTER TABLE STAFF ADD unit_id int NULL
-GO
-IF COL_LENGTH('STAFF','tech_id') IS NULL ALTER TABLE STAFF ADD tech_id int NULL
-GO
-IF COL_LENGTH('STAFF','post_id') IS NULL ALTER TABLE STAFF ADD post_id int NULL
-GO
 IF COL_LENGTH('unit','Title') IS NULL ALTER TABLE unit ADD Title nvarchar(200) NULL
 GO
 IF OBJECT_ID(N'Branch') IS NULL
@@ -586,20 +532,6 @@ CREATE TABLE Groups (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Title nvarchar(2
 GO
 -- page_personnel_delete: the staff file's number (parvande), name, code, names, photo and signature, and the
 -- deleted staff kept with who deleted them, when and from where.
-IF COL_LENGTH('STAFF','parvande') IS NULL ALTER TABLE STAFF ADD parvande nvarchar(50) NULL
-GO
-IF COL_LENGTH('STAFF','name') IS NULL ALTER TABLE STAFF ADD name nvarchar(200) NULL
-GO
-IF COL_LENGTH('STAFF','code') IS NULL ALTER TABLE STAFF ADD code nvarchar(50) NULL
-GO
-IF COL_LENGTH('STAFF','fname') IS NULL ALTER TABLE STAFF ADD fname nvarchar(100) NULL
-GO
-IF COL_LENGTH('STAFF','lname') IS NULL ALTER TABLE STAFF ADD lname nvarchar(100) NULL
-GO
-IF COL_LENGTH('STAFF','pic') IS NULL ALTER TABLE STAFF ADD pic varbinary(max) NULL
-GO
-IF COL_LENGTH('STAFF','sig') IS NULL ALTER TABLE STAFF ADD sig varbinary(max) NULL
-GO
 IF OBJECT_ID(N'Staff_Delete') IS NULL
 CREATE TABLE Staff_Delete (
     ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,

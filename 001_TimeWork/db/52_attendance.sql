@@ -335,8 +335,3 @@ GO
 IF NOT EXISTS (SELECT 1 FROM tbl_user_report r JOIN users u ON u.name = r.user_name WHERE u.user_id = 1)
 INSERT INTO tbl_user_report (user_name, sub_cols, sum_cols) SELECT name, N'', N'' FROM users WHERE user_id = 1
 GO
--- a pages' person's number changed (page_change_id) is the engine's person's too: people.pid follows tbl_person.person_id (MariaDB's dialect)
-DROP TRIGGER IF EXISTS tbl_person_pid
-GO
-CREATE TRIGGER tbl_person_pid AFTER UPDATE ON tbl_person FOR EACH ROW UPDATE people SET pid = NEW.person_id WHERE pid = OLD.person_id AND NEW.person_id <> OLD.person_id
-GO

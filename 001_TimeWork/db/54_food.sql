@@ -159,8 +159,8 @@ CREATE TABLE ztanzimat (
     zcredit bigint NOT NULL DEFAULT 0
 )
 GO
--- each person of the pages (tbl_person.prow, the number the reservation pages keep in zmeal.zperson) has its credit settings row
-CREATE TRIGGER tbl_person_ztanzimat AFTER INSERT ON tbl_person FOR EACH ROW INSERT IGNORE INTO ztanzimat (zrow) VALUES (NEW.prow)
+-- each person (people.[row], tbl_person.prow: the number the reservation pages keep in zmeal.zperson) has its credit settings row
+CREATE TRIGGER people_ztanzimat AFTER INSERT ON people FOR EACH ROW INSERT IGNORE INTO ztanzimat (zrow) VALUES (NEW.[row])
 GO
 IF OBJECT_ID('zcredit_log') IS NULL
 CREATE TABLE zcredit_log (

@@ -8,8 +8,7 @@ namespace TimeWork
     {
         /// <summary>
         /// The sub-report of a group of sections (page_attendance_sub_report_group): runs the engine for the people
-        /// placed in those sections in the period (hrm_job_person, the pages' prow: the engine's people row of the
-        /// same pid; a number no pages' person has is taken as the people row, as the leave cardexes run it), then gives x.dt_sub_rep one row a person a day
+        /// placed in those sections in the period (hrm_job_person, the pages' prow: the person's people row, one number), then gives x.dt_sub_rep one row a person a day
         /// from dt_roz, under the person's section: name the level ('بخش'), code_melli the person's number, num_code_p
         /// the person (the pages' prow), num_code_b the section, date_work, nobat the shift, track_num 1 on a late day, absent and kasr
         /// the minutes of absence (the shift's minutes on an absent day) and of lateness plus early leaving, absent_day 1
@@ -17,7 +16,7 @@ namespace TimeWork
         /// </summary>
         public static void set_section(report_ x, string sections, string date_min, string date_max, DataTable rowlist, bool hierarchy, bool show_ot_discount, bool sum_ot_in_one_column)
         {
-            DataTable placed = new MSSQL().Select("select p.[row], j.person_id, j.section_id from hrm_job_person j left join tbl_person t on t.prow = j.person_id join people p on p.pid = t.person_id or t.prow is null and p.[row] = j.person_id" +
+            DataTable placed = new MSSQL().Select("select p.[row], j.person_id, j.section_id from hrm_job_person j join people p on p.[row] = j.person_id" +
                 " where j.section_id in (" + string.Join(",", (sections ?? "").Split(',').Select(fnc.cint)) + ") and j.start_date <= @max and (j.end_date is null or j.end_date >= @min)",
                 "@max", date_max, "@min", date_min);
             DataTable sub = new DataTable();
@@ -40,12 +39,11 @@ namespace TimeWork
             x.dt_sub_rep = sub;
         }
 
-        /// <summary>The engine's people row of a pages' person number (tbl_person.prow: the people row of the same pid), as
-        /// set_section maps the placed; a number no pages' person has is taken as the people row.</summary>
+        /// <summary>The engine's people row of a pages' person number: the same number (tbl_person.prow is people.[row], one
+        /// table of a person, db/20_attendance.sql).</summary>
         public static int people_row(int prow)
         {
-            DataTable dt = new MSSQL().Select("select p.[row] from tbl_person t join people p on p.pid = t.person_id where t.prow = @p", "@p", prow);
-            return dt.Rows.Count > 0 ? fnc.cint(dt.Rows[0][0]) : prow;
+            return prow;
         }
 
         /// <summary>The minutes of a "HH:mm" text (or a number), 0 for none.</summary>

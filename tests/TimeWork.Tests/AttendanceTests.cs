@@ -16,16 +16,15 @@ namespace TimeWork.Tests
             return new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
         }
 
-        // A person "Ali <prow>" with a shift of 08:00-16:00 from 1405/01/01: the engine's people row (returned; prow unless people_row) and the pages' tbl_person row prow.
-        static string person(int prow, int people_row = 0)
+        // A person "Ali <prow>" with a shift of 08:00-16:00 from 1405/01/01: his people row prow (returned), the engine's and the pages' (tbl_person) number.
+        static string person(int prow)
         {
             MSSQL m = db();
             int shift = prow % 100000 + 1000;
             m.DoCommand("insert into shift (id, name, daily_start, daily_time) values (@id, N'day', 480, 480)", "@id", shift);
-            m.DoCommand("insert into people ([row], pid, pcode, fname, lname, name) values (@r, @p, @p, N'Ali', @p, @n)", "@r", people_row == 0 ? prow : people_row, "@p", prow.ToString(), "@n", "Ali " + prow);
+            m.DoCommand("insert into people ([row], pid, pcode, fname, lname, name, tag_prow) values (@r, @p, @p, N'Ali', @p, @n, @r)", "@r", prow, "@p", prow.ToString(), "@n", "Ali " + prow);
             string row = m.Select("select [row] from people where pid=@p", "@p", prow.ToString()).Rows[0][0].ToString();
             m.DoCommand("insert into person_shift (prow, shift_id, sdate) values (@r, @s, '1405/01/01')", "@r", int.Parse(row), "@s", shift);
-            m.DoCommand("insert into tbl_person (prow, person_id, name, tag_prow) values (@p, @p, @n, @p)", "@p", prow, "@n", "Ali " + prow);
             return row;
         }
 
@@ -141,7 +140,7 @@ namespace TimeWork.Tests
         public void a_signed_in_users_own_leave_cardex_runs_the_people_row_of_his_person()
         {
             int prow = 100000 + new Random().Next(800000);
-            person(prow, prow + 1000000);
+            person(prow);
             db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "own" + prow, "@p", prow);
             LoginTests.ensure_started();
             using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
@@ -157,7 +156,7 @@ namespace TimeWork.Tests
         public void a_signed_in_users_own_month_report_runs_the_people_row_of_his_person()
         {
             int prow = 100000 + new Random().Next(800000);
-            person(prow, prow + 1000000);
+            person(prow);
             db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "me" + prow, "@p", prow);
             using (HttpClient a = login())
                 add(a, prow, "1405/02/01", "08:30", "16:00");
@@ -173,7 +172,7 @@ namespace TimeWork.Tests
         public void a_forgiven_delay_of_a_pages_number_is_listed_with_its_person()
         {
             int prow = 100000 + new Random().Next(800000);
-            person(prow, prow + 1000000);
+            person(prow);
             using (HttpClient c = login())
             {
                 Assert.Equal("{\"d\":\"1|\"}", LoginTests.post(c, "page_delay_snap.aspx/save", "{\"row\":0,\"prow\":\"" + prow + "\",\"data\":\"s=1;st=00:20;en=1405/05/10;dt=1405/05/01\"}"));
@@ -215,12 +214,12 @@ namespace TimeWork.Tests
         }
 
         // People placed in a section on personnel_add are its members for who is present now (there with those of the
-        // sections under it) and in its sub-report, also when the engine's number of the person (people row) is not the pages' one (prow).
+        // sections under it) and in its sub-report.
         [Fact]
         public void people_placed_in_a_section_are_its_members_now_and_in_its_sub_report()
         {
             int prow = 100000 + new Random().Next(800000);
-            person(prow, prow + 1000000);
+            person(prow);
             MSSQL m = db();
             m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "parent " + prow);
             string parent = m.Select("select code from Section where sec_name=@n", "@n", "parent " + prow).Rows[0][0].ToString();
@@ -369,13 +368,13 @@ namespace TimeWork.Tests
             }
         }
 
-        // Who is present now gives a person without records on a daily leave (page_permission_daily, for his pages' number
-        // while the engine's row differs) or on a calendar holiday the moment report's status of it, not absence.
+        // Who is present now gives a person without records on a daily leave (page_permission_daily, for his pages' number)
+        // or on a calendar holiday the moment report's status of it, not absence.
         [Fact]
         public void who_is_present_gives_a_daily_leave_or_a_holiday_its_status_not_absence()
         {
             int prow = 100000 + new Random().Next(800000);
-            person(prow, prow + 1000000);
+            person(prow);
             string file = prow + "@1405@5@x@1405/09/12@3@" + new string('-', 13);
             using (HttpClient c = login())
             {

@@ -110,7 +110,7 @@ namespace TimeWork.Tests
             LoginTests.ensure_started();
             MSSQL m = EngineTests.connect();
             int prow = 100000 + new Random().Next(800000);
-            m.DoCommand("INSERT INTO tbl_person (prow, person_id, name, tag_prow) VALUES (@p, @p, N'clock', @p)", "@p", prow);
+            m.DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@p, @p, N'clock')", "@p", prow);
             clock_in(prow + "|08:05:10|2024-09-22|0|1");
             clock_in(prow + "|17:20:00|2024-09-23|0|1");   // the next day: outside the dates asked
 
@@ -134,7 +134,7 @@ namespace TimeWork.Tests
         {
             MSSQL m = EngineTests.connect();
             int prow = 100000 + new Random().Next(800000);
-            m.DoCommand("INSERT INTO tbl_person (prow, person_id, name, tag_prow) VALUES (@p, @p, N'key', @p)", "@p", prow);
+            m.DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@p, @p, N'key')", "@p", prow);
             var reader = new IPEndPoint(IPAddress.Loopback, 4001);
             ArazBroker.IPDevice.Use(reader, new ArazBroker.AccessRecord { KeyId = prow, DateTime = new DateTime(2024, 9, 22, 7, 55, 0), Conditions = "in" });
             ArazBroker.IPDevice.Use(reader, new ArazBroker.AccessRecord { KeyId = prow, DateTime = new DateTime(2024, 9, 25, 7, 50, 0), Conditions = "in" });

@@ -56,14 +56,12 @@ namespace TimeWork.Tests
             return row;
         }
 
-        // The pages' person (tbl_person) of the same pid as people row row, alone and without permissions (so reruns don't add up): its prow.
+        // The pages' person (tbl_person) of people row row, the same number, without permissions (so reruns don't add up): its prow.
         static int pages_person(string row, string pid)
         {
             MSSQL m = connect();
-            int prow = 900000 + int.Parse(row);
+            int prow = int.Parse(row);
             m.DoCommand("delete from permission where worker_id in (select prow from tbl_person where person_id=@pid)", "@pid", pid);
-            m.DoCommand("delete from tbl_person where person_id=@pid or prow=@p", "@pid", pid, "@p", prow);
-            m.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, @pid, N'x')", "@p", prow, "@pid", pid);
             return prow;
         }
 

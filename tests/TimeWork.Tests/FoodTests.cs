@@ -28,12 +28,11 @@ namespace TimeWork.Tests
             return Guid.NewGuid().ToString("N").Substring(0, 8);
         }
 
-        // a person of the pages (tbl_person.prow, answered; the food pages' number) and his people row of the same pid, another number
+        // a person of the pages (tbl_person.prow, answered; the food pages' number), his people row
         static string pages_person(MSSQL d, string pid, string fname, string lname)
         {
-            d.DoCommand("insert into people (pid, pcode, fname, lname) values (@m, @m, @f, @l)", "@m", pid, "@f", fname, "@l", lname);
             int prow = 100000 + new Random().Next(800000);
-            d.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, @m, @n)", "@p", prow, "@m", pid, "@n", fname + " " + lname);
+            d.DoCommand("insert into people ([row], pid, pcode, fname, lname, name) values (@p, @m, @m, @f, @l, @n)", "@p", prow, "@m", pid, "@f", fname, "@l", lname, "@n", fname + " " + lname);
             return prow.ToString();
         }
 

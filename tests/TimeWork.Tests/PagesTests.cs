@@ -40,7 +40,7 @@ namespace TimeWork.Tests
             string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
             int prow = 100000 + new Random().Next(800000);
             new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework")
-                .DoCommand("INSERT INTO tbl_person (prow, person_id, name, tag_prow) VALUES (@p, @p, N'clock', @p)", "@p", prow);
+                .DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@p, @p, N'clock')", "@p", prow);
             using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
             {
                 LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");

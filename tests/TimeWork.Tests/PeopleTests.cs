@@ -331,7 +331,7 @@ namespace TimeWork.Tests
         public void a_deleted_staff_member_is_kept_with_who_deleted_him_and_a_post_lists_its_holders()
         {
             int id = 100000 + new Random().Next(800000);
-            db().DoCommand("INSERT INTO STAFF (ID, DISPLAY_NAME, parvande, name, code, fname, lname) VALUES (@i, N'd', N'12', N'del', @c, N'f', N'l')", "@i", id, "@c", "c" + id);
+            db().DoCommand("INSERT INTO STAFF (ID, parvande, name, code, fname, lname) VALUES (@i, N'12', N'del', @c, N'f', N'l')", "@i", id, "@c", "c" + id);
             using (var c = admin())
             {
                 Assert.Equal("{\"d\":[\"۱۲\",\"del\"]}", LoginTests.post(c, "page_personnel_delete.aspx/load", "{\"prow\":\"" + id + "\"}"));
@@ -503,6 +503,24 @@ namespace TimeWork.Tests
                 Assert.Contains("{\\\"id\\\":\\\"" + job + "\\\",\\\"name\\\":\\\"J" + prow, LoginTests.post(c, "personnel_add.aspx/load", "{\"rows\":\"\"}"));
                 Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":1792,\"position_id\":" + job + ",\"job_title\":\"\",\"date\":\"1404/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
                 Assert.Contains("\\\"person_id\\\":\\\"" + prow, LoginTests.post(c, "page_person_job.aspx/load", "{\"job_id\":" + job + "}"));
+            }
+        }
+
+        // A person put once into the one table of a person (people) is listed, found by the pickers, the id change and the
+        // document archive, and has a month report.
+        [Fact]
+        public void a_person_put_into_people_once_is_on_every_page_that_reads_a_person()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO people ([row], pid, pcode, fname, lname, name) VALUES (@p, @p, @p, N'one', @l, @n)", "@p", prow, "@l", "L" + prow, "@n", "N" + prow);
+            using (var c = admin())
+            {
+                Assert.Contains("erad`N" + prow, LoginTests.post(c, "personnel_list.aspx/load_personel", "{\"prow\":\"" + prow + "\"}"));
+                Assert.Contains("\\\"mid\\\":\\\"" + prow + "\\\"", LoginTests.post(c, "page_personnel_select.aspx/load", "{\"all\":true,\"sub_system\":\"\"}"));
+                Assert.Contains("\\\"prow\\\":\\\"" + prow + "\\\"", LoginTests.post(c, "select2.aspx/load", "{\"all\":true,\"sub_system\":\"\"}"));
+                Assert.Equal("{\"d\":\"N" + prow + "\"}", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + prow + "\"}"));
+                Assert.Contains("L" + prow, LoginTests.post(c, "page/set_document_person.aspx/search", "{\"query\":\"" + prow + "\"}"));
+                Assert.Contains("\\\"name\\\":\\\"one L" + prow + "\\\"", LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/01\",\"prow\":\"" + prow + "\"}"));
             }
         }
     }

@@ -85,10 +85,9 @@ namespace TimeWork.Tests
         public void resetting_a_group_clears_only_that_persons_days_in_the_range()
         {
             // the picker gives the pages' number prow; the review keys the person's days by his engine row
-            int prow = 100000 + new Random().Next(800000), row = prow + 1000000;
+            int prow = 100000 + new Random().Next(800000), row = prow;
             var d = db();
             d.DoCommand("insert into people ([row], pid, pcode, name) values (@r, @p, @p, @p)", "@r", row, "@p", prow.ToString());
-            d.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, @p, @p)", "@p", prow);
             using (var c = login())
             {
                 // the days' shifts as the daily review sets them
