@@ -256,11 +256,10 @@ namespace TimeWork.Tests
         public void a_changed_personnel_id_is_the_engines_person_id_too()
         {
             int id = 100000 + new Random().Next(800000);
-            db().DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@i, @i, N'moved')", "@i", id);
-            db().DoCommand("INSERT INTO people ([row], pid, pcode, name) VALUES (@r, @p, @p, N'moved')", "@r", id + 1000000, "@p", id.ToString());
+            db().DoCommand("INSERT INTO people ([row], pid, pcode, name) VALUES (@r, @p, @p, N'moved')", "@r", id, "@p", id.ToString());
             using (var c = admin())
                 Assert.Contains("با موفقیت", LoginTests.post(c, "page_change_id.aspx/save", "{\"data\":\"begin_date:1403/01/01~end_date:1403/12/29~sp_id:" + id + "~rp_id:" + (id + 2) + "~file_updat:true\"}"));
-            Assert.Equal((id + 2).ToString(), db().Select("SELECT pid FROM people WHERE [row] = @r", "@r", id + 1000000).Rows[0][0].ToString());
+            Assert.Equal((id + 2).ToString(), db().Select("SELECT pid FROM people WHERE [row] = @r", "@r", id).Rows[0][0].ToString());
         }
 
         [Fact]
