@@ -211,15 +211,15 @@ namespace TimeWork
             string imgfile = string.Concat(fname);
             try
             {
-                string imagesDir = Path.GetFullPath(Program.path + "images");
-                string imagePath = Path.GetFullPath(Program.path + imgfile);
+                string imagesDir = Path.GetFullPath(Path.Combine(Program.path, "images"));
+                string imagePath = Path.GetFullPath(Path.Combine(Program.path, imgfile));
                 if (!string.Equals(Path.GetDirectoryName(imagePath), imagesDir, StringComparison.OrdinalIgnoreCase))
                 {
                     throw new ArgumentException("invalid image file name");
                 }
-                if (!Directory.Exists(Program.path + "images"))
+                if (!Directory.Exists(imagesDir))
                 {
-                    Directory.CreateDirectory(Program.path + "images");
+                    Directory.CreateDirectory(imagesDir);
                 }
                 if (img.Contains(","))
                 {

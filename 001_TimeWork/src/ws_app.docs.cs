@@ -26,10 +26,13 @@ namespace TimeWork
 
     public partial class helpers
     {
-        /// <summary>value, or instead when value is null or equals empty.</summary>
+        /// <summary>
+        /// value, or instead when value is null or equals empty; without the characters a file's name cannot hold
+        /// ('/', '\\', ':'), as ws_app names a location's photo by its parts (the date's '/', the time's ':').
+        /// </summary>
         public static string NullString(string value, string empty, string instead)
         {
-            return value == null || value == empty ? instead : value;
+            return (value == null || value == empty ? instead : value).Replace("/", "").Replace("\\", "").Replace(":", "");
         }
 
         /// <summary>

@@ -429,5 +429,27 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("s" + mark, LoginTests.post(c, "page_payroll_salary_slip_accept_list.aspx/search", "{\"prows\":\"\",\"year\":" + year + ",\"month\":4}"));
             }
         }
+
+        [Fact]
+        public void the_apps_photo_is_kept_under_the_name_its_location_row_gives_and_a_broken_one_is_named_an_error()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string png = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4z8AAAAMBAQDJ/pLvAAAAAElFTkSuQmCC";
+            string body = "{\"prow\":\"" + prow + "\",\"pid\":\"" + prow + "\",\"lat\":\"35.7\",\"lon\":\"51.4\",\"img\":\"data:image/png;base64," + png + "\",\"other\":\"{\\\"phonemodel\\\":\\\"X1\\\"}\"}";
+            LoginTests.ensure_started();
+            using (var c = new HttpClient())
+            {
+                LoginTests.post(c, "ws_app.asmx/save_location", body);
+                LoginTests.post(c, "ws_app.asmx/save_location", body.Replace(png, "bm8="));
+            }
+            var rows = db().Select("SELECT img FROM location WHERE prow = @0 ORDER BY id", "@0", prow).Rows;
+            string img = rows[0][0] + "", site = AppContext.BaseDirectory;
+            while (!System.IO.File.Exists(System.IO.Path.Combine(site, "tools", "start.sh"))) site = System.IO.Path.GetDirectoryName(site);
+            string file = System.IO.Path.Combine(site, "001_TimeWork", "src", img);
+            Assert.StartsWith("images/" + prow + "_", img);
+            Assert.True(System.IO.File.Exists(file));
+            System.IO.File.Delete(file);
+            Assert.StartsWith("error:", rows[1][0] + "");
+        }
     }
 }
