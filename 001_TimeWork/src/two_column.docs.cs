@@ -21,10 +21,14 @@ namespace TimeWork
             fnc.JsonTable(ref text, dt, name);
         }
 
-        /// <summary>A script or text for the page, as it is.</summary>
+        /// <summary>
+        /// The rows of a query (a text that begins with select: Draft_Generate.run_query's) as JSON under "table",
+        /// the database's error thrown to the caller; another text (a script for the page) as it is.
+        /// </summary>
         public static string Append(string text)
         {
-            return text;
+            if (!text.TrimStart().StartsWith("select", System.StringComparison.OrdinalIgnoreCase)) return text;
+            return fnc.JsonTable(new MSSQL().Select(text), "table");
         }
     }
 

@@ -451,5 +451,16 @@ namespace TimeWork.Tests
             System.IO.File.Delete(file);
             Assert.StartsWith("error:", rows[1][0] + "");
         }
+
+        [Fact]
+        public void a_drafts_query_gives_its_rows_and_a_wrong_one_the_databases_error()
+        {
+            using (var c = signed_in())
+            {
+                string rows = LoginTests.post(c, "Draft_Generate.aspx/run_query", "{\"cmd\":\"name from users where user_name = 'admin' -- (+)\"}");
+                Assert.Contains("\"true\",\"{\\\"table\\\":[{\\\"name\\\":\\\"مدیر سیستم\\\"}]}\"", rows);
+                Assert.Contains("\"error\",\"\",\"Invalid column name", LoginTests.post(c, "Draft_Generate.aspx/run_query", "{\"cmd\":\"nosuch from users -- (+)\"}"));
+            }
+        }
     }
 }
