@@ -647,6 +647,9 @@ GO
 -- page_export_create, view_list: the export formats (a user's named list of columns, '|' separated ids of
 -- export_create_column) and the columns an export may have, by kind (the kinds report_kind_change offers);
 -- the pages call them through their procedures (MariaDB's dialect, as the stand-in passes procedures).
+-- The columns ship here: an attendance export is of the month report's rows (the engine's dt_mah, the daily
+-- report's grid), so a column is one of its fields (top_name, as get_header_report_columns reads it), its title
+-- (name) and what it holds (help).
 IF OBJECT_ID(N'export_create') IS NULL
 CREATE TABLE export_create (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -665,6 +668,23 @@ CREATE TABLE export_create_column (
     top_name nvarchar(100) NULL,
     help nvarchar(200) NULL
 )
+GO
+IF NOT EXISTS (SELECT 1 FROM export_create_column)
+INSERT INTO export_create_column (name, top_name, help) VALUES
+    (N'کد پرسنلی', 'pid', N'کد پرسنلی شخص'),
+    (N'نام', 'name', N'نام و نام خانوادگی'),
+    (N'حضور', 'presence', N'ساعت حضور در ماه'),
+    (N'کارکرد', 'karkerd', N'کارکرد ماه'),
+    (N'اضافه کار', 'otall', N'جمع اضافه کار'),
+    (N'کسر کار', 'kasrall', N'جمع کسر کار'),
+    (N'تاخیر', 'da', N'جمع تاخیر ورود'),
+    (N'تعجیل', 'se', N'جمع تعجیل خروج'),
+    (N'غیبت', 'cnt_gheybat', N'تعداد روزهای غیبت'),
+    (N'مرخصی', 'leave', N'مرخصی استحقاقی'),
+    (N'ماموریت', 'mamuriat', N'ماموریت'),
+    (N'شب کاری', 'shabkari', N'ساعت شب کاری'),
+    (N'تعطیل کاری', 'tatilkari', N'ساعت کار در روز تعطیل'),
+    (N'جمعه کاری', 'jomekari', N'ساعت کار در روز جمعه')
 GO
 CREATE PROCEDURE export_create_kind() READS SQL DATA
 SELECT 'attend' AS id, N'حضور و غیاب' AS name UNION ALL SELECT 'other', N'سایر'

@@ -462,5 +462,20 @@ namespace TimeWork.Tests
                 Assert.Contains("\"error\",\"\",\"Invalid column name", LoginTests.post(c, "Draft_Generate.aspx/run_query", "{\"cmd\":\"nosuch from users -- (+)\"}"));
             }
         }
+
+        [Fact]
+        public void an_export_format_is_made_of_a_column_the_page_offers()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = signed_in())
+            {
+                string columns = LoginTests.post(c, "page_export_create.aspx/report_kind_change", "{\"code\":\"attend\"}");
+                string karkerd = System.Text.RegularExpressions.Regex.Match(columns, "\\\\\"id\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"name\\\\\":\\\\\"کارکرد\\\\\"").Groups[1].Value;
+                Assert.NotEqual("", karkerd);
+                string saved = LoginTests.post(c, "page_export_create.aspx/save", "{\"code\":0,\"name\":\"e" + mark + "\",\"prow_other\":\"\",\"columns\":\"" + karkerd + "|\",\"kind\":\"attend\"}");
+                string code = System.Text.RegularExpressions.Regex.Match(saved, "\"1\",\"(\\d+)\"").Groups[1].Value;
+                Assert.Equal("{\"d\":[null,\"e" + mark + "\",\"" + karkerd + "|\",null,null,null]}", LoginTests.post(c, "page_export_create.aspx/load_report", "{\"code\":" + code + "}"));
+            }
+        }
     }
 }
