@@ -646,8 +646,6 @@ order by sys_tbl_objects.sort
 
         }
 
-        // sys_bitmap is in no file: these two stay out of the build until it comes.
-#if OBFUSCATED_LOOKUPS
         [WebMethod(EnableSession = true)]
         public string load_personel_table(string prow)
         {
@@ -792,7 +790,6 @@ order by sys_tbl_objects.sort
             JSON_to_DataTable.merge_dt_to_json(ref result_json, dt_col_icon_data, "proces");
             return result_json;
         }
-#endif
 
         private static string sql_literal_list(string values)
         {

@@ -477,5 +477,20 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":[null,\"e" + mark + "\",\"" + karkerd + "|\",null,null,null]}", LoginTests.post(c, "page_export_create.aspx/load_report", "{\"code\":" + code + "}"));
             }
         }
+
+        [Fact]
+        public void the_client_apis_object_lists_answer_the_menus_activities()
+        {
+            LoginTests.ensure_started();
+            using (var c = new HttpClient())
+            {
+                Assert.Contains("{\\\"identity\\\":\\\"#2\\\",\\\"image_list_identity\\\":\\\"img/obj.png\\\",\\\"indet\\\":\\\"obj\\\",\\\"caption_window\\\":\\\"کارتابل من\\\"}",
+                    LoginTests.post(c, "ws_users.asmx/load_selected_list", "{\"data\":\"#1\"}"));
+                Assert.Contains("\\\"identity\\\":\\\"2\\\",\\\"identity_cmp\\\":\\\"2\\\",\\\"parent_id\\\":\\\"1\\\",\\\"caption\\\":\\\"کارتابل من\\\"",
+                    LoginTests.post(c, "ws_users.asmx/load_personel_table", "{\"prow\":\"2\"}"));
+                // "all" asks for no object
+                Assert.EndsWith("{\\\"proces\\\":[]}]\"}", LoginTests.post(c, "ws_users.asmx/load_selected_list", "{\"data\":\"all\"}"));
+            }
+        }
     }
 }
