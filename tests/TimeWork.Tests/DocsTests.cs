@@ -451,5 +451,68 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("red" + mark, LoginTests.post(c, "view.2.aspx/load_data", data.Replace("{0}", "p" + pattern)));
             }
         }
+
+        [Fact]
+        public void the_apps_photo_is_kept_under_the_name_its_location_row_gives_and_a_broken_one_is_named_an_error()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string png = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4z8AAAAMBAQDJ/pLvAAAAAElFTkSuQmCC";
+            string body = "{\"prow\":\"" + prow + "\",\"pid\":\"" + prow + "\",\"lat\":\"35.7\",\"lon\":\"51.4\",\"img\":\"data:image/png;base64," + png + "\",\"other\":\"{\\\"phonemodel\\\":\\\"X1\\\"}\"}";
+            LoginTests.ensure_started();
+            using (var c = new HttpClient())
+            {
+                LoginTests.post(c, "ws_app.asmx/save_location", body);
+                LoginTests.post(c, "ws_app.asmx/save_location", body.Replace(png, "bm8="));
+            }
+            var rows = db().Select("SELECT img FROM location WHERE prow = @0 ORDER BY id", "@0", prow).Rows;
+            string img = rows[0][0] + "", site = AppContext.BaseDirectory;
+            while (!System.IO.File.Exists(System.IO.Path.Combine(site, "tools", "start.sh"))) site = System.IO.Path.GetDirectoryName(site);
+            string file = System.IO.Path.Combine(site, "001_TimeWork", "src", img);
+            Assert.StartsWith("images/" + prow + "_", img);
+            Assert.True(System.IO.File.Exists(file));
+            System.IO.File.Delete(file);
+            Assert.StartsWith("error:", rows[1][0] + "");
+        }
+
+        [Fact]
+        public void a_drafts_query_gives_its_rows_and_a_wrong_one_the_databases_error()
+        {
+            using (var c = signed_in())
+            {
+                string rows = LoginTests.post(c, "Draft_Generate.aspx/run_query", "{\"cmd\":\"name from users where user_name = 'admin' -- (+)\"}");
+                Assert.Contains("\"true\",\"{\\\"table\\\":[{\\\"name\\\":\\\"مدیر سیستم\\\"}]}\"", rows);
+                Assert.Contains("\"error\",\"\",\"Invalid column name", LoginTests.post(c, "Draft_Generate.aspx/run_query", "{\"cmd\":\"nosuch from users -- (+)\"}"));
+            }
+        }
+
+        [Fact]
+        public void an_export_format_is_made_of_a_column_the_page_offers()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var c = signed_in())
+            {
+                string columns = LoginTests.post(c, "page_export_create.aspx/report_kind_change", "{\"code\":\"attend\"}");
+                string karkerd = System.Text.RegularExpressions.Regex.Match(columns, "\\\\\"id\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"name\\\\\":\\\\\"کارکرد\\\\\"").Groups[1].Value;
+                Assert.NotEqual("", karkerd);
+                string saved = LoginTests.post(c, "page_export_create.aspx/save", "{\"code\":0,\"name\":\"e" + mark + "\",\"prow_other\":\"\",\"columns\":\"" + karkerd + "|\",\"kind\":\"attend\"}");
+                string code = System.Text.RegularExpressions.Regex.Match(saved, "\"1\",\"(\\d+)\"").Groups[1].Value;
+                Assert.Equal("{\"d\":[null,\"e" + mark + "\",\"" + karkerd + "|\",null,null,null]}", LoginTests.post(c, "page_export_create.aspx/load_report", "{\"code\":" + code + "}"));
+            }
+        }
+
+        [Fact]
+        public void the_client_apis_object_lists_answer_the_menus_activities()
+        {
+            LoginTests.ensure_started();
+            using (var c = new HttpClient())
+            {
+                Assert.Contains("{\\\"identity\\\":\\\"#2\\\",\\\"image_list_identity\\\":\\\"img/obj.png\\\",\\\"indet\\\":\\\"obj\\\",\\\"caption_window\\\":\\\"کارتابل من\\\"}",
+                    LoginTests.post(c, "ws_users.asmx/load_selected_list", "{\"data\":\"#1\"}"));
+                Assert.Contains("\\\"identity\\\":\\\"2\\\",\\\"identity_cmp\\\":\\\"2\\\",\\\"parent_id\\\":\\\"1\\\",\\\"caption\\\":\\\"کارتابل من\\\"",
+                    LoginTests.post(c, "ws_users.asmx/load_personel_table", "{\"prow\":\"2\"}"));
+                // "all" asks for no object
+                Assert.EndsWith("{\\\"proces\\\":[]}]\"}", LoginTests.post(c, "ws_users.asmx/load_selected_list", "{\"data\":\"all\"}"));
+            }
+        }
     }
 }
