@@ -50,10 +50,10 @@ namespace TimeWork
             _sql = wfnc.str_plus(_sql, wfnc.pager_rows_on(1), wfnc.pager_rows_off());
 
             MSSQL _db = new MSSQL();
-            int _query = _db.DoCommand(tbl.let.jetton, wfnc.str_plus("person", "==", code), _sql != "");
+            int _query = _db.exe(tbl.let.jetton, wfnc.str_plus("person", "==", code), _sql != "");
             r[0] = "";
 
-            DataTable dt = _db.Select(tbl.let.jetton, wfnc.str_plus("person==" + code));
+            DataTable dt = _db.select(tbl.let.jetton, wfnc.str_plus("person==" + code));
             r[1] = dt.Rows.Count.ToString();
             r[2] = dt.convert_to_report().convert_groupby_person_rowspan_to_json();
 

@@ -475,6 +475,8 @@ namespace TimeWork.Tests
             {
                 string list = LoginTests.post(c, "page_personnel_jetton_list.aspx/load_person", "{\"code\":" + row + "}");
                 Assert.Matches("1402/05/01.*07:30.*1402/05/02.*13:00", list);
+                // the list's setting answers his tokens, counted in Persian digits
+                Assert.StartsWith("{\"d\":[\"\",\"۲\",\"[{", LoginTests.post(c, "page_personnel_jetton_list.aspx/save_setting", "{\"code\":" + row + ",\"data\":\"[{\\\"str1\\\":\\\"meal_id\\\",\\\"str2\\\":\\\"1\\\"}]\"}"));
                 Assert.StartsWith("{\"d\":[\"1\",", LoginTests.post(c, "page_report_jetton_recived.aspx/load", "{}"));
             }
             d.DoCommand("insert into users (user_id, user_name, password, name, user_acts) values (@i, @n, 'p', 'U', '')", "@i", 100000 + new Random().Next(800000), "@n", "r" + m);
