@@ -25,6 +25,16 @@ CREATE VIEW jetton_mihmanan AS
 SELECT d.id AS [rows], CASE WHEN d.cancel = 0 THEN 1 ELSE 0 END AS visible, d.guest_code, d.date, d.meal_id, d.food_id, d.reserve_count, d.detail
 FROM food_reserve_group_detail d WHERE d.guest_code <> 0
 GO
+-- A reservation row deleted (a guest's token, through jetton_mihmanan) gives its food back, as the group page's
+-- cancel does: the day's food (food_plan's remain_count, food_meal.remain) and the group's count.
+CREATE TRIGGER food_reserve_group_detail_delete AFTER DELETE ON food_reserve_group_detail FOR EACH ROW
+BEGIN
+    IF OLD.cancel = 0 THEN
+        UPDATE food_meal SET remain = remain + COALESCE(OLD.reserve_count, 0) WHERE code = OLD.food_id;
+        UPDATE food_reserve_group SET reserve_count = reserve_count - COALESCE(OLD.reserve_count, 0) WHERE code = OLD.food_reserve_group;
+    END IF;
+END
+GO
 -- reserve_food, reserve_person: a day's menu items (food_map: the food of a meal on a date id yyyyMMdd, free 1 out of
 -- the programme) are the menu page's food_meal (its food is food_list's code), their reservations (food_schema: a
 -- person's count of an item, its date and meal; the person the pages' tbl_person.prow) the reservation pages' zmeal (zkind 1 not cancelled) and the group

@@ -500,6 +500,9 @@ namespace TimeWork.Tests
                 string row = d.Select("select id from food_reserve_group_detail where guest_code = @g", "@g", int.Parse(guest)).Rows[0][0].ToString();
                 Assert.Contains("{\\\"rows\\\":\\\"" + row + "\\\",\\\"visible\\\":\\\"1\\\",\\\"guest_code\\\":\\\"" + guest + "\\\",\\\"date\\\":\\\"" + date + "\\\"", LoginTests.post(c, "page_jetton_mihman.aspx/load", "{}"));
                 Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_jetton_mihman.aspx/delete", "{\"code\":" + row + "}"));
+                // the day's food and the group's count are given back
+                Assert.Equal("5", d.ExecuteScalar("select remain from food_meal where code = " + rice));
+                Assert.Equal("0", d.ExecuteScalar("select reserve_count from food_reserve_group where food_location_id = " + place));
                 Assert.DoesNotContain("\\\"guest_code\\\":\\\"" + guest + "\\\"", LoginTests.post(c, "page_jetton_mihman.aspx/load", "{}"));
             }
         }
