@@ -403,6 +403,17 @@ CREATE TABLE eitaa_sound (
     sound16 nvarchar(50) NULL
 )
 GO
+-- ZalleRex/page-mihman-new: the room-guest requests (type_gozaresh 'mihman-otagh'), each under the guest's mobile
+-- (the column the page names #onvan#, as SQL Server takes it), with the text last sent of it (body) and when.
+IF OBJECT_ID('other_rooyakardha') IS NULL
+CREATE TABLE other_rooyakardha (
+    code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    type_gozaresh nvarchar(50) NULL,
+    [#onvan#] nvarchar(200) NULL,
+    body nvarchar(max) NULL,
+    akharin_ersal datetime NULL
+)
+GO
 -- ZalleRex/page_food_reserve_single: a reservation's charge (zmeal.zprice, which cancel_reserve refunds and get_credit
 -- sums) is its food's price as save_reserve logs it in zcredit_log, negative; save_reserve's insert leaves it out. Its
 -- food (zcode) is its menu day's.

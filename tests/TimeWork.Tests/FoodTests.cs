@@ -419,6 +419,11 @@ namespace TimeWork.Tests
                 Assert.Contains(code + " - suite\\u003cbr\\u003e .. 0 (1) .. 4 (3) .. 8 ()", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/load", "{\"code\":" + code + "}"));
                 Assert.Equal("{\"d\":\"قالب تلفن همراه نامعتبر است یک نمونه درست: 09122222222\"}", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/save",
                     "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"mobile\\\",\\\"str2\\\":\\\"0912345678\\\"}]\",\"data_food_meal\":\"\"}"));
+                // a request is kept under its mobile: another of that mobile is refused, an unknown number is not found
+                d.DoCommand("insert into other_rooyakardha (type_gozaresh, [#onvan#]) values (N'mihman-otagh', @m)", "@m", "09120" + code);
+                string save = "{\"code\":{0},\"data\":\"[{\\\"str1\\\":\\\"mobile\\\",\\\"str2\\\":\\\"09120" + code + "\\\"}]\",\"data_food_meal\":\"\"}";
+                Assert.Equal("{\"d\":\"⚠ درخواست مهمان اتاقی با موبایل یاد شده قبلا ثبت شده است\"}", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "0")));
+                Assert.Equal("{\"d\":\"شماره درخواست مهمان اتاقی پیدا نشد ❌\"}", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "-1")));
             }
         }
         // a person of a fresh section (parent 0 a top section) with a token of date's meal 2 at time; answers people.row
