@@ -327,6 +327,13 @@ CREATE TABLE mySms_tbl (
     keyValue nvarchar(500) NULL
 )
 GO
+-- No page writes the settings, so one set ships: the Kavenegar panel and the Telegram and Gap bots, whose addresses
+-- (web.config's KavenegarApiUrl, TelegramApiUrl, GapApiUrl) are the gateway stand-in's on this machine; the key
+-- and tokens are the stand-in's, which takes any.
+IF NOT EXISTS (SELECT 1 FROM mySms_tbl)
+INSERT INTO mySms_tbl (isUse, groupName, keyName, keyValue) VALUES (1, N'sms', N'NAME', N'Kavenegar'), (1, N'sms', N'apiKey', N'timework'),
+    (1, N'sms', N'smsNumber', N'10004346'), (1, N'bot', N'telegramtoken', N'timework'), (1, N'bot', N'gaptoken', N'timework')
+GO
 -- QuickSmsForm (Stream.PrepareJsonString): a person's mobile number, mail address and bot chat ids.
 IF COL_LENGTH(N'tbl_person', N'mobile') IS NULL
 ALTER TABLE tbl_person ADD mobile nvarchar(20) NULL

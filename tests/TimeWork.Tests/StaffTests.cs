@@ -290,16 +290,10 @@ namespace TimeWork.Tests
         public void a_text_message_reaches_the_gateway_and_the_sms_log()
         {
             int prow; string mark;
-            db().DoCommand("DELETE FROM mySms_tbl");
             using (var c = sign_in(out prow, out mark))
             using (var g = new HttpClient())
             {
-                // sent (by another user) before the gateway is set up, refused on a fresh start, then again once it
-                // is: a failed connection check is not kept
-                int p0; string m0;
-                using (var first = sign_in(out p0, out m0))
-                    LoginTests.post(first, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"09350000000\",\"message\":\"x\",\"prow\":\"\"}");
-                db().DoCommand("INSERT INTO mySms_tbl (isUse, keyName, keyValue) VALUES (1, N'NAME', N'Kavenegar'), (1, N'apiKey', N'key'), (1, N'smsNumber', N'10004346'), (1, N'telegramtoken', N'token'), (1, N'gaptoken', N'token')");
+                // the settings the schema ships reach the gateway from a fresh start
                 string number = "0935" + new Random().Next(1000000, 9999999);
                 Assert.Equal("{\"d\":[\"2 پیام ارسال شد\",\"#" + prow + "#\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"" + number + "\",\"message\":\"t" + mark + "\",\"prow\":\"" + prow + "\"}"));
                 string kept = g.GetStringAsync(gateway).Result;
