@@ -231,6 +231,11 @@ namespace TimeWork
             string month = ms.ToString();
             fnc.extract_date_part(year.ToString() + "/" + month.ToString().PadLeft(2, '0') + "/01", out start_date, out end_date, out day_count);
             people = My.people_list(start_date, end_date, sql_id_list(sections), user.access_kind.all);
+            if (people == "")
+            {
+                arReturn[0] = My.ajax_error_sections_no_selected1;
+                return arReturn;
+            }
 
             DataTable dtp = rfs.Select("select * from course_export_field where course_id = " + pattern_id.ToString());
 
