@@ -23,7 +23,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load()
         {
-            return functions.equal(Program.page_error_message);
+            return Program.page_error_message;
         }
 
 
@@ -38,7 +38,7 @@ namespace TimeWork
             if (kind_id == null || kind_id == ""  || kind_id == "0")
             {
                 string[] arr2 = new string[2];
-                arr2[0] = functions.equal(Program.page_error_message);
+                arr2[0] = Program.page_error_message;
                 arr2[1] = "";
                 return arr2;
                 
@@ -47,7 +47,7 @@ namespace TimeWork
             else if (detail == "")
             {
                 string[] arr2 = new string[2];
-                arr2[0] = functions.equal(Program.page_error_message);
+                arr2[0] = Program.page_error_message;
                 arr2[1] = "";
                 return arr2;
             }
@@ -74,7 +74,7 @@ namespace TimeWork
                 {
 
                     string[] arr2 = new string[2];
-                    arr2[0] = functions.equal(Program.page_error_message);
+                    arr2[0] = Program.page_error_message;
                     arr2[1] = "";
                     return arr2;
                 }

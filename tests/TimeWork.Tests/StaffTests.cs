@@ -148,7 +148,7 @@ namespace TimeWork.Tests
                 Assert.Equal("r" + mark, db().Select("select reply from tb_efficient_course where code = @c", "@c", code).Rows[0][0].ToString());
 
                 // no kind, or no text, gets the page's message; an unknown code is refused
-                Assert.Contains("اطلاعات وارد شده کامل نیست", LoginTests.post(c, "page_feedback.aspx/save", "{\"kind_id\":\"0\",\"name\":\"n\",\"mobile\":\"\",\"detail\":\"d\",\"path\":\"\"}"));
+                Assert.Equal("{\"d\":[\"اطلاعات وارد شده کامل نیست\",\"\"]}", LoginTests.post(c, "page_feedback.aspx/save", "{\"kind_id\":\"0\",\"name\":\"n\",\"mobile\":\"\",\"detail\":\"d\",\"path\":\"\"}"));
                 Assert.Contains("اطلاعات وارد شده کامل نیست", LoginTests.post(c, "page_feedback.aspx/save", "{\"kind_id\":\"7\",\"name\":\"n\",\"mobile\":\"\",\"detail\":\"\",\"path\":\"\"}"));
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_feedback_list.aspx/reply_report", "{\"code\":\"1\",\"new_reply\":\"r\"}"));
             }
