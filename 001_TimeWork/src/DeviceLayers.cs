@@ -51,8 +51,13 @@ namespace DBLayerChasht2
             return new MSSQL().DoCommand(command);
         }
 
-        /// <summary>Copies the row whose key column is code into a new row (a new key) named name;
-        /// er tells why it could not.</summary>
+        /// <summary>The columns a save page keeps unique, by table (DeviceDefinitionForm a device's number,
+        /// page_device_monitoring_new a record's tblfieldsql_name): a copy leaves them empty, as a new row has them
+        /// before its page saves them, so the copy and its original can both be saved again.</summary>
+        static readonly string[][] unique_columns = { new[] { "device", "number" }, new[] { "tw_data", "tblfieldsql_name" } };
+
+        /// <summary>Copies the row whose key column is code into a new row (a new key) named name, but for its
+        /// unique_columns; er tells why it could not.</summary>
         public static bool DB_Insert_From_Select(string table, string keyColumn, string nameColumn, string name, string code, out string er)
         {
             er = "";
@@ -64,7 +69,8 @@ namespace DBLayerChasht2
                 return false;
             }
             string[] columns = row.Columns.Cast<DataColumn>().Select(c => c.ColumnName)
-                .Where(c => !c.Equals(keyColumn, StringComparison.OrdinalIgnoreCase)).ToArray();
+                .Where(c => !c.Equals(keyColumn, StringComparison.OrdinalIgnoreCase))
+                .Where(c => !unique_columns.Any(u => u[0].Equals(table, StringComparison.OrdinalIgnoreCase) && u[1].Equals(c, StringComparison.OrdinalIgnoreCase))).ToArray();
             string list = string.Join(", ", columns.Select(c => "[" + c + "]"));
             string values = string.Join(", ", columns.Select(c => c.Equals(nameColumn, StringComparison.OrdinalIgnoreCase) ? "@name" : "[" + c + "]"));
             try

@@ -40,6 +40,12 @@ namespace TimeWork.Tests
                 Assert.Contains("e" + number, loaded);
                 Assert.Contains("127.0.0.1", loaded);
 
+                // a copy takes no number: it and its original are both saved again
+                Assert.Equal("{\"d\":\"AccessSubmitted\"}", LoginTests.post(c, "DeviceListForm.aspx/copy", "{\"code\":" + code + ",\"name\":\"c" + number + "\"}"));
+                string copy = EngineTests.connect().ExecuteScalar("select code from device where name = 'c" + number + "'");
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "DeviceDefinitionForm.aspx/SaveDeviceInfo", device_json(int.Parse(code), number, "127.0.0.1", "e" + number)));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "DeviceDefinitionForm.aspx/SaveDeviceInfo", device_json(int.Parse(copy), number + 1, "127.0.0.1", "k" + number)));
+
                 Assert.Equal("{\"d\":\"AccessSubmitted\"}", LoginTests.post(c, "DeviceListForm.aspx/delete", "{\"code\":" + code + "}"));
                 Assert.DoesNotContain("e" + number, LoginTests.post(c, "DeviceListForm.aspx/load", "{}"));
             }
@@ -63,6 +69,10 @@ namespace TimeWork.Tests
                 string code = EngineTests.connect().ExecuteScalar("select data_template from tw_data where data_name = '" + mark + "'");
                 Assert.DoesNotContain("خطا", LoginTests.post(c, "page_device_monitoring.aspx/copy", "{\"code\":" + code + ",\"name\":\"c" + mark + "\"}"));
                 Assert.Contains("تکراری", LoginTests.post(c, "page_device_monitoring.aspx/copy", "{\"code\":" + code + ",\"name\":\"c" + mark + "\"}"));
+                // the copy takes no search field: it and its original are both saved again
+                string copy = EngineTests.connect().ExecuteScalar("select data_template from tw_data where data_name = 'c" + mark + "'");
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_device_monitoring_new.aspx/save", data(mark, "f" + mark).Replace("\"code\":0", "\"code\":" + code)));
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_device_monitoring_new.aspx/save", data("c" + mark, "h" + mark).Replace("\"code\":0", "\"code\":" + copy)));
                 Assert.Contains("c" + mark, LoginTests.post(c, "page_device_monitoring.aspx/load", "{}"));
             }
         }
