@@ -418,6 +418,11 @@ namespace TimeWork.Tests
                 Assert.Contains(code + " - suite\\u003cbr\\u003e .. 0 (1) .. 4 (3) .. 8 ()", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/load", "{\"code\":" + code + "}"));
                 Assert.Equal("{\"d\":\"قالب تلفن همراه نامعتبر است یک نمونه درست: 09122222222\"}", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/save",
                     "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"mobile\\\",\\\"str2\\\":\\\"0912345678\\\"}]\",\"data_food_meal\":\"\"}"));
+                // a request is kept under its mobile: another of that mobile is refused, an unknown number is not found
+                d.DoCommand("insert into other_rooyakardha (type_gozaresh, [#onvan#]) values (N'mihman-otagh', @m)", "@m", "09120" + code);
+                string save = "{\"code\":{0},\"data\":\"[{\\\"str1\\\":\\\"mobile\\\",\\\"str2\\\":\\\"09120" + code + "\\\"}]\",\"data_food_meal\":\"\"}";
+                Assert.Equal("{\"d\":\"⚠ درخواست مهمان اتاقی با موبایل یاد شده قبلا ثبت شده است\"}", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "0")));
+                Assert.Equal("{\"d\":\"شماره درخواست مهمان اتاقی پیدا نشد ❌\"}", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "-1")));
             }
         }
         // a person of a fresh section (parent 0 a top section) with a token of date's meal 2 at time; answers people.row
@@ -474,6 +479,8 @@ namespace TimeWork.Tests
             {
                 string list = LoginTests.post(c, "page_personnel_jetton_list.aspx/load_person", "{\"code\":" + row + "}");
                 Assert.Matches("1402/05/01.*07:30.*1402/05/02.*13:00", list);
+                // the list's setting answers his tokens, counted in Persian digits
+                Assert.StartsWith("{\"d\":[\"\",\"۲\",\"[{", LoginTests.post(c, "page_personnel_jetton_list.aspx/save_setting", "{\"code\":" + row + ",\"data\":\"[{\\\"str1\\\":\\\"meal_id\\\",\\\"str2\\\":\\\"1\\\"}]\"}"));
                 Assert.StartsWith("{\"d\":[\"1\",", LoginTests.post(c, "page_report_jetton_recived.aspx/load", "{}"));
             }
             d.DoCommand("insert into users (user_id, user_name, password, name, user_acts) values (@i, @n, 'p', 'U', '')", "@i", 100000 + new Random().Next(800000), "@n", "r" + m);
@@ -497,6 +504,9 @@ namespace TimeWork.Tests
                 string row = d.Select("select id from food_reserve_group_detail where guest_code = @g", "@g", int.Parse(guest)).Rows[0][0].ToString();
                 Assert.Contains("{\\\"rows\\\":\\\"" + row + "\\\",\\\"visible\\\":\\\"1\\\",\\\"guest_code\\\":\\\"" + guest + "\\\",\\\"date\\\":\\\"" + date + "\\\"", LoginTests.post(c, "page_jetton_mihman.aspx/load", "{}"));
                 Assert.Equal("{\"d\":\"y\"}", LoginTests.post(c, "page_jetton_mihman.aspx/delete", "{\"code\":" + row + "}"));
+                // the day's food and the group's count are given back
+                Assert.Equal("5", d.ExecuteScalar("select remain from food_meal where code = " + rice));
+                Assert.Equal("0", d.ExecuteScalar("select reserve_count from food_reserve_group where food_location_id = " + place));
                 Assert.DoesNotContain("\\\"guest_code\\\":\\\"" + guest + "\\\"", LoginTests.post(c, "page_jetton_mihman.aspx/load", "{}"));
             }
         }

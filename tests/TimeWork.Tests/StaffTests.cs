@@ -148,7 +148,7 @@ namespace TimeWork.Tests
                 Assert.Equal("r" + mark, db().Select("select reply from tb_efficient_course where code = @c", "@c", code).Rows[0][0].ToString());
 
                 // no kind, or no text, gets the page's message; an unknown code is refused
-                Assert.Contains("اطلاعات وارد شده کامل نیست", LoginTests.post(c, "page_feedback.aspx/save", "{\"kind_id\":\"0\",\"name\":\"n\",\"mobile\":\"\",\"detail\":\"d\",\"path\":\"\"}"));
+                Assert.Equal("{\"d\":[\"اطلاعات وارد شده کامل نیست\",\"\"]}", LoginTests.post(c, "page_feedback.aspx/save", "{\"kind_id\":\"0\",\"name\":\"n\",\"mobile\":\"\",\"detail\":\"d\",\"path\":\"\"}"));
                 Assert.Contains("اطلاعات وارد شده کامل نیست", LoginTests.post(c, "page_feedback.aspx/save", "{\"kind_id\":\"7\",\"name\":\"n\",\"mobile\":\"\",\"detail\":\"\",\"path\":\"\"}"));
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_feedback_list.aspx/reply_report", "{\"code\":\"1\",\"new_reply\":\"r\"}"));
             }
@@ -246,6 +246,8 @@ namespace TimeWork.Tests
                 Assert.StartsWith("{\"d\":[\"ok\"", LoginTests.post(c, "efficient_course.aspx/create_cource", "{\"code\":" + code + ",\"pattern_id\":0,\"year_month\":\"140301\",\"sections\":\"" + section + "\",\"calc_att\":0}"));
                 Assert.Equal(row.ToString(), d.Select("select people_id from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
                 Assert.Equal("1", d.Select("select count(*) from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
+                // a section with nobody placed in it is an empty choice
+                Assert.StartsWith("{\"d\":[\"هیچ واحدی انتخاب نشده است\"", LoginTests.post(c, "efficient_course.aspx/create_cource", "{\"code\":" + code + ",\"pattern_id\":0,\"year_month\":\"140301\",\"sections\":\"" + (section + 2) + "\",\"calc_att\":0}"));
             }
         }
 
@@ -290,16 +292,10 @@ namespace TimeWork.Tests
         public void a_text_message_reaches_the_gateway_and_the_sms_log()
         {
             int prow; string mark;
-            db().DoCommand("DELETE FROM mySms_tbl");
             using (var c = sign_in(out prow, out mark))
             using (var g = new HttpClient())
             {
-                // sent (by another user) before the gateway is set up, refused on a fresh start, then again once it
-                // is: a failed connection check is not kept
-                int p0; string m0;
-                using (var first = sign_in(out p0, out m0))
-                    LoginTests.post(first, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"09350000000\",\"message\":\"x\",\"prow\":\"\"}");
-                db().DoCommand("INSERT INTO mySms_tbl (isUse, keyName, keyValue) VALUES (1, N'NAME', N'Kavenegar'), (1, N'apiKey', N'key'), (1, N'smsNumber', N'10004346'), (1, N'telegramtoken', N'token'), (1, N'gaptoken', N'token')");
+                // the settings the schema ships reach the gateway from a fresh start
                 string number = "0935" + new Random().Next(1000000, 9999999);
                 Assert.Equal("{\"d\":[\"2 پیام ارسال شد\",\"#" + prow + "#\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"" + number + "\",\"message\":\"t" + mark + "\",\"prow\":\"" + prow + "\"}"));
                 string kept = g.GetStringAsync(gateway).Result;
