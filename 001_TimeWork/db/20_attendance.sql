@@ -2,7 +2,7 @@
 -- selects through options.option_per_id_all), shift and person_shift (the shift in force on each day),
 -- history (clock records: time is minutes since 2000-01-01 at midnight plus the minutes of the time,
 -- action in/out), x_ramezan (fasting-month ranges),
--- request_kind (request kinds summed per person), cnt_leave (daily leave counted by calc_mande's helpers);
+-- request_kind (request kinds summed per person);
 -- report_.11 (report_.mail.cs's map): permission_hour, permission_day and mail_confirm, the approved
 -- requests it turns into permissions and clock records (history.detail marks a record with its request,
 -- flow "M" one a request changed).
@@ -22,7 +22,8 @@ CREATE TABLE people (
     sanavat_start nvarchar(10) NOT NULL DEFAULT ''
 )
 GO
--- shift.id: the engine's number of a shift; one made on page_workgroup_shift has none (its code, 51_shifts.sql, is its number).
+-- shift.id: the engine's number of a shift; one made on page_workgroup_shift has none (its code, 51_shifts.sql, is its number);
+-- st_dinner .. en_dinner the window of its rest (minutes from midnight), le_dinner how long the rest is.
 CREATE TABLE shift (
     id int NULL,
     name nvarchar(100) NOT NULL,
@@ -33,7 +34,10 @@ CREATE TABLE shift (
     daily_p_time int NOT NULL DEFAULT 0,
     max_delay_arrival int NOT NULL DEFAULT 0,
     max_snap_exit int NOT NULL DEFAULT 0,
-    free_shift int NOT NULL DEFAULT 0
+    free_shift int NOT NULL DEFAULT 0,
+    st_dinner int NOT NULL DEFAULT 0,
+    en_dinner int NOT NULL DEFAULT 0,
+    le_dinner int NOT NULL DEFAULT 0
 )
 GO
 CREATE TABLE person_shift (
@@ -68,16 +72,6 @@ CREATE TABLE request_kind (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(100) NOT NULL,
     fild_request nvarchar(100) NOT NULL
-)
-GO
-CREATE TABLE cnt_leave (
-    rec int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    id int NOT NULL,
-    request_id nvarchar(20) NOT NULL,
-    name nvarchar(100) NULL,
-    sdate nvarchar(10) NOT NULL,
-    edate nvarchar(10) NOT NULL,
-    holi_value int NOT NULL DEFAULT 0
 )
 GO
 CREATE TABLE permission_hour (

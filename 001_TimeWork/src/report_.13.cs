@@ -46,7 +46,7 @@ namespace TimeWork
                                     {
                                         // The bracketing punches must lie no more than two days
                                         // apart, so one long shift can span the empty day.
-                                        if (Convert.ToInt32(drt_next[0]["date"]) - Convert.ToInt32(drt[0]["date"]) <= 2 * _24h)
+                                        if (Convert.ToInt32(drt_next[0]["time"]) - Convert.ToInt32(drt[0]["time"]) <= 2 * _24h)
                                         {
                                             dt_history.Rows.Add(1, pid, "sh_open", date, 0, tst, "auto", 0, "");
                                             // The close is written at ten - 1 so that it stays
@@ -107,7 +107,7 @@ namespace TimeWork
                             {
                                 if (d[0]["action"].ToString() != "out")
                                 {
-                                    int t = int.Parse(d[0]["date"].ToString());
+                                    int t = int.Parse(d[0]["time"].ToString());
                                     c += 1;
                                     // Moves the start only when tst is at or after date_value.
                                     // With the previous punch more than a day before date_value,
@@ -127,7 +127,7 @@ namespace TimeWork
                                         }
                                         else
                                         {
-                                            tst = int.Parse(dr_history[i]["date"].ToString()) + 1;
+                                            tst = int.Parse(dr_history[i]["time"].ToString()) + 1;
                                         }
                                         change = true;
                                     }
@@ -139,7 +139,7 @@ namespace TimeWork
                             DataRow[] d = dt_history_.Select("person_id='" + pid + "' AND time > " + ten + " AND time < " + (ten + 2 * _24h), "time");
                             if (d.Length == 0) break;
                             if (d[0]["action"].ToString() == "in") break;
-                            int t = int.Parse(d[0]["date"].ToString());
+                            int t = int.Parse(d[0]["time"].ToString());
                             // With the next punch more than two days past date_value, it is
                             // treated as unrelated and the shift is closed at ten - 1 instead.
                             if (t > date_value + _24h + _24h)
@@ -252,7 +252,7 @@ namespace TimeWork
                                 {
                                     if (drt_next[0]["action"].ToString() != "in")
                                     {
-                                        if (Convert.ToInt32(drt_next[0]["date"]) - Convert.ToInt32(drt[0]["date"]) <= 2 * _24h)
+                                        if (Convert.ToInt32(drt_next[0]["time"]) - Convert.ToInt32(drt[0]["time"]) <= 2 * _24h)
                                         {
                                             dt_history.Rows.Add(1, pid, "sh_open", date, 0, tst, "auto", 0, "");
                                             dt_history.Rows.Add(1, pid, "sh_close", date, 0, ten - 1, "auto", 0, "");

@@ -104,23 +104,16 @@ namespace TimeWork
             }
         }
 
-        /// <summary>The segment's length as holiday work (an official holiday) or Friday work.</summary>
+        /// <summary>The segment's holiday work and Friday work (calc_tatilkari).</summary>
         void tatilkari_jomekari_(timelist2 t, out int tatilkari, out int jomekari)
         {
-            tatilkari = pday.free_rasmi == fanoos_db.DCyes ? t.len : 0;
-            jomekari = tatilkari == 0 && pday.free_jome == fanoos_db.DCyes ? t.len : 0;
+            calc_tatilkari(t, out tatilkari, out jomekari);
         }
 
-        /// <summary>The minutes of the segment inside the night window (shabkari_start to shabkari_end, past midnight when it ends earlier).</summary>
+        /// <summary>The segment's night work (calc_shabkari).</summary>
         int shabkari_(timelist2 t)
         {
-            int st = pday.shabkari_start, en = pday.shabkari_end;
-            if (st == en) return 0;
-            if (en < st) en += 1440;
-            int a = t.t1.time_value - date_value, b = t.t2.time_value - date_value;
-            int night = Math.Max(0, Math.Min(b, en) - Math.Max(a, st));
-            night += Math.Max(0, Math.Min(b, en - 1440) - Math.Max(a, st - 1440));
-            return night;
+            return calc_shabkari(t);
         }
 
         /// <summary>A day whose records are left without their pair gets a detail row at its last record.</summary>

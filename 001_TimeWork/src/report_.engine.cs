@@ -45,11 +45,29 @@ namespace TimeWork
             "cnt_month_day cnt_day_work karkerd ls_time ls_day lid ld kasr_m kasr_2_lid_auto inc_karkerd_mah day_time incdec_mah " +
             "inc_mah dec_mah dec_mah_fix mande_pre_year month year mande_pre_month mande_next_month output_time1 output_time2 " +
             "output_time3 output_time4 output_time5 comment alarm bahrevari " +
-            "karkard leave ezafe_kar mamuriat estelaji bedone_hoghogh taradodi_leave leave_year quota free_minute day_count value leave_hour").Split(' ');
+            "karkard leave ezafe_kar mamuriat estelaji bedone_hoghogh taradodi_leave leave_year quota free_minute day_count value leave_hour " +
+            // the person's employment and section (load_employment_day, load_section_day)
+            "app comp comma sehkat position sehkat_parent sehkat_name position_name").Split(' ');
 
-        /// <summary>Columns of dt_roz, one row a person a day.</summary>
+        /// <summary>
+        /// Columns of dt_roz, one row a person a day (the day row dr_day the pieces mark): the day's figures, the review's
+        /// columns, then the records' cells RowLoading_ot fills (in1..in6 and out1..out6 with their colour, kind, place and
+        /// time value) and the marks calc_permission_daily sets.
+        /// </summary>
         static readonly string[] roz_columns = ("prow pid name date dow shift_id shift_name free_day times presence presence_in_shift da se gheybat otall " +
-            "tatilkari jomekari memo_day_ cname_day_ sign minute " + review_columns).Split(' ');
+            "tatilkari jomekari memo_day_ cname_day_ sign minute " + review_columns + " otb otn otd shabkari rest_use kasr_esth dec_mission shift_start shift_end " +
+            record_cells() + " " + HFDA_day_presence_int + " " + HFDA_day_presence_mission_int + " " + HFDA_day_time_mission + " " + HFDA_day_current_company + " " +
+            HFDA_day_paragraph + " " + HFDA_day_serice_place + " " + HFDA_day_leave_esteh + " " + HFDA_day_leave_estla + " " + HFDA_day_leave_mahdodeye_zamani + " " +
+            HFDA_day_leave_others + " kasr otbg otng otdg mid lid").Split(' ');
+
+        static string record_cells()
+        {
+            string s = "";
+            for (int k = 1; k <= 6; k++)
+                foreach (string f in new[] { "in" + k, "out" + k })
+                    s += (f.StartsWith("in") ? " " + f : "") + " " + f + "_color " + f + "_inout " + f + "_des " + f + "_org " + f + "_des1 " + f + "_tr";
+            return s.Trim();
+        }
 
         /// <summary>
         /// The columns of a day that the daily review (ZalleRex/page_attendance) reads: the date (a whole number
@@ -84,27 +102,28 @@ namespace TimeWork
         }
 
         private DataTable dt_person_shift = new DataTable();
-        private List<object[]> roz_rows = new List<object[]>();
+        private List<DataRow> roz_rows = new List<DataRow>();
         private int sub_rep_min_tv, sub_rep_max_tv;
 
         /// <summary>
-        /// Builds the columns of dt_mah, dt_roz and dt_sub_rep on the first call; later calls only
-        /// empty their rows (what callers of clear() want between runs).
+        /// Builds the columns of dt_mah, dt_roz and dt_sub_rep on the first call, then hands on to
+        /// initialize_columns_datatable (report_.7), which empties their rows and the detail list when they have columns
+        /// (what callers of clear() want between runs). Its own column set, a contract and tax report's, no reader of the
+        /// engine's tables knows; dt_sub_rep's first columns are those copy_sub_report_to_datatable fills in order.
         /// </summary>
         public void init()
         {
-            if (dt_mah.Columns.Count > 0)
+            if (dt_mah.Columns.Count == 0)
             {
-                dt_mah.Clear(); dt_roz.Clear(); dt_sub_rep.Clear(); dt_mah_sub.Clear();
-                return;
+                foreach (string c in mah_columns) dt_mah.Columns.Add(c);
+                foreach (string c in roz_columns) dt_roz.Columns.Add(c);
+                foreach (string c in ("row ni pid name date date1 time1 time2 lenght_text timevalue1 timevalue2 lenghtvalue detail kind prow shift_id data kind_id date_m " +
+                    "type value description outinreport orderinreport row_row pr_date time_start time_end minute comment " +
+                    // the daily review's columns of a sub-report row: the kind of permit it shows, its date and times, the permit's text
+                    "kind_sub date_of from_time to_time permit").Split(' '))
+                    dt_sub_rep.Columns.Add(c, c.EndsWith("inreport") ? typeof(int) : typeof(string));
             }
-            foreach (string c in mah_columns) dt_mah.Columns.Add(c);
-            foreach (string c in roz_columns) dt_roz.Columns.Add(c);
-            foreach (string c in ("ni pid name date date1 time1 time2 lenght_text timevalue1 timevalue2 lenghtvalue detail kind prow shift_id data kind_id date_m " +
-                "type value description outinreport orderinreport row_row pr_date time_start time_end minute comment " +
-                // the daily review's columns of a sub-report row: the kind of permit it shows, its date and times, the permit's text
-                "kind_sub date_of from_time to_time permit").Split(' '))
-                dt_sub_rep.Columns.Add(c, c.EndsWith("inreport") ? typeof(int) : typeof(string));
+            initialize_columns_datatable();
         }
 
         /// <summary>Empties the month table before calc_mande runs the engine again.</summary>
@@ -115,7 +134,10 @@ namespace TimeWork
 
         /// <summary>
         /// Loads what every person of the period needs: holidays, fasting days, shifts, the
-        /// people's shift assignments and the clock records from sdate to edate (both included).
+        /// people's shift assignments (with the work group of the shift that has its rules, wg) and the clock
+        /// records from sdate to edate (both included), each with the cells RowLoading_ot reads (inout "0" a record
+        /// as it was taken, des its detail, des1 its device, ic1 its time); the work groups' rules, the kinds of
+        /// employment and the person's groups of a day (dt_group: no table keeps them, so none).
         /// </summary>
         public bool load_tables(string sdate, string edate)
         {
@@ -125,23 +147,36 @@ namespace TimeWork
 
             get_shifts();
 
-            dt_person_shift = sql.Select("select * from person_shift where sdate <= @edate and (edate is null or edate = '' or edate >= @sdate)",
-                "@edate", edate, "@sdate", sdate);
-            dt_history_ = sql.Select("select * from history where time >= @st and time < @en order by time",
+            dt_person_shift = sql.Select("select ps.*, r.id as wg from person_shift ps left join tbl_shift s on s.id = ps.shift_id left join workgroup_rule r on r.id = s.wg_id " +
+                "where ps.sdate <= @edate and (ps.edate is null or ps.edate = '' or ps.edate >= @sdate)", "@edate", edate, "@sdate", sdate);
+            dt_history_ = sql.Select("select h.*, '0' as inout, h.detail as des, h.source as des1, '' as ID1, '' as ic1 from history h where time >= @st and time < @en order by time",
                 "@st", date_to_tv(sdate, "yyyy/MM/dd"), "@en", date_to_tv(edate, "yyyy/MM/dd") + _24h);
             // The records the pages enter (tbl_history, filed under the tag prow of tbl_person, whose
-            // person_id is the people's pid) join the devices' records; deleted ones are left out.
-            foreach (DataRow dr in sql.Select("select p.person_id, h.hdate, h.htime from tbl_history h join tbl_person p on p.prow = h.prow " +
+            // person_id is the people's pid) join the devices' records, each under its own number (less than 0);
+            // deleted ones are left out.
+            foreach (DataRow dr in sql.Select("select p.person_id, h.hrow, h.hdate, h.htime, h.device from tbl_history h join tbl_person p on p.prow = h.prow " +
                 "where h.hdeleted = 0 and h.hdate >= @sdate and h.hdate <= @edate", "@sdate", sdate, "@edate", edate).Rows)
             {
                 DataRow r = dt_history_.NewRow();
+                r["id"] = -fnc.cint(dr["hrow"]);
                 r["person_id"] = dr["person_id"];
+                r["action"] = r["ID1"] = r["des"] = "";
+                r["inout"] = "0";
+                r["des1"] = fnc.cstr(dr["device"]);
+                r["machine_id"] = 0;
                 r["date"] = dr["hdate"];
                 r["time"] = date_to_tv(fnc.cstr(dr["hdate"]), "yyyy/MM/dd") + fnc.time_to_minute(fnc.cstr(dr["htime"]));
                 dt_history_.Rows.Add(r);
             }
+            foreach (DataRow r in dt_history_.Rows)
+                r["ic1"] = fnc.minute_to_time(fnc.cint(r["time"]) % _24h);
             dt_history_.DefaultView.Sort = "time";
             dt_history = dt_history_.DefaultView.ToTable();
+            dt_all_workgroup = sql.Select("select r.*, w.wg_name as name, w.id as code from workgroup_rule r join tbl_workgroup w on w.id = r.id");
+            dt_all_employment_kind = sql.Select("select * from tbl_employment_kind");
+            dt_group = new DataTable();
+            foreach (string c in "prow date group_id".Split(' ')) dt_group.Columns.Add(c);
+            if (exp_rest == null) exp_rest = new List<parameters_exp_condition>();
 
             // Request kinds and rule fields get a month column each.
             foreach (DataRow dr in dt_all_request.Rows)
@@ -178,6 +213,9 @@ namespace TimeWork
                 s.max_delay_arrival_ = s.ramezan_max_delay_arrival = fnc.cint(dr[made_by_page ? "delay_enter" : "max_delay_arrival"]);
                 s.max_snap_exit_ = s.ramezan_max_snap_exit = fnc.cint(dr[made_by_page ? "hurry_leave" : "max_snap_exit"]);
                 s.free_shift = fnc.cint(dr["free_shift"]) == 1;
+                s.st_dinner = s.rst_dinner = fnc.cint(dr["st_dinner"]);
+                s.en_dinner = s.ren_dinner = fnc.cint(dr["en_dinner"]);
+                s.le_dinner = s.rle_dinner = fnc.cint(dr["le_dinner"]);
                 shifts[s.id + "|0"] = s;
             }
         }
@@ -244,11 +282,12 @@ namespace TimeWork
         }
 
         /// <summary>
-        /// One person's period, date_start to date_end: for each day the shift in force, whether
-        /// the day is free (official holiday, Friday, no shift or a free shift), the clock records
-        /// taken in pairs (in, out), presence, presence inside the shift, late arrival beyond the
-        /// shift's allowance, early exit, absence, overtime (presence outside the shift on a work day), the days of a work stoppage
-        /// (cnt_stop_day); the totals go to PsumMonth, the days to dt_roz.
+        /// One person's period, date_start to date_end, through the day pieces. Before the days: each day's shift and
+        /// work group (da_permission_day), employment (load_employment_day) and section (load_section_day), from the day
+        /// before to the day after, and each day's window of clock records between its neighbours' shifts
+        /// (calc_tst_ten); the requests approved by mail made permissions (check_mail); the person's leave (load_leave)
+        /// as the pieces read it (load_permissions); the holidays of the period (cnt_free_day) and the days of each
+        /// request kind (cnt_leave). Then each day (calc_day); the pieces' month counters (PMonth) go to PsumMonth.
         /// </summary>
         void calc_row()
         {
@@ -256,147 +295,372 @@ namespace TimeWork
             fnc.current_year_month(date_end, out year, out month);
             PsumMonth.year = year;
             PsumMonth.month = month;
-            DataRow[] assigned = dt_person_shift.Select("prow = " + fnc.cint(prow), "sdate");
-            roz_rows.Clear();
+            PMonth = new parameters_month();
+            PMonth.dynamic_parameter = new variable();
+            dr_mah["memo_mah_"] = dr_mah["cname_mah_"] = "";
+            start_date_pre = fnc.PrevDay(date_start);
+            end_date_next = fnc.NextDay(date_end);
+            cnt_day = fnc.get2dateToDay(date_end, date_start) + 1;
+            day_shift_[] day_shift = new day_shift_[cnt_day + 2];
+            // employment and sections are kept under the pages' number of the person (tbl_person.prow)
+            DataTable pages = sql.Select("select prow from tbl_person where person_id = @pid", "@pid", pid);
+            string pages_prow = pages.Rows.Count == 0 ? prow : fnc.cstr(pages.Rows[0]["prow"]);
+            da_permission_day(false, "", prow, start_date_pre, end_date_next, ref day_shift);
+            load_employment_day(irow, pages_prow, ref day_shift);
+            load_section_day(irow, pages_prow, ref day_shift);
+            calc_tst_ten(start_date_pre, end_date_next, ref day_shift);
+            check_mail(prow, pid);
             load_leave();
+            load_permissions();
+            PsumMonth.cnt_month_freeday = cnt_free_day(date_start, date_end);
+            foreach (DataRow r in dt_all_request.Rows)
+                PsumMonth.dynamic_parameter["req" + r["fild_request"]] += cnt_leave(prow, fnc.cstr(r["id"]), date_start, end_date_next);
             // the work stoppages page_stop_work enters for the pages' person of the same number (one not ended has no edate)
             DataTable stops = sql.Select("select s.sdate, isnull(s.edate, '') as edate from stop_works s join tbl_person t on t.prow = s.prow " +
                 "where t.person_id = @pid and s.sdate <= @edate and (s.edate is null or s.edate = '' or s.edate >= @sdate)", "@pid", pid, "@edate", date_end, "@sdate", date_start);
+            roz_rows.Clear();
+            io_auto = "in";
+            int k = 1;
+            for (string d = date_start; fnc.date_le(d, date_end); d = fnc.NextDay(d), k++)
+                calc_day(d, day_shift, k, stops);
+            PsumMonth.cnt_taradod_in_free += PMonth.cnt_taradod_in_free;
+            PsumMonth.cnt_mission_hagh_raft += PMonth.cnt_mission_hagh_raft;
+            PsumMonth.cnt_mission_hagh_bargasht += PMonth.cnt_mission_hagh_bargasht;
+            PsumMonth.cnt_month_day_work = PsumMonth.cnt_month_day - PsumMonth.cnt_month_freeday;
+        }
 
-            for (string d = date_start; fnc.date_le(d, date_end); d = fnc.NextDay(d))
+        /// <summary>
+        /// Day d (slot k of day_shift). The state the pieces read: the day row dr_day, the employment, work group and
+        /// shift of the day, pday with the shift's times and allowances, the work group's windows and choices and whether
+        /// the day and its neighbours are free; the records of its window (a free shift's completed by calc_free_shift),
+        /// the person's groups of the day (get_group), its hourly and daily permissions; the rests (initial_rest) taken
+        /// from its presence (calc_rest). A day with no shift hours to keep (holiday, Friday, no shift, a free shift) is
+        /// all overtime: RowLoading_ot, and the hourly permissions beside its presence (calc_permission_inday_ot). A work
+        /// day: the night and holiday work of its presence (calc_shabkari, calc_tatilkari), the shift's part before the
+        /// first entry and after the last exit split by the hourly permissions (calc_permission_inday), what is left of
+        /// them counted (calc_lid when the work group takes the allowances from leave, else calc_mid) and forgiven within
+        /// the allowances (calc_max_delay_arival, calc_max_snap_exit), and absence. Then the daily permission
+        /// (calc_permission_daily). The figures go to PsumMonth and the day row; the day's note to the month's (add_month_info).
+        /// </summary>
+        void calc_day(string d, day_shift_[] day_shift, int k, DataTable stops)
+        {
+            date = d;
+            date_value = date_to_tv(d, "yyyy/MM/dd");
+            pday = new parameters_day();
+            pday.date = d;
+            pday.date_value = date_value;
+            pday.dow = day_of_week(d);
+            pday.dynamic_parameter = PMonth.dynamic_parameter;
+            dr_day = dt_roz.NewRow();
+            dr_day["memo_day_"] = dr_day["cname_day_"] = "";
+            get_employment(day_shift[k].em);
+            get_whorkgroup(day_shift[k].wg);
+            int shid = Math.Max(0, day_shift[k].sh);
+            pday.ramezan_day = check_ramezan_range(d);
+            shift_ = get_shift(shid, 0, pday.dow, pday.ramezan_day == 1, d, true);
+            tst = day_shift[k].tst1;
+            ten = day_shift[k].ten1;
+            ten_pre = day_shift[k - 1].ten1;
+            tst_next = day_shift[k + 1].tst1;
+
+            pday.free_rasmi = check_free_day_rasmi(d) ? 1 : 0;
+            pday.free_jome = pday.dow == 5 ? 1 : 0;
+            pday.free_shift = shift_.free_shift ? 1 : 0;
+            pday.free_day = pday.free_rasmi == 1 || pday.free_jome == 1 || shid == 0 || shift_.free_shift ? 1 : 0;
+            free_jome_preday = day_of_week(fnc.PrevDay(d)) == 5;
+            pday.free_day_pre = free_jome_preday || check_free_day_rasmi(fnc.PrevDay(d)) ? 1 : 0;
+            free_jome_nextday = day_of_week(fnc.NextDay(d)) == 5;
+            free_nextday = free_jome_nextday || check_free_day_rasmi(fnc.NextDay(d));
+            // a free day has no shift hours to keep
+            pday.shift_id = pday.free_day == 1 ? 0 : shid;
+            pday.shift_name = shift_.name;
+            pday.shift_start_value = date_value + shift_.shift_start_int;
+            pday.shift_lenght = shift_.shift_lenght_int;
+            pday.shift_end_value = pday.shift_start_value + pday.shift_lenght;
+            pday.max_delay_arrival = shift_.max_delay_arrival;
+            pday.max_snap_exit = shift_.max_snap_exit;
+            pday.max_delay_arrival_once = pday.max_snap_exit_once = 1;
+            pday.workgroup_id = workgroup_.code;
+            pday.shabkari_start = workgroup_.shabkari_start;
+            pday.shabkari_end = workgroup_.shabkari_end;
+            pday.tatilkari_start = workgroup_.tatilkari_start;
+            pday.tatilkari_end = workgroup_.tatilkari_end;
+            pday.tatilkari_filter = workgroup_.tatilkari_rasmi_to_ezafekari ? 0 : 1;
+            pday.jomekari_filter = workgroup_.tatilkari_jome_to_ezafekari ? 0 : 1;
+            pday.calc_shabkari_in_ot = workgroup_.shabkari_in_ot ? 1 : 0;
+            pday.calc_shabkari_in_mid = workgroup_.shabkari_in_mid ? 1 : 0;
+            pday.auto_otd = workgroup_.auto_otd ? 1 : 0;
+            pday.max_overtime_day = workgroup_.max_overtime_day;
+            pday.leave_sub_dinner = workgroup_.leave_sub_dinner ? fanoos_db.eventType.exec : 0;
+            pday.mission_sub_dinner = workgroup_.mission_sub_dinner ? fanoos_db.eventType.exec : 0;
+
+            DataRow[] rec = dt_history.Select("person_id = '" + pid.Replace("'", "''") + "' AND time >= " + tst + " AND time < " + ten, "time");
+            if (shift_.free_shift)
+                calc_free_shift(ref rec);
+            assign.Clear();
+            get_group(prow, ref assign);
+            DataRow[] inday = dt_permission_inday.Select("date_col >= " + tst + " AND date_col < " + ten);
+            DataRow[] daily = dt_permission_daily.Select("sdate <= '" + d + "' AND edate >= '" + d + "'");
+            bool stopped = stops.Select("sdate <= '" + d + "' and (edate = '' or edate >= '" + d + "')").Length > 0;
+
+            List<timelist2> parts = presence(rec);
+            initial_rest();
+            calc_rest(ref parts);
+            int karkerd = 0;
+            if (pday.free_day == 1)
             {
-                date = d;
-                date_value = date_to_tv(d, "yyyy/MM/dd");
-                pday = new parameters_day();
-                pday.date = d;
-                pday.date_value = date_value;
-                pday.dow = day_of_week(d);
-
-                int shid = Math.Max(0, shift_on(assigned, d));
-                shift_ = get_shift(shid, 0, pday.dow, check_ramezan_range(d) == 1, d);
-
-                DataRow[] rec = dt_history.Select("person_id = '" + pid.Replace("'", "''") + "' AND time >= " + date_value + " AND time < " + (date_value + _24h), "time");
-                int st = date_value + shift_.shift_start_int, en = st + shift_.shift_lenght_int;
-                string times = "";
-                for (int i = 0; i < rec.Length; i++)
+                RowLoading_ot(ref rec, inday, workgroup_);
+                calc_permission_inday_ot(ref parts);
+            }
+            else
+            {
+                pday.cnt_time = rec.Length;
+                foreach (timelist2 s in parts)
                 {
-                    int t = fnc.cint(rec[i]["time"]);
-                    times += (times == "" ? "" : " ") + fnc.minute_to_time(t - date_value);
-                    if (i % 2 == 0) continue;
-                    int t0 = fnc.cint(rec[i - 1]["time"]);
-                    pday.presence_all += t - t0;
-                    pday.presence_in_shift += Math.Max(0, Math.Min(t, en) - Math.Max(t0, st));
+                    int tatilkari, jomekari;
+                    calc_tatilkari(s, out tatilkari, out jomekari);
+                    pday.tatilkari += tatilkari;
+                    pday.jomekari += jomekari;
+                    // night work in the shift, and outside it when the work group counts it in overtime
+                    if (s.kind == maen.f_normal_work || pday.calc_shabkari_in_ot == 1)
+                        pday.shabkari += calc_shabkari(s);
+                    if (s.kind == maen.f_normal_work) pday.presence_in_shift += s.len;
+                    else if (s.t2.time_value <= pday.shift_start_value) pday.otb += s.len;
+                    else pday.otn += s.len;
                 }
-
-                pday.free_rasmi = check_free_day_rasmi(d) ? 1 : 0;
-                pday.free_jome = pday.dow == 5 ? 1 : 0;
-                bool free = pday.free_rasmi == 1 || pday.free_jome == 1 || shid == 0 || shift_.free_shift;
-                bool on_leave;
-                int leave_taken = leave_of_day(d, free, out on_leave);
-                bool stopped = stops.Select("sdate <= '" + d + "' and (edate = '' or edate >= '" + d + "')").Length > 0;
-                if (stopped) PsumMonth.cnt_stop_day++;
-                if (free)
+                foreach (time_rest r in time_rest_list)
                 {
-                    PsumMonth.cnt_free_day++;
-                    if (pday.free_rasmi == 1) PsumMonth.cnt_free_rasmi++;
-                    else if (pday.free_jome == 1) PsumMonth.cnt_free_jome++;
-                    else PsumMonth.cnt_free_shift++;
-                    if (pday.presence_all > 0)
-                    {
-                        if (pday.free_rasmi == 0 && pday.free_jome == 1) { pday.jomekari = pday.presence_all; PsumMonth.cnt_jomekari++; }
-                        else { pday.tatilkari = pday.presence_all; PsumMonth.cnt_tatilkari++; }
-                    }
+                    pday.rest_use += r.use;
+                    pday.rest_unuse += r.ot;
                 }
-                else
+                List<timelist2> shortages = new List<timelist2>();
+                if (rec.Length > 0)
                 {
-                    PsumMonth.cnt_shift++;
-                    PsumMonth.cnt_day_work++;
-                    PsumMonth.day_time = shift_.shift_lenght_int;
-                    // A day of daily leave or of a work stoppage without records is no absence.
-                    if (rec.Length == 0 && !on_leave && !stopped)
-                    {
-                        pday.gheybat = 1;
-                        pday.kasr_gheybat = shift_.shift_lenght_int;
-                        PsumMonth.cnt_gheybat++;
-                        PsumMonth.cnt_shift_gheybat++;
-                    }
-                    else if (rec.Length > 0)
-                    {
-                        PsumMonth.cnt_shift_hozor++;
-                        PsumMonth.cnt_day_hozor++;
-                        int first = fnc.cint(rec[0]["time"]);
-                        pday.da = first > st ? Math.Min(first, en) - st : 0;
-                        if (rec.Length % 2 == 1)
-                        {
-                            // An odd count leaves the last entry without its exit: the day is incomplete.
-                            pday.taradod_naghes = 1;
-                            PsumMonth.cnt_taradod_naghes++;
-                        }
-                        else
-                        {
-                            int last = fnc.cint(rec[rec.Length - 1]["time"]);
-                            pday.se = last < en ? en - Math.Max(last, st) : 0;
-                        }
-                        // The hours of leave or mission in the late arrival or the early exit excuse them.
-                        foreach (int[] h in leave_hours)
-                        {
-                            pday.da -= Math.Max(0, Math.Min(h[1], st + pday.da) - Math.Max(h[0], st));
-                            pday.se -= Math.Max(0, Math.Min(h[1], en) - Math.Max(h[0], en - pday.se));
-                        }
-                        // The shift's allowance covers a late arrival up to it; beyond it only the
-                        // allowance is forgiven, and what is forgiven counts as bakhshodegi.
-                        int grace = Math.Min(pday.da, shift_.max_delay_arrival);
-                        pday.da -= grace;
-                        pday.bakhshodegi += grace;
-                        grace = Math.Min(pday.se, shift_.max_snap_exit);
-                        pday.se -= grace;
-                        pday.bakhshodegi += grace;
-                    }
-                    // On a work day the presence outside the shift's hours is overtime.
-                    pday.otall = pday.presence_all - pday.presence_in_shift;
+                    int first = fnc.cint(rec[0]["time"]), last = fnc.cint(rec[rec.Length - 1]["time"]);
+                    if (first > pday.shift_start_value)
+                        shortages.Add(shortage(pday.shift_start_value, Math.Min(first, pday.shift_end_value), true));
+                    if (rec.Length % 2 == 1)
+                        pday.taradod_naghes = 1;   // the last entry has no exit: the day is incomplete
+                    else if (last < pday.shift_end_value)
+                        shortages.Add(shortage(Math.Max(last, pday.shift_start_value), pday.shift_end_value, false));
                 }
+                calc_permission_inday(ref shortages, inday);
+                foreach (timelist2 s in shortages)
+                {
+                    if (!s.da_mode && !s.se_mode) continue;   // a permission's part
+                    int left = s.len, kasr_lm, add_presence = 0;
+                    string detail;
+                    if (workgroup_.max_da_se_sub_leave)
+                        calc_lid(s.da_mode, s.se_mode, s, ref left, out kasr_lm, ref add_presence, out detail);
+                    else
+                        calc_mid(s.da_mode, s.se_mode, s, ref left, out kasr_lm, out detail);
+                    karkerd += add_presence;
+                    if (s.da_mode) pday.da += left; else pday.se += left;
+                }
+                parts.AddRange(shortages);
+                calc_max_delay_arival(ref pday.da, ref karkerd);
+                calc_max_snap_exit(ref pday.se, ref karkerd);
+                if (rec.Length == 0 && !stopped)
+                    pday.gheybat = 1;
+            }
+            // the parts of the hourly permissions (they carry their permission's row), by their kind
+            foreach (timelist2 s in parts)
+                if (!s.da_mode && !s.se_mode && s.row != null)
+                    permission_minutes(s);
+            calc_permission_daily(0, daily);
+            pday.kasr_gheybat = pday.gheybat == 1 ? pday.shift_lenght : 0;
+            pday.otall = pday.otb + pday.otn + pday.otd;
+            int leave_taken = leave_of_day(d, pday.free_day == 1);
 
-                PsumMonth.presence_all += pday.presence_all;
-                PsumMonth.karkerd += pday.presence_all;
-                PsumMonth.presence += pday.presence_all;
-                PsumMonth.presence_in_shift += pday.presence_in_shift;
-                PsumMonth.da += pday.da;
-                PsumMonth.se += pday.se;
-                PsumMonth.kasr_gheybat += pday.kasr_gheybat;
-                PsumMonth.kasr += pday.da + pday.se + pday.kasr_gheybat;
-                PsumMonth.kasrall += pday.da + pday.se + pday.kasr_gheybat;
-                PsumMonth.bakhshodegi += pday.bakhshodegi;
-                PsumMonth.tatilkari += pday.tatilkari;
-                PsumMonth.jomekari += pday.jomekari;
-                PsumMonth.otall += pday.otall;
-                PsumMonth.karkerd_kole_hozor += pday.presence_all;
-                PsumMonth.cnt_day++;
-                PsumMonth.cnt_month_day++;
-                if (rec.Length > 0) PsumMonth.cnt_day_taradod++;
+            if (stopped) PsumMonth.cnt_stop_day++;
+            if (pday.free_day == 1)
+            {
+                PsumMonth.cnt_free_day++;
+                if (pday.free_rasmi == 1) PsumMonth.cnt_free_rasmi++;
+                else if (pday.free_jome == 1) PsumMonth.cnt_free_jome++;
+                else PsumMonth.cnt_free_shift++;
+            }
+            else
+            {
+                PsumMonth.cnt_shift++;
+                PsumMonth.cnt_day_work++;
+                PsumMonth.day_time = shift_.shift_lenght_int;
+                if (pday.gheybat == 1) { PsumMonth.cnt_gheybat++; PsumMonth.cnt_shift_gheybat++; }
+                else if (rec.Length > 0) { PsumMonth.cnt_shift_hozor++; PsumMonth.cnt_day_hozor++; }
+                if (pday.taradod_naghes == 1) PsumMonth.cnt_taradod_naghes++;
+            }
+            if (pday.tatilkari > 0) PsumMonth.cnt_tatilkari++;
+            if (pday.jomekari > 0) PsumMonth.cnt_jomekari++;
+            if (pday.shabkari > 0) PsumMonth.cnt_shabkari++;
+            if (rec.Length > 0) PsumMonth.cnt_day_taradod++;
+            PsumMonth.cnt_day++;
+            PsumMonth.cnt_month_day++;
+            PsumMonth.presence_all += pday.presence_all;
+            PsumMonth.presence += pday.presence_all;
+            PsumMonth.karkerd += pday.presence_all + karkerd;
+            PsumMonth.karkerd_kole_hozor += pday.presence_all;
+            PsumMonth.presence_in_shift += pday.presence_in_shift;
+            PsumMonth.da += pday.da;
+            PsumMonth.se += pday.se;
+            PsumMonth.kasr_gheybat += pday.kasr_gheybat;
+            PsumMonth.kasr += pday.da + pday.se + pday.kasr_gheybat;
+            PsumMonth.kasrall += pday.da + pday.se + pday.kasr_gheybat;
+            PsumMonth.bakhshodegi += pday.bakhshodegi;
+            PsumMonth.tatilkari += pday.tatilkari;
+            PsumMonth.jomekari += pday.jomekari;
+            PsumMonth.shabkari += pday.shabkari;
+            PsumMonth.otb += pday.otb;
+            PsumMonth.otn += pday.otn;
+            PsumMonth.otd += pday.otd;
+            PsumMonth.otm += pday.otm;
+            PsumMonth.otall += pday.otall;
+            PsumMonth.rest_use += pday.rest_use;
+            PsumMonth.rest_unuse += pday.rest_unuse;
+            PsumMonth.kasr_esth += pday.kasr_esth;
+            PsumMonth.kasr_estla += pday.kasr_estla;
+            PsumMonth.kasr_other += pday.kasr_other;
+            PsumMonth.dec_mission += pday.dec_mission;
+            PsumMonth.ld += pday.leave_day;
+            PsumMonth.ldbi += pday.leave_bi;
+            PsumMonth.ldbh += pday.leave_bh;
+            PsumMonth.ldo += pday.leave_other;
+            PsumMonth.md += pday.mission_day;
+            // the day as the review's number: a month row stored (save_sql) takes a text with "/" for a date
+            if (!string.IsNullOrEmpty(pday.detail))
+                add_month_info(d.Replace("/", ""), pday.detail);
 
-                List<object> day_row = new List<object> { prow, pid, dr_mah["name"], d, pday.dow, shid, shift_.name, free ? 1 : 0, times,
-                    pday.presence_all, pday.presence_in_shift, pday.da, pday.se, pday.gheybat, pday.otall, pday.tatilkari, pday.jomekari, "", "",
-                    leave_taken > 0 ? "-" : "", leave_taken > 0 ? leave_taken.ToString() : "" };
-                day_row.AddRange(review_values(d, shid, free, rec, st, en));
-                roz_rows.Add(day_row.ToArray());
+            string times = "";
+            foreach (DataRow r in rec)
+                times += (times == "" ? "" : " ") + fnc.minute_to_time(fnc.cint(r["time"]) - date_value);
+            object[] day = { prow, pid, dr_mah["name"], d, pday.dow, shid, shift_.name, pday.free_day, times, pday.presence_all, pday.presence_in_shift,
+                pday.da, pday.se, pday.gheybat, pday.otall, pday.tatilkari, pday.jomekari, leave_taken > 0 ? "-" : "", leave_taken > 0 ? leave_taken.ToString() : "",
+                pday.otb, pday.otn, pday.otd, pday.shabkari, pday.rest_use, pday.kasr_esth, pday.dec_mission };
+            string[] names = ("prow pid name date dow shift_id shift_name free_day times presence presence_in_shift da se gheybat otall tatilkari jomekari sign minute " +
+                "otb otn otd shabkari rest_use kasr_esth dec_mission").Split(' ');
+            for (int i = 0; i < names.Length; i++)
+                dr_day[names[i]] = day[i];
+            object[] review = review_values(d, shid, pday.free_day == 1, rec, pday.shift_start_value, pday.shift_end_value);
+            names = review_columns.Split(' ');
+            for (int i = 0; i < names.Length; i++)
+                dr_day[names[i]] = review[i];
+            roz_rows.Add(dr_day);
+        }
+
+        /// <summary>
+        /// The day's records in pairs (entry, exit), their time less the time to change dress (calc_change_dress) summed in
+        /// pday.presence_all, as the segments calc_rest takes a rest from: on a work day split at the shift's start and
+        /// end (the part in the shift normal work, the rest work outside the shift), on a free day the day's work.
+        /// </summary>
+        List<timelist2> presence(DataRow[] rec)
+        {
+            List<timelist2> work = new List<timelist2>();
+            for (int i = 1; i < rec.Length; i += 2)
+            {
+                int a = fnc.cint(rec[i - 1]["time"]), b = fnc.cint(rec[i]["time"]), len = b - a;
+                calc_change_dress(ref len, 0);
+                pday.presence_all += len;
+                int[] cuts = pday.free_day == 1 ? new[] { a, b } :
+                    new[] { a, Math.Max(a, Math.Min(b, pday.shift_start_value)), Math.Max(a, Math.Min(b, pday.shift_end_value)), b };
+                for (int j = 1; j < cuts.Length; j++)
+                {
+                    if (cuts[j] <= cuts[j - 1]) continue;
+                    timelist2 s = new timelist2();
+                    s.t1.time_value = cuts[j - 1];
+                    s.t2.time_value = cuts[j];
+                    s.len = cuts[j] - cuts[j - 1];
+                    s.kind = pday.free_day == 1 ? fanoos_db.DCworkin : j == 2 ? maen.f_normal_work : fanoos_db.SCworkout;
+                    s.rest_list = new List<int[]>();
+                    work.Add(s);
+                }
+            }
+            return work;
+        }
+
+        /// <summary>The part start..end of the shift the person was not at work: late (before the first entry) or early (after the last exit).</summary>
+        static timelist2 shortage(int start, int end, bool late)
+        {
+            timelist2 s = new timelist2();
+            s.t1.time_value = start;
+            s.t2.time_value = end;
+            s.len = end - start;
+            s.kind = "mor";
+            s.da_mode = late;
+            s.se_mode = !late;
+            s.rest_list = new List<int[]>();
+            return s;
+        }
+
+        /// <summary>A part of an hourly permission: its minutes to its kind's (mission, sick, unpaid, else entitled leave).</summary>
+        void permission_minutes(timelist2 s)
+        {
+            DataRow[] p = dt_permission_inday.Select("row = '" + s.row.Replace("'", "''") + "'");
+            string cls = p.Length == 0 ? "leave" : leave_class(fnc.cstr(p[0]["permits_name"]));
+            if (cls == "mamuriat") pday.dec_mission += s.len;
+            else if (cls == "estelaji") pday.kasr_estla += s.len;
+            else if (cls == "bedone_hoghogh") pday.kasr_other += s.len;
+            else pday.kasr_esth += s.len;
+        }
+
+        /// <summary>
+        /// The person's permissions (load_leave's) as the day pieces read them: the hourly ones in dt_permission_inday
+        /// (start and end as time values, date_col the start, permits_id 99 a mission, else its kind), the daily ones in
+        /// dt_permission_daily, each a whole day of the shift, taken only on a day without records (io action 1): request
+        /// kind 2 a mission, else leave of kind 1 entitled, 2 sick, 4 other (unpaid); the program keeps no yearly limit of a
+        /// kind (value). The count of each kind's daily permissions this year goes among PMonth's parameters, which
+        /// calc_permission_daily compares with it.
+        /// </summary>
+        void load_permissions()
+        {
+            dt_permission_inday = new DataTable();
+            foreach (string c in "row date_col start end permits_id permits_name".Split(' '))
+                dt_permission_inday.Columns.Add(c, c == "row" || c == "permits_name" ? typeof(string) : typeof(int));
+            dt_permission_daily = new DataTable();
+            foreach (string c in ("sdate edate date title title_confirm permission_request_kind_id permission_time_kind_id permission_io_action_id " + HFDA_day_serice_place +
+                " zemange_tshkhis civilized_time_free_all civilized_time_free civilized_time_free_after_check_shift permission_day_free_calc permission_day_sub_day_esteh " +
+                "permission_day_moazaf_sub permission_kind_id permission_time over_time start_time end_time cnt_mission_hagh_raft cnt_mission_hagh_bargasht " +
+                "mission_day_free mission_day_factor value").Split(' '))
+                dt_permission_daily.Columns.Add(c);
+            foreach (DataRow p in dt_leave_permission.Rows)
+            {
+                string cls = leave_class(fnc.cstr(p["kind_name"])), kind = fnc.cstr(p["kind"]);
+                string sdate = fnc.cstr(p["sdate"]), edate = fnc.cstr(p["edate"]) == "" ? sdate : fnc.cstr(p["edate"]);
+                if (fnc.cstr(p["val1"]) != "")
+                {
+                    int start = date_to_tv(sdate, "yyyy/MM/dd") + fnc.time_to_minute(fnc.cstr(p["val1"]));
+                    dt_permission_inday.Rows.Add(fnc.cstr(p["permission_id"]), start, start, start + fnc.diff_time_int(fnc.cstr(p["val1"]), fnc.cstr(p["val2"])),
+                        cls == "mamuriat" ? 99 : fnc.cint(kind), fnc.cstr(p["kind_name"]));
+                    continue;
+                }
+                DataRow r = dt_permission_daily.NewRow();
+                r["sdate"] = r["date"] = sdate;
+                r["edate"] = edate;
+                r["title"] = p["kind_name"];
+                r["title_confirm"] = kind;
+                r["permission_request_kind_id"] = cls == "mamuriat" ? 2 : 1;
+                r["permission_kind_id"] = cls == "estelaji" ? 2 : cls == "bedone_hoghogh" ? 4 : 1;
+                r["permission_io_action_id"] = r["civilized_time_free_all"] = r["mission_day_factor"] = 1;
+                r["value"] = int.MaxValue;
+                dt_permission_daily.Rows.Add(r);
+                if (!PMonth.dynamic_parameter.ContainsKey(_parameter + kind))
+                    PMonth.dynamic_parameter[_parameter + kind] = cnt_permission_daily_year(prow, sdate, kind);
             }
         }
 
-        /// <summary>The shift of the latest of the assignments (sorted by sdate) in force on date d; -1 when none is.</summary>
-        static int shift_on(DataRow[] assigned, string d)
+        /// <summary>The latest of the assignments (sorted by sdate) in force on date d; null when none is.</summary>
+        static DataRow assignment_on(DataRow[] assigned, string d)
         {
-            int shid = -1;
+            DataRow on = null;
             foreach (DataRow a in assigned)
                 if (fnc.date_le(fnc.cstr(a["sdate"]), d) && (fnc.cstr(a["edate"]) == "" || fnc.date_le(d, fnc.cstr(a["edate"]))))
-                    shid = fnc.cint(a["shift_id"]);
-            return shid;
+                    on = a;
+            return on;
         }
 
         /// <summary>
         /// The shift in force on each day from sdate to edate for person prow_ (slot 0 is sdate), from the
-        /// shift assignments load_tables read; -1 on a day no assignment covers. False when none covers
-        /// any day: the person has no shift program for the range. person_shift holds no section, so
-        /// all_section and section_id select nothing more.
+        /// shift assignments load_tables read, and the work group of that shift that has its rules ("-1" none);
+        /// -1 on a day no assignment covers. False when none covers any day: the person has no shift program
+        /// for the range. person_shift holds no section, so all_section and section_id select nothing more.
         /// </summary>
         public bool da_permission_day(bool all_section, string section_id, string prow_, string sdate, string edate, ref day_shift_[] day_shift)
         {
@@ -405,7 +669,9 @@ namespace TimeWork
             int i = 0;
             for (string d = sdate; fnc.date_le(d, edate) && i < day_shift.Length; d = fnc.NextDay(d), i++)
             {
-                day_shift[i].sh = shift_on(assigned, d);
+                DataRow on = assignment_on(assigned, d);
+                day_shift[i].sh = on == null ? -1 : fnc.cint(on["shift_id"]);
+                day_shift[i].wg = on == null || on["wg"] is DBNull ? "-1" : fnc.cstr(on["wg"]);
                 any |= day_shift[i].sh != -1;
             }
             return any;
@@ -418,17 +684,19 @@ namespace TimeWork
             return index >= 0;
         }
 
-        /// <summary>The month aggregation of one person: PsumMonth into the person's row.</summary>
+        /// <summary>The month aggregation of one person: PsumMonth into the person's row, the day's detail list (add_list's) into
+        /// dt_sub_rep, then the person's leave.</summary>
         public void request_read_field_temp_pid_sum_month()
         {
             copy_SUMmah_to_datatable();
+            copy_sub_report_to_datatable();
             copy_leave_to_datatable();
         }
 
         /// <summary>The day aggregation of one person (only when day figures are kept): the days into dt_roz.</summary>
         public void request_read_field_temp_pid_sum_month_day_roz_others()
         {
-            foreach (object[] r in roz_rows) dt_roz.Rows.Add(r);
+            foreach (DataRow r in roz_rows) dt_roz.Rows.Add(r);
             roz_rows.Clear();
         }
 

@@ -63,12 +63,10 @@ namespace TimeWork
             return condition == value ? fanoos_db.eventType.remove_rest : 0;
         }
 
-        /// <summary>
-        /// The group rules of the person's groups (assign) for event kind from dv1 to dv2. This
-        /// program stores no rule per group, so the day's values stand as they are.
-        /// </summary>
+        /// <summary>The rules of step kind from dv1 to dv2 for the person and his groups (assign): report_v0's calc_rull.</summary>
         public static void calc_grouping(report_ rep, string prow, string kind, int dv1, int dv2, List<string> assign)
         {
+            rep.calc_rull(prow, kind, dv1, dv2, assign);
         }
     }
 

@@ -19,8 +19,8 @@ namespace TimeWork
         DataTable dt_leave_incdec_rows = new DataTable();
         Dictionary<string, int> leave_sum = new Dictionary<string, int>();
         int leave_credit, leave_debit, leave_order;
-        /// <summary>The hours of leave or mission of the day leave_of_day counted, as time values (start, end).</summary>
-        List<int[]> leave_hours = new List<int[]>();
+        /// <summary>The days' rows of leave, which go to dt_sub_rep after the day's detail list (copy_leave_to_datatable).</summary>
+        List<DataRow> leave_rows = new List<DataRow>();
 
         /// <summary>Reads the period's permissions and additions/deductions of the person pid; empties the sums.</summary>
         void load_leave()
@@ -51,12 +51,10 @@ namespace TimeWork
 
         /// <summary>
         /// The leave of day d (a work day of shift_ unless free): each permission covering it is counted and listed.
-        /// Returns the minutes taken; on_leave tells whether a daily one covers the day.
+        /// Returns the minutes taken.
         /// </summary>
-        int leave_of_day(string d, bool free, out bool on_leave)
+        int leave_of_day(string d, bool free)
         {
-            on_leave = false;
-            leave_hours.Clear();
             int taken = 0;
             foreach (DataRow p in dt_leave_permission.Rows)
             {
@@ -68,8 +66,6 @@ namespace TimeWork
                 string start = daily ? fnc.minute_to_time(shift_.shift_start_int) : fnc.cstr(p["val1"]);
                 string end = daily ? fnc.minute_to_time(shift_.shift_start_int + shift_.shift_lenght_int) : fnc.cstr(p["val2"]);
                 string cls = leave_class(fnc.cstr(p["kind_name"]));
-                on_leave |= daily;
-                if (!daily) leave_hours.Add(new[] { date_value + fnc.time_to_minute(start), date_value + fnc.time_to_minute(start) + minutes });
                 leave_sum[cls] += minutes;
                 if (cls == "mamuriat" || cls == "estelaji") continue;
                 if (cls == "leave") { taken += minutes; leave_debit += minutes; }
@@ -100,7 +96,7 @@ namespace TimeWork
             r["row_row"] = row_row;
             r["time_start"] = start;
             r["time_end"] = end;
-            dt_sub_rep.Rows.Add(r);
+            leave_rows.Add(r);
         }
 
         /// <summary>
@@ -109,7 +105,7 @@ namespace TimeWork
         /// the leave taken through the clock and the balance let go, are 0: the engine turns no shortfall into leave), the quota that may be carried
         /// (leave_year, quota: save_leave_year of the person's employment), and the remainder of the period
         /// (credits less debits less leave taken) as value, whole days of the shift's day (day_time), and leave_hour, the rest in hours.
-        /// The additions and deductions go to dt_sub_rep as credits and debits of the cardex.
+        /// The additions and deductions go to dt_sub_rep as credits and debits of the cardex, with the days' rows of leave.
         /// </summary>
         void copy_leave_to_datatable()
         {
@@ -121,6 +117,9 @@ namespace TimeWork
                 add_leave_row(fnc.cstr(i["date"]), inc ? "leave_credit" : "leave_dec", minutes,
                     (fnc.cstr(i["type_name"]) + " " + fnc.cstr(i["reference"])).Trim(), "", inc ? "add" : "dec", fnc.cstr(i["row"]), "", "");
             }
+            foreach (DataRow r in leave_rows)
+                dt_sub_rep.Rows.Add(r);
+            leave_rows.Clear();
             foreach (KeyValuePair<string, int> s in leave_sum)
                 dr_mah[s.Key] = s.Value;
             dr_mah["karkard"] = PsumMonth.karkerd;

@@ -44,12 +44,18 @@ namespace TimeWork
             add_list(ni, date, start, end, lenght, name, kind, row);
         }
 
-        /// <summary>The part of permission start..end that covers segment v is taken off the day's late arrival (v.da_mode) or early exit (v.se_mode).</summary>
+        /// <summary>
+        /// A permission start..end (permits_id 99 a mission, else leave) meets segment v: the ends of v it reaches take
+        /// its kind (permits 1 a mission, 5 leave) and calc_no_grace counts the lateness or early exit it bounds. What the
+        /// permission leaves of a late or early part are the parts calc_permission_inday keeps with their mode.
+        /// </summary>
         void delay_da_se(timelist2 v, int permits_id, int start, int end)
         {
-            int covered = Math.Max(0, Math.Min(end, v.t2.time_value) - Math.Max(start, v.t1.time_value));
-            if (v.da_mode) pday.da = Math.Max(0, pday.da - covered);
-            if (v.se_mode) pday.se = Math.Max(0, pday.se - covered);
+            if (start >= v.t2.time_value || end <= v.t1.time_value) return;
+            int permits = permits_id == 99 ? 1 : 5;
+            if (start <= v.t1.time_value) v.t1.permits = permits;
+            if (end >= v.t2.time_value) v.t2.permits = permits;
+            calc_no_grace(v.da_mode, v.se_mode, v);
         }
 
         /// <summary>time_kind without word (e.g. "entry").</summary>

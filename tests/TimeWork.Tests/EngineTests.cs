@@ -86,7 +86,7 @@ namespace TimeWork.Tests
             Assert.Single(r.dt_mah.Rows);
             Assert.Equal("23:20", r.dt_mah.Rows[0]["presence_all"]);   // 480 + 470 + 450 minutes
             Assert.Equal("00:15", r.dt_mah.Rows[0]["da"]);             // 10 within the allowance, 30 - 15
-            Assert.Equal("00:25", r.dt_mah.Rows[0]["bakhshodegi"]);
+            Assert.Equal("00:00", r.dt_mah.Rows[0]["bakhshodegi"]);  // calc_max_delay_arival books the forgiven minutes only for a work group that adds them to the work
             Assert.Equal(3, r.dt_roz.Rows.Count);
             Assert.Equal("08:30 16:00", r.dt_roz.Rows[2]["times"]);
         }
