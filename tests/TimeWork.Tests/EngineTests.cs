@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
 using TimeWork;
 using Xunit;
 
@@ -42,6 +45,7 @@ namespace TimeWork.Tests
             m.DoCommand("delete from person_shift where prow in (select [row] from people where pid=@p)", "@p", pid);
             m.DoCommand("delete from people where pid=@p", "@p", pid);
             m.DoCommand("delete from shift where id=7");
+            m.DoCommand("delete from tbl_shift where id=7");
             m.DoCommand("delete from users_zoon where ztag like '1403/07/%'");
             m.DoCommand("insert into shift (id, name, daily_start, daily_time, max_delay_arrival) values (7, N'day', 480, 480, 15)");
             m.DoCommand("insert into people (pid, pcode, fname, lname, sex, org_start_date) values (@p, @p, N'Sara', N'Karimi', 1, '1400/01/01')", "@p", pid);
@@ -66,6 +70,31 @@ namespace TimeWork.Tests
             m.DoCommand("insert into tbl_person (prow, person_id, name) values (@p, @pid, N'x')", "@p", prow, "@pid", pid);
             return prow;
         }
+
+        // Shift 7's work group (tbl_shift.wg_id) with the rules given ("column = value, ...": workgroup_rule).
+        static void work_group(string rules)
+        {
+            MSSQL m = connect();
+            foreach (string t in new[] { "tbl_shift where id = 7", "workgroup_rule where id = 7007", "tbl_workgroup where id = 7007" })
+                m.DoCommand("delete from " + t);
+            m.DoCommand("insert into tbl_workgroup (id, wg_name) values (7007, N'engine')");
+            m.DoCommand("insert into workgroup_rule (id) values (7007)");
+            m.DoCommand("update workgroup_rule set " + rules + " where id = 7007");
+            m.DoCommand("insert into tbl_shift (id, shift_name, wg_id) values (7, N'day', 7007)");
+        }
+
+        // The month report (page_report_attendance_month) of prow over range, through the running program; and a field of it.
+        static string month(string prow, string range)
+        {
+            LoginTests.ensure_started();
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                return LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"" + range + "\",\"prow\":\"" + prow + "\"}");
+            }
+        }
+
+        static string field(string json, string name) => Regex.Match(json, "\\\\\"" + name + "\\\\\":\\\\\"([^\\\\]*)\\\\\"").Groups[1].Value;
 
         static report_ run(string row, string sdate, string edate)
         {
@@ -173,6 +202,50 @@ namespace TimeWork.Tests
                 Assert.Single(now.Select("cl_prow = '" + a + "' and cl_status = 'حضور'"));
                 Assert.Empty(now.Select("cl_prow = '" + gone + "'"));
             }
+        }
+
+        // Night work in the shift (calc_shabkari): a 16:00-24:00 shift worked to 23:30, the work group's nights 22:00-06:00.
+        [Fact]
+        public void night_work_in_the_shift_is_the_part_in_the_work_groups_night()
+        {
+            string row = person("e_n1", "1403/07/01 16:00", "1403/07/01 23:30");
+            connect().DoCommand("update shift set daily_start = 960 where id = 7");
+            work_group("shabkari_start = 1320, shabkari_end = 360");
+            Assert.Equal("01:30", field(month(row, "1403/07/01-1403/07/01"), "shabkari"));
+        }
+
+        // Work on a holiday is overtime, holiday work where it lies in the work group's holiday hours (RowLoading_ot, calc_tatilkari).
+        [Fact]
+        public void work_on_a_holiday_is_holiday_work_in_the_work_groups_hours_and_overtime_outside_them()
+        {
+            string row = person("e_h1", "1403/07/02 08:00", "1403/07/02 12:00");
+            connect().DoCommand("insert into users_zoon (user_id, ztag, zcolor) values ('7', '1403/07/02', '3')");
+            work_group("tatilkari_start = 540, tatilkari_end = 660");
+            string rep = month(row, "1403/07/02-1403/07/02");
+            Assert.Equal("02:00", field(rep, "tatilkari"));
+            Assert.Equal("02:00", field(rep, "otall"));
+        }
+
+        // The shift's rest, 30 minutes between 12:00 and 13:00, is taken from the presence in the shift (initial_rest, calc_rest).
+        [Fact]
+        public void the_shifts_rest_is_taken_from_the_presence_in_the_shift()
+        {
+            string row = person("e_r1", "1403/07/01 08:00", "1403/07/01 16:00");
+            connect().DoCommand("update shift set st_dinner = 720, en_dinner = 780, le_dinner = 30 where id = 7");
+            string rep = month(row, "1403/07/01-1403/07/01");
+            Assert.Equal("00:30", field(rep, "rest_use"));
+            Assert.Equal("07:30", field(rep, "presence_in_shift"));
+        }
+
+        // An hourly leave to the shift's end is leave of the day, not an early exit (calc_permission_inday).
+        [Fact]
+        public void an_hourly_leave_to_the_shifts_end_is_leave_not_an_early_exit()
+        {
+            string row = person("e_l1", "1403/07/01 08:00", "1403/07/01 14:00");
+            connect().DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, kind) values (@p, '1403/07/01', '1403/07/01', '14:00', '16:00', 2)", "@p", pages_person(row, "e_l1"));
+            string rep = month(row, "1403/07/01-1403/07/01");
+            Assert.Equal("02:00", field(rep, "kasr_esth"));
+            Assert.Equal("00:00", field(rep, "se"));
         }
     }
 }
