@@ -829,22 +829,23 @@ namespace TimeWork
             System.IO.File.WriteAllLines(y + "/" + m.ToString("00") + ".tdb", new[] { sdate.Replace("/", ""), edate.Replace("/", ""), days.ToString() });
         }
 
-        /// <summary>One person's days from sdate to edate: run with per-day rows, so dt_roz holds them.</summary>
+        /// <summary>One person's days from sdate to edate (prow a pages' number or the engine's people row, people_row): run with
+        /// per-day rows, so dt_roz holds them.</summary>
         public void print_roz(int prow, string sdate, string edate)
         {
-            run(prow.ToString(), sdate, edate, null, false, false, true);
+            run(people_row(prow).ToString(), sdate, edate, null, false, false, true);
         }
 
         /// <summary>
-        /// The month report of the ids (a comma list) from sdate to edate in dt_mah (nothing stored): the engine's person
-        /// query takes one person a run, so each is run in turn (the last first, as run puts each new row on top) and
-        /// the rows are numbered and the total row made once, over them all.
+        /// The month report of the ids (a comma list of pages' numbers or the engine's people rows, people_row) from sdate
+        /// to edate in dt_mah (nothing stored): the engine's person query takes one person a run, so each is run in turn
+        /// (the last first, as run puts each new row on top) and the rows are numbered and the total row made once, over them all.
         /// </summary>
         public void report_sb_1(string prow, string sdate, string edate)
         {
             string[] ids = prow.Split(',');
             for (int i = ids.Length - 1; i >= 0; i--)
-                run(ids[i], sdate, edate, null, false, false, false);
+                run(people_row(fnc.cint(ids[i])).ToString(), sdate, edate, null, false, false, false);
             foreach (DataRow total in dt_mah.Select("prow is null"))
                 dt_mah.Rows.Remove(total);
             for (int i = 0; i < dt_mah.Rows.Count; i++)

@@ -247,5 +247,19 @@ namespace TimeWork.Tests
             Assert.Equal("02:00", field(rep, "kasr_esth"));
             Assert.Equal("00:00", field(rep, "se"));
         }
+
+        // The month report and the timesheet take a person by his pages' number (tbl_person.prow), as page_add_time does.
+        [Fact]
+        public void the_month_report_and_the_timesheet_take_a_persons_pages_number()
+        {
+            string row = person("e_p1", "1403/07/01 08:00", "1403/07/01 16:00");
+            int prow = pages_person(row, "e_p1");
+            Assert.Equal("08:00", field(month(prow.ToString(), "1403/07/01-1403/07/01"), "presence_all"));
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                Assert.Matches("1403/07/01 - [^-]+ - حضور", LoginTests.post(c, "page_timesheet.aspx/get_reports", "{\"prow\":" + prow + ",\"year\":1403,\"month\":7}"));
+            }
+        }
     }
 }
