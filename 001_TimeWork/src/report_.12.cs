@@ -538,9 +538,9 @@ namespace TimeWork
                     // midpoint of that gap. For example, with a day start of 0, an end at 1020 and
                     // the next start at 1440+420=1860, the boundary is (1020+1860)/2 = 1440. When
                     // the shifts touch or overlap, the window closes at the next shift's start.
-                    if (startup + out_in.shift_end_int < n + out_in2.shift_start_int)
+                    if (startup + out_in.shift_start_int + out_in.shift_lenght_int < n + out_in2.shift_start_int)
                     {
-                        ten = (startup + out_in.shift_end_int + n + out_in2.shift_start_int) / 2;
+                        ten = (startup + out_in.shift_start_int + out_in.shift_lenght_int + n + out_in2.shift_start_int) / 2;
                         // This keeps the boundary from falling before the start of the current
                         // day.
                         ten = Math.Max(startup, ten);

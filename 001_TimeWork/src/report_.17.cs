@@ -107,7 +107,7 @@ namespace TimeWork
                     pday.e_last = 2359;
                     int cntc1 = 0;
                     int cntc2 = 0;
-                    for (I = 0; I < count; I = I + increment + increment)
+                    for (I = 0; I + increment < count; I = I + increment + increment)
                     {
                         cntc1 = 0;
                         cntc2 = 0;

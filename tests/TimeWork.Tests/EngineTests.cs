@@ -204,14 +204,17 @@ namespace TimeWork.Tests
             }
         }
 
-        // Night work in the shift (calc_shabkari): a 16:00-24:00 shift worked to 23:30, the work group's nights 22:00-06:00.
+        // A night shift, 22:00 to 06:00 the next morning (the day's window of records, calc_tst_ten), worked from 23:00 is
+        // night work in the work group's nights, 22:00-06:00 (calc_shabkari).
         [Fact]
-        public void night_work_in_the_shift_is_the_part_in_the_work_groups_night()
+        public void a_night_shift_is_one_day_of_night_work_in_the_work_groups_nights()
         {
-            string row = person("e_n1", "1403/07/01 16:00", "1403/07/01 23:30");
-            connect().DoCommand("update shift set daily_start = 960 where id = 7");
+            string row = person("e_n1", "1403/07/01 23:00", "1403/07/02 06:00");
+            connect().DoCommand("update shift set daily_start = 1320 where id = 7");
             work_group("shabkari_start = 1320, shabkari_end = 360");
-            Assert.Equal("01:30", field(month(row, "1403/07/01-1403/07/01"), "shabkari"));
+            string rep = month(row, "1403/07/01-1403/07/01");
+            Assert.Equal("07:00", field(rep, "shabkari"));
+            Assert.Equal("00:45", field(rep, "da"));   // 60 minutes late, 15 of them within the allowance
         }
 
         // Work on a holiday is overtime, holiday work where it lies in the work group's holiday hours (RowLoading_ot, calc_tatilkari).
