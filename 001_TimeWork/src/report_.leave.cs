@@ -11,13 +11,13 @@ namespace TimeWork
     /// (permission: a row without a start time is a daily one, from sdate to edate) and additions and
     /// deductions (personnel_incdec, person_guid 1 an addition). A permission's kind (t_lady_request_kind.kind)
     /// counts by its name as mission, sick leave, unpaid leave or else entitled leave; a daily one counts the
-    /// shift's minutes on each work day it covers, which is then no absence. Minutes throughout.
+    /// shift's minutes on each work day it covers. The month's minutes of each kind are those the day pieces book
+    /// (calc_permission_daily, calc_permission_inday: kasr_esth, dec_mission, kasr_estla, kasr_other). Minutes throughout.
     /// </summary>
     public partial class report_
     {
         DataTable dt_leave_permission = new DataTable();
         DataTable dt_leave_incdec_rows = new DataTable();
-        Dictionary<string, int> leave_sum = new Dictionary<string, int>();
         int leave_credit, leave_debit, leave_order;
         /// <summary>The days' rows of leave, which go to dt_sub_rep after the day's detail list (copy_leave_to_datatable).</summary>
         List<DataRow> leave_rows = new List<DataRow>();
@@ -25,7 +25,6 @@ namespace TimeWork
         /// <summary>Reads the period's permissions and additions/deductions of the person pid; empties the sums.</summary>
         void load_leave()
         {
-            leave_sum = new Dictionary<string, int> { { "leave", 0 }, { "mamuriat", 0 }, { "estelaji", 0 }, { "bedone_hoghogh", 0 } };
             leave_credit = leave_debit = leave_order = 0;
             dt_leave_permission = sql.Select("select p.* from permission p join tbl_person t on t.prow = p.worker_id " +
                 "where t.person_id = @pid and p.sdate <= @edate and isnull(p.edate, p.sdate) >= @sdate order by p.sdate, p.val1",
@@ -66,7 +65,6 @@ namespace TimeWork
                 string start = daily ? fnc.minute_to_time(shift_.shift_start_int) : fnc.cstr(p["val1"]);
                 string end = daily ? fnc.minute_to_time(shift_.shift_start_int + shift_.shift_lenght_int) : fnc.cstr(p["val2"]);
                 string cls = leave_class(fnc.cstr(p["kind_name"]));
-                leave_sum[cls] += minutes;
                 if (cls == "mamuriat" || cls == "estelaji") continue;
                 if (cls == "leave") { taken += minutes; leave_debit += minutes; }
                 string comment = fnc.cstr(p["description"]);
@@ -100,7 +98,8 @@ namespace TimeWork
         }
 
         /// <summary>
-        /// The person's leave into dr_mah (both report modes): the month columns (karkard and ezafe_kar are the
+        /// The person's leave into dr_mah (both report modes): the month columns (leave, mamuriat, estelaji and
+        /// bedone_hoghogh the pieces' kasr_esth, dec_mission, kasr_estla and kasr_other; karkard and ezafe_kar are the
         /// worked minutes karkerd and the overtime otall under the cardex's names; taradodi_leave and free_minute,
         /// the leave taken through the clock and the balance let go, are 0: the engine turns no shortfall into leave), the quota that may be carried
         /// (leave_year, quota: save_leave_year of the person's employment), and the remainder of the period
@@ -120,8 +119,10 @@ namespace TimeWork
             foreach (DataRow r in leave_rows)
                 dt_sub_rep.Rows.Add(r);
             leave_rows.Clear();
-            foreach (KeyValuePair<string, int> s in leave_sum)
-                dr_mah[s.Key] = s.Value;
+            dr_mah["leave"] = PsumMonth.kasr_esth;
+            dr_mah["mamuriat"] = PsumMonth.dec_mission;
+            dr_mah["estelaji"] = PsumMonth.kasr_estla;
+            dr_mah["bedone_hoghogh"] = PsumMonth.kasr_other;
             dr_mah["karkard"] = PsumMonth.karkerd;
             dr_mah["ezafe_kar"] = PsumMonth.otall;
             dr_mah["taradodi_leave"] = 0;
@@ -137,7 +138,6 @@ namespace TimeWork
             // a person the run skips (outside the employment) has no leave of this one's
             dt_leave_permission.Clear();
             dt_leave_incdec_rows.Clear();
-            leave_sum.Clear();
             leave_credit = leave_debit = 0;
         }
     }
