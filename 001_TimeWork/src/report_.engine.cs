@@ -602,8 +602,8 @@ namespace TimeWork
         }
 
         /// <summary>
-        /// The person's permissions (load_leave's) as the day pieces read them: the hourly ones in dt_permission_inday
-        /// (start and end as time values, date_col the start, permits_id 99 a mission, else its kind), the daily ones in
+        /// The person's permissions (load_leave's, a kind by its name) as the day pieces read them: the hourly ones in
+        /// dt_permission_inday (start and end as time values, date_col the start, permits_id 99 a mission, 1 leave), the daily ones in
         /// dt_permission_daily, each a whole day of the shift, taken only on a day without records (io action 1): request
         /// kind 2 a mission, else leave of kind 1 entitled, 2 sick, 4 other (unpaid); the program keeps no yearly limit of a
         /// kind (value). The count of each kind's daily permissions this year goes among PMonth's parameters, which
@@ -622,20 +622,19 @@ namespace TimeWork
                 dt_permission_daily.Columns.Add(c);
             foreach (DataRow p in dt_leave_permission.Rows)
             {
-                string cls = leave_class(fnc.cstr(p["kind_name"])), kind = fnc.cstr(p["kind"]);
+                string kind = fnc.cstr(p["kind_name"]), cls = leave_class(kind);
                 string sdate = fnc.cstr(p["sdate"]), edate = fnc.cstr(p["edate"]) == "" ? sdate : fnc.cstr(p["edate"]);
                 if (fnc.cstr(p["val1"]) != "")
                 {
                     int start = date_to_tv(sdate, "yyyy/MM/dd") + fnc.time_to_minute(fnc.cstr(p["val1"]));
                     dt_permission_inday.Rows.Add(fnc.cstr(p["permission_id"]), start, start, start + fnc.diff_time_int(fnc.cstr(p["val1"]), fnc.cstr(p["val2"])),
-                        cls == "mamuriat" ? 99 : fnc.cint(kind), fnc.cstr(p["kind_name"]));
+                        cls == "mamuriat" ? 99 : 1, kind);
                     continue;
                 }
                 DataRow r = dt_permission_daily.NewRow();
                 r["sdate"] = r["date"] = sdate;
                 r["edate"] = edate;
-                r["title"] = p["kind_name"];
-                r["title_confirm"] = kind;
+                r["title"] = r["title_confirm"] = kind;
                 r["permission_request_kind_id"] = cls == "mamuriat" ? 2 : 1;
                 r["permission_kind_id"] = cls == "estelaji" ? 2 : cls == "bedone_hoghogh" ? 4 : 1;
                 r["permission_io_action_id"] = r["civilized_time_free_all"] = r["mission_day_factor"] = 1;
