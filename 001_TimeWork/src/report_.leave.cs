@@ -11,21 +11,20 @@ namespace TimeWork
     /// (permission: a row without a start time is a daily one, from sdate to edate) and additions and
     /// deductions (personnel_incdec, person_guid 1 an addition). A permission's request kind (request_kind, t_lady_request_kind.kind)
     /// counts by its name as mission, sick leave, unpaid leave or else entitled leave; a daily one counts the
-    /// shift's minutes on each work day it covers, which is then no absence. Minutes throughout.
+    /// shift's minutes on each work day it covers. The month's minutes of each kind are those the day pieces book
+    /// (calc_permission_daily, calc_permission_inday: kasr_esth, dec_mission, kasr_estla, kasr_other). Minutes throughout.
     /// </summary>
     public partial class report_
     {
         DataTable dt_leave_permission = new DataTable();
         DataTable dt_leave_incdec_rows = new DataTable();
-        Dictionary<string, int> leave_sum = new Dictionary<string, int>();
         int leave_credit, leave_debit, leave_order;
-        /// <summary>The hours of leave or mission of the day leave_of_day counted, as time values (start, end).</summary>
-        List<int[]> leave_hours = new List<int[]>();
+        /// <summary>The days' rows of leave, which go to dt_sub_rep after the day's detail list (copy_leave_to_datatable).</summary>
+        List<DataRow> leave_rows = new List<DataRow>();
 
         /// <summary>Reads the period's permissions and additions/deductions of the person pid; empties the sums.</summary>
         void load_leave()
         {
-            leave_sum = new Dictionary<string, int> { { "leave", 0 }, { "mamuriat", 0 }, { "estelaji", 0 }, { "bedone_hoghogh", 0 } };
             leave_credit = leave_debit = leave_order = 0;
             dt_leave_permission = sql.Select("select p.* from permission p join tbl_person t on t.prow = p.worker_id " +
                 "where t.person_id = @pid and p.sdate <= @edate and isnull(p.edate, p.sdate) >= @sdate order by p.sdate, p.val1",
@@ -51,12 +50,10 @@ namespace TimeWork
 
         /// <summary>
         /// The leave of day d (a work day of shift_ unless free): each permission covering it is counted and listed.
-        /// Returns the minutes taken; on_leave tells whether a daily one covers the day.
+        /// Returns the minutes taken.
         /// </summary>
-        int leave_of_day(string d, bool free, out bool on_leave)
+        int leave_of_day(string d, bool free)
         {
-            on_leave = false;
-            leave_hours.Clear();
             int taken = 0;
             foreach (DataRow p in dt_leave_permission.Rows)
             {
@@ -68,9 +65,6 @@ namespace TimeWork
                 string start = daily ? fnc.minute_to_time(shift_.shift_start_int) : fnc.cstr(p["val1"]);
                 string end = daily ? fnc.minute_to_time(shift_.shift_start_int + shift_.shift_lenght_int) : fnc.cstr(p["val2"]);
                 string cls = leave_class(fnc.cstr(p["kind_name"]));
-                on_leave |= daily;
-                if (!daily) leave_hours.Add(new[] { date_value + fnc.time_to_minute(start), date_value + fnc.time_to_minute(start) + minutes });
-                leave_sum[cls] += minutes;
                 if (cls == "mamuriat" || cls == "estelaji") continue;
                 if (cls == "leave") { taken += minutes; leave_debit += minutes; }
                 string comment = fnc.cstr(p["description"]);
@@ -100,16 +94,17 @@ namespace TimeWork
             r["row_row"] = row_row;
             r["time_start"] = start;
             r["time_end"] = end;
-            dt_sub_rep.Rows.Add(r);
+            leave_rows.Add(r);
         }
 
         /// <summary>
-        /// The person's leave into dr_mah (both report modes): the month columns (karkard and ezafe_kar are the
+        /// The person's leave into dr_mah (both report modes): the month columns (leave, mamuriat, estelaji and
+        /// bedone_hoghogh the pieces' kasr_esth, dec_mission, kasr_estla and kasr_other; karkard and ezafe_kar are the
         /// worked minutes karkerd and the overtime otall under the cardex's names; taradodi_leave and free_minute,
         /// the leave taken through the clock and the balance let go, are 0: the engine turns no shortfall into leave), the quota that may be carried
         /// (leave_year, quota: save_leave_year of the person's employment), and the remainder of the period
         /// (credits less debits less leave taken) as value, whole days of the shift's day (day_time), and leave_hour, the rest in hours.
-        /// The additions and deductions go to dt_sub_rep as credits and debits of the cardex.
+        /// The additions and deductions go to dt_sub_rep as credits and debits of the cardex, with the days' rows of leave.
         /// </summary>
         void copy_leave_to_datatable()
         {
@@ -121,8 +116,13 @@ namespace TimeWork
                 add_leave_row(fnc.cstr(i["date"]), inc ? "leave_credit" : "leave_dec", minutes,
                     (fnc.cstr(i["type_name"]) + " " + fnc.cstr(i["reference"])).Trim(), "", inc ? "add" : "dec", fnc.cstr(i["row"]), "", "");
             }
-            foreach (KeyValuePair<string, int> s in leave_sum)
-                dr_mah[s.Key] = s.Value;
+            foreach (DataRow r in leave_rows)
+                dt_sub_rep.Rows.Add(r);
+            leave_rows.Clear();
+            dr_mah["leave"] = PsumMonth.kasr_esth;
+            dr_mah["mamuriat"] = PsumMonth.dec_mission;
+            dr_mah["estelaji"] = PsumMonth.kasr_estla;
+            dr_mah["bedone_hoghogh"] = PsumMonth.kasr_other;
             dr_mah["karkard"] = PsumMonth.karkerd;
             dr_mah["ezafe_kar"] = PsumMonth.otall;
             dr_mah["taradodi_leave"] = 0;
@@ -138,7 +138,6 @@ namespace TimeWork
             // a person the run skips (outside the employment) has no leave of this one's
             dt_leave_permission.Clear();
             dt_leave_incdec_rows.Clear();
-            leave_sum.Clear();
             leave_credit = leave_debit = 0;
         }
     }
