@@ -1038,10 +1038,10 @@ namespace TimeWork
             return kind == access_kind.all || dt != null && dt.Select("tab='" + kind + "'").Length > 0;
         }
 
-        /// <summary>The personnel code (prow) of the signed-in user.</summary>
+        /// <summary>The personnel code (prow) of the signed-in user, "0" (no one) for a user with no person, as getWorkerIds gives.</summary>
         public static string code()
         {
-            return prow;
+            return prow == "" ? "0" : prow;
         }
 
         public static string name()

@@ -505,5 +505,22 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"person_id\\\":\\\"" + prow, LoginTests.post(c, "page_person_job.aspx/load", "{\"job_id\":" + job + "}"));
             }
         }
+
+        // The seeded admin has no person: what he sends is filed under "0", the own list his page reads.
+        [Fact]
+        public void the_admin_sends_two_messages_and_lists_them()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string save = "{\"code\":0,\"subject\":\"{0}\",\"recivers\":\"1\",\"count\":1,\"message_kind_id\":1,\"sdate\":\"1403/01/01\",\"edate\":\"1403/02/01\",\"enable\":\"فعال\",\"comment\":\"{1}\"}";
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"لطفا توضیحات را بنویسید.\"}", LoginTests.post(c, "page_message_new.aspx/save", save.Replace("{0}", "a" + mark).Replace("{1}", " ")));
+                foreach (string subject in new[] { "a" + mark, "b" + mark })
+                    Assert.Equal("{\"d\":\"save\"}", LoginTests.post(c, "page_message_new.aspx/save", save.Replace("{0}", subject).Replace("{1}", "c")));
+                string list = LoginTests.post(c, "page_message.aspx/search", "{\"data\":\"[]\"}");
+                Assert.Contains("a" + mark, list);
+                Assert.Contains("b" + mark, list);
+            }
+        }
     }
 }
