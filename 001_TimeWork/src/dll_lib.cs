@@ -29,15 +29,13 @@ namespace TimeWork.dll_lib
         }
 
         /// <summary>
-        /// The users row of user_name with password: a password reset by page_user_access is kept as its convert_to_md5
-        /// (of the user's index and the password); none for a wrong pair, or a deleted or suspended (suspended '1') user.
+        /// The users row of user_name with password (kept as given, as page_user_access's reset and page_change_password
+        /// write it); none for a wrong pair, or a deleted or suspended (suspended '1') user.
         /// </summary>
         public static DataTable matching(string user_name, string password)
         {
-            DataTable dt = new MSSQL().Select("select user_id from users where user_name=@name and deleted=0", "@name", user_name);
-            string hash = dt.Rows.Count == 0 ? "" : page_user_access.convert_to_md5(dt.Rows[0]["user_id"].ToString(), password);
-            return new MSSQL().Select("select * from users where user_name=@name and (password=@password or password=@hash) and deleted=0 and suspended<>'1'",
-                "@name", user_name, "@password", password, "@hash", hash);
+            return new MSSQL().Select("select * from users where user_name=@name and password=@password and deleted=0 and suspended<>'1'",
+                "@name", user_name, "@password", password);
         }
 
         // Fills the session keys of options and user from the user's row; no row signs the session out.

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Security.Cryptography;
-using System.Text;
 
 namespace TimeWork
 {
@@ -101,17 +99,13 @@ namespace TimeWork
             text += string.IsNullOrEmpty(value) ? default_value : value;
         }
 
-        /// <summary>The password as it is kept after a reset: the MD5 of the user's index and the password, in hex.</summary>
+        /// <summary>
+        /// The password as it is kept after a reset: as given, the one format of users.password, which the seed keeps,
+        /// page_change_password compares and writes as it is typed (through userinfo) and the login compares.
+        /// </summary>
         public static string convert_to_md5(string user_index, string password)
         {
-            using (MD5 md5 = MD5.Create())
-            {
-                byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(user_index + password));
-                StringBuilder sb = new StringBuilder();
-                foreach (byte b in hash)
-                    sb.Append(b.ToString("x2"));
-                return sb.ToString();
-            }
+            return password;
         }
     }
 }

@@ -216,7 +216,7 @@ namespace TimeWork.Tests
             {
                 Assert.StartsWith("{\"d\":[\"ok\",", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"admin\",\"pass\":\"admin\"}"));
                 Assert.Equal("{\"d\":[\"no\",\"NONAME\"]}", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"admin\",\"pass\":\"wrong\"}"));
-                // a password the administrator reset is the personnel code, kept hashed
+                // a password the administrator reset is the personnel code
                 LoginTests.post(c, "page_user_access.aspx/reset_password", "{\"prow\":" + id + "}");
                 Assert.Equal("{\"d\":[\"ok\",\"app;" + id + ";0;\"]}", LoginTests.post(c, "ws_app.asmx/login_url", "{\"pid\":\"app" + id + "\",\"pass\":\"9" + id + "\"}"));
             }

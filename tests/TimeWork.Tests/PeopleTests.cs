@@ -278,10 +278,8 @@ namespace TimeWork.Tests
             {
                 Assert.Equal("{\"d\":\"FAILED\"}", LoginTests.post(c, "page_change_password.aspx/save", "{\"pass\":\"123\",\"new_pass\":\"456\"}"));
                 Assert.Equal("{\"d\":\"FAILED2\"}", LoginTests.post(c, "page_change_password.aspx/save", "{\"pass\":\"123\",\"new_pass\":\"abc\"}"));
+                Assert.Equal("{\"d\":\"OK\"}", LoginTests.post(c, "page_change_password.aspx/save", "{\"pass\":\"9" + id + "\",\"new_pass\":\"456\"}"));
             }
-            db().DoCommand("UPDATE users SET password=N'123' WHERE user_id=@i", "@i", id);
-            using (var c = login("pw" + id, "123"))
-                Assert.Equal("{\"d\":\"OK\"}", LoginTests.post(c, "page_change_password.aspx/save", "{\"pass\":\"123\",\"new_pass\":\"456\"}"));
             using (var c = login("pw" + id, "456"))
                 Assert.Contains("\"1\",\"1\",", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"pw" + id + ";456\"}"));
         }
