@@ -263,8 +263,11 @@ GO
 -- page_section: the sections as a tree (section_id the parent, sort the order among siblings, 1792 the
 -- organisation's root), their kind (w_cmd: 1 director .. 5 expert), head (once_person) and planned head count;
 -- the head given apart (Section_Node_Admin). The people in a section are the placements of hrm_job_person:
--- v_personnel_noro lists them (a span that has not ended ends on w_date.end_date, 9999/12/29), v_personnel the
+-- v_personnel_noro lists them (modir_id the placement's row_id, the key delete_personel and
+-- page_section_person_edit take; a span that has not ended ends on w_date.end_date, 9999/12/29), v_personnel the
 -- current ones, Section_Node_Cnt the current count of each section (for each user, as refresh_cnt reads it).
+-- 93-code (page_section_new) saves its sections here too, through tbl_section (db/57_docs.sql): their settings as
+-- ~name=value# pairs in conf, the parent read from its ~cparent= when conf is saved, path from its ~cpath=.
 IF OBJECT_ID(N'Section') IS NULL
 CREATE TABLE Section (
     code int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -276,8 +279,14 @@ CREATE TABLE Section (
     section_up nvarchar(200) NULL,
     section_code nvarchar(50) NULL,
     cnt_max int NOT NULL DEFAULT 0,
-    sec_kind nvarchar(10) NULL
+    sec_kind nvarchar(10) NULL,
+    conf nvarchar(4000) NULL,
+    path nvarchar(4000) GENERATED ALWAYS AS (CASE WHEN conf LIKE '%~cpath=%' THEN SUBSTRING_INDEX(SUBSTRING_INDEX(conf, '~cpath=', -1), '#', 1) END) VIRTUAL
 )
+GO
+CREATE TRIGGER Section_parent BEFORE UPDATE ON Section FOR EACH ROW
+SET NEW.section_id = CASE WHEN NOT (NEW.conf <=> OLD.conf) AND NEW.conf LIKE '%~cparent=%'
+    THEN COALESCE(CAST(NULLIF(SUBSTRING_INDEX(SUBSTRING_INDEX(NEW.conf, '~cparent=', -1), '#', 1), '') AS int), 0) ELSE NEW.section_id END
 GO
 -- The organisation's root section (1792), which page_section shows under the organisation's name and counts from.
 INSERT INTO Section (code, section_id, sort) VALUES (1792, 0, 0)
@@ -290,7 +299,7 @@ CREATE TABLE Section_Node_Admin (
 )
 GO
 CREATE VIEW v_personnel_noro AS
-SELECT j.row_id, j.start_date AS eff_start, j.person_id AS modir_id, CONCAT(COALESCE(p.fname, ''), ' ', COALESCE(p.lname, '')) AS modir,
+SELECT j.row_id, j.start_date AS eff_start, j.row_id AS modir_id, CONCAT(COALESCE(p.fname, ''), ' ', COALESCE(p.lname, '')) AS modir,
     j.job_title AS onvan_amoor, COALESCE(j.end_date, '9999/12/29') AS eff_end, t.name AS job_rate, j.section_id AS section_codes, j.section_id AS section_code
 FROM hrm_job_person j LEFT JOIN personnel p ON p.prow = j.person_id LEFT JOIN tbl_positions t ON t.id = j.position_id
 GO

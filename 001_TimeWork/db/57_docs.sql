@@ -434,15 +434,10 @@ CREATE TABLE tbl_salary_external_job_title_without_basecode (
 GO
 -- 93-code (page_section_new): sections (a tree: parent, and path, the comma list of the sections above,
 -- read from the ~cparent= and ~cpath= that 93-code writes in conf), their settings as ~name=value# pairs,
--- the natures a section may have, and the users' section access.
-IF OBJECT_ID(N'tbl_section') IS NULL
-CREATE TABLE tbl_section (
-    cod int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    name nvarchar(200) NULL,
-    conf nvarchar(4000) NULL,
-    parent int GENERATED ALWAYS AS (CASE WHEN conf LIKE '%~cparent=%' THEN COALESCE(CAST(NULLIF(SUBSTRING_INDEX(SUBSTRING_INDEX(conf, '~cparent=', -1), '#', 1), '') AS int), 0) ELSE 0 END) VIRTUAL,
-    path nvarchar(4000) GENERATED ALWAYS AS (CASE WHEN conf LIKE '%~cpath=%' THEN SUBSTRING_INDEX(SUBSTRING_INDEX(conf, '~cpath=', -1), '#', 1) END) VIRTUAL
-)
+-- the natures a section may have, and the users' section access. Its sections are page_section's (a view of
+-- db/50_people.sql's Section, which keeps the parent as section_id).
+CREATE VIEW tbl_section AS
+SELECT code AS cod, sec_name AS name, conf, section_id AS parent, path FROM Section
 GO
 IF OBJECT_ID(N'tbl_section_nature') IS NULL
 CREATE TABLE tbl_section_nature (

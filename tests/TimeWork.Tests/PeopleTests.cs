@@ -520,5 +520,27 @@ namespace TimeWork.Tests
                 Assert.Contains("b" + mark, list);
             }
         }
+
+        [Fact]
+        public void sections_saved_on_93_code_show_on_page_section_and_a_placement_is_deleted_by_the_key_its_list_gives()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string save = "{\"code\":-1,\"data\":\"[{\\\"str1\\\":\\\"cname\\\",\\\"str2\\\":\\\"{0}\\\"},{\\\"str1\\\":\\\"cparent\\\",\\\"str2\\\":\\\"{1}\\\"}]\"}";
+            Func<string, string> code = answer => System.Text.RegularExpressions.Regex.Match(answer, "\"(\\d+)\"\\]").Groups[1].Value;
+            using (var c = admin())
+            {
+                string a = code(LoginTests.post(c, "93-code.aspx/save", save.Replace("{0}", "A" + prow).Replace("{1}", "")));
+                string b = code(LoginTests.post(c, "93-code.aspx/save", save.Replace("{0}", "B" + prow).Replace("{1}", a)));
+                string tree = LoginTests.post(c, "page_section.aspx/load", "{}");
+                Assert.Contains("A" + prow, tree);
+                Assert.Contains("row=\\u0027N" + b + "#" + a + "\\u0027", tree);
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":" + b + ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"1403/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
+                string list = System.Text.RegularExpressions.Regex.Unescape(LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + b + ",\"all\":0}"));
+                string key = System.Text.RegularExpressions.Regex.Match(list, "1403/01/05</td><td class='w_td'>(\\d+)<").Groups[1].Value;
+                Assert.Contains("warning|", LoginTests.post(c, "page_section.aspx/delete", "{\"code\":" + b + "}"));
+                Assert.Contains("success|", LoginTests.post(c, "page_section.aspx/delete_personel", "{\"row\":\"" + key + "\"}"));
+                Assert.DoesNotContain("1403/01/05", LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + b + ",\"all\":0}"));
+            }
+        }
     }
 }
