@@ -552,21 +552,14 @@ CREATE TABLE webPrj_users_detail (
     lname nvarchar(100) NULL
 )
 GO
--- page_stop_work_list: who may record a stop of work, and the stops recorded.
+-- page_stop_work_list: who may record a stop of work (the stops recorded, garleren_staffstatus, are a view of
+-- page_stop_work's stop_works in db/50_people.sql).
 IF OBJECT_ID(N'garleren_users') IS NULL
 CREATE TABLE garleren_users (
     prow int NOT NULL PRIMARY KEY,
     terminate int NOT NULL DEFAULT 0,
     staffstatus_right nvarchar(10) NULL,
     staffstatus_userlevel nvarchar(50) NULL
-)
-GO
-IF OBJECT_ID(N'garleren_staffstatus') IS NULL
-CREATE TABLE garleren_staffstatus (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    tdate nvarchar(10) NULL,
-    detail nvarchar(4000) NULL,
-    prow int NULL
 )
 GO
 -- ZalleRex/page_person_map_point: people under a supervisor (PrsCrID) and their daily reports.
@@ -601,7 +594,7 @@ CREATE TABLE tblLimitCheckDate (
     kind int NULL
 )
 GO
--- page_stop_work_list.search: the stops of work recorded (save) between two dates, in date order
+-- page_stop_work_list.search: the stops of work recorded (its save and page_stop_work's) between two dates, in date order
 -- (MariaDB's dialect, as the stand-in passes procedures; pdebug is taken and unused).
 CREATE PROCEDURE sp_get_stop_work_list_new(fdate varchar(10), tdate varchar(10), pdebug varchar(100)) READS SQL DATA
 SELECT s.prow, s.tdate, s.detail FROM garleren_staffstatus s WHERE s.tdate >= fdate AND s.tdate <= tdate ORDER BY s.tdate, s.id

@@ -87,6 +87,10 @@ CREATE TABLE stop_works (
     by_hr_id nvarchar(50) NULL
 )
 GO
+-- page_stop_work_list: the stops it records (save, delete) and lists (sp_get_stop_work_list_new), on the date tdate.
+CREATE VIEW garleren_staffstatus AS
+SELECT id, sdate AS tdate, dtl AS detail, prow FROM stop_works
+GO
 IF OBJECT_ID(N'personnel_day_report') IS NULL
 CREATE TABLE personnel_day_report (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,

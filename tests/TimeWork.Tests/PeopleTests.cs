@@ -542,5 +542,20 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("1403/01/05", LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + b + ",\"all\":0}"));
             }
         }
+
+        [Fact]
+        public void the_stops_page_stop_work_enters_are_listed_in_their_dates()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            using (var c = admin())
+            {
+                foreach (int p in new[] { prow, prow + 1 })
+                    Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_stop_work.aspx/save", "{\"prow\":\"" + p + "\",\"sdate\":\"1403/04/10\",\"edate\":\"\",\"back\":false,\"detail\":\"S" + p + "\",\"by_reserve\":false}"));
+                Assert.Contains("خطا در تاریخ ها", LoginTests.post(c, "page_stop_work_list.aspx/search", "{\"data\":\"prefix_fdate\u25921388/04/01\u2591prefix_tdate\u25921403/04/31\"}"));
+                string list = LoginTests.post(c, "page_stop_work_list.aspx/search", "{\"data\":\"prefix_fdate\u25921403/04/01\u2591prefix_tdate\u25921403/04/31\"}");
+                Assert.Contains("S" + prow, list);
+                Assert.Contains("S" + (prow + 1), list);
+            }
+        }
     }
 }
