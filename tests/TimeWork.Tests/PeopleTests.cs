@@ -277,10 +277,8 @@ namespace TimeWork.Tests
             {
                 Assert.Equal("{\"d\":\"FAILED\"}", LoginTests.post(c, "page_change_password.aspx/save", "{\"pass\":\"123\",\"new_pass\":\"456\"}"));
                 Assert.Equal("{\"d\":\"FAILED2\"}", LoginTests.post(c, "page_change_password.aspx/save", "{\"pass\":\"123\",\"new_pass\":\"abc\"}"));
+                Assert.Equal("{\"d\":\"OK\"}", LoginTests.post(c, "page_change_password.aspx/save", "{\"pass\":\"9" + id + "\",\"new_pass\":\"456\"}"));
             }
-            db().DoCommand("UPDATE users SET password=N'123' WHERE user_id=@i", "@i", id);
-            using (var c = login("pw" + id, "123"))
-                Assert.Equal("{\"d\":\"OK\"}", LoginTests.post(c, "page_change_password.aspx/save", "{\"pass\":\"123\",\"new_pass\":\"456\"}"));
             using (var c = login("pw" + id, "456"))
                 Assert.Contains("\"1\",\"1\",", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"pw" + id + ";456\"}"));
         }
@@ -522,6 +520,60 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"N" + prow + "\"}", LoginTests.post(c, "page_change_id.aspx/get_name", "{\"pid\":\"" + prow + "\"}"));
                 Assert.Contains("L" + prow, LoginTests.post(c, "page/set_document_person.aspx/search", "{\"query\":\"" + prow + "\"}"));
                 Assert.Contains("\\\"name\\\":\\\"one L" + prow + "\\\"", LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/01\",\"prow\":\"" + prow + "\"}"));
+            }
+        }
+
+        // The seeded admin has no person: what he sends is filed under "0", the own list his page reads.
+        [Fact]
+        public void the_admin_sends_two_messages_and_lists_them()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string save = "{\"code\":0,\"subject\":\"{0}\",\"recivers\":\"1\",\"count\":1,\"message_kind_id\":1,\"sdate\":\"1403/01/01\",\"edate\":\"1403/02/01\",\"enable\":\"فعال\",\"comment\":\"{1}\"}";
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"لطفا توضیحات را بنویسید.\"}", LoginTests.post(c, "page_message_new.aspx/save", save.Replace("{0}", "a" + mark).Replace("{1}", " ")));
+                foreach (string subject in new[] { "a" + mark, "b" + mark })
+                    Assert.Equal("{\"d\":\"save\"}", LoginTests.post(c, "page_message_new.aspx/save", save.Replace("{0}", subject).Replace("{1}", "c")));
+                string list = LoginTests.post(c, "page_message.aspx/search", "{\"data\":\"[]\"}");
+                Assert.Contains("a" + mark, list);
+                Assert.Contains("b" + mark, list);
+            }
+        }
+
+        [Fact]
+        public void sections_saved_on_93_code_show_on_page_section_and_a_placement_is_deleted_by_the_key_its_list_gives()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string save = "{\"code\":-1,\"data\":\"[{\\\"str1\\\":\\\"cname\\\",\\\"str2\\\":\\\"{0}\\\"},{\\\"str1\\\":\\\"cparent\\\",\\\"str2\\\":\\\"{1}\\\"}]\"}";
+            Func<string, string> code = answer => System.Text.RegularExpressions.Regex.Match(answer, "\"(\\d+)\"\\]").Groups[1].Value;
+            using (var c = admin())
+            {
+                string a = code(LoginTests.post(c, "93-code.aspx/save", save.Replace("{0}", "A" + prow).Replace("{1}", "")));
+                string b = code(LoginTests.post(c, "93-code.aspx/save", save.Replace("{0}", "B" + prow).Replace("{1}", a)));
+                string tree = LoginTests.post(c, "page_section.aspx/load", "{}");
+                Assert.Contains("A" + prow, tree);
+                Assert.Contains("row=\\u0027N" + b + "#" + a + "\\u0027", tree);
+                Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", "{\"prow\":\"" + prow + "\",\"section_id\":" + b + ",\"position_id\":0,\"job_title\":\"t\",\"date\":\"1403/01/05\",\"detail\":\"\",\"replace\":\"false\",\"replace_position\":\"false\",\"multi\":\"false\"}"));
+                string list = System.Text.RegularExpressions.Regex.Unescape(LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + b + ",\"all\":0}"));
+                string key = System.Text.RegularExpressions.Regex.Match(list, "1403/01/05</td><td class='w_td'>(\\d+)<").Groups[1].Value;
+                Assert.Contains("warning|", LoginTests.post(c, "page_section.aspx/delete", "{\"code\":" + b + "}"));
+                Assert.Contains("success|", LoginTests.post(c, "page_section.aspx/delete_personel", "{\"row\":\"" + key + "\"}"));
+                Assert.DoesNotContain("1403/01/05", LoginTests.post(c, "page_section.aspx/load_personel", "{\"code\":" + b + ",\"all\":0}"));
+            }
+        }
+
+        [Fact]
+        public void the_stops_page_stop_work_enters_are_listed_in_their_dates()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            using (var c = admin())
+            {
+                foreach (int p in new[] { prow, prow + 1 })
+                    Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_stop_work.aspx/save", "{\"prow\":\"" + p + "\",\"sdate\":\"1403/04/10\",\"edate\":\"\",\"back\":false,\"detail\":\"S" + p + "\",\"by_reserve\":false}"));
+                Assert.Contains("خطا در تاریخ ها", LoginTests.post(c, "page_stop_work_list.aspx/search", "{\"data\":\"prefix_fdate\u25921388/04/01\u2591prefix_tdate\u25921403/04/31\"}"));
+                string list = LoginTests.post(c, "page_stop_work_list.aspx/search", "{\"data\":\"prefix_fdate\u25921403/04/01\u2591prefix_tdate\u25921403/04/31\"}");
+                Assert.Contains("S" + prow, list);
+                Assert.Contains("S" + (prow + 1), list);
             }
         }
     }
