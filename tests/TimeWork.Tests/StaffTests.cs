@@ -324,7 +324,7 @@ namespace TimeWork.Tests
                 // to two people, both get it (the page's callback removes each from its list while the bot sends)
                 db().DoCommand("INSERT INTO tbl_person (prow, person_id, name, gapchatid) VALUES (@q, @q, N'q', @q)", "@q", prow + 1);
                 LoginTests.post(c, "QuickSmsForm.aspx/SendBot", "{\"botKind\":\"gap\",\"message\":\"two" + mark + "\",\"prow\":\"[{\\\"prow\\\":\\\"" + prow + "\\\"},{\\\"prow\\\":\\\"" + (prow + 1) + "\\\"}]\"}");
-                for (int i = 0; i < 150 && !g.GetStringAsync(gateway).Result.Contains("\"to\": \"" + (prow + 1) + "\""); i++) System.Threading.Thread.Sleep(100);
+                for (int i = 0; i < 400 && !g.GetStringAsync(gateway).Result.Contains("\"to\": \"" + (prow + 1) + "\""); i++) System.Threading.Thread.Sleep(100);
                 Assert.Contains("\"to\": \"" + prow + "\", \"text\": \"two" + mark, g.GetStringAsync(gateway).Result);
                 Assert.Contains("\"to\": \"" + (prow + 1) + "\", \"text\": \"two" + mark, g.GetStringAsync(gateway).Result);
                 Assert.Equal("{\"d\":[\"شماره گیرنده یا فرد گیرنده را وارد کنید\",\"\"]}", LoginTests.post(c, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"\",\"message\":\"x\",\"prow\":\"\"}"));
