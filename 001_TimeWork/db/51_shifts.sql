@@ -184,8 +184,8 @@ GO
 -- A person's shift of a day is the one the daily review sets (ZalleRex/page_attendance change_shift writes it to
 -- person_shift as a one-day period), so page_reset_shift_group clears those days; person_shift holds no section, so
 -- cls_shift's writes with a section_id (called by no page in the build) can't go through this view. per_id is the
--- pages' number of the person (tbl_person.prow, as the person picker gives it; the engine's row where he has none).
-CREATE VIEW tbl_absent AS SELECT id, COALESCE((SELECT MIN(t.prow) FROM people p JOIN tbl_person t ON t.person_id = p.pid WHERE p.[row] = s.prow), s.prow) AS per_id,
+-- person's number (people.[row], tbl_person.prow as the person picker gives it).
+CREATE VIEW tbl_absent AS SELECT id, s.prow AS per_id,
     sdate AS date_, shift_id AS comment, CAST(NULL AS int) AS section_id FROM person_shift s WHERE edate = sdate
 GO
 IF OBJECT_ID(N'tbl_absent_edit') IS NULL

@@ -14,7 +14,7 @@ IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'option_per_id_all')
 INSERT INTO settings (name, value) VALUES ('option_per_id_all', 'select * from v_people_employment where [row] = ')
 GO
 CREATE VIEW v_people_employment AS SELECT p.[row], p.pid, p.pcode, p.fname, p.lname, p.name, p.sex, p.org_end_date, p.organ_start_date, p.date_organ_end, p.sanavat_start,
-    COALESCE((SELECT MIN(e.start_date) FROM employment e JOIN tbl_person t ON t.prow = e.station_id WHERE e.year = 7 AND t.person_id = p.pid), p.org_start_date) AS org_start_date
+    COALESCE((SELECT MIN(e.start_date) FROM employment e WHERE e.year = 7 AND e.station_id = p.[row]), p.org_start_date) AS org_start_date
 FROM people p
 GO
 IF NOT EXISTS (SELECT 1 FROM settings WHERE name = 'option_main_order')

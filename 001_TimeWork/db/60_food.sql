@@ -1,17 +1,17 @@
 -- Food views over tables of later schema files (jetton_recived is made in 59_desktop.sql).
 -- page_report_jetton_recived: a person's own meal of a day (person_meal: the reservations of the reservation pages,
 -- zmeal zkind 1 not cancelled, their food and the time the person took its token). code_melli is the person's number
--- as the report names him (people.row: the engine's row of the reservation's pages' person, as report_.people_row maps it).
+-- as the report names him (people.row, the number the reservation keeps).
 CREATE VIEW person_meal AS
-SELECT COALESCE((SELECT p.[row] FROM tbl_person t JOIN people p ON p.pid = t.person_id WHERE t.prow = m.zperson), m.zperson) AS code_melli, f.znam AS food_name, m.zdescription AS meal_id, m.zdate AS meal_date,
+SELECT m.zperson AS code_melli, f.znam AS food_name, m.zdescription AS meal_id, m.zdate AS meal_date,
     (SELECT MIN(j.time) FROM jetton_recived j WHERE j.person_id = m.zperson AND j.meal_id = m.zdescription AND j.date = m.zdate) AS meal_recived
 FROM zmeal m LEFT JOIN zfood f ON f.zid = m.zpaseuno WHERE m.zkind = 1 AND m.zcancel = 0
 GO
--- jetton_person_month, reserve_person_month: the cafeteria's people (the pages' people tbl_person.prow, named in people) and their orders, a day's order of a
+-- jetton_person_month, reserve_person_month: the cafeteria's people (people, by their number) and their orders, a day's order of a
 -- meal: value -1 a reservation of the reservation pages (zmeal zkind 1 not cancelled; charge its price, which zmeal
 -- keeps negative), value 1 a token the person took (jetton_recived).
 CREATE VIEW cafeines_persons AS
-SELECT t.prow AS row_id, p.pcode AS code, CONCAT(COALESCE(p.fname, ''), ' ', COALESCE(p.lname, '')) AS name FROM tbl_person t JOIN people p ON p.pid = t.person_id
+SELECT p.[row] AS row_id, p.pcode AS code, CONCAT(COALESCE(p.fname, ''), ' ', COALESCE(p.lname, '')) AS name FROM people p
 GO
 CREATE VIEW cafeines_orders AS
 SELECT m.zrow AS row_id, m.zperson AS person_id, m.zdate AS date, m.zdescription AS food_meal_id, -1 AS value, -m.zprice AS charge
@@ -84,7 +84,7 @@ SELECT CAST(s.prow AS nvarchar(50)) AS p_id, 0 AS mid, s.date AS Date, MAX(p.pco
     CAST(NULL AS nvarchar(100)) AS rade_shoghli, (SELECT MAX(j.job_title) FROM hrm_job_person j WHERE j.person_id = s.prow AND j.end_date IS NULL) AS cast,
     SUM(s.food_count) AS reserve_tag, CAST(NULL AS nvarchar(50)) AS reject_tag, CAST(NULL AS nvarchar(50)) AS not_reserve_tag, CAST(NULL AS nvarchar(50)) AS change_meal_tag,
     (SELECT MAX(z.zcredit) FROM ztanzimat z WHERE z.zrow = s.prow) AS remain
-FROM food_schema s LEFT JOIN tbl_person t ON t.prow = s.prow LEFT JOIN people p ON p.pid = t.person_id WHERE s.prow IS NOT NULL GROUP BY s.prow, s.date
+FROM food_schema s LEFT JOIN people p ON p.[row] = s.prow WHERE s.prow IS NOT NULL GROUP BY s.prow, s.date
 UNION ALL
 SELECT CAST(d.insert_user AS nvarchar(50)), d.guest_code, d.date, NULL, MAX(g.name), NULL, MAX(g.post), SUM(d.reserve_count), NULL, NULL, NULL, NULL
 FROM food_reserve_group_detail d LEFT JOIN guest g ON g.id = d.guest_code WHERE d.guest_code <> 0 AND d.cancel = 0 GROUP BY d.insert_user, d.guest_code, d.date

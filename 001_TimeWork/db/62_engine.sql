@@ -26,10 +26,10 @@ GO
 CREATE VIEW free_day_bt_date AS SELECT [date] FROM TF_FreeDay
 GO
 -- the daily leave report_.14 counts (cnt_leave, cnt_permission_daily_year): the pages' daily permissions (no start time),
--- id the engine's people row of the person, request_id the kind by its name (as the engine's leave knows it)
-CREATE VIEW cnt_leave AS SELECT pe.[row] AS id, k.name AS request_id, k.name, p.sdate,
+-- id the person's people row, request_id the kind by its name (as the engine's leave knows it)
+CREATE VIEW cnt_leave AS SELECT p.worker_id AS id, k.name AS request_id, k.name, p.sdate,
     COALESCE(NULLIF(p.edate, ''), p.sdate) AS edate, 0 AS holi_value
-FROM permission p JOIN tbl_person t ON t.prow = p.worker_id JOIN people pe ON pe.pid = t.person_id
+FROM permission p
     LEFT JOIN t_lady_request_kind k ON k.kind = p.request_kind WHERE COALESCE(p.val1, '') = ''
 GO
 -- a person's sections by date (load_section_day): personnel_add's placements (hrm_job_person, under the number they

@@ -4,14 +4,14 @@ namespace TimeWork
 {
     /// <summary>
     /// The session's user and today's date as the report pages read them, and a query's rows as JSON.
-    /// _UR_ID is the engine's people row of the signed-in user's person (report_.people_row of users.prow, the pages'
-    /// number; "0", no one, for a user with none): "*" in a report means "me".
+    /// _UR_ID is the signed-in user's person (users.prow, his people row; "0", no one, for a user with none): "*" in a
+    /// report means "me".
     /// </summary>
     public static partial class clsPublic
     {
         public static string _UR_ID
         {
-            get { return report_.people_row(fnc.cint(user.code())).ToString(); }
+            get { return fnc.cint(user.code()).ToString(); }
         }
 
         public static string _Today_Date

@@ -17,7 +17,7 @@ namespace TimeWork
     {
         public const string page_favor_snap_list_count_request = "select count(*) from delay_snap";
         public const string page_delay_snap_list_search_select = "select d.id, p.pcode, p.name as pname, d.date, d.stime as time, d.kind as delay " +
-            "from delay_snap d join tbl_person t on t.prow = d.prow join people p on p.pid = t.person_id where isnull(d.detail, '') + p.name like N'%";
+            "from delay_snap d join people p on p.[row] = d.prow where isnull(d.detail, '') + p.name like N'%";
         public const string page_delay_snap_list_search_filter = "%'";
         public const string L_TIMEWORK_PERSONNEL_TABLE_WORK_NUMBER = " and d.prow in (";
         public const string page_delay_snap_list_search_from = " and d.date >= '";

@@ -263,7 +263,7 @@ namespace TimeWork
                         try
                         {
                             rep.init();
-                            rep.run(fnc.cstr(report_.people_row(prow)), from_date, to_date, null, false, false, false);
+                            rep.run(fnc.cstr(prow), from_date, to_date, null, false, false, false);
                         }
                         catch (Exception ex)
                         {

@@ -241,7 +241,7 @@ namespace TimeWork
                             month_start = options.calc_mande_start_date;
                         }
                         sql.init();
-                        sql.run(fnc.cstr(report_.people_row(prow_id)), month_start, month_end, null, true, false, false);
+                        sql.run(fnc.cstr(prow_id), month_start, month_end, null, true, false, false);
 
                         //----leave details of month----
                         DataRow[] dr_rep = sql.dt_sub_rep.Select("outinreport=1");

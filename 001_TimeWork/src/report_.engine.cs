@@ -302,12 +302,9 @@ namespace TimeWork
             end_date_next = fnc.NextDay(date_end);
             cnt_day = fnc.get2dateToDay(date_end, date_start) + 1;
             day_shift_[] day_shift = new day_shift_[cnt_day + 2];
-            // employment and sections are kept under the pages' number of the person (tbl_person.prow)
-            DataTable pages = sql.Select("select prow from tbl_person where person_id = @pid", "@pid", pid);
-            string pages_prow = pages.Rows.Count == 0 ? prow : fnc.cstr(pages.Rows[0]["prow"]);
             da_permission_day(false, "", prow, start_date_pre, end_date_next, ref day_shift);
-            load_employment_day(irow, pages_prow, ref day_shift);
-            load_section_day(irow, pages_prow, ref day_shift);
+            load_employment_day(irow, prow, ref day_shift);
+            load_section_day(irow, prow, ref day_shift);
             calc_tst_ten(start_date_pre, end_date_next, ref day_shift);
             check_mail(prow, pid);
             load_leave();
@@ -315,9 +312,9 @@ namespace TimeWork
             PsumMonth.cnt_month_freeday = cnt_free_day(date_start, date_end);
             foreach (DataRow r in dt_all_request.Rows)
                 PsumMonth.dynamic_parameter["req" + r["fild_request"]] += cnt_leave(prow, fnc.cstr(r["id"]), date_start, end_date_next);
-            // the work stoppages page_stop_work enters for the pages' person of the same number (one not ended has no edate)
-            DataTable stops = sql.Select("select s.sdate, isnull(s.edate, '') as edate from stop_works s join tbl_person t on t.prow = s.prow " +
-                "where t.person_id = @pid and s.sdate <= @edate and (s.edate is null or s.edate = '' or s.edate >= @sdate)", "@pid", pid, "@edate", date_end, "@sdate", date_start);
+            // the work stoppages page_stop_work enters for the person (one not ended has no edate)
+            DataTable stops = sql.Select("select s.sdate, isnull(s.edate, '') as edate from stop_works s " +
+                "where s.prow = @prow and s.sdate <= @edate and (s.edate is null or s.edate = '' or s.edate >= @sdate)", "@prow", prow, "@edate", date_end, "@sdate", date_start);
             roz_rows.Clear();
             io_auto = "in";
             int k = 1;
@@ -828,15 +825,14 @@ namespace TimeWork
             System.IO.File.WriteAllLines(y + "/" + m.ToString("00") + ".tdb", new[] { sdate.Replace("/", ""), edate.Replace("/", ""), days.ToString() });
         }
 
-        /// <summary>One person's days from sdate to edate (prow a pages' number or the engine's people row, people_row): run with
-        /// per-day rows, so dt_roz holds them.</summary>
+        /// <summary>One person's days from sdate to edate: run with per-day rows, so dt_roz holds them.</summary>
         public void print_roz(int prow, string sdate, string edate)
         {
-            run(people_row(prow).ToString(), sdate, edate, null, false, false, true);
+            run(prow.ToString(), sdate, edate, null, false, false, true);
         }
 
         /// <summary>
-        /// The month report of the ids (a comma list of pages' numbers or the engine's people rows, people_row) from sdate
+        /// The month report of the ids (a comma list of people's numbers) from sdate
         /// to edate in dt_mah (nothing stored): the engine's person query takes one person a run, so each is run in turn
         /// (the last first, as run puts each new row on top) and the rows are numbered and the total row made once, over them all.
         /// </summary>
@@ -844,7 +840,7 @@ namespace TimeWork
         {
             string[] ids = prow.Split(',');
             for (int i = ids.Length - 1; i >= 0; i--)
-                run(people_row(fnc.cint(ids[i])).ToString(), sdate, edate, null, false, false, false);
+                run(fnc.cint(ids[i]).ToString(), sdate, edate, null, false, false, false);
             foreach (DataRow total in dt_mah.Select("prow is null"))
                 dt_mah.Rows.Remove(total);
             for (int i = 0; i < dt_mah.Rows.Count; i++)

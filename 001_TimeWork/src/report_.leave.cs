@@ -7,7 +7,7 @@ namespace TimeWork
     /// <summary>
     /// The leave of the person the engine runs, as the leave cardex (page_cardex_leave) and a person's leave
     /// (page_personnel_permission) read it from dt_mah, dt_sub_rep and dt_roz. The leave is what the pages enter
-    /// for the pages' person of the same number (tbl_person.person_id = people.pid): days and hours
+    /// for the person (his people row, the pages' number): days and hours
     /// (permission: a row without a start time is a daily one, from sdate to edate) and additions and
     /// deductions (personnel_incdec, person_guid 1 an addition). A permission's request kind (request_kind, t_lady_request_kind.kind)
     /// counts by its name as mission, sick leave, unpaid leave or else entitled leave; a daily one counts the
@@ -26,17 +26,17 @@ namespace TimeWork
         void load_leave()
         {
             leave_credit = leave_debit = leave_order = 0;
-            dt_leave_permission = sql.Select("select p.* from permission p join tbl_person t on t.prow = p.worker_id " +
-                "where t.person_id = @pid and p.sdate <= @edate and isnull(p.edate, p.sdate) >= @sdate order by p.sdate, p.val1",
-                "@pid", pid, "@edate", date_end, "@sdate", date_start);
+            dt_leave_permission = sql.Select("select p.* from permission p " +
+                "where p.worker_id = @prow and p.sdate <= @edate and isnull(p.edate, p.sdate) >= @sdate order by p.sdate, p.val1",
+                "@prow", prow, "@edate", date_end, "@sdate", date_start);
             dt_leave_permission.Columns.Add("kind_name");
             DataTable kinds = sql.Select("select kind, name from t_lady_request_kind");
             foreach (DataRow p in dt_leave_permission.Rows)
                 foreach (DataRow k in kinds.Select("kind = " + fnc.cint(p["request_kind"])))
                     p["kind_name"] = k["name"];
-            dt_leave_incdec_rows = sql.Select("select i.* from personnel_incdec i join tbl_person t on t.prow = i.prow " +
-                "where t.person_id = @pid and i.del = 0 and i.[date] >= @sdate and i.[date] <= @edate order by i.[date]",
-                "@pid", pid, "@sdate", date_start, "@edate", date_end);
+            dt_leave_incdec_rows = sql.Select("select i.* from personnel_incdec i " +
+                "where i.prow = @prow and i.del = 0 and i.[date] >= @sdate and i.[date] <= @edate order by i.[date]",
+                "@prow", prow, "@sdate", date_start, "@edate", date_end);
         }
 
         /// <summary>Which month column a permission kind counts in, by the kind's name.</summary>

@@ -96,7 +96,7 @@ namespace TimeWork
         public void load_person_data(string sprow, string s_codes, bool all_codes)
         {
             dt_permission_daily = sql.Select("select pe.[row] as humanCode, p.sdate as from_date, p.edate as to_date, p.description as cl_description, " +
-                "'2' as cl_kind, k.name as kind_name from permission p join tbl_person t on t.prow = p.worker_id join people pe on pe.pid = t.person_id " +
+                "'2' as cl_kind, k.name as kind_name from permission p join people pe on pe.[row] = p.worker_id " +
                 "left join t_lady_request_kind k on k.kind = p.request_kind where (p.val1 is null or p.val1 = '') and pe.[row] in (" +
                 string.Join(",", sprow.Split(',').Select(fnc.cint)) + ")");
             dt_permission_daily.Columns.Add("cl_type");

@@ -39,13 +39,6 @@ namespace TimeWork
             x.dt_sub_rep = sub;
         }
 
-        /// <summary>The engine's people row of a pages' person number: the same number (tbl_person.prow is people.[row], one
-        /// table of a person, db/20_attendance.sql).</summary>
-        public static int people_row(int prow)
-        {
-            return prow;
-        }
-
         /// <summary>The minutes of a "HH:mm" text (or a number), 0 for none.</summary>
         static int minutes(object value)
         {

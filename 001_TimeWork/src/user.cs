@@ -919,7 +919,7 @@ namespace TimeWork
                     try
                     {
                         _report.init();
-                        _report.run(report_.people_row(prow).ToString(), start_m, end_m, null, false, false, false);
+                        _report.run(prow.ToString(), start_m, end_m, null, false, false, false);
                     }
                     catch (System.Exception ex)
                     {

@@ -812,7 +812,7 @@ namespace TimeWork
             ret = "";
 
             report_ re = new report_();
-            days = re.calc_mande(report_.people_row(prow), year, month, options.calc_all_mande);
+            days = re.calc_mande(prow, year, month, options.calc_all_mande);
             hours = fnc.cint(re.dt_mah.Rows[0]["leave_hour"].ToString());
 
             if (hours == 0)
