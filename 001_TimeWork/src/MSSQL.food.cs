@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
 
@@ -35,28 +34,17 @@ namespace TimeWork
         /// </summary>
         public DataTable select(string table, string filter)
         {
-            List<object> prms = new List<object>();
-            string where = filter_where(table, filter, prms);
-            return Select("SELECT * FROM [" + table + "]" + where, prms.ToArray());
+            int i = (filter ?? "").IndexOf("==");
+            if (i < 0) return Select("SELECT * FROM [" + table + "]");
+            string name = filter.Substring(0, i).Trim();
+            if (!Select("SELECT * FROM [" + table + "] WHERE 1 = 0").Columns.Contains(name)) name += "_id";
+            return Select("SELECT * FROM [" + table + "] WHERE [" + name.Replace("]", "]]") + "] = @filter", "@filter", filter.Substring(i + 2).Trim());
         }
 
         /// <summary>Runs a filter text on table: the number of rows it finds (save_log as DoCommand takes it).</summary>
         public int exe(string table, string filter, bool save_log)
         {
-            List<object> prms = new List<object>();
-            string where = filter_where(table, filter, prms);
-            return Convert.ToInt32(Select("SELECT COUNT(*) FROM [" + table + "]" + where, prms.ToArray()).Rows[0][0]);
-        }
-
-        string filter_where(string table, string filter, List<object> prms)
-        {
-            int i = (filter ?? "").IndexOf("==");
-            if (i < 0) return "";
-            string name = filter.Substring(0, i).Trim();
-            if (!Select("SELECT * FROM [" + table + "] WHERE 1 = 0").Columns.Contains(name)) name += "_id";
-            prms.Add("@filter");
-            prms.Add(filter.Substring(i + 2).Trim());
-            return " WHERE [" + name.Replace("]", "]]") + "] = @filter";
+            return select(table, filter).Rows.Count;
         }
     }
 }
