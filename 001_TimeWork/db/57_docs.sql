@@ -432,7 +432,7 @@ CREATE TABLE tbl_salary_external_job_title_without_basecode (
 GO
 -- 93-code (page_section_new): sections (a tree: parent, and path, the comma list of the sections above,
 -- read from the ~cparent= and ~cpath= that 93-code writes in conf), their settings as ~name=value# pairs,
--- the natures a section may have, and the users' section access. Its sections are page_section's (a view of
+-- the natures a section may have. Its sections are page_section's (a view of
 -- db/50_people.sql's Section, which keeps the parent as section_id).
 CREATE VIEW tbl_section AS
 SELECT code AS cod, sec_name AS name, conf, section_id AS parent, path FROM Section
@@ -443,11 +443,10 @@ CREATE TABLE tbl_section_nature (
     name nvarchar(200) NULL
 )
 GO
-IF OBJECT_ID(N'tbl_user') IS NULL
-CREATE TABLE tbl_user (
-    cod int NOT NULL PRIMARY KEY,
-    access nvarchar(4000) NULL
-)
+-- The users' sections, which 93-code adds a new section to for the user's later logins: a view of the login's
+-- (db/50_people.sql's user_access, tab 'section': cod the user, access his comma list of sections).
+CREATE VIEW tbl_user AS
+SELECT user_id AS cod, sid AS access FROM user_access WHERE tab = N'section'
 GO
 -- page_report_dynamic: the companies (user groups; one is the administrator's), their users, log and reader
 -- settings, and the address settings a company's copy takes along.

@@ -576,5 +576,28 @@ namespace TimeWork.Tests
                 Assert.Contains("S" + (prow + 1), list);
             }
         }
+
+        // 93-code gives a new section to its user for his later logins too (tbl_user, the login's user_access).
+        [Fact]
+        public void sections_added_on_93_code_stay_the_users_after_a_new_login()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string save = "{\"code\":-1,\"data\":\"[{\\\"str1\\\":\\\"cname\\\",\\\"str2\\\":\\\"{0}\\\"},{\\\"str1\\\":\\\"cparent\\\",\\\"str2\\\":\\\"{1}\\\"}]\"}";
+            Func<string, string> code = answer => System.Text.RegularExpressions.Regex.Match(answer, "\"(\\d+)\"\\]").Groups[1].Value;
+            string a, b;
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":[\"ورود عنوان الزامی میباشد\",\"\"]}", LoginTests.post(c, "93-code.aspx/save", save.Replace("{0}", " ").Replace("{1}", "")));
+                a = code(LoginTests.post(c, "93-code.aspx/save", save.Replace("{0}", "A" + mark).Replace("{1}", "")));
+                b = code(LoginTests.post(c, "93-code.aspx/save", save.Replace("{0}", "B" + mark).Replace("{1}", a)));
+                LoginTests.post(c, "ws_main.asmx/log_off", "{}");
+            }
+            using (var c = admin())
+            {
+                string tree = LoginTests.post(c, "page_section.aspx/load", "{}");
+                Assert.Contains("A" + mark, tree);
+                Assert.Contains("row=\\u0027N" + b + "#" + a + "\\u0027", tree);
+            }
+        }
     }
 }
