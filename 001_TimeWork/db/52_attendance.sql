@@ -105,8 +105,9 @@ GO
 CREATE VIEW view_overtime AS SELECT o.id, o.personnel_id, o.date, o.hours, o.from_time, o.to_time, o.title, o.status, o.overtime_kind_id,
     k.title AS overtime_kind_title, '' AS time FROM overtime o LEFT JOIN _overtime_kind k ON k.item_id = o.overtime_kind_id
 GO
--- delay forgiveness (page_delay_snap, page_delay_snap_list): a late arrival (kind, the minutes stime, the
--- date) forgiven for the pages' person prow (tbl_person.prow) until edate; emp_name, who entered it. The procedures are in
+-- delay forgiveness (page_delay_snap, page_delay_snap_list): a late arrival (kind 1) or early exit (kind 2), the minutes
+-- stime, forgiven for the pages' person prow (tbl_person.prow) each day from date to edate (the engine's permit_arrival,
+-- permit_exit); emp_name, who entered it. The procedures are in
 -- MariaDB's dialect, as the stand-in passes procedures.
 IF OBJECT_ID(N'delay_snap') IS NULL
 CREATE TABLE delay_snap (

@@ -318,8 +318,12 @@ namespace TimeWork
             roz_rows.Clear();
             io_auto = "in";
             int k = 1;
+            load_delay_snap();
             for (string d = date_start; fnc.date_le(d, date_end); d = fnc.NextDay(d), k++)
+            {
+                delay_snap_day(d);
                 calc_day(d, day_shift, k, stops);
+            }
             PsumMonth.cnt_taradod_in_free += PMonth.cnt_taradod_in_free;
             PsumMonth.cnt_mission_hagh_raft += PMonth.cnt_mission_hagh_raft;
             PsumMonth.cnt_mission_hagh_bargasht += PMonth.cnt_mission_hagh_bargasht;

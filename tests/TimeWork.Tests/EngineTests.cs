@@ -262,5 +262,29 @@ namespace TimeWork.Tests
                 Assert.Matches("1403/07/01 - [^-]+ - حضور", LoginTests.post(c, "page_timesheet.aspx/get_reports", "{\"prow\":" + prow + ",\"year\":1403,\"month\":7}"));
             }
         }
+
+        // A late arrival forgiven on page_delay_snap (kind 1, 20 minutes on 1405/06/01) is taken from that day's lateness
+        // into bakhshodegi (permit_arrival, calc_max_delay_arival); the next day, which it does not cover, keeps its 30 minutes.
+        [Fact]
+        public void a_forgiven_delay_is_taken_from_the_late_arrival_of_the_day_it_covers()
+        {
+            string row = person("e_f1");
+            LoginTests.ensure_started();
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                string code = Regex.Match(LoginTests.post(c, "page_workgroup_shift.aspx/save", "{\"code\":\"0\",\"str\":\"نام:机name机f" + row + "|ورود:机enter_minute机08:00|خروج:机leave_minute机16:00|\"}"), "true(\\d+)").Groups[1].Value;
+                foreach (string d in new[] { "1405/06/01", "1405/06/02" })
+                {
+                    Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift", "{\"prow\":" + row + ",\"date\":\"" + d + "\",\"new_shid\":" + code + ",\"old_shid\":0}"));
+                    LoginTests.post(c, "page_add_time.aspx/save", "{\"prow\":" + row + ",\"date\":\"" + d + "\",\"time1\":\"08:30\",\"time2\":\"16:00\",\"next_day\":\"0\"}");
+                }
+                Assert.Equal("{\"d\":\"1|\"}", LoginTests.post(c, "page_delay_snap.aspx/save", "{\"row\":0,\"prow\":\"" + row + "\",\"data\":\"s=1;st=00:20;en=1405/06/01;dt=1405/06/01\"}"));
+            }
+            string forgiven = month(row, "1405/06/01-1405/06/01"), kept = month(row, "1405/06/02-1405/06/02");
+            Assert.Equal("00:10", field(forgiven, "da"));
+            Assert.Equal("00:20", field(forgiven, "bakhshodegi"));
+            Assert.Equal("00:30", field(kept, "da"));
+        }
     }
 }
