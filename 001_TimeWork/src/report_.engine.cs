@@ -334,9 +334,10 @@ namespace TimeWork
         /// from its presence (calc_rest). A day with no shift hours to keep (holiday, Friday, no shift, a free shift) is
         /// all overtime: RowLoading_ot, and the hourly permissions beside its presence (calc_permission_inday_ot). A work
         /// day: the night and holiday work of its presence (calc_shabkari, calc_tatilkari), the shift's part before the
-        /// first entry and after the last exit split by the hourly permissions (calc_permission_inday), what is left of
-        /// them counted (calc_lid when the work group takes the allowances from leave, else calc_mid) and forgiven within
-        /// the allowances (calc_max_delay_arival, calc_max_snap_exit), and absence. Then the daily permission
+        /// first entry, after the last exit and between an exit and the next entry split by the hourly permissions
+        /// (calc_permission_inday), what is left of them counted (calc_lid when the work group takes the allowances from
+        /// leave, else calc_mid: a gap the day's shortage pday.kasr) and late and early forgiven within the allowances
+        /// (calc_max_delay_arival, calc_max_snap_exit), and absence. Then the daily permission
         /// (calc_permission_daily). The figures go to PsumMonth and the day row; the day's note to the month's (add_month_info).
         /// </summary>
         void calc_day(string d, day_shift_[] day_shift, int k, DataTable stops)
@@ -414,6 +415,7 @@ namespace TimeWork
                 pday.cnt_time = rec.Length;
                 foreach (timelist2 s in parts)
                 {
+                    if (s.kind == maen.f_bedehi_in_day) continue;   // a gap: a shortage below
                     int tatilkari, jomekari;
                     calc_tatilkari(s, out tatilkari, out jomekari);
                     pday.tatilkari += tatilkari;
@@ -441,6 +443,22 @@ namespace TimeWork
                     else if (last < pday.shift_end_value)
                         shortages.Add(shortage(Math.Max(last, pday.shift_start_value), pday.shift_end_value, false));
                 }
+                // the gaps inside the shift, less the rest calc_rest took from them: an exit and a return, late and early both
+                foreach (timelist2 g in parts)
+                {
+                    if (g.kind != maen.f_bedehi_in_day) continue;
+                    List<int> cut = new List<int> { g.t1.time_value };
+                    g.rest_list.Sort((x, y) => x[0].CompareTo(y[0]));
+                    foreach (int[] w in g.rest_list) cut.AddRange(w);
+                    cut.Add(g.t2.time_value);
+                    for (int j = 1; j < cut.Count; j += 2)
+                    {
+                        if (cut[j] <= cut[j - 1]) continue;
+                        timelist2 s = shortage(cut[j - 1], cut[j], true);
+                        s.se_mode = true;
+                        shortages.Add(s);
+                    }
+                }
                 calc_permission_inday(ref shortages, inday);
                 foreach (timelist2 s in shortages)
                 {
@@ -452,7 +470,7 @@ namespace TimeWork
                     else
                         calc_mid(s.da_mode, s.se_mode, s, ref left, out kasr_lm, out detail);
                     karkerd += add_presence;
-                    if (s.da_mode) pday.da += left; else pday.se += left;
+                    if (s.da_mode && s.se_mode) pday.kasr += left; else if (s.da_mode) pday.da += left; else pday.se += left;
                 }
                 parts.AddRange(shortages);
                 calc_max_delay_arival(ref pday.da, ref karkerd);
@@ -500,8 +518,8 @@ namespace TimeWork
             PsumMonth.da += pday.da;
             PsumMonth.se += pday.se;
             PsumMonth.kasr_gheybat += pday.kasr_gheybat;
-            PsumMonth.kasr += pday.da + pday.se + pday.kasr_gheybat;
-            PsumMonth.kasrall += pday.da + pday.se + pday.kasr_gheybat;
+            PsumMonth.kasr += pday.da + pday.se + pday.kasr + pday.kasr_gheybat;
+            PsumMonth.kasrall += pday.da + pday.se + pday.kasr + pday.kasr_gheybat;
             PsumMonth.bakhshodegi += pday.bakhshodegi;
             PsumMonth.tatilkari += pday.tatilkari;
             PsumMonth.jomekari += pday.jomekari;
@@ -546,7 +564,8 @@ namespace TimeWork
         /// <summary>
         /// The day's records in pairs (entry, exit), their time less the time to change dress (calc_change_dress) summed in
         /// pday.presence_all, as the segments calc_rest takes a rest from: on a work day split at the shift's start and
-        /// end (the part in the shift normal work, the rest work outside the shift), on a free day the day's work.
+        /// end (the part in the shift normal work, the rest work outside the shift), and between an exit and the next entry the
+        /// gap inside the shift (maen.f_bedehi_in_day: a rest taken out of it is no shortage); on a free day the day's work.
         /// </summary>
         List<timelist2> presence(DataRow[] rec)
         {
@@ -569,11 +588,19 @@ namespace TimeWork
                     s.rest_list = new List<int[]>();
                     work.Add(s);
                 }
+                // on a work day, the gap inside the shift to the next entry
+                int back = i + 1 < rec.Length && pday.free_day == 0 ? Math.Min(fnc.cint(rec[i + 1]["time"]), pday.shift_end_value) : 0, from = Math.Max(b, pday.shift_start_value);
+                if (back > from)
+                {
+                    timelist2 g = shortage(from, back, false);
+                    g.kind = maen.f_bedehi_in_day;
+                    work.Add(g);
+                }
             }
             return work;
         }
 
-        /// <summary>The part start..end of the shift the person was not at work: late (before the first entry) or early (after the last exit).</summary>
+        /// <summary>The part start..end of the shift the person was not at work: late (before the first entry) or early (after the last exit); a gap between an exit and an entry is both.</summary>
         static timelist2 shortage(int start, int end, bool late)
         {
             timelist2 s = new timelist2();

@@ -17,7 +17,7 @@ namespace TimeWork.Tests
         }
 
         // A person "Ali <prow>" with a shift of 08:00-16:00 from 1405/01/01: his people row prow (returned), the engine's and the pages' (tbl_person) number.
-        static string person(int prow)
+        internal static string person(int prow)
         {
             MSSQL m = db();
             int shift = prow % 100000 + 1000;
@@ -28,7 +28,7 @@ namespace TimeWork.Tests
             return row;
         }
 
-        static HttpClient login()
+        internal static HttpClient login()
         {
             LoginTests.ensure_started();
             var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
@@ -36,7 +36,7 @@ namespace TimeWork.Tests
             return c;
         }
 
-        static string add(HttpClient c, int prow, string date, string time1, string time2)
+        internal static string add(HttpClient c, int prow, string date, string time1, string time2)
         {
             return LoginTests.post(c, "page_add_time.aspx/save", "{\"prow\":" + prow + ",\"date\":\"" + date + "\",\"time1\":\"" + time1 + "\",\"time2\":\"" + time2 + "\",\"next_day\":\"0\"}");
         }

@@ -262,5 +262,32 @@ namespace TimeWork.Tests
                 Assert.Matches("1403/07/01 - [^-]+ - حضور", LoginTests.post(c, "page_timesheet.aspx/get_reports", "{\"prow\":" + prow + ",\"year\":1403,\"month\":7}"));
             }
         }
+
+        // Out 10:00-12:00 inside an 08:00-16:00 shift of page_workgroup_shift is the day's shortage in the month's kasr and kasrall
+        // (calc_mid's branch for a part neither only late nor only early); an hourly leave over it (page_permission_inday) takes it instead.
+        [Fact]
+        public void a_gap_inside_the_shift_is_a_shortage_unless_an_hourly_leave_covers_it()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            string row = AttendanceTests.person(prow), range = "{\"range\":\"1405/02/01-1405/02/01\",\"prow\":\"" + row + "\"}";
+            using (HttpClient c = AttendanceTests.login())
+            {
+                string saved = LoginTests.post(c, "page_workgroup_shift.aspx/save", "{\"code\":\"0\",\"str\":\"نام:机name机gap" + prow + "|ورود:机enter_minute机08:00|خروج:机leave_minute机16:00|\"}");
+                LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift", "{\"prow\":" + row + ",\"date\":\"1405/02/01\",\"new_shid\":" + Regex.Match(saved, "true(\\d+)").Groups[1].Value + ",\"old_shid\":0}");
+                AttendanceTests.add(c, prow, "1405/02/01", "08:00", "10:00");
+                AttendanceTests.add(c, prow, "1405/02/01", "12:00", "16:00");
+                string rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", range);
+                Assert.Equal("02:00", field(rep, "kasr"));
+                Assert.Equal("02:00", field(rep, "kasrall"));
+                Assert.Equal("00:00", field(rep, "da"));
+
+                Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "page_permission_inday.aspx/save", "{\"row\":0,\"prow\":\"" + prow +
+                    "\",\"data\":\"date\\u00ff1405/02/01\\u00feval1\\u00ff10:00\\u00feval2\\u00ff12:00\\u00fekind\\u00ff2\\u00fedescription\\u00ffbank\"}"));
+                rep = LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", range);
+                Assert.Equal("02:00", field(rep, "kasr_esth"));
+                Assert.Equal("00:00", field(rep, "kasr"));
+                Assert.Equal("00:00", field(rep, "kasrall"));
+            }
+        }
     }
 }
