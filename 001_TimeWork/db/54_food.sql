@@ -414,6 +414,9 @@ CREATE TABLE other_rooyakardha (
     akharin_ersal datetime NULL
 )
 GO
+-- page-mihman-new names the signed-in user's person in a request's body: vpersonel, people by national code.
+CREATE VIEW vpersonel AS SELECT [row], national_code AS codemeli, fname, lname FROM people
+GO
 -- ZalleRex/page_food_reserve_single: a reservation's charge (zmeal.zprice, which cancel_reserve refunds and get_credit
 -- sums) is its food's price as save_reserve logs it in zcredit_log, negative; save_reserve's insert leaves it out. Its
 -- food (zcode) is its menu day's.

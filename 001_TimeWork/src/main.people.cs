@@ -31,6 +31,8 @@ namespace TimeWork
             HttpContext.Current.Session[options.sec_level] = "0";
             // The session's key that page_workgroup hands to wfnc.chekey.
             HttpContext.Current.Session["chkey"] = System.Guid.NewGuid().ToString("N");
+            // The national code of the user's person (people.national_code of users.prow), which page-mihman-new finds him by in vpersonel.
+            HttpContext.Current.Session["codemelli"] = wfnc.get_first_value(new MSSQL().Select("select national_code from people where [row] = @p", "@p", fnc.cint(user.prow)));
         }
     }
 }

@@ -581,5 +581,37 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"reserve_tag\\\":\\\"3\\\"", who);
             }
         }
+
+        // A user with a person (his national code in people) saves room-guest requests on page-mihman-new: each new mobile's
+        // request is stored under a code of its own with its body, a second of a mobile is refused, and an edit's body names him.
+        [Fact]
+        public void new_room_guest_requests_are_stored_each_under_its_code_and_an_edit_names_the_signed_in_person()
+        {
+            var d = db();
+            string m = mark(), mobile = "09" + (100000000 + new Random().Next(800000000)), mobile2 = mobile.Substring(0, 10) + (mobile[10] == '9' ? '0' : '9');
+            LoginTests.ensure_started();
+            string p = pages_person(d, "g" + m, "Reza", m);
+            d.DoCommand("update people set national_code = @n where [row] = @p", "@n", "n" + m, "@p", int.Parse(p));
+            d.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "g" + m, "@p", int.Parse(p));
+            string save = "{\"code\":{0},\"data\":\"[{\\\"str1\\\":\\\"mobile\\\",\\\"str2\\\":\\\"{1}\\\"},{\\\"str1\\\":\\\"about\\\",\\\"str2\\\":\\\"{2}\\\"}]\",\"data_food_meal\":\"\"}";
+            using (var u = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(u, "main.aspx/login_check", "{\"str\":\"g" + m + ";pw1\"}");
+                LoginTests.post(u, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "0").Replace("{1}", mobile).Replace("{2}", "new"));
+                LoginTests.post(u, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "0").Replace("{1}", mobile2).Replace("{2}", "new"));
+                var first = d.Select("select code, body from other_rooyakardha where type_gozaresh = 'mihman-otagh' and [#onvan#] = @m", "@m", mobile);
+                var second = d.Select("select code, body from other_rooyakardha where type_gozaresh = 'mihman-otagh' and [#onvan#] = @m", "@m", mobile2);
+                Assert.NotEqual(first.Rows[0]["code"], second.Rows[0]["code"]);
+                Assert.Contains("<TD>" + mobile + "</TD>", first.Rows[0]["body"].ToString());
+                Assert.Contains("<TD>" + mobile2 + "</TD>", second.Rows[0]["body"].ToString());
+                Assert.Equal("{\"d\":\"⚠ درخواست مهمان اتاقی با موبایل یاد شده قبلا ثبت شده است\"}", LoginTests.post(u, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "0").Replace("{1}", mobile).Replace("{2}", "again")));
+                Assert.Equal("{\"d\":\"قالب تلفن همراه نامعتبر است یک نمونه درست: 09122222222\"}", LoginTests.post(u, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "0").Replace("{1}", "0912345678").Replace("{2}", "short")));
+                // the edit of the first: its body is the edit's, naming the user's person
+                LoginTests.post(u, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", first.Rows[0]["code"].ToString()).Replace("{1}", mobile).Replace("{2}", "edited"));
+                string body = d.Select("select body from other_rooyakardha where code = @c", "@c", first.Rows[0]["code"]).Rows[0][0].ToString();
+                Assert.Contains("<TD>edited</TD>", body);
+                Assert.Contains("Name1:   Reza   nname:   " + m, body);
+            }
+        }
     }
 }

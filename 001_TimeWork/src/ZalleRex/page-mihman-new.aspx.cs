@@ -100,7 +100,7 @@ namespace ZalleRex
 
             if (code == 0)
             {
-                code = Convert.ToInt32(msSQL.ExecuteScalar("select code from other_rooyakardha where #onvan# = '" + mobile + "' and type_gozaresh='mihman-otagh'"));
+                code = Convert.ToInt32(msSQL.FieldLastNumber("select code from other_rooyakardha where #onvan# = '" + mobile + "' and type_gozaresh='mihman-otagh'", true));
             }
 
             System.Data.DataTable dt4_sound = msSQL.Select("select * from eitaa_sound where code='" + code + "'");
