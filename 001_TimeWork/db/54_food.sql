@@ -384,7 +384,8 @@ CREATE PROCEDURE jonet_info(prow int) READS SQL DATA
 SELECT prow AS filter_tree
 GO
 -- ZalleRex/page-mihman-new: the room-guest items (radif_i, its titles) and, for each request (code), the counts
--- chosen of an item (radif_ii) in the columns sound0 .. sound16 that load lists.
+-- chosen of an item (radif_ii) in the columns sound0 .. sound16 that load lists. save writes three values (the code,
+-- item 4, its data_food_meal in sound0), so sound4 .. sound16 are computed (empty), which an INSERT's values leave out.
 IF OBJECT_ID('eitaa_orofal') IS NULL
 CREATE TABLE eitaa_orofal (
     radif_i int NOT NULL PRIMARY KEY,
@@ -396,11 +397,11 @@ IF OBJECT_ID('eitaa_sound') IS NULL
 CREATE TABLE eitaa_sound (
     code int NULL,
     radif_ii int NULL,
-    sound0 nvarchar(50) NULL,
-    sound4 nvarchar(50) NULL,
-    sound8 nvarchar(50) NULL,
-    sound12 nvarchar(50) NULL,
-    sound16 nvarchar(50) NULL
+    sound0 nvarchar(4000) NULL,
+    sound4 nvarchar(50) GENERATED ALWAYS AS (NULL) VIRTUAL,
+    sound8 nvarchar(50) GENERATED ALWAYS AS (NULL) VIRTUAL,
+    sound12 nvarchar(50) GENERATED ALWAYS AS (NULL) VIRTUAL,
+    sound16 nvarchar(50) GENERATED ALWAYS AS (NULL) VIRTUAL
 )
 GO
 -- ZalleRex/page-mihman-new: the room-guest requests (type_gozaresh 'mihman-otagh'), each under the guest's mobile

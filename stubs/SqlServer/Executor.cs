@@ -116,13 +116,13 @@ namespace TimeWork.SqlServer
             catch (MySqlException e) when (e.Number == 1136 && identity_skipped(s)) { read(s, sink); }
         }
 
-        /// <summary>SQL Server's INSERT INTO t VALUES (..) leaves out t's identity column: name the others.</summary>
+        /// <summary>SQL Server's INSERT INTO t VALUES (..) leaves out t's identity and computed columns: name the others.</summary>
         bool identity_skipped(Step s)
         {
             var m = Regex.Match(s.sql, @"^\s*INSERT\s+(?:INTO\s+)?([`""\w.]+)\s+VALUES\b", RegexOptions.IgnoreCase);
             if (!m.Success) return false;
             var cmd = command("SELECT GROUP_CONCAT(CONCAT('`', COLUMN_NAME, '`') ORDER BY ORDINAL_POSITION) FROM information_schema.COLUMNS " +
-                "WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @t AND EXTRA NOT LIKE '%auto_increment%'");
+                "WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @t AND EXTRA NOT LIKE '%auto_increment%' AND IS_GENERATED = 'NEVER'");
             cmd.Parameters.AddWithValue("@t", m.Groups[1].Value.Split('.').Last().Trim('`', '"'));
             var cols = cmd.ExecuteScalar() as string;
             if (string.IsNullOrEmpty(cols)) return false;

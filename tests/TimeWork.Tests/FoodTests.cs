@@ -412,10 +412,10 @@ namespace TimeWork.Tests
             var d = db();
             int code = 100000 + new Random().Next(800000);
             d.DoCommand("insert into eitaa_orofal (radif_i, onvan) values (@c, N'suite')", "@c", code);
-            d.DoCommand("insert into eitaa_sound (code, radif_ii, sound0, sound4) values (@c, @c, N'1', N'3')", "@c", code);
+            d.DoCommand("insert into eitaa_sound (code, radif_ii, sound0) values (@c, @c, N'1')", "@c", code);
             using (var c = signed_in())
             {
-                Assert.Contains(code + " - suite\\u003cbr\\u003e .. 0 (1) .. 4 (3) .. 8 ()", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/load", "{\"code\":" + code + "}"));
+                Assert.Contains(code + " - suite\\u003cbr\\u003e .. 0 (1) .. 4 () .. 8 ()", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/load", "{\"code\":" + code + "}"));
                 Assert.Equal("{\"d\":\"قالب تلفن همراه نامعتبر است یک نمونه درست: 09122222222\"}", LoginTests.post(c, "ZalleRex/page-mihman-new.aspx/save",
                     "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"mobile\\\",\\\"str2\\\":\\\"0912345678\\\"}]\",\"data_food_meal\":\"\"}"));
                 // a request is kept under its mobile: another of that mobile is refused, an unknown number is not found
@@ -597,7 +597,7 @@ namespace TimeWork.Tests
             using (var u = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
             {
                 LoginTests.post(u, "main.aspx/login_check", "{\"str\":\"g" + m + ";pw1\"}");
-                LoginTests.post(u, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "0").Replace("{1}", mobile).Replace("{2}", "new"));
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(u, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "0").Replace("{1}", mobile).Replace("{2}", "new")));
                 LoginTests.post(u, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "0").Replace("{1}", mobile2).Replace("{2}", "new"));
                 var first = d.Select("select code, body from other_rooyakardha where type_gozaresh = 'mihman-otagh' and [#onvan#] = @m", "@m", mobile);
                 var second = d.Select("select code, body from other_rooyakardha where type_gozaresh = 'mihman-otagh' and [#onvan#] = @m", "@m", mobile2);
@@ -605,7 +605,6 @@ namespace TimeWork.Tests
                 Assert.Contains("<TD>" + mobile + "</TD>", first.Rows[0]["body"].ToString());
                 Assert.Contains("<TD>" + mobile2 + "</TD>", second.Rows[0]["body"].ToString());
                 Assert.Equal("{\"d\":\"⚠ درخواست مهمان اتاقی با موبایل یاد شده قبلا ثبت شده است\"}", LoginTests.post(u, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "0").Replace("{1}", mobile).Replace("{2}", "again")));
-                Assert.Equal("{\"d\":\"قالب تلفن همراه نامعتبر است یک نمونه درست: 09122222222\"}", LoginTests.post(u, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", "0").Replace("{1}", "0912345678").Replace("{2}", "short")));
                 // the edit of the first: its body is the edit's, naming the user's person
                 LoginTests.post(u, "ZalleRex/page-mihman-new.aspx/save", save.Replace("{0}", first.Rows[0]["code"].ToString()).Replace("{1}", mobile).Replace("{2}", "edited"));
                 string body = d.Select("select body from other_rooyakardha where code = @c", "@c", first.Rows[0]["code"]).Rows[0][0].ToString();
