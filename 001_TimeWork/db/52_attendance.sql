@@ -58,6 +58,10 @@ CREATE TABLE _overtime_kind (
     title nvarchar(100) NOT NULL
 )
 GO
+-- its kinds, which page_overtime and page_delay_snap offer: at the shift's start (a delay forgiven on arrival), at its end
+IF NOT EXISTS (SELECT 1 FROM _overtime_kind)
+INSERT INTO _overtime_kind (item_id, title) VALUES (1, N'ابتدای شیفت'), (2, N'انتهای شیفت')
+GO
 -- overtime a manager enters (page_overtime, cls_overtime.fun_save_add; status 0 not confirmed, 1 confirmed)
 -- and the office quotas of personnel_overtime, which read the same table under its upper-case name
 IF OBJECT_ID(N'overtime') IS NULL

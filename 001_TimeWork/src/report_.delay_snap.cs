@@ -4,7 +4,7 @@ namespace TimeWork
 {
     /// <summary>
     /// The delay forgiveness page_delay_snap enters (table delay_snap: the person prow, kind 1 a late arrival and 2 an
-    /// early exit (the program's choice: the page posts the kind as it is chosen), stime the forgiven minutes (HH:mm as
+    /// early exit (the page offers _overtime_kind's 1 the shift's start and 2 its end), stime the forgiven minutes (HH:mm as
     /// minutes), from date to edate, solar yyyy/MM/dd, an empty edate the date alone). Each day it covers, its minutes are
     /// the person's permit_arrival or permit_exit of that day, which calc_lid reads and calc_max_delay_arival /
     /// calc_max_snap_exit take the late arrival or early exit from first (into bakhshodegi), using them up.
