@@ -553,9 +553,9 @@ namespace TimeWork
                 times += (times == "" ? "" : " ") + fnc.minute_to_time(fnc.cint(r["time"]) - date_value);
             object[] day = { prow, pid, dr_mah["name"], d, pday.dow, shid, shift_.name, pday.free_day, times, pday.presence_all, pday.presence_in_shift,
                 pday.da, pday.se, pday.gheybat, pday.otall, pday.tatilkari, pday.jomekari, leave_taken > 0 ? "-" : "", leave_taken > 0 ? leave_taken.ToString() : "",
-                pday.otb, pday.otn, pday.otd, pday.shabkari, pday.rest_use, pday.kasr_esth, pday.dec_mission };
+                pday.otb, pday.otn, pday.otd, pday.shabkari, pday.rest_use, pday.kasr_esth, pday.dec_mission, pday.kasr };
             string[] names = ("prow pid name date dow shift_id shift_name free_day times presence presence_in_shift da se gheybat otall tatilkari jomekari sign minute " +
-                "otb otn otd shabkari rest_use kasr_esth dec_mission").Split(' ');
+                "otb otn otd shabkari rest_use kasr_esth dec_mission kasr").Split(' ');
             for (int i = 0; i < names.Length; i++)
                 dr_day[names[i]] = day[i];
             object[] review = review_values(d, shid, pday.free_day == 1, rec, pday.shift_start_value, pday.shift_end_value);

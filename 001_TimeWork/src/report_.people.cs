@@ -11,7 +11,7 @@ namespace TimeWork
         /// placed in those sections in the period (hrm_job_person, the pages' prow: the person's people row, one number), then gives x.dt_sub_rep one row a person a day
         /// from dt_roz, under the person's section: name the level ('بخش'), code_melli the person's number, num_code_p
         /// the person (the pages' prow), num_code_b the section, date_work, nobat the shift, track_num 1 on a late day, absent and kasr
-        /// the minutes of absence (the shift's minutes on an absent day) and of lateness plus early leaving, absent_day 1
+        /// the minutes of absence (the shift's minutes on an absent day) and of lateness, early leaving and a gap inside the shift (the day's shortage as the month counts it), absent_day 1
         /// on an absent day; the engine books a day's overtime as one (otall), which goes to ot_b, so ot_n and ot_d are 0.
         /// </summary>
         public static void set_section(report_ x, string sections, string date_min, string date_max, DataTable rowlist, bool hierarchy, bool show_ot_discount, bool sum_ot_in_one_column)
@@ -33,7 +33,7 @@ namespace TimeWork
                 {
                     int da = minutes(d["da"]), se = minutes(d["se"]), gheybat = minutes(d["gheybat"]) > 0 ? minutes(d["17hrs_to_work"]) : 0;
                     sub.Rows.Add("بخش", d["pid"], person["person_id"], person["section_id"], d["date"], d["shift_name"],
-                        da > 0 ? 1 : 0, gheybat, gheybat > 0 && minutes(d["presence"]) == 0 ? 1 : 0, da + se, minutes(d["otall"]), 0, 0);
+                        da > 0 ? 1 : 0, gheybat, gheybat > 0 && minutes(d["presence"]) == 0 ? 1 : 0, da + se + minutes(d["kasr"]), minutes(d["otall"]), 0, 0);
                 }
             }
             x.dt_sub_rep = sub;

@@ -81,7 +81,9 @@ namespace TimeWork.Tests
                 m.DoCommand("insert into hrm_job_person (person_id, section_id, start_date) values (@p, @s, '1405/01/01')", "@p", int.Parse(row), "@s", int.Parse(section));
                 Assert.Contains("(1)</option>", LoginTests.post(c, "page_attendance_sub_report_group.aspx/run", "{\"year\":1405,\"month\":2,\"section_id\":" + section + "}").Replace("\\u003c", "<").Replace("\\u003e", ">"));   // one late day
                 Assert.Contains("\\\"date_work\\\":\\\"1405/02/01\\\",\\\"nobat\\\":\\\"day\\\",\\\"track_num\\\":\\\"1\\\"", LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"track_num\"}"));
-                Assert.Contains("\\\"date_work\\\":\\\"1405/02/02\\\",\\\"nobat\\\":\\\"day\\\",\\\"track_num\\\":\\\"0\\\",\\\"absent\\\":\\\"480\\\"", LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"absent\"}"));
+                string absent = LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"absent\"}");
+                Assert.Contains("\\\"date_work\\\":\\\"1405/02/02\\\",\\\"nobat\\\":\\\"day\\\",\\\"track_num\\\":\\\"0\\\",\\\"absent\\\":\\\"480\\\"", absent);
+                Assert.Contains("\\\"date_work\\\":\\\"1405/02/01\\\",\\\"nobat\\\":\\\"day\\\",\\\"track_num\\\":\\\"1\\\",\\\"absent\\\":\\\"0\\\",\\\"absent_day\\\":\\\"0\\\",\\\"kasr\\\":\\\"30\\\"", absent);   // the late day's 30 minutes
                 Assert.Contains("\\\"date_work\\\":\\\"1405/02/03\\\",\\\"nobat\\\":\\\"day\\\",\\\"track_num\\\":\\\"0\\\",\\\"absent\\\":\\\"0\\\",\\\"absent_day\\\":\\\"0\\\",\\\"kasr\\\":\\\"0\\\",\\\"ot_b\\\":\\\"120\\\"", LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"ot\"}"));
             }
         }
