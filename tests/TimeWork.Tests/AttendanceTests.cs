@@ -28,6 +28,16 @@ namespace TimeWork.Tests
             return row;
         }
 
+        // A new section named name with the person's row placed in it from 1405/01/01 (hrm_job_person): its code.
+        internal static string placed(string row, string name)
+        {
+            MSSQL m = db();
+            m.DoCommand("insert into Section (sec_name) values (@n)", "@n", name);
+            string section = m.Select("select code from Section where sec_name=@n", "@n", name).Rows[0][0].ToString();
+            m.DoCommand("insert into hrm_job_person (person_id, section_id, start_date) values (@p, @s, '1405/01/01')", "@p", int.Parse(row), "@s", int.Parse(section));
+            return section;
+        }
+
         internal static HttpClient login()
         {
             LoginTests.ensure_started();
@@ -75,10 +85,7 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("1405/02/02", day);
 
                 // the sub-reports of the person's section: the late day, the absent day's 480 minutes, the long day's 120
-                MSSQL m = db();
-                m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "month " + prow);
-                string section = m.Select("select code from Section where sec_name=@n", "@n", "month " + prow).Rows[0][0].ToString();
-                m.DoCommand("insert into hrm_job_person (person_id, section_id, start_date) values (@p, @s, '1405/01/01')", "@p", int.Parse(row), "@s", int.Parse(section));
+                string section = placed(row, "month " + prow);
                 Assert.Contains("(1)</option>", LoginTests.post(c, "page_attendance_sub_report_group.aspx/run", "{\"year\":1405,\"month\":2,\"section_id\":" + section + "}").Replace("\\u003c", "<").Replace("\\u003e", ">"));   // one late day
                 Assert.Contains("\\\"date_work\\\":\\\"1405/02/01\\\",\\\"nobat\\\":\\\"day\\\",\\\"track_num\\\":\\\"1\\\"", LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"track_num\"}"));
                 string absent = LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"absent\"}");
@@ -505,10 +512,7 @@ namespace TimeWork.Tests
         {
             int prow = 100000 + new Random().Next(800000);
             string row = person(prow);
-            MSSQL m = db();
-            m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "sub " + prow);
-            string section = m.Select("select code from Section where sec_name=@n", "@n", "sub " + prow).Rows[0][0].ToString();
-            m.DoCommand("insert into hrm_job_person (person_id, section_id, start_date) values (@p, @s, '1405/01/01')", "@p", int.Parse(row), "@s", int.Parse(section));
+            string section = placed(row, "sub " + prow);
             using (HttpClient c = login())
             {
                 add(c, prow, "1405/02/01", "08:00", "16:00");   // an ordinary day

@@ -305,10 +305,7 @@ namespace TimeWork.Tests
                 Assert.Equal("02:00", field(rep, "kasrall"));
                 Assert.Equal("00:00", field(rep, "da"));
                 // the group sub-report lists the day among the absences and shortages with the month's 120 minutes
-                MSSQL m = connect();
-                m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "gap " + prow);
-                string section = m.Select("select code from Section where sec_name=@n", "@n", "gap " + prow).Rows[0][0].ToString();
-                m.DoCommand("insert into hrm_job_person (person_id, section_id, start_date) values (@p, @s, '1405/01/01')", "@p", int.Parse(row), "@s", int.Parse(section));
+                string section = AttendanceTests.placed(row, "gap " + prow);
                 LoginTests.post(c, "page_attendance_sub_report_group.aspx/run", "{\"year\":1405,\"month\":2,\"section_id\":" + section + "}");
                 Assert.Contains("\\\"date_work\\\":\\\"1405/02/01\\\",\\\"nobat\\\":\\\"gap" + prow + "\\\",\\\"track_num\\\":\\\"0\\\",\\\"absent\\\":\\\"0\\\",\\\"absent_day\\\":\\\"0\\\",\\\"kasr\\\":\\\"120\\\"",
                     LoginTests.post(c, "page_attendance_sub_report_group.aspx/load_subreport", "{\"kind\":\"absent\"}"));
