@@ -307,7 +307,8 @@ namespace TimeWork.Tests
                     "{\"prow\":" + mark + ",\"date\":\"14050110\",\"new_shid\":" + shift + ",\"old_shid\":0}"));
                 string loaded = LoginTests.post(c, "ZalleRex/person_shift.aspx/load", "{\"workgroup_id\":" + wg + ",\"rotatory_id\":" + mark + "}");
                 Assert.Contains("r" + mark + " [" + shift + "-0", loaded);   // the rotation's shift under the work group's shift
-                Assert.Contains("[{\\\"title\\\":\\\"s" + mark + "\\\",\\\"start_date\\\":\\\"1405/01/10\\\",\\\"end_date\\\":\\\"1405/01/10\\\"}]", loaded);
+                // person_shift.shift_id also holds other shifts' numbers (the engine's, page_workgroup_shift's): the span is one of the list
+                Assert.Contains("{\\\"title\\\":\\\"s" + mark + "\\\",\\\"start_date\\\":\\\"1405/01/10\\\",\\\"end_date\\\":\\\"1405/01/10\\\"}", loaded);
                 // another work group's timeline holds none of it
                 Assert.EndsWith(",\"[]\"]}", LoginTests.post(c, "ZalleRex/person_shift.aspx/load", "{\"workgroup_id\":" + (int.Parse(wg) + 1000000) + ",\"rotatory_id\":0}"));
             }
