@@ -62,7 +62,9 @@ namespace TimeWork
                             return new string[] { "بخش بالاتر معتبر نمیباشد", "" };
                         break;
                     case "centee":
-                        Convert.ToInt32(value);
+                        int entee_value;
+                        if (value != null && !int.TryParse(value, out entee_value))
+                            return new string[] { "مقدار وارد شده معتبر نمیباشد", "" };
                         break;
                     case "cconf":
                         if (value == "null" || value == "" || value == "undefined")
