@@ -64,18 +64,25 @@ namespace BrareNor
         }
         /// <summary>
         /// Sets the query collection on the shared WebClient. WebClient appends its QueryString to
-        /// every request it makes, so the collection stays attached to the client after this call
-        /// returns.
+        /// every request it makes, so the collection is cleared again once this request ends.
         /// </summary>
         private DeviceData GetWithQuery(Dictionary<string, string> a, string b)
         {
             webClient.QueryString = ToNameValueCollection(a);
-            string c = webClient.DownloadString(new Uri(string.Concat(baseUrl, b)));
+            string c;
+            try
+            {
+                c = webClient.DownloadString(new Uri(string.Concat(baseUrl, b)));
+            }
+            finally
+            {
+                webClient.QueryString = new NameValueCollection();
+            }
             return ToDeviceData(c);
         }
         /// <summary>
-        /// Uses the string overload of DownloadString. Any query collection left on the client from
-        /// an earlier GetWithQuery call is still sent with this request.
+        /// Uses the string overload of DownloadString. No query collection from an earlier
+        /// GetWithQuery call is sent with this request.
         /// </summary>
         private DeviceData Get(string a)
         {
