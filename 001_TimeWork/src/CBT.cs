@@ -126,7 +126,10 @@ namespace TimeWork
             }
             set
             {
-                DDL.SelectedValue = value;
+                if (value_mode == "index")
+                    DDL.SelectedIndex = value == null ? -1 : Convert.ToInt32(value);
+                else
+                    DDL.SelectedValue = value;
             }
         }
         public string _selected_text
@@ -159,11 +162,11 @@ namespace TimeWork
             // rebuilt, and the value is put back if it still exists.
             object selected = DDL.SelectedValue;
             InitCombo(value_mode);
+            if (selected != null)
+                DDL.SelectedValue = selected;
             // Raises the change event for the current row after a rebuild, even when the user
             // changed nothing.
             start_func(null, null);
-            if (selected != null)
-                DDL.SelectedValue = selected;
         }       
         public void _set_value(object obj)
         {
