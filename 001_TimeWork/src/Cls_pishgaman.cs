@@ -168,6 +168,11 @@ namespace TimeWork
                     // Reading starts at the first stored event. Each event then supplies the date
                     // passed to DeleteLogBeforeDate.
                     delete_result = tw.ReadFromEventQueue(Common.TAG_READ_FIRST, total_log_count, ref events, ref lp);
+                    if (delete_result != Common.SUCCESS || events == null)
+                    {
+                        message = "عدم موفقیت در تخلیه گزارش دستگاه!" + Environment.NewLine;
+                        return false;
+                    }
                     foreach (CEvent devt in events)
                     {
                         // Delete the log item from the device memory.
@@ -303,7 +308,7 @@ namespace TimeWork
                         for (int i = 0; i < chuncks; i += fingerprint_per_record)
                         {
                             MemoryStream mem = new MemoryStream();
-                            Utility.CopyStream(mem, fingerprint, i * fingerprint_per_record, fingerprint_per_record);
+                            Utility.CopyStream(mem, fingerprint, i, fingerprint_per_record);
                             if ((ppt = (tw.SetFPData((uint)cut.personelID, mem.ToArray(), mem.ToArray().Length, ref fp_status))) == Common.SUCCESS)
                             {
                                 this.message = string.Format("ثبت اطلاعات اثر انگشت در دستگاه مربوط به کارکنان {0} به دستگاه با موفقیت انجام شد", cut.personelID.ToString()) + Environment.NewLine;
@@ -503,6 +508,7 @@ namespace TimeWork
             }
             catch (Exception e)
             {
+                try { EnableDevice(); } catch { }
                 message = "عدم موفقیت در دریافت اطلاعات کاربران دستگاه به علت " + Environment.NewLine + e.ToString() + Environment.NewLine;
                 return false;
             }
