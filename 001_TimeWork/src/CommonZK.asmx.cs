@@ -298,7 +298,7 @@ namespace TimeWork
             var backupPath = _serverDirectoryPath + StringTable.Get(768) + sessionGuid + StringTable.Get(768);
             if (Directory.Exists(backupPath))
             {
-                Directory.Delete(backupPath, true);
+                DeleteDirectory(backupPath);
             }
 
             // پاک کردن Context های مرتبط
@@ -1300,7 +1300,7 @@ namespace TimeWork
             sessionData.UserCache.Clear();
 
 
-            var context = DeviceManager.Instance.GetContext(sessionGuid, sessionData.DeviceCode);
+            var context = DeviceManager.Instance.GetOrCreateContext(sessionGuid, sessionData.DeviceCode);
 
             if (!DeviceManager.Instance.TryAcquire(sessionData.DeviceCode, sessionGuid))
                 return ToJson(false, "دستگاه در حال انجام عملیات دیگری است.");
@@ -1377,7 +1377,7 @@ namespace TimeWork
             sessionData.UserCache.Clear();
 
 
-            var context = DeviceManager.Instance.GetContext(sessionGuid, sessionData.DeviceCode);
+            var context = DeviceManager.Instance.GetOrCreateContext(sessionGuid, sessionData.DeviceCode);
 
             if (!DeviceManager.Instance.TryAcquire(sessionData.DeviceCode, sessionGuid))
                 return ToJson(false, "دستگاه در حال انجام عملیات دیگری است.");
