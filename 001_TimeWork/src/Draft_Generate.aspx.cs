@@ -41,7 +41,7 @@ namespace TimeWork
                         if (detail[i].ToString() == "{")
                         {
                             i = i + 1;
-                            while (detail[i].ToString() != "{")
+                            while (i < detail.Length && detail[i].ToString() != "{")
                             {
                                 value += detail[i].ToString();
                                 i++;
@@ -54,27 +54,27 @@ namespace TimeWork
                                 {
                                     obj_value = dar[0]["caption"].ToStringEmpty();
                                 }
-                                detail_result += "<b title='" + value + "'>" + obj_value + "</b>";
+                                detail_result += "<b title='" + HttpUtility.HtmlEncode(value) + "'>" + HttpUtility.HtmlEncode(obj_value) + "</b>";
                                 value = "";
                             }
                         }
                         else if (detail[i].ToString() == "[")
                         {
                             i = i + 1;
-                            while (detail[i].ToString() != "[")
+                            while (i < detail.Length && detail[i].ToString() != "[")
                             {
                                 value += detail[i].ToString();
                                 i++;
                             }
                             if (value != "")
                             {
-                                detail_result += "<b title='" + value + "'>" + value + "</b>&nbsp;";
+                                detail_result += "<b title='" + HttpUtility.HtmlEncode(value) + "'>" + HttpUtility.HtmlEncode(value) + "</b>&nbsp;";
                                 value = "";
                             }
                         }
                         else
                         {
-                            detail_result += detail[i].ToString();
+                            detail_result += HttpUtility.HtmlEncode(detail[i].ToString());
                         }
                     }
                     dtTable.Rows[0]["detail_color"] = detail_result.Replace("\r\n", "<br/>");
