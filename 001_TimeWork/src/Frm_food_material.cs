@@ -51,6 +51,12 @@ namespace TimeWork
         {
             Close();
         }
+        private void captionPosition_Click(object sender, EventArgs e)
+        {
+            ok = true;
+            Close();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -244,6 +250,7 @@ private void InitializeComponent()
     captionPosition.Size = new System.Drawing.Size(155, 166);
     captionPosition.TabIndex = 10;
     captionPosition.Text = "确认(&Y)";
+    captionPosition.Click += new System.EventHandler(captionPosition_Click);
     // colorList
     colorList.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
     colorList.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
