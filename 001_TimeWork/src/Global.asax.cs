@@ -22,9 +22,11 @@ namespace TimeWork {
 		/// <summary>Gets the sessions.</summary>
 		/// <value>The sessions.</value>
 		public static List<string> Sessions {
-			// Returns the same list instance that Session_Start and Session_End change.
+			// Returns a copy of the list that Session_Start and Session_End change, taken under the lock.
 			get {
-				return Global._sessions;
+				lock (padlock) {
+					return new List<string>(Global._sessions);
+				}
 			}
 		}
 		
