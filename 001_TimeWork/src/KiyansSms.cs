@@ -58,10 +58,10 @@ namespace TimeWork
                     result = string.Join(",", sendIDs);
                     return true;
                 }
-                // On a non-zero code, Data carries the provider text, yet the method still returns
-                // true.
+                // On a non-zero code, Data carries the provider text and the method returns
+                // false.
                 result = s.Data;
-                return true;
+                return false;
             }
             catch (Exception ex)
             {
@@ -88,12 +88,12 @@ namespace TimeWork
                 var readyMessage = messages.ToArray();
                 var s = _smsServer.SendMultipleSMS(_smsNumber, readyMobile, readyMessage, _username, _password);
                 var jResult = JObject.Parse(s);
-                // When Data reads false, its text is returned with success true, so callers cannot
-                // tell this case apart by the return value alone.
-                if (jResult["Data"].Value<Boolean>() == false)
+                // When Data is not a list of per-number results, the raw provider response is
+                // returned with success false.
+                if (jResult["Data"].Type != JTokenType.Array)
                 {
-                    result = jResult["Data"].Value<string>();
-                    return true;
+                    result = s;
+                    return false;
                 }
                 // Only entries with Code 0 add to the status text; entries with any other code are
                 // skipped silently.
@@ -166,9 +166,9 @@ namespace TimeWork
                 for (var i = 0; i < count; i++) recIds[i] = smsIDs[i].ToString();
                 var readyResults = _smsServer.GetStatus(_username, _password,recIds ,string.Empty);
                 var jResult = JObject.Parse(readyResults);
-                // Data here is read as a boolean before being read as an object of per-ID codes;
-                // when it reads false, it holds the provider's error text instead.
-                if (jResult["Data"].Value<Boolean>())
+                // Data here is checked to be an object of per-ID codes; when it is not, it holds
+                // the provider's error text instead.
+                if (jResult["Data"].Type == JTokenType.Object)
                 {
                     var temp = 0;
                     MessageStatus sendStatus = MessageStatus.Unknown;
