@@ -314,9 +314,9 @@ namespace TimeWork
         firewallRule.Name = string.Format("port_{0}_{1}", port, (object)fw_ip_protocol_);
         firewallRule.Protocol = ((int)fw_ip_protocol_);
         firewallRule.LocalPorts = port.ToString();
-        // The rule is outbound and allow, named by port and protocol; adding it twice creates a
+        // The rule is inbound and allow, named by port and protocol; adding it twice creates a
         // second rule with the same name.
-        firewallRule.Direction = NetFwTypeLib.NET_FW_RULE_DIRECTION_.NET_FW_RULE_DIR_OUT;
+        firewallRule.Direction = NetFwTypeLib.NET_FW_RULE_DIRECTION_.NET_FW_RULE_DIR_IN;
         firewallRule.Action = NetFwTypeLib.NET_FW_ACTION_.NET_FW_ACTION_ALLOW;
         firewallRule.Enabled = true;
         firewallRule.Grouping = "net";
