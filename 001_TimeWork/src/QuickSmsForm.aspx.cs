@@ -32,6 +32,19 @@ namespace TimeWork
             }
         }
 
+        static void RemoveDuplicateNumbers(List<string> numbers, List<int> ids)
+        {
+            for (int i = numbers.Count - 1; i > 0; i--)
+            {
+                if (numbers.IndexOf(numbers[i]) != i)
+                {
+                    numbers.RemoveAt(i);
+                    if (i < ids.Count)
+                        ids.RemoveAt(i);
+                }
+            }
+        }
+
         static int GetUserId()
         {
             int user_id = 0;
@@ -88,7 +101,7 @@ namespace TimeWork
                 receivers.AddRange(numbers);
             }
 
-            RemoveDuplicateNumbers(ref receivers);
+            RemoveDuplicateNumbers(receivers, proList);
             if (receivers.Count == 0)
                 return action;
 
@@ -247,14 +260,17 @@ namespace TimeWork
 
             int userId = GetUserId();
 
+            // The callback removes each delivered chat from the lists while the bot sends, so the chats handed to it are logged from a copy.
+            List<int> sentProws = new List<int>(prowList);
+            List<string> sentDestinations = new List<string>(destinations);
             bot.Send(botIDs, message);
 
-            if (destinations.Count.Equals(0))
+            if (sentDestinations.Count.Equals(0))
                 r[1] = ConstantWebservice.logNoQlogHasBeenSent;
             else
             {
-                bool done = DbMain.CreateMessageLog(prowList, destinations, message, userId, botKind, bot.Name);
-                r[0] = string.Format(ConstantWebservice.logSendDone, destinations.Count);
+                bool done = DbMain.CreateMessageLog(sentProws, sentDestinations, message, userId, botKind, bot.Name);
+                r[0] = string.Format(ConstantWebservice.logSendDone, sentDestinations.Count);
             }
             return r;
         }
