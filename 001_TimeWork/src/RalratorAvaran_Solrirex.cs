@@ -164,7 +164,7 @@ namespace TimeWork
             // Every recipient gets the same text.
             string smsNumbers = string.Join(",", mobile_no);
 
-            string content = $"username={_username}&password={_password}&sms={_smsNumber}&to={smsNumbers}&text={message}";
+            string content = $"username={_username}&password={_password}&sms={_smsNumber}&to={smsNumbers}&text={Uri.EscapeDataString(message ?? string.Empty)}";
 
             var task = SendRequestApi(url, content);
 
@@ -183,7 +183,7 @@ namespace TimeWork
             string smsNumbers = string.Join(":", mobile_no); // شماره موبایل های ارائه شده با کاراکتر ‌: مرزبندی میگردد.
             string smsText = string.Join(":", messages); // متن هر پیامک با کاراکتر ‌: مرز بندی میشود.
 
-            string content = $"username={_username}&password={_password}&sms={_smsNumber}&to={smsNumbers}&text={smsText}";
+            string content = $"username={_username}&password={_password}&sms={_smsNumber}&to={smsNumbers}&text={Uri.EscapeDataString(smsText)}";
 
             var task = SendRequestApi(url, content);
 
