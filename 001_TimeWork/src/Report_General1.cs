@@ -19,7 +19,7 @@ namespace TimeWork
 Select top 100 1 tt_id, '' tt_title,1 tt_Status,'' m_CODE,o_Start m_Start,o_Finish m_Finish,o_Start m_finalS,o_finish m_finalF,
                   sum(o_finish-o_Start) m_Lst,o_person m_Person,0 m_Chng,o_Status m_Status,'' m_Col1,3 o_status,'' ot_type
                   from OverTime  where  o_Start >=@date_start and o_Finish <=Dateadd(day,1,@date_end) and o_Person=@prow and o_status=1
-                  and m_status=1 and not Exists (select m_start,m_finish from mission where m_person=o_person and m_start between o_Start and o_finish and m_finish between o_start and o_finish and m_type!=3)
+                  and not Exists (select m_start,m_finish from mission where m_person=o_person and m_start between o_Start and o_finish and m_finish between o_start and o_finish and m_type!=3 and m_status=1)
                   group by o_Start,o_Finish,o_Person,o_Status
                   Order By m_Start
                              ", "@prow", prow, "@date_start", start_date_pre, "@date_end", end_date_next);
