@@ -128,7 +128,7 @@ namespace TimeWork
                 UDPBCA.MemoryCopy(content, ba);
 
                 ba = Encoding.ASCII.GetBytes(assign);
-                byte[] bac = ParameterCheck.Integer2Byte((int)ParameterCheck.Byte2Integer(ba));
+                byte[] bac = ParameterCheck.Integer2Byte(ba.Length);
                 UDPBCA.MemoryCopy(content, bac);
                 UDPBCA.MemoryCopy(content, ba);
 
