@@ -72,7 +72,7 @@ namespace TimeWork
                         EmailAddress = value;
                         continue;
                     }
-                    if (parameter.Equals("IsActive", StringComparison.OrdinalIgnoreCase))
+                    if (parameter.Equals("Password", StringComparison.OrdinalIgnoreCase))
                     {
 
                         _password = value;
