@@ -107,7 +107,7 @@ namespace ZalleRex
                 folderName = dt.Rows[0]["DateApstr"].ToString();
                 int imageFileName = Convert.ToInt32(dt.Rows[0]["DocumentImageFileName"]);
 
-                string tempFilePath = HttpRuntime.AppDomainAppPath + @"\RecievedDocuments" + @"\temp_" + imageFileName + "_" + id + folderName + ".jpg";
+                string tempFilePath = HttpRuntime.AppDomainAppPath + @"\RecievedDocuments" + @"\temp_" + HttpContext.Current.Session["PerCode"] + "_" + imageFileName + folderName + ".jpg";
                 if (File.Exists(tempFilePath))
                 {
                     dt.Rows[0]["DocumentImageFileName"] = 1;
