@@ -81,12 +81,12 @@ namespace ZalleRex
                 int leng;
                 int n;
                 // Batches hold at most 50 rows. n counts down by 3 per row, so 150 allows exactly
-                // 50 rows. 610 = 10 + 50 * 12.
+                // 50 rows. 660 = 10 + 50 * 13.
                 if ((count - i) >= 50)
 
                 {
                     n = 150;
-                    leng = 610;
+                    leng = 10 + ((50 * 12) + 50);
                 }
                 else if ((count - i) == 0)
                 {
@@ -99,8 +99,7 @@ namespace ZalleRex
                     // of them. For example, 7 rows give n = 84 and leng = 10 + 84 + 7 = 101.
                     n = (count - i) * 12;
                     // For a partial batch, leng is 10 plus 13 bytes per row, matching the step a
-                    // += 13 below. A full batch uses 610, which is 10 + 12 per row, a different
-                    // size rule.
+                    // += 13 below. A full batch uses the same rule, 10 + 50 * 13 = 660.
                     leng = 10 + (((count - i) * 12) + (count - i));
                 }
 
@@ -287,7 +286,7 @@ namespace ZalleRex
 
                 {
                     n = 150;
-                    leng = 610;
+                    leng = 10 + ((50 * 12) + 50);
                 }
                 else if ((count - i) == 0)
                 {
