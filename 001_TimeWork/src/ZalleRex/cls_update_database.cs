@@ -250,7 +250,7 @@ namespace ZalleRex
                 ex += "'" + cls3.str_to_utf8base64("حساب با سربرگ") + "' ,";
                 ex += "'" + cls3.str_to_utf8base64("حساب تفصیلی") + "' ,";
 
-                int ix = cls1.exec_insql(conn1, "insert into [push_export_column]([title]) values(" + ex + ")");
+                int ix = cls1.exec_insql(conn1, "insert into [push_export_column]([title]) values(" + ex.TrimEnd(' ', ',').Replace("' ,", "'), (") + ")");
 
 
                 ex = "'" + cls3.str_to_utf8base64("شناسه کارگر") + "' ,";
@@ -258,7 +258,7 @@ namespace ZalleRex
                 ex += "'" + cls3.str_to_utf8base64("حساب با سربرگ") + "' ,";
                 ex += "'" + cls3.str_to_utf8base64("حساب تفصیلی") + "' ,";
 
-                int iy = cls1.exec_insql(conn1, "insert into [push_import_column]([title]) values(" + ex + ")");
+                int iy = cls1.exec_insql(conn1, "insert into [push_import_column]([title]) values(" + ex.TrimEnd(' ', ',').Replace("' ,", "'), (") + ")");
             }
             // INSERT END
 
@@ -272,7 +272,7 @@ namespace ZalleRex
                     ex += "'" + cls3.str_to_utf8base64("کد پرسنلی") + "' ,";
                     ex += "'" + cls3.str_to_utf8base64("جنسیت") + "' ,";
                     ex += "'" + cls3.str_to_utf8base64("ایمیل") + "' ,";
-                    int ix = cls1.exec_insql(conn1, "insert into [push_import_column]([title]) values(" + ex + ")");
+                    int ix = cls1.exec_insql(conn1, "insert into [push_import_column]([title]) values(" + ex.TrimEnd(' ', ',').Replace("' ,", "'), (") + ")");
                 }
 
                 if (cls3.dt_to_str(cls1.select_exec(conn1, "select title from  push_export_column where title = '" + cls3.str_to_utf8base64("نام پدر") + "'")) == "")
@@ -281,7 +281,7 @@ namespace ZalleRex
                     ex += "'" + cls3.str_to_utf8base64("کد پرسنلی") + "' ,";
                     ex += "'" + cls3.str_to_utf8base64("جنسیت") + "' ,";
                     ex += "'" + cls3.str_to_utf8base64("ایمیل") + "' ,";
-                    int ix = cls1.exec_insql(conn1, "insert into [push_export_column]([title]) values(" + ex + ")");
+                    int ix = cls1.exec_insql(conn1, "insert into [push_export_column]([title]) values(" + ex.TrimEnd(' ', ',').Replace("' ,", "'), (") + ")");
                 }
             }
 
@@ -350,8 +350,8 @@ namespace ZalleRex
             try
             {
                 // The statements are collected in order. The three CREATE TABLE statements come
-                // first so that the inserts after them have tables to write into, and everything
-                // runs in one pass at the end.
+                // first so that the inserts after them have tables to write into, and the inserts
+                // run in one pass at the end.
                 ArrayList arr = new ArrayList();
                 arr.Add("create table atribut_value(" +
                     "id int PRIMARY KEY IDENTITY(1,1) not null," +
@@ -372,8 +372,19 @@ namespace ZalleRex
                     "table_name NVARCHAR(255) null," +
                     "attribute_column NVARCHAR(255) null," +
                     "atribut_key_id int  null)");
+                // The CREATE TABLE statements run first, each on its own, so that a table that
+                // already exists does not stop the others.
+                for (int j = 0; j < arr.Count; j++)
+                {
+                    try
+                    {
+                        int i0 = cls1.exec_insql(conn1, arr[j].ToString());
+                    }
+                    catch { }
+                }
+                arr.Clear();
                 // If any of these three selects throws, the catch below swallows it and no
-                // statement in arr is executed, not even the CREATE TABLE ones.
+                // insert in arr is executed.
                 DataTable dt1 = cls1.select_exec(conn1, "select *  from  atribut_value");
                 DataTable dt2 = cls1.select_exec(conn1, "select sn from Iclock_Terminal");
                 DataTable dt3 = cls1.select_exec(conn1, "select id from  company");
@@ -386,9 +397,9 @@ namespace ZalleRex
                         for (int j = 0; j < dt2.Rows.Count; j++)
                         {
                             arr.Add("insert into atribut_value(name, atribut_class, table_name, attribute_column,  attribute_id) values(N'" + dt2.Rows[j]["sn"].ToString() + "', 'دستگاه حضور و غیاب', 'Iclock_Terminal', 'SN',  " + dt2.Rows[j]["sn"].ToString() + ")"
-                                + cls3.iif(j + 1 == dt2.Rows.Count, " ", ","));
+                                + " ");
                             arr.Add("insert into attribute_auto_value (table_name, attribute_column, atribut_key_id) values('Iclock_Transaction','SN'," + dt2.Rows[j]["sn"].ToString() + ")"
-                                + cls3.iif(j + 1 == dt2.Rows.Count, " ", ","));
+                                + " ");
                         }
                     }
                     if (dt3.Rows.Count > 0)
@@ -396,7 +407,7 @@ namespace ZalleRex
                         for (int j = 0; j < dt3.Rows.Count; j++)
                         {
                             arr.Add("insert into atribut_value(name, atribut_class, table_name, attribute_column,  attribute_id) values(N'شرکت  " + dt3.Rows[j]["id"].ToString() + "', 'شرکت', 'company', 'id',  " + dt3.Rows[j]["id"].ToString() + ")"
-                                + cls3.iif(j + 1 == dt3.Rows.Count, " ", ","));
+                                + " ");
                         }
                     }
                     if (dt2.Rows.Count > 0)
@@ -441,8 +452,8 @@ namespace ZalleRex
             {
 
                 // The attribute is added only when no attribute with this encoded title exists
-                // yet. It is tied to the id of the first row in dt_emp, which means dt_emp must
-                // contain at least one row.
+                // yet. It is tied to the id of the first row in dt_emp, so it is skipped when
+                // dt_emp has no rows.
                 if (cls3.dt_to_str(cls1.select_exec(conn1, "select title from  attributes where title = '" + cls3.str_to_utf8base64("پست سازمانی") + "'")) == "")
                 {
                     Attributes attribute = new Attributes();
@@ -454,7 +465,8 @@ namespace ZalleRex
                     else
                         dt_emp = cls1.select_exec(conn1, "select id from Employee2 where employee_type = 1 and organization_type = 1");
                     int i3 = 1;
-                    attribute.insert_attribute(cls3.check_attribute("عنوان پست سازمانی", false), dt_emp.Rows[0]["id"].ToString(), i3);
+                    if (dt_emp.Rows.Count > 0)
+                        attribute.insert_attribute(cls3.check_attribute("عنوان پست سازمانی", false), dt_emp.Rows[0]["id"].ToString(), i3);
                 }
 
                 //HKeyValue
