@@ -75,9 +75,10 @@ namespace ZalleRex
             }
 
             QueueAttribute rs = new QueueAttribute();
+            int sample_error;
             if (this.new_mode == true)
             {
-                int sample_error = rs.EditTemplate(FileSettings.EditTemplate(new string[]
+                sample_error = rs.EditTemplate(FileSettings.EditTemplate(new string[]
                 {
                     SelectionInvoker.EditTemplate(1089045),
                     SqlText(FormType.EditTemplate(colorList)),
@@ -128,7 +129,7 @@ namespace ZalleRex
             }
             else
             {
-                int sample_error = rs.EditTemplate(FileSettings.EditTemplate(new string[]
+                sample_error = rs.EditTemplate(FileSettings.EditTemplate(new string[]
                 {
                     SelectionInvoker.EditTemplate(1089777),
                     SqlText(FormType.EditTemplate(colorList)),
@@ -179,6 +180,8 @@ namespace ZalleRex
                     SelectionInvoker.EditTemplate(3934)
                 }), WindowDictionary.EditTemplate(115364) != 0);
             }
+
+            if (sample_error <= 0) return;
 
             AspectLayout.EditTemplate(dic.msg_save);
             ok = true;
