@@ -265,7 +265,7 @@ namespace ZalleRex
                 {
                     // Only the first matching row is used. If the code has no row in
                     // hd_hokm_item_kind, rows[0] throws.
-                    System.Data.DataRow[] rows = itemKinds.Select("hd_hokm_item_kind_id = " + code.ToString());
+                    System.Data.DataRow[] rows = itemKinds.Select("hd_hokm_item_kind_id = " + (code >= 1000 ? code - 1000 : code).ToString());
                     string kind = rows[0]["kind"].ToString();
                     switch (kind)
                     {
