@@ -324,8 +324,8 @@ namespace ZalleRex
                                     catch
                                     {
                                         // Last fallback: the value is read as a DateTime. If it is
-                                        // not one, this cast throws out of the handler, because
-                                        // nothing catches it here.
+                                        // not one, the cell keeps the text copied above.
+                                        if (!(value is DateTime)) continue;
                                         DateTime clock = (DateTime)value;
                                         DataGridViewCell cell = ToolboxResolver.EditTemplate(dataGridView, ReferenceLoader.EditTemplate(SelectionInvoker.EditTemplate(3893), DomainTree.EditTemplate(ref col)), row - WindowDictionary.EditTemplate(243120));
                                         int part = LineAttribute.EditTemplate(ref clock);
