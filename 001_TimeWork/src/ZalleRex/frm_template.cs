@@ -211,13 +211,13 @@ namespace ZalleRex
                 }
                 string[] array = new string[WindowDictionary.EditTemplate(133888)];
                 array[WindowDictionary.EditTemplate(133892)] = SelectionInvoker.EditTemplate(1108923);
-                array[WindowDictionary.EditTemplate(133896)] = Package.EditTemplate(DriveEventArgs.EditTemplate(ToolboxResolver.EditTemplate(this.gridView, SelectionInvoker.EditTemplate(1106620), row)));
+                array[WindowDictionary.EditTemplate(133896)] = Package.EditTemplate(DriveEventArgs.EditTemplate(ToolboxResolver.EditTemplate(this.gridView, SelectionInvoker.EditTemplate(1106620), row))).Replace("'", "''");
                 array[WindowDictionary.EditTemplate(133900)] = SelectionInvoker.EditTemplate(43319);
-                array[WindowDictionary.EditTemplate(133904)] = Package.EditTemplate(DriveEventArgs.EditTemplate(ToolboxResolver.EditTemplate(this.gridView, SelectionInvoker.EditTemplate(1106620), row)));
+                array[WindowDictionary.EditTemplate(133904)] = Package.EditTemplate(DriveEventArgs.EditTemplate(ToolboxResolver.EditTemplate(this.gridView, SelectionInvoker.EditTemplate(1106620), row))).Replace("'", "''");
                 array[WindowDictionary.EditTemplate(133908)] = SelectionInvoker.EditTemplate(1109547);
-                array[WindowDictionary.EditTemplate(133912)] = Package.EditTemplate(DriveEventArgs.EditTemplate(ToolboxResolver.EditTemplate(this.gridView, SelectionInvoker.EditTemplate(1106676), row)));
+                array[WindowDictionary.EditTemplate(133912)] = Package.EditTemplate(DriveEventArgs.EditTemplate(ToolboxResolver.EditTemplate(this.gridView, SelectionInvoker.EditTemplate(1106676), row))).Replace("'", "''");
                 array[WindowDictionary.EditTemplate(133916)] = SelectionInvoker.EditTemplate(43308);
-                array[WindowDictionary.EditTemplate(133920)] = Package.EditTemplate(DriveEventArgs.EditTemplate(ToolboxResolver.EditTemplate(this.gridView, SelectionInvoker.EditTemplate(1106691), row)));
+                array[WindowDictionary.EditTemplate(133920)] = Package.EditTemplate(DriveEventArgs.EditTemplate(ToolboxResolver.EditTemplate(this.gridView, SelectionInvoker.EditTemplate(1106691), row))).Replace("'", "''");
                 array[WindowDictionary.EditTemplate(133924)] = SelectionInvoker.EditTemplate(1109578);
                 db.EditTemplate(FileSettings.EditTemplate(array), WindowDictionary.EditTemplate(133928) != 0);
                 string newId = Package.EditTemplate(PathService.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(db.gye(SelectionInvoker.EditTemplate(1109738))), WindowDictionary.EditTemplate(133932)), WindowDictionary.EditTemplate(133936)));
