@@ -154,10 +154,10 @@ namespace ZalleRex
             result += "</TR>";
             result += "<TR bgcolor='#e6ecec' Height=30 >";
             result += "   <TD>توضیحات</TD>";
-            result += "   <TD>" + about + "</TD>";
+            result += "   <TD>" + HttpUtility.HtmlEncode(about) + "</TD>";
             result += "<TR Height=30 >";
             result += "   <TD>گزارش</TD>";
-            result += "   <TD>" + desc + "</TD>";
+            result += "   <TD>" + HttpUtility.HtmlEncode(desc) + "</TD>";
             result += "</TR>";
 
             var msSQLr = new MSSQL();
