@@ -303,6 +303,8 @@ namespace ZalleRex
                 sum_table += "<tr>";
                 for (int index = 0; index < sum_list.Length; index++)
                 {
+                    if (sum_list[index] == "")
+                        continue;
                     string[] cells = sum_list[index].Split(';');
                     if (row < cells.Length)
                     {
@@ -376,7 +378,7 @@ namespace ZalleRex
             for (int index = 0; index < sub_rows.Length; index++)
             {
                 DataRow sub_row = sub_rows[index];
-                DataRow[] permits = tb_permits.Select("from_date<=" + sub_row["date_of"].ToString() + " and to_date>=" + sub_row["date_of"].ToString() + "'");
+                DataRow[] permits = tb_permits.Select("from_date<=" + sub_row["date_of"].ToString() + " and to_date>=" + sub_row["date_of"].ToString());
                 if (permits.Length != 0)
                 {
                     sub_row["permit"] = permits[0]["title"].ToString() + " (" + permits[0]["desc_per"].ToString() + ")";
@@ -429,7 +431,7 @@ namespace ZalleRex
             fn_public.Serializer(ref data, tb_pr_desc, "dt_pr_desc");
             fn_public.Serializer(ref data, dat.dt_mah, "dt_mah");
             fn_public.Serializer(ref data, dat.dt_roz, "dt_roz");
-            fn_public.Serializer(ref data, dat.dt_sub_rep, "dt_sub");
+            fn_public.Serializer(ref data, tb_sub, "dt_sub");
             res[0] = data;
             res[1] = fn_public.Session_str("DatabaseName");
             res[2] = date_from;
