@@ -41,7 +41,7 @@ namespace ZalleRex
                 a[3] = sql_text(date);
                 a[4] = "' AND PayKind = '";
                 a[5] = sql_text(kind_id);
-                a[6] = "'";
+                a[6] = "' ORDER BY DayDate DESC";
 
                 tb = mssql.Select(string.Concat(a));
                 if (tb.Rows.Count > 0)
