@@ -50,6 +50,8 @@ namespace ZalleRex
         [WebMethod(EnableSession = true)]
         public static string delete(string code)
         {
+            if (fnc.cstr(HttpContext.Current.Session["uid"]) == "")
+                return "";
             MSSQL mssql = new MSSQL();
             if (code == "")
             {
