@@ -119,8 +119,9 @@ namespace ZalleRex
                 if (day_of_week >= 7)
                 {
                     day_of_week = 0;
-                    calendar += ",";
                 }
+                if (fnc.date_le(date, str_to))
+                    calendar += ",";
                 byDay++;
             }
 
