@@ -77,7 +77,10 @@ namespace TimeWork
                             case "str":
                                 {
                                     if (val.ToString() == "")
-                                        val = "null";
+                                    {
+                                        dayValue = "null";
+                                        break;
+                                    }
                                     // A value with a dot keeps its fraction here: "2.5" gives
                                     // "2.5" and "4" gives "4".
                                     if (val.ToString().Contains("."))
@@ -90,7 +93,10 @@ namespace TimeWork
                             case "float":
                                 {
                                     if (val.ToString() == "")
-                                        val = "null";
+                                    {
+                                        dayValue = "null";
+                                        break;
+                                    }
                                     if (val.ToString().Contains("."))
                                         val = (float)double.Parse(val.ToString());
                                     else
@@ -103,12 +109,15 @@ namespace TimeWork
                             case "int":
                                 {
                                     if (val.ToString() == "")
-                                        val = "null";
+                                    {
+                                        minValue = "null";
+                                        break;
+                                    }
                                     if (val.ToString().Contains("."))
                                         val = float.Parse(val.ToString());
-                                    // The cast binds before the multiply: "2.5" gives (int)2.5 *
-                                    // 60 = 120, and "8" gives 480 minutes.
-                                    int a = (int)decimal.Parse(val.ToString()) * 60;
+                                    // The multiply happens before the cast: "2.5" gives 150
+                                    // minutes, and "8" gives 480 minutes.
+                                    int a = (int)(decimal.Parse(val.ToString()) * 60);
                                     minValue = a.ToString();
                                     break;
                                 }
