@@ -636,6 +636,7 @@ namespace TimeWork
             }
             catch
             {
+                this.isFiltering = false;
                 this.comboBox1.DroppedDown = false;
                 this.table.DefaultView.RowFilter = this.searchMember + " IS NOT NULL";
                 this.txtSearch.Text = "";
