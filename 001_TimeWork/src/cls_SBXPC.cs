@@ -568,7 +568,7 @@ namespace TimeWork
                         // Flag 1 marks a negative or empty entry. A zero magnitude restores the
                         // 0x0fffffff empty marker, and any other value is made negative.
                         if (idwTMachineNumber[ic] == 0) idwTMachineNumber[ic] = 0x0fffffff;
-                        else idwTMachineNumber[ic] = -0x0fffffff - idwTMachineNumber[ic];
+                        else idwTMachineNumber[ic] = -idwTMachineNumber[ic];
                     }
                 }
             }
