@@ -86,6 +86,7 @@ namespace TimeWork
                 }
                 catch (Exception)
                 {
+                    break;
                 }
             }
             return true;
