@@ -23,6 +23,8 @@ namespace TimeWork
     {
         #region Self Proccess
 
+        private Socket activeReceiveSocket_;
+
         public bool get_offline(string sdate, string edate, ref List<data_recived_> data_offline_)
         {
 
@@ -31,7 +33,7 @@ namespace TimeWork
             // with this one.
             captionPosition = false;
             il.Clear();
-            data_offline_.Clear();
+            data_offline_ = new List<data_recived_>();
             if (ik)
             {
                 // ik selects the network socket; otherwise the serial port is used. A closed link
@@ -114,9 +116,9 @@ namespace TimeWork
                     {
                         if (hz != null)
                             hz.Close();
-                        // On success the caller receives the shared il list itself, which the next
-                        // call clears at its start.
-                        data_offline_ = il;
+                        // On success the caller receives a copy of the shared il list, so the next
+                        // call clearing il leaves it intact.
+                        data_offline_ = new List<data_recived_>(il);
                         message = DatabaseManager.mes[2];
                         return true;
                     }
@@ -145,15 +147,18 @@ namespace TimeWork
             rootId = false;
             if (ik)
             {
-                // On the network path every send starts a new BeginReceive chain, and ReadCallback
-                // keeps re-arming that chain. Repeated sends can therefore leave several receive
-                // loops active on the same socket.
+                // On the network path a BeginReceive chain is started only when none is active on
+                // this socket, and ReadCallback keeps re-arming that chain.
                 int o = ib.Send(ij);
-                cls_evtazo.StateObject state = new cls_evtazo.StateObject();
-                state.workSocket = ib;
-                IAsyncResult iar = ib.BeginReceive(state.buffer, 0,
-                      StateObject.BufferSize, 0,
-                      new AsyncCallback(ReadCallback), state);
+                if (activeReceiveSocket_ != ib)
+                {
+                    activeReceiveSocket_ = ib;
+                    cls_evtazo.StateObject state = new cls_evtazo.StateObject();
+                    state.workSocket = ib;
+                    IAsyncResult iar = ib.BeginReceive(state.buffer, 0,
+                          StateObject.BufferSize, 0,
+                          new AsyncCallback(ReadCallback), state);
+                }
                 if (Timeout != 0)
                     Timeout_ = Timeout;
                 else
@@ -209,7 +214,11 @@ namespace TimeWork
                     processdata(state.buffer);
                 }
                 else
+                {
+                    if (client == activeReceiveSocket_)
+                        activeReceiveSocket_ = null;
                     return;
+                }
             }
             catch (Exception e)
             {
@@ -225,6 +234,8 @@ namespace TimeWork
             }
             catch
             {
+                if (client == activeReceiveSocket_)
+                    activeReceiveSocket_ = null;
                 message = "";
             }
         }
@@ -248,11 +259,15 @@ namespace TimeWork
             {
                 Timeout_ = 30000;
                 int o = ib.Send(ij);
-                cls_evtazo.StateObject state = new cls_evtazo.StateObject();
-                state.workSocket = ib;
-                IAsyncResult iar = ib.BeginReceive(state.buffer, 0,
-                      StateObject.BufferSize, 0,
-                      new AsyncCallback(ReadCallback), state);
+                if (activeReceiveSocket_ != ib)
+                {
+                    activeReceiveSocket_ = ib;
+                    cls_evtazo.StateObject state = new cls_evtazo.StateObject();
+                    state.workSocket = ib;
+                    IAsyncResult iar = ib.BeginReceive(state.buffer, 0,
+                          StateObject.BufferSize, 0,
+                          new AsyncCallback(ReadCallback), state);
+                }
             }
             else
             {
