@@ -94,6 +94,7 @@ namespace TimeWork
             {
                 byte[] array = new byte[num];
                 int num1 = serialPort.Read(array, WindowDictionary.EditTemplate(73148), num);
+                while (num1 < num) num1 += serialPort.Read(array, num1, num - num1);
                 process_data(array);
             }
         }
@@ -428,11 +429,12 @@ namespace TimeWork
                 message = SelectionInvoker.EditTemplate(944391);
                 if ((wait_for_reply(WindowDictionary.EditTemplate(73724)) ? 1 : 0) == WindowDictionary.EditTemplate(73728)) return WindowDictionary.EditTemplate(73732) != 0; else
                 {
-                    // The file is split into chunks. read is the number of whole chunks and rest
-                    // is the remainder. For example, with a divisor of 100, a 250-byte file gives
-                    // read 2 and rest 50.
+                    // The file is split into chunks. read is the number of whole chunks plus one
+                    // for any remainder, and rest is the remainder. For example, with a divisor of
+                    // 100, a 250-byte file gives read 3 and rest 50.
                     read = buffer.Length / WindowDictionary.EditTemplate(73736);
                     rest = buffer.Length % WindowDictionary.EditTemplate(73740);
+                    if (rest != 0) read++;
                     packetIndex = WindowDictionary.EditTemplate(73744);
                     for (int i = WindowDictionary.EditTemplate(73748); i < read; i += WindowDictionary.EditTemplate(73816))
                     {
@@ -441,9 +443,9 @@ namespace TimeWork
                         // upload runs. The chunk number is counted from i by adding an offset.
                         message = number.ToString() + SelectionInvoker.EditTemplate(3195) + read.ToString();
                         packetIndex = WindowDictionary.EditTemplate(73756);
-                        // Only the last pass of the loop uses rest as its payload size. Every
-                        // earlier pass uses the fixed chunk size.
-                        if (i == read - WindowDictionary.EditTemplate(73760)) packetIndex = rest;
+                        // When rest is not zero, only the last pass of the loop uses rest as its
+                        // payload size. Every other pass uses the fixed chunk size.
+                        if (i == read - WindowDictionary.EditTemplate(73760) && rest != 0) packetIndex = rest;
                         packet = new byte[packetIndex + WindowDictionary.EditTemplate(73764)];
                         packet[WindowDictionary.EditTemplate(73768)] = (byte)WindowDictionary.EditTemplate(73772);
                         packet[WindowDictionary.EditTemplate(73776)] = (byte)(packetIndex + WindowDictionary.EditTemplate(73780));
