@@ -46,7 +46,7 @@ namespace TimeWork
                 i_5 = -1;
                 i_6 = -1;
 
-                current_row = dgv.SelectedCells[i].Value.ToString();
+                current_row = Convert.ToString(dgv.SelectedCells[i].Value);
 
                 if ((current_row != CString.str_000079) && (current_row != ""))
                 {
@@ -150,6 +150,8 @@ namespace TimeWork
 
                                 doWork_UpdateQuery(ds_1, status_dataset, acc, code_, type_);
                             }
+
+                            acc.Disconnect();
                         }
                         else
                         {
