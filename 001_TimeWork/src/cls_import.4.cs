@@ -156,8 +156,8 @@ namespace TimeWork
                         continue;
                     }
                     string str_value_vamande = dgv.Rows[i].Cells[clm_excel_def.col_vamande_value].Value.ToString();
-                    string str_value_tmp_kh = dgv.Rows[i].Cells[clm_excel_def.col_vamande_value_tmp_kh].Value.ToString();
-                    string str_value_tmp_t = dgv.Rows[i].Cells[clm_excel_def.col_vamande_value_inventory].Value.ToString();
+                    string str_value_tmp_kh = dgv.Rows[i].Cells[clm_excel_def.col_vamande_value_tmp_kh].Value?.ToString() ?? "0";
+                    string str_value_tmp_t = dgv.Rows[i].Cells[clm_excel_def.col_vamande_value_inventory].Value?.ToString() ?? "0";
                     int value_vamande, value_tmp_kh, value_tmp_t;
                     if (int_mgr.is_numeric(str_value_vamande) == true)
                     {
@@ -194,9 +194,8 @@ namespace TimeWork
                     last_sanad_check.update_doc(doc_acc);
                     last_sanad_check.update_type();
                     cmnd.connect_db_factor.up_vamande_by_index(period, 5, int_mgr.date_juliyan_int(date_str), type_, value_kh);
-                    // doc_ok keeps the highest doc_number+1 seen so far. Line 190 then overwrites
-                    // it with this row's doc_number+1, so the value saved as last_doc_steel is the
-                    // one from the last processed row.
+                    // doc_ok keeps the highest doc_number+1 seen so far, so the value saved as
+                    // last_doc_steel is the highest one over all processed rows.
                     if (doc_number + 1 > doc_ok)
                     {
                         doc_ok = doc_number + 1;
@@ -228,7 +227,7 @@ namespace TimeWork
                     // check. Rows that share doc_wh and period may therefore add it more than
                     // once.
                     active_operation.add_tmp_doc_z_steel(int_mgr.date_juliyan_int(date_str), doc_wh, period, type_, false);
-                    doc_ok = doc_number + 1;
+                    doc_ok = Math.Max(doc_ok, doc_number + 1);
                 }
 
             }
@@ -269,9 +268,15 @@ namespace TimeWork
                 // This is set to "1" on every row, before any of the row's checks.
                 global_var.set_value("last_doc_mande_rep", "1");
                 // The command date is set from the row's date before the vn check. A null or
-                // unparseable date cell here throws out of the whole method rather than skipping
-                // the row.
-                tb_prsnl_info.date_set_cmnd(int_mgr.date_juliyan_int(dgv.Rows[i].Cells[clm_excel_def.col_vamande_date].Value.ToString()));
+                // unparseable date cell here skips the row.
+                try
+                {
+                    tb_prsnl_info.date_set_cmnd(int_mgr.date_juliyan_int(dgv.Rows[i].Cells[clm_excel_def.col_vamande_date].Value.ToString()));
+                }
+                catch
+                {
+                    continue;
+                }
                 string vn_ = dgv.Rows[i].Cells[clm_excel_def.col_vamande_no_number].Value.ToString();
                 if (int_mgr.is_numeric(vn_) == false)
                 {
@@ -320,7 +325,7 @@ namespace TimeWork
                                 DataTable tbl_h = sq.Select("select max(doc_no) as doc_no from tmpdoc");
                                 if (tbl_h.Rows.Count > 0)
                                 {
-                                    if (Convert.ToInt32(tbl_h.Rows[0]["doc_no"].ToString()) >= doc_no)
+                                    if (tbl_h.Rows[0]["doc_no"] != DBNull.Value && Convert.ToInt32(tbl_h.Rows[0]["doc_no"].ToString()) >= doc_no)
                                     {
                                         // In every branch doc_number grows by the same percent
                                         // setting for each imported row. For example, percent 2
