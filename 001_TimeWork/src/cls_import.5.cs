@@ -81,9 +81,9 @@ namespace TimeWork {
           {
             if (Convert.ToString(dgv[col, i].Value) != "")
             {
-              // Padding to five first means "9:5" becomes "009:5" and then "09:05"; a value with
+              // Each part is padded to two digits, so "9:5" becomes "09:05"; a value with
               // no colon throws on Split(':')[1].
-              string time = Convert.ToString(dgv[col, i].Value).PadLeft(5, '0');
+              string time = Convert.ToString(dgv[col, i].Value);
               time = time.Split(':')[0].PadLeft(2, '0') + ":" + time.Split(':')[1].PadLeft(2, '0');
               if (cls_date.is_time(time))
               {
