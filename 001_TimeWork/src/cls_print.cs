@@ -1000,7 +1000,7 @@ namespace TimeWork
                     if (group_by_name != "")
                     {
                         string group_name = dt_data.Rows[row][group_by_name].ToString();
-                        DataRow[] found = dt_group_names.Select(ContextSerializer.FreeOptions(1103490) + group_name + "'");
+                        DataRow[] found = dt_group_names.Select(ContextSerializer.FreeOptions(1103490) + group_name.Replace("'", "''") + "'");
                         if (found.Length == 0)
                         {
                             group_id = dt_group_names.Rows.Count;
