@@ -269,7 +269,7 @@ namespace TimeWork
                                     {
                                         for (int k = 0; k < dr_other.Length; k++)
                                         {
-                                            if (Convert.ToString(dr_day[k][cls_strings.get(8778)]) == cls_strings.get(1237))
+                                            if (Convert.ToString(dr_other[k][cls_strings.get(8778)]) == cls_strings.get(1237))
                                             {
                                                 skip = true;
                                             }
