@@ -167,14 +167,13 @@ namespace TimeWork
         }
 
         /// <summary>
-        /// Passes false so the device address is not reloaded; the link uses whatever sysNo and
-        /// pwIP are already in link_params.
+        /// Passes true so the device address is loaded unless device_ready is already set.
         /// </summary>
         public bool set_time()
         {
             short result = 0;
 
-            if (set_link_params(false) == false)
+            if (set_link_params(true) == false)
             {
                 return false;
             }
