@@ -189,9 +189,8 @@ namespace TimeWork
                     {
                         int position = field.IndexOf("KEY_SEPARATOR");
                         string name = field.Substring(0, position).Replace("NAME_QUOTE", "").Replace("QUOTE", "");
-                        // position + 1 skips only one character past the separator's index, so any
-                        // remaining separator text stays in the value.
-                        string value = field.Substring(position + 1).Replace("NAME_QUOTE", "");
+                        // The value starts just after the whole separator text.
+                        string value = field.Substring(position + "KEY_SEPARATOR".Length).Replace("NAME_QUOTE", "");
                         row[name] = value;
                     }
                     catch
