@@ -32,7 +32,7 @@ namespace TimeWork
                     wfnc.array_struct[] ps = wfunctions.Explode(filter);
                     for(int i = 0, count_i = ps.Length;i < count_i;i += (1))
                     {
-                        query = wfunctions.Replace_all(query, "#" + ps[i].str1 + "#", ps[i].str2);
+                        query = wfunctions.Replace_all(query, "#" + ps[i].str1 + "#", (ps[i].str2 ?? "").Replace("'", "''"));
                     }
                 }
             }
@@ -57,7 +57,7 @@ namespace TimeWork
                     wfnc.array_struct[] ps = wfunctions.Explode(filter);
                     for(int i = 0, count_i = ps.Length;i < count_i;i += (1))
                     {
-                        query = wfunctions.Replace_all(query, "#" + ps[i].str1 + "#", ps[i].str2);
+                        query = wfunctions.Replace_all(query, "#" + ps[i].str1 + "#", (ps[i].str2 ?? "").Replace("'", "''"));
                     }
                 }
             }
@@ -71,6 +71,7 @@ namespace TimeWork
                     if(excelPath == "not_set")
                     {
                         result_send[3] = "not_set";
+                        return result_send;
                     }
                     else
                     {
