@@ -103,6 +103,7 @@ namespace TimeWork
                     identity = identity + ",[" + kind.Replace("]", "]]") + "]='" + sql_text(tmp) + "'";
                 }
             }
+            saat_kari = util_date.ETS_diff2(edate, sdate) + 1;
             MSSQL sql = new MSSQL();
             string cmd = "exec [dbo].[TS_check_request_conflict]  '" + sql_text(prow) + "'," + "'" + sql_text(edate) + "'," + "'" + sql_text(sdate) + "'," + "'" + sql_text(nobat) + "'," + row.ToString();
             DataTable chk = sql.Select(cmd);
@@ -270,7 +271,7 @@ namespace TimeWork
             if (!util_parser.check_personal(pers, "", Convert.ToString(rs.Rows[0]["Date"]), out date))
                 return date;
             sql.DoCommand("delete from [dbo].[t_lady_minus] where [arow] = '" + sql_text(row) + "'");
-            DataRow[] drs = dt_leave_incdec.Select("code=" + Convert.ToString(rs.Rows[0]["Separation_Kind"]));
+            DataRow[] drs = dt_leave_incdec.Select("Convert(code, 'System.String')='" + Convert.ToString(rs.Rows[0]["Separation_Kind"]).Replace("'", "''") + "'");
             if (drs.Length != 0)
                 log.save_sql(pers, log.log_kind.delete, Convert.ToString(rs.Rows[0]["Date"]), "حذف دست خور : " +
                     Convert.ToString(drs[0]["name"]) + " مقدار : " + Convert.ToString(rs.Rows[0]["lenght"])); 
@@ -297,7 +298,7 @@ namespace TimeWork
             DataTable rs = sql.Select("select r.*, k.[name], k.[kind] from [dbo].[t_lady_request] r inner join [dbo].[t_lady_request_kind] k on k.[code] = r.[id_requests]" +
             " where r.[PerCode] = '" + sql_text(prow) + "' and " +
             "r.[date] <= '" + sql_text(date) + "' and r.[edate]" + 
-            " >= '" + sql_text(date) + "' and r.[nobat] = '" + sql_text(nobat) + "'");
+            " >= '" + sql_text(date) + "' and r.[nobat] = '" + sql_text(nobat) + "' and isnull(r.[Deleted], 0) = 0");
             if (rs.Rows.Count > 0) {
                 string pers;
                 if (!util_parser.check_personal(prow, "", Convert.ToString(rs.Rows[0]["date"]), out pers))
@@ -407,7 +408,10 @@ namespace TimeWork
                 t2 = util_date.ETS_diff(date, etime);
             int saat_kari = util_date.time_to_minute(etime) - util_date.time_to_minute(stime);
             if (saat_kari < 0)
+            {
                 t2 = t2 + 1440;
+                saat_kari = saat_kari + 1440;
+            }
             MSSQL sql = new MSSQL();
             if (sql.Select("EXEC [TS_check_pishkar_conflect] '" + sql_text(prow) + "','" + t2.ToString() + "','" + t1.ToString() + "'," + row.ToString()).Rows.Count > 0)
                     return "camera_error_PermissionConflictInDayConflict";
