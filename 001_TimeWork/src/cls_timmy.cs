@@ -461,9 +461,8 @@ namespace TimeWork
 				{ tmt.nDayofWeek = 0; }
 
 				cls_dt = new DateTime(tmt.nYear, tmt.nMonth, tmt.nDay, tmt.nHour, tmt.nMinute, 0);
-				// This keeps the first 10 characters of the text formatted for the current
-				// culture.
-				date = Convert.ToString(cls_dt).Substring(0, 10);
+				// This uses the short date format of the current culture.
+				date = cls_dt.ToShortDateString();
 				// Hour 9 and minute 5 give "09:05".
 				time = tmt.nHour.ToString().PadLeft(2, '0') + ":" + tmt.nMinute.ToString().PadLeft(2, '0');
 
