@@ -327,14 +327,13 @@ namespace TimeWork
                 Tw_deffult.import_HRM_result(600811);
                 Tw_deffult.import_HRM_result2(600914);
             }
-            // The probe reads from the database named TW_DBname by its literal name, not from
-            // options. If that name cannot be resolved, the query fails and both holiday imports
-            // run.
+            // The probe reads from the database named from options. If that name cannot be
+            // resolved, the query fails and both holiday imports run.
             try
             {
                 System.Data.DataTable holidayDt = db.Select(
                                @"SELECT  *
-                               FROM [TW_DBname].[dbo].[HRM_Holiday_work]");
+                               FROM [TW_" + options.folderDataBaseName + @"].[dbo].[HRM_Holiday_work]");
             }
             catch
             {
@@ -351,12 +350,12 @@ namespace TimeWork
             }          
 
             // The certificate types are seeded when the probe on hrm_CertificatesType fails. The
-            // probe uses the same literal database name as the holiday check.
+            // probe uses the same database name as the holiday check.
             try
             {
                 System.Data.DataTable holidayDt = db.Select(
                               @"SELECT  *
-                              FROM [TW_DBname].[dbo].[hrm_CertificatesType]");
+                              FROM [TW_" + options.folderDataBaseName + @"].[dbo].[hrm_CertificatesType]");
             }
             catch
             {
