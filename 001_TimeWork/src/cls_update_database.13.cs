@@ -201,6 +201,10 @@ namespace TimeWork
                 // SYS.ALL_TAB_COLUMNS is the Oracle dictionary view, and Oracle stores unquoted
                 // names in upper case, hence the upper-case table and column names.
                 dt1 = mycon1.select("SELECT column_id FROM SYS.ALL_TAB_COLUMNS where TABLE_NAME ='ALL_KARKARD_AEZAFE' and Column_Name like 'SHOMAREH_HOGHOGHI'");
+                if (dt1.Rows.Count == 0)
+                {
+                    mycon1.runFile("./db/Version1401" + (isOracle ? "Oracle" : "") + "/Patch/All_Karkard_Aezafe.txt", false, cls_connection.txtFind("[s#qh]"), "");
+                }
 
             }
             catch (Exception ex)
@@ -211,6 +215,10 @@ namespace TimeWork
             try
             {
                 dt1 = mycon1.select("SELECT column_id FROM SYS.ALL_TAB_COLUMNS where TABLE_NAME ='ALL_KARKARD_MAZRAD' and Column_Name like 'SHOMAREH_HOGHOGHI'");
+                if (dt1.Rows.Count == 0)
+                {
+                    mycon1.runFile("./db/Version1401" + (isOracle ? "Oracle" : "") + "/Patch/All_Karkard_MazrAd.txt", false, cls_connection.txtFind("[s#qh]"), "");
+                }
             }
             catch (Exception ex)
             {
@@ -220,9 +228,12 @@ namespace TimeWork
             try
             {
                 dt1 = new DataTable();
-                // Same probe pattern: DefaultLevel.txt runs only if this select throws, not when
-                // it finds no row.
+                // DefaultLevel.txt runs if this select throws or when it finds no row.
                 dt1 = mycon1.select("SELECT [col4] FROM [all_personel] WHERE all_personel.col3='"+cls_connection.txtFind("[s#qh]کارفرما")+"' ");
+                if (dt1.Rows.Count == 0)
+                {
+                    mycon1.runFile("./db/Version1401" + (isOracle ? "Oracle" : "") + "/DefaultLevel.txt", false, cls_connection.txtFind("[s#qh]"), "");
+                }
             }
             catch (Exception ex)
             {
