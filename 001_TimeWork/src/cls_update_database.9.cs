@@ -111,18 +111,18 @@ namespace TimeWork
                             // type 2.
                             if (dbTable.Rows[r][7].ToString() == "A166")
                             {
-                                int re = dbsql.Tbl_Update_Set(" agententrance ", " settings = '{'id':'1','keepopen':'0','default':'0','type':'1'}' ", " AgentCode ='" + dbTable.Rows[r][1].ToString().Replace("'", "''") + "' And AgentDescription ='" + dbTable.Rows[r][2].ToString().Replace("'", "''") + "'", false);
+                                int re = dbsql.Tbl_Update_Set(" agententrance ", " settings = '{''id'':''1'',''keepopen'':''0'',''default'':''0'',''type'':''1''}' ", " AgentCode ='" + dbTable.Rows[r][1].ToString().Replace("'", "''") + "' And AgentDescription ='" + dbTable.Rows[r][2].ToString().Replace("'", "''") + "'", false);
                                 int rer = dbsql.Tbl_Insert_Into(" agententrance(AgentCode,AgentDescription,state,owner,ownergroup,access,publickey,privatekey) ", "'A177','" + dbTable.Rows[r][2].ToString().Replace("'", "''") + " خروج','1',owner,ownergroup,access,publickey,privatekey "
                                     , " agententrance ", " AgentCode ='" + dbTable.Rows[r][1].ToString().Replace("'", "''") + "' And AgentDescription ='" + dbTable.Rows[r][2].ToString().Replace("'", "''") + "'");
                                 // This update has no description filter, so every A177 row gets
                                 // type 2, including ones created on earlier passes of the loop.
-                                int rt = dbsql.Tbl_Update_Set(" agententrance ", " settings = '{'id':'1','keepopen':'0','default':'0','type':'2'}' ", " AgentCode ='A177'", false);
+                                int rt = dbsql.Tbl_Update_Set(" agententrance ", " settings = '{''id'':''1'',''keepopen'':''0'',''default'':''0'',''type'':''2''}' ", " AgentCode ='A177'", false);
                             }
                             else
                             {
                                 // Any other agent with an empty column 8 gets the same settings,
                                 // but with type 0.
-                                int re = dbsql.Tbl_Update_Set(" agententrance ", " settings = '{'id':'1','keepopen':'0','default':'0','type':'0'}' ", " AgentCode ='" + dbTable.Rows[r][1].ToString().Replace("'", "''") + "' And AgentDescription ='" + dbTable.Rows[r][2].ToString().Replace("'", "''") + "'", false);
+                                int re = dbsql.Tbl_Update_Set(" agententrance ", " settings = '{''id'':''1'',''keepopen'':''0'',''default'':''0'',''type'':''0''}' ", " AgentCode ='" + dbTable.Rows[r][1].ToString().Replace("'", "''") + "' And AgentDescription ='" + dbTable.Rows[r][2].ToString().Replace("'", "''") + "'", false);
                             }
                         }
                     }
@@ -254,7 +254,7 @@ namespace TimeWork
             // given sync parameters.
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 141)
             {
-                int rer = dbsql.Tbl_Update_Set(" settings ", String.Format(" 'value' = '{0}' ", cls_update_Config_file.Link_application("sync_change_assignment_transaction=1,sync_copy_or_move=")), " 'publickey' = 'settings_application_link' ", false);
+                int rer = dbsql.Tbl_Update_Set(" settings ", String.Format(" value = '{0}' ", cls_update_Config_file.Link_application("sync_change_assignment_transaction=1,sync_copy_or_move=")), " publickey = 'settings_application_link' ", false);
 
             }
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 144)
@@ -303,8 +303,8 @@ namespace TimeWork
 
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 160)
             {
-                // Before version 160, the CASE expression sets created to the current date.
-                int rer1 = dbsql.Tbl_Update_Set(" tbl_salary_forms ", " created = case created when created is null then GETDATE() END", "");
+                // Before version 160, the CASE expression sets created to the current date where it is null.
+                int rer1 = dbsql.Tbl_Update_Set(" tbl_salary_forms ", " created = case when created is null then GETDATE() else created END", "");
 
             }
             if ((Convert.ToInt32(dbsql.tbl_table_dbversion("1"))) < 165)
