@@ -17,7 +17,7 @@ namespace TimeWork
         public string load_exp_condition(string prow)
         {
             string exp_ = "";
-            DataTable dt = sql.Select("select sdate,edate,kind,expression,value,value2,position,value_chb,value_chb2,value_chb3,value_chb4,value_chb5,fvalue,myear,mmonth from Tblreportsetting2 where id_row="+prow+" and ((sdate<="+date_end+" and edate>="+date_start+") or sdate=' ' or sdate=null or edate=' ' or edate= null) order by position");
+            DataTable dt = sql.Select("select sdate,edate,kind,expression,value,value2,position,value_chb,value_chb2,value_chb3,value_chb4,value_chb5,fvalue,myear,mmonth from Tblreportsetting2 where id_row="+prow+" and ((sdate<="+date_end+" and edate>="+date_start+") or sdate=' ' or sdate is null or edate=' ' or edate is null) order by position");
 
             dt = new Class1().clear_empty_row(dt);
              exp_delay_arrival = new List<parameters_exp_condition>();
