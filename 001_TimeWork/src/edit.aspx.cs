@@ -23,7 +23,7 @@ namespace TimeWork
             string programming_id = fk_code;
             char[] spliter = { '@' };
             string[] programming = Functions.Get_MyPrograming(programming_id, spliter);
-            string[] resault = new string[2];
+            string[] resault = new string[3];
             MSSQL msSQL = new MSSQL();
             DataTable dt = msSQL.Select("SELECT name FROM person WHERE code='" + Sql_Text(programming[0]) + "'");
             resault[0] = fnc.cstr(dt.Rows[0]["name"]);
@@ -103,7 +103,7 @@ namespace TimeWork
                     }
                 }
             }
-            resault[1] = Functions.String_Array_To_Text_List(dt, @":;");
+            resault[2] = Functions.String_Array_To_Text_List(dt, @":;");
             return resault;
         }
 
