@@ -57,6 +57,7 @@ namespace TimeWork
 
             MSSQL msSqlObj = new MSSQL();
             DataTable dt = new DataTable();
+            dt.Columns.AddRange(new DataColumn[] { new DataColumn("field"), new DataColumn("title"), new DataColumn("width"), new DataColumn("align") });
             DataRowCollection dc = dt.Rows;
             DataRow dr_replace_name_food_location = dc.Add(new object[] { "name_food_location", "reservation_location", "100", "center" });
             DataRow dr_replace_reserve_date = dc.Add(new object[] { "reserve_date", "date", "80", "center" });
