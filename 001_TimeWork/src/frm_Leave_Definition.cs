@@ -126,6 +126,8 @@ namespace TimeWork
             ti_time.ResetText();
             cb_type.ResetText();
             cb_emp_code.SelectedValue = 0;
+            cb_type_record.ResetText();
+            chk_option1.Checked = false;
             chk_option4.Checked = false;
             chk_option5.Checked = false;
             chk_option3.Checked = false;
