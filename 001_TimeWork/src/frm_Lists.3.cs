@@ -189,26 +189,26 @@ namespace TimeWork {
                                 filter = "";
                                 break;
                             case 1: //فیلتر = 
-                                filter = fltr + " = '" + cnl.Text + "'";
+                                filter = fltr + " = '" + cnl.Text.Replace("'", "''") + "'";
                                 break;
                             case 2: //فیلتر <>
-                                filter = fltr + " <> '" + cnl.Text + "'";
+                                filter = fltr + " <> '" + cnl.Text.Replace("'", "''") + "'";
                                 break;
                             case 3:
-                                filter = fltr + " >= '" + cnl.Text + "'";
+                                filter = fltr + " >= '" + cnl.Text.Replace("'", "''") + "'";
                                 break;
                             case 4:
-                                filter = fltr + " <= '" + cnl.Text + "'";
+                                filter = fltr + " <= '" + cnl.Text.Replace("'", "''") + "'";
                                 break;
                             case 5:
                                 // Between: the first box is the lower bound and the second the
                                 // upper. From 10 and 20 this gives ">= '10' AND <= '20'".
-                                filter = fltr + " >= '" + cnl.Text + "' AND " + fltr + " <= '" + cnj.Text + "'";
+                                filter = fltr + " >= '" + cnl.Text.Replace("'", "''") + "' AND " + fltr + " <= '" + cnj.Text.Replace("'", "''") + "'";
                                 break;
                             case 6:
                                 // Here the bounds are reversed. The first box is the upper bound
                                 // and the second the lower.
-                                filter = fltr + " <= '" + cnl.Text + "' AND " + fltr + " >= '" + cnj.Text + "'";
+                                filter = fltr + " <= '" + cnl.Text.Replace("'", "''") + "' AND " + fltr + " >= '" + cnj.Text.Replace("'", "''") + "'";
                                 break;
                         }
 
