@@ -54,7 +54,7 @@ namespace TimeWork
                 clsTranslate.ShamsiUntilEndMounth_Current(str, out text1, out startDate, out num);
                 main.select_year = Convert.ToInt32(startDate.Substring(0, 4));
                 main.select_month = Convert.ToInt32(startDate.Substring(4, 2));
-                base.WindowState = FormWindowState.Maximized;
+                base.WindowState = FormWindowState.Minimized;
             }
         }
 
