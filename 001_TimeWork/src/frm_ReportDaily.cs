@@ -590,6 +590,8 @@ namespace TimeWork
 		/// </summary>
 		private void btn_apply_filter_Click(object sender, EventArgs e)
 		{
+			if ((DataTable)Node.EditTemplate(dgv_report) == null)
+				return;
 			if (DeploymentResolver.EditTemplate(filter_field, ""))
 				NetworkCollection.EditTemplate(BuilderTable.EditTemplate((DataTable)Node.EditTemplate(dgv_report)), "");
 			else
