@@ -113,10 +113,11 @@ namespace TimeWork
                 string item = DGV.Rows[rowid].Cells[colid].Value.ToString();
                 if ((item ?? "") != (""))
                 {
-                    // Any colon is removed first. A value shorter than 4 characters is replaced by
-                    // the value the cell had before editing began.
-                    DGV.Rows[rowid].Cells[colid].Value = item.Replace(":", "");
-                    if ((item.Length < 4))
+                    // Any colon is removed first. A value that is not exactly 4 characters is
+                    // replaced by the value the cell had before editing began.
+                    item = item.Replace(":", "");
+                    DGV.Rows[rowid].Cells[colid].Value = item;
+                    if ((item.Length != 4))
                     {
                         DGV.Rows[rowid].Cells[colid].Value = Session_Collection;
                     }
