@@ -256,10 +256,10 @@ namespace TimeWork
 			QueueAttribute db = new QueueAttribute();
 			ramezanStart = reader.ReadLine();
 			ramezanEnd = reader.ReadLine();
-			db.EditTemplate("UPDATE `TM` SET StartDate = '" + ramezanStart.Split(':')[0].Replace("'", "''") + "', EndDate = '" + ramezanEnd.Split(':')[0].Replace("'", "''") + "'", false);
+			db.EditTemplate("UPDATE `TM` SET StartDate = '" + ramezanStart.Split(':')[0].Replace("'", "''") + "', EndDate = '" + ramezanEnd.Split(':')[0].Replace("'", "''") + "' WHERE `Year` = " + year.ToString(), false);
 			if (ramezanStart.Split(':').Length == 2)
 			{
-				db.EditTemplate("UPDATE `TM` SET StartDate = '" + ramezanStart.Split(':')[1].Replace("'", "''") + "', EndDate = '" + ramezanEnd.Split(':')[1].Replace("'", "''") + "'", false);
+				db.EditTemplate("UPDATE `TM` SET StartDate = '" + ramezanStart.Split(':')[1].Replace("'", "''") + "', EndDate = '" + ramezanEnd.Split(':')[1].Replace("'", "''") + "' WHERE `Year` = " + year.ToString(), false);
 			}
 			db.EditTemplate("DELETE FROM `Months` WHERE `Year` = " + year.ToString(), false);
 			line = reader.ReadLine();
