@@ -112,7 +112,7 @@ namespace TimeWork
             this.ch_box.Name = "ch_box";
             this.ch_box.ReadOnly = true;
             this.ch_box.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ch_box.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.ch_box.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.ch_box.TrueValue = "true";
             // 
             // pnl_tool
@@ -261,7 +261,7 @@ namespace TimeWork
             this.ch_box_update.HeaderText = "بروزرسانی";
             this.ch_box_update.Name = "ch_box_update";
             this.ch_box_update.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ch_box_update.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.ch_box_update.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.ch_box_update.TrueValue = "true";
             // 
             // frm_change_employment_delete
