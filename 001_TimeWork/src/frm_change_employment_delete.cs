@@ -65,7 +65,7 @@ namespace TimeWork
 
         private void btn_clear_Click(object sender, EventArgs e)
         {
-            for (int i = 0; i < this.dgv.Rows.Count; ++i) this.dgv.Rows[i].Cells["ch_box"].Value = "true";
+            for (int i = 0; i < this.dgv.Rows.Count; ++i) this.dgv.Rows[i].Cells["ch_box"].Value = "false";
         }
     }
 }
