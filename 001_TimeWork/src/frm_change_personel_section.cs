@@ -106,7 +106,7 @@ namespace TimeWork
                         _status = "1";
                 }
 
-                if ((chb_lite_mode.Checked == false) ? true : last_dt.Rows.Count == 0)
+                if ((chb_lite_mode.Checked == true) ? true : last_dt.Rows.Count == 0)
                 {
                     int status3 = bag_helper.execute("insert into personel_section(personel_id, fdate, section_id, over_work, status) values('" + _person_id + "','" + _fdate2 + "','" + _org + "','" + _over_work + "','" + _status + "')", false);
 
