@@ -276,7 +276,7 @@ namespace TimeWork
             this.colPid.HeaderText = SelectionInvoker.EditTemplate(609483);
             this.colPid.MaxInputLength = 10;
             this.colPid.Name = SelectionInvoker.EditTemplate(3420);
-            this.colPid.ReadOnly = false;
+            this.colPid.ReadOnly = true;
             this.colPid.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             // 
             // colName
