@@ -79,9 +79,11 @@ namespace TimeWork
                     }
                 }
                 // Disabling this button also blocks closing the form until the loop ends, because
-                // FormClosing cancels while it is disabled; an exception before it is re-enabled
-                // leaves the form unclosable.
+                // FormClosing cancels while it is disabled; it is re-enabled even when the loop
+                // throws.
                 toolStripButton2.Enabled = false;
+                try
+                {
                 db = new QueueAttribute();
                 db.FormatStore();
                 // Single quotes are doubled because the dates are joined straight into statement
@@ -89,8 +91,8 @@ namespace TimeWork
                 string fromDate = calFrom.Text.Replace("'", "''");
                 string toDate = calTo.Text.Replace("'", "''");
                 // Both rows of the second pass are read again here, not taken from the first pass,
-                // so any cell edited during DoEvents between the passes is used unchecked; the
-                // first pass only proves the values that were there when it ran.
+                // so any cell edited during DoEvents between the passes is parsed again; a row that
+                // no longer holds numeric codes is coloured and skipped.
                 for (int row = 0; row < dgv1.Rows.Count; row++)
                 {
                     // The cast cannot fail on null here because the first pass set every null
@@ -106,6 +108,11 @@ namespace TimeWork
                     // advanced for that row.
                     if (currentPid == targetPid)
                         continue;
+                    if (!long.TryParse(currentPid, out oldPid) || !long.TryParse(targetPid, out newPid))
+                    {
+                        dgv1.Rows[row].DefaultCellStyle.BackColor = Color.LightPink;
+                        continue;
+                    }
                     DataTable records, dt;
                     if (chkFull.Checked)
                     {
@@ -173,7 +180,11 @@ namespace TimeWork
                 if (chkFull.Checked)
                     ok = true;
                 progressBarX1.Value = 0;
-                toolStripButton2.Enabled = true;
+                }
+                finally
+                {
+                    toolStripButton2.Enabled = true;
+                }
                 AspectLayout.EditTemplate(SelectionInvoker.EditTemplate(1325910));
             }
         }
