@@ -122,7 +122,7 @@ namespace TimeWork
 					// Entry and exit rows are paired on request date and person, so a person with
 					// several entries that day yields one row per entry and exit pair before
 					// DISTINCT trims exact repeats.
-					array[1] = "rl.requestdate = i.requestdate AND rl.personid = i.peronid";
+					array[1] = "AND rl.requestdate = i.requestdate AND rl.personid = i.peronid ";
 					array[2] = "AND i.logdate = '";
 					// The date text is spliced straight into the SQL, so its format must match how
 					// requestdate and logdate are stored as text.
@@ -268,17 +268,17 @@ namespace TimeWork
 			string text = "";
 			if (ActivityDesigner.EditTemplate(BitmapSerializer.EditTemplate(cbName), "همه"))
 			{
-				text = QueueInfo.EditTemplate("id != '", BitmapSerializer.EditTemplate(cbName), "'");
+				text = QueueInfo.EditTemplate(" AND personelname = '", BitmapSerializer.EditTemplate(cbName), "'");
 			}
 			if (ActivityDesigner.EditTemplate(BitmapSerializer.EditTemplate(cbPersonnelNo), "همه"))
 			{
 				text = ViewFactory.EditTemplate(text, " AND personelid!='", BitmapSerializer.EditTemplate(cbPersonnelNo), "'");
 			}
-			// A non-empty filter has its first 6 characters removed, so the text always begins
-			// with a 6-character prefix before this point.
+			// A non-empty filter has its first 5 characters removed, so the text always begins
+			// with a 5-character prefix before this point.
 			if (ActivityDesigner.EditTemplate(text, ""))
 			{
-				text = IconAttribute.EditTemplate(text, 0, 6);
+				text = IconAttribute.EditTemplate(text, 0, 5);
 			}
 			// The filter applies to the default view of recordsTable, so it is replaced by each
 			// new load on Show.
