@@ -384,7 +384,7 @@ namespace TimeWork
                             }
                             if (divisor > WindowDictionary.EditTemplate(296180))
                             {
-                                double result = DiskService.EditTemplate((float)(CommandService.EditTemplate(Package.EditTemplate(value)) / divisor));
+                                double result = DiskService.EditTemplate((float)CommandService.EditTemplate(Package.EditTemplate(value)) / divisor);
                                 value = MenuTree.EditTemplate(ref result);
                             }
                             else value = WindowDictionary.EditTemplate(296184);
@@ -398,7 +398,7 @@ namespace TimeWork
                                 int number = DirectoryToken.EditTemplate((string)value);
                                 value = DomainTree.EditTemplate(ref number);
                             }
-                            if (divisor > WindowDictionary.EditTemplate(296188)) value = (float)(CommandService.EditTemplate(Package.EditTemplate(value)) / divisor);
+                            if (divisor > WindowDictionary.EditTemplate(296188)) value = (float)CommandService.EditTemplate(Package.EditTemplate(value)) / divisor;
                             else value = WindowDictionary.EditTemplate(296192);
                             format = SelectionInvoker.EditTemplate(312);
                         }
@@ -630,7 +630,7 @@ namespace TimeWork
 
                     if (DeploymentResolver.EditTemplate(type, SelectionInvoker.EditTemplate(1086906)))
                     {
-                        value = QueueInfo.EditTemplate(SelectionInvoker.EditTemplate(4097), Package.EditTemplate(value), SelectionInvoker.EditTemplate(4097));
+                        value = QueueInfo.EditTemplate(SelectionInvoker.EditTemplate(4097), Package.EditTemplate(value).Replace(SelectionInvoker.EditTemplate(4097), SelectionInvoker.EditTemplate(4097) + SelectionInvoker.EditTemplate(4097)), SelectionInvoker.EditTemplate(4097));
                     }
                     else if (DeploymentResolver.EditTemplate(type, SelectionInvoker.EditTemplate(3463)))
                     {
@@ -846,7 +846,7 @@ namespace TimeWork
 
                     if (DeploymentResolver.EditTemplate(type, SelectionInvoker.EditTemplate(1086906)))
                     {
-                        value = QueueInfo.EditTemplate(SelectionInvoker.EditTemplate(1085690), Package.EditTemplate(value), SelectionInvoker.EditTemplate(4097));
+                        value = QueueInfo.EditTemplate(SelectionInvoker.EditTemplate(1085690), Package.EditTemplate(value).Replace(SelectionInvoker.EditTemplate(4097), SelectionInvoker.EditTemplate(4097) + SelectionInvoker.EditTemplate(4097)), SelectionInvoker.EditTemplate(4097));
                     }
                     else if (DeploymentResolver.EditTemplate(type, SelectionInvoker.EditTemplate(3463)))
                     {
