@@ -168,9 +168,10 @@ namespace TimeWork
                 {
                     this.dataGridView1[startcell + 3, a + i].Value = Convert.ToString(dr[i]["principals"]);
                 }
-                // Price goes through a string before it becomes an integer. A fractional or empty
-                // value makes the conversion throw, so the whole refresh fails.
-                long price = Convert.ToInt64(Convert.ToString(dr[i]["price"]));
+                // Price goes through a string before it becomes a number. An empty or unreadable
+                // value is shown as 0.
+                decimal price;
+                decimal.TryParse(Convert.ToString(dr[i]["price"]), out price);
                 this.dataGridView1[startcell + 4, a + i].Value = price.ToString("0");
                 // The menu row id is stored on the dish, description and price cells. Edit and
                 // delete read the current cell's Tag as that id, and an untagged cell makes a
