@@ -83,6 +83,12 @@ namespace TimeWork
                 return;
             // Row 0 holds head counts: the cell Value is the display text, such as "40(5)", while
             // the Tag holds the number used for maths, here 45.
+            if (sender != null && e.RowIndex == 0)
+            {
+                string shown = dataGridView1[e.ColumnIndex, 0].Value.ToString();
+                int p = shown.IndexOf('(');
+                dataGridView1[e.ColumnIndex, 0].Tag = p < 0 ? shown : (gFS.I(shown.Substring(0, p)) + gFS.I(shown.Substring(p + 1).TrimEnd(')'))).ToString();
+            }
             int vahed = gFS.I(dataGridView1[e.ColumnIndex, 0].Tag.ToString());
             float sum_count = 0;
             // Grid columns 0 to 8 are the fixed designer columns (id through description); meal
