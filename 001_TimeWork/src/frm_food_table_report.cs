@@ -44,6 +44,7 @@ namespace TimeWork
         private ToolStripButton btn_refresh;
         string sessionCollection = "";
         string rootId = "";
+        private bool cellUpdateInProgress = false;
         private System.ComponentModel.IContainer components = null;
 
         public frm_food_table_report()
@@ -118,6 +119,9 @@ namespace TimeWork
         /// </summary>
         private void dgv_report_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            // Writes made below raise this event again; those nested calls are ignored.
+            if (cellUpdateInProgress)
+                return;
             string e_id_temp = Package.EditTemplate(SolutionManager.EditTemplate(SelectionConverter.EditTemplate(FileSite.EditTemplate(dgv_report), DeviceLayout.EditTemplate(e))));
             // The row key is split and one part is taken as the menu id. A key without the
             // separator yields the whole key or fails on the index, depending on which part is
@@ -132,6 +136,9 @@ namespace TimeWork
             // The parse assumes the cell holds a number. A non-numeric value will throw instead of
             // being skipped.
             int qty = CommandService.EditTemplate(Package.EditTemplate(NetworkStack.EditTemplate(EditorSerializer.EditTemplate(dgv_report, DeviceLayout.EditTemplate(e), WindowDictionary.EditTemplate(150828)))));//تعداد رکورد در فیلد مقدار
+            cellUpdateInProgress = true;
+            try
+            {
             float sum = WindowDictionary.gwl(150832);
             // This is the grand total of the quantity field over every row, written into the sum
             // row.
@@ -188,6 +195,11 @@ namespace TimeWork
                 else
                     MemoryLayout.EditTemplate(ToolboxResolver.EditTemplate(dgv_report, SelectionInvoker.EditTemplate(1156638), i), ReferenceToken.EditTemplate(ref sum, SelectionInvoker.EditTemplate(962484)));//مجموع تعداد همه ای ؤالت
 
+            }
+            }
+            finally
+            {
+                cellUpdateInProgress = false;
             }
             
         }
