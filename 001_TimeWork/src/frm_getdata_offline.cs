@@ -29,14 +29,14 @@ namespace TimeWork
         }
         private void RebuildAddin(object sender, EventArgs e)
         {
-            // The menu state is switched before the dialog opens and is restored only on the
-            // success path; cancelling returns before that restore.
+            // The menu state is switched before the dialog opens and is restored on both the
+            // cancel path and the success path.
             menu_filter(this, main.transfer_process_status());
             frm_sdate_edate frm = new frm_sdate_edate();
             frm.sdate = device._last_update;
             frm.edate = main.FDate;
             var kjk = frm.ShowDialog();
-            if (frm.ok == false) return;
+            if (frm.ok == false) { menu_filter(this, main.clr_status()); return; }
             main.start_process_status();
             // The view is refreshed only when the call reports success.
             if (nk.EditTemplate(frm.sdate, frm.edate)) 
@@ -253,7 +253,7 @@ namespace TimeWork
             frm.sdate = device._last_update;
             frm.edate = main.FDate;
             var kjk = frm.ShowDialog();
-            if (frm.ok == false) return;
+            if (frm.ok == false) { menu_filter(this, main.clr_status()); return; }
             // Here the menu state is restored before the work starts, unlike the rebuild handler,
             // which restores it after.
             menu_filter(this, main.clr_status());
