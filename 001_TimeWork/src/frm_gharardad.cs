@@ -230,8 +230,10 @@ namespace TimeWork
             if (txt_rate.CheckEmpty(false)) txt_rate.Value = DefaultValue;
             else
             {
-                if (Convert.ToDouble(txt_rate.Value) > 100) txt_rate.Value = MaxRateText;
-                if (Convert.ToDouble(txt_rate.Value) < 0) txt_rate.Value = DefaultValue;
+                double rate;
+                if (!double.TryParse(txt_rate.Value, out rate)) txt_rate.Value = DefaultValue;
+                else if (rate > 100) txt_rate.Value = MaxRateText;
+                else if (rate < 0) txt_rate.Value = DefaultValue;
             }
             if (string.Compare(cal_from.Value, cal_to.Value) > 0)
             {
