@@ -129,7 +129,7 @@ namespace TimeWork
                         object selectedGroup = ToolbarList.EditTemplate(this.CbGroup);
                         textArray2[WindowDictionary.EditTemplate(173180)] = (selectedGroup == null) ? null : Package.EditTemplate(selectedGroup);
                         textArray2[WindowDictionary.EditTemplate(173184)] = SelectionInvoker.EditTemplate(12446);
-                        textArray2[WindowDictionary.EditTemplate(173188)] = FormType.EditTemplate(this.txt9);
+                        textArray2[WindowDictionary.EditTemplate(173188)] = (FormType.EditTemplate(this.txt9) ?? "").Replace("'", "''");
                         textArray2[WindowDictionary.EditTemplate(173192)] = SelectionInvoker.EditTemplate(14928);
                         attribute.EditTemplate(FileSettings.EditTemplate(textArray2), WindowDictionary.EditTemplate(173196) != 0);
                         string[] logText = new string[WindowDictionary.EditTemplate(173204)];
