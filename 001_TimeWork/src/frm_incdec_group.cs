@@ -99,12 +99,15 @@ namespace TimeWork
                 return;
             }
 
-            // Locks the grid and swaps the buttons for the run; btnStop_Click reverses all of
-            // this.
+            // Locks the grid and swaps the buttons for the run; btnStop_Click reverses the grid
+            // and the save and stop buttons, and the other buttons are re-enabled after the loop.
             btnStop.Enabled = true;
             btnSave.Enabled = false;
             _stopFlag = false;
             dgv.ReadOnly = true;
+            btnSelect.Enabled = false;
+            btnApplyType.Enabled = false;
+            btnApplyTime.Enabled = false;
 
             string empId, empName, time, type;
             int count = 0;
@@ -191,6 +194,9 @@ namespace TimeWork
                 }
             }
             db.gyh();
+            btnSelect.Enabled = true;
+            btnApplyType.Enabled = true;
+            btnApplyTime.Enabled = true;
             // Reuses the stop handler to restore the buttons and grid; setting the stop flag here
             // has no effect because the loop has ended.
             btnStop_Click(null, null);
