@@ -141,6 +141,8 @@ namespace TimeWork
 
         private void button6_Click(object sender, EventArgs e)
         {
+            if (dataGridView1.CurrentRow == null) return;
+
             // Uses the current employee row for the report title, so printing needs a row selected
             // in the left grid.
             TB_Builder.PrintGrid(TB_Builder.ClassFile(), dataGridView2, "", "", Convert.ToString(dataGridView1.CurrentRow.Cells["personnelname"].Value), "گزارش وضعیت 3 دوره گزارش محاسباتی", "", "", false);
