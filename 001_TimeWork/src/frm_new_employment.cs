@@ -100,7 +100,7 @@ namespace TimeWork
 
             // A new form starts the card number at "0", so this check makes the user enter a real
             // number.
-            if ( txt_card_no.int_value == 0 )
+            if ( system.option.cardex && txt_card_no.int_value == 0 )
             {
                 app.warning( "شماره کارت را وارد کنید" );
             }
