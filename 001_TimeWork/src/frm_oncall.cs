@@ -102,10 +102,10 @@ namespace TimeWork
         {
             this.labelTitle.Text = "On-call shifts of " + this.date;
             AlarmSetting alarmSetting = new AlarmSetting();
-            // Only the first row returned is read, and the query sets no order, so when several
-            // rows have odate up to this date, which one fills the boxes is up to the database.
+            // Only the first row returned is read, and the query orders by odate descending, so
+            // when several rows have odate up to this date, the latest one fills the boxes.
             // The dates are compared as text.
-            DataTable dtsema = alarmSetting.accessReader("select * from  qhfotbl where prow='" + SqlText(this.prow) + "' and odate<='" + SqlText(this.date) + "'");
+            DataTable dtsema = alarmSetting.accessReader("select * from  qhfotbl where prow='" + SqlText(this.prow) + "' and odate<='" + SqlText(this.date) + "' order by odate desc");
             // With no matching row, all six boxes stay unchecked.
             if (dtsema.Rows.Count > 0)
             {
