@@ -344,7 +344,15 @@ namespace TimeWork
 						BuilderOptions.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dataTable), WindowDictionary.EditTemplate(182096)), SelectionInvoker.EditTemplate(1233298), SelectionInvoker.EditTemplate(312));
 					}
 					BuilderOptions.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dt_groups), num), SelectionInvoker.EditTemplate(1233331), ConditionTable.EditTemplate(Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dataTable), WindowDictionary.EditTemplate(182100)), SelectionInvoker.EditTemplate(1233298)))));
+					if (DeploymentResolver.EditTemplate(Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dataTable), WindowDictionary.EditTemplate(182104)), SelectionInvoker.EditTemplate(1233377))), ""))
+					{
+						BuilderOptions.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dataTable), WindowDictionary.EditTemplate(182104)), SelectionInvoker.EditTemplate(1233377), SelectionInvoker.EditTemplate(312));
+					}
 					BuilderOptions.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dt_groups), num), SelectionInvoker.EditTemplate(1233352), ConditionTable.EditTemplate(Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dataTable), WindowDictionary.EditTemplate(182104)), SelectionInvoker.EditTemplate(1233377)))));
+					if (DeploymentResolver.EditTemplate(Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dataTable), WindowDictionary.EditTemplate(182108)), SelectionInvoker.EditTemplate(1233427))), ""))
+					{
+						BuilderOptions.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dataTable), WindowDictionary.EditTemplate(182108)), SelectionInvoker.EditTemplate(1233427), SelectionInvoker.EditTemplate(312));
+					}
 					BuilderOptions.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dt_groups), num), SelectionInvoker.EditTemplate(1233404), ConditionTable.EditTemplate(Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dataTable), WindowDictionary.EditTemplate(182108)), SelectionInvoker.EditTemplate(1233427)))));
 					// The combined column joins two fields of the figures row with a fixed
 					// separator text in between.
