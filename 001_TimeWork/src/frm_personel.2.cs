@@ -79,9 +79,9 @@ namespace TimeWork
 
         private void cmd_nuevo_turno_Click(object sender, EventArgs e)
         {
-            // A SelectedValue of null converts to an empty string, and Convert.ToInt32 of an empty
-            // string throws rather than returning zero.
-            if (Convert.ToInt32(Convert.ToString(cfx.SelectedValue)) == 0)
+            // A SelectedValue of null converts to an empty string, so an empty value is treated as
+            // no selection before Convert.ToInt32 is reached.
+            if (Convert.ToString(cfx.SelectedValue) == "" || Convert.ToInt32(Convert.ToString(cfx.SelectedValue)) == 0)
             {
                 helper.General.msg("Debes seleccionar un grupo de trabajo");
             }
