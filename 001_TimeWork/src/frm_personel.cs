@@ -410,9 +410,13 @@ namespace TimeWork
                     MemoryLayout.EditTemplate(ToolboxResolver.EditTemplate(JSONArray, SelectionInvoker.EditTemplate(1357192), i), Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(table), i), SelectionInvoker.EditTemplate(1358799))));
                     // When this column passes the check, the cell gets a fixed text. Otherwise the
                     // text is looked up in the lookup table by that column, and the lookup reads
-                    // the first match, so a value with no match throws and ends the whole load.
+                    // the first match, so a value with no match leaves the cell empty.
                     if (DeploymentResolver.EditTemplate(Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(table), i), SelectionInvoker.EditTemplate(68270))), SelectionInvoker.EditTemplate(312))) MemoryLayout.EditTemplate(ToolboxResolver.EditTemplate(JSONArray, SelectionInvoker.EditTemplate(1357240), i), SelectionInvoker.EditTemplate(1359329));
-                    else MemoryLayout.EditTemplate(ToolboxResolver.EditTemplate(JSONArray, SelectionInvoker.EditTemplate(1357240), i), Package.EditTemplate(PluginLayout.EditTemplate(PathStack.EditTemplate(lookup, ReferenceLoader.EditTemplate(SelectionInvoker.EditTemplate(58816), Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(table), i), SelectionInvoker.EditTemplate(68270)))))[WindowDictionary.EditTemplate(266240)], SelectionInvoker.EditTemplate(3523))));
+                    else
+                    {
+                        DataRow[] matches = PathStack.EditTemplate(lookup, ReferenceLoader.EditTemplate(SelectionInvoker.EditTemplate(58816), Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(table), i), SelectionInvoker.EditTemplate(68270)))));
+                        MemoryLayout.EditTemplate(ToolboxResolver.EditTemplate(JSONArray, SelectionInvoker.EditTemplate(1357240), i), matches.Length > WindowDictionary.EditTemplate(266240) ? Package.EditTemplate(PluginLayout.EditTemplate(matches[WindowDictionary.EditTemplate(266240)], SelectionInvoker.EditTemplate(3523))) : "");
+                    }
                     MemoryLayout.EditTemplate(ToolboxResolver.EditTemplate(JSONArray, SelectionInvoker.EditTemplate(1357203), i), Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(table), i), SelectionInvoker.EditTemplate(1358861))));
                     MemoryLayout.EditTemplate(ToolboxResolver.EditTemplate(JSONArray, SelectionInvoker.EditTemplate(1357264), i), Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(table), i), SelectionInvoker.EditTemplate(56041))));
                     MemoryLayout.EditTemplate(ToolboxResolver.EditTemplate(JSONArray, SelectionInvoker.EditTemplate(1357214), i), Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(table), i), SelectionInvoker.EditTemplate(56018))));
