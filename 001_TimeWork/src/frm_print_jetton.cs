@@ -74,7 +74,7 @@ namespace TimeWork
                 DataTable dt = con.get_table(string.Concat("&shift_model_id=", sql_text(prow), "&date=", sql_text(date), "&kind=", sql_text(kind)));
                 if (dt.Rows.Count > 0) return false;
             }
-            int ok = con.execute(string.Concat("INSERT INTO jetton ", " (shift_model_id,date,kind,", " print_by, print_date, print_time, detail, price, mihman_id, shift_id) Values", "(", sql_text(prow), ", ", sql_text(date), ", ", sql_text(kind), ", '", sql_text(print_by), "', ", sql_text(pdate), ", ", sql_text(ptime), ",'", sql_text(detail), "'", ",", sql_text(price), ",", sql_text(mihman_id), ",", sql_text(shift_id), ")"), false);
+            int ok = con.execute(string.Concat("INSERT INTO jetton ", " (shift_model_id,date,kind,", " print_by, print_date, print_time, detail, price, mihman_id, shift_id) Values", "('", sql_text(prow), "', '", sql_text(date), "', '", sql_text(kind), "', '", sql_text(print_by), "', '", sql_text(pdate), "', '", sql_text(ptime), "','", sql_text(detail), "'", ",'", sql_text(price), "','", sql_text(mihman_id), "','", sql_text(shift_id), "')"), false);
             return true;
         }
         private bool print_jetton()
