@@ -206,7 +206,7 @@ namespace TimeWork
             // When the fiscal year starts after month 1, the window covers a whole year. It starts
             // at start_month of the previous year and ends at start_month-1 of the chosen year.
             // For example, with start_month 7 and year 1400, fromDate becomes "1399/07" and toDate
-            // becomes "1400/06".
+            // becomes "1400/06/31".
             if (options.start_month > 1)
             {
                 fromDate = GetPreviousYearDate(fromDate);
@@ -216,6 +216,7 @@ namespace TimeWork
                 string toPrefix = toDate.Substring(0, 5);
                 month = options.start_month - 1;
                 toDate = string.Concat(toPrefix, month.ToString().PadLeft(2, '0'));
+                toDate = string.Concat(toDate, "/", GetMonthDays(toDate).ToString().PadLeft(2, '0'));
                 // monthDays is now the length of the start month of the window, not the length of
                 // the chosen month.
                 monthDays = GetMonthDays(fromDate);
@@ -429,10 +430,10 @@ namespace TimeWork
             // The non-short-circuit OR keeps Save enabled once it has been set. A later unchanged
             // cell never clears it.
             saveButton.Enabled = saveButton.Enabled | text != Convert.ToString(dgvtarh[column, row].Tag);
-            newToolStripButton.Enabled = saveToolStripButton.Enabled;
+            newToolStripButton.Enabled = !saveToolStripButton.Enabled;
             // The filter panel stays locked while New is disabled, so the department cannot change
             // while there are unsaved edits.
-            gpbfilters.Enabled = newToolStripButton.Enabled == false;
+            gpbfilters.Enabled = newToolStripButton.Enabled;
             return true;
         }
 
