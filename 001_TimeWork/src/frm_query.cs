@@ -158,9 +158,9 @@ namespace TimeWork
         {
             QueueAttribute mdl = new QueueAttribute();
             // One row per distinct bianma, with null grouped as 0. nextMonthFirstDay is the first
-            // day of the previous month as yyyy-mm-01. lastMonth keeps the first 8 of the 19
+            // day of the previous month as yyyy-mm-01. lastMonth keeps the first 7 of the 19
             // characters of style-20 text.
-            DataTable person = mdl.gye("select isnull(bianma,0) as bianma,convert(nvarchar(7),dateadd(mm,-1,getdate()),120)+'-01' as nextMonthFirstDay,left(convert(nvarchar,dateadd(month,-1,getdate()),20),len(convert(nvarchar,dateadd(month,-1,getdate()),20))-11) as lastMonth from iclock_daka group by isnull(bianma,0) order by isnull(bianma,0) asc");
+            DataTable person = mdl.gye("select isnull(bianma,0) as bianma,convert(nvarchar(7),dateadd(mm,-1,getdate()),120)+'-01' as nextMonthFirstDay,left(convert(nvarchar,dateadd(month,-1,getdate()),20),len(convert(nvarchar,dateadd(month,-1,getdate()),20))-12) as lastMonth from iclock_daka group by isnull(bianma,0) order by isnull(bianma,0) asc");
             int total;
             int i;
             DataTable tb;
@@ -177,13 +177,12 @@ namespace TimeWork
                         // string.Compare returns a negative, zero or positive value, which is
                         // written as viewflag.
                         m = string.Compare(person.Rows[i]["lastMonth"].ToString(), person.Rows[i]["nextMonthFirstDay"].ToString());
-                        // This update is keyed only by bianma, so it touches every row of that
-                        // person, not just the row found.
-                        int b1 = mdl.EditTemplate("update iclock_daka set viewflag=" + m.ToString() + " where bianma='" + SqlText(tb.Rows[a1]["bianma"]) + "'", false);
+                        // This update is keyed by the row id, so it touches only the row found.
+                        int b1 = mdl.EditTemplate("update iclock_daka set viewflag=" + m.ToString() + " where id='" + SqlText(tb.Rows[a1]["id"]) + "'", false);
                     }
                     else
                     {
-                        int b2 = mdl.EditTemplate("update iclock_daka set viewflag=1 where bianma='" + SqlText(tb.Rows[a1]["bianma"]) + "'", false);
+                        int b2 = mdl.EditTemplate("update iclock_daka set viewflag=1 where id='" + SqlText(tb.Rows[a1]["id"]) + "'", false);
                     }
                 }
             }
@@ -312,7 +311,11 @@ namespace TimeWork
                         using (MemoryStream stream = new MemoryStream(mybyte, 0, mybyte.Length))
                         {
                             stream.Write(mybyte, 0, mybyte.Length);
-                            image = System.Drawing.Image.FromStream(stream, true);
+                            stream.Position = 0;
+                            using (System.Drawing.Image loaded = System.Drawing.Image.FromStream(stream, true))
+                            {
+                                image = new Bitmap(loaded);
+                            }
                         }
                         // Photos go through main.GetThumbnail with 100. When it returns false, the
                         // row is left unchanged.
@@ -373,6 +376,7 @@ namespace TimeWork
                             using (MemoryStream stream = new MemoryStream(mybyte, 0, mybyte.Length))
                             {
                                 stream.Write(mybyte, 0, mybyte.Length);
+                                stream.Position = 0;
                                 image = Image.FromStream(stream, true);
                                 // Files are named by zkorder, not bianma. Two staff with the same
                                 // zkorder write to the same file, and the later one wins.
