@@ -132,12 +132,12 @@ namespace TimeWork
             if (dgv_selected_fields.CurrentRow.Index != dgv_selected_fields.RowCount - 1)
             {
                 dgv_selected_fields.Rows.RemoveAt(dgv_selected_fields.CurrentRow.Index);
-                dgv_selected_fields[0, dgv_selected_fields.CurrentRow.Index - 2].Selected = true;
+                dgv_selected_fields.CurrentCell = dgv_selected_fields[1, dgv_selected_fields.CurrentRow.Index - 2];
             }
             else
             {
                 dgv_selected_fields.Rows.RemoveAt(dgv_selected_fields.CurrentRow.Index);
-                dgv_selected_fields[0, dgv_selected_fields.CurrentRow.Index - 1].Selected = true;
+                dgv_selected_fields.CurrentCell = dgv_selected_fields[1, dgv_selected_fields.CurrentRow.Index - 1];
             }
 
             dgv_selected_fields_SelectionChanged(null, null);
@@ -151,7 +151,7 @@ namespace TimeWork
                 dgv_selected_fields[2, dgv_selected_fields.CurrentRow.Index].Value.ToString());
 
             dgv_selected_fields.Rows.RemoveAt(dgv_selected_fields.CurrentRow.Index);
-            dgv_selected_fields[0, dgv_selected_fields.CurrentRow.Index + 1].Selected = true;
+            dgv_selected_fields.CurrentCell = dgv_selected_fields[1, dgv_selected_fields.CurrentRow.Index + 1];
 
             dgv_selected_fields_SelectionChanged(null, null);
         }
