@@ -181,10 +181,10 @@ namespace TimeWork
             prow = prow + TimeWork.My.Resources.Resources.Splite + sd;
             prow = prow + TimeWork.My.Resources.Resources.Splite + ed;
             // The stored layout bytes come from the first column of the first row returned for
-            // this report id. The title is the report's display text, and sessionCollection is the
-            // range caption.
+            // this report id, or from the built-in ReportXml template when none is stored yet. The
+            // title is the report's display text, and sessionCollection is the range caption.
             bool shown = clsreport.PrepareReport(tss_report_id.Text, sessionCollection,
-                prow, (byte[])rt.Rows[0].ItemArray[0]);
+                prow, (rt.Rows[0].ItemArray[0] as byte[]) ?? TimeWork.My.Resources.Resources.ReportXml);
         }
         protected override void Dispose(bool disposing)
         {
