@@ -244,7 +244,7 @@ namespace TimeWork
             // real group labels.
             if (ActivityDesigner.EditTemplate(group, SelectionInvoker.EditTemplate(1203105)))
             {
-                filter = QueueInfo.EditTemplate(SelectionInvoker.EditTemplate(1203333), group, SelectionInvoker.EditTemplate(1203320));
+                filter = ReferenceLoader.EditTemplate(filter, QueueInfo.EditTemplate(SelectionInvoker.EditTemplate(1203333), group, SelectionInvoker.EditTemplate(1203320)));
             }
             // Each checked box sets filter and sort together. If more than one box is checked, the
             // last one applied wins.
