@@ -352,8 +352,6 @@ namespace TimeWork
                 for (int row = WindowDictionary.EditTemplate(205872); row < FunctionSettings.EditTemplate(IconDictionary.EditTemplate(dayTable)); row += WindowDictionary.EditTemplate(206012))
                 {
                     string personKey = Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dayTable), row), SelectionInvoker.EditTemplate(1282171)));
-                    lastTotal = runningTotal;
-                    lastExtra = runningExtra;
                     if (DeploymentResolver.EditTemplate(lastKey, personKey))
                         continue;
                     lastKey = personKey;
@@ -378,7 +376,7 @@ namespace TimeWork
                     }
                     else if (DeploymentResolver.EditTemplate(jettonType, SelectionInvoker.EditTemplate(46213)) || DeploymentResolver.EditTemplate(jettonType, SelectionInvoker.EditTemplate(76195)))
                     {
-                        if (DeploymentResolver.EditTemplate(Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dayTable), row), SelectionInvoker.EditTemplate(929231))), SelectionInvoker.EditTemplate(301))) lastTotal += WindowDictionary.EditTemplate(205948);
+                        if (DeploymentResolver.EditTemplate(Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dayTable), row), SelectionInvoker.EditTemplate(929231))), SelectionInvoker.EditTemplate(301))) runningTotal += WindowDictionary.EditTemplate(205948);
                         firstCount += WindowDictionary.EditTemplate(205952);
                     }
                     else if (DeploymentResolver.EditTemplate(jettonType, SelectionInvoker.EditTemplate(76202)))
@@ -405,6 +403,8 @@ namespace TimeWork
                         runningExtra += WindowDictionary.EditTemplate(206008);
                     }
                 }
+                lastTotal = runningTotal;
+                lastExtra = runningExtra;
                 if ((newGroup ? 1 : 0) == WindowDictionary.EditTemplate(206016))
                 {
                     System.Windows.Forms.DataGridViewRowCollection rows = WindowSite.EditTemplate(dgvResults);
