@@ -54,7 +54,7 @@ namespace TimeWork
             bool is_kind = ConnectionSet.EditTemplate(range_report, out kind, out card_kind);
             range_text = ActivatorInvoker.EditTemplate(range_report);
             string kind_sql = "";
-            if (Package.EditTemplate(ToolbarList.EditTemplate(cb_card_kind)) == "卡片类型")
+            if (Package.EditTemplate(ToolbarList.EditTemplate(cb_card_kind)) != "卡片类型")
             {
                 kind_sql = QueueInfo.EditTemplate("and a.kindid in (select KindID from MS_CardKind where CardKindID in (", Package.EditTemplate(ToolbarList.EditTemplate(cb_card_kind)), ")) ");
             }
@@ -73,7 +73,7 @@ namespace TimeWork
                 + card_kind
                 + ")) group by evil,btype,kind order by evil asc,btype asc,kind asc");
             dg1.DataSource = dt;
-            dg1.Columns["ID"].Visible = false;
+            if (dg1.Columns["ID"] != null) dg1.Columns["ID"].Visible = false;
             ToolboxOptions.EditTemplate(this, TemplateHelper.EditTemplate());
         }
 
