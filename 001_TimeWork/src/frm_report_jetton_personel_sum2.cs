@@ -260,7 +260,7 @@ namespace TimeWork
         PluginInvoker.EditTemplate(gridMain, System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect);
         RegistryLoader.EditTemplate(gridMain, new System.Drawing.Size(603, 622));
         SelectionToken.EditTemplate(gridMain, 11);
-        AssistantResolver.EditTemplate(gridMain, new System.Windows.Forms.DataGridViewCellEventHandler(btnLoad_Click));
+        AssistantResolver.EditTemplate(gridMain, new System.Windows.Forms.DataGridViewCellEventHandler(gridMain_CellDoubleClick));
         DatabaseStackMethodDesigner.EditTemplate(gridMain, new System.Windows.Forms.DataGridViewCellEventHandler(gridMain_CellContentClick));
         // 
         // groupBox1
