@@ -35,8 +35,8 @@ namespace TimeWork
             // The user's parent_section list is placed inside the IN clause as it stands.
             cbtGroups.Query = groupQuery + " WHERE section_id IN (" + user.parent_section + ") ORDER BY title";
             cbMeal.FillCombo("SELECT id, title FROM meals ORDER BY id", null);
-            cbtGroups.AllowNull = true;
-            cbMeal.AllowNull = true;
+            cbtGroups.AllowNull = false;
+            cbMeal.AllowNull = false;
 
             DataTable codeTable = new DataTable();
             codeTable.Columns.Add("value");
@@ -49,7 +49,7 @@ namespace TimeWork
             codeTable.Rows.Add(new object[] { "MD", "ماموریت روزانه" });
             codeTable.Rows.Add(new object[] { "MH", "ماموریت ساعتی" });
             codeTable.Rows.Add(new object[] { "LH", "مرخصی ساعتی" });
-            codeTable.Rows.Add(new object[] { "S1", "حضور در شیفت" });
+            codeTable.Rows.Add(new object[] { "S1,S2,S3", "حضور در شیفت" });
             codeTable.Rows.Add(new object[] { "N", "نامشخص" });
             cbShowType.DataSource = codeTable;
 
