@@ -74,6 +74,11 @@ namespace TimeWork
         /// </summary>
         private void report_Progress(object a, report_moment._EventArgs b)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action(() => report_Progress(a, b)));
+                return;
+            }
             ConfigResolver.EditTemplate(progressBar, MenuInfoMethodDesigner.EditTemplate(b));
         }
 
@@ -166,6 +171,18 @@ namespace TimeWork
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                ControlEditor.EditTemplate(dgv_list, WindowDictionary.EditTemplate(318752) != 0);
+                LineTokenMethodDesigner.EditTemplate(tsb_refresh, WindowDictionary.EditTemplate(318756) != 0);
+                report.stop = WindowDictionary.EditTemplate(318760) != 0;
+                ToolboxOptions.EditTemplate(this, TemplateHelper.EditTemplate());
+                XmlFileDictionary.EditTemplate(pnl_progress, WindowDictionary.EditTemplate(318776) != 0);
+                PageHelper.EditTemplate(tsb_refresh, WindowDictionary.EditTemplate(318780) != 0);
+                PageHelper.EditTemplate(tsb_stop, WindowDictionary.EditTemplate(318784) != 0);
+                return;
+            }
             // Before the per-person pass, these calls fill one fixed row of dt_persons with event
             // counts taken over the whole log table. This row shows the totals across all staff.
             BuilderOptions.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(dt_persons), WindowDictionary.EditTemplate(318672)), SelectionInvoker.EditTemplate(81526), PathStack.EditTemplate(dt_logs, SelectionInvoker.EditTemplate(1419543)).Length);
