@@ -47,7 +47,7 @@ namespace TimeWork
         }
         private void grd_print_settings_KeyDown(Object sender, KeyEventArgs e)
         {
-            if ((e.KeyCode == System.Windows.Forms.Keys.C ? true : e.KeyCode == System.Windows.Forms.Keys.X))
+            if (e.KeyCode == System.Windows.Forms.Keys.X)
             {
                 if (grdRequests.CurrentCell != null && grdRequests.CurrentCell.RowIndex >= 0)
                 {
