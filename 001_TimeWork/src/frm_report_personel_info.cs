@@ -10,6 +10,7 @@ namespace TimeWork
     public partial class frm_report_personel_info : Form
     {
         string report_range_title;
+        bool columns_updating;
         private DataGridView grid_reports;
         private GroupBox grp_reports;
         private ToolStrip tool_strip;
@@ -141,16 +142,20 @@ namespace TimeWork
             // The count is taken once because the loop below shrinks the list. Removing index 0
             // that many times empties it.
             int count = grid_available_columns.Rows.Count;
+            columns_updating = true;
             for (int i = 0; i < count; i++)
                 grid_selected_columns.Rows.Insert(grid_selected_columns.Rows.Count, new object[] { grid_available_columns[0, i].Value.ToString(), grid_available_columns[1, i].Value.ToString() });
             for (int i = 0; i < count; i++)
                 grid_available_columns.Rows.RemoveAt(0);
+            columns_updating = false;
+            grid_selected_columns_RowsAdded(null, null);
         }
 
         private void btn_default_columns_Click(object sender, EventArgs e)
         {
             int available = 0;
             int selected = 0;
+            columns_updating = true;
             grid_available_columns.Rows.Clear();
             grid_selected_columns.Rows.Clear();
             // The order of the inserts is the default column order. Rows put in the selected list
@@ -193,6 +198,7 @@ namespace TimeWork
             }
             // This starts at 1 so the check column stays visible.
             for (int i = 1; i < grid_reports.Columns.Count; i++) grid_reports.Columns[i].Visible = false;
+            columns_updating = false;
             grid_selected_columns_RowsAdded(null, null);
         }
 
@@ -202,6 +208,7 @@ namespace TimeWork
         /// </summary>
         void grid_selected_columns_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
+            if (columns_updating) return;
             if (frm_select_person.row_list.Rows.Count == 0)
             {
                 btn_show_report_Click(null, null);
@@ -453,8 +460,8 @@ namespace TimeWork
             // Column 0 is the check column added in the designer. Every bound column starts
             // hidden, and only the selected list makes columns visible again.
             for (int i = 1; i < grid_reports.Columns.Count; i++) grid_reports.Columns[i].Visible = false;
-            // This rebuilds both column lists with the default split. Each insert raises RowsAdded
-            // on the selected list, and that applies visibility and order.
+            // This rebuilds both column lists with the default split. It calls RowsAdded once at
+            // its end, and that applies visibility and order.
             btn_default_columns_Click(null, null);
             // This runs one more pass once the table has rows, so the final selected list is
             // applied to the freshly bound grid.
@@ -468,17 +475,20 @@ namespace TimeWork
         {
             // The copy is inserted one row above the current one, which pushes the original down
             // by one. The original is then removed at its new index.
+            columns_updating = true;
             grid_selected_columns.Rows.Insert(grid_selected_columns.CurrentRow.Index - 1, new object[] { grid_selected_columns[0, grid_selected_columns.CurrentRow.Index].Value.ToString(), grid_selected_columns[1, grid_selected_columns.CurrentRow.Index].Value.ToString() });
             if (grid_selected_columns.CurrentRow.Index == grid_selected_columns.RowCount - 1)
             {
                 grid_selected_columns.Rows.RemoveAt(grid_selected_columns.CurrentRow.Index);
-                grid_selected_columns[0, grid_selected_columns.CurrentRow.Index - 1].Selected = true;
+                grid_selected_columns.CurrentCell = grid_selected_columns[1, grid_selected_columns.CurrentRow.Index - 1];
             }
             else
             {
                 grid_selected_columns.Rows.RemoveAt(grid_selected_columns.CurrentRow.Index);
-                grid_selected_columns[0, grid_selected_columns.CurrentRow.Index - 2].Selected = true;
+                grid_selected_columns.CurrentCell = grid_selected_columns[1, grid_selected_columns.CurrentRow.Index - 2];
             }
+            columns_updating = false;
+            grid_selected_columns_RowsAdded(null, null);
             grid_selected_columns_SelectionChanged(null, null);
         }
 
@@ -486,9 +496,12 @@ namespace TimeWork
         {
             // The insert goes at index plus 2 so the copy lands below the next row. Removing the
             // original then moves it down by exactly one.
+            columns_updating = true;
             grid_selected_columns.Rows.Insert(grid_selected_columns.CurrentRow.Index + 2, new object[] { grid_selected_columns[0, grid_selected_columns.CurrentRow.Index].Value.ToString(), grid_selected_columns[1, grid_selected_columns.CurrentRow.Index].Value.ToString() });
             grid_selected_columns.Rows.RemoveAt(grid_selected_columns.CurrentRow.Index);
-            grid_selected_columns[0, grid_selected_columns.CurrentRow.Index + 1].Selected = true;
+            grid_selected_columns.CurrentCell = grid_selected_columns[1, grid_selected_columns.CurrentRow.Index + 1];
+            columns_updating = false;
+            grid_selected_columns_RowsAdded(null, null);
             grid_selected_columns_SelectionChanged(null, null);
         }
 
@@ -553,6 +566,11 @@ namespace TimeWork
             // column groups rows in the last-record pass.
             person.prow = grid_reports.CurrentRow.Cells["field00"].Value.ToString();
             DialogResult result = person.ShowDialog();
+        }
+
+        private void grid_reports_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && btn_person_info.Visible) btn_person_info_Click(sender, e);
         }
 
         private void frm_report_personel_info_FormClosing(object sender, FormClosingEventArgs e)
@@ -640,7 +658,7 @@ namespace TimeWork
             this.grid_reports.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.grid_reports.Size = new Size(690, 480);
             this.grid_reports.TabIndex = 0;
-            this.grid_reports.CellDoubleClick += new DataGridViewCellEventHandler(this.select_all_columns);
+            this.grid_reports.CellDoubleClick += new DataGridViewCellEventHandler(this.grid_reports_CellDoubleClick);
             this.grid_reports.CellFormatting += new DataGridViewCellFormattingEventHandler(this.grid_reports_CellFormatting);
             // 
             // grp_reports
