@@ -109,7 +109,7 @@ namespace TimeWork
                 string supid = dgv_report_clear.Rows[i].Cells["SUP_PERSONEL_NAME"].Value.ToString();
 
                 int status = quickAccess.execute(sql._ATTENDEE_STATUS_HEADER + main.FDate + sql._MIDDLE + main.FTime + sql._ROW_USER + user.prow + sql._AND_QUTATION + repid.ToString(), false);
-                int add_log = quickAccess.execute(sql._ATTENDEE_ADD_LOG_HEADER + ayno + sql._ATTENDEE_ADD_LOG_BODY + supid, false);
+                int add_log = quickAccess.execute(sql._ATTENDEE_ADD_LOG_HEADER + ayno.Replace("'", "''") + sql._ATTENDEE_ADD_LOG_BODY + supid.Replace("'", "''"), false);
 
                 DataTable rt_table = quickAccess.select(sql._ATTENDEE_STATUS_SELECT + repid.ToString());
 
