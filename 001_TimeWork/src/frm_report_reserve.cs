@@ -103,9 +103,10 @@ namespace TimeWork
                     + Convert.ToString(listResult.Rows[i][""]) + ""
                     + Convert.ToString(listResult.Rows[i][""]);
                 // The footer total sums the quantity column ("initialVersion", also bound to
-                // col_quantity) over every loaded row, ticked or not. Convert.ToInt32 turns DBNull
-                // into 0 and throws on text that is not an integer.
-                count += Convert.ToInt32(listResult.Rows[i]["initialVersion"]);
+                // col_quantity) over every loaded row, ticked or not. A DBNull quantity is skipped,
+                // and Convert.ToInt32 throws on text that is not an integer.
+                if (!Convert.IsDBNull(listResult.Rows[i]["initialVersion"]))
+                    count += Convert.ToInt32(listResult.Rows[i]["initialVersion"]);
             }
             dgv_report.DataSource = listResult;
             //记录总数
