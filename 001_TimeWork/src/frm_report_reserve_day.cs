@@ -39,7 +39,7 @@ namespace TimeWork
             bool _open = sel_a.FormatStore();
             string condi_rep_expenses = SelectionInvoker.EditTemplate(1197535) + cb_hall.SelectedValue?.ToString() + SelectionInvoker.EditTemplate(3934);
 
-            if (cb_hall.SelectedValue.ToString() == SelectionInvoker.EditTemplate(307)) condi_rep_expenses = SelectionInvoker.EditTemplate(67);
+            if (cb_hall.SelectedValue?.ToString() == SelectionInvoker.EditTemplate(307)) condi_rep_expenses = SelectionInvoker.EditTemplate(67);
 
             string activityManager = cb_reason_1.SelectedValue.ToString();
             string activityDown = SelectionInvoker.EditTemplate(67);
