@@ -203,6 +203,8 @@ namespace TimeWork
         {
             string shc1 = "", shc2 = SelectionInvoker.EditTemplate(1156647);
             int count = dg.SelectedCells.Count;
+            DataGridViewCell[] cells = new DataGridViewCell[count];
+            dg.SelectedCells.CopyTo(cells, 0);
             if (_id != "")
             {
                 // The id must exist in dt_cycles. If no row matches, the returned array is empty
@@ -215,8 +217,8 @@ namespace TimeWork
             if (count > WindowDictionary.EditTemplate(409280))
                 for (int i = WindowDictionary.EditTemplate(409284); i < count; i += WindowDictionary.EditTemplate(409308))
                 {
-                    int col = dg.SelectedCells[i].ColumnIndex;
-                    int row = dg.SelectedCells[i].RowIndex;
+                    int col = cells[i].ColumnIndex;
+                    int row = cells[i].RowIndex;
                     // Only cells in columns that pass this range test are changed. Selected cells
                     // in other columns are skipped, so the id and name columns are never
                     // overwritten.
