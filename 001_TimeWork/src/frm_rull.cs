@@ -365,7 +365,7 @@ namespace TimeWork
         {
             if (EmulatorEventArgs.EditTemplate(txtTitle, WindowDictionary.EditTemplate(338436) != 0))
                 return;
-            ValidateFormula();
+            if (!ValidateFormula()) return;
             if (sessionCollection == "") return;
             QueueAttribute db = new QueueAttribute();
             sessionCollection = sessionCollection.Replace(SelectionInvoker.EditTemplate(4097), SelectionInvoker.EditTemplate(58810));
@@ -666,7 +666,7 @@ namespace TimeWork
             {
                 txtTitle.Text,
                 SelectionInvoker.EditTemplate(1084271),
-                cmbType.SelectedItem.ToString(),
+                Convert.ToString(cmbType.SelectedItem),
                 SelectionInvoker.EditTemplate(1084271),
                 txtDescription.Text,
                 SelectionInvoker.EditTemplate(1084271),
@@ -800,9 +800,15 @@ namespace TimeWork
 
         private void txtSearchSub_TextChanged(object sender, EventArgs e)
         {
-            txtSearchSub.Text = txtSearchSub.Text.Replace(SelectionInvoker.EditTemplate(59694), SelectionInvoker.EditTemplate(69));
-            string text = txtSearchSub.Text.TrimEnd().Replace(SelectionInvoker.EditTemplate(4097), "");
-            ((DataTable)dgvSub.DataSource).DefaultView.RowFilter = SelectionInvoker.EditTemplate(1346567) + text.TrimEnd().Replace(SelectionInvoker.EditTemplate(69), SelectionInvoker.EditTemplate(1346594)) + SelectionInvoker.EditTemplate(931602);
+            try
+            {
+                txtSearchSub.Text = txtSearchSub.Text.Replace(SelectionInvoker.EditTemplate(59694), SelectionInvoker.EditTemplate(69));
+                string text = txtSearchSub.Text.TrimEnd().Replace(SelectionInvoker.EditTemplate(4097), "");
+                ((DataTable)dgvSub.DataSource).DefaultView.RowFilter = SelectionInvoker.EditTemplate(1346567) + text.TrimEnd().Replace(SelectionInvoker.EditTemplate(69), SelectionInvoker.EditTemplate(1346594)) + SelectionInvoker.EditTemplate(931602);
+            }
+            catch
+            {
+            }
         }
 
         protected override void Dispose(bool disposing)
