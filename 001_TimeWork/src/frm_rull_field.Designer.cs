@@ -118,6 +118,7 @@ namespace TimeWork
             PackageResolver.EditTemplate(dataGridView2, IconContext.EditTemplate());
             ProjectContext.EditTemplate(dataGridView2, (System.Windows.Forms.BorderStyle)WindowDictionary.EditTemplate(336496));
             SymbolStack.EditTemplate(dataGridView2, (System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode)WindowDictionary.EditTemplate(336500));
+            dataGridView2.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { clmtitle_, rootId });
             ActionManager.EditTemplate(dataGridView2, new System.Drawing.Point(WindowDictionary.EditTemplate(336504), WindowDictionary.EditTemplate(336508)));
             DatabaseManager.EditTemplate(dataGridView2, WindowDictionary.EditTemplate(336512) != 0);
             TextFileDesigner.CleanDirectory(dataGridView2, SelectionInvoker.EditTemplate(1094162));
