@@ -90,14 +90,19 @@ namespace TimeWork
 			QueueAttribute queueAttribute = new QueueAttribute();
 			dataTable_list = queueAttribute.gye("SELECT     onEditCell, workWork.worksId as onEditBrand, isnull(dbo.worksBrand.worksName, '') as onEditName, fax, bank, discountCount, INN, place, mail, surname, SMM, MGL, SSD, additional, coefficient, timeSQL, workMail,  dbo.Nays.bName, dbo.Nays.bID,  workList.type, workWork.state, workList.isAdult FROM    dbo.workWork LEFT OUTER JOIN dbo.worksBrand ON dbo.workWork.worksId = dbo.worksBrand.worksId LEFT OUTER JOIN dbo.Nays ON dbo.workWork.posts = dbo.Nays.bID LEFT OUTER JOIN workList ON workWork.rootId = workList.workId order by SMM desc ");
 			dataGridView_list.DataSource = dataTable_list;
-			// These columns are looked up by name after binding. If the query no longer returns
-			// one of these names, the indexer returns null and the Load throws.
+			// These columns are looked up by name after binding. Optional columns that the query
+			// does not return are skipped.
 			dataGridView_list.Columns["onEditCell"].Visible = false;
-			dataGridView_list.Columns["onEditState"].Visible = false;
+			if (dataGridView_list.Columns["onEditState"] != null)
+				dataGridView_list.Columns["onEditState"].Visible = false;
 			dataGridView_list.Columns["isAdult"].Visible = false;
-			dataGridView_list.Columns["dates"].HeaderText = "";
-			dataGridView_list.Columns["onEditcisOwn"].Width = 30;
-			dataGridView_list.Columns["onEditcisOwn"].HeaderText = "";
+			if (dataGridView_list.Columns["dates"] != null)
+				dataGridView_list.Columns["dates"].HeaderText = "";
+			if (dataGridView_list.Columns["onEditcisOwn"] != null)
+			{
+				dataGridView_list.Columns["onEditcisOwn"].Width = 30;
+				dataGridView_list.Columns["onEditcisOwn"].HeaderText = "";
+			}
 			// Runs after the columns are set up, so that the layout given by the Name key can
 			// apply to the columns just bound.
 			EditorDictionary.EditTemplate(dataGridView_list, Name);
