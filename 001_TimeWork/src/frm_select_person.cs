@@ -435,7 +435,7 @@ namespace TimeWork
             for (int i = 0; i < cboOfficeName.Items.Count; i++) cboOfficeName.SetItemChecked(i, false);
             for (int i = 0; i < dataGridView2.Rows.Count; i++) dataGridView2[SelectionInvoker.EditTemplate(961920), i].Value = 0;
             for (int i = 0; i < dataGridView3.Rows.Count; i++) dataGridView3[SelectionInvoker.EditTemplate(1376717), i].Value = 0;
-            CheckNodeByTag(treeView1.Nodes, SelectionInvoker.EditTemplate(6572));
+            SetNodesChecked(treeView1.Nodes, 1);
 
             for (int r = 0; r < items.Rows.Count; r++)
             {
