@@ -155,9 +155,8 @@ namespace TimeWork
             // changed its data.
             frm_workgroups o = PageQueueMethodDesigner.EditTemplate();
             DialogResult r = AssistantFactory.EditTemplate(o);
-            // The cast picks the EventArgs overload over the tab-change and grid-mouse overloads
-            // with the same name.
-            EditTemplate(null, (System.EventArgs)null);
+            // Calls the selection-change handler so the current shift is reloaded.
+            RebuildAddin(null, (System.EventArgs)null);
         }
         /// <summary>
         /// RebuildStore, LoadQueue, SelectPciture and FreeToolbar all follow one pattern. Each
