@@ -160,9 +160,11 @@ namespace TimeWork
       {
         string keystr = txtKey.Text.Trim().Replace("'", "");
 
-        // Name search is an exact match on pname after trimming and removing quotes, not a partial
-        // match.
-        temp_table.DefaultView.RowFilter = "pname='" + keystr.Replace("'", "''") + "'";
+        // The filter keeps rows whose pname or pid equals the trimmed text, or whose valid column
+        // contains it, so the searches below still find their rows.
+        temp_table.DefaultView.RowFilter = "pname='" + keystr.Replace("'", "''") + "'"
+          + " OR Convert(pid, 'System.String')='" + keystr.Replace("'", "''") + "'"
+          + " OR Convert(valid, 'System.String') LIKE '%" + like_escape(keystr).Replace("'", "''") + "%'";
 
         try
         {
@@ -194,6 +196,17 @@ namespace TimeWork
       }
       else
         temp_table.DefaultView.RowFilter = "";
+    }
+
+    private static string like_escape(string s)
+    {
+      string r = "";
+      foreach (char c in s)
+      {
+        if (c == '[' || c == ']' || c == '*' || c == '%') r += "[" + c + "]";
+        else r += c;
+      }
+      return r;
     }
 
     /*****************批量take one day do other day work***************/
