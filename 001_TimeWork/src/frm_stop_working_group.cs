@@ -58,8 +58,8 @@ namespace TimeWork
                 string per_id = this.dgv_pers1.dgv1["column12", i].Value.ToString();
                 string per_id_sql = per_id.Replace("'", "''");
                 dt1 = do1.select("select * from workinfo where pers_id='" + per_id_sql + "'");
-                // Row 0 is read without a count check, so a staff member with no workinfo row
-                // throws here.
+                // A staff member with no workinfo row is skipped before row 0 is read.
+                if (dt1.Rows.Count == 0) continue;
                 start_date = dt1.Rows[0][2].ToString();
                 end_date = dt1.Rows[0][3].ToString();
                 // Dates are compared as text, so this ordering holds only while both use the same
