@@ -140,7 +140,8 @@ namespace TimeWork
                             try
                             {
                                 DriveConverter.EditTemplate(stream, image, 0, image.Length);
-                                picture = MethodFactory.EditTemplate(stream, false);
+                                using (System.Drawing.Image decoded = MethodFactory.EditTemplate(stream, false))
+                                    picture = new System.Drawing.Bitmap(decoded);
                             }
                             finally
                             {
@@ -293,7 +294,9 @@ namespace TimeWork
                             try
                             {
                                 DriveConverter.EditTemplate(photoStream, photoBytes, 0, photoBytes.Length);
-                                System.Drawing.Image photoImage = MethodFactory.EditTemplate(photoStream, false);
+                                System.Drawing.Image photoImage;
+                                using (System.Drawing.Image decodedPhoto = MethodFactory.EditTemplate(photoStream, false))
+                                    photoImage = new System.Drawing.Bitmap(decodedPhoto);
                                 MemoryLayout.EditTemplate(ToolboxResolver.EditTemplate(uf, SelectionInvoker.EditTemplate(1106787), row), photoImage);
                             }
                             finally
@@ -412,7 +415,9 @@ namespace TimeWork
                         try
                         {
                             DriveConverter.EditTemplate(stream, image, 0, image.Length);
-                            System.Drawing.Image picture = MethodFactory.EditTemplate(stream, false);
+                            System.Drawing.Image picture;
+                            using (System.Drawing.Image decoded = MethodFactory.EditTemplate(stream, false))
+                                picture = new System.Drawing.Bitmap(decoded);
                             MemoryLayout.EditTemplate(ToolboxResolver.EditTemplate(uf, SelectionInvoker.EditTemplate(1106787), row), picture);
                             ControlLoader.EditTemplate(ToolboxResolver.EditTemplate(uf, SelectionInvoker.EditTemplate(1106787), row), image);
                         }
