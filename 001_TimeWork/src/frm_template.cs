@@ -169,17 +169,15 @@ namespace TimeWork
 
         /// <summary>
         /// Returns null instead of throwing when the bytes are not a readable image. The stream is
-        /// closed once FromStream returns.
+        /// left open for the life of the image.
         /// </summary>
         public Image byteArrayToImage(byte[] byteArrayIn)
         {
             Image returnImage = null;
             try
             {
-                using (MemoryStream ms = new MemoryStream(byteArrayIn))
-                {
-                    returnImage = Image.FromStream(ms);
-                }
+                MemoryStream ms = new MemoryStream(byteArrayIn);
+                returnImage = Image.FromStream(ms);
             }
             catch { ;}
             return returnImage;
