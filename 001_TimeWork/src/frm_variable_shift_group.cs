@@ -369,19 +369,21 @@ namespace TimeWork
             DatabaseLoaderMethodDesigner.EditTemplate(Editor.EditTemplate(this.shiftMenu), separator);
             if (withExtras)
             {
-                // This reads rows[0] from the options.kindorg filter without checking the row
-                // count. At least one matching row must exist in dtShifts whenever this option is
-                // on.
+                // This reads rows[0] from the options.kindorg filter only when at least one
+                // matching row exists in dtShifts; otherwise no item is added.
                 if (options.kindorg)
                 {
                     ToolStripMenuItem orgItem = ComponentOptions.EditTemplate();
                     rows = PathStack.EditTemplate(this.dtShifts, TheTags.iu);
-                    string[] orgParts = new string[] { Package.EditTemplate(PluginLayout.EditTemplate(rows[0], TheTags.grc)), TheTags.edk, Package.EditTemplate(PluginLayout.EditTemplate(rows[0], TheTags.on)), TheTags.edk, Package.EditTemplate(PluginLayout.EditTemplate(rows[0], TheTags.hx)), SelectionInvoker.EditTemplate(3934) };
-                    LineDictionary.EditTemplate(orgItem, FileSettings.EditTemplate(orgParts));
-                    XmlFileScopeMethodDesigner.EditTemplate(orgItem, Package.EditTemplate(PluginLayout.EditTemplate(rows[0], TheTags.fb)));
-                    XmlFileConverter.EditTemplate(orgItem, new EventHandler(this.ShiftMenuItem_Click));
-                    Page.EditTemplate(orgItem, DomainList.sessionCollection);
-                    DatabaseLoaderMethodDesigner.EditTemplate(Editor.EditTemplate(this.shiftMenu), orgItem);
+                    if (rows.Length > 0)
+                    {
+                        string[] orgParts = new string[] { Package.EditTemplate(PluginLayout.EditTemplate(rows[0], TheTags.grc)), TheTags.edk, Package.EditTemplate(PluginLayout.EditTemplate(rows[0], TheTags.on)), TheTags.edk, Package.EditTemplate(PluginLayout.EditTemplate(rows[0], TheTags.hx)), SelectionInvoker.EditTemplate(3934) };
+                        LineDictionary.EditTemplate(orgItem, FileSettings.EditTemplate(orgParts));
+                        XmlFileScopeMethodDesigner.EditTemplate(orgItem, Package.EditTemplate(PluginLayout.EditTemplate(rows[0], TheTags.fb)));
+                        XmlFileConverter.EditTemplate(orgItem, new EventHandler(this.ShiftMenuItem_Click));
+                        Page.EditTemplate(orgItem, DomainList.sessionCollection);
+                        DatabaseLoaderMethodDesigner.EditTemplate(Editor.EditTemplate(this.shiftMenu), orgItem);
+                    }
                 }
                 // Adds an entry that opens a full shift list instead of applying a fixed shift. It
                 // is only added when options.multi_section is set.
