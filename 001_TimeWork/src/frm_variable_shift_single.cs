@@ -405,6 +405,7 @@ namespace TimeWork
                 SelectionInvoker.EditTemplate(1546953),
                 fromDate,
                 SelectionInvoker.EditTemplate(1594323) }));
+            db.gyh();
             string last_prsno = "";
             ActivatorTable.EditTemplate(WindowSite.EditTemplate(dgvPersonel));
             for (i = 0; i < FunctionSettings.EditTemplate(IconDictionary.EditTemplate(PrevConL)); i += 1)
@@ -653,7 +654,7 @@ namespace TimeWork
                         if (DeploymentResolver.EditTemplate(Package.EditTemplate(DriveEventArgs.EditTemplate(ToolboxResolver.EditTemplate(dgvPersonel, SelectionInvoker.EditTemplate(5364), i))), Package.EditTemplate(PluginLayout.EditTemplate(dr100[0], SelectionInvoker.EditTemplate(5364)))))
                         {
                             EmulatorList.EditTemplate(EditorSerializer.EditTemplate(dgvPersonel, 1, i), true);
-                            ShiftSingle3 = Package.EditTemplate(PluginLayout.EditTemplate(ViewInfo.EditTemplate(IconDictionary.EditTemplate(PrevConL), 0), SelectionInvoker.EditTemplate(5364)));
+                            ShiftSingle3 = Package.EditTemplate(PluginLayout.EditTemplate(dr100[0], SelectionInvoker.EditTemplate(5364)));
                             dgvPersonel_SelectionChanged(null, null);
                             break;
                         }
