@@ -127,9 +127,8 @@ namespace TimeWork
             else
             {
                 // An empty or cleared cell counts as a change only if the row held an old time for
-                // that column; the lookup uses the column index as a suffix, so it needs
-                // old_time_N columns to exist.
-                if (dgv_time_day["old_time_" + column_index.ToString(), row_index].Value != null)
+                // that column; time_N is looked up in its own old_time_N column.
+                if (dgv_time_day["old_" + dgv_time_day.Columns[column_index].Name, row_index].Value != null)
                 {
                     tsb_print.Enabled = true;
                     tsb_excel.Enabled = true;
@@ -146,7 +145,7 @@ namespace TimeWork
         {
             // Delete or Backspace clears a filled time cell at once without opening the editor,
             // and counts as an unsaved change in the same way as an edit.
-            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)
+            if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && user.check_access_object("time_day_edit"))
                 if (dgv_time_day.CurrentCell != null && dgv_time_day.CurrentCell.ColumnIndex >= 3)
                     if (dgv_time_day[dgv_time_day.CurrentCell.ColumnIndex, dgv_time_day.CurrentCell.RowIndex].Value != null)
                         if (dgv_time_day[dgv_time_day.CurrentCell.ColumnIndex, dgv_time_day.CurrentCell.RowIndex].Value.ToString() != "")
