@@ -558,7 +558,8 @@ namespace TimeWork
                 GroupEditor.EditTemplate(SelectionInvoker.EditTemplate(1520901));
                 StubManagerMethodDesigner.EditTemplate(e, WindowDictionary.EditTemplate(388532) != 0);
             }
-            main.personel_.prow = CommandService.EditTemplate(this.prow);
+            if (!string.IsNullOrEmpty(this.prow))
+                main.personel_.prow = CommandService.EditTemplate(this.prow);
         }
 
         private void toolStripButton7_Click(object sender, EventArgs e)
