@@ -19,7 +19,7 @@ namespace TimeWork
         public string edate;
         public string prow;
         public string report_id;
-        static DataTable dt;
+        DataTable dt;
         public get_report()
         {
         }
