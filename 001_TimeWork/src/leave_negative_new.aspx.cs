@@ -63,7 +63,7 @@ namespace TimeWork
             result[0] = "";
             result[1] = "";
             result[2] = "";
-            result[2] = cls_leave.negative_save(row, prow, person_guid, type_mission, days, description, out result[2]);
+            result[1] = cls_leave.negative_save(row, prow, person_guid, type_mission, days, description, out result[2]);
             if (!result[2].Equals("") && row > 0)
             {
                 result[2] = cls_tran.alert_save;
