@@ -117,6 +117,10 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string prepare(int course_id)
         {
+            string cond;
+            if (!page_tree.allow_update("tbl_perf_tree", course_id.ToString(), out cond, "id"))
+                return cond;
+
             MSSQL db = new MSSQL();
             DataTable dt_result = db.Select("SELECT * FROM tbl_conf_cal_sch WHERE fld_perf_course=" + course_id.ToString());
 
@@ -271,6 +275,10 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string start(int course_id)
         {
+            string cond;
+            if (!page_tree.allow_update("tbl_perf_tree", course_id.ToString(), out cond, "id"))
+                return cond;
+
             MSSQL db = new MSSQL();
             int result = db.DoCommand("UPDATE tbl_perf_course SET fld_started=1 WHERE id=" + course_id.ToString(), true);
 
@@ -280,6 +288,10 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string stop(int course_id)
         {
+            string cond;
+            if (!page_tree.allow_update("tbl_perf_tree", course_id.ToString(), out cond, "id"))
+                return cond;
+
             MSSQL db = new MSSQL();
             int result = db.DoCommand("UPDATE tbl_perf_course SET fld_stoped=1 WHERE id=" + course_id.ToString(), true);
 
