@@ -62,7 +62,7 @@ namespace TimeWork
             strLog1.kind = kind;
             strLog1.msg = msg;
             strLog1.saved = false;
-            lst_log.Add(strLog1);
+            lock (lst_log) { lst_log.Add(strLog1); }
         }
 
         public static void initial(string path = "")
@@ -101,7 +101,8 @@ namespace TimeWork
                         // Only the oldest entry is handled per pass, and it is removed only after
                         // a successful write, so a failed write leaves it at the head to be
                         // retried next pass.
-                        log.str_log item = lst_log[0];
+                        log.str_log item;
+                        lock (lst_log) { item = lst_log[0]; }
                         if (!item.saved)
                         {
                             tt = DateTime.Now.TimeOfDay;
@@ -124,11 +125,11 @@ namespace TimeWork
                             streamWriter.WriteLine("----------------------------------------- " + item.date + " " + time_now + " " + item.msg);
                             streamWriter.Close();
                             item.saved = true;
-                            lst_log.RemoveAt(0);
+                            lock (lst_log) { lst_log.RemoveAt(0); }
                         }
                         else
                         {
-                            lst_log.RemoveAt(0);
+                            lock (lst_log) { lst_log.RemoveAt(0); }
                         }
                         Thread.Sleep(1);
                         tt = stopwatch.Elapsed;
