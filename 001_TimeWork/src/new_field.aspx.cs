@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.UI;
@@ -230,15 +231,17 @@ namespace TimeWork
                             break;
                     }
                     string def = "";
+                    decimal num_default;
+                    bool is_num_default = decimal.TryParse(default_, NumberStyles.Float, CultureInfo.InvariantCulture, out num_default);
                     if (!DT.StrEmpty(default_))
                     {
                         if (field_type_id>=2 && field_type_id<13)
                         {
                             def = DT.DevMsg(1602404) + default_ + DT.DevMsg(6344);
                         }
-                        else if (field_type_id>=13 && field_type_id<17)
+                        else if (field_type_id>=13 && field_type_id<17 && is_num_default)
                         {
-                            def = DT.DevMsg(1602425) + default_ + DT.DevMsg(683); 
+                            def = DT.DevMsg(1602425) + num_default.ToString(CultureInfo.InvariantCulture) + DT.DevMsg(683); 
                         }
                     }
                    F.Save(DT.DevMsg(18025) + table_id + DT.DevMsg(18064) + name +
@@ -254,11 +257,11 @@ namespace TimeWork
                                   table_id + DT.DevMsg(1602446) + name +
                                   DT.DevMsg(1602461) + default_ + DT.DevMsg(3937));
                         }
-                        else if (field_type_id >= 13 && field_type_id < 17)
+                        else if (field_type_id >= 13 && field_type_id < 17 && is_num_default)
                         {
                             F.Save(DT.DevMsg(1266927)+
                                 table_id + DT.DevMsg(1602446) + name +
-                                 DT.DevMsg(1602472) + default_); 
+                                 DT.DevMsg(1602472) + num_default.ToString(CultureInfo.InvariantCulture)); 
                         }
                     }
                     if (item_group_id != 0)
