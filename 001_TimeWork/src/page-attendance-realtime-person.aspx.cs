@@ -74,9 +74,9 @@ namespace TimeWork
             // the table in the session is left as it was.
             DataTable dt3 = persons.Clone();
             dt3.Rows.Clear();
-            // The caption is replaced with a section title only when section_id is 0; for any
-            // other section it keeps the initial text from line 29.
-            if (section_id == 0)
+            // The caption is replaced with the section title when a section is selected; for
+            // section_id 0 it keeps the initial text from line 29.
+            if (section_id != 0)
                 strComment = Sections.GetTitle(section_id.ToString());
             foreach (DataRow row in dataRowArray)
                 dt3.ImportRow(row);
