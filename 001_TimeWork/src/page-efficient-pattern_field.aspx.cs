@@ -46,7 +46,7 @@ namespace TimeWork
                         continue;
                 }
 
-                select_type = select_type + "" + field_name + "" + field_name + "" + tormevo.class_base.fun_html_encode(tormevo.class_base.get_string(dt.Rows[a][class_efficient_pattern_type.efficient_pattern_details_name])) + "" + tormevo.class_base.get_string(dt.Rows[a][class_efficient_pattern.efficient_pattern_value]) + "";
+                select_type = select_type + "" + field_name + "" + field_name + "" + tormevo.class_base.fun_html_encode(tormevo.class_base.get_string(dt.Rows[a][class_efficient_pattern_type.efficient_pattern_details_name])) + "" + tormevo.class_base.fun_html_encode(tormevo.class_base.get_string(dt.Rows[a][class_efficient_pattern.efficient_pattern_value])) + "";
             }
 
             item[4] = select_type;
