@@ -50,7 +50,7 @@ namespace TimeWork.page.DeviceConnection
         {
             string retVal = string.Empty;
             string imagePath = string.Format("{0}{1}", serverTempFolderPath, imageName);
-            if (System.IO.File.Exists(imagePath))
+            if (System.IO.Path.GetFileName(imageName) == imageName && System.IO.File.Exists(imagePath))
             {
                 System.IO.File.Delete(imagePath);
                 retVal = f.ok;
@@ -64,13 +64,16 @@ namespace TimeWork.page.DeviceConnection
         {
             string retVal = string.Empty;
             string imagePath = string.Format("{0}{1}", serverTempFolderPath, imageName);
-            if (!System.IO.File.Exists(imagePath))
+            if (System.IO.Path.GetFileName(imageName) != imageName || !System.IO.File.Exists(imagePath))
             {
                 return retVal;
             }
 
             string base64Image = Convert.ToBase64String(System.IO.File.ReadAllBytes(imagePath));
-            dataImageList[imageName] = base64Image;
+            lock (dataImageList)
+            {
+                dataImageList[imageName] = base64Image;
+            }
 
             string cmdText = "SELECT [id] AS pid, [name] + ' ' + [family] AS [name], [c7] FROM [employees]";
             System.Data.DataTable table = new MSSQL().Select(cmdText);
@@ -114,15 +117,18 @@ namespace TimeWork.page.DeviceConnection
         public static string SaveProfile(string imageName, long pid)
         {
             string retVal = string.Empty;
-            if (!dataImageList.ContainsKey(imageName))
+            lock (dataImageList)
             {
-                return retVal;
-            }
+                if (!dataImageList.ContainsKey(imageName))
+                {
+                    return retVal;
+                }
 
-            retVal = f.ok;
-            if (retVal.Length != 0)
-            {
-                bool retRem = dataImageList.Remove(imageName);
+                retVal = f.ok;
+                if (retVal.Length != 0)
+                {
+                    bool retRem = dataImageList.Remove(imageName);
+                }
             }
 
             return retVal;
