@@ -126,7 +126,7 @@ namespace TimeWork.page
             string table = "", last_day;
             MSSQL s = new MSSQL();
             if (int.Parse(l_day.Substring(8, 2)) != 0)
-                last_day = year + "/" + l_day.Substring(5, 2) + "/" + (int.Parse(l_day.Substring(8, 2)) + 1);
+                last_day = year + "/" + l_day.Substring(5, 2) + "/" + (int.Parse(l_day.Substring(8, 2)) + 1).ToString("00");
             else
                 last_day = year + "/" + month.ToString("00") + "/01";
             string[] srch = new string[5];
@@ -142,7 +142,7 @@ namespace TimeWork.page
             s.Disconnect();
             string search = last_day;
 
-            int d1 = fnc.get_week_day(year + "/" + month.ToString("00") + "/" + l_day.Substring(8, 2));
+            int d1 = fnc.get_week_day(last_day);
             int day_name_index = d1;
             while (search != lst)
             {
