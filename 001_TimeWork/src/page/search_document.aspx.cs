@@ -45,6 +45,7 @@ namespace TimeWork.page
 								set @list2=''
 								select @list2=@list2+'~'+RTRIM(LTRIM(s.sherkat_name))+'/'+CONVERT(VARCHAR(10),s.sherkat_id) 
 								from hrmsherkatha s select @list2 "));
+			dbs.Disconnect();
 			return res;
 		}
 		
@@ -115,6 +116,7 @@ namespace TimeWork.page
 				}
 				req=req.Substring(0,req.Length-1);
 			}
+			dbs.Disconnect();
 			dt.Rows.Add(new object[]{"","","","2","",""});
 			dt.Rows.Add(new object[]{"","","","2","",""});
 			dt.Rows.Add(new object[]{"","","","2","",""});
@@ -233,6 +235,8 @@ namespace TimeWork.page
 		[WebMethod(EnableSession = true)]
 		public static string delete_doc(string doc_id)
 		{
+			if(!has_access(""))
+				return "";
 			MSSQL dbs=new MSSQL();
 			dbs.Connect();
 			int docId;
@@ -364,7 +368,7 @@ namespace TimeWork.page
 					{
 						query+=" or files collate Latin1_General_CI_AI like N'%"+sql_text(files.Split(',')[k])+"%' ";
 					}
-					files_cond=query.Substring(0,query.Length-1);
+					files_cond=" AND (1=0"+query.Substring(0,query.Length-1)+")";
 				}
 				
 				res=dbs.Select(@"SELECT doc.*
@@ -388,7 +392,7 @@ namespace TimeWork.page
 		{
 			string result;
 			string error;
-			if(send_sms(sms_account(),"","",out result,out error))
+			if(send_sms(sms_account(),mobiles,message,out result,out error))
 				return result;
 			return result;
 		}
