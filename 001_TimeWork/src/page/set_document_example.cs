@@ -29,7 +29,7 @@ namespace TimeWork.page
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load()
         {
-            return f.get_arr_str("SELECT id_sub_cat_doc as id,name_sub_cat_doc as name FROM [cat_docs] where id_cat_doc='" + sd.id_categories_document_example + "' and archived_cat_docs='0' order by 'order' asc;");
+            return f.get_arr_str("SELECT id_sub_cat_doc as id,name_sub_cat_doc as name FROM [cat_docs] where id_cat_doc='" + sd.id_categories_document_example + "' and archived_cat_docs='0' order by id_sub_cat_doc asc;");
         }
         
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -40,6 +40,7 @@ namespace TimeWork.page
 
             if (M.Select("SELECT id_sub_cat_doc FROM [cat_docs] where name_sub_cat_doc='" + escape_sql(new_item) + "' and id_cat_doc='" + sd.id_categories_document_example + "';").Rows.Count > 0)
             {
+                M.Disconnect();
                 return "already";
             }
             int result = M.DoCommand("INSERT INTO [cat_docs] (id_cat_doc,name_sub_cat_doc,note_sub_cat_doc) VALUES(" + functions.equal(sd.id_categories_document_example) + "," + functions.equal(new_item) + "," + functions.equal(message) + ")", w.ins);
