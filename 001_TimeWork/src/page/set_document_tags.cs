@@ -27,7 +27,7 @@ namespace TimeWork.page
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load()
         {
-            return f.get_arr_str("SELECT id as id,label as name FROM [tags] order by 'order' asc;");
+            return f.get_arr_str("SELECT id as id,label as name FROM [tags] order by id asc;");
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
