@@ -28,7 +28,7 @@ namespace TimeWork.page
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load()
         {
-            return f.get_arr_str("SELECT id as id,label as name FROM [documents_title_cat] where c2='0' order by 'order' asc;");
+            return f.get_arr_str("SELECT id as id,label as name FROM [documents_title_cat] where c2='0' order by id asc;");
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
