@@ -96,10 +96,10 @@ namespace TimeWork
                    selected_status = "selected";
                }
                tag = tag + "<option value=\"" + HttpUtility.HtmlAttributeEncode(code) + "\" " + selected_status + ">" + HttpUtility.HtmlEncode(type) + "</option>";
-               tag = tag + view_node(dt, code, "",  object_str);
+               tag = tag + "<optgroup label=\"جستجو در " + HttpUtility.HtmlAttributeEncode(type) + "\">" + view_node(dt, code, "",  object_str);
                tag = tag + "</optgroup>";
            }
-           return "<optgroup label=\"جستجو در " + tag +"\">";
+           return tag;
        }
      [System.Web.Services.WebMethod]
        public static string save(string code, string name, string detail, string object_str, string shift_str, string default_, string disable, int access_attendance_id)
