@@ -19,6 +19,10 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] save(string prow,string data)
         {
+            if (HttpContext.Current.Session["newer"] == null)
+            {
+                return new string[] { "2", "Not authenticated" };
+            }
             string dt_ = "";
             string dt_tr_ = "";
             string h_h_ = "";
