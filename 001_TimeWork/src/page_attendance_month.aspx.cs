@@ -130,7 +130,7 @@ namespace TimeWork
 						text2 = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					default:
-						text2 = "ATTENDANCE_" + text2 + ".rdlc";
+						text2 = "ATTENDANCE_" + text3 + ".rdlc";
 						break;
 				}
 				DataRow[] dtr = function_var.dt_sub_rep.Select(text2);
