@@ -98,7 +98,7 @@ namespace TimeWork
                 return result;
             }
             result[4] = "true";
-            result[5] = config_exam.get_between_dateFA("logic", cond.Remove(0, 4), "day_date");
+            result[5] = config_exam.get_between_dateFA("logic", cond == "" ? "" : cond.Remove(0, 4), "day_date");
             return result;
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
