@@ -43,8 +43,13 @@ namespace TimeWork
                     string[] input = data.Split(';');
                     for (int i = 0; i < input.Length; i++)
                     {
-                        string key = input[i].Split(':')[0].Replace("{", "");
-                        string value = input[i].Split(':')[1];
+                        string[] pair = input[i].Split(':');
+                        if (pair.Length < 2)
+                        {
+                            continue;
+                        }
+                        string key = pair[0].Replace("{", "");
+                        string value = pair[1].Replace("}", "");
                         switch (key)
                         {
                             case "description":
