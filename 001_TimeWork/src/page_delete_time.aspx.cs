@@ -34,6 +34,10 @@ namespace TimeWork
           int hrow
           )
         {
+            if (HttpContext.Current.Session["newer"] == null)
+            {
+                return null;
+            }
             return Configurations.del(
              hrow);
 
