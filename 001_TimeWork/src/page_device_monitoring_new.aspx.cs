@@ -64,7 +64,7 @@ namespace TimeWork
                     if (fn.DBS_LEN(fn.DBS_TRIM(item.str2)) == 0) return fn.DBS_ASP_Error("خطای 600 : نام فیلد جستجو خالی می باشد");
                 }
 
-                sets = sets + "," + item.str1 + "='" + value + "'";
+                sets = sets + ",[" + item.str1.Replace("]", "]]") + "]='" + value + "'";
             }
             sets = sets.Remove(0, 1);
 
