@@ -30,7 +30,7 @@ namespace TimeWork
             obj1[1] = 1280183;
             obj1[2] = 1115772;
             obj1[3] = 5121;
-            DataRow re1 = dt.Rows.Find(obj1);
+            DataRow re1 = dt.PrimaryKey.Length > 0 ? dt.Rows.Find(obj1) : null;
 
 
             object[] obj2 = new object[4];
@@ -38,7 +38,7 @@ namespace TimeWork
             obj2[1] = 1280197;
             obj2[2] = 1115772;
             obj2[3] = 5121;
-            DataRow re2 = dt.Rows.Find(obj2);
+            DataRow re2 = dt.PrimaryKey.Length > 0 ? dt.Rows.Find(obj2) : null;
 
 
             object[] obj3 = new object[4];
@@ -46,21 +46,21 @@ namespace TimeWork
             obj3[1] = 1280210;
             obj3[2] = 1115772;
             obj3[3] = 5121;
-            DataRow re3 = dt.Rows.Find(obj3);
+            DataRow re3 = dt.PrimaryKey.Length > 0 ? dt.Rows.Find(obj3) : null;
 
             object[] obj4 = new object[4];
             obj4[0] = 15;
             obj4[1] = 30981;
             obj4[2] = 1149957;
             obj4[3] = 5121;
-            DataRow re4 = dt.Rows.Find(obj4);
+            DataRow re4 = dt.PrimaryKey.Length > 0 ? dt.Rows.Find(obj4) : null;
 
             object[] obj5 = new object[4];
             obj5[0] = 17;
             obj5[1] = 12409;
             obj5[2] = 6817;
             obj5[3] = 5121;
-            DataRow re5 = dt.Rows.Find(obj5);
+            DataRow re5 = dt.PrimaryKey.Length > 0 ? dt.Rows.Find(obj5) : null;
 
             q[0] = fnc.num2fa("سنندج");
             // q[1] is passed by ref so convert_mount can write its result straight into the
