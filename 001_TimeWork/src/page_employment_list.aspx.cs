@@ -25,7 +25,7 @@ namespace TimeWork
                 wfnc.sql_worl.dataTable
                 (
 
-                    @"SELECT ROW_NUMBER() over(order by code ) AS row,
+                    @"SELECT ROW_NUMBER() over(order by e.code ) AS row,
 de.title,e.code FROM sys_adv.employments e inner join sys_adv.details de on e.detail_id=de.code
 "
 
