@@ -57,6 +57,7 @@ namespace TimeWork
                 if (path != "")
                 {
 
+                path = System.IO.Path.GetFileName(path);
                 string source;
                 source = Program.path + @"resource\temp\upload_feedback\" +  path ;
 
