@@ -110,8 +110,8 @@ namespace TimeWork
 
             y = "<tr><td>" + HttpUtility.HtmlEncode(pub_shensae_org) + "</td>";
             y = y + "<td>" + HttpUtility.HtmlEncode(options.name_org) + "</td>";
-            // This shows month - 1 next to the year, so month 1 displays as 0.
-            y = y + "<td>" + Convert.ToString(month - 1) + " / " + year.ToString() + "</td>";
+            // This shows the requested month next to the year.
+            y = y + "<td>" + Convert.ToString(month) + " / " + year.ToString() + "</td>";
             an[0] = y;
             y = "";
 
