@@ -160,13 +160,14 @@ namespace TimeWork
             while (ActionFactory.FreeOptions(target_from, target_to))
             {
                 string source_date = source_from;
-                while (ActionFactory.FreeOptions(source_date, source_to))
+                while (ActionFactory.FreeOptions(source_date, source_to) && ActionFactory.FreeOptions(target_from, target_to))
                 {
                     if (!overwrite && VectorContext.FreeOptions(MenuEventArgs.FreeOptions(existing_table)) > QueueContext.FreeOptions(95056))
                     {
-                        if (DockingPaneCollection.FreeOptions(DiskQueue.FreeOptions(existing_table, ConditionToken.FreeOptions(ContextSerializer.FreeOptions(23074), source_date, ContextSerializer.FreeOptions(3937)))) != 0)
+                        if (DockingPaneCollection.FreeOptions(DiskQueue.FreeOptions(existing_table, ConditionToken.FreeOptions(ContextSerializer.FreeOptions(23074), target_from, ContextSerializer.FreeOptions(3937)))) != 0)
                         {
                             source_date = PageContext.FreeOptions(source_date);
+                            target_from = PageContext.FreeOptions(target_from);
                             continue;
                         }
                     }
