@@ -84,7 +84,8 @@ namespace TimeWork
                 {
                     DataRow dr_first = dt_dgv.Rows[0];
                     string cname_unit = cname + "_unit";
-                    int unit = int.Parse(dt_dgv.Rows[0][cname + "_unit"].ToString()) + int.Parse(food_extra);
+                    string unit_text = dt_dgv.Rows[0][cname + "_unit"].ToString();
+                    float unit = (unit_text == "" ? 0 : float.Parse(unit_text)) + float.Parse(food_extra);
                     dr_first[cname_unit] = unit.ToString();
                     dt_dgv.Rows[0][cname] = dt_dgv.Rows[0][cname].ToString() + "+";
                 }
