@@ -26,7 +26,12 @@ namespace TimeWork
             }
             DataTable dt = dbs.Select(string.Concat(new string[] { "select code,title,id from system_copywriting_center where tp='center' and state='0'", cnd_view, " and (", view_code.ToString(), "=0 or code in (select cen_code from system_copywriting_view_list where state=0 and view_code=", view_code.ToString(), ")) order by sort" }));
             DataTable dt_person = dbs.Select(string.Concat(new string[] { "select code,name,family from system_personal_list where state=0", cnd_view, " and (", view_code.ToString(), "=0 or cen_code in (select cen_code from system_copywriting_view_list where state=0 and view_code=", view_code.ToString(), ")) and cmp_code='", options.cid, "'" }));
-            return string.Concat("{'rows':[", load_child(dt, dt_person, "0", "0").Remove(0, 1), "]}");
+            return string.Concat("{'rows':[", load_child(dt, dt_person, "0", "0").TrimStart(','), "]}");
+        }
+
+        private static string esc(string value)
+        {
+            return value.Replace("\\", "\\\\").Replace("'", "\\'");
         }
 
         private static string load_child(DataTable dt, DataTable dt_person, string parent_id, string last_parent_id)
@@ -60,7 +65,7 @@ namespace TimeWork
                 }
                 else
                 {
-                    str = string.Concat(new string[] { str, ",{ 'code' : '", per_code, "', 'title' : '", per_title, "', 'family' : '", per_family, "', 'pid' : '", parent_id, "', 'name' : '", per_name, "' }" });
+                    str = string.Concat(new string[] { str, ",{ 'code' : '", per_code, "', 'title' : '", esc(per_title), "', 'family' : '", esc(per_family), "', 'pid' : '", parent_id, "', 'name' : '", esc(per_name), "' }" });
                 }
                 str = string.Concat(str, load_child(dt, dt_person, per_code, per_code));
             }
