@@ -94,7 +94,8 @@ namespace TimeWork
                         comp_id = "0";
                     }
                 }
-                str = str + "," + sql_name(arr[i].str1) + "='" + sql_text(comp_id) + "'";
+                str = str + "," + sql_name(arr[i].str1) + "="
+                    + (wfnc.isNULL(status, "o") && comp_id == "NULL" ? "NULL" : "'" + sql_text(comp_id) + "'");
             }
             string action = "insert into";
             MSSQL d = new MSSQL();
@@ -117,7 +118,9 @@ namespace TimeWork
 
                 return s;
             }
-            if (cls.exit_table(d, "select id from job where parent_id=" + comm_policy + " and name='" + sql_text(name)
+            if (cls.exit_table(d, "select id from job where "
+                + (wfnc.isNULL(comm_policy, "NULL") ? "parent_id is NULL" : "parent_id=" + comm_policy)
+                + " and name='" + sql_text(name)
                 + "' and id<>" + code.ToString()))
             {
                 string[] s = new string[2];
