@@ -41,8 +41,11 @@ namespace TimeWork
                     {
                         temp = temp + "," + dt_temp.Rows[i]["guest_id"].ToString();
                     }
-                    aa = nc.page_meet.get_personel_info(temp.Remove(0, 1));
-                    res[6] = aa[0];
+                    if (temp.Length > 0)
+                    {
+                        aa = nc.page_meet.get_personel_info(temp.Remove(0, 1));
+                        res[6] = aa[0];
+                    }
                 }
                 res[7] = JsonConvert.SerializeObject(dt, Newtonsoft.Json.Formatting.None);
             }
