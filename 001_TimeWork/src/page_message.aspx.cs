@@ -66,6 +66,8 @@ namespace TimeWork
                             wheres = wheres + " and " + key + " <= '" + sql_text(value) + "'";
                             break;
                         default:
+                            if (!key.All(c => char.IsLetterOrDigit(c) || c == '_'))
+                                break;
                             wheres = wheres + " and " + key + " = '" + sql_text(value) + "'";
                             break;
                     }
@@ -128,7 +130,7 @@ namespace TimeWork
                 return "خطا";
             else
             {
-                string cmd = "update tbl_message_new set enable=0 where code = " + code;
+                string cmd = "update tbl_message_new set enable=0 where code = " + code + " and code_for_create = " + user.code();
                 int rose = gdc.DoCommand(cmd);
 
                 return "delete";
