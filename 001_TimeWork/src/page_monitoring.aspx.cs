@@ -37,7 +37,7 @@ namespace TimeWork
                 long first_id;
                 long.TryParse(first_row, out first_id);
                 fltr_s = " where id_r >= " + first_id;
-                order_by = "";
+                order_by = " per_code asc";
             }
             else if (last_row != "")
             {
@@ -189,8 +189,8 @@ namespace TimeWork
                                         per_per_way,
                                         per_msc_code
                                 ) as a
-                                left join (
                                 left join tbl_ctq on ctae_ctat_code=apaa_ctat_code
+                                left join (
                                     select
                                         sum(apw_duration) as apw_time_duration
                                         ,sum(apw_duration_night) as apw_night
@@ -319,13 +319,13 @@ namespace TimeWork
                         }
                         break;
                     case "7":
-                        row["status_html"] = "<div>" + time_in + "<br/>" + leave_kind + " : " + leave_title + "</div>";
+                        row["status_html"] = "<div>" + time_in + "<br/>" + HttpUtility.HtmlEncode(leave_kind) + " : " + HttpUtility.HtmlEncode(leave_title) + "</div>";
                         break;
                     case "10":
                         row["status_html"] = "<div>" + time_in + "</div>";
                         break;
                     case "11":
-                        row["status_html"] = "<div>" + time_in + "<br/>" + absence_note + "</div>";
+                        row["status_html"] = "<div>" + time_in + "<br/>" + HttpUtility.HtmlEncode(absence_note) + "</div>";
                         break;
                     case "12":
                         row["status_html"] = "<div>" + time_in + " - " + time_out + "</div>";
