@@ -114,7 +114,8 @@ namespace TimeWork
             }
             else
             {
-                where = " and vp.id='" + sql_text(personnel_id) + "'";
+                where = " and vp.id='" + sql_text(personnel_id) + "'" +
+                        " and vp.id in(select personnel_id from pr_unit_personnel where pr_unit_id in(" + sql_ids(cls_user.fun_access_pr_unit_ids(user.access_kind.has_personnel_manager)) + "))";
             }
 
             DataTable dt_result = db.Select("" +
