@@ -33,6 +33,8 @@ namespace TimeWork
            
             
             r1[1] = "";
+            if (r1[0] != "1")
+                return r1;
             if (code != 0)
             {
                 r1[1] = x_serialize("select * from tbl_post_type with (nolock) where code=" + code.ToString());
