@@ -26,9 +26,12 @@ namespace TimeWork
 
             string err;
             if (!gen.is_in_range_shamsi(sdate, edate, out err ))
+            {
                 res[0] = err;
+                return res;
+            }
 
-            string search = " and p.date>= '" + sql_text(sdate) + "' and p.date<= '" + sql_text(edate);
+            string search = " and p.date>= '" + sql_text(sdate) + "' and p.date<= '" + sql_text(edate) + "'";
 
             string csv;
             cls_print report = new cls_print(); 
