@@ -41,7 +41,7 @@ namespace TimeWork
                 int random = random_code(10000, 99999);
                 verify_code = random.ToString();
                 new sms_sender().send(options.name_org + " : " + verify_code, number, out status, out message);
-                res[0] = verify_code;
+                res[0] = "";
                 res[1] = message;
                 user.sms_code = verify_code;
             }
