@@ -55,9 +55,8 @@ namespace TimeWork
                 {
                     continue;
                 }
-                cmd_grp = string.Concat(new string[] { cmd_grp, ",", col_json, "='", (val_json ?? "").Replace("'", "''"), "'" });
+                cmd_grp = string.Concat(new string[] { cmd_grp, ",", col_json, "=", val_json == "null" ? "null" : "'" + (val_json ?? "").Replace("'", "''") + "'" });
             }
-            cmd_grp = cmd_grp.Replace("'null'", "null");
             cmd_grp = cmd_grp.Remove(0, 1);
             if (filter_organ.Trim() == "")
             {
