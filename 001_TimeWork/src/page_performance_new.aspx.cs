@@ -33,6 +33,8 @@ namespace TimeWork
             {
                 DataTable dt = new MSSQL().Select(@"select code_teacher , teacher , ta , permission , last_update , state_code from mrz_assign left outer join teacher on teacher.tcode = code_teacher where code_project =" + code.ToString());
                 result[5] = SEPAS.to_json(dt, @"code_teacher");
+                if (dt.Rows.Count == 0)
+                    return result;
 
                 bool isright = dt.Rows[0]["code_teacher"].ToString() == @"all";
                 result[16] = isright ? "1" : "0";
