@@ -117,6 +117,9 @@ namespace TimeWork
                                  ("Update Tbl_personal_request set personal_code='" + sql_text(prow)
                                     + "',start_date='" + sql_text(start_date)
                                     + "',end_date='" + sql_text(end_date)
+                                    + "',start_time='" + sql_text(start_time)
+                                    + "',end_time='" + sql_text(end_time)
+                                    + "',duration='" + duration
                                     + "',request_kind='" + sql_text(request_kind)
                                     + "',description=N'" + sql_text(description)
                                     + "' Where psrow=" + row
@@ -165,7 +168,7 @@ namespace TimeWork
                                         + "','" + sql_text(end_time)
                                         + "','" + duration
                                         + "','" + sql_text(request_kind)
-                                        + "','" + sql_text(description)
+                                        + "',N'" + sql_text(description)
                                         + "')"
                                   ), true);
                         log.log_insert(codes[index], log.log_kind.permission_daily, start_date,
