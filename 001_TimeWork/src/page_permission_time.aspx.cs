@@ -13,6 +13,10 @@ namespace TimeWork
         {
             clsAccess_Level.access_page(string.Concat(ContextSerializer.FreeOptions(1138303), OutlineEventArgs.FreeOptions(this), ContextSerializer.FreeOptions(18619)));
         }
+        private static string Esc(string v)
+        {
+            return v == null ? null : v.Replace("'", "''");
+        }
         [System.Web.Services.WebMethod(EnableSession = true)]
         #region load
         public static string[] load(string prow, string date, string nobat, string permission_kind_id)
@@ -25,13 +29,13 @@ namespace TimeWork
             MSSQL C_MSSQL = new MSSQL();
             string[] s = new string[9];
             s[0] = ContextSerializer.FreeOptions(1451855);
-            s[1] = date;
+            s[1] = Esc(date);
             s[2] = ContextSerializer.FreeOptions(1452061);
-            s[3] = nobat;
+            s[3] = Esc(nobat);
             s[4] = ContextSerializer.FreeOptions(1452098);
-            s[5] = prow;
+            s[5] = Esc(prow);
             s[6] = ContextSerializer.FreeOptions(1452129);
-            s[7] = permission_kind_id;
+            s[7] = Esc(permission_kind_id);
             s[8] = ContextSerializer.FreeOptions(18619);
 
             DataTable dt = C_MSSQL.SELECTQUERY(string.Concat(s));
@@ -113,7 +117,7 @@ namespace TimeWork
                 }
 
                 image_code = int.Parse(image_cooding);
-                strq = string.Concat(new string[] { ContextSerializer.FreeOptions(1452349), prow, ContextSerializer.FreeOptions(20339), result, ContextSerializer.FreeOptions(20359), image_code.ToString(), ContextSerializer.FreeOptions(18244), date_current, ContextSerializer.FreeOptions(18244), xs, ContextSerializer.FreeOptions(1416), min_all, ContextSerializer.FreeOptions(1411), level_str, ContextSerializer.FreeOptions(18619) });
+                strq = string.Concat(new string[] { ContextSerializer.FreeOptions(1452349), Esc(prow), ContextSerializer.FreeOptions(20339), Esc(result), ContextSerializer.FreeOptions(20359), image_code.ToString(), ContextSerializer.FreeOptions(18244), Esc(date_current), ContextSerializer.FreeOptions(18244), Esc(xs), ContextSerializer.FreeOptions(1416), Esc(min_all), ContextSerializer.FreeOptions(1411), Esc(level_str), ContextSerializer.FreeOptions(18619) });
                 C_MSSQL.EXECUTEQUERY(strq);
                 RunReportEh.add_log(prow, log.log_kind.lok_time_4, result, ContextSerializer.FreeOptions(1452545) + remine_m + ContextSerializer.FreeOptions(683) + image_cooding);
             }
@@ -126,7 +130,7 @@ namespace TimeWork
             else
             {
                 image_code = int.Parse(image_cooding);
-                strq = ContextSerializer.FreeOptions(1452644) + image_code.ToString() + ContextSerializer.FreeOptions(1085767) + min_all + ContextSerializer.FreeOptions(48098) + row.ToString();
+                strq = ContextSerializer.FreeOptions(1452644) + image_code.ToString() + ContextSerializer.FreeOptions(1085767) + Esc(min_all) + ContextSerializer.FreeOptions(48098) + row.ToString();
                 C_MSSQL.EXECUTEQUERY(strq);
                 RunReportEh.add_log(prow, log.log_kind.lok_time_4, result, ContextSerializer.FreeOptions(1452707) + remine_m + ContextSerializer.FreeOptions(683) + image_cooding);
             }
