@@ -486,6 +486,29 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_draft_whose_text_has_an_unclosed_bracket_is_read_back()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string code = MSSQL.insert(db(), "INSERT INTO drafts (caption, detail) VALUES (@0, @1)", "draft_code", false, "d" + mark, "room" + mark + " [5");
+            using (var c = signed_in())
+                Assert.Contains("room" + mark, LoginTests.post(c, "Draft_Generate.aspx/load", "{\"code\":" + code + "}"));
+        }
+
+        [Fact]
+        public void a_documents_text_message_reaches_the_gateway_with_its_text_and_number()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string number = "0935" + new Random().Next(1000000, 9999999);
+            using (var c = signed_in())
+            using (var g = new HttpClient())
+            {
+                LoginTests.post(c, "page/search_document.aspx/file_sms", "{\"message\":\"doc" + mark + "\",\"mobiles\":\"" + number + "\"}");
+                string kept = g.GetStringAsync(Environment.GetEnvironmentVariable("GATEWAY_URL") ?? "http://127.0.0.1:8025/").Result;
+                Assert.Contains("\"to\": \"" + number + "\", \"text\": \"doc" + mark, kept);
+            }
+        }
+
+        [Fact]
         public void an_export_format_is_made_of_a_column_the_page_offers()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
