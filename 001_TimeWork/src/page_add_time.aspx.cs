@@ -28,6 +28,10 @@ namespace TimeWork
         {
 
 
+            if (HttpContext.Current.Session["newer"] == null)
+            {
+                return null;
+            }
             string perror;
             bool c = user.check_access(prow + "", "", date, out perror);
 
