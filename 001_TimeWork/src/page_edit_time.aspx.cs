@@ -59,6 +59,10 @@ namespace TimeWork
         public static string save(string hrow,int prow, string date, string time)
         {
 
+            if (HttpContext.Current.Session["newer"] == null)
+            {
+                return null;
+            }
             string perror;
             bool c = user.check_access(prow + "", "", date, out perror);
             if (!c) return perror;
