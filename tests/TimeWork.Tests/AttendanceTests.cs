@@ -414,6 +414,19 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_group_entry_without_a_signed_in_user_files_no_record()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            person(prow);
+            LoginTests.ensure_started();
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                Assert.Contains("[\"2\",", LoginTests.post(c, "page_add_time_group.aspx/save", "{\"prow\":\"" + prow + "\",\"data\":\"dt=1405/03/01;td=1405/03/01;st=08:00;htype=1\"}"));
+                Assert.Equal(0, db().Select("select hrow from tbl_history where prow = @p", "@p", prow).Rows.Count);
+            }
+        }
+
+        [Fact]
         public void saved_overtime_and_forgiven_delay_are_listed()
         {
             int prow = 100000 + new Random().Next(800000);
