@@ -87,7 +87,9 @@ namespace TimeWork
 
                 return s;
             }
-            if (cls.exit_table(d, "select id from unit where parent_id=" + pers_id + " and name='" + sql_text(name)
+            if (cls.exit_table(d, "select id from unit where "
+                + (wfnc.isNULL(pers_id, "NULL") ? "parent_id is NULL" : "parent_id=" + pers_id)
+                + " and name='" + sql_text(name)
                 + "' and id<>" + code.ToString()))
             {
                 string[] s = new string[2];
