@@ -148,6 +148,20 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_top_level_job_or_unit_is_not_saved_twice_under_one_name()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string data = "\"data\":\"[{\\\"str1\\\":\\\"i\\\",\\\"str2\\\":\\\"T" + mark + "\\\"},{\\\"str1\\\":\\\"e\\\",\\\"str2\\\":\\\"\\\"}]\"}";
+            using (var c = admin())
+            {
+                Assert.Contains("\"save unit\"", LoginTests.post(c, "page_job_new.aspx/save", "{\"code\":1,\"unit_id\":0," + data));
+                Assert.Contains("\"data save\"", LoginTests.post(c, "page_job_new.aspx/save", "{\"code\":1,\"unit_id\":0," + data));
+                Assert.Contains("\"save unit\"", LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1," + data));
+                Assert.Contains("\"data save\"", LoginTests.post(c, "page_job_unit_new.aspx/save", "{\"code\":1," + data));
+            }
+        }
+
+        [Fact]
         public void units_and_jobs_saved_are_the_tree_the_job_page_lists()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
