@@ -61,6 +61,21 @@ namespace TimeWork.Tests
             }
         }
 
+        [Fact]
+        public void a_daily_leave_of_a_group_edited_to_longer_dates_counts_its_new_days()
+        {
+            int p = person("leave edited");
+            using (var c = admin())
+            {
+                LoginTests.post(c, "page_permission_daily_group.aspx/save", "{\"row\":0,\"prow\":\"" + p + "\",\"data\":\""
+                    + form("request_kind", "1", "start_date", "1403/04/10", "end_date", "1403/04/10") + "\"}");
+                string row = db().Select("SELECT psrow FROM Tbl_personal_request WHERE personal_code = @p", "@p", p).Rows[0][0].ToString();
+                Assert.Contains("\"ok\"", LoginTests.post(c, "page_permission_daily_group.aspx/save", "{\"row\":" + row + ",\"prow\":\"" + p + "\",\"data\":\""
+                    + form("request_kind", "1", "start_date", "1403/04/10", "end_date", "1403/04/12") + "\"}"));
+                Assert.Equal("3", db().Select("SELECT duration FROM Tbl_personal_request WHERE psrow = @r", "@r", row).Rows[0][0].ToString());
+            }
+        }
+
         // a user with no person of his own (admin) asking his own daily leaves gets an empty list
         [Fact]
         public void the_own_daily_leave_list_of_a_user_without_a_person_is_empty()
