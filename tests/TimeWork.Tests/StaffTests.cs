@@ -62,6 +62,21 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_message_is_deleted_only_by_its_sender()
+        {
+            int sender, other; string smark, omark;
+            using (var s = sign_in(out sender, out smark))
+            using (var o = sign_in(out other, out omark))
+            {
+                Assert.Equal("{\"d\":\"save\"}", LoginTests.post(s, "page_message_new.aspx/save",
+                    "{\"code\":0,\"subject\":\"s" + smark + "\",\"recivers\":\"" + other + "\",\"count\":1,\"message_kind_id\":1,\"sdate\":\"1403/01/01\",\"edate\":\"1403/02/01\",\"enable\":\"فعال\",\"comment\":\"c\"}"));
+                string code = db().Select("select code from tbl_message_new where title = @t", "@t", "s" + smark).Rows[0][0].ToString();
+                LoginTests.post(o, "page_message.aspx/delete", "{\"code\":" + code + "}");
+                Assert.Contains("s" + smark, LoginTests.post(s, "page_message.aspx/search", "{\"data\":\"[]\"}"));
+            }
+        }
+
+        [Fact]
         public void a_message_to_many_is_listed_and_its_receivers_kept()
         {
             int prow; string mark;
