@@ -32,10 +32,11 @@ namespace TimeWork.service
             var c0 = dt.Columns.Add("personnel_guid");
             var c4 = dt.Columns.Add("prow");
             var c14 = dt.Columns.Add("finger_index");
-            for (int i = 0; i < Global.Sessions.Count; i++)
+            var sessions = Global.Sessions;
+            for (int i = 0; i < sessions.Count; i++)
             {
                 var dr = dt.NewRow();
-                dr[c0] = Global.Sessions[i];
+                dr[c0] = sessions[i];
                 dr[c4] = "";
                 dr[c14] = "";
                 dt.Rows.Add(dr);
