@@ -348,6 +348,20 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_text_message_to_people_sharing_a_mobile_logs_the_next_one_under_his_own_row()
+        {
+            int prow; string mark;
+            using (var c = sign_in(out prow, out mark))
+            {
+                string shared = "0936" + prow.ToString().PadLeft(7, '0'), other = "0937" + prow.ToString().PadLeft(7, '0');
+                db().DoCommand("INSERT INTO tbl_person (prow, person_id, name, mobile) VALUES (@p + 1, @p + 1, N'a', @s), (@p + 2, @p + 2, N'b', @s), (@p + 3, @p + 3, N'c', @o)",
+                    "@p", prow, "@s", shared, "@o", other);
+                Assert.Contains("2 پیام ارسال شد", LoginTests.post(c, "QuickSmsForm.aspx/SendSms", "{\"receiverNumber\":\"\",\"message\":\"m" + mark + "\",\"prow\":\"" + (prow + 1) + "," + (prow + 2) + "," + (prow + 3) + "\"}"));
+                Assert.Equal((prow + 3).ToString(), db().Select("select Prow from SMS where Receiver = @r", "@r", other).Rows[0][0].ToString());
+            }
+        }
+
+        [Fact]
         public void a_salary_slip_shows_the_signed_in_persons_items_of_the_month()
         {
             int prow; string mark;
