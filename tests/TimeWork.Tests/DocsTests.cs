@@ -537,5 +537,23 @@ namespace TimeWork.Tests
                 Assert.EndsWith("{\\\"proces\\\":[]}]\"}", LoginTests.post(c, "ws_users.asmx/load_selected_list", "{\"data\":\"all\"}"));
             }
         }
+
+        [Fact]
+        public void a_dynamic_report_is_exported_for_a_name_with_an_apostrophe_and_one_without_rows_is_not()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int prow = 100000 + new Random().Next(800000);
+            var d = db();
+            d.DoCommand("INSERT INTO tbl_person (prow, person_id, name) VALUES (@p, @p, @n)", "@p", prow, "@n", "O'Brien" + mark);
+            string report = MSSQL.insert(d, "INSERT INTO x_report_dynamic (report_cartabl_id, query_text) VALUES (@0, @1)", "x_report_dynamic_id", false, "c" + mark, "select name from people where name = N'#name#'");
+            string export = MSSQL.insert(d, "INSERT INTO x_report_export (report_path, report_cartabl_id, header_footer_show_controller, footer_path) VALUES (N'x_dynamic_report_excel', @0, @1, N'')", "x_report_export_id", false,
+                "c" + mark, "[{\"str1\":\"title\",\"str2\":\"r\"},{\"str1\":\"header\",\"str2\":\"\"},{\"str1\":\"footer\",\"str2\":\"\"}]");
+            using (var c = signed_in())
+            {
+                string body = "{\"code\":" + report + ",\"export_id\":" + export + ",\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"";
+                Assert.EndsWith(".xlsx\",\"\",\"1\"]}", LoginTests.post(c, "page_report_view.aspx/export", body + "O'Brien" + mark + "\\\"}]\"}"));
+                Assert.EndsWith(",\"not_set\"]}", LoginTests.post(c, "page_report_view.aspx/export", body + "Nobody" + mark + "\\\"}]\"}"));
+            }
+        }
     }
 }
