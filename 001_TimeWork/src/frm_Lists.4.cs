@@ -119,24 +119,24 @@ namespace TimeWork
                         result = "";
                         break;
                     case 1:
-                        result = fieldName + " = '" + cpr.Text + "'";
+                        result = fieldName + " = '" + cpr.Text.Replace("'", "''") + "'";
                         break;
                     case 2:
-                        result = fieldName + " > '" + cpr.Text + "'";
+                        result = fieldName + " > '" + cpr.Text.Replace("'", "''") + "'";
                         break;
                     case 3:
-                        result = fieldName + " < '" + cpr.Text + "'";
+                        result = fieldName + " < '" + cpr.Text.Replace("'", "''") + "'";
                         break;
                     case 4:
-                        result = fieldName + " >= '" + cpr.Text + "'";
+                        result = fieldName + " >= '" + cpr.Text.Replace("'", "''") + "'";
                         break;
                     case 5:
                         // Case 5 keeps rows below cpr and at or above cpp, so cpp acts as the
                         // lower bound here, while case 6 uses cpr as the lower bound.
-                        result = fieldName + " < '" + cpr.Text + "' AND " + fieldName + " >= '" + cpp.Text + "'";
+                        result = fieldName + " < '" + cpr.Text.Replace("'", "''") + "' AND " + fieldName + " >= '" + cpp.Text.Replace("'", "''") + "'";
                         break;
                     case 6:
-                        result = fieldName + " >= '" + cpr.Text + "' AND " + fieldName + " < '" + cpp.Text + "'";
+                        result = fieldName + " >= '" + cpr.Text.Replace("'", "''") + "' AND " + fieldName + " < '" + cpp.Text.Replace("'", "''") + "'";
                         break;
                 }
                 // With no operator, the clause is only the null check. Otherwise the trailing AND
