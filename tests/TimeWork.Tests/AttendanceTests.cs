@@ -435,7 +435,15 @@ namespace TimeWork.Tests
             {
                 Assert.Contains("\"1\"", LoginTests.post(c, "page_overtime.aspx/save", "{\"row\":0,\"prow\":\"" + prow + "\",\"data\":\"" + prow +
                     "@personnel_id|x|2:00@hours|x|3@overtime_kind_id|x|t" + prow + "@title|x|1405/02/01@date\",\"mode\":\"\"}"));
-                Assert.Contains("t" + prow, LoginTests.post(c, "page_overtime_list.aspx/search", "{\"data\":\"" + prow + "@timework_personnel_id\"}"));
+                // searched by his number, he is listed only to a user whose personnel units hold him
+                Assert.DoesNotContain("t" + prow, LoginTests.post(c, "page_overtime_list.aspx/search", "{\"data\":\"" + prow + "@timework_personnel_id\"}"));
+                db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@i, @u, 'pw1', @u, @p, ';1;')", "@i", prow, "@u", "ot" + prow, "@p", prow);
+                db().DoCommand("insert into user_access (user_id, tab, owner, sid) values (@i, 'has_personnel_manager', 0, @s)", "@i", prow, "@s", placed(row, "ot " + prow));
+                using (HttpClient m = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                {
+                    LoginTests.post(m, "main.aspx/login_check", "{\"str\":\"ot" + prow + ";pw1\"}");
+                    Assert.Contains("t" + prow, LoginTests.post(m, "page_overtime_list.aspx/search", "{\"data\":\"" + prow + "@timework_personnel_id\"}"));
+                }
                 Assert.Contains("تمامی فیلد های الزامی", LoginTests.post(c, "page_overtime.aspx/save", "{\"row\":0,\"prow\":\"" + prow + "\",\"data\":\"" + prow + "@personnel_id|x|1405/02/01@date\",\"mode\":\"\"}"));
 
                 Assert.Equal("{\"d\":\"1|\"}", LoginTests.post(c, "page_delay_snap.aspx/save", "{\"row\":0,\"prow\":\"" + row + "\",\"data\":\"s=1;st=00:20;en=1405/04/10;dt=1405/04/01\"}"));
