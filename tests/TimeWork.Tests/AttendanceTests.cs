@@ -150,7 +150,7 @@ namespace TimeWork.Tests
         {
             int prow = 100000 + new Random().Next(800000);
             person(prow);
-            db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "own" + prow, "@p", prow);
+            db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@i, @u, 'pw1', @u, @p, ';1;')", "@i", prow, "@u", "own" + prow, "@p", prow);
             LoginTests.ensure_started();
             using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
             {
@@ -166,7 +166,7 @@ namespace TimeWork.Tests
         {
             int prow = 100000 + new Random().Next(800000);
             person(prow);
-            db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "me" + prow, "@p", prow);
+            db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@i, @u, 'pw1', @u, @p, ';1;')", "@i", prow, "@u", "me" + prow, "@p", prow);
             using (HttpClient a = login())
                 add(a, prow, "1405/02/01", "08:30", "16:00");
             using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
@@ -300,7 +300,7 @@ namespace TimeWork.Tests
         {
             int mark = 100000 + new Random().Next(800000);
             MSSQL m = db();
-            m.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "att" + mark, "@p", mark);
+            m.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@i, @u, 'pw1', @u, @p, ';1;')", "@i", mark, "@u", "att" + mark, "@p", mark);
             m.DoCommand("insert into user_access (user_id, tab, owner, sid) select user_id, 'att', '0', '' from users where user_name = @u", "@u", "att" + mark);
             m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "att " + mark);
             string section = m.Select("select code from Section where sec_name=@n", "@n", "att " + mark).Rows[0][0].ToString();

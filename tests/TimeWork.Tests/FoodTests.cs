@@ -564,7 +564,7 @@ namespace TimeWork.Tests
             string m = mark(), date = fnc.add_days(fnc.date_shamsi(), 2);
             LoginTests.ensure_started();
             string p = pages_person(d, "s" + m, "Sara", m);
-            d.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "s" + m, "@p", int.Parse(p));
+            d.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@i, @u, 'pw1', @u, @p, ';1;')", "@i", 100000 + new Random().Next(800000), "@u", "s" + m, "@p", int.Parse(p));
             string meal = d.ExecuteScalar("insert into food_meal (location, sdate, meal, menu, for_person, price) values (1, N'" + date + "', 2, " + d.ExecuteScalar("insert into food_meal_menu (name) values (N'rice')", "code") + ", 9, 0)", "code");
             using (var u = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
             {
@@ -592,7 +592,7 @@ namespace TimeWork.Tests
             LoginTests.ensure_started();
             string p = pages_person(d, "g" + m, "Reza", m);
             d.DoCommand("update people set national_code = @n where [row] = @p", "@n", "n" + m, "@p", int.Parse(p));
-            d.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) select max(user_id) + 1, @u, 'pw1', @u, @p, ';1;' from users", "@u", "g" + m, "@p", int.Parse(p));
+            d.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@i, @u, 'pw1', @u, @p, ';1;')", "@i", 100000 + new Random().Next(800000), "@u", "g" + m, "@p", int.Parse(p));
             string save = "{\"code\":{0},\"data\":\"[{\\\"str1\\\":\\\"mobile\\\",\\\"str2\\\":\\\"{1}\\\"},{\\\"str1\\\":\\\"about\\\",\\\"str2\\\":\\\"{2}\\\"}]\",\"data_food_meal\":\"\"}";
             using (var u = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
             {
