@@ -39,10 +39,16 @@ namespace TimeWork
             return File.Exists(path) ? File.ReadAllText(path) : "";
         }
 
+        static readonly object padlock = new object();
+
+        // The bot's sent callbacks run on threads of their own, so one line is written at a time.
         internal static void Append(string path, string id, string text)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.AppendAllText(path, fnc.date_shamsi() + " " + tools.get_time() + " [" + id + "] " + text + Environment.NewLine);
+            lock (padlock)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                File.AppendAllText(path, fnc.date_shamsi() + " " + tools.get_time() + " [" + id + "] " + text + Environment.NewLine);
+            }
         }
     }
 
