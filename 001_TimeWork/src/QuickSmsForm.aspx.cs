@@ -22,21 +22,12 @@ namespace TimeWork
             LogFile.SetServiceLog(ConstantConfigs.serviceLogFolder + this.Session.SessionID + ConstantConfigs.logExtension);
         }
 
-        static void RemoveDuplicateNumbers(ref List<string> numbers)
+        static void RemoveDuplicateNumbers(ref List<string> numbers, List<int> ids)
         {
             for (int i = numbers.Count - 1; i > 0; i--)
             {
                 int firstIndexOfNumber = numbers.IndexOf(numbers[i]);
                 if (i != firstIndexOfNumber)
-                    numbers.RemoveAt(i);
-            }
-        }
-
-        static void RemoveDuplicateNumbers(List<string> numbers, List<int> ids)
-        {
-            for (int i = numbers.Count - 1; i > 0; i--)
-            {
-                if (numbers.IndexOf(numbers[i]) != i)
                 {
                     numbers.RemoveAt(i);
                     if (i < ids.Count)
@@ -101,7 +92,7 @@ namespace TimeWork
                 receivers.AddRange(numbers);
             }
 
-            RemoveDuplicateNumbers(receivers, proList);
+            RemoveDuplicateNumbers(ref receivers, proList);
             if (receivers.Count == 0)
                 return action;
 
