@@ -25,6 +25,20 @@ namespace TimeWork
 
         private Socket activeReceiveSocket_;
 
+        // Starts a BeginReceive chain on ib only when none is active on this socket; ReadCallback
+        // keeps re-arming that chain.
+        void begin_receive()
+        {
+            if (activeReceiveSocket_ == ib)
+                return;
+            activeReceiveSocket_ = ib;
+            cls_evtazo.StateObject state = new cls_evtazo.StateObject();
+            state.workSocket = ib;
+            IAsyncResult iar = ib.BeginReceive(state.buffer, 0,
+                  StateObject.BufferSize, 0,
+                  new AsyncCallback(ReadCallback), state);
+        }
+
         public bool get_offline(string sdate, string edate, ref List<data_recived_> data_offline_)
         {
 
@@ -147,18 +161,8 @@ namespace TimeWork
             rootId = false;
             if (ik)
             {
-                // On the network path a BeginReceive chain is started only when none is active on
-                // this socket, and ReadCallback keeps re-arming that chain.
                 int o = ib.Send(ij);
-                if (activeReceiveSocket_ != ib)
-                {
-                    activeReceiveSocket_ = ib;
-                    cls_evtazo.StateObject state = new cls_evtazo.StateObject();
-                    state.workSocket = ib;
-                    IAsyncResult iar = ib.BeginReceive(state.buffer, 0,
-                          StateObject.BufferSize, 0,
-                          new AsyncCallback(ReadCallback), state);
-                }
+                begin_receive();
                 if (Timeout != 0)
                     Timeout_ = Timeout;
                 else
@@ -259,15 +263,7 @@ namespace TimeWork
             {
                 Timeout_ = 30000;
                 int o = ib.Send(ij);
-                if (activeReceiveSocket_ != ib)
-                {
-                    activeReceiveSocket_ = ib;
-                    cls_evtazo.StateObject state = new cls_evtazo.StateObject();
-                    state.workSocket = ib;
-                    IAsyncResult iar = ib.BeginReceive(state.buffer, 0,
-                          StateObject.BufferSize, 0,
-                          new AsyncCallback(ReadCallback), state);
-                }
+                begin_receive();
             }
             else
             {
