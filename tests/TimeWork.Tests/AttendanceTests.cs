@@ -46,6 +46,20 @@ namespace TimeWork.Tests
             return c;
         }
 
+        // A user named name (password pw1) of the pages' number prow, his user_id too, with the kind of access tab
+        // over the sections sid when tab is given (read at login), signed in.
+        internal static HttpClient user(string name, int prow, string tab = null, string sid = "")
+        {
+            MSSQL m = db();
+            m.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@i, @u, 'pw1', @u, @p, ';1;')", "@i", prow, "@u", name, "@p", prow);
+            if (tab != null)
+                m.DoCommand("insert into user_access (user_id, tab, owner, sid) values (@i, @t, '0', @s)", "@i", prow, "@t", tab, "@s", sid);
+            LoginTests.ensure_started();
+            var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"" + name + ";pw1\"}");
+            return c;
+        }
+
         internal static string add(HttpClient c, int prow, string date, string time1, string time2)
         {
             return LoginTests.post(c, "page_add_time.aspx/save", "{\"prow\":" + prow + ",\"date\":\"" + date + "\",\"time1\":\"" + time1 + "\",\"time2\":\"" + time2 + "\",\"next_day\":\"0\"}");
@@ -150,11 +164,8 @@ namespace TimeWork.Tests
         {
             int prow = 100000 + new Random().Next(800000);
             person(prow);
-            db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@i, @u, 'pw1', @u, @p, ';1;')", "@i", prow, "@u", "own" + prow, "@p", prow);
-            LoginTests.ensure_started();
-            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            using (HttpClient c = user("own" + prow, prow))
             {
-                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"own" + prow + ";pw1\"}");
                 Assert.Contains("{\\\"caption\\\":\\\"used\\\",\\\"value\\\":\\\"0\\\"}", LoginTests.post(c, "page_cardex_leave.aspx/search", "{\"prow\":0,\"year\":1405}"));
                 Assert.Contains("مانده مرخصی", LoginTests.post(c, "ws_main.asmx/inquiry_leave", "{\"prow\":" + prow + "}"));
             }
@@ -166,12 +177,10 @@ namespace TimeWork.Tests
         {
             int prow = 100000 + new Random().Next(800000);
             person(prow);
-            db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@i, @u, 'pw1', @u, @p, ';1;')", "@i", prow, "@u", "me" + prow, "@p", prow);
             using (HttpClient a = login())
                 add(a, prow, "1405/02/01", "08:30", "16:00");
-            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            using (HttpClient c = user("me" + prow, prow))
             {
-                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"me" + prow + ";pw1\"}");
                 Assert.Equal("00:30", field(LoginTests.post(c, "page_report_attendance_month.aspx/get_reports", "{\"range\":\"1405/02/01-1405/02/01\",\"prow\":\"*\"}"), "da"));
             }
         }
@@ -300,14 +309,10 @@ namespace TimeWork.Tests
         {
             int mark = 100000 + new Random().Next(800000);
             MSSQL m = db();
-            m.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@i, @u, 'pw1', @u, @p, ';1;')", "@i", mark, "@u", "att" + mark, "@p", mark);
-            m.DoCommand("insert into user_access (user_id, tab, owner, sid) select user_id, 'att', '0', '' from users where user_name = @u", "@u", "att" + mark);
             m.DoCommand("insert into Section (sec_name) values (@n)", "@n", "att " + mark);
             string section = m.Select("select code from Section where sec_name=@n", "@n", "att " + mark).Rows[0][0].ToString();
-            LoginTests.ensure_started();
-            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            using (HttpClient c = user("att" + mark, mark, "att"))
             {
-                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"att" + mark + ";pw1\"}");
                 Assert.DoesNotContain("اطلاعاتی برای گزارش گیری موجود نیست", LoginTests.post(c, "page_attendance_sub_report_group.aspx/run", "{\"year\":1405,\"month\":2,\"section_id\":" + section + "}"));
             }
         }
@@ -437,13 +442,8 @@ namespace TimeWork.Tests
                     "@personnel_id|x|2:00@hours|x|3@overtime_kind_id|x|t" + prow + "@title|x|1405/02/01@date\",\"mode\":\"\"}"));
                 // searched by his number, he is listed only to a user whose personnel units hold him
                 Assert.DoesNotContain("t" + prow, LoginTests.post(c, "page_overtime_list.aspx/search", "{\"data\":\"" + prow + "@timework_personnel_id\"}"));
-                db().DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@i, @u, 'pw1', @u, @p, ';1;')", "@i", prow, "@u", "ot" + prow, "@p", prow);
-                db().DoCommand("insert into user_access (user_id, tab, owner, sid) values (@i, 'has_personnel_manager', 0, @s)", "@i", prow, "@s", placed(row, "ot " + prow));
-                using (HttpClient m = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
-                {
-                    LoginTests.post(m, "main.aspx/login_check", "{\"str\":\"ot" + prow + ";pw1\"}");
+                using (HttpClient m = user("ot" + prow, prow, "has_personnel_manager", placed(row, "ot " + prow)))
                     Assert.Contains("t" + prow, LoginTests.post(m, "page_overtime_list.aspx/search", "{\"data\":\"" + prow + "@timework_personnel_id\"}"));
-                }
                 Assert.Contains("تمامی فیلد های الزامی", LoginTests.post(c, "page_overtime.aspx/save", "{\"row\":0,\"prow\":\"" + prow + "\",\"data\":\"" + prow + "@personnel_id|x|1405/02/01@date\",\"mode\":\"\"}"));
 
                 Assert.Equal("{\"d\":\"1|\"}", LoginTests.post(c, "page_delay_snap.aspx/save", "{\"row\":0,\"prow\":\"" + row + "\",\"data\":\"s=1;st=00:20;en=1405/04/10;dt=1405/04/01\"}"));
