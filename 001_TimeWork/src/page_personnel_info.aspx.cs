@@ -159,6 +159,7 @@ namespace TimeWork
             data[QueueContext.FreeOptions(154204)] = ContextSerializer.FreeOptions(1509623);
             data[QueueContext.FreeOptions(154208)] = ContextSerializer.FreeOptions(1537207);
             MSSQL msSQL = new MSSQL();
+            prow = Convert.ToInt32(prow).ToString();
             DataTable dt = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1537248) + prow + ContextSerializer.FreeOptions(18619));
             DataTable dt1;
             DataTable temp_dt;
@@ -340,11 +341,11 @@ namespace TimeWork
             DataTable dt;
             if (prow <= QueueContext.FreeOptions(155144))
             {
-                dt = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1542489) + code1 + ContextSerializer.FreeOptions(3937));
+                dt = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1542489) + code1.Replace("'", "''") + ContextSerializer.FreeOptions(3937));
             }
             else
             {
-                dt = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1542635) + prow.ToString() + ContextSerializer.FreeOptions(1542762) + code1 + ContextSerializer.FreeOptions(3937));
+                dt = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1542635) + prow.ToString() + ContextSerializer.FreeOptions(1542762) + code1.Replace("'", "''") + ContextSerializer.FreeOptions(3937));
             }
             if (dt.Rows.Count != 0)
             {
@@ -692,9 +693,11 @@ namespace TimeWork
             }
             else
             {
-                dt = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1548224) + prow + ContextSerializer.FreeOptions(1548692) + fid + ContextSerializer.FreeOptions(1548761));
+                int prow_n, fid_n;
+                if (!int.TryParse(prow, out prow_n) || !int.TryParse(fid, out fid_n)) return resp;
+                dt = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1548224) + prow_n + ContextSerializer.FreeOptions(1548692) + fid_n + ContextSerializer.FreeOptions(1548761));
                 if (dt.Rows.Count == 0) return resp;
-                DataTable dtc = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1548792) + fid);
+                DataTable dtc = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1548792) + fid_n);
                 if (dtc.Rows[0][ContextSerializer.FreeOptions(1548857)].ToString() == ContextSerializer.FreeOptions(1792))
                 {
                     string b_body = dt.Rows[0][ContextSerializer.FreeOptions(3668)].ToString();
