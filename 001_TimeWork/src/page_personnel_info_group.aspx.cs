@@ -132,6 +132,8 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string save(string name, string prow, string data)
         {
+            Public.check_access("" + Public.page_key((Page)HttpContext.Current.Handler) + "1151216");
+
             if (prow == "")
                 return "2737";
 
