@@ -42,7 +42,7 @@ namespace TimeWork
             {
                 string str1 = new string((db[i].str1 ?? "").Where(ch => char.IsLetterOrDigit(ch) || ch == '_').ToArray());
                 string str2 = (db[i].str2 ?? "").Replace("'", "''");
-                _sql = wfnc.str_plus(_sql, "select", str1, "=='", str2, "'");
+                _sql = wfnc.str_plus(_sql, "and", str1, "=='", str2, "'");
             }
             _sql = wfnc.str_remove_right(_sql, "and");
 
