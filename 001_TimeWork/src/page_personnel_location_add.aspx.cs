@@ -31,8 +31,8 @@ namespace TimeWork
             {
 
                 dt = wmssql.DoCommand("select name from " + Constants._TN_PERSONNEL_INFO
-                    + " where sdate<=" + sdate + replaced_where
-                    + " and edate>=" + edate
+                    + " where sdate<='" + sdate + "' and locations=" + replaced_where
+                    + " and edate>='" + edate + "'"
                     + " and pcode=" + TimeWork.Classes.Utilities.whr_ret_s(parr[i], Constants.whr_SQLI_INJECTION_FOR_INT));
                 if (MyCls._row_cnt(dt) > 0) return MyCls._js("-1,"
                         + MyCls.require_value(dt, _ckbo.Base._II("name"))
