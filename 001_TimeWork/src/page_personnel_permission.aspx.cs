@@ -182,7 +182,7 @@ namespace TimeWork
                     fnc.set_field(dr1, "title", "incdec_" + fnc.clear_str(dr["row"]));
                     fnc.set_field(dr1, "readonly", "0");
                     fnc.set_field(dr1, "date", fnc.clear_str(dr["date"]));
-                    if (fnc.clear_str(dr["inc"]) == "1")
+                    if (fnc.clear_str(dr["inc"]) == "True")
                     {
                         sum_inc += fnc.cint(fnc.clear_str(dr["time_taken"]));
                         fnc.set_field(dr1, "description", "افزایش: " + fnc.clear_str(dr["description"]));

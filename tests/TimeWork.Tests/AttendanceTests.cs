@@ -158,6 +158,33 @@ namespace TimeWork.Tests
             }
         }
 
+        // With a balance start date set (settings.calc_mande_start_date), an addition after it is the cardex's increase.
+        [Fact]
+        public void an_addition_after_the_balance_start_date_is_an_increase_in_the_leave_cardex()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            person(prow);
+            MSSQL m = db();
+            m.DoCommand("insert into settings (name, value) values ('calc_mande_start_date', '1300/01/01')");
+            using (HttpClient c = login())
+            {
+                try
+                {
+                    LoginTests.post(c, "page_options.aspx/save", "{\"data\":\"[]\"}");
+                    Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "leave_incdec.aspx/save", "{\"row\":0,\"prow\":\"" + prow +
+                        "\",\"data\":\"cbperson_guid\\u001a1\\u001bcbreference\\u001adoc\\u001bcbdate1\\u001a1405/02/02\\u001bcbdate_out\\u001a20:00\"}"));
+                    string card = LoginTests.post(c, "page_personnel_permission.aspx/get_cardex", "{\"prow\":\"" + prow + "\",\"year\":1405}");
+                    Assert.Contains("\\\"description\\\":\\\"افزایش: doc\\\"", card);
+                }
+                finally
+                {
+                    m.DoCommand("update settings set value = '' where name = 'calc_mande_start_date'");
+                    LoginTests.post(c, "page_options.aspx/save", "{\"data\":\"[]\"}");
+                    m.DoCommand("delete from settings where name = 'calc_mande_start_date'");
+                }
+            }
+        }
+
         // A signed-in user's own leave cardex and remaining leave run the engine's people row of the user's person (users.prow, the pages' number).
         [Fact]
         public void a_signed_in_users_own_leave_cardex_runs_the_people_row_of_his_person()
