@@ -74,6 +74,24 @@ namespace TimeWork
             arr_result[3] = "";       // json kol
             arr_result[4] = "";       // شرکت کنندگان
 
+            // login & permission
+            string msg_err;
+            if (!relate_to_user.set_information_user(cls_main.name_app, out msg_err))
+            {
+                arr_result[0] = "no_login";
+                arr_result[1] = msg_err;
+                return arr_result;
+            }
+            if (relate_to_user.user_level != relate_to_user.user_level_board &&
+                relate_to_user.user_level != relate_to_user.user_level_admin &&
+                relate_to_user.user_level != relate_to_user.user_level_5 &&
+                relate_to_user.user_level != relate_to_user.user_level_6)
+            {
+                arr_result[0] = "no_login";
+                arr_result[1] = "عدم دسترسی";
+                return arr_result;
+            }
+
             cls_jetton cur_cls_jetton = new cls_jetton();
 
             Int32 err = 0;

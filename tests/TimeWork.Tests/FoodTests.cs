@@ -446,9 +446,9 @@ namespace TimeWork.Tests
             string sub = d.Select("select code from Section where sec_name = @n", "@n", "sub" + m).Rows[0][0].ToString();
             string a = token_person(d, "a" + m, top, date, "12:10"), b = token_person(d, "b" + m, sub, date, "12:20");
             d.DoCommand("insert into jetton_recived (person_id, meal_id, date, time) values (@p, '2', @d, '12:40')", "@p", int.Parse(a), "@d", date);
+            string search = "{\"section\":" + top + ",\"date\":\"" + date + "\",\"meal\":\"2\",\"by_child\":\"";
             using (var c = signed_in())
             {
-                string search = "{\"section\":" + top + ",\"date\":\"" + date + "\",\"meal\":\"2\",\"by_child\":\"";
                 string all = LoginTests.post(c, "page_report_jetton_in_meal.aspx/search", search + "1\"}");
                 Assert.Contains("تعداد ژتون: 3", all);
                 Assert.Contains("{\\\"person_id\\\":\\\"" + a + "\\\",\\\"jetton_count\\\":\\\"2\\\",\\\"full_name\\\":\\\"Ali a" + m + "\\\",\\\"type\\\":\\\"cook\\\"}", all);
@@ -463,8 +463,12 @@ namespace TimeWork.Tests
             using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
             {
                 Assert.Equal("{\"d\":[\"no_login\",\"ابتدا وارد سیستم شوید\",\"\",\"\"]}", LoginTests.post(c, "page_report_jetton_in_meal.aspx/load", "{}"));
+                string found = LoginTests.post(c, "page_report_jetton_in_meal.aspx/search", search + "1\"}");
+                Assert.StartsWith("{\"d\":[\"no_login\",", found);
+                Assert.DoesNotContain("a" + m, found);
                 LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"u" + m + ";p\"}");
                 Assert.Equal("{\"d\":[\"no_login\",\"عدم دسترسی\",\"\",\"\"]}", LoginTests.post(c, "page_report_jetton_in_meal.aspx/load", "{}"));
+                Assert.StartsWith("{\"d\":[\"no_login\",\"عدم دسترسی\",", LoginTests.post(c, "page_report_jetton_in_meal.aspx/search", search + "1\"}"));
             }
         }
 
