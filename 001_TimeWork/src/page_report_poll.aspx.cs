@@ -16,7 +16,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load()
         {
-            return functions.returnTable("SELECT * FROM [tbl_poll_questions] WHERE [type] = 'صفت' OR [type] = 'ضریب' AND [status] = 0 ORDER BY [type]");
+            return functions.returnTable("SELECT * FROM [tbl_poll_questions] WHERE ([type] = 'صفت' OR [type] = 'ضریب') AND [status] = 0 ORDER BY [type]");
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]

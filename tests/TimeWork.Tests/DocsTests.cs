@@ -453,6 +453,19 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void the_poll_report_lists_the_active_questions_of_both_types_only()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            db().DoCommand("INSERT INTO tbl_poll_questions (title, type, status) VALUES (@0, N'صفت', 0), (@1, N'صفت', 1)", "@0", "on" + mark, "@1", "off" + mark);
+            using (var c = signed_in())
+            {
+                string list = LoginTests.post(c, "page_report_poll.aspx/load", "{}");
+                Assert.Contains("on" + mark, list);
+                Assert.DoesNotContain("off" + mark, list);
+            }
+        }
+
+        [Fact]
         public void the_apps_photo_is_kept_under_the_name_its_location_row_gives_and_a_broken_one_is_named_an_error()
         {
             int prow = 100000 + new Random().Next(800000);
