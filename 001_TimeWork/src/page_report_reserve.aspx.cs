@@ -45,7 +45,7 @@ namespace TimeWork
 
             string cnd = "";
             if (by_mihman == 1)
-                cnd = " AND mid";
+                cnd = " AND mid <> 0";
 
 
             MSSQL MSC = new MSSQL();
@@ -197,7 +197,7 @@ namespace TimeWork
 
             string cnd = "";
             if (by_mihman == 1)
-                cnd = " AND mid AND Date = '" + date + "'";
+                cnd = " AND mid <> 0 AND Date = '" + date + "'";
 
             dt_personel = MSC.Select("SELECT * FROM _data_report_personel WHERE 1 = 1 " + prow + " AND Date = '" + date + "'" + pr + " " + cnd);
             MSC.Disconnect();
