@@ -21,7 +21,7 @@ namespace TimeWork
 
             System.Data.DataTable _t = _m.Select("select * from report where id = " + code);
             System.Data.DataTable _t2 = _m.Select("select * from report_detail where report = " + code + " order by show_order");
-            string _q = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n";
+            string _q = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<root>\n";
             for (int j = 0; j < _t2.Rows.Count; j++)
             {
                 string _colspan = "";
@@ -37,7 +37,7 @@ namespace TimeWork
                 _q += "<table id =\"tbl" + _n + "\">\n";
                 if (_aa != "#t0")
                 {
-                    _q += "<col width=\"" + _w + "mm\"/ " + _colspan + ">\n";
+                    _q += "<col width=\"" + _w + "mm\" " + _colspan + "/>\n";
                 }
                 else
                 {

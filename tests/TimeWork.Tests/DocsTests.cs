@@ -537,6 +537,22 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_reports_form_is_one_well_formed_xml_document()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var d = db();
+            string report = MSSQL.insert(d, "INSERT INTO report (name, width, height) VALUES (@0, N'210', N'297')", "id", false, "r" + mark);
+            d.DoCommand("INSERT INTO report_detail (report, name, bookmark, code, width, show_column_text, show_order) VALUES (@0, N'from', N'#t3', N'1', N'40', N'1', 1), (@0, N'to', N'#t3', N'2', N'40', N'0', 2)", "@0", report);
+            using (var c = signed_in())
+            {
+                string xml = (string)Newtonsoft.Json.Linq.JObject.Parse(LoginTests.post(c, "page_report_view.aspx/load", "{\"code\":" + report + "}"))["d"][0];
+                var doc = new System.Xml.XmlDocument();
+                doc.LoadXml(xml);
+                Assert.Equal(2, doc.GetElementsByTagName("col").Count);
+            }
+        }
+
+        [Fact]
         public void the_client_apis_object_lists_answer_the_menus_activities()
         {
             LoginTests.ensure_started();
