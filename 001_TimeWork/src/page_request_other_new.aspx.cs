@@ -161,7 +161,7 @@ VALUES
 {1},
 {2}{3}
 )
-", wfnc.proparatePar(d2, "\"") , other_title , wfnc.has_notes(notes) ? wfnc.proparatePar(notes) : "null" , d2
+", wfnc.proparatePar(d2, "\"") , wfnc.has_notes(notes) ? wfnc.proparatePar(notes) : "null" , other_title , d2
 );
 
             if (code == 0)
