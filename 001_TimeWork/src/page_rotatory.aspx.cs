@@ -136,7 +136,8 @@ namespace TimeWork
                         {
                             if (day_shift != "")
                             {
-                                string day_shift_name = dt.Select(cls_tools.tools_where_code + day_shift)[0][cls_tools.tools_name].ToString();
+                                DataRow[] dr_day_shift = dt.Select(cls_tools.tools_where_code + day_shift);
+                                string day_shift_name = dr_day_shift.Length != 0 ? dr_day_shift[0][cls_tools.tools_name].ToString() : cls_tools.tools_unknown_shift_begin + day_shift + cls_tools.tools_unknown_shift_end;
 
                                 string[] cell = new string[8];
                                 cell[0] = sql;
