@@ -77,13 +77,21 @@ namespace TimeWork
                     }
                     else if (str[i] == '‌')
                     {
+                        int start = i;
                         i++;
-                        while (str[i] != '‌')
+                        while (i < str.Length && str[i] != '‌')
                         {
                             data += str[i].ToString();
                             i++;
                         }
-                        if (data != "")
+                        long id;
+                        if (i >= str.Length || (data != "" && !long.TryParse(data, out id)))
+                        {
+                            lview += str[start].ToString();
+                            i = start;
+                            data = "";
+                        }
+                        else if (data != "")
                         {
                             DataRow[] dr = dtRull_Type.Select("ID=" + data);
                             if (dr.Length != 0)

@@ -203,6 +203,15 @@ namespace TimeWork.Tests
             }
         }
         [Fact]
+        public void a_rule_formula_with_a_persian_word_is_loaded()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            db().DoCommand("INSERT INTO T64530_Proced (name, rull_step_no, formula, flag_active) VALUES (@n, 11, @f, 1)", "@n", "w" + mark, "@f", "1 + 5 \u0645\u06cc\u200c\u0634\u0648\u062f");
+            string code = db().Select("select id from T64530_Proced where name = @n", "@n", "w" + mark).Rows[0][0].ToString();
+            using (var c = login())
+                Assert.Contains("\\\"formula\\\":\\\"1 + 5 \u0645\u06cc", LoginTests.post(c, "page_rull_new.aspx/load", "{\"code\":" + code + "}"));
+        }
+        [Fact]
         public void an_exception_condition_is_saved_once_per_person_and_loaded_back()
         {
             string prow = (100000 + new Random().Next(800000)).ToString();
