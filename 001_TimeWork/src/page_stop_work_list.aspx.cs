@@ -51,7 +51,7 @@ namespace TimeWork
                 tdate = "99/99/9999";
 
             string error;
-            if (!validation(fdate, tdate, out error))
+            if (!validation(fdate == "00/00/0000" ? "1389/01/01" : fdate, tdate == "99/99/9999" ? "1389/01/01" : tdate, out error))
             {
                 result[1] = error;
                 return result;

@@ -591,6 +591,17 @@ namespace TimeWork.Tests
             }
         }
 
+        [Fact]
+        public void the_stops_are_listed_when_searched_without_dates()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            using (var c = admin())
+            {
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_stop_work.aspx/save", "{\"prow\":\"" + prow + "\",\"sdate\":\"1403/05/10\",\"edate\":\"\",\"back\":false,\"detail\":\"S" + prow + "\",\"by_reserve\":false}"));
+                Assert.Contains("S" + prow, LoginTests.post(c, "page_stop_work_list.aspx/search", "{\"data\":\"\"}"));
+            }
+        }
+
         // 93-code gives a new section to its user for his later logins too (tbl_user, the login's user_access).
         [Fact]
         public void sections_added_on_93_code_stay_the_users_after_a_new_login()
