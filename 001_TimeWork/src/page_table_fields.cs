@@ -85,7 +85,7 @@ namespace TimeWork
             string[] activeX_array = new string[5];
             activeX_array[0] = "SELECT * FROM tb_field WHERE  sort>'";
             activeX_array[1] = str1;
-            activeX_array[2] = "' and table_sub_id = '";
+            activeX_array[2] = string.Concat("' and table_id = '", string.Concat(dataTable.Rows[0]["table_id"]), "' and table_sub_id = '");
             activeX_array[3] = str;
             activeX_array[4] = "' order by sort asc";
             dataTable = mSSQL.Select(string.Concat(activeX_array));
@@ -112,7 +112,7 @@ namespace TimeWork
             string[] activeX_array = new string[5];
             activeX_array[0] = "SELECT * FROM tb_field WHERE sort<'";
             activeX_array[1] = str1;
-            activeX_array[2] = "' and table_sub_id = '";
+            activeX_array[2] = string.Concat("' and table_id = '", string.Concat(dataTable.Rows[0]["table_id"]), "' and table_sub_id = '");
             activeX_array[3] = string.Concat(dataTable.Rows[0]["table_sub_id"]);
             activeX_array[4] = "' order by sort desc";
             dataTable = mSSQL.Select(string.Concat(activeX_array));

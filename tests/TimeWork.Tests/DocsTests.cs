@@ -397,6 +397,18 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_designed_field_moved_down_changes_places_with_the_next_field_of_its_own_table()
+        {
+            int t = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO tb_field (table_id, table_sub_id, name, sort) VALUES (@t, @t, N'a', 1), (@o, @t, N'x', 2), (@t, @t, N'b', 3)", "@t", t, "@o", t + 1);
+            string a = db().ExecuteScalar("SELECT code FROM tb_field WHERE table_id = " + t + " AND name = 'a'");
+            using (var c = signed_in())
+                LoginTests.post(c, "page_table_fields.aspx/field_down", "{\"code\":" + a + "}");
+            Assert.Equal("2", db().ExecuteScalar("SELECT sort FROM tb_field WHERE table_id = " + (t + 1)));
+            Assert.Equal("3", db().ExecuteScalar("SELECT sort FROM tb_field WHERE code = " + a));
+        }
+
+        [Fact]
         public void the_workflow_report_lists_a_forms_row_with_its_workflow_and_receivers_and_filters_by_request()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
