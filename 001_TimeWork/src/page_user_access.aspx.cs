@@ -100,7 +100,7 @@ namespace TimeWork
             string password = "";
             MSSQL db1 = new MSSQL();
             DataTable temp = db1.Select(c.select_column + value + c.from_users_by_index + prow + "'");
-            if (Int64.TryParse(temp.Rows[0][0].ToString(), out temp2))
+            if (!Int64.TryParse(temp.Rows[0][0].ToString(), out temp2))
             {
                 password = temp.Rows[0][d.id].ToString();
                 a[0] = l.code_is_password;

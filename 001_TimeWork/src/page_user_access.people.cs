@@ -9,7 +9,7 @@ namespace TimeWork
     /// blank it trims. The program chose them: a user's pages are users.user_acts (";1;2;", as the login reads
     /// it), a reset password is kept as convert_to_md5 gives it, and the reset-password setting
     /// (w_options.password_reset_default) names the column it takes the new password from, "0" (d.id, the column of the
-    /// personnel code that a numeric value falls back to) the personnel code.
+    /// personnel code that a value not a number falls back to) the personnel code.
     /// </summary>
     public static class l
     {
