@@ -70,14 +70,14 @@ namespace TimeWork
                     // formula text that followed the tag.
                     if (vr[i].StartsWith("i "))
                     {
-                        string[] vr2 = vr[i].Split('>');
+                        string[] vr2 = vr[i].Split(new char[] { '>' }, 2);
 
                         int p1 = vr2[0].IndexOf("def=\"") + 5;
                         int p2 = vr2[0].IndexOf("\"", p1);
 
-                        // A tag whose attribute text begins with the rull_shortcode class is
+                        // A tag whose attribute text contains the rull_shortcode class is
                         // written back as |code|; any other i tag is written as #code#.
-                        if (vr2[0].StartsWith("class=\"rull_shortcode\""))
+                        if (vr2[0].Contains("class=\"rull_shortcode\""))
                         {
                             vreturn += "|" + vr2[0].Substring(p1, p2 - p1) + "|";
                         }
@@ -85,7 +85,7 @@ namespace TimeWork
                         {
                             vreturn += "#" + vr2[0].Substring(p1, p2 - p1) + "#";
                         }
-                        // Only the part before the second '>' is kept, so a closing tag such as
+                        // Everything after the first '>' is kept, so a closing tag such as
                         // "/i>" lands in its own piece and is copied as plain text by the else
                         // branch.
                         vreturn += vr2[1];
@@ -128,10 +128,10 @@ namespace TimeWork
                 // of codes.
                 formul = formul.Replace("|" + f[i] + "|", i.ToString());
             }
-            DataTable dt = sub.do_shortcode_name();
-            DataColumn shortcode = dt.Columns["result"];
-            DataColumn type = dt.Columns["type"];
-            DataColumn data_type = dt.Columns["data_type"];
+            DataTable dt = new DataTable();
+            DataColumn shortcode = dt.Columns.Add("result");
+            DataColumn type = dt.Columns.Add("type");
+            DataColumn data_type = dt.Columns.Add("data_type");
             formul_base = formul;
             try
             {
@@ -259,7 +259,7 @@ namespace TimeWork
                                         dt2.Rows[shortcode_vv]["data_type"] = r.Remove(0, 1);
                                         return shortcode_vv;
                                     }
-                                    else if (formul_[ind] == ':')
+                                    else if (formul_[ind] == '=')
                                     {
                                         if (formul_[ind + 1] == '=')
                                         {
