@@ -7,13 +7,17 @@ namespace TimeWork
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            wfnc.chekey(Session["chkey"].ToString());
+            wfnc.chekey(Convert.ToString(Session["chkey"]));
         }
 
         #region    load
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load(int code)
         {
+            if (System.Web.HttpContext.Current.Session["chkey"] == null)
+            {
+                return "";
+            }
             if (code > 0)
             {
                 MSSQL ms = new MSSQL();
@@ -108,6 +112,10 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(string code, string data)
         {
+            if (System.Web.HttpContext.Current.Session["chkey"] == null)
+            {
+                return "";
+            }
             string refname_formmonitoring1 = "";
             string refname_hours_work = "";
             string refname_formmonitorinq128 = "";
