@@ -56,6 +56,8 @@ namespace TimeWork
                     result[0] = "krs`";
                 }
             }
+            if (tb.Rows.Count == 0)
+                return result;
             result_temp = "jitID`" + tb.Rows[0]["ID"].ToString() + "`";
             result_temp = result_temp + "krinNAME_NAME`" + tb.Rows[0]["NAME_NAME"].ToString() + "`";
             result_temp = result_temp + "krinFAMILY`" + tb.Rows[0]["FAMILY"].ToString() + "`";
