@@ -339,6 +339,17 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_persons_stay_at_a_location_is_updated_within_its_own_dates()
+        {
+            int prow = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO people ([row], pid, fname, lname, personnel_guid, personnel_location_guid) VALUES (@p, @p, N'a', N'b', @g, @l)", "@p", prow, "@g", "g" + prow, "@l", "l" + prow);
+            db().DoCommand("INSERT INTO personnel_single (personnel_guid, personnel_location_guid, prow, location_guid, sdate, edate, enable) VALUES (@g, N'1403/01/01', @l, N'1000001', N'1403/01/01', N'1403/12/29', N'1')", "@g", "g" + prow, "@l", "l" + prow);
+            using (var c = admin())
+                LoginTests.post(c, "personnel_single/page_personnel_single.aspx/setPersonnelSingle", "{\"personnel_guid\":\"g" + prow + "\",\"sdate\":\"1403/02/01\",\"edate\":\"1403/11/30\",\"enable\":\"1\",\"location_guid\":\"\",\"detail\":\"d\"}");
+            Assert.Equal("1403/02/01", db().Select("SELECT sdate FROM personnel_single WHERE personnel_guid = @g", "@g", "g" + prow).Rows[0][0].ToString());
+        }
+
+        [Fact]
         public void a_deleted_staff_member_is_kept_with_who_deleted_him_and_a_post_lists_its_holders()
         {
             int id = 100000 + new Random().Next(800000);

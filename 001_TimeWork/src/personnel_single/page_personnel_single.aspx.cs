@@ -32,7 +32,7 @@ namespace TimeWork.personnel_single
             var dbm = db_main();
             if (location_guid == "") location_guid = "1000001";
             var dt = dbm.dataBinder("SELECT * FROM [dbo].[personnel] where personnel_guid='" + sqlText(personnel_guid) + "'");
-            var dataValid = PersonelRepeated(location_guid, personnel_guid, dt.Rows[0]["personnel_location_guid"].Trim(), edate: edate, sdate: sdate);
+            var dataValid = PersonelRepeated(location_guid, personnel_guid, dt.Rows[0]["personnel_location_guid"].Trim(), edate: edate, sdate: sdate, checkselfDate: false);
             if (!dataValid.isNullOrEmpty())
             {
                 resultArray[1] = dataValid;
