@@ -34,7 +34,7 @@ namespace TimeWork
             QueueAttribute database = new QueueAttribute();
             // Any row this query returns blocks the insert and shows the warning; only an empty
             // result lets the range be saved.
-            DataTable dataTable = database.gye("SELECT id,date,calendar_name,holliday,year FROM tbl_ramezan where date>='" + SqlText(frm_sdate_edate1.edate) + "' and calendar_name='" + SqlText(frm_sdate_edate1.sdate) + "' ORDER BY date");
+            DataTable dataTable = database.gye("SELECT id,date,calendar_name,holliday,year FROM tbl_ramezan where date>='" + SqlText(frm_sdate_edate1.sdate) + "' and date<'" + SqlText(frm_sdate_edate1.edate) + "' ORDER BY date");
             if (dataTable.Rows.Count > 0)
                 GroupEditor.EditTemplate("برای این محل محاسباتی این ماه و سال محاسبات از قبل صورت گرفته است .لذا مجددا محاسبات قفل شود");
             else
