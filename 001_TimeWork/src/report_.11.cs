@@ -96,10 +96,10 @@ else {
 // With no entry inside the interval, the nearest one within tolerance_time before the start is
 // used first (latest first), and otherwise the earliest one within tolerance_time after the end.
 // Only one entry is marked because of the break.
-dh=dt_history.Select(d.tb_pr3[0, 2]+">="+(d1-options.tolerance_time)
+dh=dt_history.Select(d.tb_pr3[0, 1]+" ='"+esc_sql(pid)+"' And "+d.tb_pr3[0, 2]+">="+(d1-options.tolerance_time)
 +" And "+d.tb_pr3[0, 2]+"<="+d1, d.tb_pr3[0, 2]+" DESC");
 if (dh.Length==0) {
-dh=dt_history.Select(d.tb_pr3[0, 2]+">="+d2
+dh=dt_history.Select(d.tb_pr3[0, 1]+" ='"+esc_sql(pid)+"' And "+d.tb_pr3[0, 2]+">="+d2
 +" And "+d.tb_pr3[0, 2]+"<="+(d2+ options.tolerance_time), d.tb_pr3[0, 2]);
 
 }
