@@ -270,9 +270,9 @@ namespace TimeWork
 
             if (change)
             {
-                // Reloaded from dt_history with strict bounds, so synthetic rows at tst or ten - 1
-                // are only included when tst < time < ten.
-                dr_history = dt_history.Select("person_id='" + pid + "' AND time > " + tst + " AND time < " + ten, "time");
+                // Reloaded from dt_history with tst <= time < ten, so synthetic rows at tst or
+                // ten - 1 are included.
+                dr_history = dt_history.Select("person_id='" + pid + "' AND time >= " + tst + " AND time < " + ten, "time");
             }
         }
     }

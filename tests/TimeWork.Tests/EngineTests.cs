@@ -135,6 +135,21 @@ namespace TimeWork.Tests
             Assert.Equal("04:00", r.dt_mah.Rows[0]["se"]);            // left at 12:00, shift ends 16:00
         }
 
+        // A free shift's day without records between an entry (07/01 20:00) and an exit (07/03 04:00) is filled with an open at
+        // its start and a close at its end (calc_free_shift): both are the day's records, its presence between them.
+        [Fact]
+        public void a_free_shifts_day_inside_a_stay_is_filled_with_an_open_and_a_close()
+        {
+            string row = person("e_s1", "1403/07/01 20:00", "1403/07/03 04:00");
+            MSSQL m = connect();
+            m.DoCommand("update shift set free_shift = 1 where id = 7");
+            m.DoCommand("update history set action = 'in' where person_id = 'e_s1' and date = '1403/07/01'");
+            m.DoCommand("update history set action = 'out' where person_id = 'e_s1' and date = '1403/07/03'");
+            report_ r = run(row, "1403/07/01", "1403/07/03");
+            Assert.Equal("08:00 28:00", r.dt_roz.Rows[1]["times"]);
+            Assert.Equal("20:00", r.dt_mah.Rows[0]["presence_all"]);
+        }
+
         [Fact]
         public void daily_leave_counts_the_shifts_work_days_as_leave_not_absence_and_a_mission_excuses_lateness()
         {
