@@ -333,7 +333,7 @@ namespace TimeWork
                     }
                     else
                     {
-                        s1 = t1 + _24h; s2 = end_shabkari;
+                        s1 = t1; s2 = end_shabkari - _24h;
                     }
                     result = s2 - s1;
                     result -= calc_rest_in_tatilkar(s1, s2, tl.rest_list);

@@ -230,6 +230,17 @@ namespace TimeWork.Tests
             Assert.Equal("00:45", field(rep, "da"));   // 60 minutes late, 15 of them within the allowance
         }
 
+        // An early shift, 04:00-12:00, whose rest of 30 minutes lies in 05:00-06:00: the night work in the work group's nights
+        // (22:00-06:00) is 04:00-06:00 less the rest taken there (calc_shabkari, calc_rest_in_tatilkar).
+        [Fact]
+        public void the_rest_taken_in_the_mornings_night_hours_is_no_night_work()
+        {
+            string row = person("e_n2", "1403/07/01 04:00", "1403/07/01 12:00");
+            connect().DoCommand("update shift set daily_start = 240, st_dinner = 300, en_dinner = 360, le_dinner = 30 where id = 7");
+            work_group("shabkari_start = 1320, shabkari_end = 360");
+            Assert.Equal("01:30", field(month(row, "1403/07/01-1403/07/01"), "shabkari"));
+        }
+
         // Work on a holiday is overtime, holiday work where it lies in the work group's holiday hours (RowLoading_ot, calc_tatilkari).
         [Fact]
         public void work_on_a_holiday_is_holiday_work_in_the_work_groups_hours_and_overtime_outside_them()
