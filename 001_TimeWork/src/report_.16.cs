@@ -59,6 +59,8 @@ namespace TimeWork
                 // date_end and the end of day_shift.
                 if (string.CompareOrdinal(date_end, date2_) <= 0)
                     date2_ = date_end;
+                if (string.CompareOrdinal(date2_, last_amountin1) < 0)
+                    continue;
 
                 // Walks one day at a time from the end of the previous row up to this row's end;
                 // last_amountin1 and x carry over between rows, so rows must stay sorted by date
