@@ -25,7 +25,10 @@ namespace TimeWork
             if (RHistory == null) count = 0; else count = RHistory.Length;
 
             if (count == 1 && (RHistory[0]["inout"].ToString() == "2" || RHistory[0]["inout"].ToString() == "1"))
+            {
+                RHistory = new DataRow[] { RHistory[0], RHistory[0] };
                 count = 2;
+            }
 
             int count_ex = count;//قبل از حذف ورد های اضافه آن را ذخیره میکنیم برای اینکه در صفحه گزارش جزییات استفاده کنیم
             List<timelist1> timelist = new List<timelist1>();
