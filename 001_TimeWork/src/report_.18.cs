@@ -51,6 +51,10 @@ namespace TimeWork
 
                         string r_row = (Tools.get_value_from_data_row(drs[j], "row"));
 
+                        item_del = new timelist2();
+                        item_del.no_add_list = false;
+                        item_del.rest_list = new List<int[]>();
+
                         int pst = Tools.ConvertToInteger(Tools.get_value_from_data_row(drs[j], "start"));
                         int pen = Tools.ConvertToInteger(Tools.get_value_from_data_row(drs[j], "end"));
                         int ppermits_id = Tools.ConvertToInteger(Tools.get_value_from_data_row(drs[j], "permits_id"));
@@ -412,7 +416,7 @@ namespace TimeWork
                                 // The permission is split against the shift window. The part
                                 // before shift_start or after shift_end is "mor", and the part
                                 // inside is work. Example: shift 800–1600 with permission 700–1700
-                                // gives 700–800 "mor", 800–1600 "karno" and 1600–1700 "mor".
+                                // gives 700–800 "mor", 800–1600 "kar_no" and 1600–1700 "mor".
                                 if (pst < pday.shift_start_value)
                                 {
                                     if (pen <= pday.shift_start_value)
@@ -428,11 +432,9 @@ namespace TimeWork
 
                                             item2.t1.time_value = pday.shift_start_value;
                                             item2.t2.time_value = pen;
-                                            // "karno" has no underscore, so the colour switch
-                                            // below gives it no colour and it is never sent to
-                                            // permission_count_inday, though it is still added to
-                                            // tl.
-                                            item2.kind = "karno";
+                                            // The in-shift part counts as work and is coloured
+                                            // green below.
+                                            item2.kind = "kar_no";
                                         }
                                         else
                                         {
@@ -441,7 +443,7 @@ namespace TimeWork
 
                                             item2.t1.time_value = pday.shift_start_value;
                                             item2.t2.time_value = pday.shift_end_value;
-                                            item2.kind = "karno";
+                                            item2.kind = "kar_no";
 
                                             item3.t1.time_value = pday.shift_end_value;
                                             item3.t2.time_value = pen;
@@ -462,7 +464,7 @@ namespace TimeWork
 
                                         item2.t1.time_value = pst;
                                         item2.t2.time_value = pday.shift_end_value;
-                                        item2.kind = "karno";
+                                        item2.kind = "kar_no";
                                     }
                                 }
                                 else
@@ -472,7 +474,7 @@ namespace TimeWork
                                     // "mor" case.
                                     if (pen <= pday.shift_start_value)
                                     {
-                                        item1.kind = "karno";
+                                        item1.kind = "kar_no";
                                     }
                                     else if (pen <= pday.shift_end_value)
                                     {
@@ -481,7 +483,7 @@ namespace TimeWork
 
                                         item2.t1.time_value = pst;
                                         item2.t2.time_value = pday.shift_end_value;
-                                        item2.kind = "karno";
+                                        item2.kind = "kar_no";
                                     }
                                     else
                                     {
@@ -591,8 +593,7 @@ namespace TimeWork
             bool sort_list = false;
 
 
-            // item1 is created once outside the loop and reused across permissions, so a tail set
-            // for one permission can be added again for later ones while its len is non-zero.
+            // item1 holds the tail left after a segment and is renewed for each permission.
             timelist2 item1 = new timelist2();
 
             // Unlike calc_permission_inday, rows already stamped with permit_permission_inday are
@@ -602,6 +603,7 @@ namespace TimeWork
             for (var j = 0; j < drs.Length; j++)
             {
                 string r_row = Tools.get_value_from_data_row(drs[j], "row");
+                item1 = new timelist2();
 
                 int pst = Tools.ConvertToInteger(Tools.get_value_from_data_row(drs[j], "start"));
                 int pen = Tools.ConvertToInteger(Tools.get_value_from_data_row(drs[j], "end"));

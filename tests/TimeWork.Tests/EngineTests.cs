@@ -253,6 +253,21 @@ namespace TimeWork.Tests
             Assert.Equal("02:00", field(rep, "otall"));
         }
 
+        // Two hourly leaves on a holiday worked 09:00-10:00, 08:30-11:00 and 12:00-13:00: leave is their time outside the
+        // work, each piece once (calc_permission_inday_ot).
+        [Fact]
+        public void hourly_leaves_on_a_worked_holiday_count_their_time_outside_the_work_once()
+        {
+            string row = person("e_h2", "1403/07/02 09:00", "1403/07/02 10:00");
+            connect().DoCommand("insert into users_zoon (user_id, ztag, zcolor) values ('7', '1403/07/02', '3')");
+            int prow = pages_person(row, "e_h2");
+            foreach (string t in new[] { "08:30 11:00", "12:00 13:00" })
+                connect().DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, request_kind) values (@p, '1403/07/02', '1403/07/02', @a, @b, 2)",
+                    "@p", prow, "@a", t.Split(' ')[0], "@b", t.Split(' ')[1]);
+            report_ r = run(row, "1403/07/02", "1403/07/02");
+            Assert.Equal("02:30", r.dt_mah.Rows[0]["kasr_esth"]);   // 90 + 60 minutes
+        }
+
         // The shift's rest, 30 minutes between 12:00 and 13:00, is taken from the presence in the shift (initial_rest, calc_rest).
         [Fact]
         public void the_shifts_rest_is_taken_from_the_presence_in_the_shift()
@@ -273,6 +288,20 @@ namespace TimeWork.Tests
             string rep = month(row, "1403/07/01-1403/07/01");
             Assert.Equal("02:00", field(rep, "kasr_esth"));
             Assert.Equal("00:00", field(rep, "se"));
+        }
+
+        // Two hourly leaves inside a late arrival at 11:00, 08:30-09:00 and 10:00-11:00: late are 08:00-08:30 and 09:00-10:00,
+        // each piece once (calc_permission_inday).
+        [Fact]
+        public void two_hourly_leaves_inside_a_late_arrival_leave_the_rest_of_it_late_once()
+        {
+            string row = person("e_l2", "1403/07/01 11:00", "1403/07/01 16:00");
+            int prow = pages_person(row, "e_l2");
+            foreach (string t in new[] { "08:30 09:00", "10:00 11:00" })
+                connect().DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, request_kind) values (@p, '1403/07/01', '1403/07/01', @a, @b, 2)",
+                    "@p", prow, "@a", t.Split(' ')[0], "@b", t.Split(' ')[1]);
+            string rep = month(row, "1403/07/01-1403/07/01");
+            Assert.Equal("01:15", field(rep, "da"));   // 90 minutes late, 15 of them within the allowance
         }
 
         // The month report and the timesheet take a person by his pages' number (tbl_person.prow), as page_add_time does.
