@@ -62,7 +62,7 @@ namespace TimeWork
                     {
                         lid -= permit_arrival;
                         tl.t1.time_value += permit_arrival;
-                        kasr_lm = kasr_lm - permit_arrival;
+                        kasr_lm = permit_arrival;
                     }
                     else
                     {
@@ -122,8 +122,8 @@ namespace TimeWork
                     if (lid > permit_exit)
                     {
                         lid -= permit_exit;
-                        tl.t1.time_value += permit_exit;
-                        kasr_lm = kasr_lm - permit_exit;
+                        tl.t2.time_value -= permit_exit;
+                        kasr_lm = permit_exit;
                     }
                     else
                     {
@@ -320,11 +320,11 @@ namespace TimeWork
             DataTable dt_ = sq.Select("select * from d_define where vis=1");
 
             string[] ts = new string[5];
-            ts[0] = "select * from rul where vis=1 and sdate<=# order by sort";
+            ts[0] = "select * from rul where vis=1 and sdate<=#";
             ts[1] = sql_value(edate);
             ts[2] = "# and edate>=#";
             ts[3] = sql_value(sdate);
-            ts[4] = "# ";
+            ts[4] = "# order by sort";
             DataTable dt = sq.Select(string.Join("", ts));
 
 
