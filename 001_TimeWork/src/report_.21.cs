@@ -196,9 +196,9 @@ namespace TimeWork
             }
             if (ramezan_day)
             {
-                // In the fasting month the weekend variant is day 6, but on ordinary days it is
-                // day 5.
-                if (dow == 6)
+                // In the fasting month the weekend variant is day 5, the same as on ordinary
+                // days.
+                if (dow == 5)
                 {
                     shift.shift_lenght_int = shift.ramezan_p_time;
                     shift.shift_start_int = shift.ramezan_p_start;
