@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 
 namespace TimeWork
@@ -23,7 +24,6 @@ namespace TimeWork
             }
             else if (this.last_wid != wid)
             {
-                this.last_wid = wid;
                 // The id is pasted straight into a DataTable filter, so it must be a numeric value
                 // the filter syntax accepts; an id with no matching row makes rowArray empty and
                 // the next line throws IndexOutOfRangeException.
@@ -83,6 +83,7 @@ namespace TimeWork
                 this.workgroup_.free_day_no_kasr = Convert.ToBoolean(rowArray[0]["free_day_no_kasr"].ToString());
                 this.workgroup_.ot_back_from_min = Convert.ToBoolean(rowArray[0]["ot_back_from_min"].ToString());
                 this.workgroup_.ot_next_from_min = Convert.ToBoolean(rowArray[0]["ot_next_from_min"].ToString());
+                this.last_wid = wid;
             }
         }
 
@@ -105,6 +106,7 @@ namespace TimeWork
         public class test_
         {
             private string[] lines;
+            private HashSet<int> calling = new HashSet<int>();
 
             public bool calc_formul(string str)
             {
@@ -113,6 +115,8 @@ namespace TimeWork
                     // The formula holds one rule per line; only line 0 is run here, and later
                     // lines run only when reached through a "call" item.
                     this.lines = str.Split(new char[] { '\n' });
+                    this.calling.Clear();
+                    this.calling.Add(0);
                     // Any exception while parsing or computing turns into false, so a broken
                     // formula and a rule that fails look the same to the caller.
                     return this.calc_line(this.lines[0]);
@@ -162,9 +166,9 @@ namespace TimeWork
                         str = str.Substring(0, num2) + "0" + str.Substring((num2 + num) + 7);
                     }
                     dtb = new DataTable();
-                    // DataTable expressions use '=' for equality, so this doubling yields "==",
-                    // which the expression syntax cannot parse in most places.
-                    str = str.Replace("=", "==");
+                    // DataTable expressions use '=' for equality, so a doubled "==" is reduced
+                    // to a single '=' that the expression syntax can parse.
+                    str = str.Replace("==", "=");
                     str = str.Replace("&", "");
                     str = str.Replace("|", "|");
                     str = str.Replace("'", "");
@@ -212,9 +216,22 @@ namespace TimeWork
                         if (strArgName == "call")
                         {
                             // "call,n" runs line n of the same formula; a line that calls itself,
-                            // directly or through others, recurses until the stack overflows,
-                            // which the catch here cannot handle.
-                            if (!this.calc_line(this.lines[int.Parse(strArray2[1])]))
+                            // directly or through others, is not entered again and counts as failure.
+                            int n = int.Parse(strArray2[1]);
+                            if (!this.calling.Add(n))
+                            {
+                                return false;
+                            }
+                            bool ok;
+                            try
+                            {
+                                ok = this.calc_line(this.lines[n]);
+                            }
+                            finally
+                            {
+                                this.calling.Remove(n);
+                            }
+                            if (!ok)
                             {
                                 return false;
                             }
@@ -231,9 +248,9 @@ namespace TimeWork
                             expression.Compute(strValue, "");
                         }
                     }
-                    // Even when every item checks out the method returns false, so a condition or
-                    // then list never lets calc_line return true through this path.
-                    return false;
+                    // When every item checks out the method returns true, so a valid condition or
+                    // then list lets calc_line return true through this path.
+                    return true;
                 }
                 catch
                 {
