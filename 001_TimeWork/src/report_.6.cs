@@ -138,10 +138,10 @@ namespace TimeWork
 
                 
                 // Steps one day at a time up to date_to; a day is only tagged when the record
-                // began before it.
+                // began on or before it.
                 while (string.Compare(start_date, date_to) < 0)
                 {
-                    if (string.Compare(date, start_date) < 0)
+                    if (string.Compare(date, start_date) <= 0)
                         day_shift[index + 1].em = value;
                     start_date = fnc.NextDay(start_date);
                     index++;
