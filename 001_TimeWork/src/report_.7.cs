@@ -584,7 +584,10 @@ dt_mah.Columns.Add("SatisDate_20", typeof(string)).Caption = "تاريخ ثبت 
                             // The collected id text goes straight into the filter expression, so
                             // it must be something DataTable.Select can compare with the id
                             // column.
-                            DataRow[] rtdr = dt_report_columns.Select("id = " + value_item22);
+                            long id_num;
+                            DataRow[] rtdr = long.TryParse(value_item22, out id_num)
+                                ? dt_report_columns.Select("id = " + value_item22)
+                                : new DataRow[0];
 
                             if (rtdr.Length > 0)
                             {
