@@ -194,10 +194,10 @@ namespace TimeWork
         public void initial_ramezan_day(string sdate , string edate)
         {
             MSSQL db = new MSSQL();
-            // This range leaves out sdate and includes edate, while the prayer-time and holiday
-            // loads include both ends. Single quotes in the dates are doubled before they go into
+            // This range includes both sdate and edate, like the prayer-time and holiday
+            // loads. Single quotes in the dates are doubled before they go into
             // the literal.
-            dt_ramezan = db.Select("select * from x_ramezan where date <= '" + edate.Replace("'", "''") + "' and date > '" + sdate.Replace("'", "''") + "' order by date");
+            dt_ramezan = db.Select("select * from x_ramezan where date <= '" + edate.Replace("'", "''") + "' and date >= '" + sdate.Replace("'", "''") + "' order by date");
         }
 
         public void initial_azan(string sdate , string edate)
