@@ -225,13 +225,13 @@ namespace TimeWork
                             if (ColName != "idCode")
                             {
                                 // Any value containing "/" is treated as a date and rewritten with
-                                // the current culture's default format. Convert.ToDateTime throws
-                                // FormatException for text that has a slash but does not parse as
-                                // a date.
+                                // the current culture's default format. Text that has a slash but
+                                // does not parse as a date is kept as it is.
                                 if (value.Contains("/"))
                                 {
-                                    DateTime dt_value = Convert.ToDateTime(value);
-                                    value = dt_value.ToString();
+                                    DateTime dt_value;
+                                    if (DateTime.TryParse(value, out dt_value))
+                                        value = dt_value.ToString();
                                 }
                                 // Doubling single quotes keeps a value such as O'Neil inside its
                                 // literal as O''Neil.
