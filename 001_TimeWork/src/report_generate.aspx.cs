@@ -26,6 +26,7 @@ namespace TimeWork
         {
             string[] arrRes = new string[3];
             DataTable tb = new DataTable();
+            tb.Columns.AddRange(new DataColumn[] { new DataColumn(), new DataColumn(), new DataColumn(), new DataColumn() });
             object[] itemArray = new object[4];
             itemArray[0] = sys_report.f_name;
             itemArray[1] = sys_report.f_caption;
@@ -256,7 +257,7 @@ namespace TimeWork
 
                 for (int i = 0; i < arrReportFormul.Length; i++)
                 {
-                    int is_check = string.Compare(arrReportFormul[i].str6, sys_bool.true_str);
+                    int is_check = string.Compare(arrReportFormul[i].str6, sys_bool.true_str) == 0 ? 1 : 0;
                     db.DoCommand(sys_report.insert_filter + id_group
                         + sys_char.item_start + sql_text(arrReportFormul[i].str1)
                         + sys_char.item_sep + sql_text(arrReportFormul[i].str2)
