@@ -88,7 +88,7 @@ namespace TimeWork
             else
             {
                 if (section_id != "")
-                    section_id = "AND sub_system = " + section_id + " ";
+                    section_id = "AND sub_system in (" + section_id + ") ";
 
                 prow_dt = ms.Select("SELECT prow FROM personnel WHERE is_active = 1 AND prow not in (SELECT employment.station_id FROM employment WHERE year = 7 AND employment.start_date <= '" + date + "' AND ISNULL(employment.stop_date, '2099/07/1') >= '" + date + "' AND employment.employment_id " + system.get_user_access_list(user.access_kind.access_filter_section) + ") " + section_id);
             }
