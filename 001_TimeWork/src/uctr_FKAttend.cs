@@ -205,9 +205,12 @@ namespace TimeWork
                 }
                 else
                 {
-                    // If the run could not start, the flag is cleared here so the wait loop below
-                    // exits at once instead of waiting on a run that never began.
+                    // If the run could not start, the flag is cleared here and the click is left
+                    // at once instead of waiting on a run that never began.
                     fyt.stop_usb = false;
+                    this.Cursor = Cursors.Arrow;
+                    myFuncMessage.error(myFuncCulture.GetValue(619));
+                    return;
                 }
                 //w8t
                 while (fyt.stop_usb == true) myclass.delayTime();
