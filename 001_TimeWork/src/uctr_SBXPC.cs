@@ -246,7 +246,8 @@ namespace TimeWork
             // failure it is cleared at once so the loop is skipped.
             SBXPC.stop_usb = true;
 
-            if (SBXPC.Data_To_Table(frm.sdate, frm.edate))
+            bool transferred = SBXPC.Data_To_Table(frm.sdate, frm.edate);
+            if (transferred)
             {
                 btn_update_log.Text = "توقف پورت";
                 btn_update_log.Checked = true;
@@ -260,10 +261,14 @@ namespace TimeWork
             while (SBXPC.stop_usb == true)
                 Application.DoEvents();
 
-            // _last_update is advanced even when Data_To_Table failed, so the next default start
-            // date moves past this range anyway.
-            device._last_update = edate;
-            int tb = op.CreateNewInstance("AUTO_ONLINE " + device._last_update + " " + device._code, true);
+            // _last_update is advanced and the import runs only when Data_To_Table succeeded.
+            if (transferred)
+            {
+                device._last_update = edate;
+                int tb = op.CreateNewInstance("AUTO_ONLINE " + device._last_update + " " + device._code, true);
+            }
+            else
+                message.alert("خطا : " + SBXPC.message);
 
             retrieve_data.closeform(frm1);
             btn_update_log.Checked = false;
