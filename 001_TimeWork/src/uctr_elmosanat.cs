@@ -54,6 +54,7 @@ namespace TimeWork
             if (Obj._not_log)
             {
                 frm_main_view.pub_show_error(Dictionary.message_not_log());
+                return;
             }
             // Lets the form repaint before open_port blocks the UI thread during the download.
             Application.DoEvents();
