@@ -356,9 +356,8 @@ namespace TimeWork
             DialogResult result = folderDialog.ShowDialog();
             string folder = folderDialog.SelectedPath;
 
-            // A cancelled dialog still reaches this check, and it proceeds only if SelectedPath is
-            // not empty.
-            if (folder != "")
+            // The restore proceeds only if the dialog was confirmed and SelectedPath is not empty.
+            if (result == DialogResult.OK && folder != "")
             {
                 int number;
                 // All five files, 1.txt to 5.txt, must exist before anything is touched. This
