@@ -194,7 +194,7 @@ namespace TimeWork
                 case 19:
                     // Type 19 starts its value at "0" rather than keeping what was entered for
                     // another type.
-                    tb_value.Text = "0";
+                    tb_value.value = "0";
                     pnl_value.Visible = true;
                     break;
                 case 22:
