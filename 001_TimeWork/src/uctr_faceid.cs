@@ -46,8 +46,8 @@ namespace TimeWork
                 device._ip_address,
                 device._port_address.ToString(),
                 device._password);
-            // The button is enabled only for devices whose _not_log flag is true.
-            btnGetData.Enabled = (device._not_log == true ? true : false);
+            // The button is enabled only for devices whose _not_log flag is false.
+            btnGetData.Enabled = (device._not_log == true ? false : true);
         }
 
         private void btnCheckLogin_Click(object sender, EventArgs e)
@@ -85,10 +85,9 @@ namespace TimeWork
             if (fyh.GetData(f.sdate, f.edate) == true)
             {
                 device._last_update = f.edate;
-                // device._last_update already holds the new end date here, so the filter starts
-                // from that date. For example, with a range of 1 to 10 the filter becomes date >=
-                // '10' for this device code.
-                int count = vq.insert(" where date >= '" + device._last_update + "' and device_code = " + device._code.ToString(),
+                // The filter starts from the start date chosen in the dialog. For example, with a
+                // range of 1 to 10 the filter becomes date >= '1' for this device code.
+                int count = vq.insert(" where date >= '" + f.sdate + "' and device_code = " + device._code.ToString(),
                     false);
                 personaction.clear(f_offline);
                 Cursor = Cursors.Default;
@@ -207,10 +206,12 @@ namespace TimeWork
                 // already set to true, so the loop is skipped.
                 while (fyh.stop == false)
                     Application.DoEvents();
-                // This and the queue insert run on every path past the date dialog: a finished
-                // pull, a stopped pull, or one that never started.
-                device._last_update = edate;
-                int count = Rec_Count.insert(" where date >= '" + device._last_update + "' and device_code = " + device._code.ToString(),
+                // The queue insert runs on every path past the date dialog: a finished pull, a
+                // stopped pull, or one that never started. The last-update date advances only
+                // when the pull finished, which leaves the button checked.
+                if (btnGetDataOffline.Checked)
+                    device._last_update = edate;
+                int count = Rec_Count.insert(" where date >= '" + f.sdate + "' and device_code = " + device._code.ToString(),
                     false);
                 personaction.clear(f_offline);
                 btnGetDataOffline.Checked = false;
