@@ -93,7 +93,7 @@ namespace TimeWork
                 int update = UpdateData.UPDATE("UPDATE device SET last_update = '" + lastUpdate + "' WHERE code = " + _Device_._code.ToString(), false);
                 // _form comes from Application.OpenForms by name and is null when FRM_OFFLINE is
                 // not open.
-                _form.Refresh();
+                if (_form != null) _form.Refresh();
                 this.Cursor = Cursors.Default;
                 Universal.ShowInformation_Eng_Pers_3_15_96("اطلاعات با موفقیت از دستگاه دریافت شد");
             }
