@@ -110,9 +110,12 @@ namespace TimeWork
                 main.CloseProgressBar(frm);
             }
             else
+            {
                 main.WriteMessage(main._strNotConnected);
+                return;
+            }
 
-            // The last-read mark advances to the chosen end date even when GetData failed. The
+            // The last-read mark advances to the chosen end date only when GetData succeeded. The
             // next range dialog then opens from this date.
             Device._last_update = suprema.edate;
             FutureData future = new FutureData();
