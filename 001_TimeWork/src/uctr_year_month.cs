@@ -49,7 +49,7 @@ public partial class uctr_year_month : UserControl {
 
                 st_date += "/01";
                 en_date += "/" + eday.ToString();
-                if(options.start_month > 0)
+                if(options.start_month > 1)
                 {//روز شروع ماه متفاوت
                     st_date = fnc.pre_month(st_date);
                     // Rolls the range back to start in the previous month on day
@@ -58,7 +58,7 @@ public partial class uctr_year_month : UserControl {
                     // Substring(0, 8) keeps "yyyy/MM/", so both dates must be exactly in that
                     // padded form.
                     st_date = st_date.Substring(0, 8) + options.start_month.ToString().PadLeft(2, '0');
-                    // When start_month is 1 the end day becomes "00", and eday is not used here.
+                    // Only start_month values above 1 reach here; eday is not used here.
                     en_date = en_date.Substring(0, 8) + (options.start_month - 1).ToString().PadLeft(2, '0');
                 }
             }
@@ -124,12 +124,15 @@ public partial class uctr_year_month : UserControl {
         if (date == "")
              date = main.FDate;
         // The year is set with events blocked, so listeners are notified only once, by the month
-        // assignment below. If the index does not change, no event fires at all.
+        // assignment below. If the index does not change, set_values is called directly.
         _block_event = true;
         year_input.Text = date.Substring(0, 4);
         _block_event = false;
         // Expects date as "yyyy/MM/..."; month digits outside 01-12 make SelectedIndex throw.
+        int old_index = cmb_month.SelectedIndex;
         cmb_month.SelectedIndex = int.Parse(date.Substring(5, 2)) - 1;
+        if (cmb_month.SelectedIndex == old_index)
+            set_values();
     }
     #endregion
     
