@@ -96,17 +96,17 @@ namespace TimeWork.user_control
        }
        void btn_restart_Click(object sender, EventArgs e)
        {
-           for (int i = 0; i < dgv1.Rows.Count; i += 3)
+           for (int i = 0; i < dgv1.Rows.Count; i++)
                dgv1["selected_employee", i].Value = 1;
        }
        void btn_disable_Click(object sender, EventArgs e)
        {
-           for (int i = 0; i < dgv1.Rows.Count; i += 3)
-               dgv1["selected_employee", i].Value = 1;
+           for (int i = 0; i < dgv1.Rows.Count; i++)
+               dgv1["selected_employee", i].Value = 0;
        }
        void btn_unknown_status_Click(object sender, EventArgs e)
        {
-           for (int i = 0; i < dgv1.Rows.Count; i += 4)
+           for (int i = 0; i < dgv1.Rows.Count; i++)
            {
                if (dgv1["selected_employee", i].Value == null)
                    dgv1["selected_employee", i].Value = 0;
