@@ -262,7 +262,7 @@ namespace TimeWork.user_control
 				return;
 			}
 			// The end date is captured before the wait loop, and _last_update is set from it
-			// afterwards. The USB path advances _last_update even when downloaLog_usb failed.
+			// afterwards. The USB path advances _last_update only when downloaLog_usb started.
 			string edate = frm_sdate_edate.edate;
 			this.timer1.Enabled = true;
 			frm_getdata_offline frm_getdata_offline = (frm_getdata_offline)frm_obrowser.open(Form.ActiveForm, "frm_getdata_offline");
@@ -270,7 +270,8 @@ namespace TimeWork.user_control
 			// This flag must be cleared before the USB download starts. A value left true by an
 			// earlier stop or failure would make the wait loop below exit at once.
 			this._timmy.stop_usb = false;
-			if (cls_timmy.downloaLog_usb(this._timmy, frm_sdate_edate.sdate, frm_sdate_edate.edate))
+			bool started = cls_timmy.downloaLog_usb(this._timmy, frm_sdate_edate.sdate, frm_sdate_edate.edate);
+			if (started)
 			{
 				this.btn_download_usb.Text = "اتصال";
 				this.btn_download_usb.Checked = true;
@@ -287,8 +288,11 @@ namespace TimeWork.user_control
 			{
 				Application.DoEvents();
 			}
-			this._Device._last_update = edate;
-			int n = cls_DevRectiftication.addlog(string.Concat("نوع حضور و غیاب", this._Device._last_update, "عنوان:", this._Device._code.ToString()), false);
+			if (started)
+			{
+				this._Device._last_update = edate;
+				int n = cls_DevRectiftication.addlog(string.Concat("نوع حضور و غیاب", this._Device._last_update, "عنوان:", this._Device._code.ToString()), false);
+			}
 			cls_main.cleanForm(frm_getdata_offline);
 			this.btn_download_usb.Checked = false;
 			this.btn_download_usb.Text = "اتصال";
