@@ -83,6 +83,7 @@ namespace TimeWork.user_control
             if (SessionCollection._not_log)
             {
                 core.box_dg("ثبت تردد برای این دستگاه فعال نمی باشد");
+                return;
             }
             lbl_instruction.Text = "آماده";
 
@@ -270,6 +271,7 @@ namespace TimeWork.user_control
                     Thread.Sleep(100);
                     Application.DoEvents();
                 }
+                frm_offline = (frm_getdata_offline)Application.OpenForms["frm_getdata_offline"];
                 if (ZK.ok)
                 {
                     // Uses l_edate, copied before the wait loop, rather than reading the dialog's
