@@ -78,7 +78,12 @@ namespace TimeWork
             }
 
 
+            if (request_id == null)
+            {
+                request_id = "";
+            }
             string[] temp = request_id.Split(',');
+            request_id_read_only = "," + request_id_read_only + ",";
 
             for (int i = 0; i < temp.Length; i++)
             {
@@ -87,6 +92,7 @@ namespace TimeWork
                     request_id_read_only = request_id_read_only.Replace("," + temp[i] + ",", ",");
                 }
             }
+            request_id_read_only = request_id_read_only.Trim(',');
 
             if (request_id == "")
             {
@@ -119,6 +125,7 @@ namespace TimeWork
             for (int i = 0; i < rec.Length; i++)
             {
                 string x = request_id;
+                string y = request_id_read_only;
                 DataRow[] dr1 = dt.Select(basic.org_personnel + "='" + sql_text(rec[i]) + "'");
                 if (dr1.Length == 0)
                 {
@@ -181,20 +188,21 @@ namespace TimeWork
                     temp2 = old_read_only.Split(',');
                     for (int j = 0; j < temp2.Length; j++)
                     {
-                        if (temp2[j] != "" && !request_id_read_only.Contains("," + temp2[j] + ","))
+                        if (temp2[j] != "" && !y.Contains("," + temp2[j] + ","))
                         {
-                            request_id_read_only = request_id_read_only + temp2[j] + ",";
+                            y = y + temp2[j] + ",";
                         }
                     }
-                    for (; request_id_read_only.Contains(",,"); )
+                    for (; y.Contains(",,"); )
                     {
-                        request_id_read_only = request_id_read_only.Replace(",,", ",");
+                        y = y.Replace(",,", ",");
                     }
 
                     st = msSQL.DoCommand("update " + basic.tb + " set " + basic.level_id + "=" + level_id + "" +
                         "," + basic.request_id + "='" + sql_text(x) + "'" +
-                        "," + basic.request_id_read_only + "='" + sql_text(request_id_read_only) + "'" +
-                        " where " + basic.pid + "=" + row + " and " + basic.org_personnel + "='" + sql_text(rec[i]) + "'");
+                        "," + basic.request_id_read_only + "='" + sql_text(y) + "'" +
+                        " where " + basic.pid + "=" + row + " and " + basic.org_personnel + "='" + sql_text(rec[i]) + "'" +
+                        " and " + basic.level_id + "=" + level_id + " and " + basic.reciver + "=" + prow_reciver);
                 }
 
                 if (row != 0)

@@ -215,6 +215,18 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_save_for_one_receiver_leaves_the_senders_other_receivers_alone()
+        {
+            int sender = person("sender"), first = person("receiver"), second = person("receiver");
+            int row = 100000 + new Random().Next(800000);
+            using (var c = admin())
+                foreach (string save in new[] { first + ",\"request_id\":\"1", second + ",\"request_id\":\"2", second + ",\"request_id\":\"3" })
+                    Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_sender_new.aspx/save",
+                        "{\"row\":" + row + ",\"prow\":\"" + sender + "\",\"sections\":\"\",\"prow_reciver\":" + save + "\",\"request_id_read_only\":\"\",\"level_id\":1}"));
+            Assert.Equal(new[] { ",1," }, routes(row, first));
+        }
+
+        [Fact]
         public void the_receivers_page_shows_a_persons_post_from_his_sections()
         {
             int code = 100000 + new Random().Next(800000);
