@@ -79,17 +79,17 @@ namespace TimeWork
                         break;
                     string activity = dt.Rows[i][StaticVariables.keyActiveValue].ToString();
                     string acl_condition = dt.Rows[i]["acl_condition"].ToString();
-                    string wflow_nod_id = dt.Rows[i][StaticVariables.keyWorkflowId].ToString();
+                    string wflow_nod_id = dt.Rows[i][StaticVariables.keyWorkflowNodId].ToString();
 
                     if ((activity == StaticVariables.keyRequestTypeDistribution) || (activity == StaticVariables.keyRequestTypeComplete) || (activity == StaticVariables.keyRequestTypeAccept))
                     {
                         bool has_sms;
                         string sms_text;
 
-                        var aclconditionresult = ReplaceStatusCondition(request_type_id, request_type_id, request_type_id, acl_condition, out has_sms, out sms_text);
+                        var aclconditionresult = ReplaceStatusCondition(staff_recive, staff_recive, staff_recive, acl_condition, out has_sms, out sms_text);
                         string staff_only = "";
                         statical.get_staff_recive(request_type_id, out staff_only);
-                        if ((staff_only != "") && ((isokstaff_recive && staff_only != request_type_id) || (isokstaff_sms && staff_only == request_type_id)))
+                        if ((staff_only != "") && ((isokstaff_recive && staff_only != staff_recive) || (isokstaff_sms && staff_only == staff_recive)))
                         {
                             regension = false;
                         }
@@ -133,7 +133,7 @@ namespace TimeWork
                         int ik = 0;
                         while (ik < dt_workflow_link_rows.Count())
                         {
-                            var wf1 = find_next(request_type_id, request_type_id, StaticVariables.keyRequestTypeBack, dic_mail[StaticVariables.keyRequestId].ToString(), dt_workflow_link_rows[ik]["next_workflow_nod_id"].ToString(), dic_mail);
+                            var wf1 = find_next(staff_recive, staff_recive, StaticVariables.keyRequestTypeBack, dic_mail[StaticVariables.keyRequestId].ToString(), dt_workflow_link_rows[ik]["next_workflow_nod_id"].ToString(), dic_mail);
                             if (!wf1.cancel)
                             {
                                 wf_nod.cancel = false;
