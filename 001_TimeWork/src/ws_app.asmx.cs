@@ -232,9 +232,10 @@ namespace TimeWork
                     using (MemoryStream ms = new MemoryStream(bytes, 0, bytes.Length))
                     {
                         ms.Write(bytes, 0, bytes.Length);
+                        ms.Position = 0;
                         image = System.Drawing.Image.FromStream(ms, true);
+                        new Bitmap(image).Save(imagePath, ImageFormat.Jpeg);
                     }
-                    new Bitmap(image).Save(imagePath, ImageFormat.Jpeg);
                 }
             }
             catch (Exception ex)
