@@ -321,7 +321,8 @@ namespace TimeWork
             {
                 if ((@static.null_sansserif_data + assign_main + @static.null_sansserif_data).Contains(@static.null_sansserif_data + replace_prow[i] + @static.null_sansserif_data))
                 {
-                    assign_main = (@static.null_sansserif_data + assign_main + @static.null_sansserif_data).Replace(@static.null_sansserif_data + replace_prow[i] + @static.null_sansserif_data, @static.null_sansserif_data);
+                    string padded = (@static.null_sansserif_data + assign_main + @static.null_sansserif_data).Replace(@static.null_sansserif_data + replace_prow[i] + @static.null_sansserif_data, @static.null_sansserif_data);
+                    assign_main = padded.Length > 2 * @static.null_sansserif_data.Length ? padded.Substring(@static.null_sansserif_data.Length, padded.Length - 2 * @static.null_sansserif_data.Length) : "";
                 }
             }
 
@@ -331,7 +332,8 @@ namespace TimeWork
                 assign_main = @static.dbnull;
             }
 
-            where_prow = (@static.where_sansserif_bracket) + assign_main + (@static.bracket_sansserif_data);
+            if (assign != "undefined")
+                where_prow = (@static.where_sansserif_bracket) + assign_main + (@static.bracket_sansserif_data);
 
             
             return assign_main;
