@@ -53,7 +53,16 @@ namespace VelteVia
                     try
                     {
                         IPEndPoint EP = new IPEndPoint(IPAddress.Any, ReceivePort);
-                        Byte[] ReceivedBytes = Client.EndReceive(res, ref EP);
+                        Byte[] ReceivedBytes;
+                        try
+                        {
+                            ReceivedBytes = Client.EndReceive(res, ref EP);
+                        }
+                        catch (SocketException)
+                        {
+                            Client.BeginReceive(new AsyncCallback(UDPDataReceived), null);
+                            return;
+                        }
 
                         Client.BeginReceive(new AsyncCallback(UDPDataReceived), null);
 
