@@ -15,25 +15,16 @@ namespace TimeWork
 
         }
 
-        //------------------------------------------------
-        // use in aspx  WebMethod , check Login
-        //------------------------------------------------
-        [System.Web.Services.WebMethod(EnableSession = true)]
-        public static string[] load()
+        // login & permission of load and search: fills arr_result's first two items when refused
+        static bool check_login(string[] arr_result)
         {
-            string[] arr_result = new string[4];
-            arr_result[0] = "";
-            arr_result[1] = "";
-            arr_result[2] = "";
-            arr_result[3] = "";
-
             // login & permission
             string msg_err;
             if (!relate_to_user.set_information_user(cls_main.name_app,out msg_err))
             {
                 arr_result[0] = "no_login";
                 arr_result[1] = msg_err;
-                return arr_result;
+                return false;
             }
 
             //---
@@ -50,8 +41,25 @@ namespace TimeWork
             {
                 arr_result[0] = "no_login";
                 arr_result[1] = "عدم دسترسی";
-                return arr_result;
+                return false;
             }
+            return true;
+        }
+
+        //------------------------------------------------
+        // use in aspx  WebMethod , check Login
+        //------------------------------------------------
+        [System.Web.Services.WebMethod(EnableSession = true)]
+        public static string[] load()
+        {
+            string[] arr_result = new string[4];
+            arr_result[0] = "";
+            arr_result[1] = "";
+            arr_result[2] = "";
+            arr_result[3] = "";
+
+            if (!check_login(arr_result))
+                return arr_result;
 
             arr_result[0] = "ok";
             arr_result[1] = "done";
@@ -74,23 +82,8 @@ namespace TimeWork
             arr_result[3] = "";       // json kol
             arr_result[4] = "";       // شرکت کنندگان
 
-            // login & permission
-            string msg_err;
-            if (!relate_to_user.set_information_user(cls_main.name_app, out msg_err))
-            {
-                arr_result[0] = "no_login";
-                arr_result[1] = msg_err;
+            if (!check_login(arr_result))
                 return arr_result;
-            }
-            if (relate_to_user.user_level != relate_to_user.user_level_board &&
-                relate_to_user.user_level != relate_to_user.user_level_admin &&
-                relate_to_user.user_level != relate_to_user.user_level_5 &&
-                relate_to_user.user_level != relate_to_user.user_level_6)
-            {
-                arr_result[0] = "no_login";
-                arr_result[1] = "عدم دسترسی";
-                return arr_result;
-            }
 
             cls_jetton cur_cls_jetton = new cls_jetton();
 
