@@ -69,6 +69,14 @@ namespace TimeWork.Tests
             return prow;
         }
 
+        // Hourly leaves (request kind 2) of the pages' person prow on one day, each "from to".
+        static void hourly_leaves(int prow, string date, params string[] spans)
+        {
+            foreach (string t in spans)
+                connect().DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, request_kind) values (@p, @d, @e, @a, @b, 2)",
+                    "@p", prow, "@d", date, "@e", date, "@a", t.Split(' ')[0], "@b", t.Split(' ')[1]);
+        }
+
         // Shift 7's work group (tbl_shift.wg_id) with the rules given ("column = value, ...": workgroup_rule).
         static void work_group(string rules)
         {
@@ -261,9 +269,7 @@ namespace TimeWork.Tests
             string row = person("e_h2", "1403/07/02 09:00", "1403/07/02 10:00");
             connect().DoCommand("insert into users_zoon (user_id, ztag, zcolor) values ('7', '1403/07/02', '3')");
             int prow = pages_person(row, "e_h2");
-            foreach (string t in new[] { "08:30 11:00", "12:00 13:00" })
-                connect().DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, request_kind) values (@p, '1403/07/02', '1403/07/02', @a, @b, 2)",
-                    "@p", prow, "@a", t.Split(' ')[0], "@b", t.Split(' ')[1]);
+            hourly_leaves(prow, "1403/07/02", "08:30 11:00", "12:00 13:00");
             report_ r = run(row, "1403/07/02", "1403/07/02");
             Assert.Equal("02:30", r.dt_mah.Rows[0]["kasr_esth"]);   // 90 + 60 minutes
         }
@@ -284,7 +290,7 @@ namespace TimeWork.Tests
         public void an_hourly_leave_to_the_shifts_end_is_leave_not_an_early_exit()
         {
             string row = person("e_l1", "1403/07/01 08:00", "1403/07/01 14:00");
-            connect().DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, request_kind) values (@p, '1403/07/01', '1403/07/01', '14:00', '16:00', 2)", "@p", pages_person(row, "e_l1"));
+            hourly_leaves(pages_person(row, "e_l1"), "1403/07/01", "14:00 16:00");
             string rep = month(row, "1403/07/01-1403/07/01");
             Assert.Equal("02:00", field(rep, "kasr_esth"));
             Assert.Equal("00:00", field(rep, "se"));
@@ -297,9 +303,7 @@ namespace TimeWork.Tests
         {
             string row = person("e_l2", "1403/07/01 11:00", "1403/07/01 16:00");
             int prow = pages_person(row, "e_l2");
-            foreach (string t in new[] { "08:30 09:00", "10:00 11:00" })
-                connect().DoCommand("insert into permission (worker_id, sdate, edate, val1, val2, request_kind) values (@p, '1403/07/01', '1403/07/01', @a, @b, 2)",
-                    "@p", prow, "@a", t.Split(' ')[0], "@b", t.Split(' ')[1]);
+            hourly_leaves(prow, "1403/07/01", "08:30 09:00", "10:00 11:00");
             string rep = month(row, "1403/07/01-1403/07/01");
             Assert.Equal("01:15", field(rep, "da"));   // 90 minutes late, 15 of them within the allowance
         }
