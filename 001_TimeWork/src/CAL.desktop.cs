@@ -2,7 +2,7 @@ using System.Data;
 
 namespace TimeWork
 {
-    /// <summary>The names under which the desktop forms (issue 20, parts a and c) call the date box's members.</summary>
+    /// <summary>The names under which the desktop forms call the date box's members.</summary>
     public partial class CAL
     {
         public string Value { get { return value; } set { this.value = value; } }

@@ -1,6 +1,6 @@
 namespace TimeWork
 {
-    /// <summary>The names the desktop-b forms give CAL's members.</summary>
+    /// <summary>Further names that desktop forms give CAL's members, chiefly the options their designers set.</summary>
     public partial class CAL
     {
         public bool is_required

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace TimeWork
 {
-    /// <summary>The names under which the desktop forms (issue 20, parts a and c) call the combo box's
+    /// <summary>The names under which the desktop forms call the combo box's
     /// members; the rest only style the box and keep the value they are given.</summary>
     public partial class CB
     {

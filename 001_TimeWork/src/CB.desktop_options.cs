@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace TimeWork
 {
-    /// <summary>The names the desktop-b forms give CB's members.</summary>
+    /// <summary>Further names that desktop forms give CB's members, chiefly the options their designers set.</summary>
     public partial class CB
     {
         /// <summary>The chosen row's value as text ("" when none); setting it chooses that row.</summary>

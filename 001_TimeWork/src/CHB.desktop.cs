@@ -3,7 +3,7 @@ using System.Data;
 
 namespace TimeWork
 {
-    /// <summary>The names under which the desktop forms (issue 20, parts a and c) call the check box's
+    /// <summary>The names under which the desktop forms call the check box's
     /// members; the rest only style the box and keep the value they are given.</summary>
     public partial class CHB
     {

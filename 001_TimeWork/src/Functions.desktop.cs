@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TimeWork
 {
-    /// <summary>The helpers the desktop-b forms call on Functions.</summary>
+    /// <summary>The helpers the desktop forms call on Functions.</summary>
     public partial class Functions
     {
         /// <summary>Only styles the form: its designer has set the fonts, which are kept as given.</summary>

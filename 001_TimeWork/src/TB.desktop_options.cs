@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace TimeWork
 {
-    /// <summary>The names the desktop-b forms give TB's members.</summary>
+    /// <summary>Further names that desktop forms give TB's members, chiefly the options their designers set.</summary>
     public partial class TB
     {
         public HorizontalAlignment align

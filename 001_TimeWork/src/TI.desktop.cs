@@ -1,6 +1,6 @@
 namespace TimeWork
 {
-    /// <summary>The names under which the desktop forms (issue 20, parts a and c) call the time box's
+    /// <summary>The names under which the desktop forms call the time box's
     /// members; the rest only style the box and keep the value they are given.</summary>
     public partial class TI
     {

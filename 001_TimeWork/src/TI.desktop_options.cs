@@ -2,7 +2,7 @@ using System;
 
 namespace TimeWork
 {
-    /// <summary>The names the desktop-b forms give TI's members.</summary>
+    /// <summary>Further names that desktop forms give TI's members, chiefly the options their designers set.</summary>
     public partial class TI
     {
         /// <summary>Raised whenever the time in the box changes.</summary>

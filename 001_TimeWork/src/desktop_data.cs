@@ -3,7 +3,7 @@ using System.Data;
 
 namespace TimeWork
 {
-    // The database classes that the desktop forms (issue 20, parts a and c) name: each is the
+    // The database classes that the desktop forms name: each is the
     // program's own database (MSSQL) under the names its forms call.
 
     public class dscr : MSSQL

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TimeWork
 {
-    // The date helpers that the desktop forms (issue 20, parts a and c) name, over fnc's Persian
+    // The date helpers that the desktop forms name, over fnc's Persian
     // calendar helpers (yyyy/MM/dd).
 
     public static class PersianDateConverter

@@ -5,7 +5,7 @@ using C1.C1Excel;
 
 namespace TimeWork
 {
-    // The grid and message helpers of the desktop food list (issue 20, parts a and c).
+    // The grid and message helpers of the desktop food list (frm_food_list).
 
     public static class CommonFun
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace TimeWork
 {
-    /// <summary>Prints a grid as the desktop forms (issue 20, parts a and c) ask: the title and
+    /// <summary>Prints a grid as the desktop forms ask: the title and
     /// subtitle at the top, then the visible columns' headers and the rows, page after page, shown
     /// first in a print preview.</summary>
     public static class desktop_print

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace TimeWork
 {
-    // The message and look helpers that the desktop forms (issue 20, parts a and c) name. The look
+    // The message and look helpers that the desktop forms name. The look
     // helpers all give a form or control the product's right-to-left text (desktop_look.apply).
 
     public static class desktop_look

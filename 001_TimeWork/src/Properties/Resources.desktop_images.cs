@@ -1,6 +1,6 @@
 namespace TimeWork.Properties
 {
-    // The desktop forms' images (issue 20, parts a and c) are missing from the code: each is a blank 16x16 placeholder.
+    // The desktop forms' images are missing from the code: each is a blank placeholder, 16x16 (the two *_32 images 32x32).
     internal partial class Resources
     {
         internal static global::System.Drawing.Bitmap Background2 { get { return new global::System.Drawing.Bitmap(16, 16); } }
