@@ -636,8 +636,6 @@ CREATE TABLE sys_adv.employments (
     detail_id int NULL
 )
 GO
--- s3c
--- s3b
 -- page/page_set_alarm: the days marked in the calendar (tblAssignment.date), and each computer's alarm note
 -- of a day (read by position: the text is the fourth column; is_show 1 once it has been seen).
 IF OBJECT_ID(N'tblAssignment') IS NULL

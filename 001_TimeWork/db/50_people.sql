@@ -1,4 +1,4 @@
--- People and organisation (issue 12): the tables the people pages read and write, in the plainest form that lets
+-- People and organisation: the tables the people pages read and write, in the plainest form that lets
 -- their own SQL run; dates as the Persian 'yyyy/MM/dd' text the pages write. No seed rows.
 
 -- Personnel: a view of the persons (people, 20_attendance.sql: prow their number); the work-stoppage pages (fname,
@@ -237,7 +237,6 @@ CREATE TABLE user_access (
 GO
 INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'read', N'0', N''), (1, N'person_data_info', N'0', N''), (1, N'section', N'0', N'1792')
 GO
--- s4-people2
 -- page_section: the sections as a tree (section_id the parent, sort the order among siblings, 1792 the
 -- organisation's root), their kind (w_cmd: 1 director .. 5 expert), head (once_person) and planned head count;
 -- the head given apart (Section_Node_Admin). The people in a section are the placements of hrm_job_person:

@@ -1,4 +1,4 @@
--- Tables that the desktop forms (issue 20, parts a and c) write and no other file creates.
+-- Tables that the desktop forms write and no other file creates.
 
 IF OBJECT_ID(N'tbl_food_material_incdec') IS NULL
 CREATE TABLE tbl_food_material_incdec (

@@ -1,4 +1,4 @@
--- Tables that only the other version's desktop forms (desktop-b) read and write, in the plainest form that
+-- Tables that only the other version's desktop forms read and write, in the plainest form that
 -- lets the forms' own SQL run. No seed rows.
 
 -- qhfotbl: a person's on-call shifts from a date on (frm_oncall): per shift 1 = left column, 2 = right column, 0 = none.
