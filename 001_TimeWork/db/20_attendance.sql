@@ -3,7 +3,7 @@
 -- history (clock records: time is minutes since 2000-01-01 at midnight plus the minutes of the time,
 -- action in/out), x_ramezan (fasting-month ranges),
 -- request_kind (request kinds summed per person);
--- report_.11 (report_.mail.cs's map): permission_hour, permission_day and mail_confirm, the approved
+-- report_.check_mail.cs (report_.mail.cs's map): permission_hour, permission_day and mail_confirm, the approved
 -- requests it turns into permissions and clock records (history.detail marks a record with its request,
 -- flow "M" one a request changed).
 -- No seed.

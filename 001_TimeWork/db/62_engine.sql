@@ -22,10 +22,10 @@ CREATE TABLE workgroup_rule (
     ot_next_from_min bit NOT NULL DEFAULT 0
 )
 GO
--- the holidays cnt_free_day (report_.14) counts: page_calendar's days
+-- the holidays cnt_free_day (report_.leave_counts_and_rest.cs) counts: page_calendar's days
 CREATE VIEW free_day_bt_date AS SELECT [date] FROM TF_FreeDay
 GO
--- the daily leave report_.14 counts (cnt_leave, cnt_permission_daily_year): the pages' daily permissions (no start time),
+-- the daily leave report_.leave_counts_and_rest.cs counts (cnt_leave, cnt_permission_daily_year): the pages' daily permissions (no start time),
 -- id the person's people row, request_id the kind by its name (as the engine's leave knows it)
 CREATE VIEW cnt_leave AS SELECT p.worker_id AS id, k.name AS request_id, k.name, p.sdate,
     COALESCE(NULLIF(p.edate, ''), p.sdate) AS edate, 0 AS holi_value

@@ -4,7 +4,7 @@ using System.Data;
 
 namespace TimeWork
 {
-    /// <summary>What the day's timeline of report_.17 (RowLoading_ot) calls.</summary>
+    /// <summary>What the day's timeline of report_.day_timeline.cs (RowLoading_ot) calls.</summary>
     public partial class report_
     {
         /// <summary>The point of clock record u_id (dt_history's id) as an entry or exit of the timeline.</summary>

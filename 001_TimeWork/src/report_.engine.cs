@@ -6,7 +6,7 @@ using System.Globalization;
 namespace TimeWork
 {
     /// <summary>
-    /// The parts of report_ that run (report_.10.cs) calls and no piece in the build holds: the
+    /// The parts of report_ that run (report_.run.cs) calls and no piece in the build holds: the
     /// column set of dt_mah/dt_roz (init), loading the period's tables, the per-person month loop
     /// (calc_row) and the month aggregation, written from how the pieces use them. Times are
     /// "time values": minutes since 2000-01-01 (Gregorian) at midnight of the day plus the minutes
@@ -107,7 +107,7 @@ namespace TimeWork
 
         /// <summary>
         /// Builds the columns of dt_mah, dt_roz and dt_sub_rep on the first call, then hands on to
-        /// initialize_columns_datatable (report_.7), which empties their rows and the detail list when they have columns
+        /// initialize_columns_datatable (report_.initialize_columns.cs), which empties their rows and the detail list when they have columns
         /// (what callers of clear() want between runs). Its own column set, a contract and tax report's, no reader of the
         /// engine's tables knows; dt_sub_rep's first columns are those copy_sub_report_to_datatable fills in order.
         /// </summary>

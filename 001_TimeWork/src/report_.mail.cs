@@ -4,7 +4,7 @@ using System.Data;
 namespace TimeWork
 {
     /// <summary>
-    /// What report_.11 (approved requests turned into permissions and clock records: check_mail) calls:
+    /// What report_.check_mail.cs (approved requests turned into permissions and clock records: check_mail) calls:
     /// the map of its tables and columns, which the program chose (tables of db/20_attendance.sql),
     /// and its time helpers. Times are time values (minutes since 2000-01-01).
     /// </summary>

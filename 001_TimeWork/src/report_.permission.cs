@@ -3,7 +3,7 @@ using System.Data;
 
 namespace TimeWork
 {
-    /// <summary>What report_.18 (in-day permissions split over the day's work segments) calls.</summary>
+    /// <summary>What report_.permission_inday_and_allowance.cs (in-day permissions split over the day's work segments) calls.</summary>
     public partial class report_
     {
         /// <summary>Values of the permission rows.</summary>

@@ -4,10 +4,10 @@ using System.Data;
 
 namespace TimeWork
 {
-    /// <summary>What report_.12 (daily permissions, missions and the punch windows) calls.</summary>
+    /// <summary>What report_.daily_permission_and_window.cs (daily permissions, missions and the punch windows) calls.</summary>
     public partial class report_
     {
-        // The day row's columns report_.12 marks; the program chose their names.
+        // The day row's columns report_.daily_permission_and_window.cs marks; the program chose their names.
         const string HFDA_day_presence_int = "day_presence_int";
         const string HFDA_day_presence_mission_int = "day_presence_mission_int";
         const string HFDA_day_time_mission = "day_time_mission";

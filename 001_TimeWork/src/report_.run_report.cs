@@ -5,7 +5,7 @@ namespace TimeWork
     public partial class report_
     {
         /// <summary>
-        /// The rule steps (report_.19's add/change/delete of a rule's intervals) on the sub-report rows:
+        /// The rule steps (report_.lid_mid_and_rull.cs's add/change/delete of a rule's intervals) on the sub-report rows:
         /// a length of 0 means every matching interval.
         /// </summary>
         static class Run_report
