@@ -497,7 +497,7 @@ namespace TimeWork
             {
                 F_date = PlusDate(date);
                 // n is the start of the next day, in the same minute scale as startup.
-                int n = startup + 1440;
+                int n = startup + _24h;
                 // A second shift turn is used only when the nobat option is on and a shift keyed
                 // with the suffix "_2" exists for this day's shift value. Otherwise every day has
                 // exactly one turn.

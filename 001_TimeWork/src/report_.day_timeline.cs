@@ -260,7 +260,7 @@ namespace TimeWork
 
                         // For an out-record with inout "1", the exit time is moved one unit later
                         // and reformatted. If that lands exactly on "00:00", the cell shows the
-                        // fixed text and _tr is set to date_value + 1440, the next day's start.
+                        // fixed text and _tr is set to date_value + _24h, the next day's start.
                         if (in_out2 == "1")
                         {
                             timelist_2.time_value = timelist_2.time_value + 1;
@@ -270,7 +270,7 @@ namespace TimeWork
                             {
 
                                 dr_day["out" + ic] = "غيباً";
-                                dr_day["out" + ic + "_tr"] = date_value + 1440;
+                                dr_day["out" + ic + "_tr"] = date_value + _24h;
 
                             }
                             else
@@ -311,11 +311,11 @@ namespace TimeWork
                     }
 
                     DF_(prow, "Decree", date_value, date_value, assign);
-                    // An auto_otd of 0 lifts the daily overtime cap to 1440, a whole day in these
+                    // An auto_otd of 0 lifts the daily overtime cap to _24h, a whole day in these
                     // units. A non-zero max_overtime_day_exp then replaces either value.
                     if (pday.auto_otd == 0)
                     {
-                        pday.max_overtime_day = 1440;
+                        pday.max_overtime_day = _24h;
                     }
                     if (max_overtime_day_exp != 0)
                         pday.max_overtime_day = max_overtime_day_exp;
