@@ -181,7 +181,7 @@ namespace TimeWork
                     }
                     // free_day tracks the index of the row just added to dt_leave, since one row
                     // is added per new name.
-                    dt_leave.Rows[free_day]["count"] = (object)cnt_day;
+                    dt_leave.Rows[free_day]["count"] = cnt_day;
                     free_day++;
                     last_kind = dt.Rows[i]["name"].ToString();
                 }

@@ -35,7 +35,7 @@ namespace TimeWork
                 // The rule is skipped when its window is empty, its length is zero, or grouping
                 // marked it remove_rest. Nothing is then written back to time_rest_list for this
                 // rule.
-                if ((pday.rest_start != pday.rest_end) && (pday.rest_lenght != 0) && pday.rest_cancel != (int)fanoos_db.eventType.remove_rest)
+                if ((pday.rest_start != pday.rest_end) && (pday.rest_lenght != 0) && pday.rest_cancel != fanoos_db.eventType.remove_rest)
                 {
                     for (int i2 = 0; i2 < tl.Count; i2++)
                     {

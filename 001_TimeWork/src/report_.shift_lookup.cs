@@ -49,7 +49,7 @@ namespace TimeWork
             // exist in that case, since it is looked up by name.
             if (shift.calc_by_karkerd)
             {
-                shift.max_karkerd_ = (int)fnc.cint(fnc.cstr(dr["max_karkerd"]));
+                shift.max_karkerd_ = fnc.cint(fnc.cstr(dr["max_karkerd"]));
                 shift.rmax_karkerd = (int)fnc.cint(fnc.cstr(dr[39527]));
                 shift.max_ot_ = (int)fnc.cint(fnc.cstr(dr[39552]));
                 shift.rmax_ot = (int)fnc.cint(fnc.cstr(dr[39565]));
@@ -124,7 +124,7 @@ namespace TimeWork
                 shift.ramezan_p_time = (int)fnc.cint(fnc.cstr(dr[40406]));
                 shift.de_change_time = (int)fnc.cint(fnc.cstr(dr[40435]));
                 shift.en_change_time = (int)fnc.cint(fnc.cstr(dr[40464]));
-                shift.ten_ = (int)fnc.cint(fnc.cstr(dr["shifttime"]));
+                shift.ten_ = fnc.cint(fnc.cstr(dr["shifttime"]));
                 // A shift time earlier than the daily start is treated as falling on the next day.
                 // tst_ then gets the value one day earlier, and ten_ the value one day later. The
                 // first check must run before ten_ is changed, because the second check uses the
