@@ -137,16 +137,16 @@ if (cls_request.dt_request.Select("request=" + s_5)[0]["showMail"].ToString() ==
 int m1 = mytime.ptoi(date1, h1);
 int m2 = mytime.ptoi(date1, h2);
 if (m1!= m2) {
-string m1_ = db.transation(pid, date1, h1, d.num_showMail, d.mail_change);
+db.transation(pid, date1, h1, d.num_showMail, d.mail_change);
 // When the end hour is earlier than the start hour on the same date, the leave crosses midnight,
 // so the end entry goes on the next day.
 if (m1> m2 && date1 == date2) {
 
-string m1_1 = db.transation(pid, mytime.next_day(date2), h2, d.num_showMail, d.mail_change);
+db.transation(pid, mytime.next_day(date2), h2, d.num_showMail, d.mail_change);
 
 }
 else {
-string m1_2 = db.transation(pid, date2, h2, d.num_showMail, d.mail_change);
+db.transation(pid, date2, h2, d.num_showMail, d.mail_change);
 }
 }
 }
@@ -182,8 +182,8 @@ mailSet=true;
 // Clock entries for a mission are written only when column 30 holds "M", whether or not the
 // permission row was inserted.
 if (s_11== "M") {
-string ss1 = db.transation(pid, date1, h1, d.num_showMail, d.mail_change);
-string ss2 = db.transation(pid, date2, h2, d.num_showMail, d.mail_change);
+db.transation(pid, date1, h1, d.num_showMail, d.mail_change);
+db.transation(pid, date2, h2, d.num_showMail, d.mail_change);
 } 
 break;
 }

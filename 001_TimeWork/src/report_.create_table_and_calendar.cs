@@ -19,8 +19,8 @@ namespace TimeWork
             {
                 // If the table does not exist yet, these calls fail and the catch swallows the
                 // error, so a first run goes straight on to creation.
-                DataTable dk1 = sql.Select("execute sp_columns " + quote_name(name));
-                int re1 = sql.DoCommand("alter table " + quote_name(name) + " drop column [rec]",false);
+                sql.Select("execute sp_columns " + quote_name(name));
+                sql.DoCommand("alter table " + quote_name(name) + " drop column [rec]",false);
             }
             catch
             {
@@ -29,7 +29,7 @@ namespace TimeWork
             string table = quote_name(name);
             // A new table starts with only the [rec] identity column; the column loop below adds
             // the rest.
-            int re = sql.DoCommand("if not exists (select * from sysobjects where name='" + name.Replace("'", "''") + "' and xtype='U') create table " + table + "([rec] int identity)", false);
+            sql.DoCommand("if not exists (select * from sysobjects where name='" + name.Replace("'", "''") + "' and xtype='U') create table " + table + "([rec] int identity)", false);
             for (int i = 0; i < dt.Columns.Count; i++)
             {
                 string col_name = dt.Columns[i].ColumnName;
@@ -135,7 +135,7 @@ namespace TimeWork
 
                 if (t == 1)
                 {
-                    t = sql.DoCommand("alter table " + table + " add " + quote_name(col_name) + " " + COL_TYPE,false);
+                    sql.DoCommand("alter table " + table + " add " + quote_name(col_name) + " " + COL_TYPE,false);
                 }
             }
         }

@@ -103,13 +103,12 @@ namespace TimeWork
                             pday.dec_mission = pday.permission_day_time;
                             if (pday.permission_time_kind_id == 3)
                             {
-                                int startup = 0;
                                 // Overtime is seeded from the request's over_time only when n is
                                 // 0. For other values of n, any otm already carried on pday is
                                 // used.
                                 if (n == 0)
                                 {
-                                    pday.otm = startup + to_int(as_string(dr_permission_daily[0]["over_time"]));
+                                    pday.otm = to_int(as_string(dr_permission_daily[0]["over_time"]));
                                 }
                                 if (pday.otm > 0)
                                 {
@@ -217,7 +216,7 @@ namespace TimeWork
                         {
                             int in_value = fill_value_time_to_year(PMonth.dynamic_parameter, as_string(_parameter + title_confirm));
                             string sharh = "0";
-                            bool vk = int.TryParse(as_string(dr_permission_daily[0]["value"]), out value);
+                            int.TryParse(as_string(dr_permission_daily[0]["value"]), out value);
                             // The leave is applied only while the count already used this year,
                             // read from the dynamic parameters, is below the limit in the row's
                             // value. An unparsable value gives 0, so such a leave is never

@@ -82,7 +82,7 @@ namespace TimeWork
                                 if (dr_history[i]["action"].ToString() != a)
                                 {
                                     int machine = int.Parse(dr_history[i]["machine_id"].ToString());
-                                    int persiyan = sql.DoCommand("UPDATE history SET action='" + a + "' WHERE id=" + machine, true);
+                                    sql.DoCommand("UPDATE history SET action='" + a + "' WHERE id=" + machine, true);
                                     dt_history_.Select("id=" + machine)[0]["action"] = a;
                                 }
                             }
@@ -156,7 +156,7 @@ namespace TimeWork
                                     if (d[0]["action"].ToString() != io_auto)
                                     {
                                         int machine = int.Parse(d[0]["machine_id"].ToString());
-                                        int persiyan = sql.DoCommand("UPDATE history SET action='" + io_auto + "' WHERE id=" + machine, true);
+                                        sql.DoCommand("UPDATE history SET action='" + io_auto + "' WHERE id=" + machine, true);
                                         dt_history_.Select("id=" + machine)[0]["action"] = io_auto;
                                     }
                                 }
@@ -196,7 +196,7 @@ namespace TimeWork
                             if (dr_history[i]["action"].ToString() != a)
                             {
                                 int machine = int.Parse(machine_id);
-                                int persiyan = sql.DoCommand("UPDATE history SET action='" + a + "' WHERE id=" + machine, true);
+                                sql.DoCommand("UPDATE history SET action='" + a + "' WHERE id=" + machine, true);
                                 dt_history_.Select("id=" + machine)[0]["action"] = a;
                             }
                         }

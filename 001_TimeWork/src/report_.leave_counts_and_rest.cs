@@ -133,8 +133,8 @@ namespace TimeWork
         public DataTable cnt_leave_year(string prow, string sdate, string edate, string requests)
         {
             DataTable dt_leave = new DataTable();
-            DataColumn col_name = dt_leave.Columns.Add("name");
-            DataColumn col_cnt = dt_leave.Columns.Add("count");
+            dt_leave.Columns.Add("name");
+            dt_leave.Columns.Add("count");
 
             if (requests == "" || string.Compare(sdate, edate) <= 0 == false)
                 return dt_leave;
@@ -162,7 +162,7 @@ namespace TimeWork
                 {
                     // Like cnt_leave, the holiday flag comes from the first row of each name.
                     calc_holi = dt.Rows[i]["holi_value"].ToString() == "1";
-                    DataRow dr = dt_leave.Rows.Add(new object[] { dt.Rows[i]["name"].ToString(), "" });
+                    dt_leave.Rows.Add(new object[] { dt.Rows[i]["name"].ToString(), "" });
 
                     cnt_day = 0;
                     string date = sdate;

@@ -628,7 +628,7 @@ namespace TimeWork
                 tt.Sort((pair1, pair2) => pair1.timevalue1.CompareTo(pair2.timevalue1));
                 for (int i = 0; i < tt.Count; i++)
                 {
-                    bool r = list_sub_rep.Remove(tt[i]);
+                    list_sub_rep.Remove(tt[i]);
                 }
             }
             else if (value != 0)

@@ -89,7 +89,7 @@ namespace TimeWork
             // int_list keeps only entries that parse as whole numbers, so only numeric ids reach
             // the query text.
             DataTable rowlistf = sql.Select(options.option_per_id_all + int_list(prow_list) + " order by " + options.option_main_order); // rowlistf select pid 
-            bool qa = load_tables(start_date_pre, end_date_next);
+            load_tables(start_date_pre, end_date_next);
             for (r0 = 0; r0 < rowlistf.Rows.Count; r0++)
             {
                 #region row_processing
@@ -265,8 +265,7 @@ namespace TimeWork
                 this.request_read_field_temp_pid_sum_month(); //agg
 
                 double time_row = (stwtimer.Elapsed.Ticks - LLastTicks_all) / 10000d;
-                string tm_tak = time_row.ToString();
-                dr_mah["TimeTakhir"] = tm_tak;
+                dr_mah["TimeTakhir"] = time_row.ToString();
                 this.t6 = (stwtimer.Elapsed.Ticks - t6) / 10000d;
                 // InsertAt at r0 keeps dt_mah in the same order as the query, including skipped
                 // people.
