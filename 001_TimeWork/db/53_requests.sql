@@ -668,7 +668,7 @@ CREATE TABLE productions_rows (
     doc_code nvarchar(50) NULL
 )
 GO
--- ws_mail.8 (save_cancel, cancel_in_timework) reads a row's days as yyyyMMdd numbers (fdate, ldate) and the request's
+-- ws_mail.cartable_actions.cs (save_cancel, cancel_in_timework) reads a row's days as yyyyMMdd numbers (fdate, ldate) and the request's
 -- start time (stime); a new row takes them from the request too.
 IF COL_LENGTH('productions_rows','fdate') IS NULL ALTER TABLE productions_rows ADD fdate nvarchar(8) NULL, ldate nvarchar(8) NULL, stime nvarchar(5) NULL
 GO
@@ -744,7 +744,7 @@ IF OBJECT_ID(N'requests_mail') IS NULL
 EXEC('CREATE VIEW requests_mail AS SELECT request_id AS [rows], '''' AS val FROM tbl_requests')
 
 GO
--- ws_mail.8: the person of a cartable row as the mail pages read it (personal: recording_code the person's code,
+-- ws_mail.cartable_actions.cs: the person of a cartable row as the mail pages read it (personal: recording_code the person's code,
 -- life_statuse 0 an open account), a manager's cartable rows (mail_manager: save_back turns a row's state back),
 -- the leave settings (dimension: code by kind and computation) and the periods of missions and shifts (zman).
 IF OBJECT_ID(N'personal') IS NULL

@@ -5,7 +5,7 @@ using System.Web;
 namespace TimeWork
 {
     /// <summary>
-    /// The mail of ws_mail.8 (save_cancel, save_comment, save_read_only, cancel_in_timework): a request's row in a
+    /// The mail of ws_mail.cartable_actions.cs (save_cancel, save_comment, save_read_only, cancel_in_timework): a request's row in a
     /// receiver's cartable, productions_rows (db/53_requests.sql). Datax is the row's r_send: 0 waiting in the
     /// receiver's page (cls_mail.state.page), 1 passed on or answered, 2 only seen. A comment is a row of its own
     /// (Col_List: its text, its status, its writer's name and row). Dates are the row's days as yyyyMMdd.
