@@ -192,23 +192,23 @@ namespace TimeWork
 #endif
                     }
 
-                    int up = msSQL.DoCommand("UPDATE productions_rows SET date_accept=N'" + fnc.date_shamsi() + "', comment=N'" + sql_escape(comment) + "', accept_by=N'" + sql_escape(person_code) + "', time_accept=N'" + fnc.FTime() + "' WHERE row='" + sql_escape(mbrow) + "'", false);
+                    msSQL.DoCommand("UPDATE productions_rows SET date_accept=N'" + fnc.date_shamsi() + "', comment=N'" + sql_escape(comment) + "', accept_by=N'" + sql_escape(person_code) + "', time_accept=N'" + fnc.FTime() + "' WHERE row='" + sql_escape(mbrow) + "'", false);
                     new_code = "ت";
                     if (level_id == 0)
                     {
-                        int done = msSQL.DoCommand("UPDATE productions_rows SET r_flow=200 WHERE row='" + sql_escape(mbrow) + "' AND reciver='" + sql_escape(reciver) + "'", false);
+                        msSQL.DoCommand("UPDATE productions_rows SET r_flow=200 WHERE row='" + sql_escape(mbrow) + "' AND reciver='" + sql_escape(reciver) + "'", false);
                         status = "0";
                     }
                     else
                     {
-                        int sent = msSQL.DoCommand("UPDATE productions_rows SET r_send=1 WHERE reciver='" + sql_escape(reciver) + "' AND pcode='" + sql_escape(pcode) + "'", false);
+                        msSQL.DoCommand("UPDATE productions_rows SET r_send=1 WHERE reciver='" + sql_escape(reciver) + "' AND pcode='" + sql_escape(pcode) + "'", false);
                         bool ready = false;
                         if (column_ctrl == "date")
                         {
                             if (string.Equals(ext_status, "صادره") && options.web_mission_report)
                             {
                                 status = "آماده به ارسال";
-                                int flow = msSQL.DoCommand("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(pcode) + "'", false);
+                                msSQL.DoCommand("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(pcode) + "'", false);
                                 ready = true;
                             }
                         }
@@ -225,7 +225,7 @@ namespace TimeWork
                                 {
                                     n_err += 1;
                                     acts = acts + "<br/>" + reciver + ".خطا: " + wf_nod.msg;
-                                    int back = msSQL.DoCommand("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(pcode) + "'", false);
+                                    msSQL.DoCommand("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(pcode) + "'", false);
                                     continue;
                                 }
                             }
@@ -245,7 +245,7 @@ namespace TimeWork
                                 {
                                     n_err += 1;
                                     acts = acts + "<br/>" + reciver + ".خطا: " + result;
-                                    int back = msSQL.DoCommand("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(pcode) + "'", false);
+                                    msSQL.DoCommand("UPDATE production SET r_flow=201 , r_flow_status=2 WHERE pcode='" + sql_escape(pcode) + "'", false);
                                     continue;
                                 }
 #endif
@@ -263,7 +263,7 @@ namespace TimeWork
 
                             if (wf_nod.store || wf_nod.end)
                             {
-                                int flow = msSQL.DoCommand("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(pcode) + "'", false);
+                                msSQL.DoCommand("UPDATE production SET r_flow=200 , r_flow_status=0 WHERE pcode='" + sql_escape(pcode) + "'", false);
                                 status = "آماده به پرینت";
                             }
                             else
@@ -274,7 +274,7 @@ namespace TimeWork
                         }
                     }
 
-                    int up_status = msSQL.DoCommand("UPDATE productions_rows SET r_status=N'" + sql_escape(status) + "', doc_code=N'" + sql_escape(new_code) + "' WHERE reciver='" + sql_escape(reciver) + "' AND pcode='" + sql_escape(pcode) + "'", false);
+                    msSQL.DoCommand("UPDATE productions_rows SET r_status=N'" + sql_escape(status) + "', doc_code=N'" + sql_escape(new_code) + "' WHERE reciver='" + sql_escape(reciver) + "' AND pcode='" + sql_escape(pcode) + "'", false);
                     acts = acts + "<br/>" + reciver + ": " + status;
                 }
             }
@@ -295,7 +295,7 @@ namespace TimeWork
             int i = 0;
             while (i < utility.get_count(prow_reciver))
             {
-                send_sms_inbox(mrow, (string)prow_reciver[i]);
+                send_sms_inbox(mrow, prow_reciver[i]);
                 i += 1;
             }
             return;
@@ -319,7 +319,7 @@ namespace TimeWork
             parts[5] = ". به این پیام پاسخ ندهید.";
             string body = string.Concat(parts);
             string validation;
-            bool ok = sms.send(prow, body, out validation);
+            sms.send(prow, body, out validation);
             return;
         }
 
@@ -331,7 +331,6 @@ namespace TimeWork
             }
             DataTable dt = new MSSQL().Select("SELECT * FROM productions_rows WHERE pcode='" + sql_escape(mrow) + "'");
             cls_sms sms = new cls_sms();
-            string prow = prow_reciver;
             string[] parts = new string[6];
             parts[0] = options.name_org;
             parts[1] = ", درخواست اداري به شرح زیر ثبت گردید:";
@@ -341,7 +340,7 @@ namespace TimeWork
             parts[5] = ". به این پیام پاسخ ندهید.";
             string body = string.Concat(parts);
             string validation;
-            bool ok = sms.send(prow, body, out validation);
+            sms.send(prow_reciver, body, out validation);
             return;
         }
 
@@ -352,12 +351,9 @@ namespace TimeWork
                 mrow = mrow.Substring(2);
             }
             MSSQL vm = new MSSQL();
-            int count = vm.DoCommand("select count(*)  from production where pcode ='" + sql_escape(mrow) + "'", false);
-            string pcodes = mrow;
-            char[] separators = new char[1];
-            separators[0] = ',';
+            vm.DoCommand("select count(*)  from production where pcode ='" + sql_escape(mrow) + "'", false);
             int index = 0;
-            string[] pcode = pcodes.Split(separators);
+            string[] pcode = mrow.Split(',');
             string reciver = "";
             while (index < pcode.Length)
             {
@@ -385,7 +381,7 @@ namespace TimeWork
 
                 }
                 string sql = "INSERT INTO productions_rows (pcode, reciver, u_id, typist, time_send, level_id, work_flow_node) VALUES (N'" + sql_escape(mrow) + "', N'" + sql_escape(prow_reciver_next[i]) + "', N'" + sql_escape(uid) + "', N'" + sql_escape(user.prow) + "', N'" + fnc.FTime() + "', N'" + sql_escape(level_id) + "', N'" + sql_escape(workflow_nod_id[i]) + "')";
-                int n = m.DoCommand(sql, false);
+                m.DoCommand(sql, false);
                 i = i + 1;
             }
         }
