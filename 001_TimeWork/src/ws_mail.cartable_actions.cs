@@ -56,8 +56,7 @@ namespace TimeWork
                 int Tr = Convert.ToInt32(cls_person.number(PersianDate.Today, cls_person.number_kind.two_day));
                 if(mdate.IndexOf(cls_mail.absent_record)!=-1) //ثبت مرخصی درانتهای مزرعه فیش
                 {
-                    string[] datess=new string[3];
-                    datess = mdate.Split(cls_mail.cut_char);
+                    string[] datess = mdate.Split(cls_mail.cut_char);
                     mdate = datess[2];
                 }
                 int m_date = Convert.ToInt32(mdate);DateTime m_d = class_management.date_convert(m_date);string md = m_d.ToShortDateString();string[] date_m = md.Split('/');double jom_mr = double.Parse(date_m[0]) + (double.Parse(date_m[1]) / 100);
@@ -76,14 +75,14 @@ namespace TimeWork
                             mor_baz = double.Parse(lastdate) - (double.Parse(mdate) + 1);//اضافه شدن یک روزفقط در سال وفقط دربازگشت مرخصی
 
                         }
-                        int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
+                        MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
                                                                                                                                 "' where " + mail.row + "='" + mrow + "'");
                         PIO_obj_update(prow, mdate, lastdate);
                         cls_mail.page_branch_num pbn = new cls_mail.page_branch_num();
                         is_return = ResturnMoRK_num(int.Parse(fish_id), prow, mor_baz, personal.F_day_off_take, pbn, fdate, md, ld, f_date); // محاسبه و ثبت بازگشت مرخصی 
                         if (cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                         {
-                            int flag = MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                            MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                             is_return = false;
                         }
                     } 
@@ -99,7 +98,7 @@ namespace TimeWork
                         {
                             if (dtm.Rows[0][mail.kind2].ToString() == cls_mail.KindMail.DayOff)
                             {
-                                int R1 = new MSSQL().DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 2 + "' where (" + mail.kind1 + "='" + dtm.Rows[0][mail.kind1].ToString() + "')and(" + mail.kind2 + "='" + cls_mail.KindMail.DayOff + "')and(" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + mdate + "')and(" + mail.lastdate + "='" + lastdate + "')");
+                                new MSSQL().DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 2 + "' where (" + mail.kind1 + "='" + dtm.Rows[0][mail.kind1].ToString() + "')and(" + mail.kind2 + "='" + cls_mail.KindMail.DayOff + "')and(" + mail.personal_row + "='" + prow + "')and(" + mail.mdate + "='" + mdate + "')and(" + mail.lastdate + "='" + lastdate + "')");
                                 ResturnMoRK(int.Parse(fish_id), dt.Rows[0][personal.recording_code].ToString(),
                                       day_period, personal.day_off);
                             }
@@ -142,7 +141,7 @@ namespace TimeWork
                 {
                   if (cls_mail.factor(code, cls_mail.mail_code.time_off,cls_mail.mail_code.ksr)!=0) //چنانچه مرخصی ساعتی آن یک مرخصی بهره با ضریب 1/4 باشد
                   {
-                      int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
+                      MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
                                                                     "' where " + mail.row + "='" + mrow + "'");
                       is_return = true;
                   }
@@ -161,11 +160,11 @@ namespace TimeWork
                                                                            jom_mr, jom_al, md, ld, cls_number.factor2(j, MM), Spar,0);
                           if (number == 1) number = cls_return_year.not_refresh(dt.Rows[0][personal.recording_code].ToString(), prow, md, ld, cls_number.factor2(j, MM));
                       }
-                      int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + int.Parse(number.ToString()) + "'," + mail.lastdate + "='" + f_date +
+                      MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + number + "'," + mail.lastdate + "='" + f_date +
                                                                     "' where " + mail.row + "='" + mrow + "'");
                       if ((number == 0 || Spar == "1") && cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                       {
-                          int flag = MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                          MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                           is_return = false;
                       }
                       else is_return = (number == 0 || Spar == "1");
@@ -181,11 +180,11 @@ namespace TimeWork
                                                                       jom_mr, jom_al, md, ld,0,Spar,0);
                          if (number == 1) number = cls_return_year.not_refresh(dt.Rows[0][personal.recording_code].ToString(), prow, md, ld, 0);
                     }
-                    int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + int.Parse(number.ToString()) + "'," + mail.lastdate + "='" + f_date +
+                    MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + number + "'," + mail.lastdate + "='" + f_date +
                                                                     "' where " + mail.row + "='" + mrow + "'");
                     if ((number == 0 || Spar == "1") && cls_person.life_statuse_locking(Convert.ToInt32(dt.Rows[0][personal.life_statuse].ToString()))) // حساب کاربر بسته شده 
                     {
-                        int flag = MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
+                        MRCO.DoCommand("update " + mail.table_name + " set " + mail.period + "='" + 0 + "' where " + mail.row + "='" + mrow + "'");
                         is_return = false;
                     }
                     else is_return = (number == 0 || Spar == "1");
@@ -195,7 +194,7 @@ namespace TimeWork
              } 
              else //daste sevom  سرآمد'تاریخ بازگشت '
              { 
-                 int flg = MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
+                 MRCO.DoCommand("update " + mail.table_name + " set " + mail.datax + "='" + 1 + "'," + mail.lastdate + "='" + f_date +
                                                                     "' where " + mail.row + "='" + mrow + "'");
                  is_return = true;
              }
@@ -221,7 +220,7 @@ namespace TimeWork
                 mbrow = mbrow.Substring(0, mbrow.Length - 1);
             }
             mbrow = sql_quote_escape(mbrow);
-            int i = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "=2" + " where " + mail.Row + "='" + mbrow + "'");
+            obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "=2" + " where " + mail.Row + "='" + mbrow + "'");
             cls_mail.refresh = true;
             return "1";
         }
@@ -236,9 +235,9 @@ namespace TimeWork
             mbrow = sql_quote_escape(mbrow);
             comment = sql_quote_escape(comment);
             DataTable dtm = obj_cls_connection.Select("select * from " + mail.TableName + " where " + mail.Row + "='" + mbrow + "'");
-            int flag = obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + comment + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
-            int flge = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
-            int flge2 = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "='" + mbrow + "'");
+            obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + comment + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
+            obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
+            obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "='" + mbrow + "'");
             cls_connection.dataname = "";
             cls_mail.refresh = true;
             return "1";
@@ -247,7 +246,6 @@ namespace TimeWork
         public string save_cancel(string mbrow, string comment)
         {
             MSSQL obj_cls_connection = new MSSQL();
-            string[] s_value = mbrow.Split(cls_mail.cut_char);
             if (mbrow.Contains("x"))
             {
                 mbrow = mbrow.Substring(0, mbrow.Length - 1);
@@ -286,9 +284,9 @@ namespace TimeWork
                         if (cls_member.move_max_ex(personal_row, dtm.Rows[j][mail.fdate].ToString().Substring(0, 4)) + double.Parse(period) > 26)
                         { message += cls_mail.cut_char[0] + mail_row + cls_mail.forbiden_ex_balancing; continue; }
                     }
-                int flag = obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + comment + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
-                int flge = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
-                int flge2 = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "='" + mail_row + "'");
+                obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + comment + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
+                obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
+                obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dtm.Rows[j][mail.Datax].ToString() + "' where " + mail.Row + "='" + mail_row + "'");
                 message += cls_mail.cut_char[0] + mail_row + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.Today + cls_mail.cut_char[0] + HttpContext.Current.User.Identity.Name + cls_mail.cut_char[0] + PersianDate.Today + cls_mail.cut_char[0] + cls_mail.state.page;
                 cls_person.archive_cancel_kart(personal_row, fdate);
                 cancel_in_timework(mail_row, personal_row); //از مرخصی نفر دوم استفاده شده و بازگشت انجام گیرد
@@ -301,7 +299,7 @@ namespace TimeWork
         public string save_back(string row, string comment)
         {
             DataRow[] dts = cls_kart.mail_manager(cls_mail.personnel_number()).Select(kart_manager.mail_row + "='" + sql_quote_escape(row) + "'");
-            int flag = new MSSQL().DoCommand("update mail_manager set " + kart_manager.state + "='" + cls_mail.kind_manager_state(dts[0][kart_manager.state].ToString()) + "' where " + kart_manager.mail_row + "='" + sql_quote_escape(row) + "'");
+            new MSSQL().DoCommand("update mail_manager set " + kart_manager.state + "='" + cls_mail.kind_manager_state(dts[0][kart_manager.state].ToString()) + "' where " + kart_manager.mail_row + "='" + sql_quote_escape(row) + "'");
             cls_mail.refresh = true;
             return "1t";
         }
@@ -339,16 +337,15 @@ namespace TimeWork
             string message = cls_moreh.zaman_message();
             if (score == "") { temp[0] = "deleteit";return temp; }
             MSSQL obj_cls_connection = new MSSQL();
-            string eror_message = "";
             if (row != "")
             {
                 string safe_row = sql_quote_escape(row);
                 DataTable dt = obj_cls_connection.Select("select * from " + mail.TableName + " where " + mail.Row + "='" + safe_row + "'" + " and " + mail.ltdate + " not in (select " + dimension.code + " from " + dimension.table_name + " where" + dimension.AllCondition(dimension.kind, dimension.profile) + ")");
                 string personal_row = dt.Rows[0][mail.personal_row].ToString();
                 string fdate = dt.Rows[0][weekdays.fdate].ToString();
-                int flag = obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + sql_quote_escape(score) + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
-                int flge = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dt.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
-                int flge2 = obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dt.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "='" + safe_row + "'");
+                obj_cls_connection.DoCommand("insert into " + mail.TableName + "(" + mail.Col_List + ")" + " Values(" + "'" + sql_quote_escape(score) + "'," + "N'" + cls_mail.state.comment + "'," + "'" + HttpContext.Current.User.Identity.Name + "'," + "'" + cls_personal.UserRow + "')");
+                obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dt.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "=(select max(" + mail.Row + ") from " + mail.TableName + ")");
+                obj_cls_connection.DoCommand("update " + mail.TableName + " set " + mail.Datax + "='" + dt.Rows[0][mail.Datax].ToString() + "' where " + mail.Row + "='" + safe_row + "'");
                 existence_dependency.Cancel_signal(this, row, message);
                 cls_mail.refresh = true;
                 temp[0] = "1t";
