@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace TimeWork
 {
-    /// <summary>The members of system that the personnel pages call: the database, today and the admin check.</summary>
+    /// <summary>The members of system that pages and forms call: the database, the admin check and image scaling.</summary>
     public partial class system
     {
         public static MSSQL create_mssql()
