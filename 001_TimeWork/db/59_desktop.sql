@@ -82,7 +82,7 @@ CREATE TABLE loghat_nahar (
 )
 GO
 
--- tbl_overTime: an overtime or leave amount imported for a person (cls_import.3): value, Gregorian and solar
+-- tbl_overTime: an overtime or leave amount imported for a person (cls_import.overtime_and_leave): value, Gregorian and solar
 -- (yyyyMMdd) date, kind, define keys, note, and who made and last changed it on which machine.
 IF OBJECT_ID(N'tbl_overTime') IS NULL
 CREATE TABLE tbl_overTime (
@@ -105,7 +105,7 @@ CREATE TABLE tbl_overTime (
 )
 GO
 
--- tbl_workGroupOvertimeDefine: a work group's overtime/leave value for a person (cls_import.3).
+-- tbl_workGroupOvertimeDefine: a work group's overtime/leave value for a person (cls_import.overtime_and_leave).
 IF OBJECT_ID(N'tbl_workGroupOvertimeDefine') IS NULL
 CREATE TABLE tbl_workGroupOvertimeDefine (
     auto int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -209,7 +209,7 @@ CREATE TABLE grid_setting (
 )
 GO
 
--- The opening and repair balance import (cls_import.4) of the three ledgers k, t and z: the numbers (vn)
+-- The opening and repair balance import (cls_import.ledger_balances) of the three ledgers k, t and z: the numbers (vn)
 -- already holding a balance, the balance rows (c1..c12 the balance columns up_vamande_by_index posts to
 -- by number; kind vamande) and their documents (tmpdoc).
 IF OBJECT_ID(N'venuemandenof') IS NULL

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace TimeWork
 {
     /// <summary>
-    /// The names and helpers the overtime and leave imports (cls_import.3) use. The program chose the
+    /// The names and helpers the overtime and leave imports (cls_import.overtime_and_leave) use. The program chose the
     /// names once, here: each field_* is the column of that name both in the import grid and in the
     /// tables (tbl_overTime, tbl_workGroupOvertimeDefine in 59_desktop.sql), and each kind is its own
     /// code (and its own define key).

@@ -2,7 +2,7 @@ using System.Data;
 
 namespace TimeWork
 {
-    // The data members the other version's upgrade steps (cls_update_database.9) call. They work on
+    // The data members the other version's upgrade steps (cls_update_database.dbversion_steps) call. They work on
     // that version's tables (dbversion, commands, settings with PublicKey/Value, AccessPermissionTools ...).
     public partial class MSSQL
     {

@@ -5,7 +5,7 @@ using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 
-// The helpers of the opening and repair balance import (cls_import.4): the sheet's columns, its values and
+// The helpers of the opening and repair balance import (cls_import.ledger_balances): the sheet's columns, its values and
 // dates, the balance (factor) tables of the three ledgers and their documents (tmpdoc).
 namespace TimeWork
 {

@@ -3,7 +3,7 @@ using TimeWork;
 
 namespace ZalleRex
 {
-    // The other version's helpers that its upgrade step (ZalleRex.cls_update_database.2) calls.
+    // The other version's helpers that its upgrade step (ZalleRex.cls_update_database.v1399) calls.
     public static class Pcitures
     {
         /// <summary>True when the setting haiatolnofoos is 1: such an installation takes none of the later upgrade steps.</summary>
