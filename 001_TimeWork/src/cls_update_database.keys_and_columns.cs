@@ -22,10 +22,10 @@ namespace TimeWork
         {
             // A single MSSQL instance carries out every step in this method.
             MSSQL MA = new MSSQL();
-            // The foreign key checked here is the one created at line 46. If it exists, this
-            // upgrade counts as already applied and nothing below runs. If a run stops after line
-            // 46, the steps after it are not retried on the next start, so moving steps above or
-            // below line 46 changes which ones get a second chance.
+            // The foreign key checked here is FK_sh_process_sh_userroll2_rid_id, added below. If it
+            // exists, this upgrade counts as already applied and nothing below runs. If a run stops
+            // after that key is added, the steps after it are not retried on the next start, so
+            // moving steps above or below it changes which ones get a second chance.
             if (System.Convert.ToInt32(MA.ExecuteScalar(string.Format(@"
 select count(*) 
 from sys.foreign_keys 
@@ -54,7 +54,7 @@ INCLUDE ( 	[PerCo],
           
             // Adds the foreign keys before the column changes that follow.
             MA.add_FK("FK_sh_E_workflow_sh_process_input_pr_id_id", "sh_E_workflow", "sh_process_input", "pr_id", "id");
-            // This key is the marker that the guard at line 19 looks for.
+            // This key is the marker that the guard at the top looks for.
             MA.add_FK("FK_sh_process_sh_userroll2_rid_id", "sh_process", "sh_userroll2", "rid", "id");
             MA.add_column("Android_Order_Item_Temp", "AdditionToken", "int");
 
@@ -139,7 +139,7 @@ INCLUDE ( 	[PerCo],
 
 
 
-            // No condition is passed to these updates, unlike the calls at lines 116 to 120.
+            // No condition is passed to these updates, unlike the update_value calls above.
             MA.update_value("mv_payment_items_comps", "custom_formula_id", null);
             MA.update_value("mv_payment_items_comps", "time_in_min", null);
             MA.update_value("CallWCFLog", "result", "unknown error");
@@ -153,8 +153,8 @@ INCLUDE ( 	[PerCo],
             MA.add_column("WebServiceLog", "error_status", "ntext", null, "result");
             MA.add_column("WebServiceLog", "wsurl", "nvarchar(3000)");
 
-            // This column is added before line 143 writes 0 into it, because the update needs the
-            // column to exist.
+            // This column is added before the update below writes 0 into it, because the update
+            // needs the column to exist.
             MA.add_column("mv_codes_schema", "is_out_of_date_flag12", "bit");
 
             MA.add_column("mv_att_payment_MSTemp", "points", "float");
