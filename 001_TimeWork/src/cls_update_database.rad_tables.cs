@@ -19,58 +19,58 @@ namespace TimeWork
             if (ms.Select("SELECT TOP 3 * FROM KAROOZI").Rows.Count > 0) return;
             // A column is added only when the probe query throws; a probe that succeeds skips the
             // ALTER statements, so existing columns are never re-added.
-            try { DataTable dtd = ms.Select("exec SP_COLUMNS HORDAD"); } catch
+            try { ms.Select("exec SP_COLUMNS HORDAD"); } catch
             {
-                int dfmh = ms.DoCommand("ALTER TABLE HORDAD ADD VAHED_KASER varchar(15) NULL");
-                int xvf = ms.DoCommand("ALTER TABLE HORDAD ADD VAHED_MANAZEL varchar(15) NULL");
-                int jhy = ms.DoCommand("ALTER TABLE HORDAD ADD VAHED_ADI varchar(15) NULL");
+                ms.DoCommand("ALTER TABLE HORDAD ADD VAHED_KASER varchar(15) NULL");
+                ms.DoCommand("ALTER TABLE HORDAD ADD VAHED_MANAZEL varchar(15) NULL");
+                ms.DoCommand("ALTER TABLE HORDAD ADD VAHED_ADI varchar(15) NULL");
             }
-            try { DataTable dtd = ms.Select("exec SP_COLUMNS HESABDASTI"); } catch { int asdf = ms.DoCommand("ALTER TABLE HESABDASTI ADD daghighe int NULL"); }
-            try { DataTable dtd = ms.Select("exec SP_COLUMNS EMZA"); } catch { int asdf = ms.DoCommand("ALTER TABLE EMZA ADD FAROOD_TIME VARCHAR(100) NULL"); }
-            try { DataTable dtd = ms.Select("exec SP_COLUMNS RAD_KAR"); } catch
+            try { ms.Select("exec SP_COLUMNS HESABDASTI"); } catch { ms.DoCommand("ALTER TABLE HESABDASTI ADD daghighe int NULL"); }
+            try { ms.Select("exec SP_COLUMNS EMZA"); } catch { ms.DoCommand("ALTER TABLE EMZA ADD FAROOD_TIME VARCHAR(100) NULL"); }
+            try { ms.Select("exec SP_COLUMNS RAD_KAR"); } catch
             {
-                int asdf = ms.DoCommand("ALTER TABLE RAD_KAR ADD tatil varchar(5) default 'False'");
-                int fdfs = ms.DoCommand("ALTER TABLE RAD_KAR ADD time540 bit NULL");
+                ms.DoCommand("ALTER TABLE RAD_KAR ADD tatil varchar(5) default 'False'");
+                ms.DoCommand("ALTER TABLE RAD_KAR ADD time540 bit NULL");
             }
-            try { DataTable dtd = ms.Select("exec SP_COLUMNS RAD_SETTING"); } catch
+            try { ms.Select("exec SP_COLUMNS RAD_SETTING"); } catch
             {
-                int asdf = ms.DoCommand("ALTER TABLE RAD_SETTING ADD e6_vaghtekam  varchar(100)  NULL");
-                int feer = ms.DoCommand("ALTER TABLE RAD_SETTING ADD e6_moratabkon  varchar(100)  NULL");
-                int dfdg = ms.DoCommand("ALTER TABLE RAD_SETTING ADD e6_modiriyat  varchar(100)  NULL");
+                ms.DoCommand("ALTER TABLE RAD_SETTING ADD e6_vaghtekam  varchar(100)  NULL");
+                ms.DoCommand("ALTER TABLE RAD_SETTING ADD e6_moratabkon  varchar(100)  NULL");
+                ms.DoCommand("ALTER TABLE RAD_SETTING ADD e6_modiriyat  varchar(100)  NULL");
             }
-            try { DataTable dtd = ms.Select("exec SP_COLUMNS PS_USER_Structure"); } catch
+            try { ms.Select("exec SP_COLUMNS PS_USER_Structure"); } catch
             {
-                int asdf = ms.DoCommand("ALTER TABLE PS_USER_Structure ADD changepass  int  NULL");
+                ms.DoCommand("ALTER TABLE PS_USER_Structure ADD changepass  int  NULL");
             }
-            try { DataTable dtd = ms.Select("exec SP_COLUMNS PS_USER_RAD"); } catch
+            try { ms.Select("exec SP_COLUMNS PS_USER_RAD"); } catch
             {
-                int asdf = ms.DoCommand("ALTER TABLE PS_USER_RAD ADD idtype  int  NULL");
+                ms.DoCommand("ALTER TABLE PS_USER_RAD ADD idtype  int  NULL");
             }
 
-            try { DataTable dtd = ms.Select("exec SP_COLUMNS SYSMONITOR"); } catch { int sdfs = ms.DoCommand("ALTER TABLE SYSMONITOR ADD barname varchar(25) NULL"); }
-            try { DataTable dtd = ms.Select("exec SP_COLUMNS RSMESG"); } catch
+            try { ms.Select("exec SP_COLUMNS SYSMONITOR"); } catch { ms.DoCommand("ALTER TABLE SYSMONITOR ADD barname varchar(25) NULL"); }
+            try { ms.Select("exec SP_COLUMNS RSMESG"); } catch
             {
-                int asdf = ms.DoCommand("ALTER TABLE RSMESG ADD mesg int  NULL");
-                int cxdr = ms.DoCommand("ALTER TABLE RSMESG ADD barname varchar(25) NULL");
-                int fsdf = ms.DoCommand("ALTER TABLE RSMESG ADD userdes varchar(50) NULL");
+                ms.DoCommand("ALTER TABLE RSMESG ADD mesg int  NULL");
+                ms.DoCommand("ALTER TABLE RSMESG ADD barname varchar(25) NULL");
+                ms.DoCommand("ALTER TABLE RSMESG ADD userdes varchar(50) NULL");
             }
-            try { DataTable dtd = ms.Select("exec SP_COLUMNS DARKHAST_ITEM"); } catch
+            try { ms.Select("exec SP_COLUMNS DARKHAST_ITEM"); } catch
             {
-                int fgvs = ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code4_bkgrnd int  NULL");
-                int asdf = ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code3_bkgrnd int  NULL");
-                int cxdr = ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code2_bkgrnd int  NULL");
-                int fsdf = ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code1_bkgrnd int  NULL");
+                ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code4_bkgrnd int  NULL");
+                ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code3_bkgrnd int  NULL");
+                ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code2_bkgrnd int  NULL");
+                ms.DoCommand("ALTER TABLE DARKHAST_ITEM ADD code1_bkgrnd int  NULL");
             }
-            try { DataTable dtd = ms.Select("exec SP_COLUMNS PS_ARZESHAFZOODVAKSR_SUM"); } catch
+            try { ms.Select("exec SP_COLUMNS PS_ARZESHAFZOODVAKSR_SUM"); } catch
             {
-                int asdf = ms.DoCommand("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD tatil int  NULL");
-                int gfers = ms.DoCommand("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD time540 int  NULL");
-                int dsdad = ms.DoCommand("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD daghighe int  NULL");
+                ms.DoCommand("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD tatil int  NULL");
+                ms.DoCommand("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD time540 int  NULL");
+                ms.DoCommand("ALTER TABLE PS_ARZESHAFZOODVAKSR_SUM ADD daghighe int  NULL");
             }
 
             // The start-up row is written only when this select throws, not when it returns no
             // rows.
-            try { DataTable dtd = ms.Select("SELECT * FROM SYSMONITOR WHERE barname='sql loader' AND state='1'"); } catch { int asdf = ms.DoCommand("INSERT INTO SYSMONITOR (state,lastupdate,lastupdate2,ps_userid,starttime,barname,typepulate) VALUES (0,getdate(),getdate(),0,getdate(),'update_database','-1')"); }
+            try { ms.Select("SELECT * FROM SYSMONITOR WHERE barname='sql loader' AND state='1'"); } catch { ms.DoCommand("INSERT INTO SYSMONITOR (state,lastupdate,lastupdate2,ps_userid,starttime,barname,typepulate) VALUES (0,getdate(),getdate(),0,getdate(),'update_database','-1')"); }
 
             DataTable dtdmac = ms.Select("SELECT * FROM [macasoo]");
             for (int i = 0; i < dtdmac.Rows.Count; i++)
@@ -87,7 +87,7 @@ namespace TimeWork
                     long mac2 = mohasebat.mactoint(mocharoii);
                     // Inserts a new row beside the source row rather than updating it, so the
                     // table ends up holding both the text and numeric forms.
-                    int ghjrt = ms.DoCommand("INSERT INTO macasoo (namelocal,macint,mocharoiint,mosteghim) VALUES('" + ip.Replace("'", "''") + "','" + mac + "','" + mac2 + "','" + mosteghim.Replace("'", "''") + "')");
+                    ms.DoCommand("INSERT INTO macasoo (namelocal,macint,mocharoiint,mosteghim) VALUES('" + ip.Replace("'", "''") + "','" + mac + "','" + mac2 + "','" + mosteghim.Replace("'", "''") + "')");
                 }
                 catch
                 {
@@ -103,7 +103,7 @@ namespace TimeWork
                 // users who already have a row keep it, so repeated runs add no duplicates.
                 if (ms.Select("SELECT He FROM [PS_Employee_Values] WHERE PS_USERID='" + user + "'").Rows.Count == 0)
                 {
-                    int ds = ms.DoCommand("INSERT INTO [PS_Employee_Values] (He,ps_userid) VALUES (77,'" + user + "')");
+                    ms.DoCommand("INSERT INTO [PS_Employee_Values] (He,ps_userid) VALUES (77,'" + user + "')");
                 }
             }
 
@@ -126,7 +126,7 @@ namespace TimeWork
                     string code4 = dtale.Rows[i]["INPUTINDEX"].ToString().Replace("'", "''");
                     // CODE4 is written only when INPUTINDEX is non-empty and not "0", so a missing
                     // index keeps the stored CODE4.
-                    int asdf = ms.DoCommand("UPDATE ID_PERSON SET CODE1='" + code1 + "',CODE2='" + code2 + "',CODE3='" + code3 + "'" + ((code4 != "" && code4 != "0") ? ",CODE4='" + code4 + "'" : "") + ",update_time=getdate() WHERE CODE='" + code + "' AND update_date<='" + datee + "'");
+                    ms.DoCommand("UPDATE ID_PERSON SET CODE1='" + code1 + "',CODE2='" + code2 + "',CODE3='" + code3 + "'" + ((code4 != "" && code4 != "0") ? ",CODE4='" + code4 + "'" : "") + ",update_time=getdate() WHERE CODE='" + code + "' AND update_date<='" + datee + "'");
                 }
 
             }
@@ -136,25 +136,25 @@ namespace TimeWork
             // read again so Rows[0] below is present.
             if (dtvahed.Rows.Count == 0)
             {
-                int gdfg = ms.DoCommand("CREATE TABLE [VAHED] ([Id] [int] NOT NULL IDENTITY(1, 1) NOT NULL, [id_daneshjoo] varchar(100) NULL, [type] [tinyint] NOT NULL default 1) ON [PRIMARY]");
+                ms.DoCommand("CREATE TABLE [VAHED] ([Id] [int] NOT NULL IDENTITY(1, 1) NOT NULL, [id_daneshjoo] varchar(100) NULL, [type] [tinyint] NOT NULL default 1) ON [PRIMARY]");
                 dtvahed = ms.Select("exec SP_COLUMNS VAHED");
             }
             // Copies idvahed into the USERNAME column whose name matches the first column reported
             // for VAHED.
-            int adf = ms.DoCommand("UPDATE USERNAME SET " + dtvahed.Rows[0]["name"].ToString() + "=idvahed");
+            ms.DoCommand("UPDATE USERNAME SET " + dtvahed.Rows[0]["name"].ToString() + "=idvahed");
 
             // Drops Saturday schedule rows whose time1 is still at the 1970 epoch value.
             DataTable dtdeele5 = ms.Select("SELECT * FROM RAD_KAR WHERE dayname =N'شنبه' AND time1='1970-01-01 00:00:00.000'");
             for (int i = 0; i < dtdeele5.Rows.Count; i++)
             {
-                int g1 = ms.DoCommand("DELETE FROM RAD_KAR WHERE dayname =N'شنبه' AND Id=" + dtdeele5.Rows[i]["id"].ToString() + "");
+                ms.DoCommand("DELETE FROM RAD_KAR WHERE dayname =N'شنبه' AND Id=" + dtdeele5.Rows[i]["id"].ToString() + "");
             }
             DataTable dtdeele6 = ms.Select("SELECT * FROM RAD_KAR WHERE dayname =N'شنبه' ");
             // Only when no Saturday rows remain are Thursday rows renamed to Friday; if any
             // Saturday row survives, the weekday names are left unchanged.
             if (dtdeele6.Rows.Count == 0)
             {
-                int g1 = ms.DoCommand("UPDATE RAD_KAR SET dayname =N'جمعه' WHERE dayname =N'پنجشنبه'");
+                ms.DoCommand("UPDATE RAD_KAR SET dayname =N'جمعه' WHERE dayname =N'پنجشنبه'");
             }
 
         }
