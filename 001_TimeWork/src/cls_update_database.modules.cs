@@ -67,7 +67,7 @@ namespace TimeWork
             {
                 // This select is only a probe. The catch block below runs when it throws, and it
                 // holds the one-time payroll fixes and the first batch of add/del columns.
-                DataTable dt = db.Select("SELECT id_work_time FROM tbl_work_time WHERE day_work_time_hour > 8"); //ساعت های اضافه کاری
+                db.Select("SELECT id_work_time FROM tbl_work_time WHERE day_work_time_hour > 8"); //ساعت های اضافه کاری
             }
             catch
             {
@@ -112,7 +112,7 @@ namespace TimeWork
             try
             {
                 // The query result is not used. Only whether the select throws matters.
-                DataTable dt10 = db.Select("select pkavosh from tbl_headcode_and_hoghogh");
+                db.Select("select pkavosh from tbl_headcode_and_hoghogh");
             }
             catch
             {
@@ -123,7 +123,7 @@ namespace TimeWork
             {
                 // The id < 0 filter returns no rows. The select only has to compile, which it does
                 // only when the column exists.
-                DataTable dt2 = db.Select("select mahane_add from tbl_headcode_and_hoghogh where id_headcode_and_hoghogh <0 ");
+                db.Select("select mahane_add from tbl_headcode_and_hoghogh where id_headcode_and_hoghogh <0 ");
             }
             catch
             {
@@ -133,7 +133,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dt4 = db.Select("select Food_add from tbl_headcode_and_hoghogh where id_headcode_and_hoghogh <0 ");
+                db.Select("select Food_add from tbl_headcode_and_hoghogh where id_headcode_and_hoghogh <0 ");
             }
             catch
             {
@@ -143,7 +143,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dt5 = db.Select("select model from tbl_hoghogh where id_hoghogh <0 "); // ستون مدل قبلا اضافه شد
+                db.Select("select model from tbl_hoghogh where id_hoghogh <0 "); // ستون مدل قبلا اضافه شد
             }
             catch
             {
@@ -154,18 +154,18 @@ namespace TimeWork
 
                 // Right after the ALTER every model is null, so this first update sets every row
                 // to 0. The next two updates then raise matching rows to 2 or 3.
-                int a10 = db.DoCommand("update tbl_hoghogh set model =0 where (model is  null ) or ((hoghogh_model is null) and (MONTH(aztarikh) - MONTH(hoghogh_date)) <2 and YEAR(aztarikh)=YEAR(hoghogh_date)) ");
+                db.DoCommand("update tbl_hoghogh set model =0 where (model is  null ) or ((hoghogh_model is null) and (MONTH(aztarikh) - MONTH(hoghogh_date)) <2 and YEAR(aztarikh)=YEAR(hoghogh_date)) ");
                 // Example: aztarikh in month 5 and hoghogh_date in month 4 of the same year gives
                 // a difference of 1. The update above set the row to 0, and this one changes it to
                 // 2. A row with hoghogh_model = 1 becomes 2 whatever its dates.
-                int a11 = db.DoCommand("update tbl_hoghogh set model =2 where (hoghogh_model =1) or  ((hoghogh_model is null ) and (((MONTH(aztarikh) - MONTH(hoghogh_date)) =1 and YEAR(aztarikh)=YEAR(hoghogh_date)) or (YEAR(aztarikh) - YEAR(hoghogh_date))=1))");
+                db.DoCommand("update tbl_hoghogh set model =2 where (hoghogh_model =1) or  ((hoghogh_model is null ) and (((MONTH(aztarikh) - MONTH(hoghogh_date)) =1 and YEAR(aztarikh)=YEAR(hoghogh_date)) or (YEAR(aztarikh) - YEAR(hoghogh_date))=1))");
                 // Example: months 2 and 6 of the same year give a difference of 4, so the row
                 // becomes 3. A gap of more than one year also gives 3, as does hoghogh_model = 2.
-                int a12 = db.DoCommand("update tbl_hoghogh set model =3 where (hoghogh_model =2) or  ((hoghogh_model is null ) and  ((MONTH(aztarikh) - MONTH(hoghogh_date)) >1  or (YEAR(aztarikh) - YEAR(hoghogh_date))>1))");
+                db.DoCommand("update tbl_hoghogh set model =3 where (hoghogh_model =2) or  ((hoghogh_model is null ) and  ((MONTH(aztarikh) - MONTH(hoghogh_date)) >1  or (YEAR(aztarikh) - YEAR(hoghogh_date))>1))");
             }
             try
             {
-                DataTable dt6 = db.Select("select tatilcode_ezafe_kari from tbl_options where id_option <0 "); // ستون tatilcode_ezafe_kari قبلا اضافه شد
+                db.Select("select tatilcode_ezafe_kari from tbl_options where id_option <0 "); // ستون tatilcode_ezafe_kari قبلا اضافه شد
             }
             catch
             {
@@ -176,7 +176,7 @@ namespace TimeWork
             // are never touched.
             if (db.Select("select year1 from tbl_year_work").Rows.Count == 0)
             {
-                int a1 = db.DoCommand("INSERT INTO tbl_year_work(year1, date_year, date_year2, year_title, year_total_days, year_work_days, year_work_time) VALUES(1395, '1395/01/01', '1395/12/29', N'سال 1395', 274, 274, N'----------------------------------')");
+                db.DoCommand("INSERT INTO tbl_year_work(year1, date_year, date_year2, year_title, year_total_days, year_work_days, year_work_time) VALUES(1395, '1395/01/01', '1395/12/29', N'سال 1395', 274, 274, N'----------------------------------')");
             }
 
             // Runs only when the select for the option row with id 0 returns no row.
@@ -190,13 +190,13 @@ namespace TimeWork
                 if (dtt.Rows.Count > 0)
                     a = dtt.Rows[0][0].ToInt();
 
-                int a1 = db.DoCommand("update tbl_options  set tatilcode_ezafe_kari=" + a + " where id_option =  0");
+                db.DoCommand("update tbl_options  set tatilcode_ezafe_kari=" + a + " where id_option =  0");
             }
 
 
             try
             {
-                DataTable dt = db.Select("select order1 from tbl_admin where id_admin <0 "); // ستون order قبلا اضافه شد
+                db.Select("select order1 from tbl_admin where id_admin <0 "); // ستون order قبلا اضافه شد
             }
             catch
             {
@@ -208,7 +208,7 @@ namespace TimeWork
             {
                 // All three columns are probed together, so if any one is missing, the catch adds
                 // all three.
-                DataTable dt = db.Select("select tatilcode_kasri_roozane_mah,tatilcode_kasri_roozane_sal,tatilcode_mazad_sanavat bigint from tbl_options where id_option <0 ");
+                db.Select("select tatilcode_kasri_roozane_mah,tatilcode_kasri_roozane_sal,tatilcode_mazad_sanavat bigint from tbl_options where id_option <0 ");
             }
             catch
             {
@@ -240,26 +240,26 @@ namespace TimeWork
                     if (dtt.Rows.Count > 0)
                         a = dtt.Rows[0][0].ToInt();
 
-                    int a1 = db.DoCommand("update tbl_options  set tatilcode_kasri_roozane_mah=" + a + " where id_option =  0");
+                    db.DoCommand("update tbl_options  set tatilcode_kasri_roozane_mah=" + a + " where id_option =  0");
                 }
 
                 // A yearly code still at 0 takes the monthly code set just above.
                 if (db.Select("SELECT TOP 1 tatilcode_kasri_roozane_sal FROM tbl_options").Rows[0][0].ToInt() == 0)
                 {
-                    int a1 = db.DoCommand("update tbl_options  set tatilcode_kasri_roozane_sal=(select tatilcode_kasri_roozane_mah from tbl_options) where id_option =  0");
+                    db.DoCommand("update tbl_options  set tatilcode_kasri_roozane_sal=(select tatilcode_kasri_roozane_mah from tbl_options) where id_option =  0");
                 }
 
                 // A mazad_sanavat code still at 0 falls back to tatilcode_vam.
                 if (db.Select("select tatilcode_mazad_sanavat  from tbl_options where id_option =0").Rows[0][0].ToInt() == 0)
                 {
-                    int a1 = db.DoCommand("update tbl_options  set tatilcode_mazad_sanavat=(select tatilcode_vam from tbl_options) where id_option =  0");
+                    db.DoCommand("update tbl_options  set tatilcode_mazad_sanavat=(select tatilcode_vam from tbl_options) where id_option =  0");
                 }
             }
 
 
             try
             {
-                DataTable dt = db.Select("select off_saat_asar from tbl_off where id_off < 0 ");
+                db.Select("select off_saat_asar from tbl_off where id_off < 0 ");
             }
             catch
             {
@@ -272,7 +272,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dt = db.Select("select kd6 from tbl_hoghogh_detail_item where id_hoghogh_detail_item< 0 ");
+                db.Select("select kd6 from tbl_hoghogh_detail_item where id_hoghogh_detail_item< 0 ");
             }
             catch
             {
@@ -282,7 +282,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dt = db.Select("select chatrnegarcode from tbl_options where id_option =0 ");
+                db.Select("select chatrnegarcode from tbl_options where id_option =0 ");
             }
             catch
             {
@@ -299,7 +299,7 @@ namespace TimeWork
             try
             {
                 // Probes all four columns at once. If any is missing, all four are added.
-                DataTable dt = db.Select("SELECT b_tirgaz_add,b_tirgaz_del,rozane_waiting_day_add,rozane_waiting_day_del FROM tbl_headcode_and_hoghogh"); 
+                db.Select("SELECT b_tirgaz_add,b_tirgaz_del,rozane_waiting_day_add,rozane_waiting_day_del FROM tbl_headcode_and_hoghogh"); 
             }
             catch
             {
@@ -424,7 +424,7 @@ having count(id_headcode_and_hoghogh )>1  ");
                     {
                         // Probe. The catch adds the access-group columns only when this catalog
                         // query throws.
-                        DataTable dt11 = db.Select(@"SELECT 
+                        db.Select(@"SELECT 
                         t.name AS TableName,
                         c.name AS ColumnName
                         FROM 
@@ -459,7 +459,7 @@ having count(id_headcode_and_hoghogh )>1  ");
             // First gate: the whole batch is added when foodkarbar cannot be selected.
             try
             {
-                DataTable dt10 = db.Select("select foodkarbar from tbl_options");
+                db.Select("select foodkarbar from tbl_options");
             }
             catch
             {
@@ -501,7 +501,7 @@ having count(id_headcode_and_hoghogh )>1  ");
             try
             {
                 // Only accehidekasr is probed. Any failure here adds the whole batch.
-                DataTable dt20 = db.Select("select accehidekasr from tbl_options");
+                db.Select("select accehidekasr from tbl_options");
             }
             catch
             {
@@ -522,7 +522,7 @@ having count(id_headcode_and_hoghogh )>1  ");
             try
             {
                 // Only verifycodefixed3 is probed for this batch.
-                DataTable dt30 = db.Select("select verifycodefixed3 from tbl_options");
+                db.Select("select verifycodefixed3 from tbl_options");
             }
             catch
             {
@@ -618,7 +618,7 @@ having count(id_headcode_and_hoghogh )>1  ");
                  DataTable dt=db.Select("SELECT id_glcode FROM tbl_general_ledger_code where code11=30");
                  if (dt.Rows.Count > 0)
                 {
-                    int r1 = db.DoCommand("update tbl_options set glcodehey=" + dt.Rows[0][0].ToString() + " where id_option=0");
+                    db.DoCommand("update tbl_options set glcodehey=" + dt.Rows[0][0].ToString() + " where id_option=0");
                  }
                 else
                      db.DoCommand("update tbl_options set glcodehey= null where id_option=0");
@@ -644,7 +644,7 @@ having count(id_headcode_and_hoghogh )>1  ");
             MSSQL db = new MSSQL();
             try
             {
-                DataTable dt10 = db.Select("select branch from tbl_headcode_and_hoghogh");
+                db.Select("select branch from tbl_headcode_and_hoghogh");
             }
             catch
             {
