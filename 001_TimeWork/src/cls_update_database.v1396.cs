@@ -35,16 +35,16 @@ namespace TimeWork
                 // every row is set to 0 before it becomes NOT NULL, because SQL Server rejects NOT
                 // NULL on a column that still holds nulls. The default is added last and covers
                 // rows inserted from now on.
-                int i_state_tab_chap1 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_lock_temp] ADD [change_perm_pre] int null
    ", true);
-                int i_state_tab_chap2 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 UPDATE [tbl_lock_temp] set [change_perm_pre]=0
    ", true);
-                int i_state_tab_chap3 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_lock_temp] alter column [change_perm_pre] int not null
    ", true);
-                int i_state_tab_chap4 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_lock_temp] ADD CONSTRAINT Constr_LockTemp_Change_Perm_pre default(0) FOR change_perm_pre
    ", true);
 
@@ -55,16 +55,16 @@ ALTER TABLE [dbo].[tbl_lock_temp] ADD CONSTRAINT Constr_LockTemp_Change_Perm_pre
             if (dt.Rows.Count == 0)
             {
                 // Same four-step order as for tbl_lock_temp, with the same reasons.
-                int i_state_tab_chap1 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_lock_perm] ADD [change_perm_pre] int null
    ", true);
-                int i_state_tab_chap2 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 UPDATE [tbl_lock_perm] set [change_perm_pre]=0
    ", true);
-                int i_state_tab_chap3 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_lock_perm] alter column [change_perm_pre] int not null
    ", true);
-                int i_state_tab_chap4 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_lock_perm] ADD CONSTRAINT Constr_LockPerm_Change_Perm_pre default(0) FOR change_perm_pre
    ", true);
             }
@@ -73,7 +73,7 @@ ALTER TABLE [dbo].[tbl_lock_perm] ADD CONSTRAINT Constr_LockPerm_Change_Perm_pre
             // the whole catch block, so each block runs only while its probe still fails.
             try 
             {
-                DataTable dt_test_col = cs.Select("EXEC s_server_select_table_device_join_machine_column 'tbl_machine'");
+                cs.Select("EXEC s_server_select_table_device_join_machine_column 'tbl_machine'");
             }
             catch
             {
@@ -82,7 +82,7 @@ ALTER TABLE [dbo].[tbl_lock_perm] ADD CONSTRAINT Constr_LockPerm_Change_Perm_pre
                 // migration.
                 try
                 {
-                    int i_state_tab_chap1 = cs.DoCommand(@" 
+                    cs.DoCommand(@" 
 DROP INDEX [tbl_device_join_temp_son].[suryac_ok_temp_son]
  ", true);
 
@@ -94,18 +94,18 @@ DROP INDEX [tbl_device_join_temp_son].[suryac_ok_temp_son]
                 }
 
 
-                int i_state_tab_chap2 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_device_join_temp_son] ADD [IsUserEnabled] bit NULL
    ", true);
-                DataTable dt1 = cs.Select("EXEC s_server_select_table_device_join_column2 'tbl_device_join_temp_son'");
+                cs.Select("EXEC s_server_select_table_device_join_column2 'tbl_device_join_temp_son'");
 
-                int i_state_tab_chap3 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 update tbl_device_join_temp_son set [IsUserEnabled]=0
    ", true);
-                int i_state_tab_chap4 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_device_join_temp_son] alter column [IsUserEnabled] bit not null
    ", true);
-                int i_state_tab_chap5 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_device_join_temp_son] ADD CONSTRAINT Constr_IsUserEnabled default(0) FOR IsUserEnabled
    ", true);
 
@@ -119,7 +119,7 @@ ALTER TABLE [dbo].[tbl_device_join_temp_son] ADD CONSTRAINT Constr_IsUserEnabled
                 {
                     int a = Convert.ToInt32(dt.Rows[d]["Fkey2"].ToString());
 
-                    int i_state_tab = cs.DoCommand(
+                    cs.DoCommand(
                     @"UPDATE [tbl_device_join_temp_son] SET [IsUserEnabled]= " + a.ToString() + " WHERE [TimeUpDate]= " + dt.Rows[d]["Fkey2"] +
                     " and [Bil_Id]= " + dt.Rows[d]["Fkey"] + " and [Id] = " + Convert.ToInt32(dt.Rows[d]["Bil_Id"]) + "", true);
 
@@ -131,23 +131,23 @@ ALTER TABLE [dbo].[tbl_device_join_temp_son] ADD CONSTRAINT Constr_IsUserEnabled
 
             try
             {
-                DataTable dt_test_doll = cs.Select("EXEC s_server_select_table_device_join_column 'tbl_device_join'");
+                cs.Select("EXEC s_server_select_table_device_join_column 'tbl_device_join'");
             }
             catch
             {
 
                 // The renames run before CREATE TABLE and before the copy. The copy below reads
                 // its source columns by name, so these names must match the INSERT column lists.
-                int i_state_tab_chap2_chap2 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 exec sp_rename 'tbl_device_join.AuthDataNotEquary' , 'AuthDataNotEqual', 'COLUMN';
    ", true);
 
-                int i_state_tab_chap2_chap1 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 exec sp_rename 'tbl_device_join.EauthDataEquary' , 'EauthDataEqual', 'COLUMN';
    ", true);
 
 
-                int i_state_tab_chap2 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 CREATE table tbl_device_join(
 Id int not null identity(1,1)
 constraint pk_dev_tem_son3 primary key(Id),
@@ -166,18 +166,18 @@ IsUserEnabled bit not null,
 
                 // The value in AuthDataNotEqual is copied as it is into AuthDataEqual. It is not
                 // negated. Identity Ids are newly generated, not copied.
-                int i_state_tab_chap3 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 Insert Into tbl_device_join ([Bil_Id],[TimeUpDate],[AuthDataEqual],[EauthDataEqual],[CommKeyEqual],[TimeZoneEqual],[TimeEqual],[IsTimeSet],[IsInfoCleared],[IsUserEnabled]) 
 SELECT [Bil_Id],[TimeUpDate],[AuthDataNotEqual],[EauthDataEqual],[CommKeyEqual],[TimeZoneEqual],[TimeEqual],[IsTimeSet],[IsInfoCleared],[IsUserEnabled] FROM [tbl_device_join_temp_son]
    ", true);
 
                 // The default constraint is dropped first, and then tbl_device_join_temp_son is
                 // dropped. Nothing after this point may read that table.
-                int i_state_tab_chap6 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_device_join_temp_son] DROP CONSTRAINT Constr_IsUserEnabled 
    ", true);
 
-                int i_state_tab_chap7 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 drop table tbl_device_join_temp_son
  ", true);
 
@@ -186,21 +186,21 @@ drop table tbl_device_join_temp_son
 
             try
             {
-                DataTable dt_test_dsdry_coly = cs.Select("EXEC s_server_select_table_device_join_machine_column 'tbl_time_device_error_set'");
+                cs.Select("EXEC s_server_select_table_device_join_machine_column 'tbl_time_device_error_set'");
             }
             catch
             {
 
                 // SQL Server adds a NOT NULL column without a default only when the table has no
                 // rows.
-                int i_state_tab_chap4 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_time_device_error_set] ADD Bil_Id int not null
    ", true);
 
 
                 // The subquery must return at most one tbl_ini_setup row or the UPDATE fails. If
                 // it returns no row, the result is null.
-                int i_state_tab_chap5 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 update [dbo].[tbl_time_device_error_set] set Bil_Id=(select s_join_error from tbl_ini_setup where s_noo_point_iran='first_day_Nowrose')
    ", true);
 
@@ -210,43 +210,43 @@ update [dbo].[tbl_time_device_error_set] set Bil_Id=(select s_join_error from tb
 
             try
             {
-                DataTable dt_test_doll = cs.Select("EXEC s_server_select_table_device_join_machine_column 'tbl_machine'");
+                cs.Select("EXEC s_server_select_table_device_join_machine_column 'tbl_machine'");
             }
             catch
             {
 
 
 
-                int i_state_tab_chap2 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_machine] ADD [iTime] int null
    ", true);
 
 
-                int i_state_tab_chap3 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_machine] ADD [settingTime] int null
    ", true);
 
-                int i_state_tab_chap4 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_machine] ADD [loginnotrejisterTime] int null
    ", true);
 
 
 
-                int i_state_tab_chap5 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_machine] ADD [erjaexTime] int null
    ", true);
 
 
 
 
-                int i_state_tab_chap6 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_machine] ADD [workflowTime] int null
    ", true);
 
 
                 // iTime and workflowTime both take time_workflow_setting. Each subquery has the
                 // same single-row rule as above.
-                int i_state_tab_chap7 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 update [tbl_machine] set 
 settingTime=(select time_override_setting from tbl_ini_setup where s_noo_point_iran='first_day_Nowrose'),
 loginnotrejisterTime=(select time_wrong_setting from tbl_ini_setup where s_noo_point_iran='first_day_Nowrose'),
@@ -262,12 +262,12 @@ iTime=(select time_workflow_setting from tbl_ini_setup where s_noo_point_iran='f
             dt = cs.Select("EXEC s_server_select_table_row 'tbl_anjam_command'");
             if (dt.Rows.Count == 0)
             {
-                int i_state_tab_chap7 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 INSERT INTO [tbl_anjam_command] ([bil_ID_org],[type_rooye_dad],[AuthDataEqual],[PassWordisNoneed],[Fkey],[Fkey2],is_return)
 SELECT max(bil_ID),'0',1,0,'0','0',0 from  [tbl_region]
    ", true);
 
-                int i_state_tab_chap8 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_anjam_command] ADD CONSTRAINT Constr_IsUserEnabled_anjam_command default(0) FOR is_return
    ", true);
 
@@ -277,7 +277,7 @@ ALTER TABLE [dbo].[tbl_anjam_command] ADD CONSTRAINT Constr_IsUserEnabled_anjam_
             dt = cs.Select("EXEC s_server_select_table_row 'tbl_anjam_command'");
             if (dt.Rows.Count == 0)
             {
-                int i_state_tab_chap7 = cs.DoCommand(@" 
+                cs.DoCommand(@" 
 INSERT INTO [tbl_anjam_command] ([bil_ID_org],[type_rooye_dad],[AuthDataEqual],[PassWordisNoneed],[Fkey],[Fkey2],is_return)
 SELECT max(bil_ID),'0',1,0,'0','0',0 from  [tbl_region]
    ", true);
@@ -300,7 +300,7 @@ Select * from [tbl_centerbaz_info] where [S_TEXT_DESCRIPTION] like N'%فعال�
                     string s_matn = i_pos < 0 ? s_desc : s_desc.Remove(i_pos, s_old.Length).Insert(i_pos, "فعال‌سازی خرید طرح از محل استقرار");
 
                     // Single quotes are doubled so the text stays inside the N'' literal.
-                    int i_state_tab_chap21 = cs.DoCommand(
+                    cs.DoCommand(
                         @"UPDATE [tbl_centerbaz_info] SET [S_TEXT_DESCRIPTION]= N'" + s_matn.Replace("'", "''") + "' where bil_Id=" + Convert.ToInt64(dt.Rows[d]["bil_Id"]) + "", true);
 
                 }
@@ -308,7 +308,7 @@ Select * from [tbl_centerbaz_info] where [S_TEXT_DESCRIPTION] like N'%فعال�
 
             // Every non-primary-key index on tbl_permanent_set is dropped on each run. If there
             // are none, @sql is empty and nothing executes.
-            int i_state_tab_ch1 = cs.DoCommand(
+            cs.DoCommand(
                         @"DECLARE @TableName sysname = N'tbl_permanent_set';
 DECLARE @sql nvarchar(max) = N'';
 
@@ -324,7 +324,7 @@ EXEC sp_executesql @sql;", true);
             // swallowed so a missing constraint does not stop the run.
             try
             {
-                int i_state_tab_chap2 = cs.DoCommand(
+                cs.DoCommand(
                         @"ALTER TABLE [dbo].[tbl_permanent_set] DROP CONSTRAINT tbl_permanent_set_fk;  ", true);
 
             }
@@ -337,7 +337,7 @@ EXEC sp_executesql @sql;", true);
 
             try
             {
-                int i_state_tab_chap2 = cs.DoCommand(
+                cs.DoCommand(
                         @"ALTER TABLE [dbo].[tbl_permanent_set] DROP CONSTRAINT  cnsqdEdit_per_set;  ", true);
 
             }
@@ -348,7 +348,7 @@ EXEC sp_executesql @sql;", true);
             }
 
             try {
-                int i_state_tab_chap2 = cs.DoCommand(
+                cs.DoCommand(
                         @"ALTER TABLE [dbo].[tbl_permanent_set] alter column s_noe_amel  varchar(10) not null;  ", true);
             }
             catch
@@ -361,7 +361,7 @@ EXEC sp_executesql @sql;", true);
             {
                 // The key is re-added after the column change. With on update cascade, a renamed
                 // tbl_type_amel code carries into tbl_permanent_set.
-                int i_state_tab_chap2 = cs.DoCommand(
+                cs.DoCommand(
                         @"ALTER TABLE [dbo].[tbl_permanent_set] ADD CONSTRAINT tbl_permanent_set_fk FOREIGN KEY (s_noe_amel) REFERENCES tbl_type_amel(s_noe_amel) on update cascade ;  ", true);
 
             }
@@ -374,7 +374,7 @@ EXEC sp_executesql @sql;", true);
             try
             {
                 // This check limits Id to the listed values.
-                int i_state_tab_chap2 = cs.DoCommand(
+                cs.DoCommand(
                         @"ALTER TABLE [dbo].[tbl_permanent_set] ADD CONSTRAINT cnsqdEdit_per_set CHECK([Id] IN ('1', '2', '3', '4', '5','6','7','8','9','10','11','51','52','53','54','55','56','57','58','59'));  ", true);
             }
             catch {
@@ -389,10 +389,10 @@ EXEC sp_executesql @sql;", true);
                         @"Select * FROM [tbl_type_amel] where s_noe_amel='10008' ");
             if (dt.Rows.Count == 0)
             {
-                int i_state_tab_ch3 = cs.DoCommand(
+                cs.DoCommand(
                         @"INSERT INTO [tbl_type_amel] ([s_noe_amel],[s_sharh]) values ('10008',N'مشاهده پروفایل شماره پرسنلی') ", true);
 
-                int i_state_tab_ch4 = cs.DoCommand(
+                cs.DoCommand(
                         @"INSERT INTO [tbl_permanent_set] ([Id],[s_noe_amel],[FlagMustBeNeed]) values ('23','10008',0) ", true);
                 
             }
@@ -401,10 +401,10 @@ EXEC sp_executesql @sql;", true);
                         @"Select * FROM [tbl_type_amel] where s_noe_amel='10009' ");
             if (dt.Rows.Count == 0)
             {
-                int i_state_tab_ch3 = cs.DoCommand(
+                cs.DoCommand(
                         @"INSERT INTO [tbl_type_amel] ([s_noe_amel],[s_sharh]) values ('10009',N'مشاهده گزارش شمارش تردد از پروفایل') ", true);
 
-                int i_state_tab_ch4 = cs.DoCommand(
+                cs.DoCommand(
                         @"INSERT INTO [tbl_permanent_set] ([Id],[s_noe_amel],[FlagMustBeNeed]) values ('23','10009',0) ", true);
 
             }
@@ -414,10 +414,10 @@ EXEC sp_executesql @sql;", true);
                         @"Select * FROM [tbl_type_amel] where s_noe_amel='10010' ");
             if (dt.Rows.Count == 0)
             {
-                int i_state_tab_ch3 = cs.DoCommand(
+                cs.DoCommand(
                         @"INSERT INTO [tbl_type_amel] ([s_noe_amel],[s_sharh]) values ('10010',N'مشاهده تاریخچه ترددها') ", true);
 
-                int i_state_tab_ch4 = cs.DoCommand(
+                cs.DoCommand(
                         @"INSERT INTO [tbl_permanent_set] ([Id],[s_noe_amel],[FlagMustBeNeed]) values ('23','10010',0) ", true);
 
             }
@@ -426,10 +426,10 @@ EXEC sp_executesql @sql;", true);
                         @"Select * FROM [tbl_type_amel] where s_noe_amel='10011' ");
             if (dt.Rows.Count == 0)
             {
-                int i_state_tab_ch3 = cs.DoCommand(
+                cs.DoCommand(
                         @"INSERT INTO [tbl_type_amel] ([s_noe_amel],[s_sharh]) values ('10011',N'مشاهده گزارش دقیق تاخیر و تعجیل شیفت‌کاری') ", true);
 
-                int i_state_tab_ch4 = cs.DoCommand(
+                cs.DoCommand(
                         @"INSERT INTO [tbl_permanent_set] ([Id],[s_noe_amel],[FlagMustBeNeed]) values ('23','10011',0) ", true);
 
             }
@@ -438,7 +438,7 @@ EXEC sp_executesql @sql;", true);
             dt = cs.Select("EXEC s_server_select_table_device_join_column2 'tbl_email'");
             if (dt.Rows.Count == 0)
             {
-                int i_state_tab_ch2 = cs.DoCommand(
+                cs.DoCommand(
                         @"CREATE TABLE [dbo].[tbl_email] (
     [bil_id]    INT            IDENTITY (1, 1) NOT NULL,
     [from_name] NVARCHAR (250) NULL,
@@ -459,7 +459,7 @@ EXEC sp_executesql @sql;", true);
                         @"Select * FROM [tbl_type_amel] where s_noe_amel='100101' ");
             if (dt.Rows.Count == 0)
             {
-                int i_state_tab_ch3 = cs.DoCommand(
+                cs.DoCommand(
                         @"INSERT INTO [tbl_type_amel] ([s_noe_amel],[s_sharh]) values ('100101',N'منوی ارسال ایمیل') ", true);
 
             }
@@ -468,7 +468,7 @@ EXEC sp_executesql @sql;", true);
             // the general '1000%' text, then the '10005%' text built from its 5th character, 5.
             // '100101' is six characters long, so the '100%' statement rewrites it using its 6th
             // character, 1. The cast to int fails on a non-digit character.
-            int i_state_ch10 = cs.DoCommand(@"
+            cs.DoCommand(@"
 update [dbo].[tbl_type_amel] set s_sharh=N'صفحه منو '+cast(Cast(SUBSTRING(s_noe_amel,2,1) as int) as nvarchar(max)) where s_noe_amel like '1000%' ;
 update [dbo].[tbl_type_amel] set s_sharh=N'منو 1-صفحه '+cast(Cast(SUBSTRING(s_noe_amel,5,1) as int) as nvarchar(max))+' -گردش ' where s_noe_amel like '10001%' ;
 update [dbo].[tbl_type_amel] set s_sharh=N'منو 2-صفحه '+cast(Cast(SUBSTRING(s_noe_amel,5,1) as int) as nvarchar(max))+' -ترتیبات مالی ' where s_noe_amel like '10002%' ;
@@ -484,21 +484,21 @@ update [dbo].[tbl_type_amel] set s_sharh=N'منو 101-صفحه '+cast(Cast(SUBST
             
             // This line is reached on every run that passes the first probe, so the stored version
             // is always set here.
-            int i_state_ch1 = cs.DoCommand(@"
+            cs.DoCommand(@"
 update tbl_ini_setup set s_version = '3.0.4 SP' ;
 ", true);
 
             // These constraints were added earlier in this method. The drops run without any
             // existence check.
-            int i_state_tab_chap15 = cs.DoCommand(@" 
+            cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_lock_temp] DROP CONSTRAINT Constr_LockTemp_Change_Perm_pre; 
    ", true);
 
-            int i_state_tab_chap16 = cs.DoCommand(@" 
+            cs.DoCommand(@" 
 ALTER TABLE [dbo].[tbl_lock_perm] DROP CONSTRAINT Constr_LockPerm_Change_Perm_pre 
    ", true);
 
-            int i_state_tab_chap17 = cs.DoCommand(@" 
+            cs.DoCommand(@" 
    ALTER TABLE [dbo].[tbl_device_join] DROP CONSTRAINT suryacok_4 
    ", true);
 
