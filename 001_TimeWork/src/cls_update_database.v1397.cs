@@ -43,7 +43,7 @@ namespace TimeWork
             // the catch block creates the table. The selected rows themselves are not used.
             try
             {
-                DataTable dtXK_CustomMenu = cls.Select("SELECT * FROM `XK_CustomMenu`");
+                cls.Select("SELECT * FROM `XK_CustomMenu`");
             }
             catch
             {
@@ -56,7 +56,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtXK_CustomMenuLogon = cls.Select("SELECT * FROM `XK_CustomMenuLogon`");
+                cls.Select("SELECT * FROM `XK_CustomMenuLogon`");
             }
             catch
             {
@@ -66,7 +66,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtXK_Dic_Custom = cls.Select("SELECT * FROM `XK_Dic_Custom`");
+                cls.Select("SELECT * FROM `XK_Dic_Custom`");
             }
             catch
             {
@@ -76,7 +76,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtXK_FormDesigner = cls.Select("SELECT * FROM `XK_FormDesigner`");
+                cls.Select("SELECT * FROM `XK_FormDesigner`");
             }
             catch
             {
@@ -86,7 +86,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtXK_FormEvents = cls.Select("SELECT * FROM `XK_FormEvents`");
+                cls.Select("SELECT * FROM `XK_FormEvents`");
             }
             catch
             {
@@ -97,7 +97,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtXK_FormConditions = cls.Select("SELECT * FROM `XK_FormConditions`");
+                cls.Select("SELECT * FROM `XK_FormConditions`");
             }
             catch
             {
@@ -118,7 +118,7 @@ namespace TimeWork
             // added further down.
             try
             {
-                DataTable dtRTCPeriods = cls.Select("SHOW COLUMNS FROM`RTCPeriods` LIKE 'allow_holidays'");
+                cls.Select("SHOW COLUMNS FROM`RTCPeriods` LIKE 'allow_holidays'");
             }
             catch
             {
@@ -138,7 +138,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtreport_member = cls.Select("SELECT * FROM `report_member` ");
+                cls.Select("SELECT * FROM `report_member` ");
             }
             catch
             {
@@ -150,7 +150,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtoperator_group = cls.Select("SELECT * FROM `operator_group` ");
+                cls.Select("SELECT * FROM `operator_group` ");
             }
             catch
             {
@@ -159,7 +159,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtreport_permissions = cls.Select("SELECT * FROM `report_permissions` ");
+                cls.Select("SELECT * FROM `report_permissions` ");
             }
             catch
             {
@@ -171,7 +171,7 @@ namespace TimeWork
             {
                 // This probes the table with a single-row filter. A missing row gives an empty
                 // result and does not throw, so only a missing table leads to the create.
-                DataTable dtTemplate03 = cls.Select("SELECT * FROM `XK_Template` WHERE `ID` = 3");
+                cls.Select("SELECT * FROM `XK_Template` WHERE `ID` = 3");
             }
             catch
             {
@@ -183,7 +183,7 @@ namespace TimeWork
             try
             {
                 // LIMIT 1 keeps the probe cheap. Only a missing column makes it throw.
-                DataTable dt2 = cls.Select("select	issued_food	from tbl_payment_list LIMIT 1");
+                cls.Select("select	issued_food	from tbl_payment_list LIMIT 1");
             }
             catch
             {
@@ -263,7 +263,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtRTCCalendar = cls.Select("SELECT * FROM `RTCCalendar`");
+                cls.Select("SELECT * FROM `RTCCalendar`");
             }
             catch
             {
@@ -278,7 +278,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtXK_DevicesFunctionKeys = cls.Select("SELECT * FROM `XK_DevicesFunctionKeys`");
+                cls.Select("SELECT * FROM `XK_DevicesFunctionKeys`");
             }
             catch
             {
@@ -296,7 +296,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtXK_DevicesCommunication = cls.Select("SELECT * FROM `XK_DevicesCommunication`");
+                cls.Select("SELECT * FROM `XK_DevicesCommunication`");
             }
             catch
             {
@@ -307,7 +307,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtRTCCalendarEvent = cls.Select("SELECT * FROM `RTCCalendarEvent`");
+                cls.Select("SELECT * FROM `RTCCalendarEvent`");
             }
             catch
             {
@@ -340,7 +340,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtreport_group = cls.Select("SELECT * FROM `report_group` ");
+                cls.Select("SELECT * FROM `report_group` ");
             }
             catch
             {
@@ -351,7 +351,7 @@ namespace TimeWork
             {
                 // Key0_0 stands for the whole set of forty KeyX_Y columns. If it exists, all of
                 // them are assumed to exist and the data conversion is skipped.
-                DataTable dtDevicesKeys = cls.Select("SELECT `Key0_0` FROM `XK_DevicesCommunication` LIMIT 1");
+                cls.Select("SELECT `Key0_0` FROM `XK_DevicesCommunication` LIMIT 1");
             }
             catch
             {
@@ -513,7 +513,7 @@ namespace TimeWork
             {
                 // The Preview column stands for the Preview and Print pair. Both are added, and
                 // templates 1 and 2 are seeded, only when Preview is missing.
-                DataTable dtTemplatePreview = cls.Select("SELECT `Preview` FROM `XK_Template` LIMIT 1");
+                cls.Select("SELECT `Preview` FROM `XK_Template` LIMIT 1");
             }
             catch
             {
@@ -547,7 +547,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtPermissionName = cls.Select("SELECT `CName` FROM `report_permissions` LIMIT 1");
+                cls.Select("SELECT `CName` FROM `report_permissions` LIMIT 1");
             }
             catch
             {
@@ -559,7 +559,7 @@ namespace TimeWork
 
             try
             {
-                DataTable dtReport_Interface = cls.Select("SELECT * FROM Report_Interface");
+                cls.Select("SELECT * FROM Report_Interface");
             }
             catch
             {
@@ -595,7 +595,7 @@ namespace TimeWork
                     // name because DataTable column lookup by name ignores case when no exact
                     // match exists.
                     select[9] = Convert.ToString(dt.Rows[i]["ID"]);
-                    int sq = cls.DoCommand(String.Concat(select));
+                    cls.DoCommand(String.Concat(select));
                 }
             }
 
