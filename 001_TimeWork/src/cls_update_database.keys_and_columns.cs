@@ -455,7 +455,7 @@ INCLUDE ( 	[PerCo],
             // through RunCheckForAdd. An empty table does not throw, so it is left as it is.
             try
             {
-                DataTable Dt = MA.Select("select top 1 * from ReportWrapper");
+                MA.Select("select top 1 * from ReportWrapper");
             }
             catch
             {

@@ -76,7 +76,7 @@ namespace ZalleRex
             #region Update Data Base
             try
             {
-                DataTable xz = ms.Select("select age from tbl_card_shakhsi");
+                ms.Select("select age from tbl_card_shakhsi");
             }
             catch
             {
@@ -90,7 +90,7 @@ namespace ZalleRex
 
             try
             {
-                DataTable dv = ms.Select("select now_sal_kari from tbl_card_shakhsi");
+                ms.Select("select now_sal_kari from tbl_card_shakhsi");
             }
             catch
             {
@@ -119,7 +119,7 @@ namespace ZalleRex
             }
             try
             {
-                DataTable ts = ms.Select("select date_Enteghal from tbl_card_shakhsi");
+                ms.Select("select date_Enteghal from tbl_card_shakhsi");
             }
             catch
             {
@@ -132,7 +132,7 @@ namespace ZalleRex
             }
             try
             {
-                DataTable tj = ms.Select("select pardakht_cause from tbl_card_shakhsi");
+                ms.Select("select pardakht_cause from tbl_card_shakhsi");
             }
             catch
             {
@@ -142,8 +142,8 @@ namespace ZalleRex
             {
                 // Either column missing triggers adding both. If only one is absent, the alter for
                 // the one that already exists fails.
-                DataTable tn = ms.Select("select KHAR1 from tbl_mission");
-                DataTable tq = ms.Select("select KHAR2 from tbl_mission");
+                ms.Select("select KHAR1 from tbl_mission");
+                ms.Select("select KHAR2 from tbl_mission");
             }
             catch
             {
@@ -155,7 +155,7 @@ namespace ZalleRex
             }
             try
             {
-                DataTable uh = ms.Select("select MOH2 from tbl_tags_card");
+                ms.Select("select MOH2 from tbl_tags_card");
             }
             catch
             {
@@ -169,7 +169,7 @@ namespace ZalleRex
 
             try
             {
-                DataTable ul = ms.Select("select time2 from tbl_shift_calendar_date");
+                ms.Select("select time2 from tbl_shift_calendar_date");
             }
             catch
             {
@@ -179,8 +179,8 @@ namespace ZalleRex
             #endregion
             try
             {
-                DataTable up = ms.Select("select RoleId from tbl_Role where lng=0");
-                DataTable us = ms.Select("select RoleId from tbl_Role where lng=1");
+                ms.Select("select RoleId from tbl_Role where lng=0");
+                ms.Select("select RoleId from tbl_Role where lng=1");
             }
             catch
             {
