@@ -117,7 +117,7 @@ namespace TimeWork
                     if (Convert.ToInt32(workgroup_overtime_code_) < 0)
                         valTashvighi = Convert.ToInt32(valTashvighi_kind_);
                     else
-                        valTashvighi = (int)Convert.ToInt32(workgroup_overtime_code_);
+                        valTashvighi = Convert.ToInt32(workgroup_overtime_code_);
                 }
                 catch
                 {
@@ -320,7 +320,7 @@ namespace TimeWork
                     if(Convert.ToInt32(workgroup_overtime_code_) <0)
                         valIncDec = Convert.ToInt32(valTashvighi_kind_);
                     else
-                        valIncDec = (int)Convert.ToInt32(workgroup_overtime_code_);
+                        valIncDec = Convert.ToInt32(workgroup_overtime_code_);
 
                     workGroupOvertimeDefineAuto = dgv.Rows[i].Cells[Cls.field_workGroupOvertimeDefineAuto].Value.ToString();
                 }
@@ -340,7 +340,7 @@ namespace TimeWork
                 }
                 catch { }
 
-                int valIncDec_Day = Convert.ToInt32(valIncDec);
+                int valIncDec_Day = valIncDec;
 
                 string incDec__auto_ = dgv.Rows[i].Cells[Cls.field_employeeAutoIncDec].Value.ToString();
 
@@ -380,7 +380,7 @@ namespace TimeWork
 
                     string defineAuto = Cls.NullToStr(valIncDec);
 
-                    double val = (double)valIncDec;
+                    double val = valIncDec;
                     // A zero value means there is nothing to record, so neither the define update
                     // nor the insert runs.
                     if (val == 0)
@@ -563,7 +563,7 @@ namespace TimeWork
                     if (Convert.ToInt32(workgroup_overtime_code_) < 0)
                         valDayMeli = Convert.ToInt32(valTashvighi_kind_);
                     else
-                        valDayMeli = (int)Convert.ToInt32(workgroup_overtime_code_);
+                        valDayMeli = Convert.ToInt32(workgroup_overtime_code_);
 
                     workGroupOvertimeDefineAuto = dgv.Rows[i].Cells[Cls.field_workGroupOvertimeDefineAuto].Value.ToString();
                 }
@@ -573,7 +573,7 @@ namespace TimeWork
                     continue;
                 }
 
-                int valDayMeli_Day = Convert.ToInt32(valDayMeli);
+                int valDayMeli_Day = valDayMeli;
 
                 string employeeAuto = dgv.Rows[i].Cells[Cls.field_employeeAuto].Value.ToString();
 
