@@ -13,11 +13,10 @@ namespace TimeWork
         public static void run140106()
         {
             MSSQL conn;                                    
-            bool m;
             string sql;
             DataTable dt;
             conn = new MSSQL();
-            m = conn.Connect();
+            conn.Connect();
             sql = "Select * from InformationCompany";
             dt = new DataTable();
             conn.Fill(sql, dt);
