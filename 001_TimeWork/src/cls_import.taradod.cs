@@ -87,7 +87,7 @@ namespace TimeWork {
               time = time.Split(':')[0].PadLeft(2, '0') + ":" + time.Split(':')[1].PadLeft(2, '0');
               if (cls_date.is_time(time))
               {
-                bool added = history.device.add_taradod(card_id_device, date_str, time, "import", "import", "0");
+                history.device.add_taradod(card_id_device, date_str, time, "import", "import", "0");
                 // Counts every valid time passed on, whether or not add_taradod reports it as
                 // added.
                 cnt_imp += 1;
