@@ -45,13 +45,13 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]//بارگذاری اطلاعات فیلد
         public static string load_field(int table_id, int table_sub_id)
         {
-            string[] activeX_array = new string[6];
-            activeX_array[0] = "SELECT * FROM tb_field WHERE table_id= '";
-            activeX_array[1] = table_id.ToString();
-            activeX_array[2] = "' and table_sub_id = '";
-            activeX_array[3] = table_sub_id.ToString();
-            activeX_array[4] = "' order by sort";
-            return UF.ReturnData(string.Concat(activeX_array));
+            string[] query_parts = new string[6];
+            query_parts[0] = "SELECT * FROM tb_field WHERE table_id= '";
+            query_parts[1] = table_id.ToString();
+            query_parts[2] = "' and table_sub_id = '";
+            query_parts[3] = table_sub_id.ToString();
+            query_parts[4] = "' order by sort";
+            return UF.ReturnData(string.Concat(query_parts));
         }
 
         [WebMethod(EnableSession = true)]//حذف فیلد
@@ -61,7 +61,7 @@ namespace TimeWork
             if ((hasError = MSSQL.DeleteRecord("tb_field", code.ToString(), "code")) == "")
             {
                 MSSQL mssql = new MSSQL();
-                int num = mssql.DoCommand("SELECT count(*) FROM tb_field WHERE code = " + code, false);
+                mssql.DoCommand("SELECT count(*) FROM tb_field WHERE code = " + code, false);
                 return "";
             }
             return hasError;
@@ -76,23 +76,21 @@ namespace TimeWork
             string[] net_array = new string[2];
             net_array[0] = "";
             net_array[1] = "";
-            string[] strArrays = net_array;
             MSSQL mssql = new MSSQL();
             DataTable dataTable = mssql.Select("SELECT * FROM tb_field WHERE code = " + code);
-            string str1 = string.Concat(dataTable.Rows[0]["sort"]);
-            string str = string.Concat(dataTable.Rows[0]["table_sub_id"]);
-            MSSQL mSSQL = mssql;
-            string[] activeX_array = new string[5];
-            activeX_array[0] = "SELECT * FROM tb_field WHERE  sort>'";
-            activeX_array[1] = str1;
-            activeX_array[2] = string.Concat("' and table_id = '", string.Concat(dataTable.Rows[0]["table_id"]), "' and table_sub_id = '");
-            activeX_array[3] = str;
-            activeX_array[4] = "' order by sort asc";
-            dataTable = mSSQL.Select(string.Concat(activeX_array));
+            string sort = string.Concat(dataTable.Rows[0]["sort"]);
+            string table_sub_id = string.Concat(dataTable.Rows[0]["table_sub_id"]);
+            string[] query_parts = new string[5];
+            query_parts[0] = "SELECT * FROM tb_field WHERE  sort>'";
+            query_parts[1] = sort;
+            query_parts[2] = string.Concat("' and table_id = '", string.Concat(dataTable.Rows[0]["table_id"]), "' and table_sub_id = '");
+            query_parts[3] = table_sub_id;
+            query_parts[4] = "' order by sort asc";
+            dataTable = mssql.Select(string.Concat(query_parts));
             if (dataTable.Rows.Count > 0)
             {
-                int num = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort = ", str1, " WHERE code = ", string.Concat(dataTable.Rows[0]["code"])), false);
-                int num1 = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", string.Concat(dataTable.Rows[0]["sort"]), " WHERE code = ", code.ToString()), false);
+                mssql.DoCommand(string.Concat("UPDATE tb_field SET sort = ", sort, " WHERE code = ", string.Concat(dataTable.Rows[0]["code"])), false);
+                mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", string.Concat(dataTable.Rows[0]["sort"]), " WHERE code = ", code.ToString()), false);
                 net_array[0] = "";
             }
             return net_array;
@@ -104,22 +102,20 @@ namespace TimeWork
             string[] net_array = new string[2];
             net_array[0] = "";
             net_array[1] = "";
-            string[] strArrays = net_array;
             MSSQL mssql = new MSSQL();
             DataTable dataTable = mssql.Select("SELECT * FROM tb_field WHERE code = " + code);
-            string str1 = string.Concat(dataTable.Rows[0]["sort"]);
-            MSSQL mSSQL = mssql;
-            string[] activeX_array = new string[5];
-            activeX_array[0] = "SELECT * FROM tb_field WHERE sort<'";
-            activeX_array[1] = str1;
-            activeX_array[2] = string.Concat("' and table_id = '", string.Concat(dataTable.Rows[0]["table_id"]), "' and table_sub_id = '");
-            activeX_array[3] = string.Concat(dataTable.Rows[0]["table_sub_id"]);
-            activeX_array[4] = "' order by sort desc";
-            dataTable = mSSQL.Select(string.Concat(activeX_array));
+            string sort = string.Concat(dataTable.Rows[0]["sort"]);
+            string[] query_parts = new string[5];
+            query_parts[0] = "SELECT * FROM tb_field WHERE sort<'";
+            query_parts[1] = sort;
+            query_parts[2] = string.Concat("' and table_id = '", string.Concat(dataTable.Rows[0]["table_id"]), "' and table_sub_id = '");
+            query_parts[3] = string.Concat(dataTable.Rows[0]["table_sub_id"]);
+            query_parts[4] = "' order by sort desc";
+            dataTable = mssql.Select(string.Concat(query_parts));
             if (dataTable.Rows.Count > 0)
             {
-                int num = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", str1, " WHERE code  = ", string.Concat(dataTable.Rows[0]["code"])), false);
-                int num1 = mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", string.Concat(dataTable.Rows[0]["sort"]), " WHERE code = ", code.ToString()), false);
+                mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", sort, " WHERE code  = ", string.Concat(dataTable.Rows[0]["code"])), false);
+                mssql.DoCommand(string.Concat("UPDATE tb_field SET sort =", string.Concat(dataTable.Rows[0]["sort"]), " WHERE code = ", code.ToString()), false);
                 net_array[0] = "";
             }
             return net_array;
@@ -130,19 +126,15 @@ namespace TimeWork
             string[] net_array = new string[2];
             net_array[0] = "";
             net_array[1] = "";
-            string[] strArrays = net_array;
             MSSQL mssql = new MSSQL();
-            string str = code;
-            char[] chrArray = new char[] { ';' };
-            string[] strArrays1 = str.Split(chrArray);
-            for (int i = 0; i < strArrays1.Length; i++)
+            string[] codes = code.Split(';');
+            for (int i = 0; i < codes.Length; i++)
             {
                 int item_code;
-                if (strArrays1[i] != "" && int.TryParse(strArrays1[i], out item_code))
+                if (codes[i] != "" && int.TryParse(codes[i], out item_code))
                 {
-                    MSSQL mSSQL = mssql;
-                    int num = i + 1;
-                    int count = mSSQL.DoCommand(string.Concat("UPDATE tb_field SET sort = ", num.ToString(), " WHERE code  = ", item_code.ToString()), false);
+                    int sort = i + 1;
+                    mssql.DoCommand(string.Concat("UPDATE tb_field SET sort = ", sort.ToString(), " WHERE code  = ", item_code.ToString()), false);
                 }
             }
             net_array[0] = "";
