@@ -49,7 +49,7 @@ namespace TimeWork
             {
                 value = (value == "0" ? "تردد بیومتریک: محل انتساب Markazi" : "0");
             }
-            int count = mssql.DoCommand("UPDATE tb_item SET name = '" + sql_text(name) + "', value = '" + sql_text(value) + "' WHERE code = " + code, false);
+            mssql.DoCommand("UPDATE tb_item SET name = '" + sql_text(name) + "', value = '" + sql_text(value) + "' WHERE code = " + code, false);
             return "";
         }
         [WebMethod(EnableSession = true)]//ثبت آیتم جدید
@@ -61,17 +61,17 @@ namespace TimeWork
             {
                 return "چنین نامی وجود داشته است";
             }
-            string str = "0";
+            string sort = "0";
             dataTable = mssql.Select("SELECT sort FROM tb_item_group WHERE code = " + item_group_id);
             if (dataTable.Rows.Count > 0)
             {
-                str = string.Concat(dataTable.Rows[0][0]);
+                sort = string.Concat(dataTable.Rows[0][0]);
             }
-            if (str == "")
+            if (sort == "")
             {
-                str = "0";
+                sort = "0";
             }
-            int count = mssql.DoCommand("INSERT INTO tb_item (item_group_id,name,sort) VALUES (" + item_group_id + ",'" + sql_text(name) + "','" + str + "')", false);
+            mssql.DoCommand("INSERT INTO tb_item (item_group_id,name,sort) VALUES (" + item_group_id + ",'" + sql_text(name) + "','" + sort + "')", false);
             return "";
         }
         [WebMethod(EnableSession = true)]
@@ -82,7 +82,7 @@ namespace TimeWork
             {
                 return "چنین نامی وجود داشته است";
             }
-            int code = mssql.DoCommand("INSERT INTO tb_document_group (name) VALUES ('" + sql_text(name) + "')", false);
+            mssql.DoCommand("INSERT INTO tb_document_group (name) VALUES ('" + sql_text(name) + "')", false);
             return "";
         }
         [WebMethod(EnableSession = true)]
@@ -93,7 +93,7 @@ namespace TimeWork
             {
                 return "چنین نامی وجود داشته است";
             }
-            int code = mssql.DoCommand("INSERT INTO tb_item_group (name) VALUES ('" + sql_text(name) + "')", false);
+            mssql.DoCommand("INSERT INTO tb_item_group (name) VALUES ('" + sql_text(name) + "')", false);
             return "";
         }
         [WebMethod(EnableSession = true)]
@@ -104,7 +104,7 @@ namespace TimeWork
             {
                 return "چنین نامی وجود داشته است";
             }
-            int code1 = mssql.DoCommand("UPDATE tb_item_group SET name = '" + sql_text(name) + "' WHERE code = " + code, false);
+            mssql.DoCommand("UPDATE tb_item_group SET name = '" + sql_text(name) + "' WHERE code = " + code, false);
             return "";
         }
         [WebMethod(EnableSession = true)]
@@ -131,19 +131,15 @@ namespace TimeWork
             string[] net_array = new string[2];
             net_array[0] = "";
             net_array[1] = "";
-            string[] strArrays = net_array;
             MSSQL mssql = new MSSQL();
-            string str = code;
-            char[] chrArray = new char[] { ';' };
-            string[] strArrays1 = str.Split(chrArray);
-            for (int i = 0; i < strArrays1.Length; i++)
+            string[] codes = code.Split(';');
+            for (int i = 0; i < codes.Length; i++)
             {
                 int item_code;
-                if (strArrays1[i] != "" && int.TryParse(strArrays1[i], out item_code))
+                if (codes[i] != "" && int.TryParse(codes[i], out item_code))
                 {
-                    MSSQL mSSQL = mssql;
-                    int num = i + 1;
-                    int count = mSSQL.DoCommand(string.Concat("UPDATE tb_document_unit SET sort = ", num.ToString(), " WHERE code = ", item_code.ToString()), false);
+                    int sort = i + 1;
+                    mssql.DoCommand(string.Concat("UPDATE tb_document_unit SET sort = ", sort.ToString(), " WHERE code = ", item_code.ToString()), false);
                 }
             }
             net_array[0] = "";
