@@ -47,21 +47,21 @@ namespace TimeWork
         public static string[] save(int code, int unit_id, string data)
         {
             string name = "";
-            string comm_policy = "";
+            string parent_id = "";
             wfnc.array_struct[] arr = wfnc.get_array(data);
-            string str = "";
-            string type_save = "";
+            string set_list = "";
+            string path = "";
             int parsed;
             int i;
             for (i = 0; i < wfnc.array_count(arr); ++i)
             {
-                string comp_id = arr[i].str2;
-                string status = arr[i].str1;
-                if (wfnc.isNULL(status, "i"))
+                string value = arr[i].str2;
+                string key = arr[i].str1;
+                if (wfnc.isNULL(key, "i"))
                 {
-                    name = comp_id;
+                    name = value;
 
-                    if (cls.convertStr(comp_id) == "")
+                    if (cls.convertStr(value) == "")
                     {
                         string[] sx = new string[2];
                         sx[0] = "error";
@@ -69,48 +69,48 @@ namespace TimeWork
                         return sx;
                     }
                 }
-                else if (wfnc.isNULL(status, "e"))
+                else if (wfnc.isNULL(key, "e"))
                 {
-                    comm_policy = comp_id;
-                    if (wfnc.isNULL(comm_policy, "")
-                        || wfnc.isNULL(comm_policy, "undefined") || !int.TryParse(comm_policy, out parsed))
+                    parent_id = value;
+                    if (wfnc.isNULL(parent_id, "")
+                        || wfnc.isNULL(parent_id, "undefined") || !int.TryParse(parent_id, out parsed))
                     {
-                        comm_policy = "NULL";
+                        parent_id = "NULL";
                     }
                 }
-                else if (wfnc.isNULL(status, "o"))
+                else if (wfnc.isNULL(key, "o"))
                 {
-                    if (wfnc.isNULL(comp_id, "null") || wfnc.isNULL(comp_id, "")
-                        || wfnc.isNULL(comp_id, "undefined"))
+                    if (wfnc.isNULL(value, "null") || wfnc.isNULL(value, "")
+                        || wfnc.isNULL(value, "undefined"))
                     {
-                        comp_id = "NULL";
+                        value = "NULL";
                     }
                 }
-                else if (wfnc.isNULL(status, "c"))
+                else if (wfnc.isNULL(key, "c"))
                 {
-                    if (wfnc.isNULL(comp_id, "null") || wfnc.isNULL(comp_id, "")
-                        || wfnc.isNULL(comp_id, "NULL"))
+                    if (wfnc.isNULL(value, "null") || wfnc.isNULL(value, "")
+                        || wfnc.isNULL(value, "NULL"))
                     {
-                        comp_id = "0";
+                        value = "0";
                     }
                 }
-                str = str + "," + sql_name(arr[i].str1) + "="
-                    + (wfnc.isNULL(status, "o") && comp_id == "NULL" ? "NULL" : "'" + sql_text(comp_id) + "'");
+                set_list = set_list + "," + sql_name(arr[i].str1) + "="
+                    + (wfnc.isNULL(key, "o") && value == "NULL" ? "NULL" : "'" + sql_text(value) + "'");
             }
             string action = "insert into";
             MSSQL d = new MSSQL();
 
-            type_save = "";
-            if (wfnc.isNULL(comm_policy.ToString(), "NULL"))
+            path = "";
+            if (wfnc.isNULL(parent_id, "NULL"))
             {
-                type_save = ",";
+                path = ",";
             }
             else
             {
-                type_save = d.Select("select path from job where id=" + comm_policy.ToString()).Rows[0][0].ToString()
-                    + comm_policy.ToString() + ",";
+                path = d.Select("select path from job where id=" + parent_id).Rows[0][0].ToString()
+                    + parent_id + ",";
             }
-            if (type_save.Contains("," + code.ToString() + ",") || wfnc.isNULL(code.ToString(), comm_policy))
+            if (path.Contains("," + code.ToString() + ",") || wfnc.isNULL(code.ToString(), parent_id))
             {
                 string[] s = new string[2];
                 s[0] = "data null begin";
@@ -119,7 +119,7 @@ namespace TimeWork
                 return s;
             }
             if (cls.exit_table(d, "select id from job where "
-                + (wfnc.isNULL(comm_policy, "NULL") ? "parent_id is NULL" : "parent_id=" + comm_policy)
+                + (wfnc.isNULL(parent_id, "NULL") ? "parent_id is NULL" : "parent_id=" + parent_id)
                 + " and name='" + sql_text(name)
                 + "' and id<>" + code.ToString()))
             {
@@ -129,8 +129,8 @@ namespace TimeWork
 
                 return s;
             }
-            str = str + ",path='" + type_save + "'";
-            str = str.Remove(0, 1);
+            set_list = set_list + ",path='" + path + "'";
+            set_list = set_list.Remove(0, 1);
 
             if (code == 1)
             {
@@ -142,13 +142,13 @@ namespace TimeWork
                     DataTable dt = d.Select("select name from unit where id=" + unit);
                     if (dt.Rows.Count > 0)
                     {
-                        int x = d.DoCommand("update job set unit_name='" + sql_text(dt.Rows[0][0].ToString()) + "' where id="
+                        d.DoCommand("update job set unit_name='" + sql_text(dt.Rows[0][0].ToString()) + "' where id="
                             + code.ToString() + " and unit_id=" + unit, false);
                     }
                 }
                 action = "insert into";
             }
-            else if (wfnc.isNULL(d.Select("select parent_id from job where id=" + code.ToString()).Rows[0][0].ToString(), comm_policy))
+            else if (wfnc.isNULL(d.Select("select parent_id from job where id=" + code.ToString()).Rows[0][0].ToString(), parent_id))
             {
                 action = "edit set";
             }
@@ -156,7 +156,7 @@ namespace TimeWork
             {
                 action = "insert into";
             }
-            int y = d.DoCommand("update job set " + str + " where id=" + code.ToString(), false);
+            d.DoCommand("update job set " + set_list + " where id=" + code.ToString(), false);
             string[] sc = new string[3];
             sc[0] = "save unit";
             sc[1] = action;

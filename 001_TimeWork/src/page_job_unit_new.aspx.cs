@@ -33,21 +33,21 @@ namespace TimeWork
         public static string[] save(int code, string data)
         {
             string name = "";
-            string pers_id = "";
+            string parent_id = "";
             wfnc.array_struct[] arr = wfnc.get_array(data);
-            string str = "";
-            string type_save = "";
+            string set_list = "";
+            string path = "";
             int parsed;
             int i;
             for (i = 0; i < wfnc.array_count(arr); ++i)
             {
-                string comp_id = arr[i].str2;
-                string status = arr[i].str1;
-                if (wfnc.isNULL(status, "i"))
+                string value = arr[i].str2;
+                string key = arr[i].str1;
+                if (wfnc.isNULL(key, "i"))
                 {
-                    name = comp_id;
+                    name = value;
 
-                    if (cls.convertStr(comp_id) == "")
+                    if (cls.convertStr(value) == "")
                     {
                         string[] sx = new string[2];
                         sx[0] = "error";
@@ -55,31 +55,31 @@ namespace TimeWork
                         return sx;
                     }
                 }
-                else if (wfnc.isNULL(status, "e"))
+                else if (wfnc.isNULL(key, "e"))
                 {
-                    pers_id = comp_id;
-                    if (wfnc.isNULL(comp_id, "null") || wfnc.isNULL(comp_id, "")
-                        || wfnc.isNULL(comp_id, "undefined") || !int.TryParse(comp_id, out parsed))
+                    parent_id = value;
+                    if (wfnc.isNULL(value, "null") || wfnc.isNULL(value, "")
+                        || wfnc.isNULL(value, "undefined") || !int.TryParse(value, out parsed))
                     {
-                        pers_id = "NULL";
+                        parent_id = "NULL";
                     }
                 }
-                str = str + "," + sql_name(arr[i].str1) + "='" + sql_text(comp_id) + "'";
+                set_list = set_list + "," + sql_name(arr[i].str1) + "='" + sql_text(value) + "'";
             }
             string action = "insert into";
             MSSQL d = new MSSQL();
 
-            type_save = "";
-            if (wfnc.isNULL(pers_id.ToString(), "NULL"))
+            path = "";
+            if (wfnc.isNULL(parent_id, "NULL"))
             {
-                type_save = ",";
+                path = ",";
             }
             else
             {
-                type_save = d.Select("select path from unit where id=" + pers_id.ToString()).Rows[0][0].ToString()
-                    + pers_id.ToString() + ",";
+                path = d.Select("select path from unit where id=" + parent_id).Rows[0][0].ToString()
+                    + parent_id + ",";
             }
-            if (type_save.Contains("," + code.ToString() + ",") || wfnc.isNULL(code.ToString(), pers_id))
+            if (path.Contains("," + code.ToString() + ",") || wfnc.isNULL(code.ToString(), parent_id))
             {
                 string[] s = new string[2];
                 s[0] = "data null begin";
@@ -88,7 +88,7 @@ namespace TimeWork
                 return s;
             }
             if (cls.exit_table(d, "select id from unit where "
-                + (wfnc.isNULL(pers_id, "NULL") ? "parent_id is NULL" : "parent_id=" + pers_id)
+                + (wfnc.isNULL(parent_id, "NULL") ? "parent_id is NULL" : "parent_id=" + parent_id)
                 + " and name='" + sql_text(name)
                 + "' and id<>" + code.ToString()))
             {
@@ -98,15 +98,15 @@ namespace TimeWork
 
                 return s;
             }
-            str = str + ",path='" + type_save + "'";
-            str = str.Remove(0, 1);
+            set_list = set_list + ",path='" + path + "'";
+            set_list = set_list.Remove(0, 1);
 
             if (code == 1)
             {
                 code = cls.check_intnull(d.ExecuteScalar("insert into unit(name) values('" + sql_text(name) + "')", "id", false));
                 action = "insert into";
             }
-            else if (wfnc.isNULL(d.Select("select parent_id from unit where id=" + code.ToString()).Rows[0][0].ToString(), pers_id))
+            else if (wfnc.isNULL(d.Select("select parent_id from unit where id=" + code.ToString()).Rows[0][0].ToString(), parent_id))
             {
                 action = "edit set";
             }
@@ -114,7 +114,7 @@ namespace TimeWork
             {
                 action = "insert into";
             }
-            int y = d.DoCommand("update unit set " + str + " where id=" + code.ToString(), false);
+            d.DoCommand("update unit set " + set_list + " where id=" + code.ToString(), false);
             string[] sc = new string[3];
             sc[0] = "save unit";
             sc[1] = action;
