@@ -36,7 +36,7 @@ namespace TimeWork
 
         private static string load_child(DataTable dt, DataTable dt_person, string parent_id, string last_parent_id)
         {
-            string str = "";
+            string rows_json = "";
             foreach (DataRow row in dt.Select("id='" + parent_id + "'", "id"))
             {
                 string per_code = Convert.ToString(row["code"]);
@@ -61,15 +61,15 @@ namespace TimeWork
                 }
                 if (per_code == "P")
                 {
-                    str = string.Concat(new string[] { str, ",{ 'code' : '", per_code, "', 'title' : '", options.name_org, "', 'family' : '", per_family, "', 'pid' : '0', 'name' : '", per_name, "' }" });
+                    rows_json = string.Concat(new string[] { rows_json, ",{ 'code' : '", per_code, "', 'title' : '", options.name_org, "', 'family' : '", per_family, "', 'pid' : '0', 'name' : '", per_name, "' }" });
                 }
                 else
                 {
-                    str = string.Concat(new string[] { str, ",{ 'code' : '", per_code, "', 'title' : '", esc(per_title), "', 'family' : '", esc(per_family), "', 'pid' : '", parent_id, "', 'name' : '", esc(per_name), "' }" });
+                    rows_json = string.Concat(new string[] { rows_json, ",{ 'code' : '", per_code, "', 'title' : '", esc(per_title), "', 'family' : '", esc(per_family), "', 'pid' : '", parent_id, "', 'name' : '", esc(per_name), "' }" });
                 }
-                str = string.Concat(str, load_child(dt, dt_person, per_code, per_code));
+                rows_json = string.Concat(rows_json, load_child(dt, dt_person, per_code, per_code));
             }
-            return str;
+            return rows_json;
         }
     }
 }
