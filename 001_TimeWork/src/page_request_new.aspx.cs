@@ -165,8 +165,8 @@ namespace TimeWork
 
                 result = data.Replace("'", "");
                 result = wfnc.fn_rep(result, "{", "[");
-                int num34 = wfnc.fn_amountStringIndexOf(result, "}");
-                result = wfnc.fn_insert_text(result, num34, "]", 1);
+                int brace_index = wfnc.fn_amountStringIndexOf(result, "}");
+                result = wfnc.fn_insert_text(result, brace_index, "]", 1);
 
                 string query2 = "update NVRequestZ set " + result + " where request_code = " + code;
 
