@@ -26,10 +26,10 @@ namespace TimeWork
             DataTable param = CMD.Select("select * from food_list order by code");
             DataTable d = fnc.columns_table();
             DataRowCollection rws = d.Rows;
-            DataRow row0 = rws.Add(new object[] { "name", "name", "NVARCHAR", "[dbo].[food_list]" });
-            DataRow row1 = rws.Add(new object[] { "kind", "kind", "int", "[dbo].[food_list]" });
-            DataRow row2 = rws.Add(new object[] { "cost", "cost", "int", "[dbo].[food_list]", "default_value" });
-            DataRow row3 = rws.Add(new object[] { "status", "status", "int", "[dbo].[food_list]", "default_value" });
+            rws.Add(new object[] { "name", "name", "NVARCHAR", "[dbo].[food_list]" });
+            rws.Add(new object[] { "kind", "kind", "int", "[dbo].[food_list]" });
+            rws.Add(new object[] { "cost", "cost", "int", "[dbo].[food_list]", "default_value" });
+            rws.Add(new object[] { "status", "status", "int", "[dbo].[food_list]", "default_value" });
             return wfnc.tables_to_json(param, d);
         }
         [WebMethod(EnableSession = true)]
@@ -42,8 +42,8 @@ namespace TimeWork
         {
             string Result = ""; if ((Result = MSSQL.DeleteRecord("food_list", code.ToString(), "code")) != "") return Result;
             MSSQL CMD = new MSSQL();
-            int Result1 = CMD.DoCommand("delete food_reserves where food_code=" + code.ToString(), false);
-            int Result2 = CMD.DoCommand("delete food_reserve where food_code=" + code.ToString(), false);
+            CMD.DoCommand("delete food_reserves where food_code=" + code.ToString(), false);
+            CMD.DoCommand("delete food_reserve where food_code=" + code.ToString(), false);
             return "ok";
         }
         [WebMethod(EnableSession = true)]
@@ -52,7 +52,7 @@ namespace TimeWork
             MSSQL CMD = new MSSQL();
             string myID;
             if (!CMD.copy_row("food_list", "code", "name", name, code.ToString(), out myID)) return ("کد خدمت جدید تعریف نشده است");
-            int Result = CMD.DoCommand("exec dbo.copy_food " + myID + "," + code.ToString(), false);
+            CMD.DoCommand("exec dbo.copy_food " + myID + "," + code.ToString(), false);
             return "ok";
         }
     }
