@@ -16,22 +16,22 @@ namespace TimeWork
         {
             string[] result = new string[6];
             result[0] = "";
-            MSSQL mSSQL = new MSSQL();
-            DataTable eventTable = mSSQL.Select(
+            MSSQL mssql = new MSSQL();
+            DataTable eventTable = mssql.Select(
                 "SELECT  \t * FROM       poll_event WHERE  \t poll_event_id ="
                 + poll_event_id);
 
             string patternId = eventTable.Rows[0]["poll_pattern_id"].ToString();
             result[1] = eventTable.Rows[0]["poll_event_title"].ToString();
             result[2] = eventTable.Rows[0]["poll_event_comment"].ToString();
-            DataTable answerTable = mSSQL.Select(
+            DataTable answerTable = mssql.Select(
                 "select * from poll_data_" + patternId + " where id=" + poll_id);
 
-            DataTable questionTable = mSSQL.Select(
+            DataTable questionTable = mssql.Select(
                 "select        * from     poll_qustion where  \t poll_pattern_id ='"
                 + patternId + "' order by     poll_qustion_time asc");
 
-            DataTable optionTable = mSSQL.Select(
+            DataTable optionTable = mssql.Select(
                 "select  \t * from  \t  poll_qustion_option where  \t poll_qustion_option_enable='بله'");
 
             string html = "<table class='table'>";
@@ -394,18 +394,18 @@ namespace TimeWork
             }
             columns = columns.Substring(1);
             values = values.Substring(1);
-            MSSQL mSSQL = new MSSQL();
+            MSSQL mssql = new MSSQL();
             string keyColumn = "id";
             if (module_name != "" && _id != "")
             {
-                if (mSSQL.Select(
+                if (mssql.Select(
                     "SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='"
                     + sql_text(module_name) + "' AND COLUMN_NAME='code'").Rows.Count > 0)
                 {
                     keyColumn = "code";
                 }
 
-                if (mSSQL.Select(
+                if (mssql.Select(
                     "select        * from      " + sql_name(module_name)
                     + " where     poll_answer_id > 0 and " + keyColumn + "='"
                     + sql_text(_id) + "'").Rows.Count > 0)
@@ -415,7 +415,7 @@ namespace TimeWork
             }
             else
             {
-                if (mSSQL.Select(
+                if (mssql.Select(
                     "select * from poll_data_" + poll_pattern_id
                     + " where     users_id='" + sql_text(fnc.getuser())
                     + "' and poll_event_id =" + poll_event_id).Rows.Count > 0)
@@ -423,7 +423,7 @@ namespace TimeWork
                     return "این نطر قبلا ثبت شده است";
                 }
             }
-            string insertedId = mSSQL.insert_get_id(
+            string insertedId = mssql.insert_get_id(
                 "insert into poll_data_" + poll_pattern_id + " (" + columns
                 + ",poll_event_id,users_id,date_input,time_input) values(" + values + "," + poll_event_id
                 + ",'" + sql_text(fnc.getuser())
@@ -432,7 +432,7 @@ namespace TimeWork
                 + "')", "id", true);
             if (module_name != "" && _id != "")
             {
-                mSSQL.DoCommand(
+                mssql.DoCommand(
                     "update " + sql_name(module_name) + " set poll_answer_id ='" + insertedId
                     + "', poll_event_id ='" + poll_event_id
                     + "' where " + keyColumn + "='" + sql_text(_id) + "'", true);
