@@ -112,13 +112,13 @@ namespace TimeWork
                 }
                 catch
                 {
-                    HttpContext.Current.Session["cnt_error"] = (object)0;
+                    HttpContext.Current.Session["cnt_error"] = 0;
                 }
                 return c_err;
             }
             set
             {
-                HttpContext.Current.Session["cnt_error"] = (object)value;
+                HttpContext.Current.Session["cnt_error"] = value;
             }
         }
         /// <summary>
@@ -560,7 +560,7 @@ namespace TimeWork
             }
             set
             {
-                HttpContext.Current.Session["mode_app"] = (object)((value == true ? "1" : "0"));
+                HttpContext.Current.Session["mode_app"] = (value == true ? "1" : "0");
             }
         }
 
