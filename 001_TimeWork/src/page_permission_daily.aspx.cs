@@ -101,10 +101,10 @@ namespace TimeWork
             string request_kind = "";
             string description = "";
 
-            foreach (var item in data.Split((char)254))
+            foreach (var item in data.Split(static_data.rowSplit))
             {
-                string field = item.Split((char)255)[0].Replace(" ", "");
-                string value = item.Split((char)255)[1];
+                string field = item.Split(static_data.colSplit)[0].Replace(" ", "");
+                string value = item.Split(static_data.colSplit)[1];
 
                 switch (field)
                 {

@@ -43,10 +43,10 @@ namespace TimeWork
             string start_date = "";
             string end_date = "";
             string description = "";
-            foreach (var item in data.Split((char)254))
+            foreach (var item in data.Split(static_data.rowSplit))
             {
-                string field = item.Split((char)255)[0].Replace(" ", "");
-                string value = item.Split((char)255)[1];
+                string field = item.Split(static_data.colSplit)[0].Replace(" ", "");
+                string value = item.Split(static_data.colSplit)[1];
 
                 switch (field)
                 {
@@ -145,7 +145,7 @@ namespace TimeWork
             }
             else
             {
-                string[] codes = prow.Split((char)44);
+                string[] codes = prow.Split(',');
                 string messages = "";
                 for (int index = 0; index < codes.Length; index++)
                 {
