@@ -17,7 +17,7 @@ namespace TimeWork
         public static ConfigStatus Status { get; private set; } = ConfigStatus.NoAction;
         public static string ServiceName { get; set; } = string.Empty;
         public static string SmsNumber { get; set; } = string.Empty;
-        public static byte SmsCapacity { get; private set; } = (byte)0;
+        public static byte SmsCapacity { get; private set; } = 0;
         public static SmsCenter SmsService { get; set; } = default;
         #endregion
 
