@@ -86,13 +86,12 @@ namespace TimeWork
             an[4] = "";
 
             MSSQL p = new MSSQL();
-            MSSQL pre = p;
 
             // The period key is the year followed by a two-digit month, e.g. year 1402 and month 7
             // give '1402' + '07' = '140207'.
             string sqlQueryOrg = "SELECT * FROM [log_in] WHERE log_in_sal_mah = '" + year.ToString() + month.ToString().PadLeft(2, '0') + "' and " + options.curent();
 
-            System.Data.DataTable db = pre.Select(sqlQueryOrg);
+            System.Data.DataTable db = p.Select(sqlQueryOrg);
 
             if (db.Rows.Count == 0)
             {

@@ -19,13 +19,12 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] select(string key, string cmd)
         {
-            string[] rt = new string[10];
-            rt[0] = "";
-            rt[1] = "";
-            rt[2] = "";
-            rt[3] = "";
-            rt[4] = "";
-            string[] arr = rt;
+            string[] arr = new string[10];
+            arr[0] = "";
+            arr[1] = "";
+            arr[2] = "";
+            arr[3] = "";
+            arr[4] = "";
 
             if (key != (string)System.Web.HttpContext.Current.Session["user_syskli"]) return arr;
             if (cmd == "") { arr[1] = "1"; arr[2] = "خطای 601: رشته درخواست خالی می باشد"; return arr; }
@@ -49,13 +48,12 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] docommand(string key, string cmd)
         {
-            string[] rt = new string[10];
-            rt[0] = "";
-            rt[1] = "";
-            rt[2] = "";
-            rt[3] = "";
-            rt[4] = "";
-            string[] arr = rt;
+            string[] arr = new string[10];
+            arr[0] = "";
+            arr[1] = "";
+            arr[2] = "";
+            arr[3] = "";
+            arr[4] = "";
 
             if (key != (string)System.Web.HttpContext.Current.Session["user_syskli"]) return arr;
             if (cmd == "") { arr[2] = "خطای 601: رشته درخواست خالی می باشد"; return arr; }

@@ -61,15 +61,13 @@ namespace TimeWork
             System.Data.DataColumn dc_state = dt_personel.Columns.Add("State");
             System.Data.DataColumn dc_dorm = dt_personel.Columns.Add("dorm");
 
-            MSSQL m1 = new MSSQL();
-            MSSQL ms = m1;
+            MSSQL ms = new MSSQL();
             string sql_personel_meal = " SELECT code_melli , food_name , meal_recived FROM dbo.person_meal WHERE meal_id = '" +
                                        sql_text(meal) + "' AND meal_date = '" + sql_text(date) + "' ORDER BY meal_recived ASC";
             DataTable dt_personel_meal = ms.Select(sql_personel_meal);
-            MSSQL msd = m1;
             string sql_personel_meal_dorm = " SELECT code_melli FROM dbo.person_dorm WHERE meal_id = '" +
                                             sql_text(meal) + "' AND meal_date = '" + sql_text(date) + "'";
-            DataTable dt_personel_meal_dorm = msd.Select(sql_personel_meal_dorm);
+            DataTable dt_personel_meal_dorm = ms.Select(sql_personel_meal_dorm);
             int index = 0;
             for (int n = 0; n < dt.Rows.Count; n++)
             {

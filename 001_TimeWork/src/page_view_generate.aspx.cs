@@ -56,13 +56,12 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] run(string cmd)
         {
-            string[] rt = new string[10];
-            rt[0] = "";
-            rt[1] = "";
-            rt[2] = "";
-            rt[3] = "";
-            rt[4] = "";
-            string[] arr = rt;
+            string[] arr = new string[10];
+            arr[0] = "";
+            arr[1] = "";
+            arr[2] = "";
+            arr[3] = "";
+            arr[4] = "";
 
             if (cmd == "") { arr[1] = "1"; arr[2] = "خطای 601: رشته درخواست خالی می باشد"; return arr; }
 
@@ -86,21 +85,19 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] save(string code,  string name, string cmd )
         {
-            string[] rt = new string[10];
-            rt[0] = "";
-            rt[1] = "";
-            rt[2] = "";
-            rt[3] = "";
-            rt[4] = "";
-            string[] arr = rt;
+            string[] arr = new string[10];
+            arr[0] = "";
+            arr[1] = "";
+            arr[2] = "";
+            arr[3] = "";
+            arr[4] = "";
             
             if ( cmd == "") { arr[1] = "1"; arr[2] = "خطای 601: رشته درخواست خالی می باشد"; return arr; }
             cmd = cmd.Replace("'", "''");
             string sqlCode = (code ?? "").Replace("'", "''");
             MSSQL mssql = new MSSQL();
 
-            MSSQL _mssql = mssql;
-            if (_mssql.ExecuteScalar("SELECT COUNT(*) FROM  " + fn.AppCodeName + "_data WHERE    data_code<>'" + sqlCode + "' AND data_name='" + (name ?? "").Replace("'", "''") + "'   ") != "0")
+            if (mssql.ExecuteScalar("SELECT COUNT(*) FROM  " + fn.AppCodeName + "_data WHERE    data_code<>'" + sqlCode + "' AND data_name='" + (name ?? "").Replace("'", "''") + "'   ") != "0")
             {
                  arr[1] = "1"; arr[2] = "خطای 601: نام وارد شده تکراری می باشد"; return arr; 
             }
