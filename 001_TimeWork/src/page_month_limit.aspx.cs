@@ -64,8 +64,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(string data)
         {
-            string dt = data;
-            string[] arr = dt.Split(new char[] { ',' });
+            string[] arr = data.Split(',');
 
             MSSQL m = new MSSQL();
             m.DoCommand("DELETE tblLimitCheckDate WHERE MonthYear=" + SqlText(arr[0]) + " AND MonthNo=" + SqlText(arr[1]), false);

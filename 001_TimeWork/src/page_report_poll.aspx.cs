@@ -163,21 +163,20 @@ namespace TimeWork
         {
             MSSQL sql = new MSSQL();
             string qcode = sql.Select("" + code).Rows[0].ItemArray[0].ToString();
-            string nm = name;
             DataTable res = sql.Select("SELECT [params],[title] FROM [tbl_poll_types] WHERE [code] =" + qcode + @" AND
-                     [title]=" + nm + "");
+                     [title]=" + name + "");
             DataTable dt;
             string data = "";
             if (attr == "23")
             {
                 dt = sql.Select("SELECT [params] ,[title] FROM [tbl_report_params] WHERE [code] = " + qcode + @" AND
-                     [title]=" + nm + "");
+                     [title]=" + name + "");
                 data = data + "" + dt.Rows[0].ItemArray[0].ToString() + "\"}";
             }
             else
             {
                 dt = sql.Select("" + qcode + "" + qcode + "" + qcode + @" AND
-                    [report_type]=" + nm + "");
+                    [report_type]=" + name + "");
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     data = data + "" + dt.Rows[i].ItemArray[0] + "" + dt.Rows[i].ItemArray[1] + "\"}";
@@ -194,9 +193,8 @@ namespace TimeWork
         {
             MSSQL sql = new MSSQL();
             string qcode = sql.Select("" + code).Rows[0].ItemArray[0].ToString();
-            string nm = name;
             DataTable dt = sql.Select(@"SELECT [caption],[params] FROM [tbl_poll_types] WHERE [code] =" + qcode + @" 
-                    AND[title]=" + nm + "");
+                    AND[title]=" + name + "");
             DataTable res = new DataTable();
             res.Columns.Add("caption");
             res.Columns.Add("params");
