@@ -28,8 +28,7 @@ namespace TimeWork
             string[] result = { "ok", "", null };
             if (data != "")
             {
-                string temp = data;
-                string[] arr = temp.Split('░');
+                string[] arr = data.Split('░');
                 for (int i = 0; i < arr.Length; i++)
                 {
                     string[] arr1 = arr[i].Split('▒');

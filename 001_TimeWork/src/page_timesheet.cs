@@ -150,11 +150,9 @@ namespace TimeWork
         public static string[] get_timesheet(string data)
         {
             string[] Result = new string[2];
-            string c_data = data;
-
-            string per_year = c_data.Split(new char[] { '#' })[0];
-            string pu_zm = c_data.Split(new char[] { '#' })[2];
-            string pt_zm = c_data.Split(new char[] { '#' })[3];
+            string per_year = data.Split('#')[0];
+            string pu_zm = data.Split('#')[2];
+            string pt_zm = data.Split('#')[3];
             MSSQL mssql = new MSSQL();
             DataTable dtmp = mssql.Select("select * from personeltimework where year_work='" + sql_text(per_year) + "' and puzm='" + sql_text(pu_zm) + "' and ptzm='" + sql_text(pt_zm) + "'");
             DataTable dt_personel = mssql.Select("select * from personel");
@@ -237,12 +235,10 @@ namespace TimeWork
             MSSQL mssql = new MSSQL();
             string in_ = "";
             string out_ = "";
-            string c_data = data_day;
-
-            string per_year = c_data.Split(new char[] { '#' })[0];
-            string per_sel = c_data.Split(new char[] { '#' })[1];
-            string per_day = c_data.Split(new char[] { '#' })[2];
-            string per_limit = c_data.Split(new char[] { '#' })[3];
+            string per_year = data_day.Split('#')[0];
+            string per_sel = data_day.Split('#')[1];
+            string per_day = data_day.Split('#')[2];
+            string per_limit = data_day.Split('#')[3];
             string comment = "";
             wfnc.array_struct[] data_row = wfnc.get_array(data);
             int i;
