@@ -108,19 +108,16 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public object rep_attendance_multi(string pid, string sdate, string edate, string report_id, string key, string type)
         {
-            string user_ = report_id;
-            char[] pinarray = new char[1];
-            pinarray[0] = ',';
-            string[] cash_id_array = user_.Split(pinarray);
-            string[] result_string = new string[cash_id_array.Count()];
-            DataTable[] result_json = new DataTable[cash_id_array.Count()];
+            string[] report_ids = report_id.Split(',');
+            string[] result_string = new string[report_ids.Count()];
+            DataTable[] result_json = new DataTable[report_ids.Count()];
             if (report_functions.ToolType(type) == "json")
             {
-                result_json = new DataTable[cash_id_array.Count()];
+                result_json = new DataTable[report_ids.Count()];
             }
-            for (int index = 0; index < cash_id_array.Count(); index++)
+            for (int index = 0; index < report_ids.Count(); index++)
             {
-                if (get_report_(pid, sdate, edate, cash_id_array[index], key, out DataTable dt_report, out string message_report) == true)
+                if (get_report_(pid, sdate, edate, report_ids[index], key, out DataTable dt_report, out string message_report) == true)
                 {
 
                     if (report_functions.ToolType(type) == "json")
