@@ -43,20 +43,19 @@ namespace TimeWork.user_control
             MSSQL dc = new MSSQL();
             DataTable dt = dc.Select(query);
             treeView1.Nodes.Clear();
-            string SelectedIds = parent_id;
-            string[] spl = SelectedIds.Split(new char[] { ',' });
-            for (int j = 0; j < spl.Length; j++)
+            string[] root_ids = parent_id.Split(',');
+            for (int j = 0; j < root_ids.Length; j++)
             {
                 TreeNode Item = new TreeNode();
                 Item.Name = "";
-                Item.Tag = spl[j];
+                Item.Tag = root_ids[j];
 
                 // The tag is spliced unquoted into the filter, so each root id must be a valid
                 // filter literal such as a number. An id with no matching row leaves drr empty,
                 // and drr[0] then throws.
                 DataRow[] drr = dt.Select(column_parent.ColumnName + "=" + Item.Tag);
 
-                if (name != "" && spl.Length == 1)
+                if (name != "" && root_ids.Length == 1)
                     Item.Text = name;
                 else
                     Item.Text = drr[0][column_code.ColumnName].ToString();
