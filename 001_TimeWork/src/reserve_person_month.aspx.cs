@@ -59,14 +59,14 @@ namespace TimeWork
             fds.Rows.Add(new object[] { "code", "کد", "50", "center" });
             fds.Rows.Add(new object[] { "name", "نام", "200", "center" });
             MSSQL sqlc = new MSSQL();
-            String xxxn = "";
+            String day_count_columns = "";
             String date1 = sdate;
             long ct = 0;
             int cafeiness_num = 200;
             while (date1 != fnc.NextDay(edate))
             {
 
-                xxxn += ",(select count(row_id) from cafeines_orders" +
+                day_count_columns += ",(select count(row_id) from cafeines_orders" +
                     " where date='" + date1 + "' and value=-1 " + food_meal_id + ") as ds" + cafeiness_num + " ";
                 fds.Rows.Add(new object[] { "ds" + cafeiness_num, date1.Substring(8, 2), "35", "center", "ds" });
                 cafeiness_num++;
@@ -75,11 +75,11 @@ namespace TimeWork
             cafeiness_num = cafeiness_num - 1;
             int[] cafeines_total = new int[cafeiness_num];
 
-            xxxn += ",(select count(row_id) from cafeines_orders where date>='" + sdate + "' and date<='" + edate + "' and value=-1 " + food_meal_id + ") as total";
+            day_count_columns += ",(select count(row_id) from cafeines_orders where date>='" + sdate + "' and date<='" + edate + "' and value=-1 " + food_meal_id + ") as total";
             fds.Rows.Add(new object[] { "total", "تعداد رزرو", "60", "center" });
             fds.Rows.Add(new object[] { "sc", "مبلغ", "100", "center" });
 
-            string sql_rpt_tafzily = "select *" + xxxn + ",(select cast(sum(o.charge) as nvarchar(20)) from cafeines_orders o" +
+            string sql_rpt_tafzily = "select *" + day_count_columns + ",(select cast(sum(o.charge) as nvarchar(20)) from cafeines_orders o" +
                 " where o.date>='" + sdate + "' and o.date<='" + edate + "' and o.value=-1" + food_meal_id + ") sc from cafeines_persons where row_id='" + (prow ?? "").Replace("'", "''") + "'";
 
 
