@@ -91,7 +91,7 @@ namespace TimeWork
 
                 string code = v_data.PadLeft(6, '0') + rnd.Next(100, 999999);
 
-                int r = msSQL.DoCommand(@"UPDATE tb_efficient_course SET code = " + code + @" WHERE id =" + v_data, false);
+                msSQL.DoCommand(@"UPDATE tb_efficient_course SET code = " + code + @" WHERE id =" + v_data, false);
 
                 arr[0] = "200";
                 arr[1] = code;

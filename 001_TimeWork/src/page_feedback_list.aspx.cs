@@ -91,7 +91,7 @@ namespace TimeWork
             string date = fnc.date_shamsi();
             string time = fnc.FTime();
 
-            int r = msSQL.DoCommand(@"UPDATE tb_efficient_course SET reply= "+functions.equal(reply)+@" , reply_sender =(select id from tb_meta where type = 11 and code = 6) , reply_date = " + functions.equal(date) + @" ,   reply_time=" + functions.equal(time) + @" WHERE  code=" + functions.equal(code), false);
+            msSQL.DoCommand(@"UPDATE tb_efficient_course SET reply= "+functions.equal(reply)+@" , reply_sender =(select id from tb_meta where type = 11 and code = 6) , reply_date = " + functions.equal(date) + @" ,   reply_time=" + functions.equal(time) + @" WHERE  code=" + functions.equal(code), false);
 
             return Program.setting_save_json("200", code, reply);
 

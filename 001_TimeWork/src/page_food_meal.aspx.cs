@@ -39,7 +39,7 @@ namespace TimeWork
             wfnc.array_struct[] arr_ws =
                 wfnc.get_array( data );
             MSSQL mssql = new MSSQL();
-            int effect = mssql.DoCommand( "exec [sp_get_user_helper] ", false );
+            mssql.DoCommand( "exec [sp_get_user_helper] ", false );
             for ( int i = 0; i < arr_ws.Length; i++ )
             {
                 string name = arr_ws[ i ].str1;
@@ -73,7 +73,7 @@ namespace TimeWork
                         }
                     }
                     string[] arr_cmd = { "exec [sp_update_plan_request] '", sql_text( keys[3] ), "',N'", sql_text( value ), "','", sql_text( keys[2] ), "'" };
-                    int effect1 = mssql.DoCommand( string.Concat( arr_cmd ), false );
+                    mssql.DoCommand( string.Concat( arr_cmd ), false );
                 }
                 else if ( name.Contains( "#" ) )
                 {
@@ -81,7 +81,7 @@ namespace TimeWork
                     if ( value == "1" )
                     {
                         string[] arr_cmd = { "exec sp_food_update '", sql_text( keys[3] ), "',N'", sql_text( keys[2] ), "'" };
-                        int effect_food_code = mssql.DoCommand( string.Concat( arr_cmd ), false );
+                        mssql.DoCommand( string.Concat( arr_cmd ), false );
                     }
                 }
             }

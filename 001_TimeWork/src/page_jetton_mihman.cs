@@ -67,9 +67,9 @@ namespace TimeWork
 
             // The token is deleted before its jetton_ins rows; the two deletes are separate calls,
             // so the second can fail after the first has run.
-            int exec = ms.DoCommand("delete from [jetton_mihmanan] where [rows] = " + code, false);
+            ms.DoCommand("delete from [jetton_mihmanan] where [rows] = " + code, false);
 
-            int exec2 = ms.DoCommand("delete from [jetton_ins] where jetton_row = " + code, false);
+            ms.DoCommand("delete from [jetton_ins] where jetton_row = " + code, false);
 
             return "y";
         }

@@ -216,7 +216,7 @@ namespace TimeWork
             MSSQL MS = new MSSQL();
             DataTable dt_tab = MS.Select("select * from tb_tab where ch_type = 71 order by wid ");
 
-            int new_insert = MS.DoCommand("INSERT INTO [tb_food_meal] ([no]) VALUES (0)");
+            MS.DoCommand("INSERT INTO [tb_food_meal] ([no]) VALUES (0)");
             for (int i = 0; i < ary.Length; i++)
             {
                 string col = ary[i].str1;
@@ -256,14 +256,14 @@ namespace TimeWork
                         }
                     }
 
-                    int a = MS.DoCommand("update tb_food_meal set [" + sp[1].Replace("]", "]]") + "] = N'" + sql_text(val) + "' where no = '" + sql_text(sp[2]) + "'");
+                    MS.DoCommand("update tb_food_meal set [" + sp[1].Replace("]", "]]") + "] = N'" + sql_text(val) + "' where no = '" + sql_text(sp[2]) + "'");
                 }
                 else if (col.StartsWith("lock-"))
                 {
                     string[] lock_sp = col.Split('-');
                     if (val == "1")
                     {
-                        int a = MS.DoCommand("insert into tb_food_meal_lock (col, no) values ('" + sql_text(lock_sp[1]) + "', '" + sql_text(lock_sp[2]) + "')");
+                        MS.DoCommand("insert into tb_food_meal_lock (col, no) values ('" + sql_text(lock_sp[1]) + "', '" + sql_text(lock_sp[2]) + "')");
                     }
                 }
                 else
@@ -304,7 +304,7 @@ namespace TimeWork
                             }
                         }
 
-                        int a = MS.DoCommand("update tb_tab set val = N'" + sql_text(val) + "' where key_id = '" + sql_text(col) + "'");
+                        MS.DoCommand("update tb_tab set val = N'" + sql_text(val) + "' where key_id = '" + sql_text(col) + "'");
                     }
                 }
             }

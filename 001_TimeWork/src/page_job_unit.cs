@@ -212,7 +212,7 @@ namespace TimeWork
             if (link.Select(sql).Rows.Count > 0)
                 return "刪除失敗，原因：位子工作單位無法自動刪除！";
 
-            int row_count = link.DoCommand("update job_unit set signoff=-1 where job_unit_code='" + code + "';", true);
+            link.DoCommand("update job_unit set signoff=-1 where job_unit_code='" + code + "';", true);
             
             return "成功";
         }

@@ -131,7 +131,7 @@ namespace TimeWork
             else
             {
                 string cmd = "update tbl_message_new set enable=0 where code = " + code + " and code_for_create = " + user.code();
-                int rose = gdc.DoCommand(cmd);
+                gdc.DoCommand(cmd);
 
                 return "delete";
             }

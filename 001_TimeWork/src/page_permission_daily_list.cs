@@ -92,7 +92,7 @@ namespace TimeWork
         {
             if (String.IsNullOrEmpty(code) || !isIdList(code)) return "رکورد موجود نمی باشد";
             MSSQL mssql = new MSSQL();
-            int affect = mssql.DoCommand("UPDATE [permission] SET [status] = " + Convert.ToInt32(static_data.calc_in_day_status.customer) + ", [program_id] = 0, [program_id2] = 0 WHERE [permission_id] = " + code, true);
+            mssql.DoCommand("UPDATE [permission] SET [status] = " + Convert.ToInt32(static_data.calc_in_day_status.customer) + ", [program_id] = 0, [program_id2] = 0 WHERE [permission_id] = " + code, true);
             return "true";
         }
 

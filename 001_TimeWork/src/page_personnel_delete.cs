@@ -65,7 +65,7 @@ namespace TimeWork {
                 obj_sql.CommandStoreImage(cf, "@sig", zip_sig);
             } catch {
             }
-            int okdo = obj_sql.DoCommand("DELETE FROM Staff WHERE ID=" + sql_id(prow) + "", false);
+            obj_sql.DoCommand("DELETE FROM Staff WHERE ID=" + sql_id(prow) + "", false);
 #if OBFUSCATED_LOOKUPS
             if (fnc.cstr(by_io) == GF_F.perO("O58")) {
                 int okio = obj_sql.DoCommand("DELETE FROM Staff_Report WHERE Mokan_ID=" + Convert.ToString(dt.Rows[0]["code"]) + " AND (But=0 OR But IS NULL)", false);

@@ -202,7 +202,7 @@ namespace TimeWork
             }
 
 
-            int a = mssql.DoCommand("delete from stop_works where prow=@prow", "@prow", code);
+            mssql.DoCommand("delete from stop_works where prow=@prow", "@prow", code);
 
             return "1";
         }

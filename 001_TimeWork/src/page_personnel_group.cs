@@ -105,7 +105,7 @@ namespace TimeWork
                 return "شماره مدرک خالی است";
             }
             MSSQL my_sql = new MSSQL();
-            int a = my_sql.DoCommand("delete from group_access_item where grp_access=@code", "@code", code);
+            my_sql.DoCommand("delete from group_access_item where grp_access=@code", "@code", code);
             return "با موفقیت حذف شد";
         }
     }

@@ -60,7 +60,7 @@ namespace TimeWork
                 return "Event_Can_Not_Deleted";
             // Answers are removed before their event.
             int output = cb.DoCommand(Class_SQLBuilder.PollAns("", "where event_code=" + code));
-            int output2 = cb.DoCommand(Class_SQLBuilder.PollEvent("", "where code=" + code));
+            cb.DoCommand(Class_SQLBuilder.PollEvent("", "where code=" + code));
             dt.Dispose();
             return "0";
         }

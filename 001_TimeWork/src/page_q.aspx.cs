@@ -65,7 +65,7 @@ namespace TimeWork
 
                 MSSQL mssql = new MSSQL();
                     
-                 int j = mssql.DoCommand(cmd);
+                 mssql.DoCommand(cmd);
                 arr[4] = "0";
             }
             catch (Exception e) { arr[2] = wfnc.DBS_ASP_Error(e); }

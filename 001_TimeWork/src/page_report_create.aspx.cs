@@ -74,7 +74,7 @@ namespace TimeWork
                 code = Convert.ToInt32(msql.ExecuteScalar("insert into reports_header (usname,name,kind) values ('" + sql_text(fnc.getuser()) + "','" + sql_text(name) + "','" + sql_text(kind) + "')", "prow", false));
             };
             
-                int has_bdate = msql.DoCommand("update reports_header set  " +
+                msql.DoCommand("update reports_header set  " +
                         "name='"+sql_text(name)+"'," +
                         "prow_other='"+sql_text(prow_other)+"'," +
                         "columns_list='"+sql_text(columns)+"' " +
@@ -90,7 +90,7 @@ namespace TimeWork
         public static string delete(int code)
         {
             MSSQL msql = new MSSQL();
-            int has_delete = msql.DoCommand("delete from reports_header where prow=" + code.ToString(), false);
+            msql.DoCommand("delete from reports_header where prow=" + code.ToString(), false);
             return "+++";
         }
         #endregion

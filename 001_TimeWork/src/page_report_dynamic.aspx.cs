@@ -74,9 +74,9 @@ namespace TimeWork
                 return result;
             }
 
-            int action1 = C.DoCommand("DELETE FROM tbl_companies WHERE code=" + code.ToString(), 0==1);
-            int action2 = C.DoCommand("DELETE FROM tbl_log WHERE company_code=" + code.ToString(), 0==1);
-            int action3 = C.DoCommand("DELETE FROM tbl_users WHERE company_code=" + code.ToString(), 0==1);
+            C.DoCommand("DELETE FROM tbl_companies WHERE code=" + code.ToString(), 0==1);
+            C.DoCommand("DELETE FROM tbl_log WHERE company_code=" + code.ToString(), 0==1);
+            C.DoCommand("DELETE FROM tbl_users WHERE company_code=" + code.ToString(), 0==1);
             
             return "ok";
 
@@ -118,7 +118,7 @@ namespace TimeWork
 
             string copyMail = mails.Replace(dr.Rows[0][0].ToString(), "");
 
-            int action3 = C.DoCommand(
+            C.DoCommand(
                 "UPDATE tbl_companies SET mails_setting='" + copyMail.Replace("'", "''") + "' WHERE code=" + orgereader,
                 0==1);
 

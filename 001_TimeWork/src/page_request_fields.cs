@@ -63,7 +63,7 @@ namespace TimeWork
             Dt = ms.Select("select * from request_items where name=N'" + sql_text(name) + "' and item_row=" + item_group_id + " and not rows=" + code);
             if (Dt.Rows.Count == 0)
             {
-                int eee4 = ms.DoCommand("update request_items set name=N'" + sql_text(name) + "' where rows=" + code, false);
+                ms.DoCommand("update request_items set name=N'" + sql_text(name) + "' where rows=" + code, false);
                 Dt.Dispose();
                 return "y";
             }
@@ -86,7 +86,7 @@ namespace TimeWork
             }
 
             // New items get no row_no here, so where they sort depends on the column's default.
-            int eee4 = ms.DoCommand("insert into request_items  (visible , item_row , name)  values (1 , " + item_group_id + " , N'" + sql_text(name) + "' )", false);
+            ms.DoCommand("insert into request_items  (visible , item_row , name)  values (1 , " + item_group_id + " , N'" + sql_text(name) + "' )", false);
             return "y";
         }
 
@@ -102,7 +102,7 @@ namespace TimeWork
                 return "عنوان فوق قبلا درج شده است";
             }
            
-            int eee5 = ms.DoCommand("insert into request_items_group  (name)  values (N'" + sql_text(name) + "' )", false);
+            ms.DoCommand("insert into request_items_group  (name)  values (N'" + sql_text(name) + "' )", false);
 
 
             return "y";
@@ -118,7 +118,7 @@ namespace TimeWork
             DataTable Dt = ms.Select("select * from request_items_group where name = N'" + sql_text(name) + "' and not rows=" + code);
             if (Dt.Rows.Count == 0)
             {
-                int eee6 = ms.DoCommand("update request_items_group set name=N'" + sql_text(name) + "' where rows=" + code, false);
+                ms.DoCommand("update request_items_group set name=N'" + sql_text(name) + "' where rows=" + code, false);
                 return "y";
             }
 
@@ -137,7 +137,7 @@ namespace TimeWork
                 return "امکان حذف فوق وجود ندارد";
             }
 
-            int eee7 = ms.DoCommand("delete from request_items_group where rows=" + code, false);
+            ms.DoCommand("delete from request_items_group where rows=" + code, false);
 
             return "y";
         }
@@ -172,8 +172,8 @@ namespace TimeWork
             if (Dt.Rows.Count > 0)
             {
                 // Neighbour first, then this item, so the two row_no values swap.
-                int a1 = ms.DoCommand("update request_items set row_no = row_no - 1 where rows = " + Dt.Rows[0]["rows"].ToString(), false);
-                int a2 = ms.DoCommand("update request_items set row_no = row_no + 1 where rows = " + code, false);
+                ms.DoCommand("update request_items set row_no = row_no - 1 where rows = " + Dt.Rows[0]["rows"].ToString(), false);
+                ms.DoCommand("update request_items set row_no = row_no + 1 where rows = " + code, false);
                 result[0] = "y";
             }
 
@@ -196,10 +196,10 @@ namespace TimeWork
 
             if (Dt.Rows.Count > 0)
             {
-                int a1 = ms.DoCommand("update request_items set row_no = row_no + 1 where rows = " + Dt.Rows[0]["rows"].ToString(), false);
+                ms.DoCommand("update request_items set row_no = row_no + 1 where rows = " + Dt.Rows[0]["rows"].ToString(), false);
             }
 
-            int a2 = ms.DoCommand("update request_items set row_no = row_no - 1 where rows = " + code, false);
+            ms.DoCommand("update request_items set row_no = row_no - 1 where rows = " + code, false);
             result[0] = "y";
 
             return result;

@@ -48,7 +48,7 @@ namespace TimeWork
         {
             MSSQL cn = new MSSQL();
 
-            int idi = cn.DoCommand("update SERVER_REG_EVENTS_ITEM set remove=1 where id=" + code);
+            cn.DoCommand("update SERVER_REG_EVENTS_ITEM set remove=1 where id=" + code);
             return "0";
         }
         [WebMethod(EnableSession = true)]
@@ -64,8 +64,8 @@ namespace TimeWork
             dt2 = cn.Select("select * from SERVER_REG_EVENTS_ITEM where remove=0 and priority>" + priority + " order by priority");
             if (dt2.Rows.Count > 0)
             {
-                int idi = cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + dt2.Rows[0]["priority"].ToString() + " where id=" + code);
-                int idi2 = cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + priority + " where id=" + dt2.Rows[0]["id"].ToString());
+                cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + dt2.Rows[0]["priority"].ToString() + " where id=" + code);
+                cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + priority + " where id=" + dt2.Rows[0]["id"].ToString());
                 send_back[0] = "0";
             }
 
@@ -84,8 +84,8 @@ namespace TimeWork
             dt2 = cn.Select("select * from SERVER_REG_EVENTS_ITEM where remove=0 and priority<" + priority + " order by priority desc");
             if (dt2.Rows.Count > 0)
             {
-                int idi = cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + dt2.Rows[0]["priority"].ToString() + " where id=" + code);
-                int idi2 = cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + priority + " where id=" + dt2.Rows[0]["id"].ToString());
+                cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + dt2.Rows[0]["priority"].ToString() + " where id=" + code);
+                cn.DoCommand("update SERVER_REG_EVENTS_ITEM set priority=" + priority + " where id=" + dt2.Rows[0]["id"].ToString());
                 send_back[0] = "0";
             }
 

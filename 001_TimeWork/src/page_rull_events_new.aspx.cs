@@ -214,7 +214,7 @@ namespace TimeWork
                 cod = ms.ExecuteScalar("insert into tbl_WorkRule(Rule_ID,Ordered) values(" + rull_id.ToString() + "," + (count + 1).ToString() + ")", "ID_WorkRule", true);
             }
 
-            int a = ms.DoCommand("update tbl_WorkRule set Name_WorkRule=N'" + sql_text(name) +
+            ms.DoCommand("update tbl_WorkRule set Name_WorkRule=N'" + sql_text(name) +
                 "',SDate='" + sql_text(sdate) +
                 "',EDate='" + sql_text(edate) +
                 "',Description=N'" + sql_text(detail) +

@@ -34,7 +34,7 @@ namespace TimeWork
             if (dt.Rows.Count > 0)
                 return "!ابتدا ایتم های داخل قانون را پاک کنید";
 
-            int idi = cn.DoCommand("update SERVER_REG_RULL set remove=1 where id_rull=" + code);
+            cn.DoCommand("update SERVER_REG_RULL set remove=1 where id_rull=" + code);
             return "0";
         }
 

@@ -50,7 +50,7 @@ namespace TimeWork
 
                 if ((chk == "1") && by_reserve)
                 {
-                    int res2 = mssql.DoCommand("delete from personnel_day_report where prow=@prow and work_date>=@reserv_sdate and work_date<=@reserv_edate",
+                    mssql.DoCommand("delete from personnel_day_report where prow=@prow and work_date>=@reserv_sdate and work_date<=@reserv_edate",
                         "@prow", prow, "@reserv_sdate", sdate, "@reserv_edate", edate);
                 }
                 return chk;
@@ -81,19 +81,19 @@ namespace TimeWork
             #endregion
 
             #region === insert/update ===
-            int res = mssql.DoCommand("insert into stop_works (prow,sdate,status,dtl,sdate_new,by_user_id) " +
+            mssql.DoCommand("insert into stop_works (prow,sdate,status,dtl,sdate_new,by_user_id) " +
                 "values (@prow,@sdate,0,@dtl,getdate(),@by_user_id)",
                 "@prow", prow, "@sdate", sdate, "@edate", sdate, "@dtl", detail, "@by_user_id", options.user_id);
             if (by_reserve)
             {
                 if (gdmo.date_less(gdmo.get_date_now(), sdate))
                 {
-                    int res2 = mssql.DoCommand("update personnel_day_report set edit_prow=@prow,edit_date=@edit_date,edit_time=@edit_time where prow=@prow and work_date>=@reserv_sdate",
+                    mssql.DoCommand("update personnel_day_report set edit_prow=@prow,edit_date=@edit_date,edit_time=@edit_time where prow=@prow and work_date>=@reserv_sdate",
                         "@prow", prow, "@edit_date", gdmo.get_date_now(), "@edit_time", gdmo.get_time_now(), "@reserv_sdate", sdate);
                 }
                 else
                 {
-                    int res2 = mssql.DoCommand("update personnel_day_report set edit_prow=@prow,edit_date=@edit_date,edit_time=@edit_time where prow=@prow and work_date>=@reserv_sdate",
+                    mssql.DoCommand("update personnel_day_report set edit_prow=@prow,edit_date=@edit_date,edit_time=@edit_time where prow=@prow and work_date>=@reserv_sdate",
                         "@prow", prow, "@edit_date", gdmo.get_date_now(), "@edit_time", gdmo.get_time_now(), "@reserv_sdate", gdmo.get_date_now());
                 }
             }
@@ -120,7 +120,7 @@ namespace TimeWork
 
             MSSQL mssql = new MSSQL();
 
-            int a = mssql.DoCommand("delete from stop_works where prow=@prow", "@prow", prow);
+            mssql.DoCommand("delete from stop_works where prow=@prow", "@prow", prow);
 
             return "1";
         }

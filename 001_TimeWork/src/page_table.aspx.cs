@@ -155,12 +155,12 @@ namespace TimeWork
                 {
                     edit_jalali = CMN.Config(tab.Rows[0]["value"]);
                 }
-                int actions = m.DoCommand("exec '" + tbl_name + "_add'  '" + sql_text(name) + "', '" + sql_text(value) + "' , '" +
+                m.DoCommand("exec '" + tbl_name + "_add'  '" + sql_text(name) + "', '" + sql_text(value) + "' , '" +
                                                   edit_share + "' , '" + edit_jalali + "' , '" + CMN.user() + "' ");
             }
             else
             {
-                int actions = m.DoCommand("exec '" + tbl_name + "_edit'  " + code + " ,'" + sql_text(name) + "', '" +
+                m.DoCommand("exec '" + tbl_name + "_edit'  " + code + " ,'" + sql_text(name) + "', '" +
                                                   sql_text(value) + "'");
             }
 
@@ -196,7 +196,7 @@ namespace TimeWork
             {
                 if (ids[id_counter] != "")
                 {
-                    int action = m.DoCommand("exec '" + tbl_name + "_order_by_edit' '" + (id_counter + 1) +
+                    m.DoCommand("exec '" + tbl_name + "_order_by_edit' '" + (id_counter + 1) +
                                                      "' ,'" + sql_text(ids[id_counter]) + "'");
                 }
             }

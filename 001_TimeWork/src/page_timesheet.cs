@@ -224,8 +224,8 @@ namespace TimeWork
         {
             MSSQL mssql = new MSSQL();
             DataTable dtmp = mssql.Select("select * from personeltimework where id='" + sql_text(row) + "'");
-            int del = mssql.DoCommand("delete from personeltimework where id='" + sql_text(row) + "'", false);
-            int rst = mssql.DoCommand("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(row) + "',N'حذف تردد، وضعیت " + sql_text(dtmp.Rows[0]["status"]) + "')", false);
+            mssql.DoCommand("delete from personeltimework where id='" + sql_text(row) + "'", false);
+            mssql.DoCommand("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(row) + "',N'حذف تردد، وضعیت " + sql_text(dtmp.Rows[0]["status"]) + "')", false);
             return "اطلاعات به درستی ثبت شد";
         }
 
@@ -297,13 +297,13 @@ namespace TimeWork
                 {
                     return "تایید نشده است ویرایش این روز شما مجاز به ";
                 }
-                int updst = mssql.DoCommand("update personeltimework set comment=N'" + sql_text(comment) + "', status='" + sql_text(dtmp.Rows[0]["status"].ToString().Substring(0, 1)) + "' where id='" + sql_text(dtmp.Rows[0]["id"]) + "'", false);
-                int insrow = mssql.DoCommand("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(dtmp.Rows[0]["id"]) + "',N'ویرایش تردد')", false);
+                mssql.DoCommand("update personeltimework set comment=N'" + sql_text(comment) + "', status='" + sql_text(dtmp.Rows[0]["status"].ToString().Substring(0, 1)) + "' where id='" + sql_text(dtmp.Rows[0]["id"]) + "'", false);
+                mssql.DoCommand("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(dtmp.Rows[0]["id"]) + "',N'ویرایش تردد')", false);
             }
             else
             {
                 string new_id = mssql.ExecuteScalar("insert into personeltimework (year_work,ptzm,soat_time1,date_work,soat_time2,comment) values ('" + sql_text(per_year) + "','" + sql_text(per_sel) + "','" + sql_text(in_) + "','" + time_work.ToString() + "','" + sql_text(out_) + "',N'" + sql_text(comment) + "')", "id", false);
-                int enz = mssql.DoCommand("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(new_id) + "',N'ویرایش تردد')", false);
+                mssql.DoCommand("insert into log_user (username,time_log,date_log,row_id,comment) values ('" + sql_text(mylib.library.get_current_username()) + "','" + sql_text(mylib.library.get_current_time()) + "','" + sql_text(mylib.library.get_current_date()) + "','" + sql_text(new_id) + "',N'ویرایش تردد')", false);
             }
             return "اطلاعات به درستی ثبت شد";
         }

@@ -106,15 +106,15 @@ namespace TimeWork
             {
                 code = mssql.ExecuteScalar("SELECT max([data_code])+1 AS [code] FROM  " + fn.AppCodeName + "_data  ");
 
-                int f = mssql.DoCommand("engine_" + fn.AppCodeName + "_data_insert", "@data_template="+code+ "&@data_name=" + name + "&@data_script=0");
+                mssql.DoCommand("engine_" + fn.AppCodeName + "_data_insert", "@data_template="+code+ "&@data_name=" + name + "&@data_script=0");
 
                 try
                 {
-                     int k = mssql.DoCommand("UPDATE  " + fn.AppCodeName + "_data  SET cmd='" + cmd+ "' WHERE data_code='" + code + "'");
+                     mssql.DoCommand("UPDATE  " + fn.AppCodeName + "_data  SET cmd='" + cmd+ "' WHERE data_code='" + code + "'");
                     arr[5] = "0";
                 }
                 catch (Exception e) {
-                    int k = mssql.DoCommand("DELETE FROM  " + fn.AppCodeName + "_data WHERE data_code='" + code + "'");
+                    mssql.DoCommand("DELETE FROM  " + fn.AppCodeName + "_data WHERE data_code='" + code + "'");
                     arr[1] = "1"; 
                     arr[2] = "خطا در برنامه نویسی : " + wfnc.DBS_ASP_Error(e); 
                 }
@@ -122,11 +122,11 @@ namespace TimeWork
             else
             {
                 
-                    int f = mssql.DoCommand("engine_" + fn.AppCodeName + "_data_update", "@data_code", code, "@data_name", name);
+                    mssql.DoCommand("engine_" + fn.AppCodeName + "_data_update", "@data_code", code, "@data_name", name);
 
                 try
                 {
-                    int K = mssql.DoCommand("UPDATE  " + fn.AppCodeName + "_data  SET cmd='" + cmd + "' WHERE data_code='" + sqlCode + "'");
+                    mssql.DoCommand("UPDATE  " + fn.AppCodeName + "_data  SET cmd='" + cmd + "' WHERE data_code='" + sqlCode + "'");
 
                     arr[5] = "0";
                 }

@@ -66,7 +66,7 @@ namespace TimeWork
 
 
 
-                int recordaffected = dbClass.DoCommand("update tbl_workflow set parent_id=id where id=" + out_code, true);
+                dbClass.DoCommand("update tbl_workflow set parent_id=id where id=" + out_code, true);
 
 
 
@@ -94,18 +94,18 @@ namespace TimeWork
                 if (dbClass.select_where("tbl_request_nods", "tbl_request_nods.wid=" + code).Rows.Count > 0)
                 {
 
-                    int recordaffected = dbClass.DoCommand("update tbl_workflow set active=0 where tbl_workflow.id=" + code, true);
+                    dbClass.DoCommand("update tbl_workflow set active=0 where tbl_workflow.id=" + code, true);
                 }
                 else
                 {
 
-                    int recordaffected = dbClass.DoCommand("delete from  tbl_workflow where tbl_workflow.id=" + code, true);
+                    dbClass.DoCommand("delete from  tbl_workflow where tbl_workflow.id=" + code, true);
 
 
-                    int recordaffected_2 = dbClass.DoCommand("delete from  tbl_access_list where tbl_access_list.table_name='tbl_workflow' and tbl_access_list.row=" + code, true);
+                    dbClass.DoCommand("delete from  tbl_access_list where tbl_access_list.table_name='tbl_workflow' and tbl_access_list.row=" + code, true);
 
 
-                    int recordaffected_3 = dbClass.DoCommand("delete from  tbl_access_list_nods where table_name='tbl_workflow' and row not in(select id from tbl_access_list)", true);
+                    dbClass.DoCommand("delete from  tbl_access_list_nods where table_name='tbl_workflow' and row not in(select id from tbl_access_list)", true);
 
                 }
 

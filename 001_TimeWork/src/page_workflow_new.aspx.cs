@@ -158,10 +158,10 @@ namespace TimeWork
             }
             else
             {
-                int recordaffected = dbClass.DoCommand("delete from  tbl_workflow_area where tbl_workflow_area.wid=" + code.ToString(), true);
+                dbClass.DoCommand("delete from  tbl_workflow_area where tbl_workflow_area.wid=" + code.ToString(), true);
 
 
-                int recordaffected_2 = dbClass.DoCommand("delete from  tbl_request_nods where tbl_request_nods.wid=" + code.ToString(), true);
+                dbClass.DoCommand("delete from  tbl_request_nods where tbl_request_nods.wid=" + code.ToString(), true);
 
             }
 
@@ -209,7 +209,7 @@ namespace TimeWork
                 coposp_no = "1";
             }
 
-            int recordaffected_4 = dbClass.DoCommand("update tbl_workflow set name='" + sql_text(name)
+            dbClass.DoCommand("update tbl_workflow set name='" + sql_text(name)
                 + "',detail='" + sql_text(detail)
                 + "',model='" + sql_text(model)
                 + "',request='" + sql_text(request)
@@ -230,7 +230,7 @@ namespace TimeWork
             {
                 nod_id = "1" + code.ToString("0000") + dt_target.Rows[x]["key"].ToString().Replace("-", "").PadLeft(4, '0');
 
-                int recordaffected_5 = dbClass.DoCommand("insert into tbl_request_nods(nod_id,wid,category,name) values('" + sql_text(nod_id)
+                dbClass.DoCommand("insert into tbl_request_nods(nod_id,wid,category,name) values('" + sql_text(nod_id)
                     + "','" + code.ToString()
                     + "','" + sql_text(dt_target.Rows[x]["category"].ToString())
                     + "','" + sql_text(dt_target.Rows[x]["text"].ToString()) + "')", true);
@@ -267,7 +267,7 @@ namespace TimeWork
                         else_link = "0";
                     }
 
-                    int recordaffected_6 = dbClass.DoCommand("insert into tbl_workflow_area(wid,from_nod,to_nod,else_link) values(" + code.ToString()
+                    dbClass.DoCommand("insert into tbl_workflow_area(wid,from_nod,to_nod,else_link) values(" + code.ToString()
                         + ",'" + sql_text(from_nod)
                         + "','" + sql_text(to_nod)
                         + "','" + else_link + "')", true);

@@ -469,7 +469,7 @@ namespace TimeWork
                 code = wfnc.IntToStr(Convert.ToInt32(ms.ExecuteScalar(wfnc.SQL_WORKGROUP_GET(code, wfnc.refname_workgroup, access))), true);
             }
 
-            int result = ms.DoCommand(wfnc.SQL_FORM_ACCESS_INSERT(code, access,exca_access,read_access,report_access,exca_report_access,holiday_access));
+            ms.DoCommand(wfnc.SQL_FORM_ACCESS_INSERT(code, access,exca_access,read_access,report_access,exca_report_access,holiday_access));
             
             return wfnc.RESULT_SUCCESS;
         }

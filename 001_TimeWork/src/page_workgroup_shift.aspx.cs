@@ -190,7 +190,7 @@ namespace TimeWork
 
             long code_number;
             code = long.TryParse(code, out code_number) ? code_number.ToString() : "0";
-            int update = MySQL.DoCommand("UPDATE Shift SET " + columns.Remove(0, 1) + " WHERE code = " + code);
+            MySQL.DoCommand("UPDATE Shift SET " + columns.Remove(0, 1) + " WHERE code = " + code);
 
             return "true" + code;
         }
@@ -209,7 +209,7 @@ namespace TimeWork
 
             long code_number;
             string number_code = long.TryParse(code, out code_number) ? code_number.ToString() : "0";
-            int rotatory_column = MySQL.DoCommand("DELETE FROM Rotatory_Column WHERE code = " + number_code);
+            MySQL.DoCommand("DELETE FROM Rotatory_Column WHERE code = " + number_code);
             int rotatory = MySQL.DoCommand("DELETE FROM Rotatory WHERE code = " + number_code);
 
             return "true";

@@ -35,7 +35,7 @@ namespace TimeWork
             }
             else
             {
-                int st = msSQL.DoCommand("update " + basic.tb + " set " + basic.reciver + "=" + prow_new + " where " + basic.reciver + "=" + prow);
+                msSQL.DoCommand("update " + basic.tb + " set " + basic.reciver + "=" + prow_new + " where " + basic.reciver + "=" + prow);
 
 
                 DataTable dtB = msSQL.Select("select * from " + basic.tb);
@@ -101,7 +101,7 @@ namespace TimeWork
                             }
                         }
                     }
-                    int t = msSQL.DoCommand("update " + basic.tb + " set " + basic.reciver + "='" + reciver.Replace("'", "''") + "' , " + basic.tagg + "='" + tag.Replace("'", "''") + "' where " + basic.pid + "=" + dtB.Rows[i][basic.pid].ToString() + "");
+                    msSQL.DoCommand("update " + basic.tb + " set " + basic.reciver + "='" + reciver.Replace("'", "''") + "' , " + basic.tagg + "='" + tag.Replace("'", "''") + "' where " + basic.pid + "=" + dtB.Rows[i][basic.pid].ToString() + "");
                 }
                 return "ok";
             }
