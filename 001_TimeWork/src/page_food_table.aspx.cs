@@ -151,12 +151,12 @@ namespace TimeWork
             DataTable dt_food_daily = new MSSQL().Select("select * from tbl_food_material_daily where food_material_id = " + food_id + "  order by food_material_day_id ASC");
             for (int i = 0; i < dt_food_daily.Rows.Count; i++)
             {
-                bool flag = false;
+                bool found = false;
                 for (int j = 0; j < dt_dgv.Rows.Count; j++)
                 {
                     if (dt_dgv.Rows[j]["food_id"].ToString() == dt_food_daily.Rows[i]["food_material_id"].ToString())
                     {
-                        flag = true;
+                        found = true;
                         object food_day_ids = dt_dgv.Rows[j]["food_id_new"];
                         dt_dgv.Rows[j]["food_id_new"] = (food_day_ids == null ? null : food_day_ids.ToString()) + "<br>" + food_day_id + "<br>";
                         if (dt_dgv.Rows[j][cname + "_unit"] == null || dt_dgv.Rows[j][cname + "_unit"] == DBNull.Value)
@@ -168,7 +168,7 @@ namespace TimeWork
                         break;
                     }
                 }
-                if (flag == false)
+                if (found == false)
                 {
                     int day_int = dt_dgv.Rows.Count;
                     for (int j = 0; j < dt_dgv.Rows.Count; j++)
