@@ -196,7 +196,7 @@ namespace TimeWork
             if (row != "")
             {
                 // update
-                int dt = d1.DoCommand("update missions set send_report='" + report.Replace("'", "''") + "', report_date='" + fnc.date_shamsi() + "', report_time='" + fnc.FTime() + "' where row=" + ids_only(row), false);
+                d1.DoCommand("update missions set send_report='" + report.Replace("'", "''") + "', report_date='" + fnc.date_shamsi() + "', report_time='" + fnc.FTime() + "' where row=" + ids_only(row), false);
 
                 return "ok";
             }
