@@ -110,8 +110,7 @@ namespace TimeWork
             // digits, commas and whitespace may reach the queries below.
             if (sprow == "") { return dt_result; }
             if (sprow == null || !Regex.IsMatch(sprow, @"^[0-9,\s]+$")) { return dt_result; }
-            MSSQL D = new MSSQL();
-            MSSQL d = D;
+            MSSQL d = new MSSQL();
             // The people of the engine's own table (people), under the column names this report reads.
             DataTable dt_perseon = d.Select(
                             " select [row] as cl_humanCode, pid as cl_persnlc, pcode as cl_pcode, name as cl_pname, fname as cl_name, lname as cl_family, " + "\n" +
@@ -945,7 +944,7 @@ namespace TimeWork
                     dt_result.Rows.Add(er);
                 }
             }
-            D.Disconnect();
+            d.Disconnect();
             return dt_result;
         }
         /// <summary>
