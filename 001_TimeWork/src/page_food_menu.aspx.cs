@@ -217,7 +217,7 @@ namespace TimeWork
                     }
                 }
             }
-            int cnt = X.DoCommand("update food_meal set " + fields + " where code=" + code, false);
+            X.DoCommand("update food_meal set " + fields + " where code=" + code, false);
 
             O[0] = "ok";
             return O;
@@ -235,7 +235,7 @@ namespace TimeWork
                         "و در صورت حذف این غذا اطلاعات پاک می شود برای حذف غذا ابتدا موار اولیه غذا را حذف نمایید";
                 }
             }
-            int cnt = X.DoCommand("delete from food_meal where code=" + code, false);
+            X.DoCommand("delete from food_meal where code=" + code, false);
             return "ok";
         }
         private static string get_food(DataRow[] dr, int meal_type)

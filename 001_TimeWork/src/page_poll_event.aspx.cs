@@ -75,7 +75,7 @@ namespace TimeWork
             if (code == "0") code = cb.GetMaximumCode("Poll_Event", "code").ToString();
             if (!long.TryParse(code, out number))
                 return "Invalid_Data";
-            int output = cb.DoCommand("Insert Into Poll_Event(code, pattern_id, choices) Values(" + code + "," + assign + ",'" + choices.Replace("'", "''") + "')");
+            cb.DoCommand("Insert Into Poll_Event(code, pattern_id, choices) Values(" + code + "," + assign + ",'" + choices.Replace("'", "''") + "')");
             return "0";
         }
         #endregion

@@ -59,7 +59,7 @@ namespace TimeWork
             if (dt.Rows.Count > 0)
                 return "Event_Can_Not_Deleted";
             // Answers are removed before their event.
-            int output = cb.DoCommand(Class_SQLBuilder.PollAns("", "where event_code=" + code));
+            cb.DoCommand(Class_SQLBuilder.PollAns("", "where event_code=" + code));
             cb.DoCommand(Class_SQLBuilder.PollEvent("", "where code=" + code));
             dt.Dispose();
             return "0";

@@ -145,7 +145,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete_item(int code)
         {
-            int eee8 = functions.ret_mssql().DoCommand("delete from request_items where rows=" + code, false);
+            functions.ret_mssql().DoCommand("delete from request_items where rows=" + code, false);
 
             return "y";
         }

@@ -69,7 +69,7 @@ namespace TimeWork
             }
             temp = temp.Replace(lb.blank + v.separator,v.separator);
             temp = temp.Remove(0, 1);
-            int row = new MSSQL().DoCommand(c.update_users_set + temp + c.w_where_user_index + prow);
+            new MSSQL().DoCommand(c.update_users_set + temp + c.w_where_user_index + prow);
             a[0] = l.done;
             a[1] = prow.ToString();
             return a;
@@ -108,7 +108,7 @@ namespace TimeWork
             else
                 password = temp.Rows[0][0].ToString();
             password = convert_to_md5(prow.ToString(),password);
-            int row = db1.DoCommand(c.update_password + password + c.w_reset_where_user_index + prow);
+            db1.DoCommand(c.update_password + password + c.w_reset_where_user_index + prow);
             a[1] = l.done;
             return a;
         }

@@ -64,7 +64,7 @@ namespace TimeWork
         public static string delete_combine(int code)
         {
             MSSQL MySQL = new MSSQL();
-            int shift = MySQL.DoCommand("DELETE FROM Workgroup_Shift_Combine WHERE combine = " + code + ";");
+            MySQL.DoCommand("DELETE FROM Workgroup_Shift_Combine WHERE combine = " + code + ";");
 
             return "true";
         }
@@ -210,7 +210,7 @@ namespace TimeWork
             long code_number;
             string number_code = long.TryParse(code, out code_number) ? code_number.ToString() : "0";
             MySQL.DoCommand("DELETE FROM Rotatory_Column WHERE code = " + number_code);
-            int rotatory = MySQL.DoCommand("DELETE FROM Rotatory WHERE code = " + number_code);
+            MySQL.DoCommand("DELETE FROM Rotatory WHERE code = " + number_code);
 
             return "true";
         }
@@ -259,10 +259,10 @@ namespace TimeWork
 
             if (workgroup_shift_tbl.Rows.Count == 1)
             {
-                int shift = m.DoCommand("INSERT INTO " + tbl + " (" + columns + ", code) SELECT " + new_code + ", " + columns + " FROM " + tbl + " WHERE code = " + code);
+                m.DoCommand("INSERT INTO " + tbl + " (" + columns + ", code) SELECT " + new_code + ", " + columns + " FROM " + tbl + " WHERE code = " + code);
             }
 
-            int result = m.DoCommand("UPDATE " + tbl + " SET " + column_name + " = N'" + safe_name + "' WHERE code = " + new_code);
+            m.DoCommand("UPDATE " + tbl + " SET " + column_name + " = N'" + safe_name + "' WHERE code = " + new_code);
 
             Public.menu_function_added();
             return "true";

@@ -390,7 +390,7 @@ order by m.id desc
                     string last_mail_ids = "0";
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        int attachment = db.DoCommand("delete from attachment where mail_id=" + dt.Rows[i]["id"], true);
+                        db.DoCommand("delete from attachment where mail_id=" + dt.Rows[i]["id"], true);
 
                         DataTable dt2 = db.Select("select * from request_report_mail where request_id=(select top 1 request_id from request_report_mail where id=" + dt.Rows[i]["id"] + " order by id) and id > " + dt.Rows[i]["id"] + " order by id");
                         if (dt2.Rows.Count > 0)
