@@ -109,7 +109,7 @@ namespace TimeWork
             arr_p[2] = cls_user.fld_036_special;
             arr_p[3] = date;
             arr_p[4] = cls_user.fld_115_delete_ordering;
-            DataTable cs_user = (DataTable)cs.Select(cls_user.dt_user,cls_user.dic_user, arr_p);
+            DataTable cs_user = cs.Select(cls_user.dt_user,cls_user.dic_user, arr_p);
 
             Int32 cur_count = 0;
             for (Int32 i = 0; i < dtr.Rows.Count; i++)

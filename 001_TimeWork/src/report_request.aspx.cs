@@ -157,7 +157,7 @@ where r.id IN
 )
 order by r.mail desc
 ", "@prow", prow);
-            request_dt.Merge((DataTable)w_init.apply_filter_datatable(temp_dt, "cartable"));
+            request_dt.Merge(w_init.apply_filter_datatable(temp_dt, "cartable"));
 
             temp_dt = db.Select(@"            
 select r.last_mail_id as id,1 as group_key,'r'+cast(r.id as nvarchar) as object_id,dbo.get_cartable(r.last_mail_id,@prow) as cartable,r.subject
@@ -167,7 +167,7 @@ where r.id IN ("
 @")
 order by id desc
 ", "@prow", prow);
-            request_dt.Merge((DataTable)w_init.apply_filter_datatable(temp_dt, "cartable"));
+            request_dt.Merge(w_init.apply_filter_datatable(temp_dt, "cartable"));
             db.Disconnect();
 
 
