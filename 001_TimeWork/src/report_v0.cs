@@ -240,9 +240,9 @@ namespace TimeWork
                         if (options.io_control && ios_control.Equals("1397"))
                         {
 
-                            DataTable xxx = this.sql.Select("select * from b_shift where year(pdate)=" + pid_ + " and day_of_week>" + mrd + " and shift<>0 and pid='" + h[w]["pid"].str() + "'");
+                            DataTable dt_b_shift = this.sql.Select("select * from b_shift where year(pdate)=" + pid_ + " and day_of_week>" + mrd + " and shift<>0 and pid='" + h[w]["pid"].str() + "'");
 
-                            if ((xxx.Rows.Count > 0) && xxx.Rows[0]["shift"].str().Trim().Equals(""))
+                            if ((dt_b_shift.Rows.Count > 0) && dt_b_shift.Rows[0]["shift"].str().Trim().Equals(""))
                             {
                                 type = "c";
                             }
@@ -251,7 +251,7 @@ namespace TimeWork
                                 type = "";
                             }
 
-                            int sa = this.sql.updateField("_io",
+                            this.sql.updateField("_io",
                            "[type]='" + type + "'", "_io_id=" + h[w]["_io_id"]);
 
                         }
@@ -265,18 +265,18 @@ namespace TimeWork
                         {
                             int ri = options.str_int(h[w]["_io"].str()); ;
 
-                            DataTable dddd = this.dt_all_shifts;
-                            DataRow[] dr = dddd.Select("shift_id = '" + day_shift[l].wg + "' and (shift1_enter='" + ri + "' or shift1_exit='" + ri + "' or shift2_enter='" + ri + "' or shift2_exit='" + ri + "')");
+                            DataTable all_shifts = this.dt_all_shifts;
+                            DataRow[] dr = all_shifts.Select("shift_id = '" + day_shift[l].wg + "' and (shift1_enter='" + ri + "' or shift1_exit='" + ri + "' or shift2_enter='" + ri + "' or shift2_exit='" + ri + "')");
                             if (dr.Length == 0)
                             {
-                                dr = dddd.Select("shift_id = '" + day_shift[l].wg + "' and (shift1_exit='" + ri + "' and allow_next_day=1)");
+                                dr = all_shifts.Select("shift_id = '" + day_shift[l].wg + "' and (shift1_exit='" + ri + "' and allow_next_day=1)");
                             }
 
                             if (dr.Length == 0) break;
 
                             day_shift[l].sh = options.str_int(dr[0]["shift_id"].str());
 
-                            int so = this.sql.updateField("b_shift",
+                            this.sql.updateField("b_shift",
                             "shift=" + day_shift[l].sh,
                             "pid='" + prow + "' and day_of_week='" + options.number_to_en(d) + "'");
 
