@@ -86,7 +86,7 @@ namespace TimeWork
                 }
             }
             cls_food_meal.load_food_meal();
-            bool save_on_sql_server = cls_food.refresh();
+            cls_food.refresh();
             return "ok();";
 
         }

@@ -309,7 +309,7 @@ namespace TimeWork
                 }
             }
             cls_food_meal.load_food_meal();
-            bool reloaded = Func.load_tab();
+            Func.load_tab();
             return "اطلاعات با موفقیت در سرور ذخیره شد";
         }
 

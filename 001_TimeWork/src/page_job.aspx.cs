@@ -293,7 +293,7 @@ namespace TimeWork
             DataTable dp = m.Select("code,dcons_id ",
                     "cons_relation_jobs", "where id=" + row);
 
-            int bs = m.Tbl_Update("cons_relation_jobs", "dtime=datediff(minute,stimes,getdate())", "where id=" + row);  
+            m.Tbl_Update("cons_relation_jobs", "dtime=datediff(minute,stimes,getdate())", "where id=" + row);  
 
             return "success";
 

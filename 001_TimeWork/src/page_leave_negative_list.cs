@@ -31,7 +31,7 @@ namespace TimeWork
         public static string delete(string code)
         {
             MSSQL msSQL = new MSSQL();
-            int c = msSQL.sql_delete("tbl_neagtive_list", "main_table", "oid = '" + code.ToString().Replace("'", "''") + "'", false);
+            msSQL.sql_delete("tbl_neagtive_list", "main_table", "oid = '" + code.ToString().Replace("'", "''") + "'", false);
             return "done";
         }
     }

@@ -159,7 +159,7 @@ namespace TimeWork
         public static string delete(string code)
         {
             if (cls_libs.isNullOrEmpty(code)) return "ارسال کننده در برنامه مشخص نمی باشد.";
-            int d = cls_overtime.change_status(code, cls_overtime.overtime_status.unconfirm);
+            cls_overtime.change_status(code, cls_overtime.overtime_status.unconfirm);
             return "1";
         }
     }

@@ -37,7 +37,7 @@ namespace TimeWork {
                 return fnc.cstr(0);
             }
             MSSQL obj_sql = new MSSQL();
-            bool opened = obj_sql.Connect();
+            obj_sql.Connect();
             DataTable dt = obj_sql.Select("SELECT * FROM Staff WHERE ID=" + sql_id(prow));
             string rezerved = "";
             int delo = 0;

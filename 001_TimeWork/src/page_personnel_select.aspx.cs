@@ -187,7 +187,7 @@ namespace TimeWork
             string query_str = "";
             MSSQL db = new MSSQL();
             DataTable dt = new DataTable();
-            bool section_import = db.GetUserSection();
+            db.GetUserSection();
             string top_str = "top " + system.option.cnt_personel.ToString() + " ";
 
             if (prows != null && prows != "" && prows != "null") { prows = sql_in_list(prows); }

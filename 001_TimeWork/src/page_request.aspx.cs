@@ -63,7 +63,7 @@ namespace TimeWork
 
                 DataTable dt_action = sql.Select("select * from wf_action where wf_action_link_code = " + code + " And wf_action_type = 3", "");
                 bool is_del = sql.DoCommand("delete wf_action where wf_action_link_code = " + code + " And wf_action_type = 3", "") >= 0;
-                int del_r = wfnc.fn_history_delete(generalsetting.wf_code, code);
+                wfnc.fn_history_delete(generalsetting.wf_code, code);
                 is_del = sql.DoCommand("delete pro_product where pro_product_code = " + code, "") >= 0;
 
                 return "0";

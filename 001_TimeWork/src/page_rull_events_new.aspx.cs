@@ -210,7 +210,7 @@ namespace TimeWork
             if (cod == "0")
             {
                 int count = 0;
-                bool parsed = int.TryParse(ms.Select("select count(*) from tbl_WorkRule").Rows[0][0].ToString(), out count);
+                int.TryParse(ms.Select("select count(*) from tbl_WorkRule").Rows[0][0].ToString(), out count);
                 cod = ms.ExecuteScalar("insert into tbl_WorkRule(Rule_ID,Ordered) values(" + rull_id.ToString() + "," + (count + 1).ToString() + ")", "ID_WorkRule", true);
             }
 

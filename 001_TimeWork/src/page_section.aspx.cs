@@ -380,7 +380,7 @@ namespace TimeWork
             data = w_tools.replace(data, ",", "child|") + "child";
             string[] ar_rows = data.Split('|');
             MSSQL dbb = new MSSQL();
-            bool con_open = w_tools.open_con(dbb);
+            w_tools.open_con(dbb);
             for (int i = 0; i < ar_rows.Length; i++)
             {
                 if (!ar_rows[i].Equals("child"))

@@ -85,7 +85,7 @@ namespace TimeWork
             string ConnectionString;
             ConnectionString = MSSQL.DataBase;
             MSSQL dbo = new MSSQL();
-            bool IsOpened = dbo.Connect();
+            dbo.Connect();
 
             string safe_name = clean_name(name);
             string safe_data = data == null ? null : data.Replace("'", "''");

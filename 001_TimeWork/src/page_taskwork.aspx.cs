@@ -78,7 +78,7 @@ namespace TimeWork
         public static string delete(int row)
         {
 
-            int r = wfnc.sql_worl.ex_sql(@"delete from employment_kind where code = @p1", false, row.ToString());
+            wfnc.sql_worl.ex_sql(@"delete from employment_kind where code = @p1", false, row.ToString());
 
             return "عملیات با موفقیت انجام شد";
 

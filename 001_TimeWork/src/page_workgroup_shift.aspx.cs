@@ -198,7 +198,7 @@ namespace TimeWork
         public static string delete(string code)
         {
             MSSQL MySQL = new MSSQL();
-            bool access = MySQL.Connect();
+            MySQL.Connect();
             string safe_code = (code ?? "").Replace("'", "''");
 
             if (MySQL.Select("SELECT TOP 1 code FROM Workgroup_Shift WHERE rotatory = N'" + safe_code + "';").Rows.Count > 0)

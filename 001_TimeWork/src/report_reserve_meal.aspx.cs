@@ -136,7 +136,7 @@ namespace TimeWork
         public static string load_personel(string prow, int by_mihman, string date, int manual_reserve_only)
         {
             MSSQL db = new MSSQL();
-            bool is_finger_print = db.Connect();
+            db.Connect();
             //--------------------------
             DataTable dtl = fnc.columns_table();
             dtl.Rows.Add(new object[] { "org_prow", "کد مرکز", "hidden", "" });

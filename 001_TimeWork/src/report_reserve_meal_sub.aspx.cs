@@ -19,7 +19,7 @@ namespace TimeWork
         public static string load_personel(string prow, int by_mihman, string date, int food_meal_id)
         {//اینجا باید همه افرادی که مهمان داشتند گزارش را بیاوریم و همین طور افرادی که رزرو داشتند.
             MSSQL db = new MSSQL();
-            bool is_finger_print = db.Connect();
+            db.Connect();
             //--------------------------
             DataTable dtl = fnc.columns_table();
             dtl.Rows.Add(new object[] { "org_prow", "کد مرکز", "hidden", "" });

@@ -280,7 +280,7 @@ namespace TimeWork
             {
                 // Enter moves focus forward as Tab would, going into nested controls and wrapping
                 // at the end.
-                bool moved = this.ParentForm.SelectNextControl(this.ActiveControl, true, true, true, true);
+                this.ParentForm.SelectNextControl(this.ActiveControl, true, true, true, true);
             }
         }
 

@@ -209,7 +209,7 @@ namespace TimeWork
         {
             log.create(Session["uid"].ToString(), log.log_kind.log_in_out, "", "خروج از سیستم");
 
-            bool Result = ws_users.active_user.Remove(Session["uid"].ToString());
+            ws_users.active_user.Remove(Session["uid"].ToString());
 
             Session["uid"] = "0";
             Session["access_kind"] = "0";

@@ -221,7 +221,7 @@ namespace TimeWork
             report_service.init();
             report_service.run(pidStr, sdate, edate, null, false, false, false);
             dt_report.Columns.Add("shenaseh");
-            bool bol = db.Connect();
+            db.Connect();
             DataTable dt_report_list = db.Select("" + report_id);
 
             if (dt_report_list.Rows.Count == 0)
