@@ -301,79 +301,79 @@ namespace TimeWork
 
         public static int check_if(string formul_, ref DataTable dt2, ref int ind)
         {
-            int kol = 0;
+            int depth = 0;
             dt2.Rows.Add();
-            int bb_count = dt2.Rows.Count - 1;
+            int row_index = dt2.Rows.Count - 1;
             while ((ind < formul_.Length))
             {
-                string ab = "";
+                string part = "";
                 if ((formul_[ind] == 'C'))
                 {
                     ind = (ind + 1);
-                    ab = "";
+                    part = "";
 
                     while ((ind < formul_.Length))
                     {
                         if ((formul_[ind] == 'H'))
                         {
-                            kol = (kol + 1);
+                            depth = (depth + 1);
                         }
                         else if ((formul_[ind] == 'B'))
                         {
-                            kol = (kol - 1);
+                            depth = (depth - 1);
                         }
 
-                        if ((kol == 0))
+                        if ((depth == 0))
                         {
-                            dt2.Rows[bb_count]["code"] = ab.Remove(0, 1);
+                            dt2.Rows[row_index]["code"] = part.Remove(0, 1);
                             break;
                         }
                         else
                         {
-                            ab = (ab + formul_[ind].ToString());
+                            part = (part + formul_[ind].ToString());
                             ind = (ind + 1);
                         }
                     }
 
-                    ab = "";
+                    part = "";
                     ind = (ind + 1);
                     while ((ind < formul_.Length))
                     {
                         if ((formul_[ind] == 'H'))
                         {
-                            kol = (kol + 1);
+                            depth = (depth + 1);
                         }
                         else if ((formul_[ind] == 'B'))
                         {
-                            kol = (kol - 1);
+                            depth = (depth - 1);
                         }
 
-                        if ((kol == 0))
+                        if ((depth == 0))
                         {
-                            dt2.Rows[bb_count]["type"] = ab.Remove(0, 1);
+                            dt2.Rows[row_index]["type"] = part.Remove(0, 1);
                             break;
                         }
                         else
                         {
                             if ((formul_[ind] == 'C'))
                             {
-                                ab = (ab + "[" + check_if(formul_, ref dt2, ref ind).ToString() + "]");
+                                part = (part + "[" + check_if(formul_, ref dt2, ref ind).ToString() + "]");
                             }
                             else
                             {
-                                ab = (ab + formul_[ind].ToString());
+                                part = (part + formul_[ind].ToString());
                             }
 
                             ind = (ind + 1);
                         }
                     }
 
-                    ab = "";
+                    part = "";
                     ind = (ind + 1);
 
                     if ((ind == formul_.Length))
                     {
-                        return (bb_count);
+                        return (row_index);
                     }
 
                     if ((formul_[ind] == 'D'))
@@ -383,27 +383,27 @@ namespace TimeWork
                         {
                             if ((formul_[ind] == 'H'))
                             {
-                                kol = (kol + 1);
+                                depth = (depth + 1);
                             }
                             else if ((formul_[ind] == 'B'))
                             {
-                                kol = (kol - 1);
+                                depth = (depth - 1);
                             }
 
-                            if ((kol == 0))
+                            if ((depth == 0))
                             {
-                                dt2.Rows[bb_count]["value"] = ab.Remove(0, 1);
+                                dt2.Rows[row_index]["value"] = part.Remove(0, 1);
                                 break;
                             }
                             else
                             {
                                 if ((formul_[ind] == 'C'))
                                 {
-                                    ab = (ab + "[" + check_if(formul_, ref dt2, ref ind).ToString() + "]");
+                                    part = (part + "[" + check_if(formul_, ref dt2, ref ind).ToString() + "]");
                                 }
                                 else
                                 {
-                                    ab = (ab + formul_[ind].ToString());
+                                    part = (part + formul_[ind].ToString());
                                 }
 
                                 ind = (ind + 1);
@@ -415,11 +415,11 @@ namespace TimeWork
                         ind = (ind - 1);
                     }
 
-                    return (bb_count);
+                    return (row_index);
                 }
             }
 
-            return (bb_count);
+            return (row_index);
         }
 
         [WebMethod(EnableSession = true)]
