@@ -243,15 +243,15 @@ namespace TimeWork
 
                     if (pairs[0].str2 == "1")
                     {
-                        string wdj = dt_m.Rows[ii]["ref_code"].ToString();
-                        if (wdj != "")
+                        string ref_code = dt_m.Rows[ii]["ref_code"].ToString();
+                        if (ref_code != "")
                         {
                             string wd_project_new = "0";
 
-                            DataTable dt_projectold = cnn.Select(@"select code from project where code_teacher=" + mcode + @" and ref_code=" + wdj + @" and parent_code=" + code.ToString());
+                            DataTable dt_projectold = cnn.Select(@"select code from project where code_teacher=" + mcode + @" and ref_code=" + ref_code + @" and parent_code=" + code.ToString());
                             if (dt_projectold.Rows.Count == 0)
                             {
-                                wd_project_new = cnn.ExecuteScalar(@"insert into project (code_teacher , ref_code , parent_code) output inserted.code values (" + mcode + @"," + wdj + @"," + code.ToString() + @")", "code", true);
+                                wd_project_new = cnn.ExecuteScalar(@"insert into project (code_teacher , ref_code , parent_code) output inserted.code values (" + mcode + @"," + ref_code + @"," + code.ToString() + @")", "code", true);
                             }
                             else
                             {
@@ -267,11 +267,9 @@ namespace TimeWork
 
                 if (pairs[1].str2 != "")
                 {
-                    string tmp1 = pairs[1].str2;
-                    string[] ids = tmp1.Split(new char[] { ',' });
-                    string tmp2 = course_id_f;
+                    string[] ids = pairs[1].str2.Split(',');
 
-                    string[] ctcs = tmp2.Split(new char[] { ',' });
+                    string[] ctcs = course_id_f.Split(',');
                     for (int ictc = 0; ictc < ctcs.Length; ictc++)
                     {
                         for (int iid = 0; iid < ids.Length; iid++)
