@@ -178,16 +178,16 @@ namespace TimeWork
                             {
                                 str = str + "<td class='w_td'></td>";
                             }
-                            string tmp2 = "متساوی";
+                            string compare_text = "متساوی";
                             if (cnt > cnt_max_each_new)
                             {
-                                tmp2 = "بیشتر";
+                                compare_text = "بیشتر";
                             }
                             else if (cnt < cnt_max_each_new)
                             {
-                                tmp2 = "کمتر";
+                                compare_text = "کمتر";
                             }
-                            str = str + "<td class='w_td' style='text-align:center'><div class='helpdiv' style='color:red;z-index:10;'>" + tmp2 + "</div>"
+                            str = str + "<td class='w_td' style='text-align:center'><div class='helpdiv' style='color:red;z-index:10;'>" + compare_text + "</div>"
                                 + cnt.ToString() + " / " + cnt_max_each_new.ToString() + "</td>";
                         }
                     }
@@ -276,17 +276,17 @@ namespace TimeWork
                 {
                     str[4] = "<td class='w_td'></td>";
                 }
-                string tmp2 = "متساوی";
+                string compare_text = "متساوی";
                 if (w_tools.s2i(cnt) > cnt_max)
                 {
-                    tmp2 = "بیشتر";
+                    compare_text = "بیشتر";
                 }
                 else if (w_tools.s2i(cnt) < cnt_max)
                 {
-                    tmp2 = "کمتر";
+                    compare_text = "کمتر";
                 }
 
-                str[5] = "<td class='w_td' style='text-align:center'><div class='helpdiv' style='color:red;z-index:10;'>" + tmp2 + "</div>"
+                str[5] = "<td class='w_td' style='text-align:center'><div class='helpdiv' style='color:red;z-index:10;'>" + compare_text + "</div>"
                     + w_tools.default_value(cnt) + " / " + cnt_max.ToString() + "</td>";
             }
             str[6] = "<td class='w_td' ondblclick='$(this).select();'>" + sum_cnt + "</td>";
