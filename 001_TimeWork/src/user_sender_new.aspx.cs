@@ -124,8 +124,8 @@ namespace TimeWork
             string[] rec = prow.Split(',');
             for (int i = 0; i < rec.Length; i++)
             {
-                string x = request_id;
-                string y = request_id_read_only;
+                string request_ids = request_id;
+                string read_only_ids = request_id_read_only;
                 DataRow[] dr1 = dt.Select(basic.org_personnel + "='" + sql_text(rec[i]) + "'");
                 if (dr1.Length == 0)
                 {
@@ -148,7 +148,7 @@ namespace TimeWork
                         "," + level_id + "" +
                         ",'" + sql_text(sections) + "'" +
                         ",'" + sql_text(rec[i]) + "'" +
-                        ",'" + sql_text(x) + "'" +
+                        ",'" + sql_text(request_ids) + "'" +
                         ",'" + sql_text(request_id_read_only) + "')");
                 }
                 else
@@ -156,51 +156,51 @@ namespace TimeWork
                     string old_request = dr1[0][basic.request_id].ToString();
                     string old_read_only = dr1[0][basic.request_id_read_only].ToString();
 
-                    string[] temp2 = x.Split(',');
-                    for (int j = 0; j < temp2.Length; j++)
+                    string[] ids = request_ids.Split(',');
+                    for (int j = 0; j < ids.Length; j++)
                     {
-                        if (temp2[j] != "")
+                        if (ids[j] != "")
                         {
-                            old_request = old_request.Replace("," + temp2[j] + ",", ",");
+                            old_request = old_request.Replace("," + ids[j] + ",", ",");
                         }
                     }
-                    temp2 = old_request.Split(',');
-                    for (int j = 0; j < temp2.Length; j++)
+                    ids = old_request.Split(',');
+                    for (int j = 0; j < ids.Length; j++)
                     {
-                        if (temp2[j] != "" && !x.Contains("," + temp2[j] + ","))
+                        if (ids[j] != "" && !request_ids.Contains("," + ids[j] + ","))
                         {
-                            x = x + temp2[j] + ",";
+                            request_ids = request_ids + ids[j] + ",";
                         }
                     }
-                    for (; x.Contains(",,"); )
+                    for (; request_ids.Contains(",,"); )
                     {
-                        x = x.Replace(",,", ",");
+                        request_ids = request_ids.Replace(",,", ",");
                     }
 
-                    temp2 = request_id_read_only.Split(',');
-                    for (int j = 0; j < temp2.Length; j++)
+                    ids = request_id_read_only.Split(',');
+                    for (int j = 0; j < ids.Length; j++)
                     {
-                        if (temp2[j] != "")
+                        if (ids[j] != "")
                         {
-                            old_read_only = old_read_only.Replace("," + temp2[j] + ",", ",");
+                            old_read_only = old_read_only.Replace("," + ids[j] + ",", ",");
                         }
                     }
-                    temp2 = old_read_only.Split(',');
-                    for (int j = 0; j < temp2.Length; j++)
+                    ids = old_read_only.Split(',');
+                    for (int j = 0; j < ids.Length; j++)
                     {
-                        if (temp2[j] != "" && !y.Contains("," + temp2[j] + ","))
+                        if (ids[j] != "" && !read_only_ids.Contains("," + ids[j] + ","))
                         {
-                            y = y + temp2[j] + ",";
+                            read_only_ids = read_only_ids + ids[j] + ",";
                         }
                     }
-                    for (; y.Contains(",,"); )
+                    for (; read_only_ids.Contains(",,"); )
                     {
-                        y = y.Replace(",,", ",");
+                        read_only_ids = read_only_ids.Replace(",,", ",");
                     }
 
                     st = msSQL.DoCommand("update " + basic.tb + " set " + basic.level_id + "=" + level_id + "" +
-                        "," + basic.request_id + "='" + sql_text(x) + "'" +
-                        "," + basic.request_id_read_only + "='" + sql_text(y) + "'" +
+                        "," + basic.request_id + "='" + sql_text(request_ids) + "'" +
+                        "," + basic.request_id_read_only + "='" + sql_text(read_only_ids) + "'" +
                         " where " + basic.pid + "=" + row + " and " + basic.org_personnel + "='" + sql_text(rec[i]) + "'" +
                         " and " + basic.level_id + "=" + level_id + " and " + basic.reciver + "=" + prow_reciver);
                 }
