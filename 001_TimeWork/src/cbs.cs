@@ -155,10 +155,10 @@ namespace TimeWork
             get
             {
                 if (this.valueType == "Number")
-                    return (object)this.comboBox1.SelectedIndex;
+                    return this.comboBox1.SelectedIndex;
                 if (this.comboBox1.SelectedValue != null)
                     return this.comboBox1.SelectedValue;
-                return (object)null;
+                return null;
             }
             set
             {
@@ -222,11 +222,11 @@ namespace TimeWork
             // Clearing valueType makes all reads use SelectedValue rather than the index.
             this.valueType = "";
             this.max = this.table.Rows.Count;
-            this.comboBox1.DataSource = (object)this.table;
+            this.comboBox1.DataSource = this.table;
             this.comboBox1.DisplayMember = DisplayMember_;
             this.comboBox1.ValueMember = ValueMember_;
             this.isLoading = false;
-            this.comboBox1_SelectedIndexChanged((object)null, (EventArgs)null);
+            this.comboBox1_SelectedIndexChanged(null, null);
         }
 
         /// <summary>
@@ -300,9 +300,9 @@ namespace TimeWork
             // which matches no row.
             string str = dt.Rows[0][this.Name.Replace("cbs_", "") + "_ID"].ToString();
             if (str != "")
-                this._set_value((object)str);
+                this._set_value(str);
             else
-                this.comboBox1.SelectedValue = (object)-1;
+                this.comboBox1.SelectedValue = -1;
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace TimeWork
             CBS._EventArgs _EventArgs = new CBS._EventArgs();
             if (this.valueType == "Number")
             {
-                _EventArgs.value = (object)this.comboBox1.SelectedIndex;
+                _EventArgs.value = this.comboBox1.SelectedIndex;
             }
             else
             {
@@ -362,7 +362,7 @@ namespace TimeWork
             if (!this.suppressEvent)
             {
                 if (this.selectedIndexChanged != null)
-                    this.selectedIndexChanged((object)this, _EventArgs);
+                    this.selectedIndexChanged(this, _EventArgs);
                 // suppressEvent is raised after notifying so the SelectedValue reassignment below,
                 // which can re-enter this handler, does not notify the host a second time; it is
                 // cleared at the end.
@@ -438,7 +438,7 @@ namespace TimeWork
                     CBS._EventArgs _EventArgs = new CBS._EventArgs();
                     if (this.valueType == "Number")
                     {
-                        _EventArgs.value = (object)this.comboBox1.SelectedIndex;
+                        _EventArgs.value = this.comboBox1.SelectedIndex;
                     }
                     else
                     {
@@ -446,7 +446,7 @@ namespace TimeWork
                         _EventArgs.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
                         this._set_value(this.comboBox1.SelectedValue);
                     }
-                    this.selectedIndexChanged((object)this, _EventArgs);
+                    this.selectedIndexChanged(this, _EventArgs);
                     this.lblSelected.Text = " " + this.comboBox1.Text;
                     this.txtSearch.Text = "";
                     this.txtSearch.Focus();
@@ -476,7 +476,7 @@ namespace TimeWork
             CBS._EventArgs _EventArgs = new CBS._EventArgs();
             if (this.valueType == "Number" || this.comboBox1.SelectedValue == null)
             {
-                _EventArgs.value = (object)this.comboBox1.SelectedIndex;
+                _EventArgs.value = this.comboBox1.SelectedIndex;
             }
             else
             {
@@ -485,7 +485,7 @@ namespace TimeWork
                 this._set_value(this.comboBox1.SelectedValue);
             }
             if (this.selectedIndexChanged != null)
-                this.selectedIndexChanged((object)this, _EventArgs);
+                this.selectedIndexChanged(this, _EventArgs);
         }
 
         private void txtSearch_KeyDown(object a, KeyEventArgs b)
@@ -516,11 +516,11 @@ namespace TimeWork
                         code = Convert.ToInt32(rows[0][this.valueMember].ToString());
                         this.table.DefaultView.RowFilter = "";
                         this.comboBox1.DroppedDown = false;
-                        this.comboBox1.SelectedValue = (object)code;
+                        this.comboBox1.SelectedValue = code;
                         CBS._EventArgs _EventArgs = new CBS._EventArgs();
                         if (this.valueType == "Number")
                         {
-                            _EventArgs.value = (object)this.comboBox1.SelectedIndex;
+                            _EventArgs.value = this.comboBox1.SelectedIndex;
                         }
                         else
                         {
@@ -528,7 +528,7 @@ namespace TimeWork
                             _EventArgs.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
                             this._set_value(this.comboBox1.SelectedValue);
                         }
-                        this.selectedIndexChanged((object)this, _EventArgs);
+                        this.selectedIndexChanged(this, _EventArgs);
                         this.lblSelected.Text = " " + this.comboBox1.Text;
                         this.txtSearch.Text = "";
                         this.txtSearch.Focus();
@@ -552,7 +552,7 @@ namespace TimeWork
                     CBS._EventArgs _EventArgs = new CBS._EventArgs();
                     if (this.valueType == "Number")
                     {
-                        _EventArgs.value = (object)this.comboBox1.SelectedIndex;
+                        _EventArgs.value = this.comboBox1.SelectedIndex;
                     }
                     else
                     {
@@ -564,7 +564,7 @@ namespace TimeWork
                     // raised by the host's reaction does not notify a second time.
                     this.suppressEvent = true;
                     if (this.selectedIndexChanged != null)
-                        this.selectedIndexChanged((object)this, _EventArgs);
+                        this.selectedIndexChanged(this, _EventArgs);
                     this.suppressEvent = false;
                     this.lblSelected.Text = " " + this.comboBox1.Text;
                     this.txtSearch.Text = "";
@@ -680,7 +680,7 @@ namespace TimeWork
             this.comboBox1 = new ComboBox();
             this.lblCaption = new LabelX();
             this.SuspendLayout();
-            this.highlighter.ContainerControl = (Control)this;
+            this.highlighter.ContainerControl = this;
             this.highlighter.CustomHighlightColors = new Color[3]
             {
                 Color.Red,
@@ -700,7 +700,7 @@ namespace TimeWork
             this.btnRefresh.Size = new Size(30, 21);
             this.btnRefresh.Style = eDotNetBarStyle.Office2010;
             this.btnRefresh.TabIndex = 0;
-            this.btnRefresh.Click += (EventHandler)btnRefresh_Click;
+            this.btnRefresh.Click += btnRefresh_Click;
             this.txtSearch.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.txtSearch.BackColor = Color.White;
             this.txtSearch.Border.BorderColorSchemePart = eColorSchemePart.PanelBorder;
@@ -713,10 +713,10 @@ namespace TimeWork
             this.txtSearch.TabIndex = 2;
             this.txtSearch.WatermarkColor = SystemColors.GrayText;
             this.txtSearch.WatermarkText = "Search";
-            this.txtSearch.Click += (EventHandler)txtSearch_Click;
-            this.txtSearch.KeyDown += (KeyEventHandler)txtSearch_KeyDown;
-            this.txtSearch.KeyPress += (KeyPressEventHandler)txtSearch_KeyPress;
-            this.txtSearch.KeyUp += (KeyEventHandler)txtSearch_KeyUp;
+            this.txtSearch.Click += txtSearch_Click;
+            this.txtSearch.KeyDown += txtSearch_KeyDown;
+            this.txtSearch.KeyPress += txtSearch_KeyPress;
+            this.txtSearch.KeyUp += txtSearch_KeyUp;
             this.lblSelected.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblSelected.BackColor = Color.FromArgb(255, 255, 192);
             this.lblSelected.BackgroundStyle.BorderBottom = eStyleBorderType.Solid;
@@ -745,13 +745,13 @@ namespace TimeWork
             this.comboBox1.Size = new Size(250, 21);
             this.comboBox1.TabIndex = 10;
             this.comboBox1.TabStop = false;
-            this.comboBox1.SelectedIndexChanged += (EventHandler)comboBox1_SelectedIndexChanged;
-            this.comboBox1.Enter += (EventHandler)comboBox1_Enter;
-            this.comboBox1.KeyDown += (KeyEventHandler)comboBox1_KeyDown;
-            this.comboBox1.KeyPress += (KeyPressEventHandler)comboBox1_KeyPress;
-            this.comboBox1.KeyUp += (KeyEventHandler)comboBox1_KeyUp;
-            this.comboBox1.Leave += (EventHandler)comboBox1_Leave;
-            this.comboBox1.MouseClick += (MouseEventHandler)comboBox1_MouseClick;
+            this.comboBox1.SelectedIndexChanged += comboBox1_SelectedIndexChanged;
+            this.comboBox1.Enter += comboBox1_Enter;
+            this.comboBox1.KeyDown += comboBox1_KeyDown;
+            this.comboBox1.KeyPress += comboBox1_KeyPress;
+            this.comboBox1.KeyUp += comboBox1_KeyUp;
+            this.comboBox1.Leave += comboBox1_Leave;
+            this.comboBox1.MouseClick += comboBox1_MouseClick;
             this.lblCaption.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.lblCaption.BackColor = Color.White;
             this.lblCaption.BackgroundStyle.BorderBottom = eStyleBorderType.Solid;
@@ -769,11 +769,11 @@ namespace TimeWork
             this.lblCaption.Size = new Size(275, 15);
             this.lblCaption.TabIndex = 4;
             this.AutoScaleMode = AutoScaleMode.None;
-            this.Controls.Add((Control)this.txtSearch);
-            this.Controls.Add((Control)this.lblCaption);
-            this.Controls.Add((Control)this.btnRefresh);
-            this.Controls.Add((Control)this.lblSelected);
-            this.Controls.Add((Control)this.comboBox1);
+            this.Controls.Add(this.txtSearch);
+            this.Controls.Add(this.lblCaption);
+            this.Controls.Add(this.btnRefresh);
+            this.Controls.Add(this.lblSelected);
+            this.Controls.Add(this.comboBox1);
             this.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.Name = "CBS";
             this.RightToLeft = RightToLeft.Yes;
