@@ -171,8 +171,7 @@ namespace TimeWork
             // Stops at the last row so SelectedIndex never exceeds Rows.Count - 1.
             if (((DataTable)this.comboBox1.DataSource).Rows.Count - 1 == this.comboBox1.SelectedIndex)
                 return;
-            int num = this.comboBox1.SelectedIndex + 1;
-            this.comboBox1.SelectedIndex = num;
+            this.comboBox1.SelectedIndex = this.comboBox1.SelectedIndex + 1;
         }
 
         public void _previus()
@@ -180,8 +179,7 @@ namespace TimeWork
             // Stops at index 0, so moving back never goes below the first row.
             if (this.comboBox1.SelectedIndex <= 0)
                 return;
-            int num = this.comboBox1.SelectedIndex - 1;
-            this.comboBox1.SelectedIndex = num;
+            this.comboBox1.SelectedIndex = this.comboBox1.SelectedIndex - 1;
         }
 
         /// <summary>
@@ -388,7 +386,7 @@ namespace TimeWork
         {
             // Enter restores the text captured in KeyDown, because the combo box may have changed
             // it by the time the key is released.
-            if (b.KeyValue == 13)
+            if (b.KeyCode == Keys.Enter)
             {
                 this.comboBox1.Text = this.savedText;
                 if (this.comboBox1.Text == "" || this.comboBox1.SelectedIndex != 0)
@@ -426,8 +424,7 @@ namespace TimeWork
             {
                 this.txtSearch.Focus();
                 this.txtSearch.SelectionStart = this.txtSearch.TextLength;
-                char keyChar = b.KeyChar;
-                SendKeys.Send(keyChar.ToString());
+                SendKeys.Send(b.KeyChar.ToString());
                 this.comboBox1.DroppedDown = false;
             }
             if (b.KeyChar == '\r')
@@ -467,7 +464,7 @@ namespace TimeWork
 
         private void comboBox1_KeyDown(object a, KeyEventArgs b)
         {
-            if (b.KeyValue == 13)
+            if (b.KeyCode == Keys.Enter)
                 this.savedText = this.comboBox1.Text;
         }
 
