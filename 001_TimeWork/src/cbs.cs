@@ -261,7 +261,7 @@ namespace TimeWork
             this.index = this.comboBox1.SelectedIndex;
         }
 
-        private void comboBox1_Enter(object a, EventArgs b)
+        private void comboBox1_Enter(object sender, EventArgs e)
         {
             this.highlighter.SetHighlightColor(this.comboBox1, eHighlightColor.None);
             this.highlighter.UpdateHighlights();
@@ -272,7 +272,7 @@ namespace TimeWork
         /// Leaving the box with row 0 ("no choice") marks it red again, as _new does; entering
         /// clears the mark.
         /// </summary>
-        private void comboBox1_Leave(object a, EventArgs b)
+        private void comboBox1_Leave(object sender, EventArgs e)
         {
             if (this.comboBox1.SelectedIndex == 0)
             {
@@ -330,7 +330,7 @@ namespace TimeWork
         /// programmatic sets (settingValue), on row 0, while the list is open, and while a filter
         /// is being applied.
         /// </summary>
-        private void comboBox1_SelectedIndexChanged(object a, EventArgs b)
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.isLoading)
                 return;
@@ -377,16 +377,16 @@ namespace TimeWork
             this.suppressEvent = false;
         }
 
-        private void comboBox1_MouseClick(object a, MouseEventArgs b)
+        private void comboBox1_MouseClick(object sender, MouseEventArgs e)
         {
             this.table.DefaultView.RowFilter = "";
         }
 
-        private void comboBox1_KeyUp(object a, KeyEventArgs b)
+        private void comboBox1_KeyUp(object sender, KeyEventArgs e)
         {
             // Enter restores the text captured in KeyDown, because the combo box may have changed
             // it by the time the key is released.
-            if (b.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter)
             {
                 this.comboBox1.Text = this.savedText;
                 if (this.comboBox1.Text == "" || this.comboBox1.SelectedIndex != 0)
@@ -415,19 +415,19 @@ namespace TimeWork
             }
         }
 
-        private void comboBox1_KeyPress(object a, KeyPressEventArgs b)
+        private void comboBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            b.KeyChar = char.ToUpper(b.KeyChar);
+            e.KeyChar = char.ToUpper(e.KeyChar);
             // These separator keys move typing into the search box and resend the key there, so
             // word searches always go through txtSearch.
-            if (b.KeyChar == ' ' || b.KeyChar == '*' || b.KeyChar == '-' || b.KeyChar == '.' || b.KeyChar == '/' || b.KeyChar == ',')
+            if (e.KeyChar == ' ' || e.KeyChar == '*' || e.KeyChar == '-' || e.KeyChar == '.' || e.KeyChar == '/' || e.KeyChar == ',')
             {
                 this.txtSearch.Focus();
                 this.txtSearch.SelectionStart = this.txtSearch.TextLength;
-                SendKeys.Send(b.KeyChar.ToString());
+                SendKeys.Send(e.KeyChar.ToString());
                 this.comboBox1.DroppedDown = false;
             }
-            if (b.KeyChar == '\r')
+            if (e.KeyChar == '\r')
             {
                 if (this.selectedIndexChanged != null && this.comboBox1.Items.Count > 0)
                 {
@@ -462,13 +462,13 @@ namespace TimeWork
             }
         }
 
-        private void comboBox1_KeyDown(object a, KeyEventArgs b)
+        private void comboBox1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (b.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter)
                 this.savedText = this.comboBox1.Text;
         }
 
-        private void btnRefresh_Click(object a, EventArgs b)
+        private void btnRefresh_Click(object sender, EventArgs e)
         {
             CBS._EventArgs _EventArgs = new CBS._EventArgs();
             if (this.valueType == "Number" || this.comboBox1.SelectedValue == null)
@@ -485,19 +485,19 @@ namespace TimeWork
                 this.selectedIndexChanged(this, _EventArgs);
         }
 
-        private void txtSearch_KeyDown(object a, KeyEventArgs b)
+        private void txtSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (b.KeyCode == Keys.Down || b.KeyCode == Keys.PageDown)
+            if (e.KeyCode == Keys.Down || e.KeyCode == Keys.PageDown)
             {
                 this.comboBox1.Focus();
                 SendKeys.Send("{DOWN}");
             }
         }
 
-        private void txtSearch_KeyPress(object a, KeyPressEventArgs b)
+        private void txtSearch_KeyPress(object sender, KeyPressEventArgs e)
         {
-            b.KeyChar = char.ToUpper(b.KeyChar);
-            if (b.KeyChar == '\r')
+            e.KeyChar = char.ToUpper(e.KeyChar);
+            if (e.KeyChar == '\r')
             {
                 int code = 0;
                 try
@@ -588,13 +588,13 @@ namespace TimeWork
             Application.DoEvents();
         }
 
-        private void txtSearch_KeyUp(object a, KeyEventArgs b)
+        private void txtSearch_KeyUp(object sender, KeyEventArgs e)
         {
             try
             {
                 // Navigation and modifier keys do not refilter, so arrowing through the open list
                 // keeps the current filter.
-                if (b.KeyCode != Keys.Enter && b.KeyCode != Keys.Up && b.KeyCode != Keys.Down && b.KeyCode != Keys.Left && b.KeyCode != Keys.Right && b.KeyCode != Keys.Tab && b.KeyCode != Keys.ShiftKey)
+                if (e.KeyCode != Keys.Enter && e.KeyCode != Keys.Up && e.KeyCode != Keys.Down && e.KeyCode != Keys.Left && e.KeyCode != Keys.Right && e.KeyCode != Keys.Tab && e.KeyCode != Keys.ShiftKey)
                 {
                     if (this.txtSearch.Text.Length > 0)
                     {
@@ -622,7 +622,7 @@ namespace TimeWork
                             this.comboBox1.SelectedIndex = 0;
                         }
                     }
-                    else if (b.KeyCode == Keys.Back || b.KeyCode == Keys.Delete || b.KeyCode == Keys.Escape)
+                    else if (e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Escape)
                     {
                         this.table.DefaultView.RowFilter = this.searchMember + " IS NOT NULL";
                         if (this.comboBox1.DroppedDown)
@@ -644,7 +644,7 @@ namespace TimeWork
             Application.DoEvents();
         }
 
-        private void txtSearch_Click(object a, EventArgs b)
+        private void txtSearch_Click(object sender, EventArgs e)
         {
             // A click while the list is open is ignored, so the list is not reopened or refocused.
             if (this.comboBox1.DroppedDown)
