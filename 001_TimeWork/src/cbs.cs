@@ -296,9 +296,9 @@ namespace TimeWork
             // The column name comes from the control's Name; for example a control named
             // "cbs_Shift" reads column "Shift_ID" from the first row. An empty field selects -1,
             // which matches no row.
-            string str = dt.Rows[0][this.Name.Replace("cbs_", "") + "_ID"].ToString();
-            if (str != "")
-                this._set_value(str);
+            string id = dt.Rows[0][this.Name.Replace("cbs_", "") + "_ID"].ToString();
+            if (id != "")
+                this._set_value(id);
             else
                 this.comboBox1.SelectedValue = -1;
         }
@@ -340,27 +340,27 @@ namespace TimeWork
                 return;
             if (this.isFiltering)
                 return;
-            CBS._EventArgs _EventArgs = new CBS._EventArgs();
+            CBS._EventArgs args = new CBS._EventArgs();
             if (this.valueType == "Number")
             {
-                _EventArgs.value = this.comboBox1.SelectedIndex;
+                args.value = this.comboBox1.SelectedIndex;
             }
             else
             {
-                _EventArgs.value = this.comboBox1.SelectedValue;
+                args.value = this.comboBox1.SelectedValue;
                 // Builds a DataTable.Select expression by concatenating the raw value, so the
                 // value member is expected to be numeric; [0] assumes the value exists in the
                 // table.
-                _EventArgs.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
+                args.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
                 // index is the row position in the unfiltered table, not the position in the
                 // filtered list.
-                this.index = this.table.Rows.IndexOf(_EventArgs.dr[0]);
+                this.index = this.table.Rows.IndexOf(args.dr[0]);
                 this._set_value(this.comboBox1.SelectedValue);
             }
             if (!this.suppressEvent)
             {
                 if (this.selectedIndexChanged != null)
-                    this.selectedIndexChanged(this, _EventArgs);
+                    this.selectedIndexChanged(this, args);
                 // suppressEvent is raised after notifying so the SelectedValue reassignment below,
                 // which can re-enter this handler, does not notify the host a second time; it is
                 // cleared at the end.
@@ -432,18 +432,18 @@ namespace TimeWork
                 if (this.selectedIndexChanged != null && this.comboBox1.Items.Count > 0)
                 {
                     this.comboBox1.DroppedDown = false;
-                    CBS._EventArgs _EventArgs = new CBS._EventArgs();
+                    CBS._EventArgs args = new CBS._EventArgs();
                     if (this.valueType == "Number")
                     {
-                        _EventArgs.value = this.comboBox1.SelectedIndex;
+                        args.value = this.comboBox1.SelectedIndex;
                     }
                     else
                     {
-                        _EventArgs.value = this.comboBox1.SelectedValue;
-                        _EventArgs.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
+                        args.value = this.comboBox1.SelectedValue;
+                        args.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
                         this._set_value(this.comboBox1.SelectedValue);
                     }
-                    this.selectedIndexChanged(this, _EventArgs);
+                    this.selectedIndexChanged(this, args);
                     this.lblSelected.Text = " " + this.comboBox1.Text;
                     this.txtSearch.Text = "";
                     this.txtSearch.Focus();
@@ -470,19 +470,19 @@ namespace TimeWork
 
         private void btnRefresh_Click(object sender, EventArgs e)
         {
-            CBS._EventArgs _EventArgs = new CBS._EventArgs();
+            CBS._EventArgs args = new CBS._EventArgs();
             if (this.valueType == "Number" || this.comboBox1.SelectedValue == null)
             {
-                _EventArgs.value = this.comboBox1.SelectedIndex;
+                args.value = this.comboBox1.SelectedIndex;
             }
             else
             {
-                _EventArgs.value = this.comboBox1.SelectedValue;
-                _EventArgs.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
+                args.value = this.comboBox1.SelectedValue;
+                args.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
                 this._set_value(this.comboBox1.SelectedValue);
             }
             if (this.selectedIndexChanged != null)
-                this.selectedIndexChanged(this, _EventArgs);
+                this.selectedIndexChanged(this, args);
         }
 
         private void txtSearch_KeyDown(object sender, KeyEventArgs e)
@@ -514,18 +514,18 @@ namespace TimeWork
                         this.table.DefaultView.RowFilter = "";
                         this.comboBox1.DroppedDown = false;
                         this.comboBox1.SelectedValue = code;
-                        CBS._EventArgs _EventArgs = new CBS._EventArgs();
+                        CBS._EventArgs args = new CBS._EventArgs();
                         if (this.valueType == "Number")
                         {
-                            _EventArgs.value = this.comboBox1.SelectedIndex;
+                            args.value = this.comboBox1.SelectedIndex;
                         }
                         else
                         {
-                            _EventArgs.value = this.comboBox1.SelectedValue.ToString();
-                            _EventArgs.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
+                            args.value = this.comboBox1.SelectedValue.ToString();
+                            args.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
                             this._set_value(this.comboBox1.SelectedValue);
                         }
-                        this.selectedIndexChanged(this, _EventArgs);
+                        this.selectedIndexChanged(this, args);
                         this.lblSelected.Text = " " + this.comboBox1.Text;
                         this.txtSearch.Text = "";
                         this.txtSearch.Focus();
@@ -546,22 +546,22 @@ namespace TimeWork
                 if (this.comboBox1.Items.Count > 0)
                 {
                     this.comboBox1.DroppedDown = false;
-                    CBS._EventArgs _EventArgs = new CBS._EventArgs();
+                    CBS._EventArgs args = new CBS._EventArgs();
                     if (this.valueType == "Number")
                     {
-                        _EventArgs.value = this.comboBox1.SelectedIndex;
+                        args.value = this.comboBox1.SelectedIndex;
                     }
                     else
                     {
-                        _EventArgs.value = this.comboBox1.SelectedValue;
-                        _EventArgs.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
+                        args.value = this.comboBox1.SelectedValue;
+                        args.dr = this.table.Select(this.valueMember + " = " + this.comboBox1.SelectedValue.ToString());
                         this._set_value(this.comboBox1.SelectedValue);
                     }
                     // suppressEvent stays set around the host callback, so a SelectedIndexChanged
                     // raised by the host's reaction does not notify a second time.
                     this.suppressEvent = true;
                     if (this.selectedIndexChanged != null)
-                        this.selectedIndexChanged(this, _EventArgs);
+                        this.selectedIndexChanged(this, args);
                     this.suppressEvent = false;
                     this.lblSelected.Text = " " + this.comboBox1.Text;
                     this.txtSearch.Text = "";
