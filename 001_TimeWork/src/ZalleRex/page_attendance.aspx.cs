@@ -451,9 +451,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string continue_day(string data)
         {
-            string str = data;
-            char[] chArray = new char[1] { '|' };
-            string[] arr = str.Split(chArray);
+            string[] arr = data.Split('|');
 
             int prow = Convert.ToInt32(arr[0]);
             int prn = Convert.ToInt32(arr[1]);
@@ -515,9 +513,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string accept_otg(string data)
         {
-            string str = data;
-            char[] chArray = new char[1] { '|' };
-            string[] arr = str.Split(chArray);
+            string[] arr = data.Split('|');
             int prow = Convert.ToInt32(arr[0]);
             int row = Convert.ToInt32(arr[1]);
             string date = arr[2];
@@ -575,9 +571,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string set_normal(string data)
         {
-            string str = data;
-            char[] chArray = new char[1] { '|' };
-            string[] arr = str.Split(chArray);
+            string[] arr = data.Split('|');
 
             int prow = Convert.ToInt32(arr[0]);
             int row = Convert.ToInt32(arr[1]);
@@ -657,9 +651,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string permission_inday(string data)
         {
-            string str = data;
-            char[] chArray = new char[1] { '|' };
-            string[] arr = str.Split(chArray);
+            string[] arr = data.Split('|');
 
             string prow = arr[0];
             int row = Convert.ToInt32(arr[1]);
@@ -736,9 +728,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string permission_daily(string data)
         {
-            string str = data;
-            char[] chArray = new char[1] { '|' };
-            string[] arr = str.Split(chArray);
+            string[] arr = data.Split('|');
             string prow = arr[0];
             int result = 0;
             string date = arr[1];
@@ -792,9 +782,7 @@ namespace ZalleRex
         public static string[] day_option(string data)
         {
             string[] arr = new string[3];
-            string str = data;
-            char[] chArray = new char[1] { '|' };
-            string[] arr_l = str.Split(chArray);
+            string[] arr_l = data.Split('|');
             string prow = arr_l[0];
             string date = arr_l[1];
             string gh = arr_l[2];
@@ -855,10 +843,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save_day_option(string data, string div_data)
         {
-            string[] strArray = new string[3];
-            string str = data;
-            char[] chArray = new char[1] { '|' };
-            string[] arr = str.Split(chArray);
+            string[] arr = data.Split('|');
             string prow = arr[0];
             string date = arr[1];
             string gh = arr[2];
