@@ -668,9 +668,9 @@ namespace ZalleRex
                 return "سربرگ انتخاب نشده است.";
             MSSQL mssqlOperator = fn_public.MssqlNewConnection();
             DataTable dt_roz = (DataTable)HttpContext.Current.Session["dt_roz"];
-            DataTable dataTable1 = fn_public.GetDataTable(mssqlOperator, "select * from tbl_short_mession where (code=" + sql_num(code_per) + ")");
-            string code = dataTable1.Rows[0]["code"].ToString();
-            string kind = dataTable1.Rows[0]["type"].ToString();
+            DataTable tb_mession = fn_public.GetDataTable(mssqlOperator, "select * from tbl_short_mession where (code=" + sql_num(code_per) + ")");
+            string code = tb_mession.Rows[0]["code"].ToString();
+            string kind = tb_mession.Rows[0]["type"].ToString();
             int minute = Convert.ToInt32(dt_roz.Rows[row][field + "_min"].ToString());
             int time = Convert.ToInt32(dt_roz.Rows[row][field + "_time"].ToString());
             string desc, date_log;
@@ -745,24 +745,24 @@ namespace ZalleRex
             if (hrow <= 0)
                 return "شماره عملکرد صحیح نیست.<br />";
             MSSQL mssqlOperator = fn_public.MssqlNewConnection();
-            DataTable dataTable1 = fn_public.GetDataTable(mssqlOperator, "select * from st_tbl_per_hour_of_prw where hrow=" + hrow.ToString() + " ");
-            if (dataTable1.Rows.Count == 0)
+            DataTable tb_permit = fn_public.GetDataTable(mssqlOperator, "select * from st_tbl_per_hour_of_prw where hrow=" + hrow.ToString() + " ");
+            if (tb_permit.Rows.Count == 0)
                 return "شماره عملکرد صحیح نیست.<br />";
-            int date_of = Convert.ToInt32(dataTable1.Rows[0]["date_of"].ToString());
-            string str1;
-            string str2;
-            fn_public.Int_to_desc(date_of, out str2, out str1);
+            int date_of = Convert.ToInt32(tb_permit.Rows[0]["date_of"].ToString());
+            string desc;
+            string date;
+            fn_public.Int_to_desc(date_of, out date, out desc);
             string session2;
-            if (!fn_public.Check_value_session("", dataTable1.Rows[0]["8prt_hm"].ToString(), str2, out session2))
+            if (!fn_public.Check_value_session("", tb_permit.Rows[0]["8prt_hm"].ToString(), date, out session2))
                 return session2;
-            string str3 = dataTable1.Rows[0]["pr_type_in"].ToString();
-            if (str3 == "1")
+            string type_in = tb_permit.Rows[0]["pr_type_in"].ToString();
+            if (type_in == "1")
             {
-                logFile.log_write_in(prow.ToString(), log.log_kind.delete, str2, "حذف ورود غیر پالسی در روز\u200Cی " + str1);
+                logFile.log_write_in(prow.ToString(), log.log_kind.delete, date, "حذف ورود غیر پالسی در روز\u200Cی " + desc);
             }
-            else if (str3 == "2")
+            else if (type_in == "2")
             {
-                logFile.log_write_in(prow.ToString(), log.log_kind.delete, str2, "حذف ورود پالسی در روزی " + str1);
+                logFile.log_write_in(prow.ToString(), log.log_kind.delete, date, "حذف ورود پالسی در روزی " + desc);
             }
             int deleted = fn_public.DML_S(mssqlOperator, "delete from st_tbl_per_hour_of_prw where hrow=" + hrow.ToString(), true);
             int deleted_off = fn_public.DML_S(mssqlOperator, "delete from tbl_days_off_per where prw=" + prow.ToString() + " and (date_off=" + date_of.ToString() + " or date_on=" + date_of.ToString() + ")", true);
@@ -794,48 +794,48 @@ namespace ZalleRex
             }
             arr[1] = "روز " + date;
             MSSQL mssqlOperator1 = fn_public.MssqlNewConnection();
-            DataTable dataTable1 = fn_public.GetDataTable(mssqlOperator1, "select * from tbl_day_option order by code asc");
+            DataTable tb_options = fn_public.GetDataTable(mssqlOperator1, "select * from tbl_day_option order by code asc");
             string sSql = "select * from tbl_day_option_value where prw=" + sql_num(prow) + " and date_of=" + sql_num(date) + " and gh=" + sql_num(gh);
-            DataTable dataTable2 = fn_public.GetDataTable(mssqlOperator1, sSql);
-            string str4 = "<div class=\"form-horizontal\" data-day=\"" + HttpUtility.HtmlAttributeEncode(data) + "\">";
-            str4 += "<table class=\"table table-condensed\" id=\"tbl_day_option\">";
-            str4 += "<tbody>";
-            int num = 0;
-            while (num < dataTable1.Rows.Count)
+            DataTable tb_values = fn_public.GetDataTable(mssqlOperator1, sSql);
+            string html = "<div class=\"form-horizontal\" data-day=\"" + HttpUtility.HtmlAttributeEncode(data) + "\">";
+            html += "<table class=\"table table-condensed\" id=\"tbl_day_option\">";
+            html += "<tbody>";
+            int i = 0;
+            while (i < tb_options.Rows.Count)
             {
-                str4 += "<tr>";
-                string code = dataTable1.Rows[num]["code"].ToString();
-                string ctype = dataTable1.Rows[num]["ctype"].ToString();
-                string title = dataTable1.Rows[num]["title"].ToString();
+                html += "<tr>";
+                string code = tb_options.Rows[i]["code"].ToString();
+                string ctype = tb_options.Rows[i]["ctype"].ToString();
+                string title = tb_options.Rows[i]["title"].ToString();
                 string value = "";
-                if (dataTable2.Rows.Count > 0)
-                    value = dataTable2.Rows[0][code].ToString();
-                str4 = str4 + "<td><label>" + title + "</label></td>";
+                if (tb_values.Rows.Count > 0)
+                    value = tb_values.Rows[0][code].ToString();
+                html = html + "<td><label>" + title + "</label></td>";
                 if (ctype == "time")
                 {
                     if (value != "")
                         value = fnc.TimeFormat(value);
-                    str4 = str4 + "<td><input id=\"opt_" + code + "\" class=\"form-control time\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\" /></td>";
+                    html = html + "<td><input id=\"opt_" + code + "\" class=\"form-control time\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\" /></td>";
                 }
                 else if (ctype == "check")
                 {
-                    str4 = str4 + "<td><input id=\"opt_" + code + "\" type=\"checkbox\" data-value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\" /></td>";
+                    html = html + "<td><input id=\"opt_" + code + "\" type=\"checkbox\" data-value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\" /></td>";
                 }
                 else
                 {
-                    str4 = str4 + "<td><input id=\"opt_" + code + "\" class=\"form-control\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\" /></td>";
+                    html = html + "<td><input id=\"opt_" + code + "\" class=\"form-control\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\" /></td>";
                 }
-                str4 += "</tr>";
-                ++num;
+                html += "</tr>";
+                ++i;
             }
-            str4 += "</tbody>";
-            str4 += "</table>";
-            str4 += "<div class=\"form-group\">";
-            str4 += "<button type=\"button\" class=\"btn btn-success\" onclick=\"save_day_option()\">ذخیره</button>";
-            str4 += "<button type=\"button\" class=\"btn btn-default\" data-dismiss=\"modal\">انصراف</button>";
-            str4 += "</div>";
-            str4 += "</div>";
-            arr[2] = str4;
+            html += "</tbody>";
+            html += "</table>";
+            html += "<div class=\"form-group\">";
+            html += "<button type=\"button\" class=\"btn btn-success\" onclick=\"save_day_option()\">ذخیره</button>";
+            html += "<button type=\"button\" class=\"btn btn-default\" data-dismiss=\"modal\">انصراف</button>";
+            html += "</div>";
+            html += "</div>";
+            arr[2] = html;
             arr[0] = "done";
             return arr;
         }
