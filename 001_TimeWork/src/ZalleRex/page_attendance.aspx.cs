@@ -54,7 +54,7 @@ namespace ZalleRex
             string path, date_from, date_to;
             int day_count;
             MSSQL mssqlOperator;
-            DataTable dataTable1, tb_pr_desc, tb_uperm_day, tb_permits, tb_devices;
+            DataTable tb_person, tb_pr_desc, tb_uperm_day, tb_permits, tb_devices;
             string sub_cols, sum_cols;
             DataTable tb_kinds;
             int max_count;
@@ -100,11 +100,11 @@ namespace ZalleRex
             fn_public.IniString(path, out date_from, out date_to, out day_count);
             int last_day = int.Parse(date_to);
             mssqlOperator = fn_public.MssqlNewConnection();
-            dataTable1 = fn_public.GetDataTable(mssqlOperator, "select * from tb_tmmshindr where prw=" + prow.ToString());
+            tb_person = fn_public.GetDataTable(mssqlOperator, "select * from tb_tmmshindr where prw=" + prow.ToString());
             dat.init();
             dat.da_today = options.current_day_taradod_naghes;
             // the days are read below, and run keeps them in dt_roz when asked for the day figures (save_day_)
-            dat.run("", date_from, date_to, dataTable1, false, false, true);
+            dat.run("", date_from, date_to, tb_person, false, false, true);
             if (dat.dt_roz == null)
             {
                 string[] res0 = new string[2];
