@@ -27,15 +27,15 @@ namespace TimeWork
 		public static string[] loading()
 		{
 			string[] array = new string[42];
-			string text = Convert.ToString(HttpContext.Current.Session["id"]);
-			string text3;
-			int num;
-			functions.getTollar(text, out text, out text3, out num);
-			array[2] = text;
-			array[3] = text3;
-			string text2;
-			array[4] = functions.calling_branch(Convert.ToInt32(HttpContext.Current.Session["emp_id"]), out text2);
-			array[5] = text2;
+			string user_id = Convert.ToString(HttpContext.Current.Session["id"]);
+			string user_name;
+			int kind;
+			functions.getTollar(user_id, out user_id, out user_name, out kind);
+			array[2] = user_id;
+			array[3] = user_name;
+			string branch_name;
+			array[4] = functions.calling_branch(Convert.ToInt32(HttpContext.Current.Session["emp_id"]), out branch_name);
+			array[5] = branch_name;
 			return array;
 		}
 
@@ -53,13 +53,13 @@ namespace TimeWork
 			{
 				prow = prow.Substring(0, prow.Length - 1);
 			}
-			string text;
+			string msg;
 			if (custom == "false")
 			{
-				if (!functions.IsValidPersianDates(sdate, edate, out text))
+				if (!functions.IsValidPersianDates(sdate, edate, out msg))
 				{
 					array[0] = "true";
-					array[1] = text;
+					array[1] = msg;
 					return array;
 				}
 			}
@@ -74,67 +74,67 @@ namespace TimeWork
 			function_var.run(prow, sdate, edate, null, function_var.reports_are.no_page_break > 0, function_var.reports_are.rozane > 0, function_var.reports_are.records_per_page > 0);
 			array[2] = "false";
 			array[3] = decrypt.Encrypt(function_var.dt_mah.Rows.Count.ToString());
-			string[] array2 = table.Split(new char[] { '_' });
-			string text2 = "";
-			for (int j = 0; j < array2.Length; j++)
+			string[] tables = table.Split(new char[] { '_' });
+			string report_file = "";
+			for (int j = 0; j < tables.Length; j++)
 			{
-				string text3 = array2[j];
-				switch (text3)
+				string table_name = tables[j];
+				switch (table_name)
 				{
 					case "lb_att_status":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_bs":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_bd":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_tab":
-						text2 = "ATTENDANCE_Zin_rep.rdlc";
+						report_file = "ATTENDANCE_Zin_rep.rdlc";
 						break;
 					case "lb_background_color_primary":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_view_timework":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_msgbox":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_reason_type":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_mission":
-						text2 = "ATTENDANCE_mission_rep.rdlc";
+						report_file = "ATTENDANCE_mission_rep.rdlc";
 						break;
 					case "lb_holiday":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_custom_validate_access":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_rep_types":
-						text2 = "ATTENDANCE_count_rep.rdlc";
+						report_file = "ATTENDANCE_count_rep.rdlc";
 						break;
 					case "lb_register_personnel":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_rep_custom":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_sub_rep":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					case "lb_attendance":
-						text2 = "ATTENDANCE_Attend_rep.rdlc";
+						report_file = "ATTENDANCE_Attend_rep.rdlc";
 						break;
 					default:
-						text2 = "ATTENDANCE_" + text3 + ".rdlc";
+						report_file = "ATTENDANCE_" + table_name + ".rdlc";
 						break;
 				}
-				DataRow[] dtr = function_var.dt_sub_rep.Select(text2);
-				functions.setReportResources(ref array[8], dtr, array2[j]);
+				DataRow[] dtr = function_var.dt_sub_rep.Select(report_file);
+				functions.setReportResources(ref array[8], dtr, tables[j]);
 				array[12] = array[12] + dtr.Length.ToString() + "_";
 			}
 			function_var.dispose();
