@@ -56,7 +56,7 @@ namespace TimeWork
 			axFP_CLOCK1 = new AxFP_CLOCK();
 			axFP_CLOCK1.CreateControl();
 
-			bool flag = axFP_CLOCK1.OpenCommPort(MachineNumber);
+			bool bResult = axFP_CLOCK1.OpenCommPort(MachineNumber);
 
 			switch (nConnecttype)
 			{
@@ -83,8 +83,8 @@ namespace TimeWork
 
 			// Only the result of this second open decides the connected state. It runs after the
 			// transport settings above are applied, so the first open's result never counts.
-			flag = axFP_CLOCK1.OpenCommPort(MachineNumber);
-			if (flag == true)
+			bResult = axFP_CLOCK1.OpenCommPort(MachineNumber);
+			if (bResult == true)
 			{
 				status = "Connected";
 				bIsConnected = true;
@@ -189,8 +189,8 @@ namespace TimeWork
 			DataColumn pwd = dt.Columns.Add("pwd");
 			DataColumn act = dt.Columns.Add("act");
 
-			bool flag = axFP_CLOCK1.ReadAllUserID(iMachineNumber);
-			if (flag == false)
+			bool bResult = axFP_CLOCK1.ReadAllUserID(iMachineNumber);
+			if (bResult == false)
 			{
 				GetError();
 				EnableDevice();
@@ -206,8 +206,8 @@ namespace TimeWork
 			string error_message = "";
 			do
 			{
-				flag = axFP_CLOCK1.GetAllUserID(iMachineNumber, ref dwEnrollNumber, ref dwEnrollMachineNumber, ref dwBackupNumber, ref dwPrivilege, ref dwEnable);
-				if (flag == false)
+				bResult = axFP_CLOCK1.GetAllUserID(iMachineNumber, ref dwEnrollNumber, ref dwEnrollMachineNumber, ref dwBackupNumber, ref dwPrivilege, ref dwEnable);
+				if (bResult == false)
 				{
 					GetError();
 					break;
@@ -222,15 +222,15 @@ namespace TimeWork
 					IntPtr tmpdata = Marshal.AllocHGlobal(tmpBufferSize);
 					try
 					{
-						flag = axFP_CLOCK1.GALDETRO_GetMaxTmpSize(iMachineNumber, dwEnrollNumber, ref MaxTmpSize, tmpdata);
-						if (flag)
+						bResult = axFP_CLOCK1.GALDETRO_GetMaxTmpSize(iMachineNumber, dwEnrollNumber, ref MaxTmpSize, tmpdata);
+						if (bResult)
 						{
 							// The unmanaged buffer holds 2500 ints, which is 10000 bytes. A
 							// reported size outside 0..10000 counts as a failed read, so
 							// Marshal.Copy never reads past the buffer.
 							if (MaxTmpSize < 0 || MaxTmpSize > tmpBufferSize)
 							{
-								flag = false;
+								bResult = false;
 							}
 							else
 							{
@@ -248,10 +248,10 @@ namespace TimeWork
 				else
 				{
 					int dwMachinePrivilege = 0;
-					flag = axFP_CLOCK1.GetUserTmpExStr(iMachineNumber, dwEnrollNumber, dwEnrollMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref tmp, ref dwUserPassword);
+					bResult = axFP_CLOCK1.GetUserTmpExStr(iMachineNumber, dwEnrollNumber, dwEnrollMachineNumber, dwBackupNumber, ref dwMachinePrivilege, ref tmp, ref dwUserPassword);
 				}
 
-				if (flag == false)
+				if (bResult == false)
 				{
 					GetError();
 
@@ -259,7 +259,7 @@ namespace TimeWork
 					// A failed template read is recorded and the loop moves on to the next user.
 					// Only the last failure stays in error_message. The loop ends only when
 					// GetAllUserID returns false.
-					flag = true;
+					bResult = true;
 				}
 				else if (dwBackupNumber == 16)
 				{
@@ -271,12 +271,12 @@ namespace TimeWork
 				}
 				else if (dwBackupNumber < 100)
 				{
-					int[] intArray12 = (int[])tmp;
+					int[] tmpInts = (int[])tmp;
 					byte[] cls_FPData = new byte[1000];
 					IntPtr pdest = Marshal.AllocHGlobal(cls_FPData.Length);
 					// The template goes through unmanaged memory to turn ints into raw bytes. 250
 					// ints become 1000 bytes.
-					Marshal.Copy(intArray12, 0, pdest, 250);
+					Marshal.Copy(tmpInts, 0, pdest, 250);
 					Marshal.Copy(pdest, cls_FPData, 0, 1000);
 					Marshal.FreeHGlobal(pdest);
 
@@ -286,11 +286,11 @@ namespace TimeWork
 				}
 				else
 				{
-					int[] intArray12 = (int[])tmp;
+					int[] tmpInts = (int[])tmp;
 					byte[] cls_FPData = new byte[10000];
 					IntPtr pdest = Marshal.AllocHGlobal(cls_FPData.Length);
 					// The large template case turns 2500 ints into 10000 bytes.
-					Marshal.Copy(intArray12, 0, pdest, 2500);
+					Marshal.Copy(tmpInts, 0, pdest, 2500);
 					Marshal.Copy(pdest, cls_FPData, 0, 10000);
 					Marshal.FreeHGlobal(pdest);
 
@@ -301,7 +301,7 @@ namespace TimeWork
 				// The password is reset so a user who has none does not get the previous user's
 				// value.
 				dwUserPassword = 0;
-			} while (flag == true);
+			} while (bResult == true);
 
 			if (error_message != "")
 			{
@@ -449,11 +449,11 @@ namespace TimeWork
 		{
 			date = "";
 			time = "";
-			bool flag;
+			bool bResult;
 			TimeInfo tmt = new TimeInfo(0);
-			flag = axFP_CLOCK1.EnableDevice(iMachineNumber, 0);
+			bResult = axFP_CLOCK1.EnableDevice(iMachineNumber, 0);
 			DateTime cls_dt = new DateTime();
-			if (flag == true)
+			if (bResult == true)
 			{
 				axFP_CLOCK1.GetDateTime(iMachineNumber, ref tmt.nYear, ref tmt.nMonth, ref tmt.nDay, ref tmt.nHour, ref tmt.nMinute, ref tmt.nDayofWeek);
 				// A day of week of 7 is mapped to 0.
@@ -466,13 +466,13 @@ namespace TimeWork
 				// Hour 9 and minute 5 give "09:05".
 				time = tmt.nHour.ToString().PadLeft(2, '0') + ":" + tmt.nMinute.ToString().PadLeft(2, '0');
 
-				flag = axFP_CLOCK1.EnableDevice(iMachineNumber, 1);
+				bResult = axFP_CLOCK1.EnableDevice(iMachineNumber, 1);
 				return true;
 			}
 			else
 			{
 				// The device is re-enabled even though disabling it failed.
-				flag = axFP_CLOCK1.EnableDevice(iMachineNumber, 1);
+				bResult = axFP_CLOCK1.EnableDevice(iMachineNumber, 1);
 				return false;
 			}
 		}
@@ -480,8 +480,8 @@ namespace TimeWork
 		private void RestartDevice()
 		{
 			DisableDevice();
-			bool flag = axFP_CLOCK1.Reboot(iMachineNumber, 0);
-			if (flag == false)
+			bool bResult = axFP_CLOCK1.Reboot(iMachineNumber, 0);
+			if (bResult == false)
 			{
 				GetError();
 			}
@@ -491,8 +491,8 @@ namespace TimeWork
 		public bool DisableDevice()
 		{
 			status = "D 0 ( خاموش ) ";
-			bool flag = axFP_CLOCK1.EnableDevice(iMachineNumber, 0);
-			if (flag)
+			bool bResult = axFP_CLOCK1.EnableDevice(iMachineNumber, 0);
+			if (bResult)
 			{
 				status = "D 0 ( خاموش ) Ok";
 				return true;
@@ -506,7 +506,7 @@ namespace TimeWork
 
 		public void EnableDevice()
 		{
-			bool flag = axFP_CLOCK1.EnableDevice(iMachineNumber, 1);
+			bool bResult = axFP_CLOCK1.EnableDevice(iMachineNumber, 1);
 		}
 	}
 }
