@@ -311,7 +311,7 @@ namespace TimeWork
         NetFwTypeLib.NET_FW_IP_PROTOCOL_ fw_ip_protocol_ = NetFwTypeLib.NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_TCP;
         NetFwTypeLib.INetFwRule firewallRule = (NetFwTypeLib.INetFwRule)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FWRule"));
         firewallRule.Description = port.ToString() + " port";
-        firewallRule.Name = string.Format("port_{0}_{1}", port, (object)fw_ip_protocol_);
+        firewallRule.Name = string.Format("port_{0}_{1}", port, fw_ip_protocol_);
         firewallRule.Protocol = ((int)fw_ip_protocol_);
         firewallRule.LocalPorts = port.ToString();
         // The rule is inbound and allow, named by port and protocol; adding it twice creates a

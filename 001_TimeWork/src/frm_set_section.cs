@@ -25,7 +25,7 @@ namespace TimeWork
         public frm_set_section()
         {
             InitializeComponent();
-            ClassLibrary.set_form((object)this);
+            ClassLibrary.set_form(this);
         }
 
         /// <summary>
