@@ -316,7 +316,7 @@ namespace TimeWork
         }
         private void DDL_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 DDL.Text = dt_text;
                 // Enter moves focus onward when the text is empty or matches a row; otherwise it
@@ -348,7 +348,7 @@ namespace TimeWork
         }
         private void DDL_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) DDL.Text = dt_text;
+            if (e.KeyChar == '\r') DDL.Text = dt_text;
             // Every typed character goes through Persian.Fix before the combo receives it.
             e.KeyChar = Persian.Fix(e.KeyChar);
         }
@@ -357,7 +357,7 @@ namespace TimeWork
         {
             // KeyDown saves the typed text before KeyPress and KeyUp, which write it back so the
             // Enter key cannot overwrite it.
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 dt_text = DDL.Text;
             }

@@ -89,7 +89,7 @@ namespace TimeWork
 
 		private void CH_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar == 13)
+			if (e.KeyChar == '\r')
 			{
                 checkBoxX1.Checked = !checkBoxX1.Checked;
                 this.Parent.SelectNextControl(this, true, true, true, true);
