@@ -262,11 +262,11 @@ namespace TimeWork
                 for (int j = 0; j < rp.dt_mah.Rows.Count; j++)
                 {
                     string people_id = rp.dt_mah.Rows[j]["people_id"].ToString();
-                    string ss1 = rp.dt_mah.Rows[j]["section_id"].ToString();
-                    string ss2 = rp.dt_mah.Rows[j]["personnel_code"].ToString();
+                    string section_id = rp.dt_mah.Rows[j]["section_id"].ToString();
+                    string personnel_code = rp.dt_mah.Rows[j]["personnel_code"].ToString();
 
                     qry = "insert into course_member(people_id, course_id, section_id, personnel_code) values(" + people_id + "," + code.ToString()
-                        + ",'" + sql_str(ss1) + "','" + sql_str(ss2) + "') SELECT SCOPE_IDENTITY();";
+                        + ",'" + sql_str(section_id) + "','" + sql_str(personnel_code) + "') SELECT SCOPE_IDENTITY();";
                     string course_member_id = rfs.ExecuteScalar(qry, "id", true);
 
                     if (dtp.Rows.Count > 0)
@@ -293,11 +293,11 @@ namespace TimeWork
                 for (int j = 0; j < dt_people.Rows.Count; j++)
                 {
                     string people_id = dt_people.Rows[j]["people_id"].ToString();
-                    string ss1 = dt_people.Rows[j]["section_id"].ToString();
-                    string ss2 = dt_people.Rows[j]["personnel_code"].ToString();
+                    string section_id = dt_people.Rows[j]["section_id"].ToString();
+                    string personnel_code = dt_people.Rows[j]["personnel_code"].ToString();
 
                     qry = "insert into course_member(people_id, course_id, section_id, personnel_code) values(" + people_id + "," + code.ToString()
-                        + ",'" + sql_str(ss1) + "','" + sql_str(ss2) + "') SELECT SCOPE_IDENTITY();";
+                        + ",'" + sql_str(section_id) + "','" + sql_str(personnel_code) + "') SELECT SCOPE_IDENTITY();";
                     string course_member_id = rfs.ExecuteScalar(qry, "id", true);
                 }
             }
