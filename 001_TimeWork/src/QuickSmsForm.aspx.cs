@@ -72,9 +72,9 @@ namespace TimeWork
 
             if (SmsCenter.State != SmsCenterState.Connected)
             {
-                string str = SmsCenter.State == SmsCenterState.KavenegarOffline ? ConstantWebservice.errNoKavehNegarServiceConnection : ConstantWebservice.errNoPardisServiceConnection;
-                LogFile.AddToLog(ConstantConfigs.messengerLogId, str);
-                action[1] = string.Format(ConstantWebservice.errOccured, str);
+                string error = SmsCenter.State == SmsCenterState.KavenegarOffline ? ConstantWebservice.errNoKavehNegarServiceConnection : ConstantWebservice.errNoPardisServiceConnection;
+                LogFile.AddToLog(ConstantConfigs.messengerLogId, error);
+                action[1] = string.Format(ConstantWebservice.errOccured, error);
                 return action;
             }
             #endregion
@@ -286,9 +286,9 @@ namespace TimeWork
             #region Refrences
             if (EmailConfiguration.State != EmailConfigState.Ready)
             {
-                string str = EmailConfiguration.State == EmailConfigState.Invalid ? ConstantWebservice.errEmailConfigIsInvalid : ConstantWebservice.errEmailServerIsOffline;
-                LogFile.AddToLog(ConstantConfigs.messengerLogId, str);
-                action[1] = string.Format(ConstantWebservice.errOccured, str);
+                string error = EmailConfiguration.State == EmailConfigState.Invalid ? ConstantWebservice.errEmailConfigIsInvalid : ConstantWebservice.errEmailServerIsOffline;
+                LogFile.AddToLog(ConstantConfigs.messengerLogId, error);
+                action[1] = string.Format(ConstantWebservice.errOccured, error);
                 return action;
             }
 
@@ -417,9 +417,9 @@ namespace TimeWork
                 SmsCenter.CheckConnection();
             if (SmsCenter.State != SmsCenterState.Connected)
             {
-                string str = SmsCenter.State == SmsCenterState.KavenegarOffline ? ConstantWebservice.errNoKavehNegarServiceConnection : ConstantWebservice.errNoPardisServiceConnection;
-                LogFile.AddToLog(ConstantConfigs.messengerLogId, str);
-                return string.Format(ConstantWebservice.errOccured, str);
+                string error = SmsCenter.State == SmsCenterState.KavenegarOffline ? ConstantWebservice.errNoKavehNegarServiceConnection : ConstantWebservice.errNoPardisServiceConnection;
+                LogFile.AddToLog(ConstantConfigs.messengerLogId, error);
+                return string.Format(ConstantWebservice.errOccured, error);
             }
 
             string temp = string.Empty;
@@ -475,9 +475,9 @@ namespace TimeWork
                 SmsCenter.CheckConnection();
             if (SmsCenter.State != SmsCenterState.Connected)
             {
-                string str = SmsCenter.State == SmsCenterState.KavenegarOffline ? ConstantWebservice.errNoKavehNegarServiceConnection : ConstantWebservice.errNoPardisServiceConnection;
-                LogFile.AddToLog(ConstantConfigs.messengerLogId, str);
-                return string.Format(ConstantWebservice.errOccured, str);
+                string error = SmsCenter.State == SmsCenterState.KavenegarOffline ? ConstantWebservice.errNoKavehNegarServiceConnection : ConstantWebservice.errNoPardisServiceConnection;
+                LogFile.AddToLog(ConstantConfigs.messengerLogId, error);
+                return string.Format(ConstantWebservice.errOccured, error);
             }
 
             string temp = string.Empty;
