@@ -95,16 +95,16 @@ namespace TimeWork
 
             DataRow[] dr_access_kind = dt_sub_rep.Select("name='بخش'", "date_work");
             DataRow[] dr_found;
-            int num1 = 0, num2 = 0;
-            string name1 = "";
+            int num_code_p = 0, num_code_b = 0;
+            string code_melli = "";
             int i;
             for (i = 0; i < dr_access_kind.Length; i++)
             {
-                num1 = Convert.ToInt32(dr_access_kind[i]["num_code_p"] + "");
-                num2 = Convert.ToInt32(dr_access_kind[i]["num_code_b"] + "");
-                name1 = dr_access_kind[i]["code_melli"] + "";
+                num_code_p = Convert.ToInt32(dr_access_kind[i]["num_code_p"] + "");
+                num_code_b = Convert.ToInt32(dr_access_kind[i]["num_code_b"] + "");
+                code_melli = dr_access_kind[i]["code_melli"] + "";
 
-                dr_found = dt.Select("code_melli='" + name1 + "' and num_code_b=" + num2 + " and num_code_p=" + num1);
+                dr_found = dt.Select("code_melli='" + code_melli + "' and num_code_b=" + num_code_b + " and num_code_p=" + num_code_p);
                 if (dr_found.Length != 0)
                 {
                     dr_access_kind[i]["name"] = dr_found[0]["name1"] + " (" + dr_found[0]["group_name"] + ")";
@@ -120,9 +120,9 @@ namespace TimeWork
             dr_access_kind = dt_sub_rep.Select("name='واحد'", "date_work");
             for (i = 0; i < dr_access_kind.Length; i++)
             {
-                name1 = dr_access_kind[i]["code_melli"] + "";
+                code_melli = dr_access_kind[i]["code_melli"] + "";
 
-                dr_found = dt.Select("code_melli='" + name1 + "' and date_from<='" + dr_access_kind[i]["date_work"] + "' and date_to>='" + dr_access_kind[i]["date_work"] + "'");
+                dr_found = dt.Select("code_melli='" + code_melli + "' and date_from<='" + dr_access_kind[i]["date_work"] + "' and date_to>='" + dr_access_kind[i]["date_work"] + "'");
                 if (dr_found.Length != 0)
                 {
                     dr_access_kind[i]["name"] = dr_found[0]["name1"] + " (" + dr_found[0]["group_name"] + ")";
@@ -130,7 +130,7 @@ namespace TimeWork
                 }
                 else
                 {
-                    dr_found = dt.Select("code_melli='" + name1 + "' and date_from<='" + dr_access_kind[i]["date_work"] + "'");
+                    dr_found = dt.Select("code_melli='" + code_melli + "' and date_from<='" + dr_access_kind[i]["date_work"] + "'");
                     if (dr_found.Length != 0)
                     {
                         dr_access_kind[i]["name"] = dr_found[0]["name1"] + " (" + dr_found[0]["group_name"] + ")";
@@ -147,9 +147,9 @@ namespace TimeWork
             dr_access_kind = dt_sub_rep.Select("name='گروه'", "date_work");
             for (i = 0; i < dr_access_kind.Length; i++)
             {
-                name1 = dr_access_kind[i]["code_melli"] + "";
+                code_melli = dr_access_kind[i]["code_melli"] + "";
 
-                dr_found = dt.Select("code_melli='" + name1 + "' and date_from<='" + dr_access_kind[i]["date_work"] + "'");
+                dr_found = dt.Select("code_melli='" + code_melli + "' and date_from<='" + dr_access_kind[i]["date_work"] + "'");
                 if (dr_found.Length != 0)
                 {
                     dr_access_kind[i]["name"] = dr_found[0]["name1"] + " (" + dr_found[0]["group_name"] + ")";
@@ -165,11 +165,11 @@ namespace TimeWork
             dr_access_kind = dt_sub_rep.Select("name='تیم'", "date_work");
             for (i = 0; i < dr_access_kind.Length; i++)
             {
-                num1 = Convert.ToInt32(dr_access_kind[i]["num_code_p"] + "");
-                num2 = Convert.ToInt32(dr_access_kind[i]["num_code_b"] + "");
-                name1 = dr_access_kind[i]["code_melli"] + "";
+                num_code_p = Convert.ToInt32(dr_access_kind[i]["num_code_p"] + "");
+                num_code_b = Convert.ToInt32(dr_access_kind[i]["num_code_b"] + "");
+                code_melli = dr_access_kind[i]["code_melli"] + "";
 
-                dr_found = dt.Select("code_melli='" + name1 + "' and num_code_b>=" + num2 + " and num_code_p=" + num1);
+                dr_found = dt.Select("code_melli='" + code_melli + "' and num_code_b>=" + num_code_b + " and num_code_p=" + num_code_p);
                 if (dr_found.Length != 0)
                 {
                     dr_access_kind[i]["name"] = dr_found[0]["name1"] + " (" + dr_found[0]["group_name"] + ")";
