@@ -77,29 +77,29 @@ namespace TimeWork
             }
 
             string hour_s = "";
-            string[] str = hour_access_time.Split(':');
+            string[] hour_items = hour_access_time.Split(':');
             int ii;
-            for (ii = 0; ii < str.GetLength(0); ii++)
+            for (ii = 0; ii < hour_items.GetLength(0); ii++)
             {
-                if (str[ii] != "")
+                if (hour_items[ii] != "")
                 {
-                    string[] str2 = str[ii].Split('_');
-                    hour_s = hour_s + "<div id='h_" + str2[0] + "' class='row padv10'>";
+                    string[] hour_parts = hour_items[ii].Split('_');
+                    hour_s = hour_s + "<div id='h_" + hour_parts[0] + "' class='row padv10'>";
                     hour_s += "<div class='col-sm-12'>";
                     hour_s += "<table class='table'>";
                     hour_s += "<tbody>";
-                    for (int k = 1; k < str2.Length; k++)
+                    for (int k = 1; k < hour_parts.Length; k++)
                     {
-                        string[] str3 = str2[k].Split(',');
-                        DataRow[] dr2 = dt_dr.Select("user_code=" + str3[0] + " and uname<>'0' and uname<>'' ");
+                        string[] user_parts = hour_parts[k].Split(',');
+                        DataRow[] dr2 = dt_dr.Select("user_code=" + user_parts[0] + " and uname<>'0' and uname<>'' ");
                         if (dr2.Length > 0)
                         {
                             string lname = dr2[0]["lname"].ToString();
-                            hour_s = hour_s + "<tr id='dr_" + str3[0] + "'>";
+                            hour_s = hour_s + "<tr id='dr_" + user_parts[0] + "'>";
                             hour_s += "<td class='center'>";
                             hour_s = hour_s + "<span class='blue2 font_5'>دکتر " + lname + "</span>";
                             hour_s += "</td>";
-                            hour_s = hour_s + "<td class='center'><input type='checkbox' value='" + str3[0] + "' checked/></td>";
+                            hour_s = hour_s + "<td class='center'><input type='checkbox' value='" + user_parts[0] + "' checked/></td>";
                             hour_s += "</tr>";
                         }
                     }
