@@ -89,11 +89,11 @@ public partial class frm_edit_time : Form
 		UserSqliteLog userSqliteLog = new UserSqliteLog();
 		userSqliteLog.Open();
 		// Rows[0] throws if pid_ has no row in personel.
-		string text = userSqliteLog.Select("SELECT name FROM personel WHERE pid='" + Sql(pid_) + "'").Rows[0][0].ToString();
+		string person_name = userSqliteLog.Select("SELECT name FROM personel WHERE pid='" + Sql(pid_) + "'").Rows[0][0].ToString();
 		if (edit_mode)
 		{
-			DataTable dataTable = userSqliteLog.Select("SELECT id, disc, time_ FROM personel_attendance WHERE pid='" + Sql(pid_) + "' AND time_='" + Sql(old_time) + "' AND date='" + Sql(date_) + "'");
-			if (dataTable.Rows.Count == 0)
+			DataTable old_time_rows = userSqliteLog.Select("SELECT id, disc, time_ FROM personel_attendance WHERE pid='" + Sql(pid_) + "' AND time_='" + Sql(old_time) + "' AND date='" + Sql(date_) + "'");
+			if (old_time_rows.Rows.Count == 0)
 			{
 				// No matching old row means nothing is written. OK stays false, but ok_Click still
 				// closes the form.
@@ -101,18 +101,18 @@ public partial class frm_edit_time : Form
 			}
 			// The old row is only flagged deleted, not removed, so it can be restored if this time
 			// is entered again later.
-			userSqliteLog.Execute("UPDATE personel_attendance SET deleted=1, disc='" + Sql(dataTable.Rows[0]["disc"].ToString()) + "' WHERE id=" + Sql(dataTable.Rows[0]["id"].ToString()), true);
-			userSqliteLog.Execute("INSERT INTO action_log (user_, time_action, date_action, record_id, table_name, desc_) VALUES ('" + Sql(user.prow) + "','" + Sql(main.FTime) + "','" + Sql(main.FDate) + "','" + Sql(dataTable.Rows[0]["id"].ToString()) + "','personel_attendance','" + Sql(dataTable.Rows[0]["disc"].ToString()) + "')", true);
-			log.create(text, log.log_kind.edit, date_, "Time " + dataTable.Rows[0]["time_"].ToString() + " changed to " + time_);
+			userSqliteLog.Execute("UPDATE personel_attendance SET deleted=1, disc='" + Sql(old_time_rows.Rows[0]["disc"].ToString()) + "' WHERE id=" + Sql(old_time_rows.Rows[0]["id"].ToString()), true);
+			userSqliteLog.Execute("INSERT INTO action_log (user_, time_action, date_action, record_id, table_name, desc_) VALUES ('" + Sql(user.prow) + "','" + Sql(main.FTime) + "','" + Sql(main.FDate) + "','" + Sql(old_time_rows.Rows[0]["id"].ToString()) + "','personel_attendance','" + Sql(old_time_rows.Rows[0]["disc"].ToString()) + "')", true);
+			log.create(person_name, log.log_kind.edit, date_, "Time " + old_time_rows.Rows[0]["time_"].ToString() + " changed to " + time_);
 		}
 		else
 		{
-			log.create(text, log.log_kind.insert, date_, "New time: " + time_);
+			log.create(person_name, log.log_kind.insert, date_, "New time: " + time_);
 		}
 		// This lookup does not filter on deleted, so a row that was deleted earlier for the same
 		// pid, date and time is restored rather than duplicated.
-		DataTable dataTable2 = userSqliteLog.Select("SELECT id, disc FROM personel_attendance WHERE pid='" + Sql(pid_) + "' AND time_='" + Sql(time_) + "' AND date ='" + Sql(date_) + "'");
-		if (dataTable2.Rows.Count == 0)
+		DataTable new_time_rows = userSqliteLog.Select("SELECT id, disc FROM personel_attendance WHERE pid='" + Sql(pid_) + "' AND time_='" + Sql(time_) + "' AND date ='" + Sql(date_) + "'");
+		if (new_time_rows.Rows.Count == 0)
 		{
 			int sortValue = AUTO.DateTimeToInt(date_, time_);
 			string sort = sortValue.ToString();
@@ -124,8 +124,8 @@ public partial class frm_edit_time : Form
 		}
 		else
 		{
-			string id = dataTable2.Rows[0]["id"].ToString();
-			string disc = dataTable2.Rows[0]["disc"].ToString();
+			string id = new_time_rows.Rows[0]["id"].ToString();
+			string disc = new_time_rows.Rows[0]["disc"].ToString();
 			// Drops the last character of disc before restoring the row. An empty disc makes
 			// Remove throw.
 			userSqliteLog.Execute("UPDATE personel_attendance SET deleted=0, disc='" + Sql(disc.Remove(disc.Length - 1, 1)) + "' WHERE id=" + Sql(id), true);
