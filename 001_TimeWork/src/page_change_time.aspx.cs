@@ -25,8 +25,7 @@ namespace TimeWork
             string[] ss = new string[5];
             string sdate = "", edate = "", sh1 = "", sh2 = "";
             bool istime = false;
-            string dt = data;
-            string[] arr = dt.Split(new char[] { '-' });
+            string[] arr = data.Split(new char[] { '-' });
 
             for (int kk = 0; kk < arr.Length; kk += 2)
             {
@@ -53,23 +52,23 @@ namespace TimeWork
                 ss[1] = Const.ERROR_CHANGE_TIME_3;
                 return ss;
             }
-            int ss1 = Work.DateToInt(sdate, sh1);
-            int ss2 = Work.DateToInt(edate, sh2);
-            if (ss1 > ss2)
+            int from_int = Work.DateToInt(sdate, sh1);
+            int to_int = Work.DateToInt(edate, sh2);
+            if (from_int > to_int)
             {
                 ss[1] = Const.ERROR_CHANGE_TIME_4;
                 return ss;
             }
             MSSQL m = new MSSQL();
           
-            string a3 = Const.SECTION_INVALID;
-            if (istime) a3 = Const.SECTION_VALID;
-            DataTable dt1 = m.Select("SELECT * FROM tblAtt WHERE ((date_int>=" + ss1 + ") AND (date_int<=" + ss2 + ")) AND Isvalid=" + a3);
-            DataTable dt2 = m.Select("SELECT * FROM tblAttSchedulePerson");
+            string is_valid = Const.SECTION_INVALID;
+            if (istime) is_valid = Const.SECTION_VALID;
+            DataTable tb_att = m.Select("SELECT * FROM tblAtt WHERE ((date_int>=" + from_int + ") AND (date_int<=" + to_int + ")) AND Isvalid=" + is_valid);
+            DataTable tb_schedule = m.Select("SELECT * FROM tblAttSchedulePerson");
             DataTable dtlist = new DataTable();
             DataColumn dc1 = dtlist.Columns.Add("value1");
             DataColumn dc2 = dtlist.Columns.Add("code");
-            DataTable dtp = Work.DistinctTable(dt1, "personcode");
+            DataTable dtp = Work.DistinctTable(tb_att, "personcode");
             dtlist.Rows.Add("", "All");
             for (int i = 0; i < dtp.Rows.Count; i++)
             {
@@ -77,7 +76,7 @@ namespace TimeWork
                 if (Work.Trans_Str(t, "", "") != "")
                 {
                     string p = "";
-                    DataRow[] r = dt2.Select("pcode='" + t + "'");
+                    DataRow[] r = tb_schedule.Select("pcode='" + t + "'");
                     if (r.Length > 0) p = r[0]["code"].ToString();
                     if (p.Trim().Length > 0)
                     {
@@ -100,7 +99,7 @@ namespace TimeWork
 
             ss[1] = "1";
             ss[2] = Work.Page.FillGrid(dtgroup, "tblMonthLimit");
-            Work.Page.FillGrid(ref ss[3], dt1, "tblMonthLimit");
+            Work.Page.FillGrid(ref ss[3], tb_att, "tblMonthLimit");
             ss[4] = Work.Page.FillGrid(dtlist, "tblMonthLimit");
 
             stop = false;
