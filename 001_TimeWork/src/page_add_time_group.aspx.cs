@@ -30,8 +30,7 @@ namespace TimeWork
             string h_dt_tr_ = "";
             string h_type_ = "";
             string d_prow_ = "";
-            string em_ = data;
-            string[] ems_ = em_.Split(new char[] { ';' });
+            string[] ems_ = data.Split(new char[] { ';' });
             for (int i = 0; i < ems_.Length; i++)
             {
                 string[] ems__ = ems_[i].Split(new char[] { '=' });

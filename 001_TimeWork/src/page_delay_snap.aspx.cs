@@ -43,8 +43,7 @@ namespace TimeWork
             string st = "";
             string end = "";
             string date = "";
-            string em_ = data;
-            string[] ems_ = em_.Split(new char[] { ';' });
+            string[] ems_ = data.Split(new char[] { ';' });
             for (int i = 0; i < ems_.Length; i++)
             {
                 string[] ems__ = ems_[i].Split(new char[] { '=' });

@@ -468,9 +468,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string end_day(string data)
         {
-            string str_left = data;
-            char[] chArray = new char[1] { '|' };
-            string[] arr_l = str_left.Split(chArray);
+            string[] arr_l = data.Split('|');
 
             int prow = Convert.ToInt32(arr_l[0]);
             int prn = Convert.ToInt32(arr_l[1]);
