@@ -506,7 +506,7 @@ namespace TimeWork
             bool result = false;
             // open_device fills deviceID and deviceType from the terminal. The switch below
             // depends on those values.
-            bool i = open_device();
+            open_device();
             if (Connected)
             {
                 // Sets the target device ID on the connection before any log read. On failure the
@@ -543,7 +543,7 @@ namespace TimeWork
 
                 result = true;
 
-                int g = BSSDK.BS_CloseSocket(hDevice);
+                BSSDK.BS_CloseSocket(hDevice);
             }
 
             return result;
@@ -555,7 +555,7 @@ namespace TimeWork
         {
             if (open_device())
             {
-                int g = BSSDK.BS_CloseSocket(hDevice);
+                BSSDK.BS_CloseSocket(hDevice);
                 return true;
             }
             return false;
@@ -597,7 +597,7 @@ namespace TimeWork
             else
             {
                 message = "" + ip_address + "   ";
-                int g = BSSDK.BS_CloseSocket(hDevice);
+                BSSDK.BS_CloseSocket(hDevice);
                 return false;
             }
         }
@@ -621,7 +621,7 @@ namespace TimeWork
                 // January 2038.
                 min2miladi = (int)((t - nt.Ticks) / TimeSpan.TicksPerSecond);
 
-                int g = set_enable(deviceType, hDevice, false, 0);
+                set_enable(deviceType, hDevice, false, 0);
                 sttv = BSSDK.BS_SetTime(hDevice, min2miladi);
 
                 // Re-enabling happens before the result is checked, so the terminal is not left
@@ -634,7 +634,7 @@ namespace TimeWork
                     return false;
                 }
 
-                g = BSSDK.BS_CloseSocket(hDevice);
+                BSSDK.BS_CloseSocket(hDevice);
                 return true;
             }
             return false;
@@ -898,7 +898,7 @@ namespace TimeWork
                 return false;
             }
 
-            int g = BSSDK.BS_CloseSocket(hDevice);
+            BSSDK.BS_CloseSocket(hDevice);
             return true;
         }
 
