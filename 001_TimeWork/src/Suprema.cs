@@ -477,17 +477,17 @@ namespace TimeWork
         {
             ip_address = ip_address_;
             port_address = port_address_;
-            int a = BSSDK.BS_InitSDK();
+            int sdkResult = BSSDK.BS_InitSDK();
 
-            if (a != 0)
+            if (sdkResult != 0)
             {
                 message = " : ";
             }
             else
             {
                 // Runs only when BS_InitSDK returned 0. Any non-zero SDK result counts as failure.
-                a = BSSDK.BS_OpenInternalUDP(ref hDevice);
-                if (a != 0)
+                sdkResult = BSSDK.BS_OpenInternalUDP(ref hDevice);
+                if (sdkResult != 0)
                 {
                     message = "BS_OpenInternalUD : ";
                 }
@@ -511,9 +511,9 @@ namespace TimeWork
             {
                 // Sets the target device ID on the connection before any log read. On failure the
                 // method returns false without closing the socket.
-                int h = BSSDK.BS_SetDeviceID(hDevice, deviceID, deviceType);
+                int sdkResult = BSSDK.BS_SetDeviceID(hDevice, deviceID, deviceType);
 
-                if (h != 0)
+                if (sdkResult != 0)
                 {
                     return false;
                 }
@@ -577,16 +577,16 @@ namespace TimeWork
             }
 
             //--------------------------------------------------------------- باز کردن اتصال با دستگاه
-            int h = BSSDK.BS_OpenSocket(ip_address, port_address, ref hDevice);
-            if (h == 0)
+            int sdkResult = BSSDK.BS_OpenSocket(ip_address, port_address, ref hDevice);
+            if (sdkResult == 0)
             {
                 message = "" + ip_address + "  ";
 
                 // deviceID and deviceType are written here and reused by get_offline, setTime and
                 // set_enable. Connected becomes true only after this call succeeds.
-                h = BSSDK.BS_GetDeviceID(hDevice, ref deviceID, ref deviceType);
+                sdkResult = BSSDK.BS_GetDeviceID(hDevice, ref deviceID, ref deviceType);
 
-                if (h != 0)
+                if (sdkResult != 0)
                     return false;
                 else
                 {
@@ -645,7 +645,7 @@ namespace TimeWork
         //################################################################
         int set_enable(int deviceType,int hDevice, bool Enable, int i)
         {
-            int f = 0;
+            int sdkResult = 0;
             switch (deviceType)
             {
                 case 0:
@@ -656,11 +656,11 @@ namespace TimeWork
                     for (int j = 0; j < 2; j += 1)
                     {
                         if (!Enable)
-                            f = BSSDK.BS_Disable(hDevice, i);
+                            sdkResult = BSSDK.BS_Disable(hDevice, i);
                         else
-                            f = BSSDK.BS_Enable(hDevice);
+                            sdkResult = BSSDK.BS_Enable(hDevice);
 
-                        if (f == 0)
+                        if (sdkResult == 0)
                         {
                             break;
                         }
@@ -669,7 +669,7 @@ namespace TimeWork
                     break;
             }
 
-            return f;
+            return sdkResult;
         }
 
         //################################################################
@@ -696,7 +696,7 @@ namespace TimeWork
             int read_total = 0;
             int max_read = 0;
 
-            int h = BSSDK.BS_GetLogCount(hDevice, ref nLogCount);
+            int sdkResult = BSSDK.BS_GetLogCount(hDevice, ref nLogCount);
             // An empty log returns before any memory is allocated. In that case count stays 0.
             if (nLogCount == 0)
                 return;
@@ -724,13 +724,13 @@ namespace TimeWork
                 // 20000 matching logs and max_read 8192: the calls return 8192, 8192 and 3616, and
                 // the loop stops after the third.
                 if (read_total == 0)
-                    h = BSSDK.BS_ReadLog(hDevice, mtemp_start - time_margin, mtemp_end + time_margin, ref nCount, read_ptr);
+                    sdkResult = BSSDK.BS_ReadLog(hDevice, mtemp_start - time_margin, mtemp_end + time_margin, ref nCount, read_ptr);
                 else
-                    h = BSSDK.BS_ReadNextLog(hDevice, mtemp_start - time_margin, mtemp_end + time_margin, ref nCount, read_ptr);
+                    sdkResult = BSSDK.BS_ReadNextLog(hDevice, mtemp_start - time_margin, mtemp_end + time_margin, ref nCount, read_ptr);
 
                 // The buffer is freed here too, because returning early would otherwise leave the
                 // unmanaged memory allocated.
-                if (h != 0)
+                if (sdkResult != 0)
                 {
                     Marshal.FreeHGlobal(buffer);
                     message = "";
@@ -806,7 +806,7 @@ namespace TimeWork
             int read_total = 0;
             int max_read = 0;
 
-            int h = BSSDK.BS_GetLogCount(hDevice, ref nLogCount);
+            int sdkResult = BSSDK.BS_GetLogCount(hDevice, ref nLogCount);
             if (nLogCount == 0)
                 return;
 
@@ -823,11 +823,11 @@ namespace TimeWork
                 nCount = 0;
 
                 if (read_total == 0)
-                    h = BSSDK.BS_ReadLogEx(hDevice, mtemp_start - time_margin, mtemp_end + time_margin, ref nCount, read_ptr);
+                    sdkResult = BSSDK.BS_ReadLogEx(hDevice, mtemp_start - time_margin, mtemp_end + time_margin, ref nCount, read_ptr);
                 else
-                    h = BSSDK.BS_ReadNextLogEx(hDevice, mtemp_start - time_margin, mtemp_end + time_margin, ref nCount, read_ptr);
+                    sdkResult = BSSDK.BS_ReadNextLogEx(hDevice, mtemp_start - time_margin, mtemp_end + time_margin, ref nCount, read_ptr);
 
-                if (h != 0)
+                if (sdkResult != 0)
                 {
                     Marshal.FreeHGlobal(buffer);
                     message = "";
@@ -891,8 +891,8 @@ namespace TimeWork
                 return false;
 
             int nCount = 0;
-            int h = BSSDK.BS_DeleteLog(hDevice, 1000000, ref nCount);
-            if (h != 0)
+            int sdkResult = BSSDK.BS_DeleteLog(hDevice, 1000000, ref nCount);
+            if (sdkResult != 0)
             {
                 message = "    :";
                 return false;
