@@ -22,7 +22,7 @@ namespace TimeWork
 		{
 			// The CCommands instance is created with port minus 0x2C (44), and the three handlers
 			// are wired in here. initialaiz must run before any other member that uses commands.
-			commands = new VelteVia.CCommands(port - 0x2C, UDPReceiver_Online, UDPReceiver_ServerMode, CTCP_CommandRead);
+			commands = new VelteVia.CCommands(port - 44, UDPReceiver_Online, UDPReceiver_ServerMode, CTCP_CommandRead);
 
 			if (is_udp)
 				VelteVia.CCommands.Protocol = CUDP.ProtocolType.UDP;
@@ -54,9 +54,9 @@ namespace TimeWork
             // Any result other than Timeout, Error or Blocked is treated as success here.
             if (result == CUDP.ResultCode.Timeout || result == CUDP.ResultCode.Error || result == CUDP.ResultCode.Blocked)
                 return false;
-            string yy = Convert.ToString(year, 10).PadLeft(0x2, '0');
-            string mm = Convert.ToString(month, 10).PadLeft(0x2, '0');
-            string dd = Convert.ToString(day, 10).PadLeft(0x2, '0');
+            string yy = Convert.ToString(year, 10).PadLeft(2, '0');
+            string mm = Convert.ToString(month, 10).PadLeft(2, '0');
+            string dd = Convert.ToString(day, 10).PadLeft(2, '0');
             // year, month and day are padded and then parsed back to ints, so the padding has no
             // effect. The DateTime constructor throws if the device reports an invalid date.
             string date_pc = fnc.to_shamsi(new DateTime(int.Parse(yy), int.Parse(mm), int.Parse(dd)));
@@ -79,7 +79,7 @@ namespace TimeWork
             // Both dates have their "/" handled by Gw.TF before they are sent. 0x2000 (8192) is
             // passed to GetOfflineListByUDP as a size argument.
             result = commands.GetOfflineListByUDP(Unmarked, sdate.Replace("/", ""), edate.Replace("/", ""),
-                ip, port, true, Timeout, 10, out ss, 0x2000, out pages);
+                ip, port, true, Timeout, 10, out ss, 8192, out pages);
             if (result == CUDP.ResultCode.Success)
             {
                 string Fd;
@@ -89,7 +89,7 @@ namespace TimeWork
                 string T1 = "";
                 string t2;
                 string Pv;
-                for (int i = 0x0; i < ss.Count; i += 0x1)
+                for (int i = 0; i < ss.Count; i += 1)
                 {
                     Fd = ss[i];
                     // Each record is '|'-separated. Any '&' characters are stripped first, and a
@@ -97,7 +97,7 @@ namespace TimeWork
                     Fd = Fd.Replace("&", "");
                     if (Fd.StartsWith("S"))
                     {
-                        Fd = Fd.Remove(0x0, Fd.IndexOf('|') + 0x1);
+                        Fd = Fd.Remove(0, Fd.IndexOf('|') + 1);
                     }
                     string[] arr = Fd.Split(new char[] { '|' });
                     // The personnel number is parsed as long and printed back, which removes
@@ -105,15 +105,15 @@ namespace TimeWork
                     long number = long.Parse(arr[0]);
                     Ap = number.ToString();
                     // Td keeps only the first five characters of the time field, that is HH:mm.
-                    Td = arr[1].Substring(0x0, 0x5);
+                    Td = arr[1].Substring(0, 5);
                     Fm = arr[2];
                     // A year above 1500 (0x5DC) is taken as a Gregorian yyyy-MM-dd date and
                     // converted with FN.MDate, then cut to 10 characters. Smaller years are stored
                     // as received.
-                    if (int.Parse(Fm.Substring(0x0, 0x4)) > 0x5DC)
+                    if (int.Parse(Fm.Substring(0, 4)) > 1500)
                     {
-                        Fm = fnc.to_shamsi(new DateTime(int.Parse(Fm.Substring(0x0, 0x4)), int.Parse(Fm.Substring(0x5, 0x2)), int.Parse(Fm.Substring(0x8, 0x2))));
-                        Fm = Fm.Substring(0x0, 0xA);
+                        Fm = fnc.to_shamsi(new DateTime(int.Parse(Fm.Substring(0, 4)), int.Parse(Fm.Substring(5, 2)), int.Parse(Fm.Substring(8, 2))));
+                        Fm = Fm.Substring(0, 10);
                     }
                     int type = int.Parse(arr[3]);
                     Pv = type.ToString();
@@ -132,10 +132,10 @@ namespace TimeWork
             // FDate and FTime are joined into one string, so the date fields sit at offsets 0, 5
             // and 8 (yyyy?MM?dd).
             string function = main.FDate + main.FTime;
-            int y = int.Parse(function.Substring(0x0, 0x4));
-            int m = int.Parse(function.Substring(0x5, 0x2));
-            int d = int.Parse(function.Substring(0x8, 0x2));
-            int i = int.Parse(main.FDate.Substring(0x0, 0x1));//day of week
+            int y = int.Parse(function.Substring(0, 4));
+            int m = int.Parse(function.Substring(5, 2));
+            int d = int.Parse(function.Substring(8, 2));
+            int i = int.Parse(main.FDate.Substring(0, 1));//day of week
             CUDP.ResultCode result;
             result = commands.SetDateByUDP(y, m, d, i, ip, port, true, Timeout, 10);
             if (result == CUDP.ResultCode.Timeout || result == CUDP.ResultCode.Error || result == CUDP.ResultCode.Blocked)
@@ -144,9 +144,9 @@ namespace TimeWork
             //set time-------------------------------------
             Thread.Sleep(100);
             // FTime is expected in HH?mm?ss form, with the fields at offsets 0, 3 and 6.
-            int hour = int.Parse(main.FTime.Substring(0x0, 0x2));
-            int min = int.Parse(main.FTime.Substring(0x3, 0x2));
-            int s = int.Parse(main.FTime.Substring(0x6, 0x2));
+            int hour = int.Parse(main.FTime.Substring(0, 2));
+            int min = int.Parse(main.FTime.Substring(3, 2));
+            int s = int.Parse(main.FTime.Substring(6, 2));
 
             result = commands.SetTimeByUDP(hour, min, s, ip, port, true, Timeout, 10);
             if (result == CUDP.ResultCode.Timeout || result == CUDP.ResultCode.Error || result == CUDP.ResultCode.Blocked)
