@@ -262,10 +262,10 @@ namespace TimeWork
                     // Drops the last character of the label text, so the label should end with a
                     // trailing mark such as a colon. An empty label throws here and in
                     // btn_recogn_Click.
-                    DialogResult x = ms.show(Alert.image_type.error_, string.Concat("لطفا ", this.Text.Substring(0, this.Text.Length - 1), " را انتخاب کنید"), dic.error, true, false);
+                    ms.show(Alert.image_type.error_, string.Concat("لطفا ", this.Text.Substring(0, this.Text.Length - 1), " را انتخاب کنید"), dic.error, true, false);
                 }
                 highlighter1.SetHighlightColor(DDL, DevComponents.DotNetBar.Validator.eHighlightColor.Red);
-                bool b = DDL.Focus();
+                DDL.Focus();
                 highlighter1.UpdateHighlights();
                 this.Refresh();
                 return false;
@@ -323,7 +323,7 @@ namespace TimeWork
                 // filters the table by the typed text.
                 if (DDL.Text == "" || DDL.SelectedIndex != -1)
                 {
-                    bool moved = this.ParentForm.SelectNextControl(this.ActiveControl, true, true, true, true);
+                    this.ParentForm.SelectNextControl(this.ActiveControl, true, true, true, true);
                 }
                 else if (!stop_event && !firstAddress)
                 {

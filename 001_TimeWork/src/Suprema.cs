@@ -915,7 +915,7 @@ namespace TimeWork
             string desc = dr.desc;
             string msg;
 
-            bool b = main.InsertMyEntranceC(pid, date, time, key, ip_address, desc);
+            main.InsertMyEntranceC(pid, date, time, key, ip_address, desc);
         }
 
         /// <summary>

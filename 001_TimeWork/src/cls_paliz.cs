@@ -120,7 +120,7 @@ namespace TimeWork
                     t2 = arr[4];
                     // The return value of the insert is ignored, so a failed insert still lets the
                     // method return true.
-                    bool b = main.InsertMyEntranceC(Ap, Fm, Td, T1, t2, "");
+                    main.InsertMyEntranceC(Ap, Fm, Td, T1, t2, "");
                 }
                 return true;
             }
