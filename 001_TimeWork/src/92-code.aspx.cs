@@ -37,14 +37,14 @@ namespace TimeWork
         {
             string code_parent = "";
             string code_item = "";
-            wfnc.array_struct[] dt1 = wfnc.get_array(data);
-            string str = "";
+            wfnc.array_struct[] fields = wfnc.get_array(data);
+            string conf = "";
             MSSQL con;
 
-            for (int i = 0; i < dt1.Length; i++)
+            for (int i = 0; i < fields.Length; i++)
             {
-                string value = dt1[i].str2;
-                switch (dt1[i].str1)
+                string value = fields[i].str2;
+                switch (fields[i].str1)
                 {
                     case "cname":
                         code_parent = value;
@@ -85,9 +85,9 @@ namespace TimeWork
                             return "تاریخ وارد شده معتبر نمیباشد";
                         break;
                 }
-                str = str + "~" + dt1[i].str1 + "=" + value + "#";
+                conf = conf + "~" + fields[i].str1 + "=" + value + "#";
             }
-            str = str.Replace('\'', '"');
+            conf = conf.Replace('\'', '"');
             con = new MSSQL();
             if (con.SelectExist("select cod from tbl_salary_external_job_title_without_basecode where name='"
                 + sql_text(code_parent) + "' and cod<>" + code))
@@ -97,7 +97,7 @@ namespace TimeWork
                 code = Convert.ToInt32(con.ExecuteScalar("insert into tbl_salary_external_job_title_without_basecode(name) values('"
                     + sql_text(code_parent) + "') select scope_identity()", "cod", false));
 
-            con.DoCommand("update tbl_salary_external_job_title_without_basecode set conf='" + str + "' where cod=" + code, false);
+            con.DoCommand("update tbl_salary_external_job_title_without_basecode set conf='" + conf + "' where cod=" + code, false);
 
             if (code_item == "active")
             {

@@ -37,16 +37,16 @@ namespace TimeWork
         {
             string code_parent = "";
             string parent = "";
-            wfnc.array_struct[] dt1 = wfnc.get_array(data);
-            string str = "";
+            wfnc.array_struct[] fields = wfnc.get_array(data);
+            string conf = "";
             string msg;
             MSSQL con;
             string path;
 
-            for (int i = 0; i < dt1.Length; i++)
+            for (int i = 0; i < fields.Length; i++)
             {
-                string value = dt1[i].str2;
-                switch (dt1[i].str1)
+                string value = fields[i].str2;
+                switch (fields[i].str1)
                 {
                     case "cname":
                         code_parent = value;
@@ -72,7 +72,7 @@ namespace TimeWork
                         break;
 
                 }
-                str = str + "~" + dt1[i].str1 + "=" + value + "#";
+                conf = conf + "~" + fields[i].str1 + "=" + value + "#";
             }
 
             con = new MSSQL();
@@ -88,8 +88,8 @@ namespace TimeWork
                 + sql_text(code_parent) + "' and cod<>" + code))
                 return new string[] { "عنوان وارد شده تکراری میباشد", "" };
 
-            str = str + "~cpath=" + path + "#";
-            str = str.Replace('\'', '"');
+            conf = conf + "~cpath=" + path + "#";
+            conf = conf.Replace('\'', '"');
 
             if (code == -1)
             {
@@ -113,7 +113,7 @@ namespace TimeWork
             else
                 msg = "بخش با موفقیت جابجا شد";
 
-            con.DoCommand("update tbl_section set conf='" + str + "' where cod=" + code, false);
+            con.DoCommand("update tbl_section set conf='" + conf + "' where cod=" + code, false);
             user_define.clear_cache("section", code.ToString());
             return new string[] { "0", msg, code.ToString() };
 
