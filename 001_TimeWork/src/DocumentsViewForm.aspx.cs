@@ -190,7 +190,7 @@ namespace TimeWork
             bool is_proposal = false;
 
             MSSQL db = new MSSQL();
-            DataTable doc_dt = default(DataTable);
+            DataTable doc_dt = null;
             try
             {
 
