@@ -151,8 +151,8 @@ namespace TimeWork
             Cursor = Cursors.WaitCursor;
             // The tab index doubles as the meal_type filter value, and index 0 means all meals;
             // tabs must stay in this order for the query to match.
-            int a = tabControl1.SelectedTabIndex;
-            switch (a)
+            int meal_type = tabControl1.SelectedTabIndex;
+            switch (meal_type)
             {
                 case 0:
                     print_title = "Food materials - all meals";
@@ -195,8 +195,8 @@ namespace TimeWork
             dataGridView1.Columns["name"].HeaderText = "Material - " + gFS.day_name(uctr_day1._value) + " " + uctr_day1._value;
             clData c = new clData();
             dt_row = c.dt("select * from [areas].[food_material]");
-            if (a != 0)
-                where = where + " and meal_type=" + a.ToString();
+            if (meal_type != 0)
+                where = where + " and meal_type=" + meal_type.ToString();
             // Quotes are doubled so that a quote in the day text cannot end the SQL string
             // literal.
             string date = uctr_day1._value.Replace("'", "''");

@@ -162,10 +162,10 @@ namespace TimeWork
 			}
 			checkbox_registor.Visible = show_autostart;
 			// A stored interval below 1 is shown as 12; for example 0 or -3 displays "12".
-			int aa = options.BetweenTime;
-			if (aa < 1) aa = 12;
+			int interval = options.BetweenTime;
+			if (interval < 1) interval = 12;
 			ckb_AutoSendJetton.Checked = options.auto_send_datetime;
-			textbox_time_difference.Text = aa.ToString();
+			textbox_time_difference.Text = interval.ToString();
 			txtClearTime.Text = options.page_clear_time.ToString();
 			// Formats the price with thousands separators; for example 1500 shows as "1,500".
 			txtJettonPrice.Value = options.jetton_price.ToString("#,##0");
