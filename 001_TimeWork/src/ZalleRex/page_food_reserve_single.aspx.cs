@@ -125,9 +125,9 @@ namespace ZalleRex
                 for (int j = 0; j < cls_food_meal.dt_food_meal.Rows.Count; j += 1)
                 {
                     string meal_id = cls_food_meal.dt_food_meal.Rows[j]["id"].ToString();
-                    bool b;
-                    s_content = s_content + get_food(prow.ToString(), cell_index++, dt_jetton_shift, dt_permission, dt_food, dt_reserve, meal_id, day_date, sh1, sh2, shift1_kind, shift2_kind, daily == 1, out b);
-                    if (b)
+                    bool ok;
+                    s_content = s_content + get_food(prow.ToString(), cell_index++, dt_jetton_shift, dt_permission, dt_food, dt_reserve, meal_id, day_date, sh1, sh2, shift1_kind, shift2_kind, daily == 1, out ok);
+                    if (ok)
                     {
                         if (!list_food.Contains(meal_id))
                         {
@@ -632,8 +632,8 @@ namespace ZalleRex
             System.Data.DataTable dt_food = msu.Select("select * from zfood where zcancel=0 and zdate='" + date + "'" + daily_i);
             System.Data.DataTable dt_jetton_shift = msu.Select("select * from zmeal_shift where zcancel=0");
             System.Data.DataTable dt_permission = msu.Select("select * from zmeal_permission where zrejectable=0 and zrow=" + person + " and zdate1<='" + date + "' and zdate2>='" + date + "'");
-            bool flag;
-            out_[1] = get_food(person, index, dt_jetton_shift, dt_permission, dt_food, null, sdesc, date, sh1, sh2, shift1_kind, shift2_kind, daily == 1, out flag);
+            bool ok;
+            out_[1] = get_food(person, index, dt_jetton_shift, dt_permission, dt_food, null, sdesc, date, sh1, sh2, shift1_kind, shift2_kind, daily == 1, out ok);
             return out_;
         }
     }
