@@ -20,7 +20,7 @@ namespace TimeWork
         public cls_paliz() { }
 		public void initialaiz(bool is_udp)
 		{
-			// The CCommands instance is created with port minus 0x2C (44), and the three handlers
+			// The CCommands instance is created with port minus 44, and the three handlers
 			// are wired in here. initialaiz must run before any other member that uses commands.
 			commands = new VelteVia.CCommands(port - 44, UDPReceiver_Online, UDPReceiver_ServerMode, CTCP_CommandRead);
 
@@ -76,7 +76,7 @@ namespace TimeWork
             List<string> ss;
             CUDP.ResultCode result;
             int pages = 0;
-            // Both dates have their "/" handled by Gw.TF before they are sent. 0x2000 (8192) is
+            // Both dates have their "/" handled by Gw.TF before they are sent. 8192 is
             // passed to GetOfflineListByUDP as a size argument.
             result = commands.GetOfflineListByUDP(Unmarked, sdate.Replace("/", ""), edate.Replace("/", ""),
                 ip, port, true, Timeout, 10, out ss, 8192, out pages);
@@ -107,7 +107,7 @@ namespace TimeWork
                     // Td keeps only the first five characters of the time field, that is HH:mm.
                     Td = arr[1].Substring(0, 5);
                     Fm = arr[2];
-                    // A year above 1500 (0x5DC) is taken as a Gregorian yyyy-MM-dd date and
+                    // A year above 1500 is taken as a Gregorian yyyy-MM-dd date and
                     // converted with FN.MDate, then cut to 10 characters. Smaller years are stored
                     // as received.
                     if (int.Parse(Fm.Substring(0, 4)) > 1500)
