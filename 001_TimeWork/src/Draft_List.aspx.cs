@@ -16,6 +16,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] load()
         {
+            if (!user.signed_in) return new string[5];
             string[] _result = new string[5];
             DataTable dt_out = two_column.CreateColumnTable();
             dt_out.Rows.Add(new object[] { "caption", "text", "عنوان", "true" });
@@ -33,6 +34,7 @@ namespace TimeWork
         public static string delete(int code)
         {
             MSSQL _sql = new MSSQL();
+            if (!user.signed_in || _sql.Select("select draft_code from drafts where deleteAccess=1 and draft_code=@code", "@code", code).Rows.Count == 0) return "";
             int ret1 = _sql.DoCommand("update drafts set delete_code=-1 where draft_code=" + code.ToString(), false);
             int ret2 = _sql.DoCommand("update drafts_columns set delete_code=-1 where draft_code=" + code.ToString(), false);
             return "true";
@@ -41,6 +43,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string copy(int code, string name)
         {
+            if (!user.signed_in) return "get_data_error";
             MSSQL _sql = new MSSQL();
             String _new_data_code;
             if (!_sql.copy_row("drafts", "draft_code", "caption", name, code.ToString(), out _new_data_code))

@@ -248,6 +248,13 @@ namespace TimeWork.Tests
                     "\",\"view_id\":\"v\",\"detail\":\"\",\"filter\":\"" + filter + "\",\"formul_xml\":\"\"}"));
                 Assert.Contains("\\\"caption\\\":\\\"c" + mark + "\\\",\\\"column_id\\\":\\\"" + col + "\\\"", LoginTests.post(c, "Draft_Generate.aspx/load", "{\"code\":" + code + "}"));
                 Assert.Contains("d" + mark, LoginTests.post(c, "Draft_List.aspx/load", "{}"));
+                // without signing in, and of a draft that may not be deleted, nothing is deleted
+                using (var anon = new HttpClient())
+                    Assert.Equal("{\"d\":\"\"}", LoginTests.post(anon, "Draft_List.aspx/delete", "{\"code\":" + code + "}"));
+                string kept = MSSQL.insert(d, "INSERT INTO drafts (caption, detail, deleteAccess) VALUES (@0, N'', 0)", "draft_code", false, "k" + mark);
+                Assert.Equal("{\"d\":\"\"}", LoginTests.post(c, "Draft_List.aspx/delete", "{\"code\":" + kept + "}"));
+                Assert.Contains("k" + mark, LoginTests.post(c, "Draft_List.aspx/load", "{}"));
+                Assert.Contains("d" + mark, LoginTests.post(c, "Draft_List.aspx/load", "{}"));
 
                 Assert.Equal("{\"d\":\"true\"}", LoginTests.post(c, "Draft_List.aspx/delete", "{\"code\":" + code + "}"));
                 Assert.DoesNotContain("d" + mark, LoginTests.post(c, "Draft_List.aspx/load", "{}"));
