@@ -32,6 +32,7 @@ namespace TimeWork
  public static string[] editLocation(string value) {
             string guid = "";
             string group = "";
+            List<object> prms = new List<object>();
             string[] post = value.Split((char)27);
             for (int i = 0; i < post.Length; i++)
             {
@@ -40,23 +41,25 @@ namespace TimeWork
                 {
                     if (!data[0].Equals("-1"))
                     {
-                        group += "," + data[1] + "," + data[0] + ",';'," + data[2] + ",',' ";
+                        group += ",@a" + i + ",@b" + i + ",';',@c" + i + ",',' ";
+                        prms.AddRange(new object[] { "@a" + i, data[1], "@b" + i, data[0], "@c" + i, data[2] });
                     }
                 }
                 else
                 {
                     guid = data[0];
+                    prms.AddRange(new object[] { "@guid", guid });
                 }
             }
             String value_id = cls_tran.cut_rear(group, group.Length - 1);
             MSSQL msSQL = new MSSQL();
             string[] data1 = new string[5];
             data1[0] = "UPDATE " + cls_device.tb_device_location;
-            data1[1] = "set pers = " + value_id;
+            data1[1] = "set pers = CONCAT(" + value_id + ")";
             data1[2] = ", id_device = id_device ";
-            data1[3] = "WHERE guid= " + guid;
+            data1[3] = "WHERE guid= @guid";
             data1[4] = "COMMIT";
-            int update = msSQL.DoCommand(string.Join(" ", data1), true);
+            int update = msSQL.DoCommand(string.Join(" ", data1), prms.ToArray());
             string[] result = new string[2];
             result[0] = cls_tran.save;
             result[1] = update == 1 ? "true" : "false";
@@ -69,6 +72,7 @@ namespace TimeWork
             MSSQL msSQL = new MSSQL();
             string where = "";
             string updates = "";
+            List<object> prms = new List<object>();
             string[] post = value.Split((char)27);
             for (int i = 0; i < post.Length; i++)
             {
@@ -77,8 +81,9 @@ namespace TimeWork
                 {
                     if (!data[0].StartsWith("person"))
                     {
-                        where += data[1] + ",";
-                        updates += "'p" + data[2] + " ',";
+                        where += "@w" + i + ",";
+                        updates += "@u" + i + ",";
+                        prms.AddRange(new object[] { "@w" + i, data[1], "@u" + i, "p" + data[2] + " " });
                     }
                 }
             }
@@ -103,7 +108,7 @@ namespace TimeWork
             query[12] = "WHERE pers " + updates; 
             query[13] = "SELECT * FROM " + cls_device.tb_device_location; 
             query[14] = "commit ";
-            DataTable dt = msSQL1.Select(string.Join(" ", query));
+            DataTable dt = msSQL1.Select(string.Join(" ", query), prms.ToArray());
             string result = cls_helper.Datatablejson(dt);
             string[] msg = new string[2];
             msg[0] = cls_tran.save;
@@ -124,13 +129,13 @@ namespace TimeWork
         public static string deleteLocation(string guid)
         {
             MSSQL msSQL = new MSSQL();
-            DataTable dt = msSQL.select_where(cls_device.tb_device_location, "guid = " + guid);
+            DataTable dt = msSQL.Select("SELECT * FROM " + cls_device.tb_device_location + " WHERE guid = @guid", "@guid", guid);
             int row = 0;
             if (dt.Rows.Count > 0)
             {
                 string parent = cls_tran.row_string(dt.Rows[0], "parent");
-                row = msSQL.DoCommand("delete from " + cls_device.tb_device_location + " where guid = " + guid + " and parent = " + parent);
-                row = msSQL.DoCommand("update " + cls_device.tb_device_location + " set parent = " + parent + " where parent = " + guid);
+                row = msSQL.DoCommand("delete from " + cls_device.tb_device_location + " where guid = @guid and parent = " + parent, "@guid", guid);
+                row = msSQL.DoCommand("update " + cls_device.tb_device_location + " set parent = " + parent + " where parent = @guid", "@guid", guid);
 
             }
             return cls_tran.delete_query;

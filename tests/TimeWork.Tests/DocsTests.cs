@@ -37,6 +37,9 @@ namespace TimeWork.Tests
                 string ev = LoginTests.post(c, "location_event_view.aspx/load", "{\"row\":" + row + "}");
                 Assert.Contains("\\\"image_start\\\":\\\"e" + mark + ".jpg\\\"", ev);
                 Assert.Equal("{\"d\":[null,null,null,null]}", LoginTests.post(c, "location_event_view.aspx/load", "{\"row\":-1}"));
+                // the people given to a location are kept as its one text
+                Assert.Equal("{\"d\":[\"ذخیره شد\",\"true\"]}", LoginTests.post(c, "location.aspx/editLocation", "{\"value\":\"5\\u001ap\\u001a9\\u001b" + guid + "\"}"));
+                Assert.Equal("p5;9,", d.ExecuteScalar("SELECT pers FROM device_location WHERE guid = " + guid));
 
                 Assert.Equal("{\"d\":\"حذف شد\"}", LoginTests.post(c, "location.aspx/deleteLocation", "{\"guid\":\"" + guid + "\"}"));
                 Assert.DoesNotContain("loc" + mark, LoginTests.post(c, "location.aspx/getLocations", "{}"));
