@@ -88,6 +88,9 @@ namespace TimeWork.Tests
                 Assert.DoesNotContain("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
                     "{\"tags\":\"\",\"topics\":\"other" + mark + "\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
                 Assert.Equal("{\"d\":\"lease" + mark + "\"}", LoginTests.post(c, "page/search_document.aspx/set_title", "{\"code\":\"" + id + "\"}"));
+                // without signing in, check_views runs nothing
+                using (var anon = new HttpClient())
+                    Assert.Equal("{\"d\":\"\"}", LoginTests.post(anon, "page/search_document.aspx/check_views", "{\"code\":\"" + id + "\"}"));
                 // an edit's tags are the ones searched
                 LoginTests.post(c, "page/set_document_tags.aspx/insertdata", "{\"new_item\":\"new" + mark + "\"}");
                 string tag2 = d.ExecuteScalar("SELECT id FROM tags WHERE label = 'new" + mark + "'");

@@ -400,6 +400,8 @@ namespace TimeWork.page
 		[WebMethod(EnableSession = true)]
 		public static string check_views(string code)
 		{
+			if(!has_access(""))
+				return "";
 			MSSQL dbs=new MSSQL();
 			dbs.Connect();
 			DataTable res=dbs.Select(sql_text(code));
