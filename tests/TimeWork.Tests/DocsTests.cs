@@ -85,6 +85,9 @@ namespace TimeWork.Tests
                 Assert.Contains("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
                     "{\"tags\":\"legal" + mark + "\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
                 Assert.Contains("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_all_file", "{}"));
+                // a search by the type alone
+                Assert.Contains("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
+                    "{\"tags\":\"\",\"topics\":\"\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
                 Assert.DoesNotContain("lease" + mark, LoginTests.post(c, "page/search_document.aspx/search_doc",
                     "{\"tags\":\"\",\"topics\":\"other" + mark + "\",\"subject\":\"\",\"files\":\"\",\"type\":\"1\"}"));
                 Assert.Equal("{\"d\":\"lease" + mark + "\"}", LoginTests.post(c, "page/search_document.aspx/set_title", "{\"code\":\"" + id + "\"}"));

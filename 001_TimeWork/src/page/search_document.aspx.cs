@@ -89,7 +89,7 @@ namespace TimeWork.page
 			if(subject.Length>0)
 				cond+=" AND (doc.title collate Latin1_General_CI_AI like N'%"+sql_text(subject)+"%' ) ";
 			
-			set_query(ref grid, db_name()+restrict+cond.Substring(0,cond.Length-1));
+			set_query(ref grid, db_name()+restrict+cond.TrimEnd());
 			result[1]=grid;
 			return result;
 		}
@@ -352,7 +352,7 @@ namespace TimeWork.page
 				docs=dbs.Select(@"select distinct doc.* from 
 							general_gagrm_file_upload_content as doc
 							inner join general_gagrm_file_upload_table as tbl on tbl.category_id=doc.file_cat_id
-							WHERE (1=1) "+restrict+cond.Substring(0,cond.Length-1));
+							WHERE (1=1) "+restrict+cond.TrimEnd());
 			
 			if(docs.Rows.Count>0)
 			{
