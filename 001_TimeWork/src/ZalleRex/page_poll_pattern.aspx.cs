@@ -76,7 +76,7 @@ namespace ZalleRex
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string data_load(string code)
         {
-            System.Data.DataTable tbl_info = fnc.getcon().Select("SELECT * FROM e43020 WHERE code = '" + sql_text(code) + "'");
+            System.Data.DataTable tbl_info = fnc.getcon().Select("SELECT * FROM e43020 WHERE code = @code", "@code", code);
             string[] output = new string[9];
             output[0] = tbl_info.Rows[0].ItemArray[1]?.ToString();
             output[1] = "|";
@@ -98,9 +98,8 @@ namespace ZalleRex
                 request[0] = "نامشخص";
             }
             MSSQL inbox = fnc.getcon();
-            int output = inbox.DoCommand("UPDATE e43020 SET nameF = '" + sql_text(request[0]) +
-                "', nameS = '" + sql_text(request[1]) + "', pattern = '" + sql_text(request[2]) + "',desciption = '" + sql_text(request[3]) +
-                "' WHERE " + sql_text(code));
+            int output = inbox.DoCommand("UPDATE e43020 SET nameF = @nameF, nameS = @nameS, pattern = @pattern,desciption = @desciption WHERE code = @code",
+                "@nameF", request[0], "@nameS", request[1], "@pattern", request[2], "@desciption", request[3], "@code", code);
             return fnc._decode(fnc._comp_complete) + fnc.VectorTOSTR(request);
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -112,8 +111,8 @@ namespace ZalleRex
                 return edit_notcomp;
             }
             MSSQL inbox = fnc.getcon();
-            int delete_program = inbox.DoCommand("DELETE e43020 WHERE " + sql_text(code));
-            int delete_master = inbox.DoCommand("DELETE e43030 WHERE " + sql_text(code));
+            int delete_program = inbox.DoCommand("DELETE e43020 WHERE code = @code", "@code", code);
+            int delete_master = inbox.DoCommand("DELETE e43030 WHERE code = @code", "@code", code);
             return fnc._comp_success;
         }
     }
