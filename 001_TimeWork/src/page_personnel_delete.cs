@@ -20,6 +20,7 @@ namespace TimeWork {
 
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] load(string prow) {
+            if (!user.signed_in) return new string[] {"", ""};
             string[] tmp = {"", ""};
             MSSQL obj_sql = new MSSQL();
             DataTable dt = obj_sql.Select("SELECT parvande,name FROM Staff WHERE ID=" + sql_id(prow) + "");
@@ -30,6 +31,7 @@ namespace TimeWork {
 
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(string prow, string by_io) {
+            if (!user.signed_in) return fnc.cstr(0);
             if (fnc.cstr(prow) == "") {
 #if OBFUSCATED_LOOKUPS
                 return GF_F.perO("O43");

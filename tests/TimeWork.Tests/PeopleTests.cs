@@ -357,6 +357,10 @@ namespace TimeWork.Tests
             using (var c = admin())
             {
                 Assert.Equal("{\"d\":[\"۱۲\",\"del\"]}", LoginTests.post(c, "page_personnel_delete.aspx/load", "{\"prow\":\"" + id + "\"}"));
+                // a caller who is not signed in deletes no one
+                using (var anon = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                    Assert.Equal("{\"d\":\"0\"}", LoginTests.post(anon, "page_personnel_delete.aspx/save", "{\"prow\":\"" + id + "\",\"by_io\":\"\"}"));
+                Assert.Equal(1, db().Select("SELECT ID FROM STAFF WHERE ID=@i", "@i", id).Rows.Count);
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_personnel_delete.aspx/save", "{\"prow\":\"" + id + "\",\"by_io\":\"\"}"));
                 db().DoCommand("INSERT INTO hrm_job_person (person_id, section_id, position_id, start_date) VALUES (@i, 1, @i, '1403/01/01')", "@i", id);
                 Assert.Contains("\\\"person_id\\\":\\\"" + id, LoginTests.post(c, "page_person_job.aspx/load", "{\"job_id\":" + id + "}"));
