@@ -24,6 +24,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] load(int code)
         {
+            if (!user.signed_in) return new string[10];
             string[] arrReturn = new string[10];
             DataTable dt = new DataTable();
             DataColumn column;
@@ -71,6 +72,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load_pattern(int pattern_id)
         {
+            if (!user.signed_in) return "";
             return MSSQL.fn_convert_datatableToJson(new MSSQL().Select("select pattern_field_id, pattern_id, pattern_field_code, is_breaking " +
                     "from pattern_fields where pattern_id = " + pattern_id.ToString() +
                     " order by order_no"));
@@ -79,6 +81,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load_property(int course_id)
         {
+            if (!user.signed_in) return "";
             DataTable dtProperty = new MSSQL().Select("select property_id, name + ': ' + value as description " +
                         "from course_property where course_id = " + course_id.ToString());
 
@@ -101,6 +104,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string delete_property(string code, int course_id)
         {
+            if (!user.signed_in) return My.ajax_error;
             MSSQL rfs = new MSSQL();
 
             string[] arCode = code.Split(new char[] { '_' });
@@ -114,6 +118,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] save_course(int code, string data)
         {
+            if (!user.signed_in) return new string[] { My.ajax_error, "" };
             string describe1 = "", describe2 = "";
             wfnc.array_struct[] arOBJ = wfnc.get_array(data);
 
@@ -158,6 +163,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string save_assign(int code, int pattern_field_id, string assign, string unassign)
         {
+            if (!user.signed_in) return My.ajax_error;
             MSSQL rfs = new MSSQL();
             if (assign == "0" || assign == "")
             {
@@ -177,6 +183,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string save_pattern(int code, int pattern_id, string data)
         {
+            if (!user.signed_in) return My.ajax_error;
             int i = new MSSQL().DoCommand("UPDATE course SET pattern_id = " + pattern_id.ToString() + " WHERE course_id = " + code.ToString(), true);
             return My.ajax_ok;
         }
@@ -184,6 +191,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string save_att(int code)
         {
+            if (!user.signed_in) return My.ajax_error;
 
             MSSQL rfs = new MSSQL();
 
@@ -198,6 +206,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string save_property(int code)
         {
+            if (!user.signed_in) return My.ajax_error;
             int a = new MSSQL().DoCommand("UPDATE course SET property_saved = 1 WHERE course_id = " + code.ToString(), true);
             return My.ajax_ok;
         }
@@ -205,6 +214,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] create_cource(int code, int pattern_id, string year_month, string sections, int calc_att)
         {
+            if (!user.signed_in) return new string[] { My.ajax_error, "" };
             string[] arReturn = new string[10];
 
             MSSQL rfs = new MSSQL();
@@ -312,6 +322,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] calc_box(int code, string distribute, string admin_in_list, string sections)
         {
+            if (!user.signed_in) return new string[] { My.ajax_error, "" };
             MSSQL rfs = new MSSQL();
 
             DataTable dt_c = rfs.Select("select * from course where course_id = " + code.ToString());
@@ -413,6 +424,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] save_box(int code)
         {
+            if (!user.signed_in) return new string[] { My.ajax_error, "" };
             MSSQL rfs = new MSSQL();
             if (rfs.Select("select * from course_member_5_teach where course_id = " + code.ToString()).Rows.Count == 0)
             {
@@ -427,6 +439,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] finish(int code)
         {
+            if (!user.signed_in) return new string[] { My.ajax_error, "" };
             int i = new MSSQL().DoCommand("UPDATE course SET finished = 1 WHERE course_id = " + code.ToString(), true);
 
             return new string[] { My.ajax_ok, "" };
@@ -435,6 +448,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] copy_course_property(int code, int course_id_old)
         {
+            if (!user.signed_in) return new string[] { My.ajax_error, "" };
             string[] arReturn = new string[3];
 
             MSSQL rfs = new MSSQL();

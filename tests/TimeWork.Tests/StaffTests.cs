@@ -250,6 +250,13 @@ namespace TimeWork.Tests
                 string load = LoginTests.post(c, "efficient_course.aspx/load", "{\"code\":" + code + "}");
                 Assert.Contains("e" + mark, load);
                 Assert.Contains("course_kind\\\":\\\"2", load);
+                // a caller who is not signed in neither reads it nor finishes it
+                using (var anon = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                {
+                    Assert.DoesNotContain("e" + mark, LoginTests.post(anon, "efficient_course.aspx/load", "{\"code\":" + code + "}"));
+                    Assert.Equal("{\"d\":[\"خطا\",\"\"]}", LoginTests.post(anon, "efficient_course.aspx/finish", "{\"code\":" + code + "}"));
+                }
+                Assert.Equal("", db().Select("select finished from course where course_id = @c", "@c", code).Rows[0][0].ToString());
 
                 // its members are the people placed in the sections chosen (personnel_add), employed at the month's start
                 int row = 100000 + new Random().Next(800000), section = row;
