@@ -13,6 +13,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load_list(string data)
         {
+            if (!user.signed_in) return "";
             return TimeWork.wuc_assign_unassign_select.load_list(data);
         }
 
@@ -24,6 +25,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] load(int code)
         {
+            if (!user.signed_in) return new string[19];
             string[] result = new string[19];
 
             result[3] = code.ToString();
@@ -62,6 +64,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load_column(int code)
         {
+            if (!user.signed_in) return "";
             DataTable dtColumnList = SEPAS.ColumnList;
             dtColumnList.Rows.Add(new object[] { @"project_code", @"project_code", @"0", @"0" });
             dtColumnList.Rows.Add(new object[] { @"mrz_course_code", @"mrz_course_code", @"0", @"0" });
@@ -111,6 +114,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] performance_step_change(int code)
         {
+            if (!user.signed_in) return new string[21];
             string[] result = new string[21];
 
             string state_code = @"03";
@@ -136,6 +140,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] save(int code , int course_id , string data , string column , string assign , string unassign)
         {
+            if (!user.signed_in) return new string[2] { "", "" };
             string teacher_c = @"";
             List<wfnc.array_struct> permission = new List<wfnc.array_struct>();
             wfnc.array_struct[] pairs = wfnc.get_array(data);
@@ -186,6 +191,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] active(int code)
         {
+            if (!user.signed_in) return new string[10];
             string[] result = new string[10];
             result[4] = "";
 

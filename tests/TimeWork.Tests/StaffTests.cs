@@ -421,6 +421,13 @@ namespace TimeWork.Tests
                 string saved = LoginTests.post(c, "page_performance_new.aspx/save", save);
                 Assert.StartsWith("{\"d\":[\"ذخیره سازی اطلاعات با موفقیت انجام گردید.\",\"", saved);
                 string code = "{\"code\":" + saved.Split('"')[5] + "}";
+                // a caller who is not signed in neither reads the assignment nor activates it
+                using (var anon = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                {
+                    Assert.DoesNotContain("درخواست", LoginTests.post(anon, "page_performance_new.aspx/load", code));
+                    Assert.DoesNotContain("ذخیره سازی", LoginTests.post(anon, "page_performance_new.aspx/active", code));
+                }
+                Assert.Equal("0", db().Select("select count(*) from project where parent_code = @c", "@c", saved.Split('"')[5]).Rows[0][0].ToString());
                 Assert.Contains("درخواست", LoginTests.post(c, "page_performance_new.aspx/load", code));
                 Assert.Contains("\\\"name\\\":\\\"p" + mark, LoginTests.post(c, "page_performance_new.aspx/load_column", code));
                 Assert.Equal("{\"d\":[\"این مدرس قبلا برای این دوره انتخاب شده است.\",\"\"]}", LoginTests.post(c, "page_performance_new.aspx/save", save));
