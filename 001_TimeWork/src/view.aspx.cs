@@ -15,6 +15,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string loading(int course_id)
         {
+            if (!user.signed_in) return "";
             string result = "";
             MSSQL msSQL = new MSSQL();
             DataTable course = msSQL.Select("SELECT * FROM course WHERE code=" + course_id.ToString());

@@ -255,6 +255,10 @@ namespace TimeWork.Tests
                 {
                     Assert.DoesNotContain("e" + mark, LoginTests.post(anon, "efficient_course.aspx/load", "{\"code\":" + code + "}"));
                     Assert.Equal("{\"d\":[\"خطا\",\"\"]}", LoginTests.post(anon, "efficient_course.aspx/finish", "{\"code\":" + code + "}"));
+                    // nor its properties (view.aspx), which a signed-in user sees
+                    db().DoCommand("INSERT INTO course_property (fk_course_id, topic, fk_parent) VALUES (@c, @t, 0)", "@c", code, "@t", "t" + mark);
+                    Assert.DoesNotContain("t" + mark, LoginTests.post(anon, "view.aspx/loading", "{\"course_id\":" + code + "}"));
+                    Assert.Contains("t" + mark, LoginTests.post(c, "view.aspx/loading", "{\"course_id\":" + code + "}"));
                 }
                 Assert.Equal("", db().Select("select finished from course where course_id = @c", "@c", code).Rows[0][0].ToString());
 
