@@ -17,6 +17,8 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] load(string row,string rotatory_id)
         {
+            if (!user.signed_in)
+                return new string[22];
             string[] a = new string[22];
             MSSQL db1 = new MSSQL();
             DataTable temp = db1.Select(c.select_rotatory_boss + (rotatory_id ?? "").Replace("'", "''") + "'");
@@ -35,6 +37,8 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string add(string prow,int rotatory_id,string date,string detail,string replace,string multi)
         {
+            if (!user.signed_in)
+                return l.select_errore;
             if (prow == null || prow == "")
                 return l.select_errore;
             MSSQL db1 = new MSSQL();
