@@ -250,7 +250,7 @@ namespace TimeWork
             DataTable dtp = rfs.Select("select * from course_export_field where course_id = " + pattern_id.ToString());
 
             string qry = "UPDATE course SET sections = '" + sql_str(sections) + "', create_date = '" + fnc.date_shamsi()
-                + "', user_name = '" + My.user_name + "' WHERE course_id = " + code.ToString();
+                + "', user_name = '" + sql_str(My.user_name) + "' WHERE course_id = " + code.ToString();
 
             int i = rfs.DoCommand(qry, true);
             i = rfs.DoCommand("delete from course_member where course_id = " + code.ToString(), true);

@@ -269,7 +269,11 @@ namespace TimeWork.Tests
                 string place = "{\"prow\":\"{0}\",\"section_id\":{1},\"position_id\":0,\"job_title\":\"\",\"date\":\"1400/01/01\",\"detail\":\"\",\"replace\":\"\",\"replace_position\":\"\",\"multi\":\"true\"}";
                 Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", place.Replace("{0}", row + "," + (row + 1)).Replace("{1}", section.ToString())));
                 Assert.Contains("\"1\"", LoginTests.post(c, "personnel_add.aspx/add", place.Replace("{0}", (row + 2).ToString()).Replace("{1}", (section + 1).ToString())));
+                // it keeps who gave it its members, a name holding an apostrophe as well
+                d.DoCommand("UPDATE users SET name = @n WHERE user_id = @p", "@n", "O'N" + mark, "@p", prow);
+                Assert.Contains("\"0\",\"1\",\"1\"", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"u" + mark + ";u" + mark + "\"}"));
                 Assert.StartsWith("{\"d\":[\"ok\"", LoginTests.post(c, "efficient_course.aspx/create_cource", "{\"code\":" + code + ",\"pattern_id\":0,\"year_month\":\"140301\",\"sections\":\"" + section + "\",\"calc_att\":0}"));
+                Assert.Equal("O'N" + mark, d.Select("select user_name from course where course_id = @c", "@c", code).Rows[0][0].ToString());
                 Assert.Equal(row.ToString(), d.Select("select people_id from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
                 Assert.Equal("1", d.Select("select count(*) from course_member where course_id = @c", "@c", code).Rows[0][0].ToString());
                 // a section with nobody placed in it is an empty choice
