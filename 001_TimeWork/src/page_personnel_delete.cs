@@ -53,7 +53,7 @@ namespace TimeWork {
             }
             string do_sql = "INSERT INTO Staff_Delete (Staff_ID,code,fname,lname,Detail,Date_Del,User_Del,IP_Del) VALUES ('" + sql_text(Convert.ToString(dt.Rows[0]["ID"]));
             do_sql = do_sql + "','" + sql_text(Convert.ToString(dt.Rows[0]["code"])) + "','" + sql_text(Convert.ToString(dt.Rows[0]["fname"])) + "','" + sql_text(Convert.ToString(dt.Rows[0]["lname"]));
-            do_sql = do_sql + "','" + sql_text(rezerved) + "','" + fnc.date_shamsi() + "','" + GF_F.user_name() + "','" + GF_F.ip_Address() + "')";
+            do_sql = do_sql + "','" + sql_text(rezerved) + "','" + fnc.date_shamsi() + "','" + sql_text(GF_F.user_name()) + "','" + GF_F.ip_Address() + "')";
             string new_id = obj_sql.ExecuteScalar(do_sql, "ID", false);
             try {
                 byte[] zip_pic = (byte[])dt.Rows[0]["pic"];

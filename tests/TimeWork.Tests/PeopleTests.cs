@@ -369,6 +369,12 @@ namespace TimeWork.Tests
             DataTable kept = db().Select("SELECT code, User_Del FROM Staff_Delete WHERE Staff_ID=@i", "@i", id.ToString());
             Assert.Equal("c" + id, kept.Rows[0]["code"].ToString());
             Assert.NotEqual("", kept.Rows[0]["User_Del"].ToString());
+            // a user whose name holds an apostrophe deletes one too, and is kept as who deleted him
+            db().DoCommand("INSERT INTO STAFF (ID, code) VALUES (@i, @c)", "@i", id + 1, "@c", "c" + (id + 1));
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, user_acts) VALUES (@i, @n, N'pw', N'O''Neil', N'')", "@i", id, "@n", "del" + id);
+            using (var c = login("del" + id, "pw"))
+                Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_personnel_delete.aspx/save", "{\"prow\":\"" + (id + 1) + "\",\"by_io\":\"\"}"));
+            Assert.Equal("O'Neil", db().Select("SELECT User_Del FROM Staff_Delete WHERE Staff_ID=@i", "@i", (id + 1).ToString()).Rows[0][0].ToString());
         }
 
         [Fact]
