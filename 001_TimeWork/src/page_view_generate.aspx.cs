@@ -29,6 +29,7 @@ namespace TimeWork
         {
             string[] empty = new string[10];
 
+            if (!user.signed_in) return empty;
             if (code == "-1") return empty;
 
             MSSQL mssql = new MSSQL();
@@ -63,12 +64,14 @@ namespace TimeWork
             arr[3] = "";
             arr[4] = "";
 
+            if (!user.signed_in) { arr[1] = "1"; return arr; }
             if (cmd == "") { arr[1] = "1"; arr[2] = "خطای 601: رشته درخواست خالی می باشد"; return arr; }
 
             try
             {
                 cmd = cmd.Trim().ToUpper();
                 if (cmd.IndexOf("SELECT ") != 0) cmd = "SELECT " + cmd.Substring(cmd.IndexOf("SELECT ") + "SELECT ".Length);
+                if (cmd.TrimEnd(';').Contains(";")) { arr[1] = "1"; arr[2] = "خطای 601: تنها یک دستور SELECT اجرا می شود"; return arr; }
                 cmd = cmd.Replace("'", "''");
 
                 arr[5] = "0";
@@ -92,6 +95,7 @@ namespace TimeWork
             arr[3] = "";
             arr[4] = "";
             
+            if (!user.signed_in) { arr[1] = "1"; return arr; }
             if ( cmd == "") { arr[1] = "1"; arr[2] = "خطای 601: رشته درخواست خالی می باشد"; return arr; }
             cmd = cmd.Replace("'", "''");
             string sqlCode = (code ?? "").Replace("'", "''");

@@ -165,6 +165,19 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_views_query_runs_for_a_signed_in_user_only_and_as_one_statement()
+        {
+            LoginTests.ensure_started();
+            using (var c = new HttpClient())
+                Assert.DoesNotContain("PID", LoginTests.post(c, "page_view_generate.aspx/run", "{\"cmd\":\"select pid from people\"}"));
+            using (var c = signed_in())
+            {
+                Assert.Contains("PID", LoginTests.post(c, "page_view_generate.aspx/run", "{\"cmd\":\"select pid from people;\"}"));
+                Assert.Contains("یک دستور", LoginTests.post(c, "page_view_generate.aspx/run", "{\"cmd\":\"select pid from people; select 1\"}"));
+            }
+        }
+
+        [Fact]
         public void a_course_in_tree_mode_shows_its_properties_under_their_parents()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
