@@ -22,7 +22,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load_slc(string code)
         {
-            DataTable dt = new MSSQL().Select("" + code);
+            DataTable dt = new MSSQL().Select("" + "@code", "@code", code);
             return functions.returnTable("SELECT [reply] FROM [tbl_poll_results] WHERE [question_code] =" +
                 dt.Rows[0][0].ToString());
         }
@@ -31,7 +31,7 @@ namespace TimeWork
         public static string search(string code, string field_name)
         {
             MSSQL sql = new MSSQL();
-            string qcode = sql.Select("" + code).Rows[0]["question_code"].ToString();
+            string qcode = sql.Select("" + "@code", "@code", code).Rows[0]["question_code"].ToString();
             DataTable dt = functions.gcDataTable();
             dt.Rows.Add("params", "", "", "");
             dt.Rows.Add("", "", "", "");
@@ -42,7 +42,7 @@ namespace TimeWork
         public static string search_sub(string code, string field_name, string reply)
         {
             MSSQL sql = new MSSQL();
-            string qcode = sql.Select("" + code).Rows[0]["question_code"].ToString();
+            string qcode = sql.Select("" + "@code", "@code", code).Rows[0]["question_code"].ToString();
             DataTable dt = functions.gcDataTable();
             dt.Rows.Add("data", "", "", "");
             dt.Rows.Add("", "", "", "");
@@ -56,7 +56,7 @@ namespace TimeWork
         public static string load_data(string code, string field_name, string attr, string filter)
         {
             MSSQL sql = new MSSQL();
-            string qcode = sql.Select("" + code).Rows[0].ItemArray[0].ToString();
+            string qcode = sql.Select("" + "@code", "@code", code).Rows[0].ItemArray[0].ToString();
             string name = field_name, where = "";
             DataTable dt;
             DataTable res = new DataTable();
@@ -162,7 +162,7 @@ namespace TimeWork
         public static string load_chart(string code, string name, string attr)
         {
             MSSQL sql = new MSSQL();
-            string qcode = sql.Select("" + code).Rows[0].ItemArray[0].ToString();
+            string qcode = sql.Select("" + "@code", "@code", code).Rows[0].ItemArray[0].ToString();
             DataTable res = sql.Select("SELECT [params],[title] FROM [tbl_poll_types] WHERE [code] =" + qcode + @" AND
                      [title]=" + name + "");
             DataTable dt;
@@ -192,7 +192,7 @@ namespace TimeWork
         public static string load_items(string code, string name, string attr)
         {
             MSSQL sql = new MSSQL();
-            string qcode = sql.Select("" + code).Rows[0].ItemArray[0].ToString();
+            string qcode = sql.Select("" + "@code", "@code", code).Rows[0].ItemArray[0].ToString();
             DataTable dt = sql.Select(@"SELECT [caption],[params] FROM [tbl_poll_types] WHERE [code] =" + qcode + @" 
                     AND[title]=" + name + "");
             DataTable res = new DataTable();
