@@ -25,6 +25,7 @@ namespace TimeWork
         public static string[] load_view_column(string name)
         {
             string[] arrRes = new string[3];
+            if (!user.signed_in) return arrRes;
             DataTable tb = new DataTable();
             tb.Columns.AddRange(new DataColumn[] { new DataColumn(), new DataColumn(), new DataColumn(), new DataColumn() });
             object[] itemArray = new object[4];
@@ -50,6 +51,7 @@ namespace TimeWork
         public static string[] load(int code)
         {
             string[] arrRes = { "", "", "", "", "", "", "", "", "", "" };
+            if (!user.signed_in) return arrRes;
 
             string[] rows = arrRes;
             rows[sys_report.form] = sys_settings.not_str;
@@ -146,18 +148,21 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string load_view_list()
         {
+            if (!user.signed_in) return "[]";
             return menu_site.load_json(sys_report.sql_view_list);
         }
 
         [WebMethod(EnableSession = true)]
         public static string load_group()
         {
+            if (!user.signed_in) return "[]";
             return menu_site.load_json(sys_report.sql_group + sys_adv.not_objects + sys_report.sql_group_order);
         }
 
         [WebMethod(EnableSession = true)]
         public static string save(int code, string group_id, string name, string caption , string view_name, string detail, string columns, string filter , string formul_xml, string data)
         {
+            if (!user.signed_in) return "";
             if (columns == "")
             {
                 return "no_column";
@@ -277,10 +282,21 @@ namespace TimeWork
         {
             string[] arrRes = { "", "", "", "", "" };
 
+            if (!user.signed_in)
+            {
+                arrRes[0] = sys_msg.message_false;
+                return arrRes;
+            }
             if (cmd == "")
             {
                 arrRes[0] = sys_msg.message_false;
                 arrRes[1] = sys_msg.message_no_cmd;
+                return arrRes;
+            }
+            if (cmd.Trim().TrimEnd(';').Contains(";"))
+            {
+                arrRes[0] = sys_msg.message_false;
+                arrRes[1] = "تنها یک دستور SELECT اجرا می شود";
                 return arrRes;
             }
 
