@@ -169,11 +169,11 @@ namespace TimeWork.Tests
         {
             LoginTests.ensure_started();
             using (var c = new HttpClient())
-                Assert.DoesNotContain("PID", LoginTests.post(c, "page_view_generate.aspx/run", "{\"cmd\":\"select pid from people\"}"));
+                Assert.DoesNotContain("PRESENT", LoginTests.post(c, "page_view_generate.aspx/run", "{\"cmd\":\"select 1 as present\"}"));
             using (var c = signed_in())
             {
-                Assert.Contains("PID", LoginTests.post(c, "page_view_generate.aspx/run", "{\"cmd\":\"select pid from people;\"}"));
-                Assert.Contains("یک دستور", LoginTests.post(c, "page_view_generate.aspx/run", "{\"cmd\":\"select pid from people; select 1\"}"));
+                Assert.Contains("PRESENT", LoginTests.post(c, "page_view_generate.aspx/run", "{\"cmd\":\"select 1 as present;\"}"));
+                Assert.Contains("یک دستور", LoginTests.post(c, "page_view_generate.aspx/run", "{\"cmd\":\"select 1 as present; select 1\"}"));
             }
         }
 
