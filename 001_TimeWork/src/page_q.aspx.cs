@@ -34,6 +34,7 @@ namespace TimeWork
                 cmd = cmd.Trim().ToUpper();
 
                 if (cmd.IndexOf("SELECT ")!=0)  cmd = "SELECT " + cmd.Substring(cmd.IndexOf("SELECT ")+ "SELECT ".Length);
+                if (cmd.TrimEnd(';').Contains(";")) { arr[1] = "1"; arr[2] = "خطای 601: تنها یک دستور SELECT اجرا می شود"; return arr; }
                 cmd = cmd.Replace("'","''");
 
                 arr[5] = "0";

@@ -178,6 +178,13 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void the_query_page_runs_nothing_for_a_call_without_its_key()
+        {
+            using (var c = signed_in())
+                Assert.DoesNotContain("PRESENT", LoginTests.post(c, "page_q.aspx/select", "{\"key\":null,\"cmd\":\"select 1 as present\"}"));
+        }
+
+        [Fact]
         public void a_course_in_tree_mode_shows_its_properties_under_their_parents()
         {
             string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
