@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Web;
 using System.Web.Security;
@@ -162,17 +163,19 @@ namespace TimeWork
             else
             {
                 string result = "";
-
-                result = data.Replace("'", "");
-                result = wfnc.fn_rep(result, "{", "[");
-                int brace_index = wfnc.fn_amountStringIndexOf(result, "}");
-                result = wfnc.fn_insert_text(result, brace_index, "]", 1);
+                List<object> prms = new List<object>();
+                foreach (KeyValuePair<string, string> field in wfnc.fn_unpack(data))
+                {
+                    result += (result == "" ? "" : ", ") + field.Key + " = @p" + prms.Count;
+                    prms.Add("@p" + prms.Count);
+                    prms.Add(field.Value);
+                }
 
                 string query2 = "update NVRequestZ set " + result + " where request_code = " + code;
 
                 try
                 {
-                    if (mssql.DoCommand(query2) < 0)
+                    if (mssql.DoCommand(query2, prms.ToArray()) < 0)
                         return "4";
                 }
                 catch

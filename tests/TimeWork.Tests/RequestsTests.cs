@@ -356,6 +356,10 @@ namespace TimeWork.Tests
                 string saved = db.Select("SELECT request_code FROM NVRequestZ WHERE proc_desc = @d", "@d", "d" + mark + "@x").Rows[0][0].ToString();
                 Assert.Contains("d" + mark, LoginTests.post(c, "page_request.aspx/load", "{}"));
                 Assert.Contains("d" + mark, LoginTests.post(c, "page_request_new.aspx/load", "{\"code\":" + saved + "}"));
+                // saved again under its code, the row is updated with the field as typed
+                Assert.Equal("{\"d\":\"0\"}", LoginTests.post(c, "page_request_new.aspx/save",
+                    "{\"code\":" + saved + ",\"data\":\"[{\\\"str1\\\":\\\"pro_product_code\\\",\\\"str2\\\":\\\"\\\"},{\\\"str1\\\":\\\"proc_desc\\\",\\\"str2\\\":\\\"edited " + mark + "\\\"}]\"}"));
+                Assert.Equal("edited " + mark, db.Select("SELECT proc_desc FROM NVRequestZ WHERE request_code = @c", "@c", saved).Rows[0][0]);
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_request_new.aspx/save",
                     "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"pro_product_code\\\",\\\"str2\\\":\\\"7\\\"}]\"}"));
 
