@@ -27,11 +27,13 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string get_date()
         {
+            if (!user.signed_in) return "";
             return fnc.date_shamsi();
         }
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] get_clendar(int year)
         {
+            if (!user.signed_in) return new string[5] { "", "", "", "", "" };
             MSSQL db = functions.globalsql();
             int month, day, week_day, last_day;
             int num_day = 0;
@@ -159,6 +161,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(int year,string free_day,string sdate1,string edate1,string sdate2,string edate2)
         {
+            if (!user.signed_in) return "";
             MSSQL db = functions.globalsql();
 
             if (sdate1 != "")
@@ -228,6 +231,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string upload(string val)
         {
+            if (!user.signed_in) return "";
            
             byte[] data =Convert.FromBase64String(functions.find_str(val, "base64,", ""));
             string[] tag = functions.splite(System.Text.Encoding.UTF8.GetString(data, 0, data.Length - 13), "@");

@@ -258,6 +258,22 @@ namespace TimeWork.Tests
             }
         }
 
+        // Without a signed-in user page_calendar's save and upload leave a year's calendar as it is.
+        [Fact]
+        public void the_calendar_is_not_rewritten_without_a_signed_in_user()
+        {
+            int prow = 100000 + new Random().Next(800000), year = 1200 + new Random().Next(100);
+            Func<string, string> file = day => "{\"val\":\"data:application/octet-stream;base64," + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(prow + "@" + year + "@5@x@" + year + day + "@3@" + new string('-', 13))) + "\"}";
+            using (HttpClient c = login())
+                Assert.Equal("{\"d\":\"" + prow + "\"}", LoginTests.post(c, "page_calendar.aspx/upload", file("/07/05")));
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "page_calendar.aspx/save", "{\"year\":" + year + ",\"free_day\":\"\",\"sdate1\":\"\",\"edate1\":\"\",\"sdate2\":\"\",\"edate2\":\"\"}");
+                LoginTests.post(c, "page_calendar.aspx/upload", file("/08/05"));
+            }
+            Assert.Equal(year + "/07/05", db().Select("select ztag from users_zoon where user_id = @u", "@u", prow.ToString()).Rows[0][0]);
+        }
+
         // People placed in a section on personnel_add are its members for who is present now (there with those of the
         // sections under it) and in its sub-report.
         [Fact]
