@@ -322,6 +322,11 @@ namespace TimeWork.Tests
                 Assert.Contains("شعبه انتخاب نشده است", LoginTests.post(c, "ZalleRex/page_leave_incdec_list.aspx/search", "{\"data\":\"cr:7\"}"));
                 Assert.Contains("t" + mark, LoginTests.post(c, "ZalleRex/page_leave_incdec_list.aspx/search", "{\"data\":\"cr:7,hp:3\"}"));
                 Assert.DoesNotContain("t" + mark, LoginTests.post(c, "ZalleRex/page_leave_incdec_list.aspx/search", "{\"data\":\"cr:7,hp:4\"}"));
+                // a caller without a signed-in user does not delete it
+                string uid = db().Select("SELECT UID FROM TB_PayPropAdd WHERE Title = @t", "@t", "t" + mark).Rows[0][0].ToString();
+                using (var anonymous = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                    LoginTests.post(anonymous, "ZalleRex/page_leave_incdec_list.aspx/delete", "{\"code\":\"" + uid + "\"}");
+                Assert.Contains("t" + mark, LoginTests.post(c, "ZalleRex/page_leave_incdec_list.aspx/search", "{\"data\":\"cr:7,hp:3\"}"));
             }
         }
 

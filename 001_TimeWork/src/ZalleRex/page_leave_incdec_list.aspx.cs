@@ -26,6 +26,7 @@ namespace ZalleRex
         [WebMethod(EnableSession = true)]
         public static string[] load()
         {
+            if (!user.signed_in) return new string[3];
             string[] myResult = new string[3];
             myResult[0] = FnString.GST("-1");
             string grp_name, grp_code;
@@ -37,6 +38,7 @@ namespace ZalleRex
         [WebMethod(EnableSession = true)]
         public static string[] search(string data)
         {
+            if (!user.signed_in) return new string[13] { "-1", "", "", "", "", "", "", "", "", "", "", "", "" };
             string Cr = "", Hp = "", Gp = "";
             FnPayrolMenu.Check_Grp_Name(out Cr, out Hp, out int indexer);
             string Kind = "";
@@ -118,6 +120,7 @@ namespace ZalleRex
         [WebMethod(EnableSession = true)]
         public static string delete(string code)
         {
+            if (!user.signed_in) return FnString.GST("کد ردیف  مشخص نیست");
            MSSQL mSSQL = new MSSQL();
             if (code == "")
             {
