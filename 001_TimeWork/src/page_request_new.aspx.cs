@@ -162,20 +162,13 @@ namespace TimeWork
             }
             else
             {
-                string result = "";
-                List<object> prms = new List<object>();
+                List<string> pairs = new List<string>();
                 foreach (KeyValuePair<string, string> field in wfnc.fn_unpack(data))
-                {
-                    result += (result == "" ? "" : ", ") + field.Key + " = @p" + prms.Count;
-                    prms.Add("@p" + prms.Count);
-                    prms.Add(field.Value);
-                }
-
-                string query2 = "update NVRequestZ set " + result + " where request_code = " + code;
+                    pairs.AddRange(new[] { field.Key, field.Value });
 
                 try
                 {
-                    if (mssql.DoCommand(query2, prms.ToArray()) < 0)
+                    if (mssql.query_update("NVRequestZ", pairs.ToArray(), "request_code = " + code) < 0)
                         return "4";
                 }
                 catch
