@@ -362,6 +362,14 @@ namespace TimeWork.Tests
                 Assert.Contains("kebab\\u003cbr /\\u003e\\u003cinput type=\\\"button\\\" id=\\\"" + row + "\\\" onclick=\\\"show_poll(\\u0027" + day,
                     LoginTests.post(c, "page_food_reserve_poll.aspx/loading", "{\"prow\":" + person + ",\"edate\":\"" + day + "\"}"));
 
+                // another user, of a person of his own, does not cancel it
+                string other = pages_person(d, "o" + person, "Omid", "o" + person);
+                d.DoCommand("insert into users (user_id, user_name, password, name, prow, user_acts) values (@p, @u, 'pw1', @u, @p, ';1;')", "@p", int.Parse(other), "@u", "o" + other);
+                using (var u = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                {
+                    LoginTests.post(u, "main.aspx/login_check", "{\"str\":\"o" + other + ";pw1\"}");
+                    Assert.DoesNotContain("انتخاب غذا", LoginTests.post(u, page + "cancel_reserve", "{\"row\":" + row + ",\"index\":1,\"daily\":0}"));
+                }
                 Assert.Contains("انتخاب غذا", LoginTests.post(c, page + "cancel_reserve", "{\"row\":" + row + ",\"index\":1,\"daily\":0}"));
                 Assert.Equal("0", d.Select("select zreserved from zfood where zid = @z", "@z", food).Rows[0][0].ToString());
                 var log = d.Select("select min(zprice), sum(zprice) from zcredit_log where zrow = @p", "@p", person).Rows[0];

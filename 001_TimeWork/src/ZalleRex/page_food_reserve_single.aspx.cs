@@ -542,6 +542,12 @@ namespace ZalleRex
                 out_[0] = "کد شخصی موجود نمی باشد";
                 return out_;
             }
+            // a signed-in user cancels his own reservation or one he made; another's only with the reservation admin's access
+            if (!user.signed_in || dt.Rows[0]["zperson"].ToString() != server.get_cur_person_id() && dt.Rows[0]["zuser"].ToString() != server.get_cur_person_id() && !user.check_access_object("food_reserve_admin"))
+            {
+                out_[0] = "شما اجازه لغو این رزرو را ندارید.";
+                return out_;
+            }
             if (dt.Rows[0]["zgroup"].ToString() != "" && options.reserve_group_cancel_user == false)
             {
                 out_[0] = "شما اجازه لغو رزرو نظر گروهی را ندارید.";
