@@ -22,12 +22,17 @@ namespace TimeWork
         public static string[] load(string hrow)
         {
 
-
+            if (HttpContext.Current.Session["newer"] == null)
+            {
+                return null;
+            }
             MSSQL myssql = new MSSQL();
 
-            System.Data.DataTable dt1 = myssql.Select(" select hdate,htime " +
+            System.Data.DataTable dt1 = myssql.Select(" select hdate,htime,prow " +
             " from tbl_history where hrow='"+ (hrow ?? "").Replace("'", "''") + "' "
             );
+            string perror;
+            if (dt1.Rows.Count != 0 && !user.check_access(fnc.cstr(dt1.Rows[0]["prow"]), "", fnc.cstr(dt1.Rows[0]["hdate"]), out perror)) return null;
 
 
             string[] myselect = new string[10];

@@ -54,6 +54,9 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_edit_time.aspx/save",
                     "{\"hrow\":\"" + hrow + "\",\"prow\":" + prow + ",\"date\":\"1402/01/05\",\"time\":\"08:30\"}"));
                 Assert.Contains("\"08:30\"", LoginTests.post(c, "page_edit_time.aspx/load", "{\"hrow\":\"" + hrow + "\"}"));
+                // a caller without a signed-in user is not shown it
+                using (var anonymous = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                    Assert.DoesNotContain("08:30", LoginTests.post(anonymous, "page_edit_time.aspx/load", "{\"hrow\":\"" + hrow + "\"}"));
             }
         }
 
