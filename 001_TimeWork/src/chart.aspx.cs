@@ -64,7 +64,7 @@ namespace TimeWork
             for(int i = 0; i < top_fnc_dt.Rows.Count; i++)
             {
                 string request_top = top_fnc_dt.Rows[i]["request_fnc"].ToString(); //大分類時數(假單)
-                restr[1] = restr[1] + "<option value='" + request_top + "'>" + request_top + "</option>";
+                restr[1] = restr[1] + "<option value='" + HttpUtility.HtmlEncode(request_top) + "'>" + HttpUtility.HtmlEncode(request_top) + "</option>";
             }
 
 
@@ -75,7 +75,7 @@ namespace TimeWork
                 {
                     string user_id = user_dt.Rows[i]["id"].ToString();
                     string user_cname = user_dt.Rows[i]["cname"].ToString();
-                    restr[2] = restr[2] + "<option value='" + user_id + "'>" + user_cname + "</option>";
+                    restr[2] = restr[2] + "<option value='" + HttpUtility.HtmlEncode(user_id) + "'>" + HttpUtility.HtmlEncode(user_cname) + "</option>";
                 }
             }
 
@@ -87,7 +87,7 @@ namespace TimeWork
                 string class_id = section_dt.Rows[i]["class_id"].ToString();
                 string class_cname = section_dt.Rows[i]["cname"].ToString();
                 string read_cnt = section_dt.Rows[i]["read_cnt"].ToString();
-                section_title = section_title + "<option read_cnt='" + read_cnt + "' value='" + class_id + "' color='#ffe066'>" + class_cname + "</option>";
+                section_title = section_title + "<option read_cnt='" + read_cnt + "' value='" + HttpUtility.HtmlEncode(class_id) + "' color='#ffe066'>" + HttpUtility.HtmlEncode(class_cname) + "</option>";
             }
 
             if (section_title == "") {

@@ -381,6 +381,19 @@ namespace TimeWork.Tests
             }
         }
 
+        // A section's mail class holding an apostrophe comes back whole in chart's list of sections.
+        [Fact]
+        public void a_mail_class_comes_back_whole_in_the_charts_list_of_sections()
+        {
+            int u = 100000 + new Random().Next(800000);
+            db().DoCommand("INSERT INTO mail_class_sec (root, class_id, class_1, class_2, class_3) VALUES (@r, @c, N'k', N'', N'')", "@r", u.ToString(), "@c", "O'N" + u);
+            using (var c = signed_in())
+            {
+                var d = Newtonsoft.Json.Linq.JObject.Parse(LoginTests.post(c, "chart.aspx/refresh", "{\"request_id\":" + u + ",\"range\":\"1403/01/01-1403/01/02\"}"))["d"];
+                Assert.Equal("O'N" + u, WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match((string)d[3], "value='([^']*)'").Groups[1].Value));
+            }
+        }
+
         [Fact]
         public void the_document_view_lists_the_people_of_the_users_own_section_and_the_kinds_of_document()
         {
