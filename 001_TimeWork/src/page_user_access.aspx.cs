@@ -17,6 +17,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] load(int prow)
         {
+            if (!user.signed_in) return new string[30];
             string[] a = new string[30];a[0] = "";a[1] = "";a[2] = "";a[3] = "";a[4] = "";
             DataTable temp = data_user_details();
             temp.Rows.Add(new object[] { v.all, l.all, l.all_users, v.ones });
@@ -42,6 +43,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] save(int prow,string data)
         {
+            if (!user.signed_in) return new string[20];
             string[] a = new string[20];a[0] = "";a[1] = "";
             string temp = "";
             string[] values = data.Split('`');
@@ -77,6 +79,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] reset_password(int prow)
         {
+            if (!user.signed_in) return new string[20];
             long temp2 = 0;
             string[] a = new string[20];
             if (prow == v.admin_index) { a[0] = l.its_you; return a; }

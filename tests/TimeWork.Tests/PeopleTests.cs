@@ -282,6 +282,13 @@ namespace TimeWork.Tests
             int id = 100000 + new Random().Next(800000);
             db().DoCommand("INSERT INTO personnel (prow, pid, fname, lname) VALUES (@p, @pid, N'r', N's')", "@p", id, "@pid", "9" + id);
             db().DoCommand("INSERT INTO users (user_id, user_name, password, name, prow, user_acts) VALUES (@i, @n, N'123', N'pw', @i, N';1;')", "@i", id, "@n", "pw" + id);
+            // a caller without a signed-in user neither resets it nor forces its change
+            using (var anon = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(anon, "page_user_access.aspx/reset_password", "{\"prow\":" + id + "}");
+                LoginTests.post(anon, "page_user_access.aspx/save", "{\"prow\":" + id + ",\"data\":\"txt_reset_password|1\"}");
+            }
+            Assert.Equal("123 0", db().Select("SELECT concat(password, ' ', reset_password) FROM users WHERE user_id = @i", "@i", id).Rows[0][0].ToString());
             using (var c = admin())
             {
                 Assert.Contains("رمز مدیر سیستم", LoginTests.post(c, "page_user_access.aspx/reset_password", "{\"prow\":1}"));
