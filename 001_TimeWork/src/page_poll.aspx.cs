@@ -48,7 +48,7 @@ namespace TimeWork
                     string value = "";
                     if (answerTable.Rows.Count > 0)
                     {
-                        value = answerTable.Rows[0][name].ToString();
+                        value = System.Web.HttpUtility.HtmlEncode(answerTable.Rows[0][name].ToString());
                     }
                     string questionId = questionTable.Rows[i]["poll_qustion_id"].ToString();
                     string required = questionTable.Rows[i]["poll_qustion_required"].ToString();

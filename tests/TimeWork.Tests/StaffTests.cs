@@ -197,13 +197,17 @@ namespace TimeWork.Tests
                 var d = db();
                 d.DoCommand("INSERT INTO poll_event (poll_event_id, pattern_id, poll_event_title) VALUES (@p, @p, @t)", "@p", pattern, "@t", "t" + mark);
                 d.DoCommand("INSERT INTO poll_qustion (poll_pattern_id, name, title, poll_qustion_type, poll_qustion_required, poll_qustion_option_type) VALUES (@p, N'q1', N'Q', N'text', N'1', N'0')", "@p", pattern.ToString());
-                d.DoCommand("CREATE TABLE poll_data_" + pattern + " (id int IDENTITY(1,1) PRIMARY KEY, q1 nvarchar(100), poll_event_id int, users_id nvarchar(50), date_input nvarchar(10), time_input nvarchar(8))");
-                string save = "{\"_id\":\"\",\"module_name\":\"\",\"poll_pattern_id\":" + pattern + ",\"poll_event_id\":" + pattern + ",\"data\":\"#q1#&a" + mark + "\"}";
+                d.DoCommand("INSERT INTO poll_qustion (poll_pattern_id, name, title, poll_qustion_type, poll_qustion_required, poll_qustion_option_type) VALUES (@p, N'q2', N'Q2', N'text', N'0', N'0')", "@p", pattern.ToString());
+                d.DoCommand("CREATE TABLE poll_data_" + pattern + " (id int IDENTITY(1,1) PRIMARY KEY, q1 nvarchar(100), q2 nvarchar(100), poll_event_id int, users_id nvarchar(50), date_input nvarchar(10), time_input nvarchar(8))");
+                string save = "{\"_id\":\"\",\"module_name\":\"\",\"poll_pattern_id\":" + pattern + ",\"poll_event_id\":" + pattern + ",\"data\":\"#q1#&a" + mark + "*#q2#&O'N \\\"" + mark + "\"}";
                 Assert.Equal("{\"d\":\"1\"}", LoginTests.post(c, "page_poll.aspx/save_data", save));
                 Assert.Equal("{\"d\":\"این نطر قبلا ثبت شده است\"}", LoginTests.post(c, "page_poll.aspx/save_data", save));
                 string form = LoginTests.post(c, "page_poll.aspx/initial", "{\"poll_event_id\":" + pattern + ",\"poll_id\":1}");
                 Assert.Contains("t" + mark, form);
                 Assert.Contains("value=\\u0027a" + mark, form);
+                // an answer holding an apostrophe and a double quote comes back whole
+                string html = (string)Newtonsoft.Json.Linq.JObject.Parse(form)["d"][3];
+                Assert.Equal("O'N \"" + mark, WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match(html, "id='q2'[^>]* value='([^']*)'").Groups[1].Value));
             }
         }
 
