@@ -20,6 +20,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] initial(string course_id, string fk_code)
         {
+            if (!user.signed_in) return new string[3];
             string programming_id = fk_code;
             char[] spliter = { '@' };
             string[] programming = Functions.Get_MyPrograming(programming_id, spliter);
@@ -110,6 +111,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string save(int code, string value)
         {
+            if (!user.signed_in) return "";
             MSSQL msSQL = new MSSQL();
             int r = msSQL.DoCommand("UPDATE course_property SET object='" + Sql_Text(value) + "' WHERE code=" + code.ToString(), true);
             return "<code>Completed</code><done></done>";
@@ -118,6 +120,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string delete(int code)
         {
+            if (!user.signed_in) return "";
             MSSQL msSQL = new MSSQL();
             int r = msSQL.DoCommand("DELETE FROM course_property WHERE code=" + code.ToString(), true);
             return "<code>Completed</code><done></done>";

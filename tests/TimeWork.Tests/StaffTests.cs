@@ -262,6 +262,8 @@ namespace TimeWork.Tests
                     // nor its properties (view.aspx), which a signed-in user sees
                     db().DoCommand("INSERT INTO course_property (fk_course_id, topic, fk_parent) VALUES (@c, @t, 0)", "@c", code, "@t", "t" + mark);
                     Assert.DoesNotContain("t" + mark, LoginTests.post(anon, "view.aspx/loading", "{\"course_id\":" + code + "}"));
+                    // nor deletes one (edit.aspx)
+                    LoginTests.post(anon, "edit.aspx/delete", "{\"code\":" + db().Select("select code from course_property where topic = @t", "@t", "t" + mark).Rows[0][0] + "}");
                     Assert.Contains("t" + mark, LoginTests.post(c, "view.aspx/loading", "{\"course_id\":" + code + "}"));
                 }
                 Assert.Equal("", db().Select("select finished from course where course_id = @c", "@c", code).Rows[0][0].ToString());
