@@ -53,7 +53,7 @@ namespace TimeWork
                         switch (key)
                         {
                             case "description":
-                                word = value.Replace("'", "''");
+                                word = value;
                                 break;
                             case "to":
                                 date2 = value;
@@ -70,10 +70,6 @@ namespace TimeWork
             }
             string[] lr = new string[3];
             lr[0] = LocalMessage.L_TIMEWORK_MESSAGE_SUCCESS;
-            if (word == "")
-            {
-                word = Profile.AccessFilter(user.access_kind.user);
-            }
             if (worknumber != "")
             {
                 worknumber = SQL.L_TIMEWORK_PERSONNEL_TABLE_WORK_NUMBER + worknumber + ")";
@@ -89,7 +85,7 @@ namespace TimeWork
             MSSQL database = new MSSQL();
             string[] s = new string[9];
             s[0] = SQL.page_delay_snap_list_search_select;
-            s[1] = word;
+            s[1] = Profile.AccessFilter(user.access_kind.user) + "' + @word + N'";
             s[2] = SQL.page_delay_snap_list_search_filter;
             s[3] = worknumber;
             s[4] = SQL.page_delay_snap_list_search_from;
@@ -97,7 +93,7 @@ namespace TimeWork
             s[6] = SQL.page_delay_snap_list_search_to;
             s[7] = date2;
             s[8] = SQL.page_delay_snap_list_search_order;
-            DataTable dtData = database.Select(string.Concat(s));
+            DataTable dtData = database.Select(string.Concat(s), "@word", word);
 
             DataTable dtColumns = GridViewToDataTable.ColumnTable();
             dtColumns.Rows.Add(new object[] { "pcode", "Code", "80", "true" });

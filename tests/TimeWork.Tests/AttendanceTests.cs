@@ -226,6 +226,7 @@ namespace TimeWork.Tests
             {
                 Assert.Equal("{\"d\":\"1|\"}", LoginTests.post(c, "page_delay_snap.aspx/save", "{\"row\":0,\"prow\":\"" + prow + "\",\"data\":\"s=1;st=00:20;en=1405/05/10;dt=1405/05/01\"}"));
                 Assert.Contains("\\\"pname\\\":\\\"Ali " + prow + "\\\"", LoginTests.post(c, "page_delay_snap_list.aspx/search", "{\"data\":\"from:1405/05/01;to:1405/05/31;add:" + prow + "\"}"));
+                Assert.Contains("\\\"pname\\\":\\\"Ali " + prow + "\\\"", LoginTests.post(c, "page_delay_snap_list.aspx/search", "{\"data\":\"from:1405/05/01;to:1405/05/31;description:Ali " + prow + "\"}"));
             }
         }
 
