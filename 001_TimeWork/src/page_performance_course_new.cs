@@ -51,7 +51,7 @@ namespace TimeWork
                 {
                     filter_string = val_json;
                 }
-                if (!Regex.IsMatch(col_json, "^[A-Za-z0-9_]+$"))
+                if (!Regex.IsMatch(col_json, "^(title|juicity_prw|subject_prw)$"))
                 {
                     continue;
                 }

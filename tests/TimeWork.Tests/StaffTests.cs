@@ -222,6 +222,9 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":[\"نام دوره تکراری است\",\"\"]}", LoginTests.post(c, "page_performance_course_new.aspx/save", save));
                 Assert.Equal("{\"d\":[\"فهرست افراد معتبر نیست\",\"\"]}", LoginTests.post(c, "page_performance_course_new.aspx/save", "{\"code\":0,\"data\":\"" + rows("title", "d" + mark, "subject_prw", "x") + "\"}"));
                 Assert.Equal("{\"d\":[\"سازمان را وارد کنید\",\"\"]}", LoginTests.post(c, "page_performance_course_new.aspx/save", "{\"code\":0,\"data\":\"" + rows("title", " ") + "\"}"));
+                // a field the page's form does not send, such as the course's state, is not written
+                LoginTests.post(c, "page_performance_course_new.aspx/save", "{\"code\":0,\"data\":\"" + rows("title", "s" + mark, "state", "1") + "\"}");
+                Assert.Equal("0", db().Select("select state from performance_course where title = @t", "@t", "s" + mark).Rows[0][0].ToString());
             }
         }
 
