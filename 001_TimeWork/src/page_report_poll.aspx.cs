@@ -35,7 +35,7 @@ namespace TimeWork
             DataTable dt = functions.gcDataTable();
             dt.Rows.Add("params", "", "", "");
             dt.Rows.Add("", "", "", "");
-            return functions.returnTable(sql.Select("" + field_name + "" + qcode + "" + code + "" + field_name + ""), dt);
+            return functions.returnTable(sql.Select("" + field_name + "" + qcode + "" + "@code" + "" + field_name + "", "@code", code), dt);
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -49,7 +49,7 @@ namespace TimeWork
 
             return functions.returnTable(sql.Select(@"SELECT [code] ,[e_code] ,[q_code] 
                     ,[report_type] ,[report_arzesh] ,[result] 
-                     FROM[tbl_poll_results_arzeshi] WHERE [q_code] =" + qcode + " AND [report_type]=" + field_name + "" + qcode + "" + qcode + "" + qcode + "" + code + "" + qcode + " AND [report_type]=" + field_name + "" + reply + ""), dt);
+                     FROM[tbl_poll_results_arzeshi] WHERE [q_code] =" + qcode + " AND [report_type]=" + field_name + "" + qcode + "" + qcode + "" + qcode + "" + "@code" + "" + qcode + " AND [report_type]=" + field_name + "" + reply + "", "@code", code), dt);
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
