@@ -352,6 +352,7 @@ order by m.id desc
             }
 
             int delete;
+            string allowed_ids = "0";
             MSSQL db = new MSSQL();
             DataTable dt_temp = db.Select("select * from request_report_mail where id in (" + safe_ids(row) + ")");
             if (dt_temp.Rows.Count > 0)
@@ -362,9 +363,9 @@ order by m.id desc
                     if (Convert.ToByte(dt_temp.Rows[i]["area_id"]) != 1 && Convert.ToByte(dt_temp.Rows[i]["status_id"]) != 8)
                         result[1] += ";" + w_number.to_free_format(dt_temp.Rows[i]["id"]);
                     else if(dt_temp.Rows[i]["reply_id"].ToString() != "")
-                        r_ids += "," + dt_temp.Rows[i]["reply_id"];
+                    { r_ids += "," + dt_temp.Rows[i]["reply_id"]; allowed_ids += "," + dt_temp.Rows[i]["id"]; }
                     else
-                        result[2] += ";" + w_number.to_free_format(dt_temp.Rows[i]["id"]);
+                    { result[2] += ";" + w_number.to_free_format(dt_temp.Rows[i]["id"]); allowed_ids += "," + dt_temp.Rows[i]["id"]; }
                 }
                 
                 
@@ -409,7 +410,7 @@ order by m.id desc
                             }
                         }
                     }
-                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request_report.id and id not in (" + ids_for_user + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request_report.id and id not in (" + ids_for_user + ") order by id desc) where last_mail_id in (" + allowed_ids + ")", true);
                     delete = db.DoCommand("delete from request_report_mail where id in (" + ids_for_user + ")", true);
                     result[0] = "حذف شد";
                 }
@@ -430,8 +431,8 @@ order by m.id desc
             {
                 try
                 {
-                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request_report.id and id not in (" + safe_ids(row) + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
-                    delete = db.DoCommand("delete from request_report_mail where id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request_report.id and id not in (" + allowed_ids + ") order by id desc) where last_mail_id in (" + allowed_ids + ")", true);
+                    delete = db.DoCommand("delete from request_report_mail where id in (" + allowed_ids + ")", true);
                     result[0] = "حذف شد";
                 }
                 catch
@@ -443,8 +444,8 @@ order by m.id desc
             if (result[0] == "حذف شد")
             {
                 result[2] = "";
-                string[] s = row.Split(',');
-                for (int i = 0; i < s.Length; i++)
+                string[] s = allowed_ids.Split(',');
+                for (int i = 1; i < s.Length; i++)
                 {
                     result[2] += ";" + w_number.to_free_format(s[i]);
                 }
@@ -469,17 +470,18 @@ order by m.id desc
             DataTable dt_temp = db.Select("select * from request_report_mail where id in (" + safe_ids(row) + ")");
             if (dt_temp.Rows.Count > 0)
             {
+                string allowed_ids = "0";
                 for (int i = 0; i < dt_temp.Rows.Count; i++)
                 {
                     if (Convert.ToByte(dt_temp.Rows[i]["area_id"]) != 1 && Convert.ToByte(dt_temp.Rows[i]["status_id"]) != 8)
                         result[1] += ";" + w_number.to_free_format(dt_temp.Rows[i]["id"]);
                     else
-                        result[2] += ";" + w_number.to_free_format(dt_temp.Rows[i]["id"]);
+                    { result[2] += ";" + w_number.to_free_format(dt_temp.Rows[i]["id"]); allowed_ids += "," + dt_temp.Rows[i]["id"]; }
                 }
 
                 int delete;
                 DataTable dt;
-                dt = db.Select("select * from request_report_mail where parent_id in (" + safe_ids(row) + ")");
+                dt = db.Select("select * from request_report_mail where parent_id in (" + allowed_ids + ")");
                 if (dt.Rows.Count > 0)
                 {
                     string ids_for_deletemail = "0";
@@ -495,7 +497,7 @@ order by m.id desc
                             ids_for_deletemail += "," + dt.Rows[i]["id"];
                         }
                     }
-                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request_report.id and id not in (" + ids_for_deletemail + ") order by id desc) where last_mail_id in (" + safe_ids(row) + ")", true);
+                    delete = db.DoCommand("update request_report set last_mail_id=(select top 1 id from request_report_mail where request_id=request_report.id and id not in (" + ids_for_deletemail + ") order by id desc) where last_mail_id in (" + allowed_ids + ")", true);
                     delete = db.DoCommand("delete from request_report_mail where id in (" + ids_for_deletemail + ")", true);
                     DataTable dt_delete_request;                    
                     string ids_for_deleterequest = "0";

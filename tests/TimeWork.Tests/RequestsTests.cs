@@ -652,6 +652,21 @@ namespace TimeWork.Tests
             using (var c = admin())
                 Assert.Equal("{\"d\":[\"\",\";" + row + "\",\";" + row + "\",\"\"]}", LoginTests.post(c, "report_request.aspx/delete_reply", "{\"row\":\"" + row + "\"}"));
             Assert.Equal(0, db().Select("SELECT row FROM productions_rows WHERE pcode = @r", "@r", id.ToString()).Rows.Count);
+            // a mail answered at the second level is not the report's to delete: it is refused and kept
+            int keeper = person("kept asker"), first = person("kept first boss"), second = person("kept second boss");
+            using (var c = admin())
+                foreach (var r in new[] { new[] { first, 1 }, new[] { second, 2 } })
+                    LoginTests.post(c, "user_reciver_new.aspx/save", "{\"row\":0,\"prow\":" + keeper + ",\"prow_reciver\":" + r[0] + ",\"request_id\":\"1\",\"request_id_read_only\":\"\",\"level_id\":" + r[1] + "}");
+            int kept = request(keeper);
+            using (var a = user_of(keeper))
+                LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + kept + "\"}");
+            foreach (int b in new[] { first, second })
+                using (var u = user_of(b))
+                    LoginTests.post(u, "ws_mail.asmx/save_accept", "{\"mbrow\":\"" + kept + "\",\"comment\":\"ok\"}");
+            string answered = db().Select("SELECT row FROM productions_rows WHERE pcode = @r AND level_id = 2 AND date_accept IS NOT NULL", "@r", kept.ToString()).Rows[0][0].ToString();
+            using (var c = admin())
+                Assert.Equal("{\"d\":[\"\",\";" + answered + ";" + answered + "\",\"\",\"\"]}", LoginTests.post(c, "report_request.aspx/delete_reply", "{\"row\":\"" + answered + "\"}"));
+            Assert.Equal(1, db().Select("SELECT row FROM productions_rows WHERE row = @r", "@r", answered).Rows.Count);
         }
 
         [Fact]
