@@ -85,8 +85,8 @@ namespace TimeWork
             MSSQL database = new MSSQL();
             string[] s = new string[9];
             s[0] = SQL.page_delay_snap_list_search_select;
-            s[1] = Profile.AccessFilter(user.access_kind.user) + "' + @word + N'";
-            s[2] = SQL.page_delay_snap_list_search_filter;
+            s[1] = "' + @word + N'";
+            s[2] = SQL.page_delay_snap_list_search_filter + Profile.AccessFilter(user.access_kind.user);
             s[3] = worknumber;
             s[4] = SQL.page_delay_snap_list_search_from;
             s[5] = date1;

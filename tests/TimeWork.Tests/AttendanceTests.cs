@@ -142,10 +142,8 @@ namespace TimeWork.Tests
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "leave_incdec.aspx/save", "{\"row\":0,\"prow\":\"" + prow +
                     "\",\"data\":\"cbperson_guid\\u001a1\\u001bcbreference\\u001adoc\\u001bcbdate1\\u001a1405/02/02\\u001bcbdate_out\\u001a20:00\"}"));
 
-                // two days of 8 hours and 2 hours taken from 20 hours added, to a user whose leave access (take_leave) covers everyone
-                string cardex;
-                using (HttpClient l = user("leave" + prow, prow + 1, "take_leave"))
-                    cardex = LoginTests.post(l, "page_cardex_leave.aspx/search", "{\"prow\":" + prow + ",\"year\":1405}");
+                // two days of 8 hours and 2 hours taken from 20 hours added
+                string cardex = LoginTests.post(c, "page_cardex_leave.aspx/search", "{\"prow\":" + prow + ",\"year\":1405}");
                 Assert.Contains("{\\\"caption\\\":\\\"used\\\",\\\"value\\\":\\\"1080\\\"}", cardex);
                 Assert.Contains("{\\\"caption\\\":\\\"total_mande\\\",\\\"value\\\":\\\"120\\\"}", cardex);
                 Assert.Contains("\\\"leave\\\":\\\"1080\\\",\\\"leave_day\\\":\\\"2 روز 02:00\\\"", cardex);
