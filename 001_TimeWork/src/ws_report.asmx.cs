@@ -222,7 +222,7 @@ namespace TimeWork
             report_service.run(pidStr, sdate, edate, null, false, false, false);
             dt_report.Columns.Add("shenaseh");
             db.Connect();
-            DataTable dt_report_list = db.Select("" + report_id);
+            DataTable dt_report_list = db.Select("" + "@report_id", "@report_id", report_id);
 
             if (dt_report_list.Rows.Count == 0)
             {
