@@ -40,14 +40,14 @@ namespace TimeWork {
         [WebMethod(EnableSession = true)]
         public static string update_reminder(string code, string title, string message, string type, string time){
             MSSQL mscon = fnc.getcon();
-            fnc.runjson(mscon, @"UPDATE [Reminders] SET [title]=N'" + sqlv(title) + @"',[msg]=N'" + sqlv(message) + @"',[RegDate]='" + fnc.date_shamsi() + @"',[RegTime]='" + fnc.FTime() + @"',[time]='" + sqlv(time) + @"',[type]='" + sqlv(type) + "' WHERE [Reminders].code='" + sqlv(code) + "'", true);
+            fnc.runjson(mscon, @"UPDATE [Reminders] SET [title]=N'" + sqlv(title) + @"',[msg]=N'" + sqlv(message) + @"',[RegDate]='" + fnc.date_shamsi() + @"',[RegTime]='" + fnc.FTime() + @"',[time]='" + sqlv(time) + @"',[type]='" + sqlv(type) + "' WHERE [Reminders].code='" + sqlv(code) + "' AND [Reminders].[user]='" + fnc.getuser() + "'", true);
             return "success";
         }
         /*=============================*/
         [WebMethod(EnableSession = true)]
         public static string[] load_reminder(string code){
             string[] jrs = new string[5];
-            DataTable dt = fnc.rstbl(fnc.getcon(),"SELECT [code],[FirstDate],[time],[msg],[title],[type] FROM [Reminders] WHERE [Reminders].code='" + sqlv(code) + "'");
+            DataTable dt = fnc.rstbl(fnc.getcon(),"SELECT [code],[FirstDate],[time],[msg],[title],[type] FROM [Reminders] WHERE [Reminders].code='" + sqlv(code) + "' AND [Reminders].[user]='" + fnc.getuser() + "'");
             jrs[0] = Convert.ToString(dt.Rows[0]["title"]);
             jrs[1] = Convert.ToString(dt.Rows[0]["msg"]);
             jrs[2] = Convert.ToString(dt.Rows[0]["time"]);
@@ -58,7 +58,7 @@ namespace TimeWork {
         [WebMethod(EnableSession = true)]
         public static string delete_reminder(string code)
         {
-            fnc.runjson(fnc.getcon(), "DELETE FROM [Reminders] WHERE [Reminders].code='" + sqlv(code) + "'", true);
+            fnc.runjson(fnc.getcon(), "DELETE FROM [Reminders] WHERE [Reminders].code='" + sqlv(code) + "' AND [Reminders].[user]='" + fnc.getuser() + "'", true);
             return "success";
         }
         /*=============================*/

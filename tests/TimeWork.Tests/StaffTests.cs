@@ -319,6 +319,11 @@ namespace TimeWork.Tests
             using (var c = sign_in(out prow, out mark))
             {
                 Assert.Contains("success", LoginTests.post(c, "set_alarm.aspx/submit_reminder", "{\"title\":\"r" + mark + "\",\"message\":\"m\",\"type\":\"1\",\"date\":\"1391/02/31\",\"time\":\"10:00\"}"));
+                // another user deletes no reminder of his
+                string code = db().Select("SELECT code FROM Reminders WHERE title = @t", "@t", "r" + mark).Rows[0][0].ToString();
+                int other; string other_mark;
+                using (var o = sign_in(out other, out other_mark))
+                    LoginTests.post(o, "set_alarm.aspx/delete_reminder", "{\"code\":\"" + code + "\"}");
                 Assert.Contains("r" + mark, LoginTests.post(c, "set_alarm.aspx/render_desktop", "{\"year\":\"1391\",\"month\":\"02\"}"));
                 Assert.Contains("r" + mark, LoginTests.post(c, "set_alarm.aspx/render_mobile", "{\"year\":\"1391\",\"month\":\"02\"}"));
                 Assert.Equal("{\"d\":\"alarm_insert\"}", LoginTests.post(c, "page/page_set_alarm.aspx/save_alarm", "{\"date\":\"1391/02/31\",\"message\":\"a" + mark + "\"}"));
