@@ -29,6 +29,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] search(string data)
         {
+            if (!user.signed_in) return new string[6];
             string from = "";
             string to = "";
             string cond = "";
@@ -104,6 +105,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete(string code)
         {
+            if (!user.signed_in) return "";
             if (code == "")
                 return "invalid";
 

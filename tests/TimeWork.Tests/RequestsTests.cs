@@ -151,7 +151,12 @@ namespace TimeWork.Tests
                 Assert.Contains(mine, list);
                 Assert.DoesNotContain(mine, LoginTests.post(a, "page_cartable_agent.aspx/search", period("06")));
                 foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(list, "\\\\\"code\\\\\":\\\\\"(\\d+)\\\\\",\\\\\"emp_code\\\\\":\\\\\"" + p))
+                {
+                    using (var nobody = new HttpClient())
+                        LoginTests.post(nobody, "page_cartable_agent.aspx/delete", "{\"code\":\"" + m.Groups[1].Value + "\"}");
+                    Assert.Equal(1, db().Select("SELECT code FROM logic WHERE code = @c", "@c", m.Groups[1].Value).Rows.Count);
                     Assert.Equal("{\"d\":\"true\"}", LoginTests.post(a, "page_cartable_agent.aspx/delete", "{\"code\":\"" + m.Groups[1].Value + "\"}"));
+                }
                 Assert.DoesNotContain(mine, LoginTests.post(a, "page_cartable_agent.aspx/search", period("05")));
             }
         }
