@@ -29,7 +29,7 @@ namespace TimeWork
                 return "فرد جایگزین را مشخص کنید";
             }
             MSSQL msSQL = new MSSQL();
-            if (msSQL.Select("select " + personnel.Name + " from " + personnel.tb + " where " + personnel.pid + "=" + HttpContext.Current.Session["prow"]).Rows[0][personnel.Name].ToString() == "")
+            if (!user.check_user(user.access_kind.user_reciver))
             {
                 return "کاربر مجوز ازاد سازی گیرنده را ندارد";
             }

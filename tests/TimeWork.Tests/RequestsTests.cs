@@ -200,7 +200,7 @@ namespace TimeWork.Tests
                 Assert.Equal(new[] { ",3,1,2," }, routes(row, receiver));
             }
 
-            // the receiver is replaced by a user who is a person (the signed-in person is read from the session)
+            // the receiver is replaced by a user who is a person and holds the receivers' access (user_reciver)
             string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
             string user = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
             new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework")
@@ -209,6 +209,11 @@ namespace TimeWork.Tests
             {
                 Assert.Contains("\"0\",\"1\",\"1\"", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"" + user + ";pw1\"}"));
                 Assert.Equal("{\"d\":\"فرد جایگزین را مشخص کنید\"}", LoginTests.post(c, "user_change_reciver.aspx/save", "{\"prow\":" + receiver + ",\"prow_new\":0}"));
+                // without the receivers' access (user_reciver) he replaces no one
+                Assert.Equal("{\"d\":\"کاربر مجوز ازاد سازی گیرنده را ندارد\"}", LoginTests.post(c, "user_change_reciver.aspx/save", "{\"prow\":" + receiver + ",\"prow_new\":" + other + "}"));
+                Assert.Single(routes(row, receiver));
+                db().DoCommand("INSERT INTO user_access (user_id, tab) SELECT user_id, N'user_reciver' FROM users WHERE user_name = @u", "@u", user);
+                Assert.Contains("\"0\",\"1\",\"1\"", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"" + user + ";pw1\"}"));
                 Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "user_change_reciver.aspx/save", "{\"prow\":" + receiver + ",\"prow_new\":" + other + "}"));
             }
             Assert.Empty(routes(row, receiver));
