@@ -73,7 +73,9 @@ namespace TimeWork
             result[1] = "";
             result[2] = "";
 
-            DataTable dt = new MSSQL().Select(" select * from tbl_mail_out where mail_id=" + id_list(mrow));
+            DataTable dt = new MSSQL().Select(" select * from tbl_mail_out where mail_id=" + id_list(mrow)
+                + " and (mail_id in (select request_id from tbl_requests where person_id = @me or request_sender_person_id = @me)"
+                + " or cast(mail_id as nvarchar(50)) in (select pcode from productions_rows where reciver = @me))", "@me", user.prow);
 
             if (dt.Rows.Count > 0)
             {
@@ -183,7 +185,9 @@ namespace TimeWork
             }
             else
             {
-                dt = oMssql.Select(" select * from view_requests where request_id=" + id_list(mrow) + " ");
+                dt = oMssql.Select(" select * from view_requests where request_id=" + id_list(mrow)
+                    + " and (person_id = @me or request_sender_person_id = @me"
+                    + " or cast(request_id as nvarchar(50)) in (select pcode from productions_rows where reciver = @me))", "@me", user.prow);
             }
 
             dt.DefaultView.Sort = "request_id";

@@ -471,6 +471,13 @@ namespace TimeWork.Tests
             using (var nobody = new HttpClient())
             {
                 Assert.Contains("1 گیرنده ارسال شد", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
+                // its text is read by its requester and its receiver, not by another user
+                string info = "{\"mrow\":\"" + id + "\"}";
+                Assert.Contains("a trip", LoginTests.post(a, "cartabl.aspx/get_info", info));
+                using (var b = user_of(boss))
+                    Assert.Contains("a trip", LoginTests.post(b, "cartabl.aspx/get_info", info));
+                Assert.DoesNotContain("a trip", LoginTests.post(s, "cartabl.aspx/get_info", info));
+                Assert.DoesNotContain("a trip", outbox(s, id.ToString()));
                 Assert.Contains("ابتدا وارد سیستم شوید", LoginTests.post(nobody, "ws_mail.asmx/save_accept", accept));
                 Assert.Equal("{\"d\":[\"0\",\"\"]}", LoginTests.post(s, "ws_mail.asmx/save_accept", accept));
                 Assert.Equal(0, db().Select("SELECT row FROM productions_rows WHERE pcode = @r AND date_accept IS NOT NULL", "@r", id.ToString()).Rows.Count);
