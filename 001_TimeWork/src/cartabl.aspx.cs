@@ -310,13 +310,13 @@ namespace TimeWork
                         }
                         break;
                     case "8":
-                        dt.Rows[i]["description"] = "<span>تاریخ: " + sdate + " " + kind + " : " + detail + "</span>";
+                        dt.Rows[i]["description"] = "<span>تاریخ: " + sdate + " " + kind + " : " + HttpUtility.HtmlEncode(detail) + "</span>";
                         break;
                     case "10":
                         dt.Rows[i]["description"] = "<span>تاریخ: " + sdate + "</span>";
                         break;
                     case "11":
-                        dt.Rows[i]["description"] = "<span>تاریخ: " + sdate + " " + comment + "</span>";
+                        dt.Rows[i]["description"] = "<span>تاریخ: " + sdate + " " + HttpUtility.HtmlEncode(comment) + "</span>";
                         break;
                     case "12":
                         dt.Rows[i]["description"] = "<span>تاریخ: " + sdate + " تا " + edate + "</span>";

@@ -448,8 +448,12 @@ namespace TimeWork.Tests
         {
             int asker = person("lonely asker");
             int id = request(asker);
+            int noted = request(asker);
+            db().DoCommand("UPDATE tbl_requests SET request_kind_id = 11, mail_body = N'a note', comment = N'<b>noted</b>' WHERE request_id = @r", "@r", noted);
             using (var a = user_of(asker))
             {
+                // a comment typed with a tag is listed as text
+                Assert.Contains("&lt;b&gt;noted", outbox(a, noted.ToString()));
                 Assert.Contains("گیرنده ای تعریف نشده", LoginTests.post(a, "page_request_time.aspx/load_mail", "{\"row\":\"" + id + "\"}"));
                 Assert.Contains("a trip", outbox(a, ""));
                 Assert.Equal("{\"d\":\"1t\"}", LoginTests.post(a, "cartabl.aspx/delete_mail", "{\"mrow\":" + id + "}"));
