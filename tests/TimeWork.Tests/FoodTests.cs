@@ -369,6 +369,9 @@ namespace TimeWork.Tests
                 {
                     LoginTests.post(u, "main.aspx/login_check", "{\"str\":\"o" + other + ";pw1\"}");
                     Assert.DoesNotContain("انتخاب غذا", LoginTests.post(u, page + "cancel_reserve", "{\"row\":" + row + ",\"index\":1,\"daily\":0}"));
+                    // nor sees the person's reservations or reserves for him
+                    Assert.DoesNotContain("jetton_reserved", LoginTests.post(u, page + "loading", "{\"prow\":" + person + ",\"sdate\":\"\",\"daily\":0}"));
+                    Assert.DoesNotContain("jetton_reserved", LoginTests.post(u, page + "save_reserve", "{\"prow\":" + person + ",\"code\":" + food + ",\"index\":1,\"food_name\":\"\"}"));
                 }
                 Assert.Contains("انتخاب غذا", LoginTests.post(c, page + "cancel_reserve", "{\"row\":" + row + ",\"index\":1,\"daily\":0}"));
                 Assert.Equal("0", d.Select("select zreserved from zfood where zid = @z", "@z", food).Rows[0][0].ToString());

@@ -48,6 +48,12 @@ namespace ZalleRex
             {
                 prow = fnc.cint(server.get_cur_person_id());
             }
+            // a signed-in user acts for his own person (prow 0); another only with the reservation admin's access or a food access (user.access_web, the people it gives) that covers him: "0" everyone
+            string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
+            if (!user.signed_in || prow.ToString() != server.get_cur_person_id() && !user.check_access_object("food_reserve_admin") && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+            {
+                return new string[3] { "", "شما اجازه دسترسی به این شخص را ندارید.", "" };
+            }
 
             bool credit_account = (msu.Select("select * from ztanzimat where zrow=" + prow.ToString()).Rows[0]["zcredit_account"].ToString() == "1");
             int day_cnt = tools.max(cnt_day, fnc.PrevDay(sdate));
@@ -164,6 +170,13 @@ namespace ZalleRex
                 if (prow == 0)
                 {
                     prow = fnc.cint(server.get_cur_person_id());
+                }
+                // a signed-in user acts for his own person (prow 0); another only with the reservation admin's access or a food access (user.access_web, the people it gives) that covers him: "0" everyone
+                string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
+                if (!user.signed_in || prow.ToString() != server.get_cur_person_id() && !user.check_access_object("food_reserve_admin") && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+                {
+                    out_[0] = "شما اجازه دسترسی به این شخص را ندارید.";
+                    return out_;
                 }
                 string cn, cp;
                 int row;
@@ -447,6 +460,13 @@ namespace ZalleRex
             out_[0] = "";
             out_[1] = "";
             out_[2] = "";
+            // a signed-in user acts for his own person (prow 0); another only with the reservation admin's access or a food access (user.access_web, the people it gives) that covers him: "0" everyone
+            string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
+            if (!user.signed_in || prow.ToString() != server.get_cur_person_id() && !user.check_access_object("food_reserve_admin") && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+            {
+                out_[0] = "شما اجازه رزرو برای این شخص را ندارید.";
+                return out_;
+            }
             MSSQL msu = new MSSQL();
             System.Data.DataTable dt = msu.Select("select * from zfood where zid=" + code.ToString());
             if (dt.Rows.Count == 0)
