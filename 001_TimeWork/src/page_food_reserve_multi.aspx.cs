@@ -42,6 +42,12 @@ namespace TimeWork
             {
                 prow = int.Parse(MyWeb.Sys_user());
             }
+            // a signed-in user acts for his own person (prow 0); another only with the page's manager access or a food access (user.access_web) that covers him: "0" everyone (as page_food_reserve_single)
+            string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
+            if (!user.signed_in || prow.ToString() != MyWeb.Sys_user() && !sol.my_mod.web_maneger(err.d159) && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+            {
+                return new string[] { "شما اجازه دسترسی به این شخص را ندارید.", "", "" };
+            }
             rep.dt_day_option = dbc.Select(err.d163 + prow + err.d164 + MyDate.prev_day(sdate) + err.d161 + edate + err.d162);
             DataTable dt_user = dbc.Select(err.d165 + prow);
             bool no_shift = dt_user.Rows[0][err.d166].ToString() == err.d1;
@@ -151,6 +157,12 @@ namespace TimeWork
         [System.Web.Services.WebMethod]
         public static string[] get_credit(int prow)
         {
+            // a signed-in user acts for his own person (prow 0); another only with the page's manager access or a food access (user.access_web) that covers him: "0" everyone (as page_food_reserve_single)
+            string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
+            if (!user.signed_in || prow != 0 && prow.ToString() != MyWeb.Sys_user() && !sol.my_mod.web_maneger(err.d159) && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+            {
+                return new string[] { "شما اجازه دسترسی به این شخص را ندارید.", "", "" };
+            }
             return report.get_credit(prow);
         }
         private static string get_food(string prow, int index, DataTable dt_jetton_shift, DataTable dt_permission, DataRow[] dr_food, DataRow[] dr_reserve, string food_meal_id, string date, string shift_id1, string shift_id2, string shift_kind1, string shift_kind2, int cnt_jetton, out bool ok)
@@ -361,6 +373,13 @@ namespace TimeWork
                 prow = int.Parse(MyWeb.Sys_user());
             }
             string[] res = { "", "", "" };
+            // a signed-in user acts for his own person (prow 0); another only with the page's manager access or a food access (user.access_web) that covers him: "0" everyone (as page_food_reserve_single)
+            string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
+            if (!user.signed_in || prow.ToString() != MyWeb.Sys_user() && !sol.my_mod.web_maneger(err.d159) && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+            {
+                res[0] = "شما اجازه رزرو برای این شخص را ندارید.";
+                return res;
+            }
             MSSQL dbc = new MSSQL();
             string[] strs1 = data.Split('|');
             string today = MyDate.mtoday();
