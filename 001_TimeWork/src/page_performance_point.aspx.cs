@@ -26,9 +26,9 @@ namespace TimeWork
             for (int kk = 0; kk < dt.Rows.Count; kk++)
             {
                 String item_id = dt.Rows[kk][Texts.Get(1213707)].ToString();
-                String item_title = dt.Rows[kk][Texts.Get(3016)].ToString();
+                String item_title = HttpUtility.HtmlEncode(dt.Rows[kk][Texts.Get(3016)].ToString());
                 String current_point = dt.Rows[kk][Texts.Get(3668)].ToString();
-                String item_value = dt.Rows[kk][Texts.Get(10707)].ToString();
+                String item_value = HttpUtility.HtmlEncode(dt.Rows[kk][Texts.Get(10707)].ToString());
                 String item_type = dt.Rows[kk][Texts.Get(18531)].ToString();
                 String item_flag = dt.Rows[kk][Texts.Get(444370)].ToString();
                 String item_mode = dt.Rows[kk][Texts.Get(360046)].ToString();
