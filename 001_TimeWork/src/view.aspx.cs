@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Web;
 using System.Web.UI;
 using System.Web.Services;
 
@@ -34,9 +35,9 @@ namespace TimeWork
                 {
                     string code = fnc.cstr(dt.Rows[j]["code"]);
                     string link = fnc.cstr(dt.Rows[j]["fk_link"]);
-                    string topic = fnc.cstr(dt.Rows[j]["topic"]);
-                    string description = fnc.cstr(dt.Rows[j]["description"]);
-                    string name = fnc.cstr(dt.Rows[j]["name"]);
+                    string topic = HttpUtility.HtmlEncode(fnc.cstr(dt.Rows[j]["topic"]));
+                    string description = HttpUtility.HtmlEncode(fnc.cstr(dt.Rows[j]["description"]));
+                    string name = HttpUtility.HtmlEncode(fnc.cstr(dt.Rows[j]["name"]));
                     string time_view = fnc.cstr(dt.Rows[j]["time_h"]) + ":" + fnc.cstr(dt.Rows[j]["time_m"]);
                     string done_time_view = fnc.cstr(dt.Rows[j]["done_time_h"]) + ":" + fnc.cstr(dt.Rows[j]["done_time_m"]);
                     string swich = fnc.cstr(dt.Rows[j]["swich"]);
@@ -75,9 +76,9 @@ namespace TimeWork
                 {
                     string code = fnc.cstr(drs[j]["code"]);
                     string link = fnc.cstr(drs[j]["fk_link"]);
-                    string topic = fnc.cstr(drs[j]["topic"]);
-                    string description = fnc.cstr(drs[j]["description"]);
-                    string name = fnc.cstr(drs[j]["name"]);
+                    string topic = HttpUtility.HtmlEncode(fnc.cstr(drs[j]["topic"]));
+                    string description = HttpUtility.HtmlEncode(fnc.cstr(drs[j]["description"]));
+                    string name = HttpUtility.HtmlEncode(fnc.cstr(drs[j]["name"]));
                     string time_view = fnc.cstr(drs[j]["time_h"]) + ":" + fnc.cstr(drs[j]["time_m"]);
                     string done_time_view = fnc.cstr(drs[j]["done_time_h"]) + ":" + fnc.cstr(drs[j]["done_time_m"]);
                     string swich = fnc.cstr(drs[j]["swich"]);
@@ -129,9 +130,9 @@ namespace TimeWork
             {
                 string code = fnc.cstr(drs[j]["code"]);
                 string link = fnc.cstr(drs[j]["fk_link"]);
-                string description = fnc.cstr(drs[j]["description"]);
-                string name = fnc.cstr(drs[j]["name"]);
-                string topic = fnc.cstr(drs[j]["topic"]);
+                string description = HttpUtility.HtmlEncode(fnc.cstr(drs[j]["description"]));
+                string name = HttpUtility.HtmlEncode(fnc.cstr(drs[j]["name"]));
+                string topic = HttpUtility.HtmlEncode(fnc.cstr(drs[j]["topic"]));
                 string time_view = fnc.cstr(drs[j]["time_h"]) + ":" + fnc.cstr(drs[j]["time_m"]);
                 string done_time_view = fnc.cstr(drs[j]["done_time_h"]) + ":" + fnc.cstr(drs[j]["done_time_m"]);
                 string swich = fnc.cstr(drs[j]["swich"]);

@@ -191,12 +191,13 @@ namespace TimeWork.Tests
             var d = db();
             string course = MSSQL.insert(d, "INSERT INTO course (name, view_mode) VALUES (@0, 'tree')", "code", false, "c" + mark);
             string top = MSSQL.insert(d, "INSERT INTO course_property (fk_course_id, topic, fk_parent) VALUES (@0, @1, 0)", "code", false, course, "top" + mark);
-            string child = MSSQL.insert(d, "INSERT INTO course_property (fk_course_id, topic, fk_parent) VALUES (@0, @1, @2)", "code", false, course, "sub" + mark, top);
+            string child = MSSQL.insert(d, "INSERT INTO course_property (fk_course_id, topic, fk_parent) VALUES (@0, @1, @2)", "code", false, course, "sub<b>" + mark, top);
             using (var c = signed_in())
             {
                 string view = LoginTests.post(c, "view.aspx/loading", "{\"course_id\":" + course + "}");
                 Assert.Contains("top" + mark, view);
                 Assert.Contains("id=\\u0027node_" + child + "\\u0027 data-parent=\\u0027node_" + top + "\\u0027", view);
+                Assert.Contains("sub&lt;b&gt;" + mark, view);
             }
         }
 
