@@ -65,7 +65,7 @@ namespace TimeWork
                     type = l.user;
                     value = v.separator + value + v.separator;
                 }
-                if (!System.Text.RegularExpressions.Regex.IsMatch(type, @"^\w+$"))
+                if (!System.Text.RegularExpressions.Regex.IsMatch(type, @"^(reset_password|suspended|user_acts)$"))
                     continue;
                 temp += v.comma + type + v.variable + value.Replace("'", "''") + "'";
             }

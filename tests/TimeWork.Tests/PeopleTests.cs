@@ -490,6 +490,9 @@ namespace TimeWork.Tests
                 Assert.Contains("با موفقیت", LoginTests.post(c, "page_user_access.aspx/save", "{\"prow\":" + id + ",\"data\":\"txt_suspended|1`txt_reset_password|1\"}"));
                 // the rights read back as the page writes them (1, as the login's forced password change compares)
                 Assert.Contains("\\\"reset_password\\\":\\\"1\\\",\\\"suspended\\\":\\\"1\\\"", LoginTests.post(c, "page_user_access.aspx/load", "{\"prow\":" + id + "}"));
+                // a users column the page does not edit, such as the name, is not written
+                LoginTests.post(c, "page_user_access.aspx/save", "{\"prow\":" + id + ",\"data\":\"txt_suspended|1`txt_name|renamed\"}");
+                Assert.Equal("sus", db().ExecuteScalar("SELECT name FROM users WHERE user_id = " + id));
             }
             using (var c = login("sus" + id, "pw"))
                 Assert.Contains("اشتباه است", LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"sus" + id + ";pw\"}"));
