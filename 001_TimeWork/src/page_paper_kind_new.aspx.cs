@@ -51,6 +51,10 @@ namespace TimeWork
             string fields = "";
             MSSQL db;
             string code_struct;
+            string error;
+
+            if (check_auth_by_parameter(0, false, "tbl_post_type", "paper", "", "", out error) != "1")
+                return new string[] { error, "" };
 
             for (int i = 0; i < dt.Length; i++)
             {
@@ -79,7 +83,7 @@ namespace TimeWork
                     
                 }
                     
-                if (tg != null && Regex.IsMatch(tg, "^[A-Za-z0-9_]+$"))
+                if (tg != null && Regex.IsMatch(tg, "^(name|parent_code)$"))
                     fields = fields + "," + dt[i].str1 + "=N'" + (id ?? "").Replace("'", "''") + "'";
             }
 

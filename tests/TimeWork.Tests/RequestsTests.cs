@@ -294,6 +294,10 @@ namespace TimeWork.Tests
                 Assert.Contains("An item cannot be placed under itself.", LoginTests.post(c, "page_paper_kind_new.aspx/save", "{\"code\":" + code + ",\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"k" + mark + "\\\"},{\\\"str1\\\":\\\"parent_code\\\",\\\"str2\\\":\\\"" + child_code + "\\\"}]\"}"));
                 Assert.Contains("c" + mark, LoginTests.post(c, "page_paper_kind.aspx/load", "{\"code\":" + code + "}"));
                 Assert.Equal("{\"d\":\"This item has sub-items and cannot be deleted.\"}", LoginTests.post(c, "page_paper_kind.aspx/delete", "{\"code\":" + code + "}"));
+                // a caller without a signed-in user makes no kind
+                using (var anonymous = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                    LoginTests.post(anonymous, "page_paper_kind_new.aspx/save", "{\"code\":0,\"data\":\"[{\\\"str1\\\":\\\"name\\\",\\\"str2\\\":\\\"a" + mark + "\\\"},{\\\"str1\\\":\\\"parent_code\\\",\\\"str2\\\":\\\"0\\\"}]\"}");
+                Assert.Equal(0, db().Select("SELECT code FROM tbl_post_type WHERE name = @n", "@n", "a" + mark).Rows.Count);
             }
         }
 
