@@ -56,6 +56,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string delete(int code)
         {
+            if (!user.signed_in) return "Acces Denied!";
             MSSQL C = new MSSQL();
 
             DataTable dr = C.Select("SELECT reader_setting_code, is_admin FROM tbl_companies WHERE code=" + code.ToString());
@@ -85,6 +86,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string copy(int code, string name)
         {
+            if (!user.signed_in) return "Acces Denied!";
             MSSQL C = new MSSQL();
 
             DataTable dr = C.Select(string.Concat(new string[] {

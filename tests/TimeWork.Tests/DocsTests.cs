@@ -528,6 +528,22 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_company_is_deleted_with_its_users_by_a_signed_in_user_only()
+        {
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var d = db();
+            string code = MSSQL.insert(d, "INSERT INTO tbl_companies (name) VALUES (@0)", "code", false, "co" + mark);
+            d.DoCommand("INSERT INTO tbl_users (name, company_code) VALUES (@0, @1)", "@0", "u" + mark, "@1", code);
+            LoginTests.ensure_started();
+            using (var anonymous = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                Assert.Equal("{\"d\":\"Acces Denied!\"}", LoginTests.post(anonymous, "page_report_dynamic.aspx/delete", "{\"code\":" + code + "}"));
+            Assert.Equal("1", d.ExecuteScalar("SELECT COUNT(*) FROM tbl_users WHERE company_code = " + code));
+            using (var c = signed_in())
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_report_dynamic.aspx/delete", "{\"code\":" + code + "}"));
+            Assert.Equal("0", d.ExecuteScalar("SELECT COUNT(*) FROM tbl_companies WHERE code = " + code));
+        }
+
+        [Fact]
         public void the_apps_photo_is_kept_under_the_name_its_location_row_gives_and_a_broken_one_is_named_an_error()
         {
             int prow = 100000 + new Random().Next(800000);
