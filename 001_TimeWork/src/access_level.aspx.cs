@@ -13,9 +13,10 @@ namespace TimeWork
         {
             sys_adv.check_access("access_level" + Title + "23");
         }
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public static string load(int kind)
         {
+            if (!user.signed_in) return "";
             DataTable main = sys_adv.get_systems_menu();
             main.Rows.Add(new object[] { "485", "0", "493", "501" });
             main.Rows.Add(new object[] { "485", "0", "", "501" });
@@ -24,9 +25,10 @@ namespace TimeWork
             sys_adv.create_sub_system_menu(ref menu, main, "access_level");
             return menu;
         }
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public static string load_personel(int code)
         {
+            if (!user.signed_in) return "";
             if (code == 0) return "";
             DataTable objects = sys_adv.get_systems_menu();
             objects.Rows.Add(new object[] { "509", "", "522", "501" });
@@ -35,25 +37,28 @@ namespace TimeWork
             sys_adv.add_to_list(ref list, "<input type = text  class='x-form-text x-form-field x-field-after w30 ' value='" + code.ToString() + "' " + "space style='text-align:center;cursor:pointer;direction:ltr' onkeypress=\"get_key(event,this)\" onchange='change_personel(this)' onclick='this.select()'>");
             return list;
         }
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public static string delete_access(string code, string prow)
         {
+            if (!user.signed_in) return "";
             MSSQL objMSSQL = new MSSQL();
             objMSSQL.DoCommand(string.Concat(new string[] { "538", sql_text(code), "547", sql_text(prow), "23" }));
             return "557";
         }
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public static string add_access(string code, string prow)
         {
+            if (!user.signed_in) return "";
             MSSQL objMSSQL = new MSSQL();
             objMSSQL.DoCommand(567 + sql_text(prow) + 23);
             objMSSQL.DoCommand(string.Concat(new string[] { "583", sql_text(code), "592", sql_text(code), "598", sql_text(prow), "23" }));
             objMSSQL.DoCommand(343 + sql_text(prow) + 23);
             return "557";
         }
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public static string delete(string code)
         {
+            if (!user.signed_in) return "";
             MSSQL objMSSQL = new MSSQL();
             if (objMSSQL.Select(430 + sql_text(code) + 391).Rows.Count > 0)
             {
@@ -62,9 +67,10 @@ namespace TimeWork
             objMSSQL.DoCommand(648 + sql_text(code));
             return "557";
         }
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public static string[] load_object(string code, int kind)
         {
+            if (!user.signed_in) return new string[4];
             string[] initial = { "", "", "", null };
             string[] result = initial;
             MSSQL objMSSQL = new MSSQL();
@@ -136,9 +142,10 @@ namespace TimeWork
             return "<table style='width:100%;margin-right:10px' cellpadding=0 cellspacing=0>" + tag + "</table>";
         }
        
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public static string save(string code, string name, string detail, string object_str, int kind)
         {
+            if (!user.signed_in) return "";
             if (name.Trim().Length == 0)
             {
                 return "935";
@@ -161,6 +168,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string copy(int code, string name)
         {
+            if (!user.signed_in) return "";
             MSSQL obj = new MSSQL();
             string id;
             if (obj.copy_row("access_level", "code", "title", name, code.ToString(), out id))
@@ -173,6 +181,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string[] change_sort(string code)
         {
+            if (!user.signed_in) return new string[2];
             string[] initial = { "", "" };
             string[] result = initial;
             MSSQL obj = new MSSQL();
