@@ -35,7 +35,7 @@ namespace TimeWork
             DataTable dt = functions.gcDataTable();
             dt.Rows.Add("params", "", "", "");
             dt.Rows.Add("", "", "", "");
-            return functions.returnTable(sql.Select("" + field_name + "" + qcode + "" + "@code" + "" + field_name + "", "@code", code), dt);
+            return functions.returnTable(sql.Select("" + "@field_name" + "" + qcode + "" + "@code" + "" + "@field_name" + "", "@code", code, "@field_name", field_name), dt);
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -49,7 +49,7 @@ namespace TimeWork
 
             return functions.returnTable(sql.Select(@"SELECT [code] ,[e_code] ,[q_code] 
                     ,[report_type] ,[report_arzesh] ,[result] 
-                     FROM[tbl_poll_results_arzeshi] WHERE [q_code] =" + qcode + " AND [report_type]=" + field_name + "" + qcode + "" + qcode + "" + qcode + "" + "@code" + "" + qcode + " AND [report_type]=" + field_name + "" + reply + "", "@code", code), dt);
+                     FROM[tbl_poll_results_arzeshi] WHERE [q_code] =" + qcode + " AND [report_type]=@field_name" + "" + qcode + "" + qcode + "" + qcode + "" + "@code" + "" + qcode + " AND [report_type]=@field_name" + "" + "@reply" + "", "@code", code, "@field_name", field_name, "@reply", reply), dt);
         }
 
         [System.Web.Services.WebMethod(EnableSession = true)]
@@ -58,6 +58,7 @@ namespace TimeWork
             MSSQL sql = new MSSQL();
             string qcode = sql.Select("" + "@code", "@code", code).Rows[0].ItemArray[0].ToString();
             string name = field_name, where = "";
+            List<object> prms = new List<object> { "@name", name };
             DataTable dt;
             DataTable res = new DataTable();
             res.Columns.Add("value");
@@ -74,12 +75,13 @@ namespace TimeWork
                     if (filter.Split(';')[0] == "fx")
                         filter = filter.Replace("fx", "");
                     where = "AND [report_code] = (SELECT [code] FROM [tbl_poll_reports] WHERE [q_code]=" + qcode + @" AND
-                    [report_type]=" + name + " AND [report_arzesh] = '" + filter + "') ";
+                    [report_type]=@name AND [report_arzesh] = @filter) ";
+                    prms.AddRange(new object[] { "@filter", filter });
                 }
                 dt = sql.Select(@"SELECT [code] ,[e_code] ,[q_code] 
                     ,[report_type] ,[report_arzesh] ,[result] 
                      FROM[tbl_poll_results_arzeshi] WHERE [q_code] =" + qcode + "" + qcode + "" + qcode + "" + qcode + "" + qcode + @" AND
-                    [report_type]=" + name + "" + where);
+                    [report_type]=@name" + "" + where, prms.ToArray());
             }
             else if (attr == "-13" || attr == "-12")
             {
@@ -90,17 +92,20 @@ namespace TimeWork
                     {
                         if (filter.Split(';')[k] == "fx")
                             where = where + "" + qcode + @" AND
-                    [report_type]=" + name + "";
+                    [report_type]=@name" + "";
                         else
+                        {
                             where = where + "" + qcode + @" AND
-                    [report_type]=" + name + "" + filter.Split(';')[k] + "";
+                    [report_type]=@name" + "" + "@f" + k + "";
+                            prms.AddRange(new object[] { "@f" + k, filter.Split(';')[k] });
+                        }
                     }
                     where = where.Substring(0, where.Length - 4);
                 }
                 dt = sql.Select(@"SELECT [code] ,[e_code] ,[q_code] 
                     ,[report_type] ,[report_arzesh] ,[result] 
                      FROM[tbl_poll_results_arzeshi] WHERE [q_code] =" + qcode + "" + qcode + "" + qcode + @" AND
-                    [report_type]=" + name + "" + qcode + "" + qcode + "" + where);
+                    [report_type]=@name" + "" + qcode + "" + qcode + "" + where, prms.ToArray());
             }
             else if (attr == "23")
             {
@@ -109,25 +114,26 @@ namespace TimeWork
                     if (filter.Split(';')[0] == "fx")
                         filter = filter.Replace("fx", "");
                     where = "AND [report_code] = (SELECT [code] FROM [tbl_poll_reports] WHERE [q_code]=" + qcode + @" AND
-                    [report_type]=" + name + " AND [report_arzesh] = '" + filter + "') ";
+                    [report_type]=@name AND [report_arzesh] = @filter) ";
+                    prms.AddRange(new object[] { "@filter", filter });
                 }
                 dt = sql.Select(@"SELECT [code] ,[e_code] ,[q_code] 
                     ,[report_type] ,[report_arzesh] ,[result] 
                      FROM[tbl_poll_results_arzeshi] WHERE [q_code] =" + qcode + "" + qcode + "" + qcode + @" AND
-                    [report_type]=" + name + "" + qcode + "" + qcode + "" + where);
+                    [report_type]=@name" + "" + qcode + "" + qcode + "" + where, prms.ToArray());
             }
             else
             {
                 dt = sql.Select(@"SELECT [code] ,[e_code] ,[q_code] 
                     ,[report_type] ,[report_arzesh] ,[result] 
                      FROM[tbl_poll_results_arzeshi] WHERE [q_code] =" + qcode + "" + qcode + "" + qcode + @" AND
-                    [report_type]=" + name + "" + qcode + "" + qcode + "");
+                    [report_type]=@name" + "" + qcode + "" + qcode + "", prms.ToArray());
             }
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 if (attr == "-13" || attr == "-12")
                 {
-                    DataTable types = sql.Select("" + name + "");
+                    DataTable types = sql.Select("" + "@name" + "", "@name", name);
                     DataTable titles = sql.Select("" + types.Rows[0].ItemArray[0]);
                     string text = "";
                     Dictionary<int, string> names = new Dictionary<int, string>();
@@ -164,19 +170,19 @@ namespace TimeWork
             MSSQL sql = new MSSQL();
             string qcode = sql.Select("" + "@code", "@code", code).Rows[0].ItemArray[0].ToString();
             DataTable res = sql.Select("SELECT [params],[title] FROM [tbl_poll_types] WHERE [code] =" + qcode + @" AND
-                     [title]=" + name + "");
+                     [title]=@name", "@name", name);
             DataTable dt;
             string data = "";
             if (attr == "23")
             {
                 dt = sql.Select("SELECT [params] ,[title] FROM [tbl_report_params] WHERE [code] = " + qcode + @" AND
-                     [title]=" + name + "");
+                     [title]=@name", "@name", name);
                 data = data + "" + dt.Rows[0].ItemArray[0].ToString() + "\"}";
             }
             else
             {
                 dt = sql.Select("" + qcode + "" + qcode + "" + qcode + @" AND
-                    [report_type]=" + name + "");
+                    [report_type]=@name", "@name", name);
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     data = data + "" + dt.Rows[i].ItemArray[0] + "" + dt.Rows[i].ItemArray[1] + "\"}";
@@ -194,7 +200,7 @@ namespace TimeWork
             MSSQL sql = new MSSQL();
             string qcode = sql.Select("" + "@code", "@code", code).Rows[0].ItemArray[0].ToString();
             DataTable dt = sql.Select(@"SELECT [caption],[params] FROM [tbl_poll_types] WHERE [code] =" + qcode + @" 
-                    AND[title]=" + name + "");
+                    AND[title]=@name", "@name", name);
             DataTable res = new DataTable();
             res.Columns.Add("caption");
             res.Columns.Add("params");
