@@ -394,13 +394,14 @@ namespace TimeWork
             }
             else if (prows != "")
             {
+                // only the people the user may see (the access filter select2 keeps to), not any number sent
                 if (or)
                 {
-                    query_str = " and mid in (" + prows + query_str + ")";
+                    query_str = " and mid in (" + prows + query_str + ") and" + system.get_personnel_access_filter(sdate, "").Replace("prow", "mid");
                 }
                 else
                 {
-                    query_str = query_str + " and mid in (" + prows + ")";
+                    query_str = query_str + " and mid in (" + prows + ") and" + system.get_personnel_access_filter(sdate, "").Replace("prow", "mid");
                 }
             }
             else
