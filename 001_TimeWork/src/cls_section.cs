@@ -295,7 +295,7 @@ namespace TimeWork
                         else
                         {
                             append_sql.DoCommand(cls_res.s[1055653] + ((section_id)) + cls_res.s[1055757]
-                                + ((position_id)) + cls_res.s[1055784] + job_title + cls_res.s[1055813] 
+                                + ((position_id)) + cls_res.s[1055784] + job_title.Replace("'", "''") + cls_res.s[1055813] 
                                 + personalid + cls_res.s[18619]);
                         }
                         res_session[0] += cls_res.s[18244] + rows[i] + cls_res.s[1055844];
@@ -342,7 +342,7 @@ namespace TimeWork
                         }
                     }
                     append_sql.DoCommand(cls_res.s[1056360] + rows[i] + cls_res.s[1416] + date + cls_res.s[1056574] + _section_id + cls_res.s[1056589]
-                        + detail + cls_res.s[1056598] + _position_id + cls_res.s[1416] + _job_title + cls_res.s[48554]);
+                        + detail.Replace("'", "''") + cls_res.s[1056598] + _position_id + cls_res.s[1416] + _job_title.Replace("'", "''") + cls_res.s[48554]);
                     res_session[0] += cls_res.s[18244] + rows[i] + cls_res.s[1055844];
                     cls_personel.chek_personel(rows[i]);
                 }
