@@ -332,7 +332,7 @@ namespace TimeWork
                 {
                     val_h = fvalue;
                 }
-                set_list = set_list + ContextSerializer.FreeOptions(18591) + fname + ContextSerializer.FreeOptions(48089) + fvalue + ContextSerializer.FreeOptions(3937);
+                set_list = set_list + ContextSerializer.FreeOptions(18591) + fname + ContextSerializer.FreeOptions(48089) + fvalue.Replace("'", "''") + ContextSerializer.FreeOptions(3937);
             }
             set_list = set_list.Replace(ContextSerializer.FreeOptions(1203717), ContextSerializer.FreeOptions(33845));
             set_list = PageSettings.FreeOptions(set_list, QueueContext.FreeOptions(155136), QueueContext.FreeOptions(155140));
@@ -356,11 +356,11 @@ namespace TimeWork
             {
                 if (prow <= QueueContext.FreeOptions(155180))
                 {
-                    dt = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1542895) + code2 + ContextSerializer.FreeOptions(3937));
+                    dt = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1542895) + code2.Replace("'", "''") + ContextSerializer.FreeOptions(3937));
                 }
                 else
                 {
-                    dt = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1542635) + prow.ToString() + ContextSerializer.FreeOptions(1543031) + code2 + ContextSerializer.FreeOptions(3937));
+                    dt = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1542635) + prow.ToString() + ContextSerializer.FreeOptions(1543031) + code2.Replace("'", "''") + ContextSerializer.FreeOptions(3937));
                 }
                 if (dt.Rows.Count > 0)
                 {
