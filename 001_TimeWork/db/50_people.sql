@@ -225,7 +225,8 @@ CREATE TABLE employment_kind (
 GO
 -- Login (main.keep_access): a user's kinds of access, as Session["dt_access"] holds them: tab (a user.access_kind
 -- name), owner (the prow whose people it covers, 0 all) and sid (the comma list of sections, '' none). Seed: the
--- first user (admin) may read and edit people and sections and see everyone's leave cardex; his sections are the organisation's root (1792).
+-- first user (admin) may read and edit people and sections, see everyone's leave cardex, reserve food for everyone and
+-- replace request receivers; his sections are the organisation's root (1792).
 IF OBJECT_ID(N'user_access') IS NULL
 CREATE TABLE user_access (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -235,7 +236,8 @@ CREATE TABLE user_access (
     sid nvarchar(4000) NOT NULL DEFAULT ''
 )
 GO
-INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'read', N'0', N''), (1, N'person_data_info', N'0', N''), (1, N'section', N'0', N'1792'), (1, N'take_leave', N'0', N'')
+INSERT INTO user_access (user_id, tab, owner, sid) VALUES (1, N'read', N'0', N''), (1, N'person_data_info', N'0', N''), (1, N'section', N'0', N'1792'), (1, N'take_leave', N'0', N''), (1, N'food', N'0', N''),
+    (1, N'user_reciver', N'0', N'')
 GO
 -- page_section: the sections as a tree (section_id the parent, sort the order among siblings, 1792 the
 -- organisation's root), their kind (w_cmd: 1 director .. 5 expert), head (once_person) and planned head count;
