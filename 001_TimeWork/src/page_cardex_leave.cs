@@ -124,8 +124,7 @@ namespace TimeWork
                 prow = fnc.cint(user.prow);
             }
             // another person's cardex only for a user whose leave access (take_leave, the people load_person gives) covers him: "0" everyone
-            string given = user.check_user(user.access_kind.take_leave) ? user.user_access(user.access_kind.take_leave) : "";
-            if (fnc.cstr(prow) != user.prow && given != "0" && !("," + given + ",").Contains("," + fnc.cstr(prow) + ","))
+            if (fnc.cstr(prow) != user.prow && !user.access_covers(user.access_kind.take_leave, fnc.cstr(prow)))
             {
                 lst[0] = "error";
                 lst[1] = "no access to this person's leave";

@@ -43,8 +43,7 @@ namespace TimeWork
                 prow = int.Parse(MyWeb.Sys_user());
             }
             // a signed-in user acts for his own person (prow 0); another only with the page's manager access or a food access (user.access_web) that covers him: "0" everyone (as page_food_reserve_single)
-            string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
-            if (!user.signed_in || prow.ToString() != MyWeb.Sys_user() && !sol.my_mod.web_maneger(err.d159) && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+            if (!user.signed_in || prow.ToString() != MyWeb.Sys_user() && !sol.my_mod.web_maneger(err.d159) && !user.access_covers(user.access_web, prow.ToString()))
             {
                 return new string[] { "شما اجازه دسترسی به این شخص را ندارید.", "", "" };
             }
@@ -158,8 +157,7 @@ namespace TimeWork
         public static string[] get_credit(int prow)
         {
             // a signed-in user acts for his own person (prow 0); another only with the page's manager access or a food access (user.access_web) that covers him: "0" everyone (as page_food_reserve_single)
-            string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
-            if (!user.signed_in || prow != 0 && prow.ToString() != MyWeb.Sys_user() && !sol.my_mod.web_maneger(err.d159) && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+            if (!user.signed_in || prow != 0 && prow.ToString() != MyWeb.Sys_user() && !sol.my_mod.web_maneger(err.d159) && !user.access_covers(user.access_web, prow.ToString()))
             {
                 return new string[] { "شما اجازه دسترسی به این شخص را ندارید.", "", "" };
             }
@@ -374,8 +372,7 @@ namespace TimeWork
             }
             string[] res = { "", "", "" };
             // a signed-in user acts for his own person (prow 0); another only with the page's manager access or a food access (user.access_web) that covers him: "0" everyone (as page_food_reserve_single)
-            string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
-            if (!user.signed_in || prow.ToString() != MyWeb.Sys_user() && !sol.my_mod.web_maneger(err.d159) && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+            if (!user.signed_in || prow.ToString() != MyWeb.Sys_user() && !sol.my_mod.web_maneger(err.d159) && !user.access_covers(user.access_web, prow.ToString()))
             {
                 res[0] = "شما اجازه رزرو برای این شخص را ندارید.";
                 return res;

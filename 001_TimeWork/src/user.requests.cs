@@ -7,5 +7,12 @@ namespace TimeWork
         {
             return get_access_prow(kind);
         }
+
+        /// <summary>True when the user holds the kind of access and the people it gives (user_access) cover prow: "0" everyone.</summary>
+        public static bool access_covers(access_kind kind, string prow)
+        {
+            string given = check_user(kind) ? user_access(kind) : "";
+            return given == "0" || ("," + given + ",").Contains("," + prow + ",");
+        }
     }
 }

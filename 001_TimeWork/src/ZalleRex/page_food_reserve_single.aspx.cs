@@ -49,8 +49,7 @@ namespace ZalleRex
                 prow = fnc.cint(server.get_cur_person_id());
             }
             // a signed-in user acts for his own person (prow 0); another only with the reservation admin's access or a food access (user.access_web, the people it gives) that covers him: "0" everyone
-            string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
-            if (!user.signed_in || prow.ToString() != server.get_cur_person_id() && !user.check_access_object("food_reserve_admin") && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+            if (!user.signed_in || prow.ToString() != server.get_cur_person_id() && !user.check_access_object("food_reserve_admin") && !user.access_covers(user.access_web, prow.ToString()))
             {
                 return new string[3] { "", "شما اجازه دسترسی به این شخص را ندارید.", "" };
             }
@@ -172,8 +171,7 @@ namespace ZalleRex
                     prow = fnc.cint(server.get_cur_person_id());
                 }
                 // a signed-in user acts for his own person (prow 0); another only with the reservation admin's access or a food access (user.access_web, the people it gives) that covers him: "0" everyone
-                string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
-                if (!user.signed_in || prow.ToString() != server.get_cur_person_id() && !user.check_access_object("food_reserve_admin") && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+                if (!user.signed_in || prow.ToString() != server.get_cur_person_id() && !user.check_access_object("food_reserve_admin") && !user.access_covers(user.access_web, prow.ToString()))
                 {
                     out_[0] = "شما اجازه دسترسی به این شخص را ندارید.";
                     return out_;
@@ -461,8 +459,7 @@ namespace ZalleRex
             out_[1] = "";
             out_[2] = "";
             // a signed-in user acts for his own person (prow 0); another only with the reservation admin's access or a food access (user.access_web, the people it gives) that covers him: "0" everyone
-            string given = user.check_user(user.access_web) ? user.user_access(user.access_web) : "";
-            if (!user.signed_in || prow.ToString() != server.get_cur_person_id() && !user.check_access_object("food_reserve_admin") && given != "0" && !("," + given + ",").Contains("," + prow.ToString() + ","))
+            if (!user.signed_in || prow.ToString() != server.get_cur_person_id() && !user.check_access_object("food_reserve_admin") && !user.access_covers(user.access_web, prow.ToString()))
             {
                 out_[0] = "شما اجازه رزرو برای این شخص را ندارید.";
                 return out_;
