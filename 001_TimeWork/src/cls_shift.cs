@@ -180,10 +180,10 @@ namespace TimeWork
             MSSQL b = new MSSQL();
             int i = 0;
             string[] row = prows.Split(',');
-            DataTable dt_absen = b.Select(" select date_ from tbl_absent where date_>=" + sdate + " and date_<=" + edate);
+            DataTable dt_absen = b.Select(" select date_ from tbl_absent where date_>=@sdate and date_<=@edate", "@sdate", sdate, "@edate", edate);
             DataTable dt_workgroup = b.Select(" select per_id,date_ from tbl_workgroup_person_values where " +
-                " date_<=" + edate + " and date_>=" + sdate +
-                " and comment=124 ");
+                " date_<=@edate and date_>=@sdate" +
+                " and comment=124 ", "@sdate", sdate, "@edate", edate);
             string[] vm = new string[8];
             if (ro_id != "-1")
             {
@@ -234,8 +234,8 @@ namespace TimeWork
                                 break;
                         }
                         bool skip = false;
-                        if (dt_absen.Select(" (date_=" + d1s + ")").Length == 0)
-                            if (dt_workgroup.Select(" (per_id=" + code + ") and (date_>=" + d1s + ") and (date_<=" + d1s + ")").Length == 0)
+                        if (dt_absen.Select(" (date_='" + d1s + "')").Length == 0)
+                            if (dt_workgroup.Select(" (per_id=" + code + ") and (date_>='" + d1s + "') and (date_<='" + d1s + "')").Length == 0)
                                 skip = true;
                         if (!skip && d7 != "none")
                         {
@@ -246,15 +246,15 @@ namespace TimeWork
                     {
                         if (d != "0")
                         {
-                            dtr = b.Select(" select id,comment from tbl_absent where (per_id=" + code + ") and (date_=" + d1s + ")");
+                            dtr = b.Select(" select id,comment from tbl_absent where (per_id=@code) and (date_=@date)", "@code", code, "@date", d1s);
                             if (dtr.Rows.Count == 0)
-                                b.DoCommand(" insert into tbl_absent (per_id,comment,date_) values (" + code + "," + d + "," + d1s + ")", true);
+                                b.DoCommand(" insert into tbl_absent (per_id,comment,date_) values (@code,@d,@date)", "@code", code, "@d", d, "@date", d1s);
                             else
                             {
-                                b.DoCommand(" update tbl_absent set comment=" + d + " where id=" + dtr.Rows[0]["id"].ToString(), true);
+                                b.DoCommand(" update tbl_absent set comment=@d where id=" + dtr.Rows[0]["id"].ToString(), "@d", d);
                                 if (dtr.Rows[0]["comment"].ToString() != d)
                                     b.DoCommand(" insert into tbl_absent_edit (login_id,moments,per_id,date_,shift_from,shift_to) values ("
-                                          + fnc.getuser() + ",'" + fnc.date_shamsi() + " " + fnc.FTime() + "'," + code + "," + d1s + "," + dtr.Rows[0]["comment"].ToString() + "," + d + ")", true);
+                                          + fnc.getuser() + ",'" + fnc.date_shamsi() + " " + fnc.FTime() + "',@code,@date,@from,@d)", "@code", code, "@date", d1s, "@from", dtr.Rows[0]["comment"], "@d", d);
                             }
                         }
                     }
