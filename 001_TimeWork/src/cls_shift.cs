@@ -298,8 +298,15 @@ namespace TimeWork
             if (prows == "")
                 return;
             MSSQL m = new MSSQL();
-            m.DoCommand(" delete from tbl_absent where per_id in ("+prows+") and " +
-                " date_>='" + sdate + "' and date_<='" + edate + "'", true);
+            List<object> prms = new List<object> { "@sdate", sdate, "@edate", edate };
+            string ids = "";
+            foreach (string prow in prows.Split(','))
+            {
+                ids += (ids == "" ? "" : ",") + "@p" + prms.Count;
+                prms.AddRange(new object[] { "@p" + prms.Count, prow.Trim() });
+            }
+            m.DoCommand(" delete from tbl_absent where per_id in (" + ids + ") and " +
+                " date_>=@sdate and date_<=@edate", prms.ToArray());
            
         }
     }
