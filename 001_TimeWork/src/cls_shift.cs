@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using System.Data;
+using System.Web;
 
 namespace TimeWork
 {
@@ -75,13 +76,13 @@ namespace TimeWork
             for (int i = 0; i < dt_shift.Rows.Count; i++)
             {
                 string shid = dt_shift.Rows[i]["id"].ToString();
-                string shv = dt_shift.Rows[i]["shift_name"].ToString();
+                string shv = HttpUtility.HtmlEncode(dt_shift.Rows[i]["shift_name"].ToString());
                 osgin += "<option value=" + shid + ">" + shv + " #" + i;
                 System.Data.DataRow[] objds = dt_shrot.Select(" (shift_id=" + shid + ")", "shift_name");
                 string cvs = "";
                 for (int j = 0; j < objds.Length; j++)
                 {
-                    cvs += "<option value=" + shid + "," + objds[j]["id"].ToString() + ">" + objds[j]["shift_name"].ToString() + " [" + shid + "-" + j + "</option>";
+                    cvs += "<option value=" + shid + "," + objds[j]["id"].ToString() + ">" + HttpUtility.HtmlEncode(objds[j]["shift_name"].ToString()) + " [" + shid + "-" + j + "</option>";
                 }
                 if (cvs != "")
                 {
@@ -106,7 +107,7 @@ namespace TimeWork
                 System.Data.DataRow[] objds = dt_shift.Select(" (wg_id=" + shid + ")", "shift_name");
                 for (int j = 0; j < objds.Length; j++)
                 {
-                    osgin += "<option value=" + shid + "," + objds[j]["id"].ToString() + ">" + objds[j]["shift_name"].ToString() + "</option>";
+                    osgin += "<option value=" + shid + "," + objds[j]["id"].ToString() + ">" + HttpUtility.HtmlEncode(objds[j]["shift_name"].ToString()) + "</option>";
                 }
                 osgin = osgin + "</option>";
             }
@@ -131,7 +132,7 @@ namespace TimeWork
                 string vgs = "";
                 for (int j = 0; j < objds.Length; j++)
                 {
-                    vgs += "<option value=" + shid + "," + objds[j]["id"].ToString() + ">" + objds[j]["shift_name"].ToString() + " [" + shid + "-" + j + "</option>";
+                    vgs += "<option value=" + shid + "," + objds[j]["id"].ToString() + ">" + HttpUtility.HtmlEncode(objds[j]["shift_name"].ToString()) + " [" + shid + "-" + j + "</option>";
                 }
                 if (vgs != "")
                     osgin += "<select>" + vgs + "</select>";

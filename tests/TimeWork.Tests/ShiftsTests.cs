@@ -310,12 +310,14 @@ namespace TimeWork.Tests
             string wg = MSSQL.insert(db(), "INSERT INTO tbl_workgroup (wg_name) VALUES (@0)", "id", false, "wg" + mark);
             string shift = MSSQL.insert(db(), "INSERT INTO tbl_shift (shift_name, wg_id) VALUES (@0, @1)", "id", false, "s" + mark, int.Parse(wg));
             db().DoCommand("INSERT INTO tbl_shift_rotatory (rotatory_id, shift_id, shift_name) VALUES (@r, @s, @n)", "@r", mark, "@s", int.Parse(shift), "@n", "r" + mark);
+            MSSQL.insert(db(), "INSERT INTO tbl_shift (shift_name, wg_id) VALUES (@0, @1)", "id", false, "<b>t" + mark + "</b>", int.Parse(wg));
             using (var c = login())
             {
                 Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/change_shift",
                     "{\"prow\":" + mark + ",\"date\":\"14050110\",\"new_shid\":" + shift + ",\"old_shid\":0}"));
                 string loaded = LoginTests.post(c, "ZalleRex/person_shift.aspx/load", "{\"workgroup_id\":" + wg + ",\"rotatory_id\":" + mark + "}");
                 Assert.Contains("r" + mark + " [" + shift + "-0", loaded);   // the rotation's shift under the work group's shift
+                Assert.Contains("&lt;b&gt;t" + mark, loaded);   // a shift's name with markup is shown as text
                 // person_shift.shift_id also holds other shifts' numbers (the engine's, page_workgroup_shift's): the span is one of the list
                 Assert.Contains("{\\\"title\\\":\\\"s" + mark + "\\\",\\\"start_date\\\":\\\"1405/01/10\\\",\\\"end_date\\\":\\\"1405/01/10\\\"}", loaded);
                 // another work group's timeline holds none of it
