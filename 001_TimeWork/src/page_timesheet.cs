@@ -174,6 +174,7 @@ namespace TimeWork
                 {
                     person = dr_per[0]["name"].ToString();
                 }
+                person = HttpUtility.HtmlEncode(person);
                 string time = dtmp.Rows[i]["time"].ToString();
                 if (status == "1")
                 {

@@ -92,6 +92,10 @@ namespace TimeWork.Tests
                 string sheet = LoginTests.post(c, "page_timesheet.aspx/get_reports", "{\"prow\":" + row + ",\"year\":1405,\"month\":2}");
                 Assert.Matches("1405/02/01 - [^-]+ - حضور - .{0,120}08:30", sheet);
                 Assert.Matches("1405/02/02 - [^-]+ - غیبت", sheet);
+                // a timesheet row names its person as text, a stored name holding markup too
+                db().DoCommand("insert into personel (ptzm, puzm, name) values (@p, @p, @n)", "@p", "t" + prow, "@n", "<b>Ali " + prow + "</b>");
+                db().DoCommand("insert into personeltimework (year_work, ptzm, puzm, time, time_int, type_taradod) values ('1405', @p, @p, '08:30', 510, '1')", "@p", "t" + prow);
+                Assert.Contains("&lt;b&gt;Ali " + prow, LoginTests.post(c, "page_timesheet.aspx/get_timesheet", "{\"data\":\"1405#x#t" + prow + "#t" + prow + "\"}"));
 
                 // the one-day report lists the same records a day (none on the absent day)
                 string day = LoginTests.post(c, "page_report_one_day.aspx/search", "{\"prow\":\"" + prow + "\",\"range\":\"1405/02/01-1405/02/03\"}");
