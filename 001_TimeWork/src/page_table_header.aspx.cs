@@ -90,6 +90,13 @@ namespace TimeWork
             string safe_name = clean_name(name);
             string safe_data = data == null ? null : data.Replace("'", "''");
 
+            // only a table of headers (its data column, which load reads and the insert below writes), not any table named
+            if (!dbo.CheckColumnIsExist(safe_name, "data"))
+            {
+                dbo.Disconnect();
+                return "";
+            }
+
             int iInserted = dbo.DoCommand(" delete from " + safe_name + " where isnull(deleted,'false') = 'false' ", true);
 
             iInserted = dbo.DoCommand(" INSERT INTO " + MSSQL.DataBase + ".dbo." + safe_name + " (data) VALUES ('" + safe_data + "')", true);

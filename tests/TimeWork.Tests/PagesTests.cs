@@ -127,5 +127,28 @@ namespace TimeWork.Tests
             }
             Assert.Equal("0", db.ExecuteScalar("SELECT COUNT(*) FROM food_reserves WHERE food_code = " + code));
         }
+
+        [Fact]
+        public void a_header_is_saved_into_its_table_of_headers_and_no_other_table_is_emptied()
+        {
+            LoginTests.ensure_started();
+            string port = Environment.GetEnvironmentVariable("SQLSERVER_PORT");
+            var db = new MSSQL("Data Source=127.0.0.1" + (port != null ? "," + port : "") + ";Initial Catalog=timework;User ID=timework;Password=timework");
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            db.DoCommand("CREATE TABLE hdr_" + mark + " (id int IDENTITY(1,1) PRIMARY KEY, data nvarchar(4000) NULL, deleted bit NULL)");
+            db.DoCommand("CREATE TABLE rows_" + mark + " (id int IDENTITY(1,1) PRIMARY KEY, name nvarchar(50) NULL, deleted bit NULL)");
+            db.DoCommand("INSERT INTO rows_" + mark + " (name) VALUES (N'kept')");
+            using (var c = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+            {
+                LoginTests.post(c, "main.aspx/login_check", "{\"str\":\"admin;admin\"}");
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_table_header.aspx/save", "{\"name\":\"hdr_" + mark + "\",\"data\":\"a,b\"}"));
+                Assert.Equal("{\"d\":\"a,b\"}", LoginTests.post(c, "page_table_header.aspx/get_columns", "{\"name\":\"hdr_" + mark + "\"}"));
+                // a table that holds no header keeps its rows
+                LoginTests.post(c, "page_table_header.aspx/save", "{\"name\":\"rows_" + mark + "\",\"data\":\"a,b\"}");
+                Assert.Equal("1", db.ExecuteScalar("SELECT COUNT(*) FROM rows_" + mark));
+            }
+            db.DoCommand("DROP TABLE hdr_" + mark);
+            db.DoCommand("DROP TABLE rows_" + mark);
+        }
     }
 }
