@@ -977,7 +977,7 @@ namespace TimeWork
             int j = 0;
             while (j < strArray.Length)
             {
-                string prow1 = strArray[j];
+                string prow1 = fnc.cint(strArray[j]).ToString();   // a person's row: its number only, not any text
                 string[] textArray3 = new string[] { cls_strings.get(1080607), prow1, cls_strings.get(1080688), date_start, cls_strings.get(1080719), date_end, cls_strings.get(1080750), sections, cls_strings.get(18619) };
                 scon.DoCommand(string.Concat(textArray3), false);
                 string[] textArray4 = new string[] { cls_strings.get(1080791), prow1, cls_strings.get(1080888), date_start, cls_strings.get(6628), date_end, cls_strings.get(1080750), sections, cls_strings.get(18619) };
