@@ -98,11 +98,11 @@ namespace TimeWork
             MSSQL dbt = new MSSQL();
             string osgin = "";
             DataTable dt_wg = dbt.Select(" select id,wg_name from tbl_workgroup");
-            DataTable dt_shift = dbt.Select(" select id,shift_name,active from tbl_shift");
+            DataTable dt_shift = dbt.Select(" select id,shift_name,active,wg_id from tbl_shift");
             for (int i = 0; i < dt_wg.Rows.Count; i++)
             {
                 string shid = dt_wg.Rows[i]["id"].ToString();
-                string shv = dt_wg.Rows[i]["shift_name"].ToString();
+                string shv = HttpUtility.HtmlEncode(dt_wg.Rows[i]["wg_name"].ToString());
                 osgin += "<option value=0>(" + shv + ")</option>";
                 System.Data.DataRow[] objds = dt_shift.Select(" (wg_id=" + shid + ")", "shift_name");
                 for (int j = 0; j < objds.Length; j++)
@@ -122,11 +122,11 @@ namespace TimeWork
             MSSQL dbt = new MSSQL();
             string osgin = "";
             DataTable dt_wg = dbt.Select(" select id,wg_name from tbl_workgroup");
-            DataTable dt_shift = dbt.Select(" select id,shift_name,active from tbl_shift");
+            DataTable dt_shift = dbt.Select(" select id,shift_name,active,wg_id from tbl_shift");
             for (int i = 0; i < dt_wg.Rows.Count; i++)
             {
                 string shid = dt_wg.Rows[i]["id"].ToString();
-                string shv = dt_wg.Rows[i]["shift_name"].ToString();
+                string shv = HttpUtility.HtmlEncode(dt_wg.Rows[i]["wg_name"].ToString());
                 osgin += "<option value=" + shid + ">" + shv + " - " + i;
                 System.Data.DataRow[] objds = dt_shift.Select(" (wg_id=" + shid + ")", "shift_name");
                 string vgs = "";
