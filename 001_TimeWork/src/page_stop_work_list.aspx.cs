@@ -26,6 +26,7 @@ namespace TimeWork
             string fdate = "";
             string tdate = "";
             string[] result = { "ok", "", null };
+            if (!user.signed_in) return result;
             if (data != "")
             {
                 string[] arr = data.Split('░');
@@ -94,14 +95,14 @@ namespace TimeWork
 
             SqlCommand cmd = new SqlCommand();
             cmd.CommandText = "select u.prow,u.staffstatus_right,u.staffstatus_userlevel from garleren_users u where u.terminate=0 and u.prow=@prow";
-            cmd.Parameters.AddWithValue("prow", (object)prow ?? DBNull.Value);
+            cmd.Parameters.AddWithValue("prow", user.code());
             DataTable dt = MSSQL.Select(cmd);
 
-            if (new functions().is_true(functions.serialize(dt.Rows[0]["staffstatus_right"]).Replace("\"", "")))
+            if (user.signed_in && dt.Rows.Count > 0 && new functions().is_true(functions.serialize(dt.Rows[0]["staffstatus_right"]).Replace("\"", "")))
             {
                 SqlCommand cmd1 = new SqlCommand();
                 cmd1.CommandText = "select u.prow,u.staffstatus_userlevel from garleren_users u where u.terminate=0 and u.prow=@prow";
-                cmd1.Parameters.AddWithValue("prow", (object)prow ?? DBNull.Value);
+                cmd1.Parameters.AddWithValue("prow", user.code());
                 dt = MSSQL.Select(cmd1);
                 if (functions.serialize(dt.Rows[0]["staffstatus_userlevel"]).Replace("\"", "") != "")
                 {
@@ -132,6 +133,13 @@ namespace TimeWork
             
 
             MSSQL MSSQL = new MSSQL();
+
+            SqlCommand cmd = new SqlCommand();
+            cmd.CommandText = "select u.staffstatus_right,u.staffstatus_userlevel from garleren_users u where u.terminate=0 and u.prow=@prow";
+            cmd.Parameters.AddWithValue("prow", user.code());
+            DataTable dt = MSSQL.Select(cmd);
+            if (!user.signed_in || dt.Rows.Count == 0 || !new functions().is_true(functions.serialize(dt.Rows[0]["staffstatus_right"]).Replace("\"", "")) || functions.serialize(dt.Rows[0]["staffstatus_userlevel"]).Replace("\"", "") == "")
+                return "SAVEERROR";
 
             SqlCommand cmd1 = new SqlCommand();
             cmd1.CommandText = "delete from garleren_staffstatus where prow=@prow";

@@ -55,12 +55,24 @@ namespace TimeWork.Tests
         {
             int prow = 100000 + new Random().Next(800000);
             db().DoCommand("INSERT INTO garleren_users (prow, terminate, staffstatus_right, staffstatus_userlevel) VALUES (@p, 0, N'true', N'1'), (@q, 0, N'true', N'')", "@p", prow, "@q", prow + 1);
-            using (var c = admin())
+            // the expert is the signed-in user's person, not the one a caller names
+            db().DoCommand("INSERT INTO users (user_id, user_name, password, name, prow, user_acts) VALUES (@p, @n, N'pw', N'expert', @p, N''), (@q, @m, N'pw', N'plain', @q, N'')", "@p", prow, "@q", prow + 1, "@n", "e" + prow, "@m", "e" + (prow + 1));
+            string february = "{\"data\":\"prefix_fdate\u25921403/02/01\u2591prefix_tdate\u25921403/02/31\"}";
+            using (var c = login("e" + prow, "pw"))
+            using (var plain = login("e" + (prow + 1), "pw"))
+            using (var anon = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
             {
-                Assert.Contains("فقط کارشناسان امنیت", LoginTests.post(c, "page_stop_work_list.aspx/save", "{\"prow\":\"" + (prow + 1) + "\",\"date\":\"1403/02/10\",\"detail\":\"x\"}"));
-                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_stop_work_list.aspx/save", "{\"prow\":\"" + prow + "\",\"date\":\"1403/02/10\",\"detail\":\"S" + prow + "\"}"));
-                Assert.Contains("S" + prow, LoginTests.post(c, "page_stop_work_list.aspx/search", "{\"data\":\"prefix_fdate\u25921403/02/01\u2591prefix_tdate\u25921403/02/31\"}"));
+                Assert.Contains("فقط کارشناسان امنیت", LoginTests.post(plain, "page_stop_work_list.aspx/save", "{\"prow\":\"" + prow + "\",\"date\":\"1403/02/10\",\"detail\":\"x\"}"));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_stop_work_list.aspx/save", "{\"prow\":\"" + (prow + 2) + "\",\"date\":\"1403/02/10\",\"detail\":\"S" + prow + "\"}"));
+                Assert.Contains("S" + prow, LoginTests.post(c, "page_stop_work_list.aspx/search", february));
                 Assert.DoesNotContain("S" + prow, LoginTests.post(c, "page_stop_work_list.aspx/search", "{\"data\":\"prefix_fdate\u25921403/03/01\u2591prefix_tdate\u25921403/03/31\"}"));
+                Assert.DoesNotContain("S" + prow, LoginTests.post(anon, "page_stop_work_list.aspx/search", february));
+                // only an expert deletes a person's entries
+                LoginTests.post(anon, "page_stop_work_list.aspx/delete", "{\"prow\":\"" + (prow + 2) + "\"}");
+                LoginTests.post(plain, "page_stop_work_list.aspx/delete", "{\"prow\":\"" + (prow + 2) + "\"}");
+                Assert.Contains("S" + prow, LoginTests.post(c, "page_stop_work_list.aspx/search", february));
+                Assert.Equal("{\"d\":\"ok\"}", LoginTests.post(c, "page_stop_work_list.aspx/delete", "{\"prow\":\"" + (prow + 2) + "\"}"));
+                Assert.DoesNotContain("S" + prow, LoginTests.post(c, "page_stop_work_list.aspx/search", february));
             }
         }
 
