@@ -11,10 +11,11 @@ namespace TimeWork
        {
            user.check_login();
        }
-       [System.Web.Services.WebMethod]
+       [System.Web.Services.WebMethod(EnableSession = true)]
        public static string[] load_object(string code)
        {
            string[] return_text = new string[9];
+           if (!user.signed_in) return return_text;
            MSSQL op = new MSSQL();
            string not_objects = "";
            string access_attendance = "";
@@ -77,9 +78,10 @@ namespace TimeWork
            dt.Dispose();
            return return_text;
        }
-       [System.Web.Services.WebMethod]
+       [System.Web.Services.WebMethod(EnableSession = true)]
        public static string load_access_attendance()
        {
+           if (!user.signed_in) return "";
            return page_process._view_managers_level();
        }
        private static string view_node(DataTable dt, string parent_id, string tag, string object_str)
@@ -101,9 +103,10 @@ namespace TimeWork
            }
            return tag;
        }
-     [System.Web.Services.WebMethod]
+     [System.Web.Services.WebMethod(EnableSession = true)]
        public static string save(string code, string name, string detail, string object_str, string shift_str, string default_, string disable, int access_attendance_id)
        {
+           if (!user.signed_in) return "0";
            if(name.Trim().Length == 0) { return "0"; }
            if(object_str.Length > 10) { object_str = "[" + object_str + "]"; }
            if(shift_str.Length > 10) { shift_str = "[" + shift_str + "]";}

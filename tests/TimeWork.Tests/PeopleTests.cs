@@ -206,6 +206,16 @@ namespace TimeWork.Tests
                 code = code.Substring(6, code.Length - 8);
                 string level = LoginTests.post(c, "page_access_level_new.aspx/load_object", "{\"code\":\"" + code + "\"}");
                 Assert.Contains("\"L" + mark + "\",\"d" + mark + "\",\"1,2\",\"\",\"1\"", level);
+                // a caller without a signed-in user neither renames it nor adds one
+                using (var anon = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                {
+                    Assert.Equal("{\"d\":\"0\"}", LoginTests.post(anon, "page_access_level_new.aspx/save",
+                        "{\"code\":\"" + code + "\",\"name\":\"M" + mark + "\",\"detail\":\"\",\"object_str\":\"\",\"shift_str\":\"\",\"default_\":\"false\",\"disable\":\"false\",\"access_attendance_id\":0}"));
+                    Assert.Equal("{\"d\":\"0\"}", LoginTests.post(anon, "page_access_level_new.aspx/save",
+                        "{\"code\":\"\",\"name\":\"M" + mark + "\",\"detail\":\"\",\"object_str\":\"\",\"shift_str\":\"\",\"default_\":\"false\",\"disable\":\"false\",\"access_attendance_id\":0}"));
+                }
+                Assert.Contains("\"L" + mark + "\"", LoginTests.post(c, "page_access_level_new.aspx/load_object", "{\"code\":\"" + code + "\"}"));
+                Assert.Equal("0", db().Select("SELECT COUNT(*) FROM tbl_access_groups WHERE name = @n", "@n", "M" + mark).Rows[0][0].ToString());
             }
         }
 
