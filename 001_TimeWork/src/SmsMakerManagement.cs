@@ -150,6 +150,7 @@ namespace TimeWork
         [WebMethod(true)]
         public static string GetPackageList()
         {
+            if (!user.signed_in) return "";
             MSSQL database = new MSSQL();
 
             string st = "select [InsightScreenPackages].*,[InsightScreenPackageWin].WinID,[InsightScreenPackageFiles].FileName,[InsightScreenPackageFiles].UpdateTimestamp,[InsightScreenPackageWin].String,[InsightScreenPackageWin].StringRemember from [InsightScreenPackages] left join [InsightScreenPackageWin] on [InsightScreenPackages].PackageID=[InsightScreenPackageWin].PackageID left join [InsightScreenPackageFiles] on [InsightScreenPackages].PackageID=[InsightScreenPackageFiles].PackageID order by id";
@@ -210,6 +211,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string RemovePackage(int id)
         {
+            if (!user.signed_in) return utility.LocalInterfaceLang.Otherwise();
             string quizzerResult = string.Empty;
             if (utility.DataValidation.IntegerValidation("id", id.ToString(), out quizzerResult, "1"))
             {
@@ -246,6 +248,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string copy(int code, string name)
         {
+            if (!user.signed_in) return utility.LocalInterfaceLang.Otherwise();
             string msg = string.Empty;
             MSSQL localDatabase = new MSSQL();
             if (utility.DataValidation.CopyValidation(localDatabase, "id", "1", "name", name, code.ToString(), out msg))
@@ -261,6 +264,7 @@ namespace TimeWork
         {
             byte l_invokeMode = serviceStatusByte;
             string[] response = new string[] { "", "", "", "" };
+            if (!user.signed_in) return response;
             Initial();
             _service.Refresh();
             response[1] = _service.Status.ToString();
@@ -292,6 +296,7 @@ namespace TimeWork
         [WebMethod(EnableSession = true)]
         public static string ShowMessengerErrors()
         {
+            if (!user.signed_in) return "";
             string text = "";
             DataTable dt = new MSSQL().Select(SQL.L_INSIGHT_SCREEN_LIST_ERROR);
 

@@ -304,6 +304,13 @@ namespace TimeWork.Tests
                 string list = LoginTests.post(c, "SmsMakerManagement.aspx/GetPackageList", "{}");
                 Assert.Contains("l" + mark, list);
                 Assert.Contains("\\u003cdiv\\u003eDisabled", list);
+                // a caller without a signed-in user neither copies nor removes one
+                using (var anon = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                {
+                    Assert.Equal("{\"d\":\"Not done\"}", LoginTests.post(anon, "SmsMakerManagement.aspx/copy", "{\"code\":" + id + ",\"name\":\"m" + mark + "\"}"));
+                    Assert.Equal("{\"d\":\"Not done\"}", LoginTests.post(anon, "SmsMakerManagement.aspx/RemovePackage", "{\"id\":" + id + "}"));
+                }
+                Assert.DoesNotContain("m" + mark, LoginTests.post(c, "SmsMakerManagement.aspx/GetPackageList", "{}"));
 
                 Assert.Equal("{\"d\":\"OK\"}", LoginTests.post(c, "SmsMakerManagement.aspx/RemovePackage", "{\"id\":" + id + "}"));
                 Assert.Equal("{\"d\":\"Not done\"}", LoginTests.post(c, "SmsMakerManagement.aspx/RemovePackage", "{\"id\":" + id + "}"));
