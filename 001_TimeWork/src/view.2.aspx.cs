@@ -17,6 +17,7 @@ namespace TimeWork
         public static string[] load(string code)
         {
             string[] Outputs = new string[2];
+            if (!user.signed_in) return Outputs;
             DataTable dt_pattern = new MSSQL().Select("SELECT poll_event_pattern_id FROM [tbl_poll_event_pattern] WHERE deleted=0 and poll_event_pattern_code = " + to_number(code));
             Outputs[0] = dt_pattern.Rows[0]["poll_event_pattern_id"].ToString();
 
@@ -29,6 +30,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load_data(string code , string poll_pattern_id , string name , string attr ,string filter)
         {
+            if (!user.signed_in) return "";
             MSSQL msSQL = new MSSQL();
             poll_pattern_id = to_number(poll_pattern_id);
             string vect_name = sql_text(name);
@@ -160,6 +162,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load_chart(string event_id, string poll_pattern_id, string field_name)
         {
+            if (!user.signed_in) return "[]";
             MSSQL msSQL = new MSSQL();
             string poll_args = "poll_event_id , " + to_number(poll_pattern_id);
             event_id = to_number(event_id);
@@ -191,6 +194,7 @@ namespace TimeWork
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string load_items(string ig_id)
         {
+            if (!user.signed_in) return "[]";
             return MSSQL.fn_convert_datatableToJson(new MSSQL().Select("SELECT id, name FROM [tbl_items] WHERE deleted=0 and items_group_id = '" + sql_text(ig_id) + "'"));
         }
 

@@ -511,6 +511,9 @@ namespace TimeWork.Tests
                 Assert.Contains("{\\\"name\\\":\\\"c1\\\",\\\"text\\\":\\\"e1\\\",\\\"value\\\":\\\"red" + mark + "\\\"}", LoginTests.post(c, "view.2.aspx/load_data", data.Replace("{0}", pattern.ToString())));
                 // a pattern that is no number opens none
                 Assert.DoesNotContain("red" + mark, LoginTests.post(c, "view.2.aspx/load_data", data.Replace("{0}", "p" + pattern)));
+                // nor does a caller without a signed-in user
+                using (var anon = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }))
+                    Assert.DoesNotContain("red" + mark, LoginTests.post(anon, "view.2.aspx/load_data", data.Replace("{0}", pattern.ToString())));
             }
         }
 
