@@ -17,7 +17,7 @@ namespace TimeWork {
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string[] load(int row) {
             string[] tmp = {"", "", "", "", ""};
-            if (row == 0) {
+            if (row == 0 || !user.signed_in) {
                 return tmp;
             }
             MSSQL obj_sql = new MSSQL();
@@ -31,6 +31,7 @@ namespace TimeWork {
 
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string get_replace(int row, int prow, int kind) {
+            if (!user.signed_in) return fnc.cstr(0);
             MSSQL obj_sql = new MSSQL();
             DataTable dt = obj_sql.Select("SELECT ID FROM ID_User WHERE Mokan_ID=" + row + " AND OperatorID=" + prow + " AND BranchID=" + kind);
             if (fnc.cint(dt.Rows.Count) > 0) {
@@ -42,6 +43,7 @@ namespace TimeWork {
 
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static string save(int row, int prow, int kind, string detail, string assign, string unassign, string replace) {
+            if (!user.signed_in) return fnc.cstr(0);
             if (fnc.cstr(assign) == "") {
                 return GF_F.perO("O41");
             }
