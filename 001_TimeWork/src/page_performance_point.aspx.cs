@@ -20,6 +20,9 @@ namespace TimeWork
         {
             string[] strReturn = new string[1];
             MSSQL obj = new MSSQL();
+            DataTable dt_event = obj.Select(Texts.Get(1214790) + event_id.ToString() + Texts.Get(18619));
+            if (dt_event.Rows.Count == 0 || !ctlCommon.has_access(dt_event.Rows[0][Texts.Get(2092)].ToString(), dt_event.Rows[0][Texts.Get(2103)].ToString(), ctlCommon.current_post_id()))
+                return strReturn;
             DataTable dt = obj.Select(Texts.Get(1211922) + event_id.ToString() + Texts.Get(1213508));
             string str = Texts.Get(1213646);
 
