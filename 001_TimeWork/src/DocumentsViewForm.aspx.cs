@@ -142,7 +142,7 @@ namespace TimeWork
             try
             {
                 int pers_id = fnc.cint(doc_dt.Rows[0]["sent_id"]);
-                string filePath = wfnc.c_str(doc_dt.Rows[0]["doc_dir"]);
+                string filePath = wfnc.c_str(doc_dt.Rows[0]["doc_ext"]);
                 finalResult = string.Format("{0}{1}/{2}.{3}", docs_url(), wfnc.c_str(pers_id), id, filePath);
             }
             finally
@@ -172,7 +172,7 @@ namespace TimeWork
             for (int i = 0; i < doc_dt.Rows.Count; i++)
             {
                 id = wfnc.c_int64(doc_dt.Rows[i]["doc_id"]);
-                filePath = wfnc.c_str(doc_dt.Rows[i]["doc_dir"]);
+                filePath = wfnc.c_str(doc_dt.Rows[i]["doc_ext"]);
                 res = string.Format("{0}{1}/{2}.{3}", docs_url(), wfnc.c_str(pers_id), id, filePath);
                 resFinal = resFinal.Length > 0 ? string.Format("{0}|{1}", resFinal, res) : string.Format("{0}", res);
 
@@ -196,7 +196,7 @@ namespace TimeWork
 
                 doc_dt = db.Select(string.Format("select sent_id,doc_dir,doc_name,doc_ext,is_proposal from Tbl_sand_docs where doc_id={0}", id));
                 personelID = fnc.cint(doc_dt.Rows[0]["sent_id"]);
-                filePath = wfnc.c_str(doc_dt.Rows[0]["doc_dir"]);
+                filePath = wfnc.c_str(doc_dt.Rows[0]["doc_ext"]);
                 is_proposal = Convert.ToInt32(doc_dt.Rows[0]["is_proposal"]) == 1;
             }
             finally

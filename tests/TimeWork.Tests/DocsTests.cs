@@ -408,6 +408,18 @@ namespace TimeWork.Tests
                 Assert.Contains("\\\"personel_id\\\":\\\"" + id + "\\\"", list);
                 Assert.DoesNotContain("\\\"personel_id\\\":\\\"" + (id + 1) + "\\\"", list);
                 Assert.Contains("kind" + id, list);
+
+                // a stored document (kept as its number and extension in its person's folder) is removed with its file
+                string doc = MSSQL.insert(d, "INSERT INTO Tbl_sand_docs (sent_id, doc_name, doc_ext, doc_dir) VALUES (@0, N'contract', N'txt', N'archive')", "doc_id", false, id);
+                string site = AppContext.BaseDirectory;
+                while (!System.IO.File.Exists(System.IO.Path.Combine(site, "tools", "start.sh"))) site = System.IO.Path.GetDirectoryName(site);
+                string file = System.IO.Path.Combine(site, "001_TimeWork", "src", "docs", id.ToString(), doc + ".txt");
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
+                System.IO.File.WriteAllText(file, "c");
+                Assert.EndsWith("/" + id + "/" + doc + ".txt\"}", LoginTests.post(c, "DocumentsViewForm.aspx/DownloadDocument", "{\"id\":" + doc + "}"));
+                Assert.Equal("{\"d\":true}", LoginTests.post(c, "DocumentsViewForm.aspx/RemoveDocument", "{\"id\":" + doc + "}"));
+                Assert.False(System.IO.File.Exists(file));
+                System.IO.Directory.Delete(System.IO.Path.GetDirectoryName(file), true);
             }
         }
 
