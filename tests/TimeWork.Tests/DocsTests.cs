@@ -424,6 +424,24 @@ namespace TimeWork.Tests
         }
 
         [Fact]
+        public void a_received_documents_picture_is_answered_by_the_address_it_is_kept_under()
+        {
+            int n = 100000 + new Random().Next(800000);
+            string code = MSSQL.insert(db(), "INSERT INTO TbDocument (DocumentImageFileName, DateApstr) VALUES (@0, N'x')", "Code", false, n);
+            string site = AppContext.BaseDirectory;
+            while (!System.IO.File.Exists(System.IO.Path.Combine(site, "tools", "start.sh"))) site = System.IO.Path.GetDirectoryName(site);
+            string file = System.IO.Path.Combine(site, "001_TimeWork", "src", "RecievedDocuments", "temp__" + n + "x.jpg");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
+            System.IO.File.WriteAllText(file, "p" + n);
+            using (var c = signed_in())
+            {
+                string path = (string)Newtonsoft.Json.Linq.JObject.Parse(LoginTests.post(c, "ZalleRex/DocumentReceiveForm.aspx/LoadFields", "{\"id\":" + code + "}"))["d"][2];
+                Assert.Equal("p" + n, c.GetStringAsync(LoginTests.url + path).Result);
+            }
+            System.IO.File.Delete(file);
+        }
+
+        [Fact]
         public void the_document_search_offers_the_first_six_branches_and_the_companies()
         {
             int id = 100000 + new Random().Next(800000);

@@ -70,14 +70,14 @@ namespace ZalleRex
                             bool isResized = DocumentMethods.ResizeImage(originalImagePath, ".jpg", imageFileName);
                             if (isResized)
                             {
-                                File.Move(tempImagePath + @"\" + imageFileName + dateApstrcturString + ".jpg", filePath);
+                                File.Move(Path.GetDirectoryName(originalImagePath) + @"/" + imageFileName + ".jpg", filePath);
 
-                                imagePath = DocumentMethods.ClientFilesFolderPath + folderName + @"\" + pictureFileName;
+                                imagePath = "RecievedDocuments/" + pictureFileName;
                             }
                         }
                         else
                         {
-                            imagePath = DocumentMethods.ClientFilesFolderPath + folderName + @"\" + pictureFileName;
+                            imagePath = "RecievedDocuments/" + pictureFileName;
                         }
                     }
                     catch (Exception)
