@@ -445,7 +445,7 @@ namespace TimeWork
 
             if (prow <= QueueContext.FreeOptions(155392))
             {
-                prow = Convert.ToInt32(FunctionType.FreeOptions(msSQL, ContextSerializer.FreeOptions(1543782) + code1 + ContextSerializer.FreeOptions(1423), ContextSerializer.FreeOptions(8721), QueueContext.FreeOptions(155396) != 0));
+                prow = Convert.ToInt32(FunctionType.FreeOptions(msSQL, ContextSerializer.FreeOptions(1543782) + code1.Replace("'", "''") + ContextSerializer.FreeOptions(1423), ContextSerializer.FreeOptions(8721), QueueContext.FreeOptions(155396) != 0));
                 string row_list = ContextSerializer.FreeOptions(18244);
                 DataTable dt1 = msSQL.MSSQLRead(ContextSerializer.FreeOptions(1543873));
                 for (int i = 0; i < dt1.Rows.Count; i++)
@@ -465,11 +465,11 @@ namespace TimeWork
             {
                 string[] col = arr_j[i].Split(new char[] { (char)QueueContext.FreeOptions(155448) });
                 int ins = FileSerializer.FreeOptions(msSQL, ContextSerializer.FreeOptions(1544314) + prow.ToString() + ContextSerializer.FreeOptions(1416)
-                    + col[QueueContext.FreeOptions(155472)] + ContextSerializer.FreeOptions(1402)
-                    + col[QueueContext.FreeOptions(155484)] + ContextSerializer.FreeOptions(1402)
-                    + col[QueueContext.FreeOptions(155496)] + ContextSerializer.FreeOptions(1402)
-                    + col[QueueContext.FreeOptions(155508)].Trim() + ContextSerializer.FreeOptions(1402)
-                    + col[QueueContext.FreeOptions(155520)] + ContextSerializer.FreeOptions(1544508), QueueContext.FreeOptions(155528) != 0);
+                    + col[QueueContext.FreeOptions(155472)].Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                    + col[QueueContext.FreeOptions(155484)].Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                    + col[QueueContext.FreeOptions(155496)].Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                    + col[QueueContext.FreeOptions(155508)].Trim().Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                    + col[QueueContext.FreeOptions(155520)].Replace("'", "''") + ContextSerializer.FreeOptions(1544508), QueueContext.FreeOptions(155528) != 0);
             }
 
             if (sys_adv.job_chart)
@@ -502,11 +502,11 @@ namespace TimeWork
                     {
                         string[] col = arr_l[i].Split(new char[] { (char)QueueContext.FreeOptions(155604) });
                         int ins = FileSerializer.FreeOptions(msSQL, ContextSerializer.FreeOptions(1544790) + prow.ToString() + ContextSerializer.FreeOptions(1416)
-                            + col[QueueContext.FreeOptions(155628)] + ContextSerializer.FreeOptions(1402)
-                            + col[QueueContext.FreeOptions(155640)] + ContextSerializer.FreeOptions(1402)
-                            + col[QueueContext.FreeOptions(155652)].Trim() + ContextSerializer.FreeOptions(1402)
-                            + col[QueueContext.FreeOptions(155664)] + ContextSerializer.FreeOptions(1402)
-                            + col[QueueContext.FreeOptions(155676)].Trim() + ContextSerializer.FreeOptions(1544508), QueueContext.FreeOptions(155684) != 0);
+                            + col[QueueContext.FreeOptions(155628)].Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                            + col[QueueContext.FreeOptions(155640)].Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                            + col[QueueContext.FreeOptions(155652)].Trim().Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                            + col[QueueContext.FreeOptions(155664)].Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                            + col[QueueContext.FreeOptions(155676)].Trim().Replace("'", "''") + ContextSerializer.FreeOptions(1544508), QueueContext.FreeOptions(155684) != 0);
                     }
                 }
                 bool job_saved = PcitureConverter.FreeOptions(ContextSerializer.FreeOptions(1194249), prow.ToString(), ContextSerializer.FreeOptions(1544968), val_e);
@@ -516,19 +516,19 @@ namespace TimeWork
             {
                 string[] col = arr_o[i].Split(new char[] { (char)QueueContext.FreeOptions(155704) });
                 int ins = FileSerializer.FreeOptions(msSQL, ContextSerializer.FreeOptions(1544995) + prow.ToString() + ContextSerializer.FreeOptions(1416)
-                    + col[QueueContext.FreeOptions(155728)] + ContextSerializer.FreeOptions(1402)
-                    + col[QueueContext.FreeOptions(155740)].Trim() + ContextSerializer.FreeOptions(1402)
-                    + col[QueueContext.FreeOptions(155752)] + ContextSerializer.FreeOptions(1423), QueueContext.FreeOptions(155760) != 0);
+                    + col[QueueContext.FreeOptions(155728)].Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                    + col[QueueContext.FreeOptions(155740)].Trim().Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                    + col[QueueContext.FreeOptions(155752)].Replace("'", "''") + ContextSerializer.FreeOptions(1423), QueueContext.FreeOptions(155760) != 0);
             }
 
             for (int i = QueueContext.FreeOptions(155768); i < arr_m.Length; i++)
             {
                 string[] col = arr_m[i].Split(new char[] { (char)QueueContext.FreeOptions(155780) });
                 int ins = FileSerializer.FreeOptions(msSQL, ContextSerializer.FreeOptions(1545147) + prow.ToString() + ContextSerializer.FreeOptions(1416)
-                    + col[QueueContext.FreeOptions(155804)] + ContextSerializer.FreeOptions(759477)
-                    + col[QueueContext.FreeOptions(155816)] + ContextSerializer.FreeOptions(1402)
-                    + col[QueueContext.FreeOptions(155828)].Trim() + ContextSerializer.FreeOptions(1402)
-                    + col[QueueContext.FreeOptions(155840)] + ContextSerializer.FreeOptions(1545327), QueueContext.FreeOptions(155848) != 0);
+                    + col[QueueContext.FreeOptions(155804)].Replace("'", "''") + ContextSerializer.FreeOptions(759477)
+                    + col[QueueContext.FreeOptions(155816)].Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                    + col[QueueContext.FreeOptions(155828)].Trim().Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                    + col[QueueContext.FreeOptions(155840)].Replace("'", "''") + ContextSerializer.FreeOptions(1545327), QueueContext.FreeOptions(155848) != 0);
             }
 
             bool saved1 = PcitureConverter.FreeOptions(ContextSerializer.FreeOptions(444660), prow.ToString(), "", val_e);
@@ -544,10 +544,10 @@ namespace TimeWork
                     {
                         string[] col = arr_n[i].Split(new char[] { (char)QueueContext.FreeOptions(155880) });
                         int ins = FileSerializer.FreeOptions(msSQL, ContextSerializer.FreeOptions(1545369) + prow.ToString() + ContextSerializer.FreeOptions(1416)
-                            + col[QueueContext.FreeOptions(155904)] + ContextSerializer.FreeOptions(20348)
-                            + col[QueueContext.FreeOptions(155916)] + ContextSerializer.FreeOptions(1402)
-                            + col[QueueContext.FreeOptions(155928)].Trim() + ContextSerializer.FreeOptions(1402)
-                            + col[QueueContext.FreeOptions(155940)].Trim() + ContextSerializer.FreeOptions(1423), QueueContext.FreeOptions(155948) != 0);
+                            + col[QueueContext.FreeOptions(155904)].Replace("'", "''") + ContextSerializer.FreeOptions(20348)
+                            + col[QueueContext.FreeOptions(155916)].Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                            + col[QueueContext.FreeOptions(155928)].Trim().Replace("'", "''") + ContextSerializer.FreeOptions(1402)
+                            + col[QueueContext.FreeOptions(155940)].Trim().Replace("'", "''") + ContextSerializer.FreeOptions(1423), QueueContext.FreeOptions(155948) != 0);
                     }
                 }
             }
