@@ -531,6 +531,15 @@ namespace TimeWork.Tests
                 rep = LoginTests.post(c, "ZalleRex/page_attendance.aspx/get_reports", review.Replace("1390", "1405").Replace(":1}", ":5}"));
                 Assert.Matches("\\\\\"date_of\\\\\":\\\\\"14050505\\\\\"[^}]*permit_item[^}]*00:00 تا 02:00", rep);
 
+                // an hourly permission's kind set on the long day's entry is that person's record's, not another's at the same time value
+                string time = Regex.Match(rep, "\\\\\"date_of\\\\\":\\\\\"14050505\\\\\"[^}]*\\\\\"in_1_time\\\\\":\\\\\"(\\d+)").Groups[1].Value;
+                int kind_code = prow % 100000 + 5000, other = int.Parse(row) + 1;
+                db().DoCommand("insert into tbl_short_mession (code, type, title) values (@c, '2', N'k')", "@c", kind_code);
+                db().DoCommand("insert into t_att_perdayhour (prw, time_tr) values (@p, @t), (@o, @t)", "@p", int.Parse(row), "@o", other, "@t", int.Parse(time));
+                Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/permission_inday", "{\"data\":\"" + row + "|4|14050505|in_1|1|x|" + kind_code + "\"}"));
+                Assert.Equal("2", db().Select("select kind_tr from t_att_perdayhour where prw=@p and time_tr=@t", "@p", int.Parse(row), "@t", int.Parse(time)).Rows[0][0].ToString());
+                Assert.Equal("0", db().Select("select kind_tr from t_att_perdayhour where prw=@p and time_tr=@t", "@p", other, "@t", int.Parse(time)).Rows[0][0].ToString());
+
                 // the kind given to a day among its options is read back
                 Assert.Equal("{\"d\":\"done\"}", LoginTests.post(c, "ZalleRex/page_attendance.aspx/save_day_option", "{\"data\":\"" + row + "|14050506|0\",\"div_data\":\"day_kind=2\"}"));
                 Assert.Contains("id=\\\"opt_day_kind\\\" class=\\\"form-control\\\" value=\\\"2\\\"", LoginTests.post(c, "ZalleRex/page_attendance.aspx/day_option", "{\"data\":\"" + row + "|14050506|0\"}"));

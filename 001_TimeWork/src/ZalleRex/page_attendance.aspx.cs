@@ -719,7 +719,7 @@ namespace ZalleRex
             {
                 logFile.log_write_in(prow, log.log_kind.edit, date_log, "تغییر نوع تردد " + desc);
             }
-            int num = fn_public.DML_S(mssqlOperator, "update t_att_perdayhour set kind_tr=" + kind + " where time_tr=" + time.ToString() + " ", true);
+            int num = mssqlOperator.DoCommand("update t_att_perdayhour set kind_tr=@kind where prw=@prw and time_tr=@time", "@kind", Convert.ToInt32(kind), "@prw", Convert.ToInt32(prow), "@time", time);
             return "done";
         }
 
