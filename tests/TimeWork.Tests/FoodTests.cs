@@ -377,6 +377,10 @@ namespace TimeWork.Tests
                 Assert.Equal("0", d.Select("select zreserved from zfood where zid = @z", "@z", food).Rows[0][0].ToString());
                 var log = d.Select("select min(zprice), sum(zprice) from zcredit_log where zrow = @p", "@p", person).Rows[0];
                 Assert.Equal("-4000 0", log[0] + " " + log[1]);
+                // a second cancel of it neither gives its food back again nor refunds it again
+                Assert.Contains("این رزرو قبلا لغو شده است", LoginTests.post(c, page + "cancel_reserve", "{\"row\":" + row + ",\"index\":1,\"daily\":0}"));
+                Assert.Equal("0", d.Select("select zreserved from zfood where zid = @z", "@z", food).Rows[0][0].ToString());
+                Assert.Equal("0", d.Select("select sum(zprice) from zcredit_log where zrow = @p", "@p", person).Rows[0][0].ToString());
                 Assert.Contains("کد شخصی موجود نمی باشد", LoginTests.post(c, page + "save_reserve", "{\"prow\":" + person + ",\"code\":-1,\"index\":1,\"food_name\":\"\"}"));
             }
         }

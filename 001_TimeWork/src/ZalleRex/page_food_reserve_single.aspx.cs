@@ -592,7 +592,12 @@ namespace ZalleRex
                 return out_;
             }
             long credit = 0L;
-            int q = msu.DoCommand("update zmeal set zcancel=1, zcancel_date='" + cur_d + "', zcancel_time='" + cur_t + "', zcancel_user=" + server.get_cur_person_id() + " where zrow=" + row.ToString(), false);
+            int q = msu.DoCommand("update zmeal set zcancel=1, zcancel_date='" + cur_d + "', zcancel_time='" + cur_t + "', zcancel_user=" + server.get_cur_person_id() + " where zcancel=0 and zrow=" + row.ToString(), false);
+            if (q == 0)
+            {
+                out_[0] = "این رزرو قبلا لغو شده است.";
+                return out_;
+            }
             int xx = msu.DoCommand("update zfood set zreserved=zreserved-" + count + " where zid=" + food_id, false);
             dt = msu.Select("select zprice from zmeal where zrow=" + row.ToString());
             if (dt.Rows.Count > 0)
